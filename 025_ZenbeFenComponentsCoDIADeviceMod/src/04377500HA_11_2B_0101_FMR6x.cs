@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// </summary>
     internal class Online_SILBinTypeConfirm_1755484419_632295780_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
-        #region CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider Members
+        #region global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider Members
         /// <summary>
         /// A new array is built on every call, so callers never share an instance.
         /// </summary>
@@ -63,7 +63,7 @@ Click 'Cancel' if the displayed value is not correct. SIL or WHG locking is not 
     /// </summary>
     internal class Online_Wizard_SILBinTypeConfirm_1755484419_632295780_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
-        #region CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider Members
+        #region global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider Members
         public MenuListItem[] GetList( )
         {
             MenuListItem[] _EDDMenuItems = new MenuListItem[ 4 ];
@@ -90,7 +90,7 @@ Click 'Cancel' if the displayed value is not correct. SIL or WHG locking is not 
     /// </summary>
     internal class Online_SILDrainingSpeedRangeConfirm_1756122143_1019313355_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
-        #region CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider Members
+        #region global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider Members
         public MenuListItem[] GetList( )
         {
             MenuListItem[] _EDDMenuItems = new MenuListItem[ 6 ];
@@ -120,7 +120,7 @@ Click 'Cancel' if the displayed value is not correct. SIL or WHG locking is not 
     /// </summary>
     internal class Online_LevelPage_1758693814_907149276_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
-        #region CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider Members
+        #region global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider Members
         public MenuListItem[] GetList( )
         {
             // Eight parameters, a column break, the image, a column break, then eight help

@@ -14,9 +14,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
 	public partial class DatasetParameterContainer
 	{
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Length_1_Local_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Length_1_Local_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new ConstantHelpLinkAttribute("")
 				,new ConstantU16DefaultAttribute(1010)
@@ -27,9 +27,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 			return decorators;
 		}
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Length_1_Local1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Length_1_Local1_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new ConstantHelpLinkAttribute("")
 				,new ConstantU16DefaultAttribute(1010)
@@ -38,9 +38,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 			return decorators;
 		}
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Temperature_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Temperature_1_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new CommunicationConfigHARTAttribute(1678)
 				,new ConstantHelpLinkAttribute("SU_Temperature_1_1.html")
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				,new DependencyAttribute(typeof(SU_Temperature_1_GlobalDep), "STD_LockingState_1")
 				,new DependencyAttribute(typeof(SU_Temperature_1_LocalParametersUnitDep), "$.Parameters.SU_Temperature_1_Local1", "$.Parameters.Local_TemperatureMax_1", "$.Parameters.Local_TemperatureMin_1")
 				,new RefreshParametersAttribute("CO_Input20mA_1", "CO_Input20mA_2", "HO_QvValue_1", "PFS_StateSwitchOnValue_1", "SPV_TemperaturePointerMax_1", "SPV_TemperaturePointerMin_1", "SSMR_ElectronicTemperature_1", "CO_Input04mA_1", "CO_Input04mA_2", "HO_TvValue_1", "HO_PvValue_1", "PFS_StateSwitchOffValue_1", "SMR_MaxSensorModuleTemperature_1", "SMR_ElectronicTemperature_1", "HO_SvValue_1", "SMR_MinSensorModuleTemperature_1", "SPV_Temperature_1")
-				,new DependencyAttribute(typeof(SU_Temperature_1_OfflineUnitDep), Extension.Frameworks.DataObjects.Framework.Placeholder.Method, "SU_Temperature_1_Local", "Local_TemperatureMax_1", "SPV_TemperaturePointerMax_1", "SPV_TemperaturePointerMin_1", "SSMR_ElectronicTemperature_1", "CO_Input04mA_1", "CO_Input04mA_2", "Local_TemperatureMin_1", "HO_QvValue_1", "HO_TvValue_1", "SMR_MaxSensorModuleTemperature_1", "PFS_StateSwitchOffValue_1", "HO_PvValue_1", "SMR_ElectronicTemperature_1", "HO_SvValue_1", "PFS_StateSwitchOnValue_1", "SMR_MinSensorModuleTemperature_1", "SPV_Temperature_1", "CO_Input20mA_1", "CO_Input20mA_2", "CO_InputSelector_1", "CO_InputSelector_2", "HO_QVSelector_1", "HO_TVSelector_1", "PFS_LimitCheckSelector_1", "HO_PVSelector_1", "HO_SVSelector_1")
+				,new DependencyAttribute(typeof(SU_Temperature_1_OfflineUnitDep), global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Method, "SU_Temperature_1_Local", "Local_TemperatureMax_1", "SPV_TemperaturePointerMax_1", "SPV_TemperaturePointerMin_1", "SSMR_ElectronicTemperature_1", "CO_Input04mA_1", "CO_Input04mA_2", "Local_TemperatureMin_1", "HO_QvValue_1", "HO_TvValue_1", "SMR_MaxSensorModuleTemperature_1", "PFS_StateSwitchOffValue_1", "HO_PvValue_1", "SMR_ElectronicTemperature_1", "HO_SvValue_1", "PFS_StateSwitchOnValue_1", "SMR_MinSensorModuleTemperature_1", "SPV_Temperature_1", "CO_Input20mA_1", "CO_Input20mA_2", "CO_InputSelector_1", "CO_InputSelector_2", "HO_QVSelector_1", "HO_TVSelector_1", "PFS_LimitCheckSelector_1", "HO_PVSelector_1", "HO_SVSelector_1")
 				,new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter)
 				,new ConstantLabelAttribute("DeviceModelResources", "TemperatureUnit", "dab15541-af82-7369-855c-89957b7d7c8d", "Temperature unit", "no description available")
 				,new ConstantHelpAttribute("DeviceModelResources", "TemperatureUnit_TT", "aabea0b0-ac96-7079-697c-79a56b6e928d", "Select temperature unit", "no description available")
@@ -58,9 +58,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 			return decorators;
 		}
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Temperature_1_Local_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Temperature_1_Local_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new ConstantHelpLinkAttribute("")
 				,new ConstantU16DefaultAttribute(1001)
@@ -71,9 +71,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 			return decorators;
 		}
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Temperature_1_Local1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SU_Temperature_1_Local1_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new ConstantHelpLinkAttribute("")
 				,new ConstantU16DefaultAttribute(1001)
@@ -82,9 +82,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 			return decorators;
 		}
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_MaxTrendEntries_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_MaxTrendEntries_1_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new NotPersistentAttribute()
 				,new DeviceReadableWritableAttribute(true, false)
@@ -97,9 +97,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 			return decorators;
 		}
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_TrendStorageTime_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_TrendStorageTime_1_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new NotPersistentAttribute()
 				,new DeviceReadableWritableAttribute(true, false)
@@ -113,9 +113,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 			return decorators;
 		}
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_TrendClear_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_TrendClear_1_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new NotPersistentAttribute()
 				,new CommunicationConfigHARTAttribute(321)
@@ -132,9 +132,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 			return decorators;
 		}
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_OperationHours_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_OperationHours_1_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new NotPersistentAttribute()
 				,new DeviceReadableWritableAttribute(true, false)
@@ -145,9 +145,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 			return decorators;
 		}
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_InputSelector4_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_InputSelector4_1_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new CommunicationConfigHARTAttribute(318)
 				,new NotVisibleAttribute()
@@ -163,9 +163,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 			return decorators;
 		}
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_InputSelector3_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_InputSelector3_1_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new CommunicationConfigHARTAttribute(317)
 				,new NotVisibleAttribute()
@@ -181,9 +181,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 			return decorators;
 		}
-		private static Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_TrendInterval_1_Attrs()
+		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] HB_TrendInterval_1_Attrs()
 		{
-			Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decorators = {
 				// Decorators for parameter value
 				 new CommunicationConfigHARTAttribute(322)
 				,new NotVisibleAttribute()

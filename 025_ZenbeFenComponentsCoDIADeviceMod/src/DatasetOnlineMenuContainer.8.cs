@@ -39,8 +39,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.WINDOW),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_DebugPage_771669380_1754994954_1_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "Debug", "494b4443-7d41-3d2e-3744-2a94877b68f3"
 						, "Debug",  "Tooling Page #75")
@@ -65,8 +65,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.WINDOW),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_LevelSetupPage_772169820_1434791705_1_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "LevelX", "d8f3dad5-cd49-3741-2a23-1a6a624b715f"
 						, "Level",  "Tooling Page #4a")
@@ -96,8 +96,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.WIZARD),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WIZARD),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new SequenceDependencyAttribute("Sequence_BuildUpDetection_772414581_983418242_1_Container", typeof(Online_BuildUpDetection_772414581_983418242_1_SequenceDep), "Parameters.Local_BuildUpDetectionWizardDefaultVal_1", "Parameters.DIAG_Unit_1", "Parameters.SMR_ICInstallationCheckCtrl_1", "Parameters.SMR_IntegralForRingingDetection_1", "Parameters.Local_DeactivateBuildUpDetection_1", "Parameters.DIAG_InputSelectorDigitalInput_3", "Parameters.DIAG_Hysteresis_3", "Parameters.DIAG_ScanCycle_3", "Parameters.DIAG_Unit_3", "Parameters.DIAG_MaxThresholdValue_3", "Parameters.DIAG_InputSelectorAnalogInput_3", "Parameters.DIAG_EventCategory_3", "Parameters.DIAG_CalculationMode_3", "Parameters.DIAG_AlarmDelay_3", "Parameters.DIAG_CheckMode_3", "Parameters.DIAG_ExtDiagAlarmEventClass_3", "Parameters.DIAG_InputSelectorDigitalInput_4", "Parameters.DIAG_Hysteresis_4", "Parameters.DIAG_ScanCycle_4", "Parameters.DIAG_Unit_4", "Parameters.DIAG_MaxThresholdValue_4", "Parameters.DIAG_Application_4", "Parameters.DIAG_InputSelectorAnalogInput_4", "Parameters.DIAG_CalculationMode_4", "Parameters.DIAG_LogicalBlock_4", "Parameters.DIAG_CheckMode_4", "Parameters.STD_LockingState_1", "Parameters.Local_BuildupWizardConfigurePFS_1", "Parameters.DIAG_ResetDragValue_3", "Parameters.DIAG_ResetDragValue_4", "Parameters.DIAG_EventCategory_4", "Parameters.DIAG_AlarmDelay_4", "Parameters.DIAG_ExtDiagAlarmEventClass_4", "Parameters.PulseFrequencyState_ActInstance", "Parameters.PFS_StateValueSelector_1", "Parameters.PFS_OutSignalInvert_1", "Parameters.PFS_StateFailsafeMode_1", "Parameters.Local_BuildUpOutSignalInvert_1", "Parameters.PFS_StateMode_1")
 					,
 					new DependencyAttribute(typeof(Online_BuildUpDetection_772414581_983418242_1_PrintableDep), "Parameters.Local_BuildUpDetectionWizardDefaultVal_1", "Parameters.DIAG_Unit_1", "Parameters.SMR_ICInstallationCheckCtrl_1", "Parameters.SMR_IntegralForRingingDetection_1", "Parameters.Local_DeactivateBuildUpDetection_1", "Parameters.DIAG_InputSelectorDigitalInput_3", "Parameters.DIAG_Hysteresis_3", "Parameters.DIAG_ScanCycle_3", "Parameters.DIAG_Unit_3", "Parameters.DIAG_MaxThresholdValue_3", "Parameters.DIAG_InputSelectorAnalogInput_3", "Parameters.DIAG_EventCategory_3", "Parameters.DIAG_CalculationMode_3", "Parameters.DIAG_AlarmDelay_3", "Parameters.DIAG_CheckMode_3", "Parameters.DIAG_ExtDiagAlarmEventClass_3", "Parameters.DIAG_InputSelectorDigitalInput_4", "Parameters.DIAG_Hysteresis_4", "Parameters.DIAG_ScanCycle_4", "Parameters.DIAG_Unit_4", "Parameters.DIAG_MaxThresholdValue_4", "Parameters.DIAG_Application_4", "Parameters.DIAG_InputSelectorAnalogInput_4", "Parameters.DIAG_CalculationMode_4", "Parameters.DIAG_LogicalBlock_4", "Parameters.DIAG_CheckMode_4", "Parameters.STD_LockingState_1", "Parameters.Local_BuildupWizardConfigurePFS_1", "Parameters.DIAG_ResetDragValue_3", "Parameters.DIAG_ResetDragValue_4", "Parameters.DIAG_EventCategory_4", "Parameters.DIAG_AlarmDelay_4", "Parameters.DIAG_ExtDiagAlarmEventClass_4", "Parameters.PulseFrequencyState_ActInstance", "Parameters.PFS_StateValueSelector_1", "Parameters.PFS_OutSignalInvert_1", "Parameters.PFS_StateFailsafeMode_1", "Parameters.Local_BuildUpOutSignalInvert_1", "Parameters.PFS_StateMode_1"),
@@ -124,8 +124,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_SILFullConfirm_775348280_632295780_1_MenuItemsList)),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					new ConstantLabelAttribute("DeviceModelResources", "ConfirmationHead", "e9eee6db-e7b0-8e7e-7c96-81d792d35398"
@@ -149,8 +149,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_BuildUpDetectionPage3_782779932_772414581_1_MenuItemsList)),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					new ConstantLabelAttribute("DeviceModelResources", "BuildUpDetectionSwitchOutput", "81341b1a-80f0-623a-40dc-0835f2122f34"
@@ -173,8 +173,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_Sensor_794718249_247376453_1_MenuItemsList)),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					new ConstantLabelAttribute("DeviceModelResources", "Sensor", "494c443f-777b-576a-6f60-779fefd4d8f5"
@@ -198,8 +198,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.METHOD),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.METHOD),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceCheck_803984216_666237890_1_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "DeviceCheck", "d68faea5-d9ab-3b45-3011-5a558b7c6e91"
 						, "Device check",  "no description available")
@@ -223,8 +223,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.EDIT_ONLY),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_ONLY),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_VisualInspection_816292309_632295780_1_MenuItemsList)),
 				};
 			return _result;
@@ -243,8 +243,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_VisualInspection_816292309_632295780_1_MenuItemsList)),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					new ConstantLabelAttribute("DeviceModelResources", "VisualInspection", "cbf3ecee-14ea-87ab-a881-a0afd7b5b1f5"
@@ -268,8 +268,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.EDIT_ONLY),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_ONLY),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_MeasurementAdjustments4_825630438_369684652_1_MenuItemsList)),
 				};
 			return _result;
@@ -288,8 +288,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_MeasurementAdjustments4_825630438_369684652_1_MenuItemsList)),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "f727ef1a-5732-441f-422e-5d51709eb3d5"
@@ -313,8 +313,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.METHOD),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.METHOD),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_SensorDiagnostic_843667595_936406260_1_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "SensorDiagnosticsX", "4847f2e6-17ed-81a1-9888-a6b7ccaca2f3"
 						, "Sensor diagnostics",  "no description available")
@@ -337,8 +337,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EDIT_DISPLAY),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_SILMediumGroupConfirm_860825503_632295780_1_MenuItemsList)),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 					new ConstantLabelAttribute("DeviceModelResources", "ConfirmationHead", "250b1ede-77cd-bdba-b3b9-cbdac7b484dd"
@@ -362,8 +362,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributeBase[] _result =
 				{
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.WINDOW),
-					new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
+					new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WINDOW),
+					new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
 					new ConstantEDDMenuValueListAttribute(typeof(Online_SensorDiagnosticPage1_868010747_843667595_1_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "SensorDiagnosticsX_1", "28323212-6a33-233a-0b8d-d98ec496a6d5"
 						, "Sensor diagnostics 1",  "Tooling Page #61.1")

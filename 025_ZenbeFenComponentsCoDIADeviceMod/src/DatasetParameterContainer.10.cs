@@ -13,28 +13,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Dependency attributes below name these fields by string, so renaming a field silently
-		/// breaks every dependency that lists it.
-		/// </summary>
-		public EDDU32DataObject CurrentOutput_ActInstance;
 		
-		public EDDEnumerated16DataObject CO_AdjustMode_2;
 		
-		public EDDFloatDataObject CO_SimulationValue_2;
 		
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
 		
 		public EDDEnumerated16DataObject DIAG_CheckMode_1;
 		
 		public EDDEnumerated16DataObject DIAG_InputSelectorDigitalInput_1;
 		
-		public EDDEnumerated16DataObject DIAG_Unit_1;
 		
-		/// <summary>
-		/// Every writable parameter in this container lists this field as a dependency.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Attributes for the second current output correction offset. It has no default, label or

@@ -24,15 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Listed by name in the instance-1 dependency strings; those strings must match this field
-        /// name exactly.
-        /// </summary>
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
-        /// <summary>
-        /// Refreshed whenever the instance-1 calculation mode changes.
-        /// </summary>
-        public EDDEnumerated16DataObject DIAG_Unit_1;
 
         /// <summary>
         /// Instance 1 passes no second HART argument, while every instance-2 entry passes 1. Keep
@@ -56,11 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         }
 
         /// <summary>
-        /// Referenced by name in almost every instance-2 dependency. Renaming it breaks those
-        /// string references.
-        /// </summary>
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
-        /// <summary>
         /// Referenced by the limit and hysteresis dependencies of instance 2.
         /// </summary>
         public EDDEnumerated16DataObject DIAG_CheckMode_2;
@@ -68,20 +54,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// Referenced by the event class, alarm delay and logic block dependencies.
         /// </summary>
         public EDDEnumerated16DataObject DIAG_InputSelectorDigitalInput_2;
-        /// <summary>
-        /// Refreshed by the instance-2 analog selector. Every dynamic unit in instance 2 depends on
-        /// it.
-        /// </summary>
-        public EDDEnumerated16DataObject DIAG_Unit_2;
-        /// <summary>
-        /// Drives a separate dependency on the instance-2 analog input selector.
-        /// </summary>
-        public EDDEnumerated16DataObject Local_FoamDetectionActive_1;
-        /// <summary>
-        /// Listed in nearly every dependency, so a change in locking state re-evaluates all
-        /// editable diagnostic settings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Depends on both the analog and the digital input selectors, so either one changing

@@ -25,12 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         public EDDU8DataObject DIAG_PresentInstance_3;
         public EDDEnumerated16DataObject DIAG_CheckMode_3;
         public EDDEnumerated16DataObject DIAG_InputSelectorDigitalInput_3;
-        public EDDEnumerated16DataObject DIAG_Unit_3;
-        /// <summary>
-        /// Every writable dataset parameter in this set lists STD_LockingState_1 as a dependency,
-        /// so its state is re-evaluated for all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each method returns a new attribute array on every call, so callers never share one

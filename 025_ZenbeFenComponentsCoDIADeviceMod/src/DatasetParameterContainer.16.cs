@@ -27,9 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         public EDDU8DataObject DIAG_PresentInstance_4;
         public EDDEnumerated16DataObject DIAG_CheckMode_4;
         public EDDEnumerated16DataObject DIAG_InputSelectorDigitalInput_4;
-        public EDDEnumerated16DataObject DIAG_Unit_4;
         public EDDEnumerated16DataObject Local_BuildUpDetectionActive_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The default and range are dynamic, so the dependency class can change them at run time.

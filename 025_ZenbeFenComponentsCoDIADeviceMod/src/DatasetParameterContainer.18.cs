@@ -16,17 +16,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDU32DataObject CurrentOutput_ActInstance;
 
         public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
 
         public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
 
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
         public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Dataset Parameter Attributes
 

@@ -30,10 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// DeviceVariable MDI_ModuleID_4
         /// </summary>
         public EDDU16DataObject MDI_ModuleID_4;        
-        /// <summary>
-        /// DeviceVariable STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion //DataObject Variables
 
         #region DataObject Definitions

@@ -19,17 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The strings in every DependencyAttribute below name these fields, so renaming a field
-        /// without changing those strings breaks the dependency link. LocalUserLevel, the two input
-        /// selectors, HBM_BurstCommand_1 and STD_LockingState_1 are the inputs those GlobalDep
-        /// classes react to.
-        /// </summary>
-        public  EDDI32DataObject LocalUserLevel;
-        public  EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
-        public  EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
         public  EDDEnumerated8DataObject HBM_BurstCommand_1;
-        public  EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// All ECT_ parameters are NotPersistent with user level 1 and carry no DatasetAffinity.

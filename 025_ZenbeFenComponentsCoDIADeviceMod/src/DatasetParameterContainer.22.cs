@@ -16,27 +16,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 	public partial class DatasetParameterContainer:DataObjectContainerBase
 	{
 		/// <summary>
-		/// The dependency lists below name these fields by string, so renaming a field silently
-		/// breaks every DependencyAttribute that lists it.
-		/// </summary>
-		public EDDI32DataObject                         LocalUserLevel;
-		public EDDEnumerated16DataObject                DIAG_InputSelectorAnalogInput_1;
-		public EDDEnumerated16DataObject                DIAG_InputSelectorAnalogInput_2;
-		/// <summary>
 		/// The trigger level and max period settings list this as a dependency, so a change in
 		/// trigger mode re-evaluates both.
 		/// </summary>
 		public EDDEnumerated8DataObject                 HBM_BurstTriggerMode_1;
-		/// <summary>
-		/// Five burst variable settings and the trigger mode and trigger level settings list this
-		/// as a dependency. Each change of command re-evaluates all of them.
-		/// </summary>
-		public EDDEnumerated8DataObject                 HBM_BurstCommand_1;
-		/// <summary>
-		/// Every burst setting in this file lists the locking state as a dependency, so the lock
-		/// re-evaluates the whole burst group.
-		/// </summary>
-		public EDDBitEnumerated16DataObject             STD_LockingState_1;
  
 		/// <summary>
 		/// Attributes for burst slot 8. HART address 2891 ends the run 2880–2891 that the other

@@ -15,40 +15,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary> 
-		/// Accessor for the local user level.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		
-		/// <summary>
-		/// Listed in the dependency arrays of every burst variable slot. Renaming this field breaks
-		/// those string references without a compile error.
-		/// </summary>
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
 		
-		/// <summary>
-		/// Referenced by name in the burst variable dependency arrays, so it must keep this exact
-		/// name.
-		/// </summary>
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 
-		/// <summary>
-		/// Referenced by name from HBM_BurstMaxPeriod_2's dependency, so changing the trigger mode
-		/// re-evaluates the max period.
-		/// </summary>
-		public EDDEnumerated8DataObject HBM_BurstTriggerMode_2;
 
-		/// <summary>
-		/// Referenced by name from the trigger mode and all burst variable dependencies. It drives
-		/// which of those settings apply.
-		/// </summary>
-		public EDDEnumerated8DataObject HBM_BurstCommand_2;
 
-		/// <summary>
-		/// Every setting in this file lists this field as a dependency, so the locking state is
-		/// re-checked for all of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The device-variable slot methods share one pattern. The method number is one higher than

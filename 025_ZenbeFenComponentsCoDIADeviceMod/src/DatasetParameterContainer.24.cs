@@ -16,11 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Named as a string in the device variable dependency lists, so this field name must not
-		/// change without updating those strings.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel; 
 
 		/// <summary>
 		/// Referenced by name in the device variable slot dependencies together with
@@ -65,11 +60,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
 		public EDDEnumerated8DataObject HBM_BurstCommand_3; 
 
-		/// <summary>
-		/// Every attribute set in this file lists STD_LockingState_1 as a dependency, so this field
-		/// name is referenced from all of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1; 
 
 		#region TemporaryCodeParts
 

@@ -18,18 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region <<<<<<<<<<<<<<<<<<<<DATA MEMBERS ANCHOR >>>>>>>>>>>>>>>>>>>>
-		/// <summary>
-		/// DependencyAttribute and RefreshParametersAttribute find these fields by name strings, so
-		/// renaming a field means updating every string that names it.
-		/// </summary>
-		public EDDStringASCIIDataObject Tag;
-		public EDDI32DataObject LocalUserLevel;
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 		public EDDEnumerated8DataObject HBM_BurstTriggerMode_3;
-		public EDDEnumerated8DataObject HBM_BurstCommand_3;
 		public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 		#region <<<<<<<<<<<<<<<<<<<<PROPERTIES ANCHOR >>>>>>>>>>>>>>>>>>>>

@@ -16,41 +16,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDEnumerated16DataObject CO_InputSelector_1;
 
-		public EDDEnumerated16DataObject DIAG_Unit_1;
 
-		public EDDEnumerated16DataObject DIAG_Unit_2;
 
-		public EDDEnumerated16DataObject DIAG_Unit_3;
 
-		public EDDEnumerated16DataObject DIAG_Unit_4;
 
-		public EDDEnumerated16DataObject HO_PVSelector_1;
 
-		public EDDEnumerated16DataObject HO_QVSelector_1;
 
-		public EDDU8DataObject HO_PVassign_1;
 
-		public EDDEnumerated16DataObject HO_SVSelector_1;
 
-		public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
-		public EDDFloatDataObject LE_EmptyScale_1;
 
-		public EDDFloatDataObject LE_FullScale_1;
 
-		public EDDFloatDataObject SMR_EmptyDistance_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-		public EDDEnumerated16DataObject SU_Length_1;
 
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		private static DataObjectDecoratorAttributeBase[] HO_PvValue_1_Attrs()
 		{

@@ -44,20 +44,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region DataObjectContainerBase implementation
-		/// <summary>
-		/// These field names are referenced as plain strings by the DependencyAttribute and
-		/// RefreshParametersAttribute lists below, so renaming a field requires updating every
-		/// string that names it.
-		/// </summary>
-		public EDDEnumerated16DataObject CO_InputSelector_1;
 		public EDDEnumerated16DataObject HO_PVSelector_1;
 		public EDDU8DataObject HO_PVassign_1;
 		public EDDEnumerated16DataObject HO_SVSelector_1;
-		public EDDEnumerated16DataObject HO_TVSelector_1;
 		public EDDEnumerated16DataObject LE_PrimBinInSel1_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 		#endregion
 
 		#region DataObjectAttribute definitions

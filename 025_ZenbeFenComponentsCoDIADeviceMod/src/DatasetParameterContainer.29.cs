@@ -24,21 +24,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		
 		public EDDEnumerated16DataObject LE_PrimBinInToDo1_1;
 
-		public EDDEnumerated16DataObject LE_CT_EditMode_1;
 
 		public EDDEnumerated16DataObject LE_ResetDragInd_1;
 
 		public EDDEnumerated16DataObject LE_LimiterMode_1;
 
-		public EDDEnumerated16DataObject LE_CstLinType_1;
 
-		public EDDEnumerated16DataObject LE_CT_ActTable_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 		
 		/// <summary>
 		/// lazy constructor

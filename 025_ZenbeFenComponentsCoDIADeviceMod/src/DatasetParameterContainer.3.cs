@@ -10,13 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
     public partial class DatasetParameterContainer
     {
-        /// <summary>
-        /// Each diagnostic list item is held as three fields: a 32-bit enumerated union value, an
-        /// 8-bit event category and an ASCII timestamp. The attribute sets below refer to these
-        /// fields by name, so renaming a field means updating every matching string in the
-        /// dependency lists.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
         /// <summary>
         /// Attribute set for item 2 when its category is not categorized and the union shows remedy
@@ -41,19 +34,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// </summary>
         public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
         public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
         public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         /// <summary>
         /// Failure category, device-state variant of item 3. The label uses the DiagnosticsX_3 key

@@ -28,18 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 	{
 		#region DataObjects
 		public EDDU32DataObject PulseFrequencyState_ActInstance;
-		public EDDEnumerated16DataObject LE_ErrorMode_1;
-		public EDDEnumerated16DataObject LE_CstLinType_1;
-		public EDDEnumerated16DataObject LE_CustomUnit_1;
 		public EDDEnumerated16DataObject LE_PrimBinInSel2_1;
 		public EDDEnumerated16DataObject PFS_OutSignalInvert_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
-		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-		public EDDEnumerated16DataObject SU_Length_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		#endregion
 
 		#region Local DataObject BasicTypes

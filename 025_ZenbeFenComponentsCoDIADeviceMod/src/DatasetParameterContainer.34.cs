@@ -20,19 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_3;
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_4;
         public EDDEnumerated16DataObject Local_UserLevel_1;
-        public EDDEnumerated16DataObject Local_TankEmpty_1;
         public EDDBitEnumerated8DataObject Local_DeactivateBuildUpDetection_1;
-        public EDDEnumerated16DataObject Local_DistanceCorrect_1;
-        public EDDEnumerated16DataObject Local_RecordMapping_1;
-        public EDDU16DataObject STD_AccessCode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         private static DataObjectDecoratorAttributeBase[] Local_SecondMaxValueZFAmplitude_1_Attrs()
         {

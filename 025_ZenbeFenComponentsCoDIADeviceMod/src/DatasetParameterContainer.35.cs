@@ -17,20 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 /// </summary>
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
-		/// <summary>
-		/// These field names are referenced as plain strings in the DependencyAttribute arguments
-		/// below. The compiler does not check those strings, so renaming a field here also needs
-		/// every matching string updated.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 		public EDDEnumerated16DataObject Local_RecordMapping_1;
 		public EDDBitEnumerated8DataObject Local_DeactivateFoamDetection_1;
-		public EDDEnumerated16DataObject PFS_OutSignalInvert_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Read-only verification result. The Clock and Sensor module voltage verifications use the

@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-        public EDDI32DataObject LocalUserLevel;
 
         [GeneratedCodeAttribute("SGEN", "1.0.0.0")]
         private static DataObjectDecoratorAttributeBase[] Local_FilteredDistance_1_Attrs() {
@@ -37,7 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                     new UserLevelValidityAttribute(1)};
         }
 
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_4;
 
         public EDDEnumerated16DataObject DIAG_Application_4;
 
@@ -63,7 +61,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
         public EDDBitEnumerated8DataObject Local_CopyDeactivateBuildUpDetection_1;
 
-        public EDDEnumerated16DataObject Local_BuildUpDetectionActive_1;
 
         [GeneratedCodeAttribute("SGEN", "1.0.0.0")]
         private static DataObjectDecoratorAttributeBase[] Local_DummyInvisibleParam_1_Attrs() {
@@ -77,15 +74,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                     new UserLevelValidityAttribute(1)};
         }
 
-        public EDDEnumerated16DataObject Local_TankEmpty_1;
 
-        public EDDEnumerated16DataObject Local_RecordMapping_1;
 
-        public EDDFloatDataObject SMR_EmptyDistance_1;
 
-        public EDDEnumerated16DataObject STD_UserLevel_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         [GeneratedCodeAttribute("SGEN", "1.0.0.0")]
         private static DataObjectDecoratorAttributeBase[] Local_MeasuredSupplyVoltage1V8_1_Attrs() {
@@ -100,9 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                     new UserLevelAttribute(1)};
         }
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
         [GeneratedCodeAttribute("SGEN", "1.0.0.0")]
         private static DataObjectDecoratorAttributeBase[] Local_DummyExpression_1_Attrs() {

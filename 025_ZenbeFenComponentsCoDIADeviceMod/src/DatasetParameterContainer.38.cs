@@ -15,22 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// The dependency declarations below refer to this field by the string "LocalUserLevel", so
-		/// renaming the field also means changing those strings. The compiler does not catch a
-		/// mismatch.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// The string "PulseFrequencyState_ActInstance" in the Local_BuildupWizardConfigurePFS_1
-		/// dependency must keep matching this field name.
-		/// </summary>
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
-		/// <summary>
-		/// Both dependencies of Local_DeactivateFoamDetection_1 refer to this field by name, so the
-		/// field name and those strings must stay identical.
-		/// </summary>
-		public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 		public EDDEnumerated16DataObject DIAG_Application_2;
 		/// <summary>
 		/// Local_DeactivateFoamDetection_1_FarValueDep refers to this field by name, together with
@@ -44,11 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		/// dependencies are still evaluated.
 		/// </summary>
 		public EDDU8DataObject MDI_ModuleAvailable_1;
-		/// <summary>
-		/// The Local_TypeOfMedium_1 and MDI_ModuleHardwareRevision_1 dependencies refer to this
-		/// field by name.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// Each call builds a new attribute array, so callers never share one array instance. The

@@ -24,10 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 
-		/// <summary>
-		/// Local parameter Resource available
-		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_1;
 
 		/// <summary>
 		/// Local parameter Module Name
@@ -56,10 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		}
 
 		/// <summary>
-		/// Local parameter Resource available
-		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_2;
-		/// <summary>
 		/// Local parameter Module ID
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] MDI_ModuleID_1_Attrs() {
@@ -79,11 +71,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			};
 		}
 
-		/// <summary>
-		/// Locking state is listed as a dependency source for the string parameters of both modules
-		/// (name, serial number, hardware revision), but not for the numeric ones.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Local parameter Firmware Revision
 		/// </summary>

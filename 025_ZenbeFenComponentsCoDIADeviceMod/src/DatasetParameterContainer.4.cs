@@ -11,23 +11,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Timestamp of diagnostic item 5. Its field name is quoted as a string in every item-5
-        /// DependencyAttribute below, so renaming it means changing those strings too.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
         
-        /// <summary>
-        /// Value object for diagnostic item 5. Each item-5 attribute set names this field as the
-        /// last dependency, after the timestamp and the event category.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
         
-        /// <summary>
-        /// Event category of item 5. It is the second dependency name in every item-5 set, between
-        /// the timestamp and the union.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
         
         /// <summary>
         /// Value object for diagnostic item 4. It is the third dependency name in every item-4 set.

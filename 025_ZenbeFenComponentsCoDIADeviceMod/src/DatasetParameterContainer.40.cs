@@ -26,16 +26,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		#endregion
 		
 		#region MDI_ModuleAvailable_4
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 		#endregion
 
 		#region STD_LockingState_1
 
-		/// <summary>
-		/// Locking state read by the string parameter dependencies. When this changes, the
-		/// dependent module parameters are re-evaluated.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 		

@@ -14,11 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Availability fields are public data objects referenced by name from DependencyAttribute
-        /// strings. Renaming a field without updating those strings breaks the dependency lookup.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleName_4_Attrs()
         {
@@ -49,11 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             return new DataObjectDecoratorAttributeBase[] {	new NotPersistentAttribute(), new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute(141, 3), new NotVisibleAttribute(), new ConstantHelpLinkAttribute(""), new ConstraintAttribute(typeof(U32MinMaxRule)), new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_4_GlobalDep), "MDI_ModuleAvailable_4"), new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "f8d3d6b8-e7f7-c6c1-dfea-e706a3aff47a", "Software revision", "Main *10000 + Major *100 + Minor"), new ConstantHelpAttribute("DeviceModelResources", "ModuleFirmwareRevision_TT", "3e4b2807-5542-3ddb-f8d2-e8c980ddef15", "Shows the firmware revision of the module.", "Main *10000 + Major *100 + Minor"), new UserLevelValidityAttribute(3)};
         }
 
-        /// <summary>
-        /// Shared locking state that the module name, serial and hardware revision entries depend
-        /// on, so it is declared once for both modules.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleBootloaderRevision_4_Attrs()
         {

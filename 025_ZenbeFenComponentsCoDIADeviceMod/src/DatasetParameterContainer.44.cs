@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
     {        
-        public EDDI32DataObject LocalUserLevel;
         
         public EDDEnumerated16DataObject SMR_ResetTrackTableCtrl_1;
         
@@ -23,7 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         
         public EDDFloatDataObject SMR_PosGate_1;
 
-        public EDDEnumerated16DataObject SMR_TargetingMode_1;
 
         public EDDFloatDataObject SMR_MappingStartPointCtrl_1;
 
@@ -31,7 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         
         public EDDEnumerated16DataObject SMR_DistanceConfirmedDrag_1;
 
-        public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
         
         public EDDFloatDataObject SMR_EchoDelayOffsetUp_1;
 
@@ -49,9 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
         public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Attribute set for the filling-speed float, read and written through HART command 2827.

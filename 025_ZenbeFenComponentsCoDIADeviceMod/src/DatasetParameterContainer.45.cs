@@ -52,28 +52,14 @@ public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerat
 #endregion
 
 #region STD_LockingState_1
-		/// <summary>
-		/// Bit-enumerated lock state that nearly every editable setting here lists as a dependency.
-		/// Renaming it means updating every one of those string lists.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 #endregion
 
 #region SU_DecimalPlacesLength_1
-		/// <summary>
-		/// Listed as a dependency of every dynamic-format length value in this file.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
 #endregion
 
 #region SU_Length_1
-		/// <summary>
-		/// Length unit selection that the dynamic ranges, defaults and units of the window settings
-		/// depend on.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
 
 #endregion
 

@@ -22,26 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependency lists below name parameters by their field names as strings, so renaming
-        /// any of these fields means updating every string that names it, or that dependency no
-        /// longer matches a member.
-        /// </summary>
-        public EDDEnumerated16DataObject SMR_RefineMode_1;
-        public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
-        public EDDEnumerated16DataObject SMR_InSafetyDistance_1;
-        /// <summary>
-        /// STD_LockingState_1 appears in most dependency lists below, so changing how it is
-        /// declared affects nearly every parameter in this container.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// SU_DecimalPlacesLength_1 and SU_Length_1 drive the length parameters that use dynamic
-        /// default, range, format and unit attributes; those parameters list both names in their
-        /// dependencies.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
         
         /// <summary>
         /// Its dependency lists SMR_InSafetyDistance_1 as well as the locking state, so a change to

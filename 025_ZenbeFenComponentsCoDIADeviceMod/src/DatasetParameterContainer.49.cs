@@ -25,23 +25,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
         public EDDEnumerated16DataObject SMR_AnalogPathTestResultDrag_1;
 
-        public EDDEnumerated16DataObject SMR_EchoHoldOn_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        /// <summary>
-        /// Drives the locking dependency of most parameters below. A change here re-evaluates all
-        /// of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Together with SU_Length_1, this feeds the dynamic format, unit and range of the length
-        /// parameters.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
         private static DataObjectDecoratorAttributeBase[] SMR_AnalogPathTestStartCtrl_1_Attrs()
         {

@@ -14,15 +14,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Listed as a trigger of SMR_BinType_1's global dependency, so a user-level change
-        /// re-evaluates bin type.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDEnumerated16DataObject SMR_SolidDrainingSpeedRange_1;
 
-        public EDDEnumerated16DataObject SMR_FirstEchoMode_1;
 
         public EDDEnumerated16DataObject SMR_MediumType_1;
 
@@ -30,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
         public EDDFloatDataObject SMR_TbrThreshold_1;
 
-        public EDDEnumerated16DataObject SMR_RefineMode_1;
 
         public EDDFloatDataObject SMR_EcSmoothingWindowSizeLP_1;
 
@@ -48,7 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
         public EDDFloatDataObject SMR_MedianFilterDelayTime_1;
 
-        public EDDEnumerated16DataObject SMR_ResetHistoryCtrl_1;
 
         public EDDFloatDataObject SMR_AdaptFiltKonstMin_1;
 
@@ -63,24 +55,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
         public EDDEnumerated16DataObject SMR_EchoHoldOn_1;
 
-        /// <summary>
-        /// Every dependency in this file lists STD_LockingState_1, so a change of locking state
-        /// re-evaluates all of these parameters.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        /// <summary>
-        /// Drives the dynamic unit of the length-type parameters here and is an input to the
-        /// bin-type offline recalculation.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        /// <summary>
-        /// Drives the dynamic unit of SMR_MinSensorModuleTemperature_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Only this switch carries NotPrintableAttribute. Its on/off state drives the visibility

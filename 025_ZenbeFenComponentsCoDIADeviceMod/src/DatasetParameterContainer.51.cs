@@ -16,20 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 	{
 		#region DataObject Fields
 
-		/// <summary>
-		/// The fields below are named in the DependencyAttribute lists further down, so renaming
-		/// one means updating those string arrays too, because the names are matched as plain
-		/// strings.
-		/// </summary>
-		public EDDEnumerated16DataObject SMR_ResetTrackTableCtrl_1;
-		public EDDEnumerated16DataObject SMR_FirstEchoMode_1;
-		public EDDEnumerated16DataObject SMR_DistanceSelectionCtrl_1;
-		public EDDEnumerated16DataObject SMR_TargetingMode_1;
-		public EDDFloatDataObject SMR_EmptyDistance_1;
 		public EDDEnumerated16DataObject SMR_EcStatisticOn_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		#endregion
 

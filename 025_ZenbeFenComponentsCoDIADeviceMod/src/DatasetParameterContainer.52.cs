@@ -17,15 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
      public partial class DatasetParameterContainer: DataObjectContainerBase
     {
       
-        /// <summary>
-        /// These fields are the dependency sources that the attribute builders below refer to by
-        /// name. Renaming one breaks every dependency string that points at it.
-        /// </summary>
-        public EDDEnumerated16DataObject SMR_TargetingMode_1; 
-        public EDDBitEnumerated16DataObject STD_LockingState_1; 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1; 
-        public EDDEnumerated16DataObject SU_Length_1; 
-        public EDDEnumerated16DataObject SU_Temperature_1; 
 
         /// <summary>
         /// Builds the attributes for the local echo hold-on lock setting. It has no HART address,

@@ -4,21 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The fields below are the inputs named as strings in the DependencyAttribute and
-        /// RefreshParametersAttribute entries. Renaming a field breaks those string references
-        /// without a compile error.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMR_MediumType_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SIL_SILState_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SIL_Commissioning_1;
-        /// <summary>
-        /// This is a bit-enumerated field, so several locking flags can be set at once. The
-        /// dependencies on it read a combination of flags, not a single value.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
-        /// <summary>
         /// Builds the attributes for SSMR_DynPosWindowDownView_1, a transient float. Its default
         /// and range are dynamic, so the bounds given here are only the starting values that
         /// SSMR_DynPosWindowDownView_1_GlobalDep may replace when SU_Length_1 changes.

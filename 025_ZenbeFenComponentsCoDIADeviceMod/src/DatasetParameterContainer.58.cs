@@ -25,10 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// ID_LOCAL_USER_LEVEL 
-        /// </summary>
-		public EDDI32DataObject LocalUserLevel;
-        /// <summary>
         /// ID_CO_OUT_VALUE_1 
         /// </summary>
 		public EDDFloatDataObject CO_OutValue_1;
@@ -82,10 +78,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		/// </summary>
 		public EDDBitEnumerated8DataObject SILProof_ApproachedLevelLimitAbove_1;
 		public EDDBitEnumerated8DataObject SILProof_ApproachedLevelLimitBelow_1;
-        /// <summary>
-        /// ID_SU_LEVEL_WITH_CONVERSION_1 
-        /// </summary>
-		public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
 		/// <summary>
 		/// Descriptor set for the max-tolerated-deviation result. It is hidden from the UI and

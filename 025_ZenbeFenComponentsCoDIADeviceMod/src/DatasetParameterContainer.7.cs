@@ -101,18 +101,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// </summary>
         public EDDEnumerated16DataObject CO_SimulationMode_1;
         public EDDEnumerated16DataObject CO_OperatingMode_2;
-        public EDDEnumerated16DataObject DIAG_Unit_1;
-        public EDDEnumerated16DataObject DIAG_Unit_2;
-        public EDDEnumerated16DataObject DIAG_Unit_4;
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
         public EDDFloatDataObject LE_EmptyScale_1;
         public EDDFloatDataObject LE_FullScale_1;
-        public EDDFloatDataObject SMR_EmptyDistance_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Builds the attributes for CO_MeasuredValue_1 at run time, not as field decorators. The

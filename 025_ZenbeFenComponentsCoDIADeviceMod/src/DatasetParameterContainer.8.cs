@@ -11,15 +11,11 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDU32DataObject CurrentOutput_ActInstance;
         
-        public EDDEnumerated16DataObject CO_ZoomMode_2;
         
         public EDDFloatDataObject CO_TrimValueLo_2;
         
-        public EDDEnumerated16DataObject CO_AdjustMode_2;
         
-        public EDDFloatDataObject CO_Input04mA_2;
         
         public EDDEnumerated16DataObject CO_PowerOnMode_2;
         
@@ -27,39 +23,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x {
         
         public EDDFloatDataObject CO_SimulationValue_2;
 
-        public EDDEnumerated16DataObject CO_OperatingMode_2;
 
         public EDDFloatDataObject CO_TrimValueHi_2;
 
-        public EDDFloatDataObject CO_Input20mA_2;
 
-        public EDDEnumerated16DataObject CO_SimulationMode_2;
 
-        public EDDEnumerated16DataObject DIAG_Unit_1;
 
-        public EDDEnumerated16DataObject DIAG_Unit_2;
 
-        public EDDEnumerated16DataObject DIAG_Unit_4;
 
-        public EDDEnumerated16DataObject HO_PVSelector_1;
 
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
-        public EDDFloatDataObject LE_EmptyScale_1;
 
-        public EDDFloatDataObject LE_FullScale_1;
 
-        public EDDFloatDataObject SMR_EmptyDistance_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Zoom mode is hidden from the generic view and is read and written with HART command 189,

@@ -17,13 +17,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     {
             public EDDEnumerated16DataObject CO_MeasuringMode_1;
 
-            public EDDEnumerated16DataObject CO_ZoomMode_1;
 
-            public EDDEnumerated16DataObject CO_AdjustMode_1;
 
             public EDDFloatDataObject CO_TauDamping_1;
 
-            public EDDEnumerated16DataObject CO_SimulationMode_1;
 
             public EDDEnumerated16DataObject CO_MeasuringMode_2;
 
@@ -41,17 +38,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
             public EDDEnumerated16DataObject LE_SimulatMode_1;
 
-            public EDDEnumerated16DataObject LE_LimiterMode_1;
 
             public EDDEnumerated16DataObject LE_OutputMode_1;
 
-            public EDDEnumerated16DataObject LE_ErrorMode_1;
 
             public EDDFloatDataObject LE_PrimVmaxEmpty_1;
 
             public EDDFloatDataObject LE_InpCorrOffs_1;
 
-            public EDDEnumerated16DataObject LE_CstLinType_1;
 
             public EDDFloatDataObject LE_PrimVmaxFill_1;
 
@@ -59,17 +53,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
             public EDDEnumerated16DataObject SMR_VelocityFilterOn_1;
 
-            public EDDEnumerated16DataObject SMR_TargetingMode_1;
 
             public EDDU32DataObject SMR_SequenceMode_1;
 
-            public EDDFloatDataObject SMR_EchoHoldDelayFloat_1;
 
-            public EDDEnumerated16DataObject SMR_SimulationDistanceOn_1;
 
             public EDDEnumerated16DataObject SMR_InSafetyDistance_1;
 
-            public EDDEnumerated16DataObject SMR_EchoHoldOn_1;
 
             public EDDEnumerated8DataObject SIL_SILState_1;
 
@@ -77,19 +67,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
             public EDDEnumerated16DataObject SIL_SilParameterChanged_1;
 
-            public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 
-            public EDDU16DataObject STD_ResetWriteProtection_1;
 
-            public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-            public EDDU16DataObject STD_AccessCode_1;
 
             public EDDU16DataObject STD_SetWriteProtection_1;
 
-            public EDDEnumerated16DataObject STD_UserLevel_1;
 
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
 
             public EDDEnumerated16DataObject SPV_SimulationFailsafeMode_1;
 

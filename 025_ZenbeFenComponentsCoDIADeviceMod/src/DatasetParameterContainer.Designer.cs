@@ -219,12 +219,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             };
         }
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SMR_ICInstallationCheckResultDrag_1;
-        public EDDEnumerated16DataObject SMR_EchoHoldOn_1;
-        public EDDEnumerated16DataObject SMR_MediumType_1;
         public EDDEnumerated16DataObject SMR_UpperMediumFixDCRange_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
     }
 }

@@ -30,10 +30,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             };
         }
 
-        /// <summary>
-        /// The field is read each time the method runs, not at declaration. If a static initializer
-        /// that runs earlier in type initialization calls the method, it would still see null here.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
     }
 }

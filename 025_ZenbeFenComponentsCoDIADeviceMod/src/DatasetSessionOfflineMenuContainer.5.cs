@@ -51,17 +51,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// ReadUser access and is shown from the MaintenanceEngineer user level, checked against
     /// _String_Parameters_LocalUserLevel.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SensorModuleRadar_936406260_879318881_1_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SensorModuleRadar_936406260_879318881_1_Attrs()
     {
       // The item list type passed to ConstantEDDMenuValueListAttribute must be the one named after
       // this method, or the menu would show another menu's entries.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SensorModuleRadar_936406260_879318881_1_MenuItemsList)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Sensor", "b9b0d2ab-1404-cdd4-ca36-286d5c355940", "Sensor", "no description available"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SensorModuleRadar_936406260_879318881_1_MenuItemsList)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Sensor", "b9b0d2ab-1404-cdd4-ca36-286d5c355940", "Sensor", "no description available"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -72,17 +72,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// Builds the decorators for the Input simulation menu. Unlike Sensor it uses the
     /// AssistantMethod style, while access and user level are the same as the Sensor menu.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SimulationExpertPage4_993973711_14727088_1_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SimulationExpertPage4_993973711_14727088_1_Attrs()
     {
       // The resource key "SimulationInput" and the label id are looked up in DeviceModelResources;
       // changing either detaches the label from its translations.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AssistantMethod),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationExpertPage4_993973711_14727088_1_MenuItemsList)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationInput", "f5fd2724-5f03-c0ac-cbd9-c4c6ebc5beb8", "Input simulation", "no description available"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AssistantMethod),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationExpertPage4_993973711_14727088_1_MenuItemsList)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationInput", "f5fd2724-5f03-c0ac-cbd9-c4c6ebc5beb8", "Input simulation", "no description available"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -93,17 +93,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// Builds the decorators for the Min/max values menu, a Collection at MaintenanceEngineer level
     /// with a fixed item list.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MinMaxValues_1003532306_1980532937_1_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MinMaxValues_1003532306_1980532937_1_Attrs()
     {
       // The resource key is "MinMaxValuesX" rather than the region name, so keep the two apart
       // when renaming.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_MinMaxValues_1003532306_1980532937_1_MenuItemsList)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinMaxValuesX", "eae6cec6-f6c0-9289-a796-70b76244725d", "Min/max values", "no description available"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_MinMaxValues_1003532306_1980532937_1_MenuItemsList)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinMaxValuesX", "eae6cec6-f6c0-9289-a796-70b76244725d", "Min/max values", "no description available"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -115,17 +115,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// Primary user level, not MaintenanceEngineer like the other menus in this file, so they are
     /// shown at a different level.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_1_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_1_Attrs()
     {
       // The four page methods differ only in the item list type, the resource key suffix and the
       // label id; each label id must stay unique, because each id stands for its own label.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AssistantMethod),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_1_MenuItemsList)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_1__4", "693b6a50-923d-06ed-0422-033f496b040f", "Advanced diagnostics 1-4", "Tooling Page #102.4"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AssistantMethod),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_1_MenuItemsList)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_1__4", "693b6a50-923d-06ed-0422-033f496b040f", "Advanced diagnostics 1-4", "Tooling Page #102.4"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -135,17 +135,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// <summary>
     /// Second Advanced diagnostics page; same style, access and Primary user level as the first.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_2_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_2_Attrs()
     {
       // Item list, key "AdvancedDiagnosticsXY_2__4" and label id all belong to page 2 and must
       // change together.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AssistantMethod),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_2_MenuItemsList)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_2__4", "693c6a50-923d-06ed-0422-033f496b040f", "Advanced diagnostics 2-4", "Tooling Page #102.4"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AssistantMethod),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_2_MenuItemsList)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_2__4", "693c6a50-923d-06ed-0422-033f496b040f", "Advanced diagnostics 2-4", "Tooling Page #102.4"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -155,16 +155,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// <summary>
     /// Third Advanced diagnostics page; same settings as pages 1 and 2.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_3_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_3_Attrs()
     {
       // Item list, key and label id all belong to page 3 and must change together.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AssistantMethod),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_3_MenuItemsList)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_3__4", "693d6a50-923d-06ed-0422-033f496b040f", "Advanced diagnostics 3-4", "Tooling Page #102.4"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AssistantMethod),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_3_MenuItemsList)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_3__4", "693d6a50-923d-06ed-0422-033f496b040f", "Advanced diagnostics 3-4", "Tooling Page #102.4"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -174,16 +174,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// <summary>
     /// Fourth Advanced diagnostics page; same settings as the other pages.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_4_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_4_Attrs()
     {
       // Item list, key and label id all belong to page 4 and must change together.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AssistantMethod),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_4_MenuItemsList)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_4__4", "693e6a50-923d-06ed-0422-033f496b040f", "Advanced diagnostics 4-4", "Tooling Page #102.4"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AssistantMethod),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedDiagnosticsPage4_1013436678_1018871595_4_MenuItemsList)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_4__4", "693e6a50-923d-06ed-0422-033f496b040f", "Advanced diagnostics 4-4", "Tooling Page #102.4"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -197,21 +197,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// Parameters.DIAG_InputSelectorAnalogInput_1, so the list is recomputed through the _GlobalDep
     /// type when that parameter changes.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnostics_1018871595_1980532937_1_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnostics_1018871595_1980532937_1_Attrs()
     {
       // The flag arrays must keep four entries each and stay equal across blocks 1 to 4, since all
       // four blocks are built alike; the dependency name must match the block number, or block 1
       // would react to another input selector.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute (typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_1_MenuItemsList), 
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute (typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_1_MenuItemsList), 
                                                                                      new bool[]{ true, false, false, false }, 
                                                                                      new bool[]{ true, false, false, false }),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_1_MenuItemsList_GlobalDep),  new string[]{"Parameters.DIAG_InputSelectorAnalogInput_1"}),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_1", "0a0e1d17-6778-1812-4533-0627e9b88a86", "Advanced diagnostics 1", "no description available"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_1_MenuItemsList_GlobalDep),  new string[]{"Parameters.DIAG_InputSelectorAnalogInput_1"}),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_1", "0a0e1d17-6778-1812-4533-0627e9b88a86", "Advanced diagnostics 1", "no description available"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -222,20 +222,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// Advanced diagnostics block 2, built like block 1 but depending on
     /// Parameters.DIAG_InputSelectorAnalogInput_2.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnostics_1018871595_1980532937_2_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnostics_1018871595_1980532937_2_Attrs()
     {
       // The item list, its _GlobalDep type, the dependency parameter and the label all carry the
       // number 2; a mismatch would couple this menu to another block's input.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute (typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_2_MenuItemsList), 
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute (typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_2_MenuItemsList), 
                                                                                      new bool[]{ true, false, false, false }, 
                                                                                      new bool[]{ true, false, false, false }),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_2_MenuItemsList_GlobalDep),  new string[]{"Parameters.DIAG_InputSelectorAnalogInput_2"}),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_2", "0a0e1d17-6778-1812-4533-0627eab88a86", "Advanced diagnostics 2", "no description available"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_2_MenuItemsList_GlobalDep),  new string[]{"Parameters.DIAG_InputSelectorAnalogInput_2"}),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_2", "0a0e1d17-6778-1812-4533-0627eab88a86", "Advanced diagnostics 2", "no description available"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -246,19 +246,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// Advanced diagnostics block 3, depending on Parameters.DIAG_InputSelectorAnalogInput_3 and
     /// otherwise the same as block 1.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnostics_1018871595_1980532937_3_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnostics_1018871595_1980532937_3_Attrs()
     {
       // Keep the item list, _GlobalDep type, parameter and label numbered 3 together.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute (typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_3_MenuItemsList), 
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute (typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_3_MenuItemsList), 
                                                                                      new bool[]{ true, false, false, false }, 
                                                                                      new bool[]{ true, false, false, false }),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_3_MenuItemsList_GlobalDep),  new string[]{"Parameters.DIAG_InputSelectorAnalogInput_3"}),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_3", "0a0e1d17-6778-1812-4533-0627ebb88a86", "Advanced diagnostics 3", "no description available"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_3_MenuItemsList_GlobalDep),  new string[]{"Parameters.DIAG_InputSelectorAnalogInput_3"}),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_3", "0a0e1d17-6778-1812-4533-0627ebb88a86", "Advanced diagnostics 3", "no description available"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -269,19 +269,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// Advanced diagnostics block 4, depending on Parameters.DIAG_InputSelectorAnalogInput_4 and
     /// otherwise the same as block 1.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnostics_1018871595_1980532937_4_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnostics_1018871595_1980532937_4_Attrs()
     {
       // Keep the item list, _GlobalDep type, parameter and label numbered 4 together.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute (typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_4_MenuItemsList), 
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute (typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_4_MenuItemsList), 
                                                                                      new bool[]{ true, false, false, false }, 
                                                                                      new bool[]{ true, false, false, false }),
-        new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_4_MenuItemsList_GlobalDep),  new string[]{"Parameters.DIAG_InputSelectorAnalogInput_4"}),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_4", "0a0e1d17-6778-1812-4533-0627ecb88a86", "Advanced diagnostics 4", "no description available"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_AdvancedDiagnostics_1018871595_1980532937_4_MenuItemsList_GlobalDep),  new string[]{"Parameters.DIAG_InputSelectorAnalogInput_4"}),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_4", "0a0e1d17-6778-1812-4533-0627ecb88a86", "Advanced diagnostics 4", "no description available"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.Primary, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -292,16 +292,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// Builds the decorators for Current output 1, a Collection with a fixed item list at
     /// MaintenanceEngineer level.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CurrentOutputX_1055714712_115889476_1_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CurrentOutputX_1055714712_115889476_1_Attrs()
     {
       // The label key "CurrentOutputXY_1" and its id must stay paired with the output 1 item list.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutputX_1055714712_115889476_1_MenuItemsList)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_1", "f4f8f5ec-0bfe-9e63-b3ae-98d8cdba90d7", "Current output 1", "no description available"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutputX_1055714712_115889476_1_MenuItemsList)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_1", "f4f8f5ec-0bfe-9e63-b3ae-98d8cdba90d7", "Current output 1", "no description available"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -312,16 +312,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// Builds the decorators for Current output 2; only the item list, key and label id differ from
     /// output 1.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CurrentOutputX_1055714712_115889476_2_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CurrentOutputX_1055714712_115889476_2_Attrs()
     {
       // The label key "CurrentOutputXY_2" and its id must stay paired with the output 2 item list.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutputX_1055714712_115889476_2_MenuItemsList)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_2", "f5f8f5ec-0bfe-9e63-b3ae-98d8cdba90d7", "Current output 2", "no description available"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutputX_1055714712_115889476_2_MenuItemsList)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_2", "f5f8f5ec-0bfe-9e63-b3ae-98d8cdba90d7", "Current output 2", "no description available"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -332,17 +332,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// Builds the decorators for the HART output menu. The label key is "OutputX" and the default
     /// text is "Output " with a trailing space, as given here.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTOutputOutput_1074285758_56926409_1_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTOutputOutput_1074285758_56926409_1_Attrs()
     {
       // Collection style, ReadUser access and MaintenanceEngineer level as for the current
       // outputs.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_HARTOutputOutput_1074285758_56926409_1_MenuItemsList)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputX", "dfb1f8ee-2e1c-e19f-0a18-0b46625f5252", "Output ", "no description available"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_HARTOutputOutput_1074285758_56926409_1_MenuItemsList)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputX", "dfb1f8ee-2e1c-e19f-0a18-0b46625f5252", "Output ", "no description available"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion
@@ -353,17 +353,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// Builds the decorators for the Medium menu, a Collection with a fixed item list at
     /// MaintenanceEngineer level.
     /// </summary>
-    private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Medium_1138159317_936406260_1_Attrs()
+    private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Medium_1138159317_936406260_1_Attrs()
     {
       // The label uses the key "Medium" in DeviceModelResources with its own id; change both
       // together with the resource entry.
-      return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-        new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Medium_1138159317_936406260_1_MenuItemsList)),
-        new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Medium", "42473e3c-7f67-294c-4659-4ba39983ead6", "Medium", "no description available"),
-        new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
+      return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Collection),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadUser),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Medium_1138159317_936406260_1_MenuItemsList)),
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Medium", "42473e3c-7f67-294c-4659-4ba39983ead6", "Medium", "no description available"),
+        new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.MaintenanceEngineer, _String_Parameters_LocalUserLevel),
       };
     }
     #endregion

@@ -18,16 +18,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// DynamicEDDMenuValueListAttribute must stay in step with the list type and that
         /// dependency.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Trend_1142789341_666237890_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Trend_1142789341_666237890_1_Attrs()
         {
             // Each call builds a fresh attribute array, so a caller that changes the returned
             // array does not affect other callers or later calls.
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceRecord),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                     new DynamicEDDMenuValueListAttribute(typeof(Offline_Trend_1142789341_666237890_1_MenuItemsList), new bool[1], new bool[1]),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Trend_1142789341_666237890_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Trend_1142789341_666237890_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "DataLogging", "acad453e-8661-5838-6769-4d7585544f43", "Data logging", "no description available"),
                     new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
@@ -36,9 +36,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// Envelope curve is a read-only reference record with a constant entry list. It needs user
         /// level 3, the highest level used in this file.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_EnvelopeCurveRadar_1154275718_936406260_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_EnvelopeCurveRadar_1154275718_936406260_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceRecord),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -51,9 +51,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// The conical/pyramid bottom page is a reference menu, not a record, and is visible from
         /// user level 1.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_LinPage_PyramidExpert_1211623379_1716059349_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_LinPage_PyramidExpert_1211623379_1716059349_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceMenu),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -62,9 +62,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ExpertPage_1233038669_879318881_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ExpertPage_1233038669_879318881_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceMenu),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -77,9 +77,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// Sensor properties is a reference record that needs user level 3, the same as the
         /// envelope curve.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SensorProperties_1236200777_936406260_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SensorProperties_1236200777_936406260_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceRecord),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -92,9 +92,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// This is the first of three burst configuration pages, suffixed _1 to _3. Each page pairs
         /// with the burst message record of the same suffix, and each has its own entry list type.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTBurstConfigXPage_1312298555_72456562_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTBurstConfigXPage_1312298555_72456562_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceMenu),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -108,9 +108,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// here, they have no UserLevelValidityAttribute, so none of the user level checks applied
         /// to the other menus applies to them.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Record_BurstMessage_431965579_1312298555_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Record_BurstMessage_431965579_1312298555_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DevBoundRef_or_LocRec),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -123,9 +123,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// text as the first. Both therefore show the same label, and only the entry list type
         /// tells them apart.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTBurstConfigXPage_1312298555_72456562_2_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTBurstConfigXPage_1312298555_72456562_2_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceMenu),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -138,9 +138,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// Second burst message record. It has no user level restriction, the same as the other two
         /// records.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Record_BurstMessage_431965579_1312298555_2_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Record_BurstMessage_431965579_1312298555_2_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DevBoundRef_or_LocRec),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -152,9 +152,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// The third burst configuration page also reuses the label of the first page. Its entry
         /// list type is the only attribute that differs.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTBurstConfigXPage_1312298555_72456562_3_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTBurstConfigXPage_1312298555_72456562_3_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceMenu),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -167,9 +167,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// Third burst message record. Its identifier differs from the other records only in the
         /// first group.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Record_BurstMessage_431965579_1312298555_3_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Record_BurstMessage_431965579_1312298555_3_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DevBoundRef_or_LocRec),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -181,9 +181,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// The mapping expert page is a reference menu at user level 1. It is labelled "Mapping 1",
         /// which is separate from the "Mapping" record further down.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MappingExpertPage_1318823084_1401881645_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MappingExpertPage_1318823084_1401881645_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceMenu),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -196,9 +196,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// The diagnostic list is a read-only reference record with a constant entry list, visible
         /// from user level 1.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DiagnosticList_1352483763_666237890_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DiagnosticList_1352483763_666237890_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceRecord),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -211,9 +211,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// The information record is read-only with a constant entry list, visible from user level
         /// 1.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTInfo_1357791820_56926409_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTInfo_1357791820_56926409_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceRecord),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -227,9 +227,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// logging record. It has its own identifier and help text, and needs only user level 1
         /// instead of 2.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_TrendExpertPage_1363063513_1680013849_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_TrendExpertPage_1363063513_1680013849_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceMenu),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -241,9 +241,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// <summary>
         /// The diagnostics expert page is a reference menu visible from user level 1.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DiagnosticsExpertPage_1375935440_1980532937_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DiagnosticsExpertPage_1375935440_1980532937_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceMenu),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -256,9 +256,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// Display page 2 is a reference menu visible from user level 1. Its help text is kept as
         /// given in the label attribute.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DisplayPage2_1383406550_429124375_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DisplayPage2_1383406550_429124375_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceMenu),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
@@ -272,9 +272,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// ReferenceMenu. Changing the style of either one changes how the framework treats that
         /// menu only.
         /// </summary>
-        private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MappingExpert_1401881645_936406260_1_Attrs()
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MappingExpert_1401881645_936406260_1_Attrs()
         {
-            return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new EDDMenuConstraintAttribute(),
                     new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ReferenceRecord),
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),

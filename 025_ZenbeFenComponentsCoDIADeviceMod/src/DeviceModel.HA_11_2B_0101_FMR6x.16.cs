@@ -12,13 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region "CLIENT PROPERTIES"
-        public EDDStringASCIIDataObject @Tag;
         
-        /// <summary>
-        /// Not persistent and auto-synchronized between online and offline, with a dynamic default
-        /// of 0. CountDownloadParameterRule depends on this field by name.
-        /// </summary>
-        public EDDEnumerated16DataObject @UpDownloadDatasetParameter;
         
         public EDDEnumerated16DataObject @OfflineConfiguration_DeviceName_Local;
         
@@ -26,11 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         
         public EDDEnumerated16DataObject @OfflineConfiguration_SelectionOk_Local;
         
-        /// <summary>
-        /// Read by the dependency of OfflineConfiguration_DeviceOutput_Local, so its name there
-        /// must match.
-        /// </summary>
-        public EDDU32DataObject @CurrentOutput_ActInstance;
         
         /// <summary>
         /// Read by UserLevelRule together with STD_UserLevel_1 when the local user level is

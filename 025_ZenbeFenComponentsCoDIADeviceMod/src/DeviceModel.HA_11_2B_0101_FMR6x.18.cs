@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				// values that cannot be represented.
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 new Framework.DataObjects.Attributes.NotPersistentAttribute(),
-new Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2839),
+new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2839),
 new Framework.DataObjects.Attributes.ConstantHelpLinkAttribute(),
 new Framework.DataObjects.Attributes.ConstantU16DefaultAttribute(2),
 new Framework.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0, 65535),
@@ -52,7 +52,7 @@ new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Framew
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_DebugParamIndex_1_GlobalDep), "STD_LockingState_1"),
 new Framework.DataObjects.RulesAndDependencies.RefreshParametersAttribute("SMR_DebugValue_1", "SMR_DebugValueUint32_1"),
 new Framework.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DebugSubIndex", "a4e8beaf-2e7f-135b-4970-6c845d688b89", "Debug sub index", "Sensor Module Parameter Index"),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 2),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 2),
 };
 }
 
@@ -68,14 +68,14 @@ new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 2),
 			{
 				// User level 3 is required, and writes are gated by the locking state.
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
-new Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2859),
+new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2859),
 new Framework.DataObjects.Attributes.ConstantHelpLinkAttribute(),
 new Framework.DataObjects.Attributes.ConstantU16DefaultAttribute(33305),
-new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ResetDragIndicators_ENUM16)),
-new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ResetDragIndicators_ENUM16)),
+new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_ResetDragIndicators_1_GlobalDep), "STD_LockingState_1"),
 new Framework.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ResetMinMaxTemp", "f4bdc8b6-ebf5-d7c2-eec7-b86259698f68", "Reset min./max. temp.", "reset drag indicators"),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
 };
 }
 
@@ -93,16 +93,16 @@ new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
 			{
 				// Range 0 to 30 is enforced by U16MinMaxRule; the default 4 lies inside it.
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
-new Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(1920),
-new Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(1920),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 new Framework.DataObjects.Attributes.ConstantHelpLinkAttribute(),
 new Framework.DataObjects.Attributes.ConstantU16DefaultAttribute(4),
 new Framework.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0, 30),
 new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Framework.DataObjects.Rules.U16MinMaxRule)),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_EcStatisticDown_1_GlobalDep), "SMR_EcStatisticOn_1", "STD_LockingState_1"),
-new Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 new Framework.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EnvelopeStatisticsDown", "c8c4c6d0-15f2-88c2-9eeb-be08e1f39988", "Envelope statistics down", "statistic down of envelope"),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
 };
 }
 
@@ -120,13 +120,13 @@ new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
 				// Range 0 to 16 inclusive.
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 new Framework.DataObjects.Attributes.NotPrintableAttribute(),
-new Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2933),
+new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2933),
 new Framework.DataObjects.Attributes.ConstantHelpLinkAttribute(),
 new Framework.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0, 16),
 new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Framework.DataObjects.Rules.U16MinMaxRule)),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_InitMappingCount_1_GlobalDep), "STD_LockingState_1"),
-new Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4),
 };
 }
 
@@ -143,18 +143,18 @@ new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4),
 			{
 				// The "6.1f" format shows one decimal, so a stored -90 displays as "-90.0".
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
-new Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2725),
-new Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2725),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 new Framework.DataObjects.Attributes.ConstantHelpLinkAttribute(),
 new Framework.DataObjects.Attributes.ConstantFloatDefaultAttribute((float)-90),
 new Framework.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((float)-9999, (float)9999),
-new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
 new Framework.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "3564322e-c374-4760-754b-6f60695a6d3b", "dB", "UNIT"),
 new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Framework.DataObjects.Rules.FloatMinMaxRule), (float)0.00001),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_EchoAmplFor0dBDynFact_1_GlobalDep), "SMR_FirstEchoMode_1", "STD_LockingState_1"),
-new Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 new Framework.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EchoAmpl0dB", "ecab9b94-f106-81a4-ae68-588b366e408c", "First echo factor threshold", "first echo factor at 0dB echo amplitude"),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
 };
 }
 
@@ -171,17 +171,17 @@ new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3),
 				// The user-level arguments are 2, 3 here, the reverse order of the debug index's
 				// 3, 2; keep each pair as it stands.
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
-new Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(1855),
+new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(1855),
 new Framework.DataObjects.Attributes.ConstantHelpLinkAttribute("SMR_MedianFilterDelayTime_1_1.html"),
 new Framework.DataObjects.Attributes.ConstantFloatDefaultAttribute((float)5),
 new Framework.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((float)0, (float)180),
-new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
 new Framework.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Second_s", "77445556-ab87-5764-795c-7036668f302e", "s", "UNIT"),
 new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Framework.DataObjects.Rules.FloatMinMaxRule), (float)0.00001),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_MedianFilterDelayTime_1_GlobalDep), "STD_LockingState_1"),
-new Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 new Framework.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeadTime", "d8e28eb3-17e6-6450-706c-698c0c6b6593", "Dead time", "median filter delay time"),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(2, 3),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(2, 3),
 };
 }
 
@@ -202,16 +202,16 @@ new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(2, 3),
 				// other.
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 new Framework.DataObjects.Attributes.NotPersistentAttribute(),
-new Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2704),
+new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2704),
 new Framework.DataObjects.Attributes.ConstantHelpLinkAttribute("SMR_ResetHistoryCtrl_1_1.html"),
 new Framework.DataObjects.Attributes.ConstantU16DefaultAttribute(33305),
-new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ResetHistoryCtrl_ENUM16)),
-new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ResetHistoryCtrl_ENUM16)),
+new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_ResetHistoryCtrl_1_GlobalDep), "STD_LockingState_1"),
 new Framework.DataObjects.RulesAndDependencies.RefreshParametersAttribute(1000, "SMR_ResetHistoryCtrl_1", "SMR_EndMappingSelector_1", "SMR_InitMappingOn_1", "SMR_MappingEndPointCtrl_1", "SMR_MappingRecordingCtrl_1", "SMR_MappingStartPointCtrl_1"),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_ResetHistoryCtrl_1_FarValueDep), "SMR_ResetDistFilterCtrl_1"),
 new Framework.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HistoryReset", "d6eaacbe-248c-4f2d-7543-807a72859ba2", "History reset", "no description available"),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
 };
 }
 
@@ -232,16 +232,16 @@ new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
 				// is gated at user level 1.
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 new Framework.DataObjects.Attributes.NotPersistentAttribute(),
-new Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-new Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2834, true),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(2834, true),
 new Framework.DataObjects.Attributes.ConstantHelpLinkAttribute("SMR_ElectronicTemperature_1_1.html"),
 new Framework.DataObjects.Attributes.DynamicFloatDefaultAttribute((float)123.15),
-new Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
 new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Framework.DataObjects.Rules.FloatMinMaxRule), (float)0.00001),
 new Framework.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "9773a392-c09a-6f37-7074-747c773d4c4e", "unit", "UNIT"),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_ElectronicTemperature_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Temperature_1"),
 new Framework.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorTemperature", "d4e4d2c7-f6f7-b1e7-e2dd-dd05aae2d682", "Sensor temperature", "electronic temperature"),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
 };
 }
 
@@ -264,19 +264,19 @@ new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 				// default 1272 is a raw code that must stay acceptable to EDDEnumValidationRule
 				// against TankType_ENUM16.
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
-new Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(1926),
-new Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(1926),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 new Framework.DataObjects.Attributes.ConstantHelpLinkAttribute("SMR_TankType_1_1.html"),
 new Framework.DataObjects.Attributes.ConstantU16DefaultAttribute(1272),
-new Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(TankType_ENUM16)),
-new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(TankType_ENUM16)),
+new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_TankType_1_GlobalDep), "SMR_AntennaProbeType_1", "LocalUserLevel", "SMR_MediumType_1", "STD_LockingState_1"),
 new Framework.DataObjects.RulesAndDependencies.RefreshParametersAttribute(1000, "SMR_AdaptFiltKonstMax_1", "SMR_AdaptFiltKonstMin_1", "SMR_DrainingVelocity_1", "SMR_DynFactAt0dBEchoAmpl_1", "SMR_EcStatisticDown_1", "SMR_EcStatisticUp_1", "SMR_FillingVelocity_1", "SMR_FirstEchoMode_1", "SMR_InnovAtFiltKonstMin_1", "SMR_LiquidDrainingSpeedRange_1", "SMR_LiquidFillingSpeedRange_1", "SMR_MedianFilterDelayTime_1", "SMR_TargetingMode_1", "SMR_TbrThreshold_1"),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_TankType_1_OfflineDep), "SMR_LiquidFillingSpeedRange_1", "SMR_LiquidDrainingSpeedRange_1"),
-new Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(23, _String_UpDownloadDatasetParameter),
 new Framework.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TankType", "71605753-a874-6b68-7601-f638050814ea", "Tank type", "no description available"),
 new Framework.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "TankType_TT", "59615e55-9e8e-6f6a-6d3e-702ff506ef24", "Select tank type.", "no description available"),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
 };
 }
 
@@ -293,13 +293,13 @@ new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
 				// Like most settings here, it depends on STD_LockingState_1 so that edits follow
 				// the device lock.
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
-new Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(1903),
+new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(1903),
 new Framework.DataObjects.Attributes.ConstantHelpLinkAttribute(),
 new Framework.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((uint)0, (uint)uint.MaxValue),
 new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Framework.DataObjects.Rules.U32MinMaxRule)),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SMR_SequenceMode_1_GlobalDep), "STD_LockingState_1"),
 new Framework.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementOn", "c5df5516-9c6d-565d-8780-7a92656d709d", "Measurement", "no description available"),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
 };
 }
 
@@ -317,12 +317,12 @@ new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
 				// The default 65791 must stay within the uint range that U32MinMaxRule checks.
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 new Framework.DataObjects.Attributes.ConstantHelpLinkAttribute(),
-new Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new Framework.DataObjects.Attributes.ConstantU32DefaultAttribute((uint)65791),
 new Framework.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((uint)0+(uint)0, (uint)0+(uint)0xffffffff),
 new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Framework.DataObjects.Rules.U32MinMaxRule)),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLockSequenceMode_1_Local_GlobalDep), "STD_LockingState_1"),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
 };
 }
 
@@ -339,12 +339,12 @@ new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
 				// It is read-only toward the device and gated by the locking state at user level
 				// 1.
 				return new Framework.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
-new Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 new Framework.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)3029),
-new Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
-new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
+new Framework.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 new Framework.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILStatusSequenceMode_1_Local_GlobalDep), "STD_LockingState_1"),
-new Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
+new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
 };
 }
 #endregion

@@ -14,11 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// This is read through the path in _String_Parameters_LocalUserLevel to gate access to the
-        /// parameters.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
         /// Dataset grouping values in DatasetAffinityAttribute are matched against this parameter
         /// through its path string.
         /// </summary>

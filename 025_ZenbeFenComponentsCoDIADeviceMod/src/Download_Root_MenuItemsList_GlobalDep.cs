@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				
 				
 				// This log entry is written on every calculation.
-				CoDIA.Infrastructure.Logging.Log.Debug(this,"Dependency:Download started to change menu item visibility from Download_Root"); 
+				global::CoDIA.Infrastructure.Logging.Log.Debug(this,"Dependency:Download started to change menu item visibility from Download_Root"); 
 
 				//Startup
 				if (arg0.Value == 1)

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			/// Every call builds new item, font and string objects, so a caller may change the
 			/// returned array without affecting later calls.
 			/// </summary>
-			public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+			public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 			{
 				// The six help pairs follow the same order as the six parameters above. Each pair
 				// is a bold heading and a plain body, and both name their parameter as
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		/// </summary>
 		internal class Online_Wizard_C2_SimulationMaxLimitBelow_1855158636_632295780_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
-			public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+			public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 			{
 				// The MenuMenuListItem name equals the class name above without the _MenuItemsList
 				// suffix. Keep the two in step when renaming either one.
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		/// </summary>
 		internal class Online_DeviceInfoExpert_1855987574_1980532937_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
-			public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+			public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 			{
 				return new MenuListItem[]{
 					new MenuMenuListItem("Online_DeviceInfoPage_1510771287_1855987574_1"),
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		/// </summary>
 		internal class Online_DiagnosticListExpert_1856316655_1980532937_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
-			public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+			public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 			{
 				return new MenuListItem[]{
 					new MenuMenuListItem("Online_DiagnosticListExpertPage_69214725_1856316655_1"),
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		/// </summary>
 		internal class Online_PageMeasuredValues_1872260823_1458833941_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
-			public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+			public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 			{
 				return new MenuListItem[]{
 					new ParameterMenuListItem("SMR_FilteredDistance_1"),
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		/// </summary>
 		internal class Online_IOInfoPage_1878486737_1906816184_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
-			public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+			public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 			{
 				return new MenuListItem[]{
 					new ParameterMenuListItem("MDI_ModuleFirmwareRevision_3"),
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		/// </summary>
 		internal class Online_SILSetWriteProtecion_1881173347_632295780_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
-			public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+			public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 			{
 				// The closing WizardEmptyLine entry contains only a space. It adds a blank row
 				// under the help text.
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		/// </summary>
 		internal class Online_Wizard_SILSetWriteProtecion_1881173347_632295780_1_MenuItemsList : IEDDMenuItemsListProvider
 	{
-			public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+			public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 			{
 				// The MenuMenuListItem name must match the class name above without the
 				// _MenuItemsList suffix. The misspelling "Protecion" appears in both and in the

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         ///<summary>
         /// Sets the write access of the hardware revision from the online state and the device handling flags.
         ///</summary>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             EDDU8DataObject thisDo = this.DataObject as EDDU8DataObject;
             EDDBitEnumerated16DataObject handling_info = this._arguments[0] as EDDBitEnumerated16DataObject;

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         ///<summary>
         /// Sets the write access of the tag from the device handling flags.
         ///</summary>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
             EDDStringASCIIDataObject thisDo = this.DataObject as EDDStringASCIIDataObject;
             EDDBitEnumerated16DataObject handling_info = this._arguments[0] as EDDBitEnumerated16DataObject;

@@ -25,7 +25,7 @@ using CoDIA.Extension.EDDDataTypes.Range;
             MenuListItem[] list = new MenuListItem[]{ new ParameterMenuListItem("LE_MaximumScale_1")
                                            ,  new ParameterMenuListItem("LE_Diameter_1")                                    
                                            ,  new ColumnbreakMenuListItem(0)                                    
-                                           ,  new ImageMenuListItem(0,MenuListItemAttribute.Center,new CoDIA.BasicDataTypes.DataObjectReferenceValue("LinPage_CylindricalExpert_1774780532_1716059349_1_Image"))
+                                           ,  new ImageMenuListItem(0,MenuListItemAttribute.Center,new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LinPage_CylindricalExpert_1774780532_1716059349_1_Image"))
                                     };
             return list;
         }

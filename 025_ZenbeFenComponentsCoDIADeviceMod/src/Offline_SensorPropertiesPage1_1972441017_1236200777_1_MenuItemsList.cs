@@ -25,7 +25,7 @@ using CoDIA.Extension.EDDDataTypes.Range;
             MenuListItem[] list = new MenuListItem[]{ new ParameterMenuListItem("SMR_ZDistanceAntenna_1")
                                            ,  new ParameterMenuListItem("SMR_Microfactor_1")                                    
                                            ,  new ColumnbreakMenuListItem(0)                                    
-                                           ,  new ImageMenuListItem(0,MenuListItemAttribute.Center,new CoDIA.BasicDataTypes.DataObjectReferenceValue("SensorPropertiesPage1_1972441017_1236200777_1_Image"))
+                                           ,  new ImageMenuListItem(0,MenuListItemAttribute.Center,new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SensorPropertiesPage1_1972441017_1236200777_1_Image"))
                                     };
             return list;
         }

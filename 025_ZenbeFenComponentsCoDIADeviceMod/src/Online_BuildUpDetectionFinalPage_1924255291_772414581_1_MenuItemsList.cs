@@ -33,15 +33,15 @@ public MenuListItem[] GetList()
 MenuListItem[] Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems = new MenuListItem[6];
 // A parameter item is still placed first so the page keeps the same parameter, image and text
 // column layout as the other pages.
-Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[0] = new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_DummyInvisibleParam_1");
-Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[1] = new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
-Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[2] = new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(((ushort)(0)), ((CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(64)), new CoDIA.BasicDataTypes.DataObjectReferenceValue("BuildUpDetectionFinalPage_1924255291_772414581_1_Image"), false);
-Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[3] = new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
+Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("Local_DummyInvisibleParam_1");
+Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
+Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(((ushort)(0)), ((global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(64)), new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("BuildUpDetectionFinalPage_1924255291_772414581_1_Image"), false);
+Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
 // These texts carry no parameter binding, so they are always shown.
-Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[4] = new CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(((uint)(0)), new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "BuildUpDetectionFinalPage_OH", "2a260df2-f3fe-b28a-95d4-d417c4ccdca6", "The build-up detection has been configured successfully.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty));
+Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[4] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(((uint)(0)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "BuildUpDetectionFinalPage_OH", "2a260df2-f3fe-b28a-95d4-d417c4ccdca6", "The build-up detection has been configured successfully.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty));
 // The empty-line resource adds blank space at the end of the text column; the same key and
 // identifier are shared with other pages.
-Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[5] = new CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(((uint)(0)), new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e19-3f2a-11fa-8d87-99d9a9b3b699", " ", " "), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty));
+Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[5] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(((uint)(0)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e19-3f2a-11fa-8d87-99d9a9b3b699", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, System.Drawing.Color.Black, System.Drawing.Color.Empty));
 return Online_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems;
 }
 	}

@@ -21,20 +21,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x {
         /// from 1 to 5, so every entry appears next to its time. Adding a sixth entry takes a new
         /// pair of parameters inserted before the column break.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagListItem1Union_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagItem1Timestamp_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagListItem2Union_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagItem2Timestamp_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagListItem3Union_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagItem3Timestamp_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagListItem4Union_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagItem4Timestamp_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagListItem5Union_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagItem5Timestamp_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Highlighted, new CoDIA.BasicDataTypes.DataObjectReferenceValue("DiagnosticListExpertPage_69214725_1856316655_1_Image"), false)};
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagListItem1Union_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagItem1Timestamp_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagListItem2Union_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagItem2Timestamp_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagListItem3Union_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagItem3Timestamp_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagListItem4Union_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagItem4Timestamp_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagListItem5Union_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SPV_DiagItem5Timestamp_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Highlighted, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("DiagnosticListExpertPage_69214725_1856316655_1_Image"), false)};
         }
     }
 }

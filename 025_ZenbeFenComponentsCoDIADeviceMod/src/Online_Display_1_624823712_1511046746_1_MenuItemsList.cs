@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 // Left and right column layout separator 
                 new ColumnbreakMenuListItem(),
                 // Image: Interface descriptor instance 1.15, DISP Image 2
-                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new CoDIA.BasicDataTypes.DataObjectReferenceValue("Display_1_624823712_1511046746_1_Image"), false),
+                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("Display_1_624823712_1511046746_1_Image"), false),
                 // Left and right column layout separator 
                 new ColumnbreakMenuListItem(),
                 // DEV_RevDevice_2, DISP String 2

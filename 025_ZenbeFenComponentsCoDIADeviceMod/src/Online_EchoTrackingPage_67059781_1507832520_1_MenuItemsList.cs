@@ -19,15 +19,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x {
         /// Entry order sets display order. Adding a parameter after the column break would put it
         /// beside the image instead of in the parameter column.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_TargetingMode_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_ResetHistoryCtrl_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_PosGate_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_MaxCountTarget_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_MovingTrackOn_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Highlighted, new CoDIA.BasicDataTypes.DataObjectReferenceValue("EchoTrackingPage_67059781_1507832520_1_Image"), false)};
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_TargetingMode_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_ResetHistoryCtrl_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_PosGate_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_MaxCountTarget_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SMR_MovingTrackOn_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Highlighted, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("EchoTrackingPage_67059781_1507832520_1_Image"), false)};
         }
     }
 }

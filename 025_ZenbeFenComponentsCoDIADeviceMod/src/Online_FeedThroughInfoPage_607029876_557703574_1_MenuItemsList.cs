@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 // Left and right column layout separator 
                 new ColumnbreakMenuListItem(),
                 // Image: Interface descriptor instance 5.6, DISP Image 2
-                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new CoDIA.BasicDataTypes.DataObjectReferenceValue("FeedThroughInfoPage_607029876_557703574_1_Image"), false),
+                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("FeedThroughInfoPage_607029876_557703574_1_Image"), false),
             };
         }
     }

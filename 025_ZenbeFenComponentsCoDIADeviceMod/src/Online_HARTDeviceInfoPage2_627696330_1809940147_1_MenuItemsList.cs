@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 // Left and right column layout separator 
                 new ColumnbreakMenuListItem(),
                 // Image: Interface descriptor instance 1.18, DISP Image 2
-                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTDeviceInfoPage2_627696330_1809940147_1_Image"), false),
+                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTDeviceInfoPage2_627696330_1809940147_1_Image"), false),
             };
         }
     }

@@ -33,13 +33,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 // Left and right column layout separator 
                 new ColumnbreakMenuListItem(),
                 // Image: Interface descriptor instance 1.2, DISP Image 2
-                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTOutputSettings1a_605518011_369684652_1_PVSelector_Instance_1_Image"), false),
+                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTOutputSettings1a_605518011_369684652_1_PVSelector_Instance_1_Image"), false),
                 // Image: Interface descriptor instance 1.3, DISP Image 2
-                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTOutputSettings1a_605518011_369684652_1_QVSelector_Instance_1_Image"), false),
+                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTOutputSettings1a_605518011_369684652_1_QVSelector_Instance_1_Image"), false),
                 // Image: Interface descriptor instance 1.4, DISP Image 2
-                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTOutputSettings1a_605518011_369684652_1_SVSelector_Instance_1_Image"), false),
+                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTOutputSettings1a_605518011_369684652_1_SVSelector_Instance_1_Image"), false),
                 // Image: Interface descriptor instance 1.5, DISP Image 2
-                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTOutputSettings1a_605518011_369684652_1_TVSelector_Instance_1_Image"), false),
+                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTOutputSettings1a_605518011_369684652_1_TVSelector_Instance_1_Image"), false),
                 // Left and right column layout separator 
                 new ColumnbreakMenuListItem(),
                 // Nav_Wizard_Info instance 1.2, DISP String 2

@@ -32,7 +32,7 @@ public MenuListItem[] GetList()
 {
 // One slot only, so this menu adds no layout of its own around the embedded page.
 MenuListItem[] Online_ModuleIO_1906816184_1980532937_1_MenuItems = new MenuListItem[1];
-Online_ModuleIO_1906816184_1980532937_1_MenuItems[0] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_IOInfoPage_1878486737_1906816184_1");
+Online_ModuleIO_1906816184_1980532937_1_MenuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_IOInfoPage_1878486737_1906816184_1");
 return Online_ModuleIO_1906816184_1980532937_1_MenuItems;
 }
 	}

@@ -22,18 +22,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x {
         /// same as the heading "Switch status". Keep both wordings in mind when editing the
         /// resources.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            return new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PFS_StateSimulationMode_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PFS_StateSimulationValue_1"),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Highlighted, new CoDIA.BasicDataTypes.DataObjectReferenceValue("SimulationExpertPage3_65150033_14727088_1_Image"), false),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PFS_StateSimulationMode_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("PFS_StateSimulationValue_1"),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Highlighted, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SimulationExpertPage3_65150033_14727088_1_Image"), false),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(
                             0, 
-                            new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SwitchOutputSimulation", "865f6b36-bf80-7674-8068-790e0a17252f", "Switch output simulation", "Wizard help text"
+                            new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SwitchOutputSimulation", "865f6b36-bf80-7674-8068-790e0a17252f", "Switch output simulation", "Wizard help text"
                                 ), 
-                            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+                            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                 true, 
                                 false, 
                                 true, 
@@ -45,15 +45,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x {
                             new string[] {
                                 "Parameters.PFS_StateSimulationMode_1"}
                         ), 
-                    new CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(
                             0, 
-                            new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "StateSimulationMode_OH", "1cdcccdb-3301-bec2-eaca-c3e6c3df00e7", @"‘On’
+                            new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "StateSimulationMode_OH", "1cdcccdb-3301-bec2-eaca-c3e6c3df00e7", @"‘On’
 The switch output simulation is active. The status of the switch output does not correspond to the state of the device (e.g. limit violation or alarm) but is directly defined in the ‘Switch output status’ parameter.
 
 ‘Off’
 The switch output simulation is not active. The status of the switch output corresponds to the state of the device (e.g. limit violation or alarm).", "Wizard help text"
                                 ), 
-                            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+                            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                 false, 
                                 false, 
                                 false, 
@@ -65,11 +65,11 @@ The switch output simulation is not active. The status of the switch output corr
                             new string[] {
                                 "Parameters.PFS_StateSimulationMode_1"}
                         ), 
-                    new CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(
                             0, 
-                            new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SwitchStatus", "850c02c8-4a14-1500-17f8-0b120904292f", "Switch status", "Wizard help text"
+                            new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SwitchStatus", "850c02c8-4a14-1500-17f8-0b120904292f", "Switch status", "Wizard help text"
                                 ), 
-                            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+                            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                 true, 
                                 false, 
                                 true, 
@@ -81,11 +81,11 @@ The switch output simulation is not active. The status of the switch output corr
                             new string[] {
                                 "Parameters.PFS_StateSimulationValue_1"}
                         ), 
-                    new CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(
                             0, 
-                            new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SwitchStatus_OH", "e3dbb2da-2814-c8be-e2bb-c4833e9095a7", "Current status of the switch output.", "Wizard help text"
+                            new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SwitchStatus_OH", "e3dbb2da-2814-c8be-e2bb-c4833e9095a7", "Current status of the switch output.", "Wizard help text"
                                 ), 
-                            new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
+                            new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(
                                 false, 
                                 false, 
                                 false, 

@@ -32,13 +32,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 public MenuListItem[] GetList()
 {
 MenuListItem[] Online_Wizard_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems = new MenuListItem[4];
-Online_Wizard_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[0] = new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(((ushort)(0)), ((CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(64)), new CoDIA.BasicDataTypes.DataObjectReferenceValue("BuildUpDetectionFinalPage_1924255291_772414581_1_Progress_Image"), false);
+Online_Wizard_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(((ushort)(0)), ((global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(64)), new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("BuildUpDetectionFinalPage_1924255291_772414581_1_Progress_Image"), false);
 // The title names the whole build-up detection wizard rather than this step, so every step of it
 // can share it.
-Online_Wizard_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[1] = new CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(((uint)(0)), new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "BuildUpDetection", "1e48b4bf-20e0-cdbf-9a5c-a1dfc3a684d4", "Build-up detection", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, System.Drawing.Color.FromArgb(((int)(0)), ((int)(89)), ((int)(122))), System.Drawing.Color.Empty));
-Online_Wizard_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[2] = new CoDIA.Extension.EDDDataTypes.ListItem.RowbreakMenuListItem(0);
+Online_Wizard_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(((uint)(0)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "BuildUpDetection", "1e48b4bf-20e0-cdbf-9a5c-a1dfc3a684d4", "Build-up detection", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, System.Drawing.Color.FromArgb(((int)(0)), ((int)(89)), ((int)(122))), System.Drawing.Color.Empty));
+Online_Wizard_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.RowbreakMenuListItem(0);
 // Embeds the page content by name; renaming that menu requires changing this string.
-Online_Wizard_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[3] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_BuildUpDetectionFinalPage_1924255291_772414581_1");
+Online_Wizard_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_BuildUpDetectionFinalPage_1924255291_772414581_1");
 return Online_Wizard_BuildUpDetectionFinalPage_1924255291_772414581_1_MenuItems;
 }
 	}

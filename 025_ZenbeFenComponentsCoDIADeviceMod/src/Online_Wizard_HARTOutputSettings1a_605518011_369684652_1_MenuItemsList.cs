@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             // exactly.
             return new MenuListItem[] {
                 // Graphic - progressbar, number of pages
-                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTOutputSettings1a_605518011_369684652_1_Progress_Image"), false),
+                new ImageMenuListItem(0, MenuListItemAttribute.EndProcessingOnClick, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("HARTOutputSettings1a_605518011_369684652_1_Progress_Image"), false),
                 // Nav_Wizard_1_DisplayTitle, DISP String 4
                 new StringMenuListItem(MenuListItemAttribute.Nil, new LocalizedString("DeviceModelResources", "OutputSettings", "99d7c4a0-f4e6-beac-8380-b274865e777d", "Output settings", "Wizard help text"), new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)),
                 new RowbreakMenuListItem(),

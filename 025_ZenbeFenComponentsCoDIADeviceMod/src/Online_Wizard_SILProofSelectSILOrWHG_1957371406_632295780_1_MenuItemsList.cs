@@ -31,12 +31,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 public MenuListItem[] GetList()
 {
 MenuListItem[] Online_Wizard_SILProofSelectSILOrWHG_1957371406_632295780_1_MenuItems = new MenuListItem[4];
-Online_Wizard_SILProofSelectSILOrWHG_1957371406_632295780_1_MenuItems[0] = new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(((ushort)(0)), ((CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(64)), new CoDIA.BasicDataTypes.DataObjectReferenceValue("SILProofSelectSILOrWHG_1957371406_632295780_1_Progress_Image"), false);
+Online_Wizard_SILProofSelectSILOrWHG_1957371406_632295780_1_MenuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(((ushort)(0)), ((global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)(64)), new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SILProofSelectSILOrWHG_1957371406_632295780_1_Progress_Image"), false);
 // The general proof-test title is shown here rather than a step-specific one.
-Online_Wizard_SILProofSelectSILOrWHG_1957371406_632295780_1_MenuItems[1] = new CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(((uint)(0)), new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ProofTest", "d6c3cbc1-08ca-98a2-2c1c-2e79491a513d", "Proof test", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, System.Drawing.Color.FromArgb(((int)(0)), ((int)(89)), ((int)(122))), System.Drawing.Color.Empty));
-Online_Wizard_SILProofSelectSILOrWHG_1957371406_632295780_1_MenuItems[2] = new CoDIA.Extension.EDDDataTypes.ListItem.RowbreakMenuListItem(0);
+Online_Wizard_SILProofSelectSILOrWHG_1957371406_632295780_1_MenuItems[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.StringMenuListItem(((uint)(0)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ProofTest", "d6c3cbc1-08ca-98a2-2c1c-2e79491a513d", "Proof test", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, System.Drawing.Color.FromArgb(((int)(0)), ((int)(89)), ((int)(122))), System.Drawing.Color.Empty));
+Online_Wizard_SILProofSelectSILOrWHG_1957371406_632295780_1_MenuItems[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.RowbreakMenuListItem(0);
 // Must match the name of the selection page menu exactly.
-Online_Wizard_SILProofSelectSILOrWHG_1957371406_632295780_1_MenuItems[3] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SILProofSelectSILOrWHG_1957371406_632295780_1");
+Online_Wizard_SILProofSelectSILOrWHG_1957371406_632295780_1_MenuItems[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Online_SILProofSelectSILOrWHG_1957371406_632295780_1");
 return Online_Wizard_SILProofSelectSILOrWHG_1957371406_632295780_1_MenuItems;
 }
 	}

@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				
 				// This log entry is written on every calculation, not only when a visibility
 				// changes.
-				CoDIA.Infrastructure.Logging.Log.Debug(this,"Dependency:Upload started to change menu item visibility from UploadParameterItemsList"); 
+				global::CoDIA.Infrastructure.Logging.Log.Debug(this,"Dependency:Upload started to change menu item visibility from UploadParameterItemsList"); 
 				//check download mode
 				if (arg0.Value >= 2)
 				{

@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// <summary>
     /// These fields are declared but never read or written by the code shown here.
     /// </summary>
-    public   class Online_SILWHGProof_632295780_965946243_1_SequenceDep : SequenceRule
+    public partial class Online_SILWHGProof_632295780_965946243_1_SequenceDep : SequenceRule
     {
         bool _IsInitializationOfButtonsDone = false;
         bool WriteParameterFlag = false;

@@ -1,0 +1,24 @@
+// Written for the part: the GetList half of RemedyInformation_ENUM32 stands nowhere (its pieces hold the
+// constructor and the RemedyInformation_ENUM32_List values). Written as part 019's written sibling: one item per value,
+// numbered in order; the texts are the values' names.
+using System;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
+{
+    public partial class RemedyInformation_ENUM32
+    {
+        public EnumItemsList GetList()
+        {
+            var values = (RemedyInformation_ENUM32_List[])Enum.GetValues(typeof(RemedyInformation_ENUM32_List));
+            var items = new IEnumListItem[values.Length];
+            for (int i = 0; i < values.Length; i++)
+            {
+                string name = values[i].ToString();
+                items[i] = new EnumListItem((ulong)i, (ulong)values[i], new LocalizedString("DeviceModelResources", name, null, name.Replace('_', ' '), name));
+            }
+            return new EnumItemsList(items);
+        }
+    }
+}
