@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// local user level uses the same spelling. A typo in a repeated literal would silently miss
     /// the parameter.
     /// </summary>
-    private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
+    private const string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
 
        
