@@ -2,7 +2,7 @@ using global::CoDIA.BasicDataTypes;
 using global::CoDIA.Extension;
 using global::CoDIA.Extension.DataTypes;
 using global::CoDIA.Extension.Enumerations;
-using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Framework.DataObjectBase;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,4 +1,4 @@
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C

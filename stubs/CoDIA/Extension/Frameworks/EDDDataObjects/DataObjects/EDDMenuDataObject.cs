@@ -16,6 +16,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
         public EDDMenuDataObject() { }
         public EDDMenuDataObject(AttributesProvider attributes) : base(attributes) { }
+        public EDDMenuDataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
 
         public Type ItemsProvider { get; set; }
         public EnumMenuStyle Style { get; set; }
