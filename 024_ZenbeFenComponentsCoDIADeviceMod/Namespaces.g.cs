@@ -2,6 +2,7 @@
 namespace BaseModules.DataObjects.Framework { }
 namespace BaseModules.DataObjects.RulesAndDependencies { }
 namespace BaseModules.HartCommonConnection { }
+namespace Cd.Interfaces { }
 namespace CoDIA { }
 namespace CoDIA.Basic.DataTypes { }
 namespace CoDIA.Basic.DataTypes.Exceptions { }
@@ -11,6 +12,7 @@ namespace CoDIA.BasicDataTypes.Collections { }
 namespace CoDIA.BasicDataTypes.CommandControl.Disable { }
 namespace CoDIA.BasicDataTypes.CommandControl.Transaction { }
 namespace CoDIA.BasicDataTypes.DOR { }
+namespace CoDIA.BasicDataTypes.DataType { }
 namespace CoDIA.BasicDataTypes.Dictionaries { }
 namespace CoDIA.BasicDataTypes.EDDVariableDataTypes { }
 namespace CoDIA.BasicDataTypes.Enumerations { }
@@ -191,6 +193,7 @@ namespace CoDIA.Extension.EDDDataTypes.CommonConstants { }
 namespace CoDIA.Extension.EDDDataTypes.Complex { }
 namespace CoDIA.Extension.EDDDataTypes.CompositeDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.CompositedEDDDataTypes { }
+namespace CoDIA.Extension.EDDDataTypes.ConditionalItemList { }
 namespace CoDIA.Extension.EDDDataTypes.Constant { }
 namespace CoDIA.Extension.EDDDataTypes.Constants { }
 namespace CoDIA.Extension.EDDDataTypes.Constraints { }
@@ -272,6 +275,7 @@ namespace CoDIA.Extension.EDDDataTypes.Parameters { }
 namespace CoDIA.Extension.EDDDataTypes.Qualifiers { }
 namespace CoDIA.Extension.EDDDataTypes.REAL { }
 namespace CoDIA.Extension.EDDDataTypes.Range { }
+namespace CoDIA.Extension.EDDDataTypes.RefreshActionList { }
 namespace CoDIA.Extension.EDDDataTypes.Request { }
 namespace CoDIA.Extension.EDDDataTypes.Resources { }
 namespace CoDIA.Extension.EDDDataTypes.Response { }
@@ -339,6 +343,7 @@ namespace CoDIA.Extension.Frameworks.Communication.ProtocolSpecific.ISA_100_11L_
 namespace CoDIA.Extension.Frameworks.Communication.ProtocolSpecific.ModBus { }
 namespace CoDIA.Extension.Frameworks.Communication.ProtocolSpecific.abb { }
 namespace CoDIA.Extension.Frameworks.CommunicationDataObjects.DataObjects.Interfaces { }
+namespace CoDIA.Extension.Frameworks.ConfigurationContainer { }
 namespace CoDIA.Extension.Frameworks.Constants { }
 namespace CoDIA.Extension.Frameworks.CoreDataStorage.Interfaces.Collections { }
 namespace CoDIA.Extension.Frameworks.CoreDataStorage.Interfaces.Indexing { }
@@ -434,6 +439,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataMappingProviders { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectCollections { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectConstraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectCruncher { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectExtensions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectImplementation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectImplementation.BasicDataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectImplementation.ComplexDataObjects { }
@@ -811,6 +817,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.WinFormsParameters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Windows.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.WordMapper { }
 namespace CoDIA.Extension.Frameworks.DataObjects.WriteProtection { }
+namespace CoDIA.Extension.Frameworks.Device { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModuleModel { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules { }
@@ -832,11 +839,13 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Descriptions { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Descriptions.EDDBuilder { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Descriptions.EDDLanguageManager { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Descriptions.MenuDefinition { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Controls { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceDescriptionModuleBuilder { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceDescriptionModuleBuilder.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceFrameworkModuleBuilder.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceModel { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DevicePresentationDictionary.DPDDataObjects { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.EDDConstants { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.EDDDataObjects { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.EDDObjectManagement { }
@@ -1413,6 +1422,7 @@ namespace CoDIA.Extension.Services.EddGuiInterworkingAdaption { }
 namespace CoDIA.Extension.Services.EventNotifyService { }
 namespace CoDIA.Extension.Services.Events { }
 namespace CoDIA.Extension.Services.Exceptions { }
+namespace CoDIA.Extension.Services.ExtensionService { }
 namespace CoDIA.Extension.Services.Framework { }
 namespace CoDIA.Extension.Services.Framework.Assets.AssetInterface.Device.DataObjects { }
 namespace CoDIA.Extension.Services.Frameworks.EDD { }
@@ -1470,6 +1480,7 @@ namespace CoDIA.Framework.Control.Environment { }
 namespace CoDIA.Framework.Control.Labels { }
 namespace CoDIA.Framework.Data.Types.Primitive { }
 namespace CoDIA.Framework.ExecutionContext.Interfaces { }
+namespace CoDIA.Frameworks { }
 namespace CoDIA.Frameworks.ASAP.EDDInterfaces { }
 namespace CoDIA.Frameworks.BaseModules.Objects { }
 namespace CoDIA.Frameworks.DataObjectInterfaces { }
@@ -1507,6 +1518,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BaseInterfaces { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BaseInterfaces.DependencyInjection { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Controls { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Helper.Framework.DeviceApplicationModule { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Helper.Framework.EDD { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Helper.SessionDataObject { }
@@ -1540,6 +1552,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.Workflows { }
 namespace CoDIA.Frameworks.DeviceData { }
 namespace CoDIA.Frameworks.DeviceModules { }
 namespace CoDIA.Frameworks.EDDDataObjects { }
+namespace CoDIA.Frameworks.ExtensionModules { }
+namespace CoDIA.Frameworks.ExtensionModules.ICoDITypeNames { }
 namespace CoDIA.Frameworks.Generator.DeviceApplicationModuleBuilder { }
 namespace CoDIA.Frameworks.Resources.DataTypes { }
 namespace CoDIA.Ifc.DeviceApplicationModules.DataObjectsInterface { }
@@ -1767,6 +1781,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Strings.Para
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.VisibilityFilters { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x._5_4_All.Attributes { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Infrastructure { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Controls { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Controls.Custom { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Shared { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.VariableDefinitions.HART { }
 namespace ZenbeFen.Components.CoDIA.Documentation.Functions { }
@@ -1857,4 +1873,6 @@ namespace ZenbeFen.Components.Infrastructure.Localization { }
 namespace ZenbeFen.Components.Parameter { }
 namespace ZenbeFen.Extension.Applications { }
 namespace ZenbeFen.Extension.DataTypes { }
+namespace ZenbeFen.Guid.Categories.PA15580201_2128756270_1658150715.GuidCS { }
+namespace ZenbeFen.Guid.Globals { }
 namespace Zenbefen.Models { }
