@@ -12,7 +12,6 @@ namespace ZenbeFen. Components. CoDIA. DeviceModel. HA_11_28_0201_FMR5x {
 		using CoDIAExtensionFrameworksDataObjectsAttributes = global:: CoDIA. Extension. Frameworks. DataObjects. Attributes;
 		using CoDIAExtensionFrameworksDataObjectsRulesAndDependencies = global:: CoDIA. Extension. Frameworks. DataObjects. RulesAndDependencies;
 		using CoDIAExtensionFrameworksEDDDataObjectsDataObjectsConstraints = global:: CoDIA. Extension. Frameworks. EDDDataObjects. DataObjects. Constraints;
-		using CoDIAFrameworksDataObjectsFrameworkDataTypes = global:: CoDIA. Frameworks. DataObjects. Framework. DataTypes;
 		
 		
 		public  partial  class  DatasetOnlineMenuContainer: global:: CoDIA. Extension. Frameworks. DataObjects. ProtocolSpecific. HART. HARTOnlineSessionBase {
