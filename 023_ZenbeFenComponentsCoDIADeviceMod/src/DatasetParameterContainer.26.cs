@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new ConstraintAttribute(typeof(U32MinMaxRule))
                     , new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_1_GlobalDep),"MDI_ModuleAvailable_1"),
                     new ConstantLabelAttribute("DeviceModelResources","SoftwareRevision","f8d3d6b7-e7f7-c6c1-dfea-e806a3acf47a","Software revision","Main *10000 + Major *100 + Minor")
-                    , new UserLevelValidityAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer)
+                    , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer)
                 };
         }
         
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new ConstraintAttribute(typeof(U16MinMaxRule))
                     , new DependencyAttribute(typeof(MDI_ModuleID_1_GlobalDep),"MDI_ModuleAvailable_1"),
                     new ConstantLabelAttribute("DeviceModelResources","ModuleID","71595f3f-a98c-504f-4b0b-1024dde614ea","Module ID","no description available")
-                    , new UserLevelAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer, Extension.Frameworks.EDDDataObjects.UserAccessLevel.Manufacturer)
+                    , new UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer, global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Manufacturer)
                 };
         }
         
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new EDDStringSizeAttribute(16)
                     , new DependencyAttribute(typeof(MDI_ModuleName_1_GlobalDep),"MDI_ModuleAvailable_1","STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources","ModuleName","713d4f28-a384-6072-6c59-71914804221f","Module name","no description available")
-                    , new UserLevelAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer, Extension.Frameworks.EDDDataObjects.UserAccessLevel.Manufacturer)
+                    , new UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer, global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Manufacturer)
                 };
         }
         
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new EDDStringSizeAttribute(16)
                     , new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_1_GlobalDep),"MDI_ModuleAvailable_1","STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources","HardwareRevision","eadfc6b7-e7f7-c6c1-dfea-e806a5a4f466","Hardware revision","no description available")
-                    , new UserLevelAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer, Extension.Frameworks.EDDDataObjects.UserAccessLevel.Manufacturer)
+                    , new UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer, global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Manufacturer)
                 };
         }
         
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new ConstantU8DefaultAttribute(1),
                     new ConstraintAttribute(typeof(U8MinMaxRule))
                     , new ConstantLabelAttribute("DeviceModelResources","ResourceAvailable","bfe3b3b0-06e0-7ed1-be70-83934b8b7988","Resource available","This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system.")
-                    , new UserLevelValidityAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Operator)
+                    , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Operator)
                 };
         }
         
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new EDDStringSizeAttribute(16)
                     , new DependencyAttribute(typeof(MDI_ModuleSerialNumber_1_GlobalDep),"MDI_ModuleAvailable_1","STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources","SerialNumber","dfc6b3bd-04e7-c278-663c-6f774d7a9084","Serial number","no description available")
-                    , new UserLevelAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer, Extension.Frameworks.EDDDataObjects.UserAccessLevel.Manufacturer)
+                    , new UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer, global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Manufacturer)
                 };
         }
         
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new ConstraintAttribute(typeof(U16MinMaxRule))
                     , new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_1_GlobalDep),"MDI_ModuleAvailable_1"),
                     new ConstantLabelAttribute("DeviceModelResources","BuildNumberSoftware","2f440628-4502-b8c0-e0c6-e7f6afc409ec","Build no. software","This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously.")
-                    , new UserLevelValidityAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer)
+                    , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer)
                 };
         }
         
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new ConstraintAttribute(typeof(U32MinMaxRule))
                     , new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_2_GlobalDep),"MDI_ModuleAvailable_2"),
                     new ConstantLabelAttribute("DeviceModelResources","BootloaderRevision","472d2fae-0efe-accc-e1d9-f5dfabf6ecd3","Bootloader revision","no description available")
-                    , new UserLevelValidityAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer)
+                    , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer)
                 };
         }
         
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new ConstraintAttribute(typeof(U32MinMaxRule))
                     , new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_2_GlobalDep),"MDI_ModuleAvailable_2"),
                     new ConstantLabelAttribute("DeviceModelResources","SoftwareRevision","f8d3d6b7-e7f7-c6c1-dfea-e806a3adf47a","Software revision","Main *10000 + Major *100 + Minor")
-                    , new UserLevelValidityAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer)
+                    , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer)
                 };
         }
         
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new ConstraintAttribute(typeof(U16MinMaxRule))
                     , new DependencyAttribute(typeof(MDI_ModuleID_2_GlobalDep),"MDI_ModuleAvailable_2"),
                     new ConstantLabelAttribute("DeviceModelResources","ModuleID","71595f3f-a98c-504f-4b0b-1024dde614eb","Module ID","no description available")
-                    , new UserLevelAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer, Extension.Frameworks.EDDDataObjects.UserAccessLevel.Manufacturer)
+                    , new UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer, global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Manufacturer)
                 };
         }
         
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new EDDStringSizeAttribute(16)
                     , new DependencyAttribute(typeof(MDI_ModuleName_2_GlobalDep),"MDI_ModuleAvailable_2","STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources","ModuleName","713e4f28-a384-6072-6c59-71914804221f","Module name","no description available")
-                    , new UserLevelAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer, Extension.Frameworks.EDDDataObjects.UserAccessLevel.Manufacturer)
+                    , new UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer, global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Manufacturer)
                 };
         }
         
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new EDDStringSizeAttribute(16)
                     , new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_2_GlobalDep),"MDI_ModuleAvailable_2","STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources","HardwareRevision","eadfc6b7-e7f7-c6c1-dfea-e806a5a5f466","Hardware revision","no description available")
-                    , new UserLevelAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer, Extension.Frameworks.EDDDataObjects.UserAccessLevel.Manufacturer)
+                    , new UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer, global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Manufacturer)
                 };
         }
         
@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new ConstantU8DefaultAttribute(1),
                     new ConstraintAttribute(typeof(U8MinMaxRule))
                     , new ConstantLabelAttribute("DeviceModelResources","ResourceAvailable","bfe3b3b0-06e0-7fd1-be70-83934b8b7988","Resource available","This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system.")
-                    , new UserLevelValidityAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Operator)
+                    , new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Operator)
                 };
         }
         
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                     new EDDStringSizeAttribute(16)
                     , new DependencyAttribute(typeof(MDI_ModuleSerialNumber_2_GlobalDep),"MDI_ModuleAvailable_2","STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources","SerialNumber","dfc6b3bd-04e7-c278-663d-6f774d7a9084","Serial number","no description available")
-                    , new UserLevelAttribute(Extension.Frameworks.EDDDataObjects.UserAccessLevel.Influencer, Extension.Frameworks.EDDDataObjects.UserAccessLevel.Manufacturer)
+                    , new UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Influencer, global::CoDIA.Extension.EDDDataTypes.UserAccessLevel.Manufacturer)
                 };
         }
     }

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
             // character leaves the button pointing at a menu that does not exist.
             datasetparametercontainerTemp[2] =
                 ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase)(new
-                global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.JumpToMenuAttribute(@"rootMenu;Online_Commissioning_100385301_0_1")));
+                global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.JumpToMenuAttribute(@"rootMenu;Online_Commissioning_100385301_0_1")));
             return datasetparametercontainerTemp;
         }
 
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
             // renumbered, both paths must be updated together.
             datasetparametercontainerTemp1[2] =
                 ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase)(new
-                global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.JumpToMenuAttribute(@"rootMenu;Online_Setup_1852772994_0_1;Online_AdvancedSetup_1939043483_1852772994_1;Online_SILSequence_1042222900_1939043483_1")));
+                global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.JumpToMenuAttribute(@"rootMenu;Online_Setup_1852772994_0_1;Online_AdvancedSetup_1939043483_1852772994_1;Online_SILSequence_1042222900_1939043483_1")));
             return datasetparametercontainerTemp1;
         }
 
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
             // sequences are siblings under Advanced setup.
             datasetparametercontainerTemp2[2] =
                 ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase)(new
-                global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.JumpToMenuAttribute(@"rootMenu;Online_Setup_1852772994_0_1;Online_AdvancedSetup_1939043483_1852772994_1;Online_SILDeactivationSequence_2109913504_1939043483_1")));
+                global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.JumpToMenuAttribute(@"rootMenu;Online_Setup_1852772994_0_1;Online_AdvancedSetup_1939043483_1852772994_1;Online_SILDeactivationSequence_2109913504_1939043483_1")));
             return datasetparametercontainerTemp2;
         }
 
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
             // name exactly. The compiler cannot check this string.
             datasetparametercontainerTemp3[2] =
                 ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase)(new
-                global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.OpenModuleAttribute(@"OneClickPrint_GUI")));
+                global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.OpenModuleAttribute(@"OneClickPrint_GUI")));
             return datasetparametercontainerTemp3;
         }
 
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
             // the module side breaks this button without any build error.
             datasetparametercontainerTemp4[2] =
                 ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase)(new
-                global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.OpenModuleAttribute(@"EC_Dialog")));
+                global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.OpenModuleAttribute(@"EC_Dialog")));
             return datasetparametercontainerTemp4;
         }
 
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x {
             // buttons.
             datasetparametercontainerTemp5[2] =
                 ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase)(new
-                global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.OpenModuleAttribute(@"UDM_Dialog")));
+                global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.OpenModuleAttribute(@"UDM_Dialog")));
             return datasetparametercontainerTemp5;
         }
 

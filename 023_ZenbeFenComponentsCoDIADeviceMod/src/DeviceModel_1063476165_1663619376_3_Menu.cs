@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     using CoDIA.BasicDataTypes;
     using System.Drawing;
     using CoDIA.Infrastructure.Localization;
-    using EDDDataTypes = CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+    using EDDDataTypes = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
     using CoDIA.Extension.EDDDataTypes.ListItem;
     
     

@@ -12,8 +12,20 @@ using CoDIA.BasicDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
-    /// <summary>What the written dependencies share: the lock bits and the device-only values.</summary>
-    
+    /// <summary>What the written dependencies share (of part 021's class, the one rule this part's copy calls).</summary>
+    internal static class FMP5xDependencyRules
+    {
+        /// <summary>A value the device gives: not written while offline.</summary>
+        internal static void DeviceValue(CalcInfo calcInfo, DataObjectBase target)
+        {
+            if (!calcInfo.IsParameterOnline(target))
+            {
+                target.IsDeviceWritable = false;
+                calcInfo.CheckAttribute(target, "Handling");
+            }
+        }
+    }
+
     public class SB_AnalogPathTestResult_1_GlobalDep : AttributeDependency
     { public override void DoCalculate(CalcInfo calcInfo) { FMP5xDependencyRules.DeviceValue(calcInfo, DataObject); } }
 }

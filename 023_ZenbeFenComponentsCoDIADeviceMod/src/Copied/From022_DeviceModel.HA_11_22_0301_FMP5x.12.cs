@@ -10,6 +10,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 	using global::CoDIA.Infrastructure;
 	using global::CoDIA.Infrastructure.Localization;
 	using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
+
+	internal static class MenuItemAttributeValues
+	{
+		/// <summary>
+		/// Attribute flag value passed to every ImageMenuListItem in this file by casting it to
+		/// MenuListItemAttribute; changing it changes how every page image is marked.
+		/// </summary>
+		internal const int Image = 64;
+	}
 	
 	
 	/// <summary>
