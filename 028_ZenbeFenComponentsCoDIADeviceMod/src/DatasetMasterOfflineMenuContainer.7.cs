@@ -28,8 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             _Offline_CurrentOutputSelection_1722825862_1121424190_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             // MethodSelection is the style given to the selection-type pages. The menu access
             // stays None for every page in this container.
-            _Offline_CurrentOutputSelection_1722825862_1121424190_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.MethodSelection );
-            _Offline_CurrentOutputSelection_1722825862_1121424190_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_CurrentOutputSelection_1722825862_1121424190_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodSelection );
+            _Offline_CurrentOutputSelection_1722825862_1121424190_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             // The item list for this page is resolved at runtime from the list type, not fixed at
             // build time. It must be rebuilt whenever the entry below reports a change. The two
             // single-element flag arrays are passed as they stand, one flag per list type given
@@ -65,8 +65,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // one slot, in that order.
             var _Offline_CurrentOutputSelection_1722825862_1121424190_2_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 7 ]; // CA: Sync with property count
             _Offline_CurrentOutputSelection_1722825862_1121424190_2_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_CurrentOutputSelection_1722825862_1121424190_2_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.MethodSelection );
-            _Offline_CurrentOutputSelection_1722825862_1121424190_2_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_CurrentOutputSelection_1722825862_1121424190_2_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodSelection );
+            _Offline_CurrentOutputSelection_1722825862_1121424190_2_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             // This is the same dynamic item list mechanism as the first output selection page,
             // bound to its own list type with the suffix _2. Each selection page needs its own
             // list type so that the two pages can offer different entries for the same active
@@ -98,8 +98,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             _Offline_SystemUnitsExpertPage_1728118317_1012299316_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             // VariableList is the style used for pages that list values. The access setting below
             // is None, like every other page here.
-            _Offline_SystemUnitsExpertPage_1728118317_1012299316_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.VariableList );
-            _Offline_SystemUnitsExpertPage_1728118317_1012299316_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_SystemUnitsExpertPage_1728118317_1012299316_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList );
+            _Offline_SystemUnitsExpertPage_1728118317_1012299316_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             // A constant value list gives this page a fixed set of entries. There is no dependency
             // slot, so the list is not rebuilt when parameters change.
             _Offline_SystemUnitsExpertPage_1728118317_1012299316_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_SystemUnitsExpertPage_1728118317_1012299316_1_MenuItemsList ) );
@@ -117,8 +117,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             var _Offline_ProcessValuesPage_1752801226_1135896965_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_ProcessValuesPage_1752801226_1135896965_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_ProcessValuesPage_1752801226_1135896965_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.VariableList );
-            _Offline_ProcessValuesPage_1752801226_1135896965_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_ProcessValuesPage_1752801226_1135896965_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList );
+            _Offline_ProcessValuesPage_1752801226_1135896965_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_ProcessValuesPage_1752801226_1135896965_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_ProcessValuesPage_1752801226_1135896965_1_MenuItemsList ) );
             _Offline_ProcessValuesPage_1752801226_1135896965_1_Attrs[ 4 ] = new DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "ProcessVariables", "04334422-0640-4aed-46a5-05cfb8caa385", "Process variables", "no description available" );
             _Offline_ProcessValuesPage_1752801226_1135896965_1_Attrs[ 5 ] = new EDDDataObjects.Attributes.UserLevelValidityAttribute( (int)1, _String_Parameters_LocalUserLevel );
@@ -136,8 +136,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // label and user level.
             var _Offline_EventClassConfiguration_1767103922_414131171_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_EventClassConfiguration_1767103922_414131171_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_EventClassConfiguration_1767103922_414131171_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.MethodSelection );
-            _Offline_EventClassConfiguration_1767103922_414131171_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_EventClassConfiguration_1767103922_414131171_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodSelection );
+            _Offline_EventClassConfiguration_1767103922_414131171_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_EventClassConfiguration_1767103922_414131171_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_EventClassConfiguration_1767103922_414131171_1_MenuItemsList ) );
             // The resource key "EventLevel" and the text "Diagnostic behavior" do not echo the
             // page name EventClassConfiguration. The label is resolved by key, so renaming the
@@ -158,8 +158,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // from the common pattern.
             var _Offline_HeartbeatBaseSettingsExpert_1768281044_129948740_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_HeartbeatBaseSettingsExpert_1768281044_129948740_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_HeartbeatBaseSettingsExpert_1768281044_129948740_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.MethodSelection );
-            _Offline_HeartbeatBaseSettingsExpert_1768281044_129948740_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_HeartbeatBaseSettingsExpert_1768281044_129948740_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodSelection );
+            _Offline_HeartbeatBaseSettingsExpert_1768281044_129948740_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_HeartbeatBaseSettingsExpert_1768281044_129948740_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_HeartbeatBaseSettingsExpert_1768281044_129948740_1_MenuItemsList ) );
             _Offline_HeartbeatBaseSettingsExpert_1768281044_129948740_1_Attrs[ 4 ] = new DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "HeartbeatBaseSettings", "92a4c0c9-b6c6-ef23-fbeb-44e8f10efbde", "Heartbeat base settings", "no description available" );
             // This page requires user level 2, higher than the level 1 used by most pages here.
@@ -177,8 +177,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             var _Offline_ConfigurationBackupDisplayPage_1769226919_1557658667_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_ConfigurationBackupDisplayPage_1769226919_1557658667_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_ConfigurationBackupDisplayPage_1769226919_1557658667_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.VariableList );
-            _Offline_ConfigurationBackupDisplayPage_1769226919_1557658667_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_ConfigurationBackupDisplayPage_1769226919_1557658667_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList );
+            _Offline_ConfigurationBackupDisplayPage_1769226919_1557658667_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_ConfigurationBackupDisplayPage_1769226919_1557658667_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_ConfigurationBackupDisplayPage_1769226919_1557658667_1_MenuItemsList ) );
             _Offline_ConfigurationBackupDisplayPage_1769226919_1557658667_1_Attrs[ 4 ] = new DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "ConfigurationBackupDisplay", "86abb080-68e8-9aa3-b457-c468698c684c", "Configuration backup display", "Tooling Page #51" );
             // This page requires user level 2. It shares the resource key
@@ -198,8 +198,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             var _Offline_OutputConditioningSelectionPFSX_1772019769_302374515_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_OutputConditioningSelectionPFSX_1772019769_302374515_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_OutputConditioningSelectionPFSX_1772019769_302374515_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.VariableList );
-            _Offline_OutputConditioningSelectionPFSX_1772019769_302374515_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_OutputConditioningSelectionPFSX_1772019769_302374515_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList );
+            _Offline_OutputConditioningSelectionPFSX_1772019769_302374515_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_OutputConditioningSelectionPFSX_1772019769_302374515_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_OutputConditioningSelectionPFSX_1772019769_302374515_1_MenuItemsList ) );
             // The page name ends in PFSX, while the label key is "PulseFrequencySwitchOutput". The
             // displayed text comes from this key, with the fallback text used in its place when no
@@ -218,8 +218,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             var _Offline_AdministrationPage_1804139763_121608337_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_AdministrationPage_1804139763_121608337_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_AdministrationPage_1804139763_121608337_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.VariableList );
-            _Offline_AdministrationPage_1804139763_121608337_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_AdministrationPage_1804139763_121608337_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList );
+            _Offline_AdministrationPage_1804139763_121608337_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_AdministrationPage_1804139763_121608337_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_AdministrationPage_1804139763_121608337_1_MenuItemsList ) );
             _Offline_AdministrationPage_1804139763_121608337_1_Attrs[ 4 ] = new DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "Administration", "2a363142-213c-488e-ceb4-e5c7b1cbc58b", "Administration", "no description available" );
             _Offline_AdministrationPage_1804139763_121608337_1_Attrs[ 5 ] = new EDDDataObjects.Attributes.UserLevelValidityAttribute( (int)1, _String_Parameters_LocalUserLevel );
@@ -235,8 +235,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             var _Offline_Sensors_1828870972_2144664700_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_Sensors_1828870972_2144664700_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_Sensors_1828870972_2144664700_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.MethodSelection );
-            _Offline_Sensors_1828870972_2144664700_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_Sensors_1828870972_2144664700_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodSelection );
+            _Offline_Sensors_1828870972_2144664700_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_Sensors_1828870972_2144664700_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_Sensors_1828870972_2144664700_1_MenuItemsList ) );
             _Offline_Sensors_1828870972_2144664700_1_Attrs[ 4 ] = new DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "Sensor", "e90a0df7-b169-6622-363b-653023295d44", "Sensor", "no description available" );
             _Offline_Sensors_1828870972_2144664700_1_Attrs[ 5 ] = new EDDDataObjects.Attributes.UserLevelValidityAttribute( (int)1, _String_Parameters_LocalUserLevel );
@@ -252,8 +252,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             var _Offline_ConfigurationBackupDispExpert_1843251440_1354255253_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_ConfigurationBackupDispExpert_1843251440_1354255253_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_ConfigurationBackupDispExpert_1843251440_1354255253_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.MethodSelection );
-            _Offline_ConfigurationBackupDispExpert_1843251440_1354255253_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_ConfigurationBackupDispExpert_1843251440_1354255253_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodSelection );
+            _Offline_ConfigurationBackupDispExpert_1843251440_1354255253_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_ConfigurationBackupDispExpert_1843251440_1354255253_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_ConfigurationBackupDispExpert_1843251440_1354255253_1_MenuItemsList ) );
             _Offline_ConfigurationBackupDispExpert_1843251440_1354255253_1_Attrs[ 4 ] = new DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "ConfigurationBackupDisplay", "8ca48375-a9cb-e5ae-8d79-9e75626f8ec6", "Configuration backup display", "no description available" );
             // This entry uses the same resource key and fallback text as the backup display page,
@@ -276,8 +276,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             _Offline_SILReenterCode_1871350629_1522234352_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             // This is the only page in this container that uses the Expert menu style. All the
             // other pages are VariableList or MethodSelection.
-            _Offline_SILReenterCode_1871350629_1522234352_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.Expert );
-            _Offline_SILReenterCode_1871350629_1522234352_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_SILReenterCode_1871350629_1522234352_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Expert );
+            _Offline_SILReenterCode_1871350629_1522234352_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_SILReenterCode_1871350629_1522234352_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_SILReenterCode_1871350629_1522234352_1_MenuItemsList ) );
             // The label key "SILConfirmation" differs from the page name SILReenterCode. The label
             // is looked up by this key, not by the page name.
@@ -295,8 +295,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             var _Offline_OutputValuesExpertPage2_1898716992_1330342154_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_OutputValuesExpertPage2_1898716992_1330342154_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_OutputValuesExpertPage2_1898716992_1330342154_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.VariableList );
-            _Offline_OutputValuesExpertPage2_1898716992_1330342154_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_OutputValuesExpertPage2_1898716992_1330342154_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList );
+            _Offline_OutputValuesExpertPage2_1898716992_1330342154_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_OutputValuesExpertPage2_1898716992_1330342154_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_OutputValuesExpertPage2_1898716992_1330342154_1_MenuItemsList ) );
             // The label key "OutputX" carries no instance suffix, unlike "OutputX_2" on the
             // Output2 page. The two pages keep separate keys and identifiers.
@@ -314,8 +314,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             var _Offline_Output2Page_1907335637_359665482_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_Output2Page_1907335637_359665482_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_Output2Page_1907335637_359665482_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.VariableList );
-            _Offline_Output2Page_1907335637_359665482_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_Output2Page_1907335637_359665482_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList );
+            _Offline_Output2Page_1907335637_359665482_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_Output2Page_1907335637_359665482_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_Output2Page_1907335637_359665482_1_MenuItemsList ) );
             // The "_2" suffix on the key and the text "Output 2" are what set this page apart in
             // the menu, because its other slots match the generic output page.
@@ -333,8 +333,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             var _Offline_CurrentOutput_X_ExpertPage1_1929636164_712628691_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_CurrentOutput_X_ExpertPage1_1929636164_712628691_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_CurrentOutput_X_ExpertPage1_1929636164_712628691_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.VariableList );
-            _Offline_CurrentOutput_X_ExpertPage1_1929636164_712628691_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_CurrentOutput_X_ExpertPage1_1929636164_712628691_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList );
+            _Offline_CurrentOutput_X_ExpertPage1_1929636164_712628691_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_CurrentOutput_X_ExpertPage1_1929636164_712628691_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_CurrentOutput_X_ExpertPage1_1929636164_712628691_1_MenuItemsList ) );
             // The key suffix "_1_1" and the text "Current output 1-1" pair with "_1_2" on expert
             // page 2. Both expert pages share the trailing number in their names but keep distinct
@@ -353,8 +353,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             var _Offline_DisplayPage2_1946654580_203433788_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_DisplayPage2_1946654580_203433788_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_DisplayPage2_1946654580_203433788_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.VariableList );
-            _Offline_DisplayPage2_1946654580_203433788_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_DisplayPage2_1946654580_203433788_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList );
+            _Offline_DisplayPage2_1946654580_203433788_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_DisplayPage2_1946654580_203433788_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_DisplayPage2_1946654580_203433788_1_MenuItemsList ) );
             // The description field holds the tooling page reference instead of "no description
             // available". The field is passed through as text and does not change how the page is
@@ -373,8 +373,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             var _Offline_CurrentOutput_X_ExpertPage2_1953190596_712628691_1_Attrs = new DataObjects.Framework.DataObjectDecoratorAttributeBase[ 6 ]; // CA: Sync with property count
             _Offline_CurrentOutput_X_ExpertPage2_1953190596_712628691_1_Attrs[ 0 ] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-            _Offline_CurrentOutput_X_ExpertPage2_1953190596_712628691_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( EDDDataTypes.EnumMenuStyle.VariableList );
-            _Offline_CurrentOutput_X_ExpertPage2_1953190596_712628691_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( EDDDataTypes.EnumMenuMethodAccess.None );
+            _Offline_CurrentOutput_X_ExpertPage2_1953190596_712628691_1_Attrs[ 1 ] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableList );
+            _Offline_CurrentOutput_X_ExpertPage2_1953190596_712628691_1_Attrs[ 2 ] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None );
             _Offline_CurrentOutput_X_ExpertPage2_1953190596_712628691_1_Attrs[ 3 ] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof( Offline_CurrentOutput_X_ExpertPage2_1953190596_712628691_1_MenuItemsList ) );
             // This is the second expert page for current output 1. Its label identifier is close
             // to page 1's but not equal, and each page must keep its own.

@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
     using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
-    public partial class DatasetMasterOnlineMenuContainer : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
+    public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceModelBase
     {
 
         /// <summary>
@@ -28,8 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // page is visible from the lowest level used here.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpertPage2_1755821161_1119281749_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SimulationX_2", "253f1a30-1247-36be-aaa9-cbbcd4d591c2", "Simulation 2", "Tooling Page #103.1"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
@@ -45,8 +45,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // items inside it are writable.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_EventClassConfiguration_1767103922_414131171_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "EventLevel", "6d3d1d34-094b-d687-9e9a-b4e6a2e6c0b6", "Diagnostic behavior", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
@@ -61,8 +61,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // its parent may be visible there.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatBaseSettingsExpert_1768281044_129948740_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "HeartbeatBaseSettings", "b8d0b9a7-e973-31d6-17eb-1b1903eefa11", "Heartbeat base settings", "no description available"),
                 new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
@@ -79,8 +79,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // captions.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ConfigurationBackupDisplayPage_1769226919_1557658667_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "a8876bc9-94f3-e942-976b-92976f5cee18", "Configuration backup display", "Tooling Page #51"),
                 new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
@@ -95,8 +95,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // differs from the member name. Lookups depend on the key, not on the method name.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_OutputConditioningSelectionPFSX_1772019769_302374515_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "PulseFrequencySwitchOutput", "5dbe70c3-bdec-b48e-7f80-a0817780fb12", "Pulse-Frequency-Switch output", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
@@ -111,8 +111,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // comes from the Others key. Level 4 makes this one of the more restricted pages.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Temperatures_1803860895_2144373768_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Others", "b704d400-f917-0795-3530-51373b311a3e", "Others", "no description available"),
                 new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)};
@@ -127,8 +127,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // from its items' own attributes.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_AdministrationPage_1804139763_121608337_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Administration", "2949241d-42de-049f-b8ca-dad6cc9b92a2", "Administration", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
@@ -142,8 +142,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // This Sensor grouping menu is visible at level 1.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Sensors_1828870972_2144664700_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Sensor", "05feb44a-6072-6b26-3833-4c3464545276", "Sensor", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
@@ -159,8 +159,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // trimming it changes the string that is compared or shown when no translation exists.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatPerformVerification_1842120153_1278170632_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", "8bb8beaa-e0f1-cf61-0c02-14041108def9", "Performing verification ", "no description available"),
                 new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
@@ -175,8 +175,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // Menu-style but keeps the same level 2 threshold.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ConfigurationBackupDispExpert_1843251440_1354255253_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "7b7cacac-dffe-c264-7178-8b7a95d6f411", "Configuration backup display", "no description available"),
                 new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
@@ -190,8 +190,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // Sensor information is visible at level 1.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_SensorInfo_1854079169_2062307054_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SensorInformation", "2904e4fb-fae2-ae94-9c9e-bea896aa8ad6", "Sensor information", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
@@ -207,8 +207,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // alter how the host invokes it.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Method),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Method),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_SILReenterCode_1871350629_1522234352_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SILConfirmation", "294916ea-c2f6-e598-d29b-b783877f77a3", "SIL confirmation", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
@@ -223,8 +223,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // the most privileged level.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ExecutionTimesPage_1879248562_1690457629_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ExecutionTime", "26281d12-31dd-d3c2-99d5-dadfd09692b2", "Execution time", "no description available"),
                 new UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel)};
@@ -239,8 +239,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // distinguishes the second output's caption.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_OutputValuesExpertPage2_1898716992_1330342154_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OutputX", "1766221a-c4e1-ad9c-a692-bfbcbaaecfe3", "Output", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
@@ -255,8 +255,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // Simulation 2.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Output2Page_1907335637_359665482_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OutputX_2", "9ff5e5f0-0712-c084-6f32-4e493f362569", "Output 2", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
@@ -271,8 +271,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // as the Menu-style one but a different identifier and item list.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WebPage),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", "84999857-9bc7-a69d-beae-acb29afdf206", "Performing verification ", "no description available"),
                 new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
@@ -292,8 +292,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // highest user level, 3, of the Menu-style entries in this file.
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
-                new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
+                new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
+                new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Readonly),
                 new DynamicEDDMenuValueListAttribute(typeof(Online_ModuleDisplay_1923762140_2062307054_1_MenuItemsList), new bool[] {
                             false}, new bool[] {
                             false}),

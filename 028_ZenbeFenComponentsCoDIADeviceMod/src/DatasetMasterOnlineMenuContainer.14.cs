@@ -168,7 +168,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             #region Variables
 
             // ReSharper disable RedundantDefaultMemberInitializer
-            private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
             #endregion
         }
     #endif

@@ -56,11 +56,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         public EDDEnumerated16DataObject CO_FailsafeMode_2;
 
 
-        /// <summary>
-        /// The locking state appears in the dependencies of each writable setting here, so a change
-        /// to it reevaluates them all.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Attributes definitions
         /// <summary>
@@ -171,8 +166,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // failsafe and start-up ranges.
             return new DataObjectDecoratorAttributeBase[10]
             {
-                new DeviceReadableWritableAttribute(readable: true, writeable: false),
-                new CommunicationConfigHARTAttribute(0x269, 1, isReadable: true),
+                new DeviceReadableWritableAttribute(true, false),
+                new CommunicationConfigHARTAttribute(0x269, 1, true),
                 new ConstantHelpLinkAttribute("CO_OutValue_2_1.html"),
                 new ConstantFloatDefaultAttribute(3.59f),
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
@@ -241,8 +236,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             return new DataObjectDecoratorAttributeBase[9]
             {
-                new DeviceReadableWritableAttribute(readable: true, writeable: false),
-                new CommunicationConfigHARTAttribute(0x271, 1, isReadable: true),
+                new DeviceReadableWritableAttribute(true, false),
+                new CommunicationConfigHARTAttribute(0x271, 1, true),
                 new ConstantHelpLinkAttribute("CO_MeasuredValue_2_1.html"),
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "7366809f-a796-6e04-505d-67fe0a180808", "mA", "UNIT"),

@@ -278,7 +278,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		public EDDFloatDataObject PFS_FrequencyDamping_1;
 		public EDDEnumerated16DataObject PFS_OperatingMode_1;
 		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		// -----------------------------------------------------------------------------
 

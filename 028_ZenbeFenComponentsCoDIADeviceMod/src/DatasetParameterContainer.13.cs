@@ -24,20 +24,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         public EDDEnumerated16DataObject CO_InputSelector_1;
         public EDDEnumerated16DataObject CO_OperatingMode_1;
         public EDDFloatDataObject CO_TauDamping_1;
-        public EDDEnumerated16DataObject CO_InputSelector_2;
-        public EDDEnumerated16DataObject CO_OperatingMode_2;
         public EDDFloatDataObject CO_TauDamping_2;
         public EDDU8DataObject Dev_CalHiLimitHours_1;
         public EDDU8DataObject Dev_CalLoLimitHours_1;
-        public EDDU8DataObject Dev_CalTimeDay_1;
         public EDDFloatDataObject Dev_MapDampingCO1_1;
-        public EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
         public EDDFloatDataObject Dev_MapDampingCO2_1;
         public EDDEnumerated16DataObject Dev_DateTimeFormat_1;
-        public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
         public EDDU8DataObject Dev_CalTimeHour_1;
-        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region DataObject creation code
         /// <summary>

@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// These fields are referenced by name in the DependencyAttribute and
-		/// RefreshParametersAttribute string lists below. Renaming a field without updating those
-		/// strings breaks the link silently, because nothing checks the names at compile time.
-		/// </summary>
-		public EDDU32DataObject CurrentOutput_ActInstance;
 		
 		public EDDFloatDataObject DISP_Value01_0Percent_1;
 		
@@ -49,9 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		
 		public EDDU8DataObject MDI_ModuleAvailable_4;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		
 		/// <summary>
 		/// Each *_Attrs method fills a fixed-size array, so its length must equal the number of

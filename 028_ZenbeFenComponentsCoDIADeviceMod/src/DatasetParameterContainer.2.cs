@@ -16,15 +16,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
     /// </summary>
     public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
-    public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
-    public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
-    public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
     public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
-    public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
     /// <summary>
     /// Remedy information view of entry 2 for the maintenance category; the same label GUID is

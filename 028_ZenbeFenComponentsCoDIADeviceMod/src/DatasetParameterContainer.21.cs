@@ -27,9 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B {
 
 		public EDDEnumerated16DataObject HO_QVSelector_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		public EDDFloatDataObject SU_UserPressureOffset_1;
 

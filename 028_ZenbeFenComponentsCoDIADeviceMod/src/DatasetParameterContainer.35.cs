@@ -21,8 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         public EDDEnumerated16DataObject SIL_SilParameterChanged_1 =null;
-        public EDDEnumerated8DataObject SIL_SILState_1 =null;
-        public EDDBitEnumerated16DataObject STD_LockingState_1 =null;
         public EDDU16DataObject STD_ResetWriteProtection_1 =null;
         public EDDU16DataObject STD_SetWriteProtection_1 =null;
         public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 =null;
@@ -53,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         attributes[5] = new ConstraintAttribute(typeof(EDDBitEnumValidationRule));
         attributes[6] = new ConstantLabelAttribute("DeviceModelResources","LockingStatus", "e4c1d902-f828-0435-1746-6c5969716a7a", "Locking status", "Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an.");
         attributes[7] = new ConstantHelpAttribute("DeviceModelResources","LockingStatus_TT", "c9caeb0c-180a-dd5c-894e-7c7065776d78", "Indicates the write protection with the highest priority that is currently active", "Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an.");
-        attributes[8] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
+        attributes[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 
 
             return attributes;
@@ -76,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         attributes[5] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
         attributes[6] = new EDDStringSizeAttribute(16);
         attributes[7] = new ConstantLabelAttribute("DeviceModelResources","ENPVersion", "f0e87b9b-919d-5c35-2b35-70394a655f71", "ENP version", "no description available");
-        attributes[8] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
+        attributes[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 
 
             return attributes;
@@ -97,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         attributes[6] = new EDDStringSizeAttribute(32);
         attributes[7] = new ConstantLabelAttribute("DeviceModelResources","DeviceTag", "d9d1dc91-779f-9235-1746-64485b5c3d6d", "Device tag", "no description available");
         attributes[8] = new ConstantHelpAttribute("DeviceModelResources","DeviceTag_TT", "d9cddade-e398-7e08-3546-6b62504a606d", "Enter tag for measuring point", "no description available");
-        attributes[9] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
+        attributes[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 
 
             return attributes;
@@ -119,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         // parameter.
         attributes[5] = new DependencyAttribute(typeof(STD_UDLOperationCode_1_GlobalDep), "STD_LockingState_1");
         attributes[6] = new ConstantLabelAttribute("DeviceModelResources","UDLOperation", "c0c8e306-fe0f-0e82-c4b9-85520c4e3a57", "UDL operation", "no description available");
-        attributes[7] = new EDDDataObjects.Attributes.UserLevelAttribute(1);
+        attributes[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1);
 
 
             return attributes;
@@ -141,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         attributes[5] = new ConstantEDDBitEnumeratedListAttribute(typeof(LanguagesSupported_BIT_ENUM32));
         attributes[6] = new ConstraintAttribute(typeof(EDDBitEnumValidationRule));
         attributes[7] = new ConstantLabelAttribute("DeviceModelResources","LanguagesSupported", "2234e507-eb15-03ab-c8ac-0abfccdfa0eb", "Languages supported", "no description available");
-        attributes[8] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
+        attributes[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 
 
             return attributes;
@@ -158,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         // The min/max rule is used with no explicit range attribute, so the limits come from the
         // rule and the 16-bit type.
         attributes[4] = new ConstraintAttribute(typeof(U16MinMaxRule));
-        attributes[5] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
+        attributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 
 
             return attributes;
@@ -179,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         attributes[7] = new ConstantLabelAttribute("DeviceModelResources","SerialNumber", "e4a1d4e4-db16-07a0-b3a1-e3c5b4bab17a", "Serial number", "no description available");
         // Two user levels are given, 1 and 4, where most parameters give one; the serial number
         // also depends on the locking state.
-        attributes[8] = new EDDDataObjects.Attributes.UserLevelAttribute(1,4);
+        attributes[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,4);
 
 
             return attributes;
@@ -195,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         // No default is set here, unlike most numeric parameters in this container.
         attributes[3] = new ConstraintAttribute(typeof(U8MinMaxRule));
         attributes[4] = new ConstantLabelAttribute("DeviceModelResources","Customized", "ebddf50c-ece6-8c4a-4746-51404f8b7d86", "Customized", "Flag für Vorhandensein von kundenspezifisch vorbelegten Parametern (im Auslieferzustand)");
-        attributes[5] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(3);
+        attributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3);
 
 
             return attributes;
@@ -214,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         attributes[5] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
         attributes[6] = new EDDStringSizeAttribute(8);
         attributes[7] = new ConstantLabelAttribute("DeviceModelResources","FirmwareVersion", "5e4c5869-3847-fc89-c6ba-00bf98cab5c7", "Firmware version", "no description available");
-        attributes[8] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
+        attributes[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 
 
             return attributes;
@@ -233,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         attributes[6] = new ConstantLabelAttribute("DeviceModelResources","BuildNumberXML", "9ec8bd0e-f0f8-0591-bdb9-f4a2bbbc305a", "XML build number", "Automatic generated number");
         // Validity level 4 is the highest used in this container; the value is also excluded from
         // printouts.
-        attributes[7] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(4);
+        attributes[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4);
 
 
             return attributes;
@@ -254,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         attributes[6] = new DependencyAttribute(typeof(STD_ENPDeviceOrderCodeAPS3_1_GlobalDep), "STD_LockingState_1");
         attributes[7] = new ConstantLabelAttribute("DeviceModelResources","ExtendedOrderCodeX_3", "2b131655-1d81-63d3-c68e-f4ab99a68ec0", "Extended order code 3", "no description available");
         // Uses user levels 1 and 3 and the locking state dependency, the same as order code 1.
-        attributes[8] = new EDDDataObjects.Attributes.UserLevelAttribute(1,3);
+        attributes[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,3);
 
 
             return attributes;
@@ -270,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         // No default and no label are given, so this parameter has only its command number, range
         // rule and user level 3.
         attributes[3] = new ConstraintAttribute(typeof(U8MinMaxRule));
-        attributes[4] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(3);
+        attributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3);
 
 
             return attributes;
@@ -298,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         attributes[6] = new RefreshParametersAttribute(500, "STD_ResetWriteProtection_1", "STD_SetWriteProtection_1", "SIL_SilParameterChanged_1", "SIL_SILState_1", "STD_LockingState_1");
         attributes[7] = new ConstantLabelAttribute("DeviceModelResources","ResetWriteProtectionCode", "fc3c426f-6b62-550c-311b-f7c9b5f7d8ea", "Reset write protection", "no description available");
         attributes[8] = new ConstantHelpAttribute("DeviceModelResources","ResetWriteProtectionCode_TT", "4433597e-525b-5522-0a39-4111ebe5dd90", "Reset write protection code", "no description available");
-        attributes[9] = new EDDDataObjects.Attributes.UserLevelAttribute(1,2);
+        attributes[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2);
 
 
             return attributes;
@@ -317,7 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         attributes[5] = new EDDStringSizeAttribute(20);
         attributes[6] = new DependencyAttribute(typeof(STD_ENPDeviceOrderCodeAPS1_1_GlobalDep), "STD_LockingState_1");
         attributes[7] = new ConstantLabelAttribute("DeviceModelResources","ExtendedOrderCodeX_1", "29131655-1d81-63d1-c68e-f4ab99a68ec0", "Extended order code 1", "no description available");
-        attributes[8] = new EDDDataObjects.Attributes.UserLevelAttribute(1,3);
+        attributes[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,3);
 
 
             return attributes;
@@ -334,7 +332,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         attributes[4] = new ConstantEDDBitEnumeratedListAttribute(typeof(SWOptionEnabledOverview_BIT_ENUM32));
         attributes[5] = new ConstraintAttribute(typeof(EDDBitEnumValidationRule));
         attributes[6] = new ConstantLabelAttribute("DeviceModelResources","SWOptionEnabledOverview", "405a4507-4069-4a04-3229-3e4ec1a9eae1", "SW option enabled overview", "This parameters shows the customer ordered software options.");
-        attributes[7] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
+        attributes[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
 
 
             return attributes;

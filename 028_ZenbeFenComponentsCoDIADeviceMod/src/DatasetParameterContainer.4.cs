@@ -17,11 +17,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
     /// two diagnostic slots and the upload and download settings. The static *_Attrs methods return
     /// the attributes that go with each of these objects.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region _Tag_
 
-        public EDDStringASCIIDataObject Tag;
 
         private static DataObjectDecoratorAttributeBase[] Tag_Attrs()
         {
@@ -55,17 +54,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
         #region _STD_AccessCode_1_
 
-        /// <summary>
-        /// An input to UserLevelRule, which finds it by name, so renaming the field breaks that
-        /// dependency.
-        /// </summary>
-        public EDDU16DataObject STD_AccessCode_1;
 
         #endregion _STD_AccessCode_1_
 
         #region _STD_UserLevel_1_
 
-        public EDDEnumerated16DataObject STD_UserLevel_1;
 
         /// <summary>
         /// Builds the attribute set for STD_UserLevel_1. The name does not match the field, so look
@@ -89,26 +82,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
         #region _SPV_DiagItem4Timestamp_1_
 
-        /// <summary>
-        /// Timestamp of diagnostic slot 4. It is an input to every slot-4 dependency.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         #endregion _SPV_DiagItem4Timestamp_1_
 
         #region _SPV_DiagItem5Timestamp_1_
 
-        /// <summary>
-        /// Timestamp of diagnostic slot 5. It is an input to every slot-5 dependency.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
 
         #endregion _SPV_DiagItem5Timestamp_1_
 
         #region _SPV_DiagItem4EventCategory_1_
 
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
         #endregion _SPV_DiagItem4EventCategory_1_
 
@@ -164,7 +148,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
         #region _SPV_DiagListItem4Union_1_
 
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
 
         #endregion _SPV_DiagListItem4Union_1_

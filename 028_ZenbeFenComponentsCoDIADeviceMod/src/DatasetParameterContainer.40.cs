@@ -34,11 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           };
         }
 
-        /// <summary>
-        /// This field is referenced by name from the dependencies of every event-class parameter,
-        /// so renaming it requires updating those strings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
 
         /// <summary>
         /// This is the same enum, default and validation as SPV_CurrentEventCategory_1 on command

@@ -132,11 +132,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         /// </summary>
         public EDDU32DataObject CurrentInput_ActInstance;
 
-        /// <summary>
-        /// Listed as a dependency of CI_SimulationMode_1, so locking changes re-evaluate that
-        /// parameter.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Dependency input for UpDownloadDatasetParameter.

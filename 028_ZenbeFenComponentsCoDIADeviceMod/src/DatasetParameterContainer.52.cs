@@ -252,20 +252,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		#region Felder(13)
 
 		/// <summary>
-		/// Referenced by name in the dependency lists above. Each attribute names a field by its
-		/// string, so renaming a field requires changing those strings as well.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDFloatDataObject SU_UserMassOffset_1;
-		public EDDFloatDataObject SU_UserEnergyOffset_1;
-		public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
-		public EDDFloatDataObject SU_UserMassFactor_1;
-		public EDDFloatDataObject SU_UserVolumeOffset_1;
-		public EDDFloatDataObject SU_UserEnergyFactor_1;
-		public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
-		/// <summary>
 		/// Unit for totalizer 1, which the TIC_LoLimit_1 unit dependency resolves against. The
 		/// other parameters in this file use TIC_TotUnit_2.
 		/// </summary>

@@ -29,16 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
     #region NonStaticMembers
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-	public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-	public EDDFloatDataObject SU_UserMassOffset_1;
-	public EDDFloatDataObject SU_UserEnergyOffset_1;
-	public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
-	public EDDFloatDataObject SU_UserMassFactor_1;
-	public EDDFloatDataObject SU_UserVolumeOffset_1;
-	public EDDFloatDataObject SU_UserEnergyFactor_1;
-	public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
-	public EDDFloatDataObject SU_UserVolumeFactor_1;
 	public EDDEnumerated16DataObject TIC_Channel_3;
 	public EDDEnumerated16DataObject TIC_TotUnit_3;
     #endregion NonStaticMembers

@@ -20,40 +20,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Auto generated dataset parameters
-        /// <summary>
-        /// Local user level variable to visualize the user level in dependency conditions <p>(CP001396) (Version 2.0.8.8366)</p>
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        /// <summary>
-        /// Saves the current output instance for visualization in dependency conditions if needed <p>(CP001837) (Version 1.0.1.8332)</p>
-        /// </summary>
-        public EDDU32DataObject CurrentOutput_ActInstance;
 
-        /// <summary>
-        /// <p>{LockingState}<br/><br/>When the device is write protected or locked, this state can not be changed.<br/><br/>The default value is: {Unlocked}.</p> <p>(CP001290) (Version 2.0.12.8374)</p>
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// <p>{SWOptionActiveOverview}<br/><br/>Configuration software options.</p> <p>(CP001259) (Version 2.0.26.8351)</p>
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        /// <summary>
-        /// <p>{UserDensityOffset}<br/><br/>User defined offset value for density calculation<br/><br/>The default value is: {10.0}.</p> <p>(CP002175) (Version 1.0.0.7481)</p>
-        /// </summary>
-        public EDDFloatDataObject SU_UserDensityOffset_1;
 
-        /// <summary>
-        /// <p>{UserDensityFactor}<br/><br/>User defined factor for density calculation<br/><br/>The default value is: {1.0}.</p> <p>(CP002174) (Version 1.0.0.7481)</p>
-        /// </summary>
-        public EDDFloatDataObject SU_UserDensityFactor_1;
 
-        /// <summary>
-        /// <p>{SelectDensity}<br/><br/>This menu allows you to select the process fluid for the density calculation.<br/><br/>The default value is: {Fixed}.</p> <p>(CP001175) (Version 2.0.0.8332)</p>
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// <p>{SelectGasType}<br/><br/>This feature helps to select one of the pre-defined gas types.<br/><br/>The default value is: {Air_15C_1013mbar}.</p> <p>(CP001519) (Version 2.0.0.8332)</p>

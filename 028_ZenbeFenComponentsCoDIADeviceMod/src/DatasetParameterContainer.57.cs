@@ -14,21 +14,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 {
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
-        /// <summary>
-        /// The fields in this group are referenced by name in the DependencyAttribute string lists
-        /// below, for example "SU_Velocity_1". Renaming a field without updating those strings
-        /// breaks the dependency link, and the compiler gives no error.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        /// <summary>
-        /// Supplies the unit for the DynamicUnitAttribute on VTX_DSCTemperaturePT2_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDFloatDataObject SU_UserPressureOffset_1;
 
         /// <summary>
         /// Supplies the unit for VTX_Enthalpy_1.
@@ -37,10 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
         public EDDFloatDataObject SU_UserCalorificValueOffset_1;
 
-        /// <summary>
-        /// Used together with SU_UserPressureOffset_1 in the dependencies of VTX_FixPressure_1.
-        /// </summary>
-        public EDDFloatDataObject SU_UserPressureFactor_1;
 
         /// <summary>
         /// Supplies the unit for VTX_FlowVelocityMax_1.
@@ -54,29 +38,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         /// </summary>
         public EDDEnumerated16DataObject SU_SpecificHeatCapacity_1;
 
-        /// <summary>
-        /// Supplies the unit for VTX_FixPressure_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Pressure_1;
 
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
 
-        /// <summary>
-        /// A bit-enumerated value, so several gas components can be set at once. The mol-percent
-        /// and Z-factor parameters depend on it.
-        /// </summary>
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
 
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
 
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
 
         public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
 
-        /// <summary>
-        /// Of the parameters shown, only VTX_FixPressure_1 depends on this selector.
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_ExternalInputSelector_1;
 
         public EDDEnumerated16DataObject VTX_EnthalpyType_1;
 

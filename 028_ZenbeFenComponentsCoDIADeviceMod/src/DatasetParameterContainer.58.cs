@@ -24,36 +24,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 	{
 		#region Item [STD_LockingState_1]
 
-		/// <summary>
-		/// Bit-enumerated field, so several flags can be set at once rather than one value. Many
-		/// attribute methods below list it as a dependency source by the name "STD_LockingState_1";
-		/// renaming the field without updating those strings breaks the link.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 		#region Item [STD_SWOptionActiveOverview_1]
 
-		/// <summary>
-		/// Named as a dependency of several items below, including VTX_MediumTemperatureMax_1. The
-		/// dependency strings must match this field name exactly.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
 		#endregion
 		#region Item [SU_Temperature_1]
 
-		/// <summary>
-		/// The temperature items here with a dynamic unit (DSC temperature 2 minimum, reference
-		/// temperature 1, medium temperature maximum) name this field as their only unit-related
-		/// dependency, so changing it can change how those values are shown.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
 		#endregion
 		#region Item [VTX_FluidSelectorGas_1]
 
-		public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
 
 		#endregion
 		#region Item [VTX_FluidSelectorSteam_1]
@@ -63,16 +45,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		#endregion
 		#region Item [VTX_GasMixture_1]
 
-		/// <summary>
-		/// A 32-bit bit enumeration, unlike the 16-bit single-choice selectors around it. Its
-		/// default is set by VTX_GasMixture_1_Attrs.
-		/// </summary>
-		public EDDBitEnumerated32DataObject VTX_GasMixture_1;
 
 		#endregion
 		#region Item [VTX_MediumSelector_1]
 
-		public EDDEnumerated16DataObject VTX_MediumSelector_1;
 
 		#endregion
 		#region Item [VTX_EmergencyModeValidity_1]

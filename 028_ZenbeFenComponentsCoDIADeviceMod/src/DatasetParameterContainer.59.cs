@@ -23,60 +23,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
     {
         #region daten objekten
 
-        /// <summary>
-        ///  Locking state.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        ///  Software options activated and selectable for customer.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        /// <summary>
-        ///  Process temperature selection for adjustment.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        /// <summary>
-        ///  Pressure Offset(in display engineering unit).
-        /// </summary>
-        public EDDFloatDataObject SU_UserPressureOffset_1;
 
-        /// <summary>
-        ///  Pressure factor.
-        /// </summary>
-        public EDDFloatDataObject SU_UserPressureFactor_1;
 
-        /// <summary>
-        ///  Pressure selection for adjustment.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Pressure_1;
 
-        /// <summary>
-        ///  Fluid selection for a user defined gas medium.
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
 
-        /// <summary>
-        ///  Mixing type of all substances in the gas mixture.
-        /// </summary>
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
 
-        /// <summary>
-        ///  Medium selector.
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
 
-        /// <summary>
-        ///  Calculation method selection for density calculation.
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
 
-        /// <summary>
-        ///  Fluid selection for a user defined liquid medium.
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
         #endregion
 
         #region Attribute
@@ -97,16 +53,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // 23.456 displays as 23.5.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(isReadFromDevicePermissible: true, isWriteToDevicePermissible: false) ,
-				new CommunicationConfigHARTAttribute(cmdNo: (short)180) ,
-				new ConstantHelpLinkAttribute(helpLink: "") ,
+                new DeviceReadableWritableAttribute(true, false) ,
+				new CommunicationConfigHARTAttribute((short)180) ,
+				new ConstantHelpLinkAttribute("") ,
 				new DynamicFloatDefaultAttribute(value: (float)0f) ,
-				new ConstantEDDEditDisplayFormatAttribute(format: "6.1f") ,
+				new ConstantEDDEditDisplayFormatAttribute("6.1f") ,
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001f) ,
-				new DynamicUnitAttribute(nameSpace: "DeviceModelResources", member: "_unit", guid: "a3a59198-9162-8148-4160-9a2b27282824", parameterName: "unit", unitType: "UNIT") ,
-				new DependencyAttribute(dependencyResolver: typeof(VTX_VPATemperature_1_GlobalDep) , guids: new string[]{"SU_Temperature_1"}) ,
-				new ConstantLabelAttribute(nameSpace: "DeviceModelResources", member: "PreAmplifierTemperature", guid: "5f5a4908-ea1c-06bd-9fbf-bec39cc8b0bd", labelFallbackValue: "Pre-amplifier temperature", descriptionFallbackValue: "no description available") ,
-				new UserLevelValidityAttribute(newUserLevel: (byte)0x3)
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "a3a59198-9162-8148-4160-9a2b27282824", "unit", "UNIT") ,
+				new DependencyAttribute(typeof(VTX_VPATemperature_1_GlobalDep) , new string[]{"SU_Temperature_1"}) ,
+				new ConstantLabelAttribute("DeviceModelResources", "PreAmplifierTemperature", "5f5a4908-ea1c-06bd-9fbf-bec39cc8b0bd", "Pre-amplifier temperature", "no description available") ,
+				new UserLevelValidityAttribute((byte)0x3)
             };
         }
 
@@ -124,14 +80,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute() ,
-				new CommunicationConfigHARTAttribute(cmdNo: (short)166) ,
-				new ConstantHelpLinkAttribute(helpLink: "") ,
-				new ConstantU16DefaultAttribute(defaultValue: (UInt16)0x1b4) ,
-				new ConstantEDDEnumeratedListAttribute(enumType: typeof(Package_ENUM16)) ,
+				new CommunicationConfigHARTAttribute((short)166) ,
+				new ConstantHelpLinkAttribute("") ,
+				new ConstantU16DefaultAttribute((UInt16)0x1b4) ,
+				new ConstantEDDEnumeratedListAttribute(typeof(Package_ENUM16)) ,
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)) ,
-				new DependencyAttribute(dependencyResolver: typeof(VTX_Package_1_GlobalDep) , guids: new string[]{"STD_LockingState_1"}) ,
-				new ConstantLabelAttribute(nameSpace: "DeviceModelResources", member: "Package", guid: "766c715d-828e-8c3c-515c-8753f7060104", labelFallbackValue: "Sensor version", descriptionFallbackValue: "defines the package: Advanced or Standard, i.e. with or without temperature sensor") ,
-				new UserLevelAttribute(newUserLevel: (byte)0x4)
+				new DependencyAttribute(typeof(VTX_Package_1_GlobalDep) , new string[]{"STD_LockingState_1"}) ,
+				new ConstantLabelAttribute("DeviceModelResources", "Package", "766c715d-828e-8c3c-515c-8753f7060104", "Sensor version", "defines the package: Advanced or Standard, i.e. with or without temperature sensor") ,
+				new UserLevelAttribute((byte)0x4)
             };
         }
 
@@ -149,18 +105,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // UserLevelAttribute is given separate initial (0x1) and current (0x2) levels.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(cmdNo: (short)445) ,
+                new CommunicationConfigHARTAttribute((short)445) ,
 				new NotVisibleAttribute() ,
-				new ConstantHelpLinkAttribute(helpLink: "VTX_MolPercentHe_1_1.html") ,
-				new ConstantRangeAttribute(minValue: (float)0, maxValue: (float)100) ,
-				new ConstantEDDEditDisplayFormatAttribute(format: "6.3f") ,
-				new ConstantUnitAttribute(nameSpace: "DeviceModelResources", member: "Percent_%", guid: "72758da7-7a96-8108-4927-0e0d03f2fa15", unitFallBackValue: "%", unitType: "UNIT") ,
+				new ConstantHelpLinkAttribute("VTX_MolPercentHe_1_1.html") ,
+				new ConstantRangeAttribute((float)0, (float)100) ,
+				new ConstantEDDEditDisplayFormatAttribute("6.3f") ,
+				new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "72758da7-7a96-8108-4927-0e0d03f2fa15", "%", "UNIT") ,
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001f) ,
-				new DependencyAttribute(dependencyResolver: typeof(VTX_MolPercentHe_1_GlobalDep) , guids: new string[]{"VTX_DensityCalcSelector_1", "VTX_FluidSelectorGas_1", "VTX_GasMixture_1", "VTX_MediumSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}) ,
-				new DatasetAffinityAttribute(affinity: (UInt16)0x3, uploadDownloadDatasetParameter: _String_UpDownloadDatasetParameter) ,
-				new ConstantLabelAttribute(nameSpace: "DeviceModelResources", member: "MolPercentX_He", guid: "e4cfe50f-efe5-d89d-175a-6d5a725f4b7a", labelFallbackValue: "Mol% He", descriptionFallbackValue: "no description available") ,
-				new ConstantHelpAttribute(nameSpace: "DeviceModelResources", member: "MolPercentX_TT", guid: "d7d6f803-d5ea-d508-494f-7d7953586d78", labelFallbackValue: "Enter amount of substance for the gas mixture", descriptionFallbackValue: "no description available") ,
-				new UserLevelAttribute(initialUserLevel: (byte)0x1, currentUserLevel: (byte)0x2)
+				new DependencyAttribute(typeof(VTX_MolPercentHe_1_GlobalDep) , new string[]{"VTX_DensityCalcSelector_1", "VTX_FluidSelectorGas_1", "VTX_GasMixture_1", "VTX_MediumSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}) ,
+				new DatasetAffinityAttribute((UInt16)0x3, _String_UpDownloadDatasetParameter) ,
+				new ConstantLabelAttribute("DeviceModelResources", "MolPercentX_He", "e4cfe50f-efe5-d89d-175a-6d5a725f4b7a", "Mol% He", "no description available") ,
+				new ConstantHelpAttribute("DeviceModelResources", "MolPercentX_TT", "d7d6f803-d5ea-d508-494f-7d7953586d78", "Enter amount of substance for the gas mixture", "no description available") ,
+				new UserLevelAttribute((byte)0x1, (byte)0x2)
             };
         }
 
@@ -176,16 +132,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // read the same value.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(isReadFromDevicePermissible: true, isWriteToDevicePermissible: false) ,
-				new CommunicationConfigHARTAttribute(cmdNo: (short)343) ,
-				new ConstantHelpLinkAttribute(helpLink: "VTX_DSCTemp1Max_1_1.html") ,
+                new DeviceReadableWritableAttribute(true, false) ,
+				new CommunicationConfigHARTAttribute((short)343) ,
+				new ConstantHelpLinkAttribute("VTX_DSCTemp1Max_1_1.html") ,
 				new DynamicFloatDefaultAttribute(value: (float)0f) ,
-				new ConstantEDDEditDisplayFormatAttribute(format: "6.1f") ,
+				new ConstantEDDEditDisplayFormatAttribute("6.1f") ,
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001f) ,
-				new DynamicUnitAttribute(nameSpace: "DeviceModelResources", member: "_unit", guid: "876f5092-a79f-794a-f417-462b27f30304", parameterName: "unit", unitType: "UNIT") ,
-				new DependencyAttribute(dependencyResolver: typeof(VTX_DSCTemp1Max_1_GlobalDep) , guids: new string[]{"SU_Temperature_1"}) ,
-				new ConstantLabelAttribute(nameSpace: "DeviceModelResources", member: "MaximumValueX", guid: "d2d8afee-e90f-8a0a-4548-815a53535f75", labelFallbackValue: "Maximum value", descriptionFallbackValue: "All-time maximum value of DSC temperature 1.") ,
-				new UserLevelValidityAttribute(newUserLevel: (byte)0x1)
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "876f5092-a79f-794a-f417-462b27f30304", "unit", "UNIT") ,
+				new DependencyAttribute(typeof(VTX_DSCTemp1Max_1_GlobalDep) , new string[]{"SU_Temperature_1"}) ,
+				new ConstantLabelAttribute("DeviceModelResources", "MaximumValueX", "d2d8afee-e90f-8a0a-4548-815a53535f75", "Maximum value", "All-time maximum value of DSC temperature 1.") ,
+				new UserLevelValidityAttribute((byte)0x1)
             };
         }
 
@@ -200,18 +156,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // carries its own guid. Copying an entry needs a new guid, not a reused one.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(cmdNo: (short)434) ,
+                new CommunicationConfigHARTAttribute((short)434) ,
 				new NotVisibleAttribute() ,
-				new ConstantHelpLinkAttribute(helpLink: "VTX_MolPercentnC4H10_1_1.html") ,
-				new ConstantRangeAttribute(minValue: (float)0, maxValue: (float)100) ,
-				new ConstantEDDEditDisplayFormatAttribute(format: "6.3f") ,
-				new ConstantUnitAttribute(nameSpace: "DeviceModelResources", member: "Percent_%", guid: "72758da7-a074-561f-1b32-6d3e6218fa15", unitFallBackValue: "%", unitType: "UNIT") ,
+				new ConstantHelpLinkAttribute("VTX_MolPercentnC4H10_1_1.html") ,
+				new ConstantRangeAttribute((float)0, (float)100) ,
+				new ConstantEDDEditDisplayFormatAttribute("6.3f") ,
+				new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "72758da7-a074-561f-1b32-6d3e6218fa15", "%", "UNIT") ,
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001f) ,
-				new DependencyAttribute(dependencyResolver: typeof(VTX_MolPercentnC4H10_1_GlobalDep) , guids: new string[]{"VTX_DensityCalcSelector_1", "VTX_FluidSelectorGas_1", "VTX_FluidSelectorLiquid_1", "VTX_GasMixture_1", "VTX_MediumSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}) ,
-				new DatasetAffinityAttribute(affinity: (UInt16)0x3, uploadDownloadDatasetParameter: _String_UpDownloadDatasetParameter) ,
-				new ConstantLabelAttribute(nameSpace: "DeviceModelResources", member: "MolPercentX_nC4H10", guid: "edbadc0d-fa12-dc81-868b-be8d6bb664a7", labelFallbackValue: "Mol% n-C4H10", descriptionFallbackValue: "no description available") ,
-				new ConstantHelpAttribute(nameSpace: "DeviceModelResources", member: "MolPercentX_TT", guid: "c2cdf60e-02e2-ca77-7a86-c13e62406a81", labelFallbackValue: "Enter amount of substance for the gas mixture", descriptionFallbackValue: "no description available") ,
-				new UserLevelAttribute(initialUserLevel: (byte)0x1, currentUserLevel: (byte)0x2)
+				new DependencyAttribute(typeof(VTX_MolPercentnC4H10_1_GlobalDep) , new string[]{"VTX_DensityCalcSelector_1", "VTX_FluidSelectorGas_1", "VTX_FluidSelectorLiquid_1", "VTX_GasMixture_1", "VTX_MediumSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}) ,
+				new DatasetAffinityAttribute((UInt16)0x3, _String_UpDownloadDatasetParameter) ,
+				new ConstantLabelAttribute("DeviceModelResources", "MolPercentX_nC4H10", "edbadc0d-fa12-dc81-868b-be8d6bb664a7", "Mol% n-C4H10", "no description available") ,
+				new ConstantHelpAttribute("DeviceModelResources", "MolPercentX_TT", "c2cdf60e-02e2-ca77-7a86-c13e62406a81", "Enter amount of substance for the gas mixture", "no description available") ,
+				new UserLevelAttribute((byte)0x1, (byte)0x2)
             };
         }
 
@@ -225,18 +181,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // component needs its own unused number in that block.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(cmdNo: (short)439) ,
+                new CommunicationConfigHARTAttribute((short)439) ,
 				new NotVisibleAttribute() ,
-				new ConstantHelpLinkAttribute(helpLink: "VTX_MolPercentnC9H20_1_1.html") ,
-				new ConstantRangeAttribute(minValue: (float)0, maxValue: (float)100) ,
-				new ConstantEDDEditDisplayFormatAttribute(format: "6.3f") ,
-				new ConstantUnitAttribute(nameSpace: "DeviceModelResources", member: "Percent_%", guid: "72758da7-a074-5b1f-1c32-6d3e6218fa15", unitFallBackValue: "%", unitType: "UNIT") ,
+				new ConstantHelpLinkAttribute("VTX_MolPercentnC9H20_1_1.html") ,
+				new ConstantRangeAttribute((float)0, (float)100) ,
+				new ConstantEDDEditDisplayFormatAttribute("6.3f") ,
+				new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "72758da7-a074-5b1f-1c32-6d3e6218fa15", "%", "UNIT") ,
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001f) ,
-				new DependencyAttribute(dependencyResolver: typeof(VTX_MolPercentnC9H20_1_GlobalDep) , guids: new string[]{"VTX_DensityCalcSelector_1", "VTX_FluidSelectorGas_1", "VTX_MediumSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}) ,
-				new DatasetAffinityAttribute(affinity: (UInt16)0x3, uploadDownloadDatasetParameter: _String_UpDownloadDatasetParameter) ,
-				new ConstantLabelAttribute(nameSpace: "DeviceModelResources", member: "MolPercentX_nC9H20", guid: "edbadc0d-fa12-dc86-868c-be8d70b665a7", labelFallbackValue: "Mol% n-C9H20", descriptionFallbackValue: "no description available") ,
-				new ConstantHelpAttribute(nameSpace: "DeviceModelResources", member: "MolPercentX_TT", guid: "c2cdf60e-02e2-cf77-7b86-c13e62406a81", labelFallbackValue: "Enter amount of substance for the gas mixture", descriptionFallbackValue: "no description available") ,
-				new UserLevelAttribute(initialUserLevel: (byte)0x1, currentUserLevel: (byte)0x2)
+				new DependencyAttribute(typeof(VTX_MolPercentnC9H20_1_GlobalDep) , new string[]{"VTX_DensityCalcSelector_1", "VTX_FluidSelectorGas_1", "VTX_MediumSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}) ,
+				new DatasetAffinityAttribute((UInt16)0x3, _String_UpDownloadDatasetParameter) ,
+				new ConstantLabelAttribute("DeviceModelResources", "MolPercentX_nC9H20", "edbadc0d-fa12-dc86-868c-be8d70b665a7", "Mol% n-C9H20", "no description available") ,
+				new ConstantHelpAttribute("DeviceModelResources", "MolPercentX_TT", "c2cdf60e-02e2-cf77-7b86-c13e62406a81", "Enter amount of substance for the gas mixture", "no description available") ,
+				new UserLevelAttribute((byte)0x1, (byte)0x2)
             };
         }
 
@@ -250,18 +206,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // class. Keep it the same when adding entries, so that all entries are checked alike.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(cmdNo: (short)446) ,
+                new CommunicationConfigHARTAttribute((short)446) ,
 				new NotVisibleAttribute() ,
-				new ConstantHelpLinkAttribute(helpLink: "VTX_MolPercentnC5H12_1_1.html") ,
-				new ConstantRangeAttribute(minValue: (float)0, maxValue: (float)100) ,
-				new ConstantEDDEditDisplayFormatAttribute(format: "6.3f") ,
-				new ConstantUnitAttribute(nameSpace: "DeviceModelResources", member: "Percent_%", guid: "72758da7-a074-571f-1b34-6d3e6218fa15", unitFallBackValue: "%", unitType: "UNIT") ,
+				new ConstantHelpLinkAttribute("VTX_MolPercentnC5H12_1_1.html") ,
+				new ConstantRangeAttribute((float)0, (float)100) ,
+				new ConstantEDDEditDisplayFormatAttribute("6.3f") ,
+				new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "72758da7-a074-571f-1b34-6d3e6218fa15", "%", "UNIT") ,
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001f) ,
-				new DependencyAttribute(dependencyResolver: typeof(VTX_MolPercentnC5H12_1_GlobalDep) , guids: new string[]{"VTX_DensityCalcSelector_1", "VTX_FluidSelectorGas_1", "VTX_MediumSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}) ,
-				new DatasetAffinityAttribute(affinity: (UInt16)0x3, uploadDownloadDatasetParameter: _String_UpDownloadDatasetParameter) ,
-				new ConstantLabelAttribute(nameSpace: "DeviceModelResources", member: "MolPercentX_nC5H12", guid: "edbadc0d-fa12-dc82-868b-c08d6cb664a9", labelFallbackValue: "Mol% n-C5H12", descriptionFallbackValue: "no description available") ,
-				new ConstantHelpAttribute(nameSpace: "DeviceModelResources", member: "MolPercentX_TT", guid: "c2cdf60e-02e2-cb77-7a88-c13e62406a81", labelFallbackValue: "Enter amount of substance for the gas mixture", descriptionFallbackValue: "no description available") ,
-				new UserLevelAttribute(initialUserLevel: (byte)0x1, currentUserLevel: (byte)0x2)
+				new DependencyAttribute(typeof(VTX_MolPercentnC5H12_1_GlobalDep) , new string[]{"VTX_DensityCalcSelector_1", "VTX_FluidSelectorGas_1", "VTX_MediumSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}) ,
+				new DatasetAffinityAttribute((UInt16)0x3, _String_UpDownloadDatasetParameter) ,
+				new ConstantLabelAttribute("DeviceModelResources", "MolPercentX_nC5H12", "edbadc0d-fa12-dc82-868b-c08d6cb664a9", "Mol% n-C5H12", "no description available") ,
+				new ConstantHelpAttribute("DeviceModelResources", "MolPercentX_TT", "c2cdf60e-02e2-cb77-7a88-c13e62406a81", "Enter amount of substance for the gas mixture", "no description available") ,
+				new UserLevelAttribute((byte)0x1, (byte)0x2)
             };
         }
 
@@ -276,17 +232,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // The format "6.4f" shows four decimals, so 1.01325 displays as 1.0133.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(isReadFromDevicePermissible: true, isWriteToDevicePermissible: false) ,
-				new CommunicationConfigHARTAttribute(cmdNo: (short)525) ,
+                new DeviceReadableWritableAttribute(true, false) ,
+				new CommunicationConfigHARTAttribute((short)525) ,
 				new NotVisibleAttribute() ,
-				new ConstantHelpLinkAttribute(helpLink: "VTX_Pressure_1_1.html") ,
+				new ConstantHelpLinkAttribute("VTX_Pressure_1_1.html") ,
 				new DynamicFloatDefaultAttribute(value: (float)0f) ,
-				new ConstantEDDEditDisplayFormatAttribute(format: "6.4f") ,
+				new ConstantEDDEditDisplayFormatAttribute("6.4f") ,
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001f) ,
-				new DynamicUnitAttribute(nameSpace: "DeviceModelResources", member: "_unit", guid: "6e858d9c-a651-3c15-1736-54330908f4d3", parameterName: "unit", unitType: "UNIT") ,
-				new DependencyAttribute(dependencyResolver: typeof(VTX_Pressure_1_GlobalDep) , guids: new string[]{"SU_Pressure_1", "SU_UserPressureFactor_1", "SU_UserPressureOffset_1", "STD_SWOptionActiveOverview_1"}) ,
-				new ConstantLabelAttribute(nameSpace: "DeviceModelResources", member: "Pressure", guid: "8479778b-549d-7b4b-4b6e-93637b6d0916", labelFallbackValue: "Pressure", descriptionFallbackValue: "applied pressure") ,
-				new UserLevelValidityAttribute(newUserLevel: (byte)0x1)
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "6e858d9c-a651-3c15-1736-54330908f4d3", "unit", "UNIT") ,
+				new DependencyAttribute(typeof(VTX_Pressure_1_GlobalDep) , new string[]{"SU_Pressure_1", "SU_UserPressureFactor_1", "SU_UserPressureOffset_1", "STD_SWOptionActiveOverview_1"}) ,
+				new ConstantLabelAttribute("DeviceModelResources", "Pressure", "8479778b-549d-7b4b-4b6e-93637b6d0916", "Pressure", "applied pressure") ,
+				new UserLevelValidityAttribute((byte)0x1)
             };
         }
 
@@ -301,15 +257,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // first device read, where the other read-only floats show the dynamic default of 0.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(isReadFromDevicePermissible: true, isWriteToDevicePermissible: false) ,
-				new CommunicationConfigHARTAttribute(cmdNo: (short)273) ,
-				new ConstantHelpLinkAttribute(helpLink: "VTX_GapCapacityMin_1_1.html") ,
-				new ConstantFloatDefaultAttribute(defaultValue: (float)1) ,
-				new ConstantEDDEditDisplayFormatAttribute(format: "6.4f") ,
-				new ConstantUnitAttribute(nameSpace: "DeviceModelResources", member: "picoFarad_pF", guid: "707388a7-ab7e-8b45-4933-676f4de5f613", unitFallBackValue: "pF", unitType: "UNIT") ,
+                new DeviceReadableWritableAttribute(true, false) ,
+				new CommunicationConfigHARTAttribute((short)273) ,
+				new ConstantHelpLinkAttribute("VTX_GapCapacityMin_1_1.html") ,
+				new ConstantFloatDefaultAttribute((float)1) ,
+				new ConstantEDDEditDisplayFormatAttribute("6.4f") ,
+				new ConstantUnitAttribute("DeviceModelResources", "picoFarad_pF", "707388a7-ab7e-8b45-4933-676f4de5f613", "pF", "UNIT") ,
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001f) ,
-				new ConstantLabelAttribute(nameSpace: "DeviceModelResources", member: "MinimumValueX", guid: "ecdde2eb-f824-eda7-ac5a-5144457c476d", labelFallbackValue: "Minimum value", descriptionFallbackValue: "All-time minimum value of gap capacity") ,
-				new UserLevelValidityAttribute(newUserLevel: (byte)0x1)
+				new ConstantLabelAttribute("DeviceModelResources", "MinimumValueX", "ecdde2eb-f824-eda7-ac5a-5144457c476d", "Minimum value", "All-time minimum value of gap capacity") ,
+				new UserLevelValidityAttribute((byte)0x1)
             };
         }
 
@@ -323,18 +279,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // each full guid differs. New entries need a distinct full guid.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(cmdNo: (short)436) ,
+                new CommunicationConfigHARTAttribute((short)436) ,
 				new NotVisibleAttribute() ,
-				new ConstantHelpLinkAttribute(helpLink: "VTX_MolPercentnC6H14_1_1.html") ,
-				new ConstantRangeAttribute(minValue: (float)0, maxValue: (float)100) ,
-				new ConstantEDDEditDisplayFormatAttribute(format: "6.3f") ,
-				new ConstantUnitAttribute(nameSpace: "DeviceModelResources", member: "Percent_%", guid: "72758da7-a074-581f-1b36-6d3e6218fa15", unitFallBackValue: "%", unitType: "UNIT") ,
+				new ConstantHelpLinkAttribute("VTX_MolPercentnC6H14_1_1.html") ,
+				new ConstantRangeAttribute((float)0, (float)100) ,
+				new ConstantEDDEditDisplayFormatAttribute("6.3f") ,
+				new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "72758da7-a074-581f-1b36-6d3e6218fa15", "%", "UNIT") ,
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001f) ,
-				new DependencyAttribute(dependencyResolver: typeof(VTX_MolPercentnC6H14_1_GlobalDep) , guids: new string[]{"VTX_DensityCalcSelector_1", "VTX_FluidSelectorGas_1", "VTX_MediumSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}) ,
-				new DatasetAffinityAttribute(affinity: (UInt16)0x3, uploadDownloadDatasetParameter: _String_UpDownloadDatasetParameter) ,
-				new ConstantLabelAttribute(nameSpace: "DeviceModelResources", member: "MolPercentX_nC6H14", guid: "edbadc0d-fa12-dc83-868b-c28d6db664ab", labelFallbackValue: "Mol% n-C6H14", descriptionFallbackValue: "no description available") ,
-				new ConstantHelpAttribute(nameSpace: "DeviceModelResources", member: "MolPercentX_TT", guid: "c2cdf60e-02e2-cc77-7a8a-c13e62406a81", labelFallbackValue: "Enter amount of substance for the gas mixture", descriptionFallbackValue: "no description available") ,
-				new UserLevelAttribute(initialUserLevel: (byte)0x1, currentUserLevel: (byte)0x2)
+				new DependencyAttribute(typeof(VTX_MolPercentnC6H14_1_GlobalDep) , new string[]{"VTX_DensityCalcSelector_1", "VTX_FluidSelectorGas_1", "VTX_MediumSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"}) ,
+				new DatasetAffinityAttribute((UInt16)0x3, _String_UpDownloadDatasetParameter) ,
+				new ConstantLabelAttribute("DeviceModelResources", "MolPercentX_nC6H14", "edbadc0d-fa12-dc83-868b-c28d6db664ab", "Mol% n-C6H14", "no description available") ,
+				new ConstantHelpAttribute("DeviceModelResources", "MolPercentX_TT", "c2cdf60e-02e2-cc77-7a8a-c13e62406a81", "Enter amount of substance for the gas mixture", "no description available") ,
+				new UserLevelAttribute((byte)0x1, (byte)0x2)
             };
         }
 
@@ -348,14 +304,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // the 0x1 used for the other read-only values here.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(isReadFromDevicePermissible: true, isWriteToDevicePermissible: false) ,
-				new CommunicationConfigHARTAttribute(cmdNo: (short)304) ,
-				new ConstantHelpLinkAttribute(helpLink: "") ,
-				new ConstantEDDEditDisplayFormatAttribute(format: "6.4f") ,
-				new ConstantUnitAttribute(nameSpace: "DeviceModelResources", member: "Percent_%", guid: "7a718698-7561-8108-4927-05f0d9eefa04", unitFallBackValue: "%", unitType: "UNIT") ,
+                new DeviceReadableWritableAttribute(true, false) ,
+				new CommunicationConfigHARTAttribute((short)304) ,
+				new ConstantHelpLinkAttribute("") ,
+				new ConstantEDDEditDisplayFormatAttribute("6.4f") ,
+				new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "7a718698-7561-8108-4927-05f0d9eefa04", "%", "UNIT") ,
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001f) ,
-				new ConstantLabelAttribute(nameSpace: "DeviceModelResources", member: "SensorLeakageCurrent", guid: "bcd7d4fe-e9e8-c07b-8ccc-e5acc6cd517a", labelFallbackValue: "Sensor leakage current", descriptionFallbackValue: "no description available") ,
-				new UserLevelValidityAttribute(newUserLevel: (byte)0x3)
+				new ConstantLabelAttribute("DeviceModelResources", "SensorLeakageCurrent", "bcd7d4fe-e9e8-c07b-8ccc-e5acc6cd517a", "Sensor leakage current", "no description available") ,
+				new UserLevelValidityAttribute((byte)0x3)
             };
         }
         #endregion

@@ -13,44 +13,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         #region Dataset related
 
         /// <summary>
-        /// Read as a dependency input only by VTX_FluidSelectorLiquid_1 among the factories here;
-        /// it is not one of the SU_/STD_/VTX_ members that the mole-fraction and calorific-value
-        /// dependencies list.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Every factory below lists this member as a dependency, including the two sensor-identity
-        /// strings, which have no other trigger. A change to it therefore re-evaluates every
-        /// parameter in this group.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Listed next to STD_LockingState_1 in each dataset-member dependency, so each of those
-        /// parameters is re-evaluated when either of them changes.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDFloatDataObject SU_UserCalorificValueOffset_1;
-        /// <summary>
         /// With SU_UserCalorificValueFactor_1 and SU_UserCalorificValueOffset_1, this is a
         /// dependency input of VTX_ReferenceGrossCalorificValue_1 only. That parameter uses a
         /// DynamicUnitAttribute and a DynamicRangeAttribute rather than the constant forms the mole
         /// fractions use.
         /// </summary>
         public EDDEnumerated16DataObject SU_CalorificValue_1;
-        public EDDFloatDataObject SU_UserCalorificValueFactor_1;
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-        /// <summary>
-        /// This is a dependency input of the Xe, C2H3Cl, H2 and other-gas mole fractions, but not
-        /// of n-C8H18. Adding or removing a name in one DependencyAttribute changes which inputs
-        /// re-trigger that parameter's GlobalDep.
-        /// </summary>
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
-        /// <summary>
-        /// This is a dependency input of n-C8H18, H2 and the reference gross calorific value only.
-        /// The Xe, C2H3Cl and other-gas fractions do not list it.
-        /// </summary>
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
         #endregion
         #region DataObject Helper Member
         /// <summary>

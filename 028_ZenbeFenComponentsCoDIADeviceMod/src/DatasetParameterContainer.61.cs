@@ -14,37 +14,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B {
 
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDFloatDataObject SU_UserPressureOffset_1;
 
-        public EDDFloatDataObject SU_UserPressureFactor_1;
 
         public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDFloatDataObject SU_UserDensityOffset_1;
 
-        public EDDEnumerated16DataObject SU_Pressure_1;
 
-        public EDDFloatDataObject SU_UserDensityFactor_1;
 
-        public EDDEnumerated16DataObject SU_Density_1;
 
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
 
-        public EDDEnumerated16DataObject VTX_FluidSelectorSteam_1;
 
         public EDDEnumerated16DataObject VTX_SteamQualitySelector_1;
 
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
 
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
 
-        public EDDEnumerated16DataObject VTX_ExternalInputSelector_1;
 
         /// <summary>
         /// Attribute set for the ambient (atmospheric) pressure parameter, read over HART address

@@ -32,30 +32,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		#region Data objects
 		
 		#region STD_LockingState_1
-		/// <summary>
-		/// This is the data object STD_LockingState_1.
-        /// Variable: ENUMERATED16; Min Length: 2; Max Length: 2
-        /// MemberInfo: Static, No arguments, Constant element name
-		/// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 		
 		#region STD_SWOptionActiveOverview_1
-		/// <summary>
-		/// This is the data object STD_SWOptionActiveOverview_1.
-        /// Variable: ENUMERATED32; Min Length: 4; Max Length: 4
-        /// MemberInfo: Static, No arguments, Constant element name
-		/// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		#endregion
 		
 		#region SU_Temperature_1
-		/// <summary>
-		/// This is the data object SU_Temperature_1.
-        /// Variable: ENUMERATED16; Min Length: 2; Max Length: 2
-        /// MemberInfo: Static, No arguments, Constant element name
-		/// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 		#endregion
 		
 		#region VTX_DSCTemp2Max_1
@@ -130,39 +112,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		#endregion
 		
 		#region VTX_DensityCalcSelector_1
-		/// <summary>
-		/// This is the data object VTX_DensityCalcSelector_1.
-        /// Variable: ENUMERATED16; Min Length: 2; Max Length: 2
-        /// MemberInfo: Static, No arguments, Constant element name
-		/// </summary>
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
 		#endregion
 		
 		#region VTX_FluidSelectorGas_1
-		/// <summary>
-		/// This is the data object VTX_FluidSelectorGas_1.
-        /// Variable: ENUMERATED16; Min Length: 2; Max Length: 2
-        /// MemberInfo: Static, No arguments, Constant element name
-		/// </summary>
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
 		#endregion
 		
 		#region VTX_FluidSelectorSteam_1
-		/// <summary>
-		/// This is the data object VTX_FluidSelectorSteam_1.
-        /// Variable: ENUMERATED16; Min Length: 2; Max Length: 2
-        /// MemberInfo: Static, No arguments, Constant element name
-		/// </summary>
-        public EDDEnumerated16DataObject VTX_FluidSelectorSteam_1;
 		#endregion
 		
 		#region VTX_GasMixture_1
-		/// <summary>
-		/// This is the data object VTX_GasMixture_1.
-        /// Variable: ENUMERATED32; Min Length: 4; Max Length: 4
-        /// MemberInfo: Static, No arguments, Constant element name
-		/// </summary>
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
 		#endregion
 		
 		#region VTX_InstallationFactor_1
@@ -538,12 +496,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		#endregion
 		
 		#region VTX_MediumSelector_1
-		/// <summary>
-		/// This is the data object VTX_MediumSelector_1.
-        /// Variable: ENUMERATED16; Min Length: 2; Max Length: 2
-        /// MemberInfo: Static, No arguments, Constant element name
-		/// </summary>
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
 		#endregion
 		
 		#region VTX_MediumTemperatureMin_1

@@ -21,22 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These selector and state fields are the inputs named by the DependencyAttribute strings
-        /// below. The strings must match these field names exactly, so renaming a field requires
-        /// changing every attribute that names it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDFloatDataObject SU_UserPressureOffset_1;
-        public EDDFloatDataObject SU_UserPressureFactor_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
-        public EDDEnumerated16DataObject VTX_MediumSelector_1;
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
-        public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
         
         
         /// <summary>

@@ -22,32 +22,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		
-		/// <summary>
-		/// The public fields below are not referenced directly in this file. They are named as
-		/// strings in the DependencyAttribute lists, so those names must stay in step with the
-		/// fields.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		
-		public EDDFloatDataObject SU_UserDensityOffset_1;
 		
-		public EDDFloatDataObject SU_UserDensityFactor_1;
 		
-		public EDDEnumerated16DataObject SU_Density_1;
 		
-		public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
 		
-		public EDDBitEnumerated32DataObject VTX_GasMixture_1;
 		
 		public EDDEnumerated16DataObject VTX_Package_1;
 		
-		public EDDEnumerated16DataObject VTX_MediumSelector_1;
 		
-		public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
 		
 		public EDDEnumerated16DataObject VTX_EnthalpyCalcSelector_1;
 		

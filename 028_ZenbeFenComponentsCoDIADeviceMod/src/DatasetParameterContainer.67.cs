@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
-		public EDDBitEnumerated32DataObject VTX_GasMixture_1;
-		public EDDEnumerated16DataObject VTX_MediumSelector_1;
-		public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
 		/// <summary>
 		/// The names in each DependencyAttribute list are matched as strings against these field
 		/// names, so renaming a field here means updating every list that names it.

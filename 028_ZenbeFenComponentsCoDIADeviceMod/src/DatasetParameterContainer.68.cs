@@ -16,8 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
         /// <summary>
         /// Adds no state of its own; all setup of the container is left to the base class and the

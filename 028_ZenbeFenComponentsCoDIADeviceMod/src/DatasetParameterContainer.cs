@@ -20,17 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B {
 	// Container class for Dataset word collection Parameter
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 
-		/// <summary>
-		/// The timestamp, event category and union fields are named in DependencyAttribute strings,
-		/// so renaming any of them requires changing those strings too.
-		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
 
-		/// <summary>
-		/// This 32-bit enumerated field is displayed as either a device state or remedy
-		/// information, depending on which attribute set applies.
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
 		/// <summary>
 		/// This 8-bit event category is one of the dependency inputs for every item 1 attribute
@@ -38,11 +28,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B {
 		/// </summary>
 		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 
-		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
 		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
 
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
 
 		/// <summary>

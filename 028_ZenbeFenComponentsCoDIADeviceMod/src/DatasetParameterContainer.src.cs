@@ -8,17 +8,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Gets or sets the value of <see cref="MDI_ModuleAvailable_1"/>.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_1;
-        /// <summary>
         /// Gets or sets the value of <see cref="MDI_ModuleAvailable_2"/>.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2;
-        /// <summary>
-        /// Gets or sets the value of <see cref="STD_LockingState_1"/>.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method returns a new array on every call, so callers never share attribute

@@ -14,21 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-       /// <summary>
-       /// The dependency attributes on the user density factor and text name this field by string,
-       /// so renaming it breaks that link without any compiler error.
-       /// </summary>
-       public EDDBitEnumerated16DataObject STD_LockingState_1;
-       /// <summary>
-       /// The energy-flow dependency attributes name this field by string, so a rename must be
-       /// matched in those literals.
-       /// </summary>
-       public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-       /// <summary>
-       /// The user density factor and text name this field in RefreshParametersAttribute, so a
-       /// write to either one causes it to be refreshed.
-       /// </summary>
-       public EDDEnumerated16DataObject SU_Density_1;
 
        /// <summary>
        /// Builds the attribute set that the framework reads to configure this parameter. Each call

@@ -24,65 +24,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        /// <summary>
-        /// User level
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
-        /// <summary>
-        /// Functions that the device should not execute
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// Check the device options which are locked
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        /// <summary>
-        /// Temperature in °Cel
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
-        /// <summary>
-        /// Select fluid Gas
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
         
-        /// <summary>
-        /// Select fluid Steam
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_FluidSelectorSteam_1;
         
-        /// <summary>
-        /// Gas mixture
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject VTX_GasMixture_1;
         
-        /// <summary>
-        /// Select medium
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_MediumSelector_1;
         
-        /// <summary>
-        /// Density calculation
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
         
-        /// <summary>
-        /// Select fluid Liquid
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
         
-        /// <summary>
-        /// External input
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_ExternalInputSelector_1;
         
-        /// <summary>
-        /// Enthalpy difference calculation
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_EnthalpyType_1;
         
         /// <summary>
         /// Sets up the dataobject attributes for VTX_CalorificValueType_1

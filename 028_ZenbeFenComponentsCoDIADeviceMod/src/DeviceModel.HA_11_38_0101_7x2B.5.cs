@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_MeasurementMode_2014423839_1828870972_1_MenuItemsList), new Boolean[]{ true, false }, new Boolean[]{ true, false }),
 				new DependencyAttribute(typeof(Online_MeasurementMode_2014423839_1828870972_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1", "Parameters.VTX_MediumSelector_1"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MeasurementMode","0146111f-00d8-0ab5-dcd0-b9a1979e99b3","Measurement mode","no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MeasurementMode","0146111f-00d8-0ab5-dcd0-b9a1979e99b3","Measurement mode","no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
 		}
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PageLinkList),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_OperationTotPage_2014832959_241654728_1_MenuItemsList)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TotalizerX","bbd6b0a5-fa07-f4c5-cccd-e0bb95a36d3f","Totalizer","no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TotalizerX","bbd6b0a5-fa07-f4c5-cccd-e0bb95a36d3f","Totalizer","no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
 		}
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SelectionList),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_DSCSensorDataX_2022507991_138479464_1_MenuItemsList)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DSCSensorDataX","20d3e1a1-e0f5-e9ad-d1a0-af9c52799099","DSC sensor data","no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DSCSensorDataX","20d3e1a1-e0f5-e9ad-d1a0-af9c52799099","DSC sensor data","no description available"),
 				new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)
 			};
 		}
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SelectionList),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_ExternalCompensation_2037851406_1828870972_1_MenuItemsList)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ExternalCompensation","193bce30-3e4f-3904-1d1e-3c625e35c1a3","External compensation","no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ExternalCompensation","193bce30-3e4f-3904-1d1e-3c625e35c1a3","External compensation","no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
 		}
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PageLinkList),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_HARTConfigPage_2044245045_571315688_1_MenuItemsList)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Configuration","c4ced8c3-eb0e-03be-caa6-ba72907c65a9","Configuration","Tooling Page #79"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Configuration","c4ced8c3-eb0e-03be-caa6-ba72907c65a9","Configuration","Tooling Page #79"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
 		}
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PageLinkList),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_InputValuePage_2085186881_3484131_1_MenuItemsList)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","InputX","dee5f3ee-f114-f455-632f-46453b34251d","Input","no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","InputX","dee5f3ee-f114-f455-632f-46453b34251d","Input","no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
 		}
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PageLinkList),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_VortexFrequencyMinMaxPage_2097743847_410185738_1_MenuItemsList)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","VortexFrequency","387e4062-1c47-39f5-2be3-2e1308c2b1cd","Vortex frequency","no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","VortexFrequency","387e4062-1c47-39f5-2be3-2e1308c2b1cd","Vortex frequency","no description available"),
 				new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
 			};
 		}
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PageLinkList),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_TrendPage_2101984631_21974520_1_MenuItemsList)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DataLogging","e0e3e4df-c5d8-dc8e-3831-4f415b40435a","Data logging","Tooling Page #43 + #100"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DataLogging","e0e3e4df-c5d8-dc8e-3831-4f415b40435a","Data logging","Tooling Page #43 + #100"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
 		}
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PageLinkList),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_InputValueExpertPage_2127879755_302807330_1_MenuItemsList)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","InputX","afcebdae-a8e9-d885-d5b9-d0dee3dca91f","Input","no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","InputX","afcebdae-a8e9-d885-d5b9-d0dee3dca91f","Input","no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
 		}
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SelectionList),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.None),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_AmpSupervision_2144373768_1594876506_1_MenuItemsList)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Supervision","b8d2bce1-f21d-15c3-d5a3-a8b8a488983c","Supervision","no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Supervision","b8d2bce1-f21d-15c3-d5a3-a8b8a488983c","Supervision","no description available"),
 				new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)
 			};
 		}

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B{
     /// </summary>
     public class FLOW_Out10Value_1_GlobalDep: AttributeDependency
     {
-            public override void DoCalculate( CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo )
+            public override void DoCalculate( global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo )
             {
                 EDDFloatDataObject myDataObject =  this.DataObject as EDDFloatDataObject;
                 EDDEnumerated16DataObject FLOW_OutVariableDataObject =  _arguments[0] as EDDEnumerated16DataObject ;

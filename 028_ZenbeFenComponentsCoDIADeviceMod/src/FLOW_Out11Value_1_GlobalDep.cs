@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B{
     /// </summary>
     public class FLOW_Out11Value_1_GlobalDep: AttributeDependency
     {
-            public override void DoCalculate( CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo )
+            public override void DoCalculate( global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo )
             {
                 EDDFloatDataObject myDataObject =  this.DataObject as EDDFloatDataObject;
                 EDDBitEnumerated32DataObject MF_Out9OptionBitSetDataObject =  _arguments[0] as EDDBitEnumerated32DataObject ;

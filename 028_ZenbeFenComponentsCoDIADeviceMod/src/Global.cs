@@ -4,7 +4,7 @@ using CoDIA.Services.Contract;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Action;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Builtin;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependency;
+using static CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependency;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Functions;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Method;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

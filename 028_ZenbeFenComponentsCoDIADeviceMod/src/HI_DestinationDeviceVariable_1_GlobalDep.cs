@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B{
     /// </summary>
     public class HI_DestinationDeviceVariable_1_GlobalDep: AttributeDependency
     {
-            public override void DoCalculate( CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo )
+            public override void DoCalculate( global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo )
             {
                 EDDEnumerated16DataObject myDataObject =  this.DataObject as EDDEnumerated16DataObject;
                 EDDEnumerated8DataObject HI_CaptureModeDataObject =  _arguments[0] as EDDEnumerated8DataObject ;

@@ -29,25 +29,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // position.
             return new BitEnumItemsList(
                 new IBitEnumListItem[]{
-                    new BitEnumListItem( 0, 0x1, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "English", "4e2c4766-6781-6113-35f8-13caf0e7caa0", "English", "no description available" )),
-                    new BitEnumListItem( 1, 0x2, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "German", "49165e75-6e6e-618a-eef3-13c9f3e9bb9f", "Deutsch", "no description available" )),
-                    new BitEnumListItem( 2, 0x4, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Arabic", "490a7853-587e-4b8a-eef3-13c9f3e9bb9f", "الْعَرَبيّة (Arabic)", "no description available" )),
-                    new BitEnumListItem( 3, 0x8, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Chinese", "4e2a3f62-6b7f-5d10-32f8-13caf0e7caa0", "中文 (Chinese)", "no description available" )),
-                    new BitEnumListItem( 4, 0x10, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Czech", "2d457359-5f14-d7ac-e9f3-12ccf5daba9a", "čeština (Czech)", "no description available" )),
-                    new BitEnumListItem( 5, 0x20, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Dutch", "2e417d68-5f14-d7ac-e9f3-12ccf5daba9a", "Nederlands", "no description available" )),
-                    new BitEnumListItem( 6, 0x40, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "French", "4914785b-7072-558a-eef3-13c9f3e9bb9f", "Français", "no description available" )),
-                    new BitEnumListItem( 7, 0x80, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Indonesian", "5c456759-6263-580f-5253-7621604735aa", "Bahasa Indonesia", "no description available" )),
-                    new BitEnumListItem( 8, 0x100, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Italian", "4e305166-6181-4f07-3bf8-13caf0e7caa0", "Italiano", "no description available" )),
-                    new BitEnumListItem( 9, 0x200, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Japanese", "4f36544b-568a-4b19-444a-7dcaf1e4c8af", "日本語 (Japanese)", "no description available" )),
-                    new BitEnumListItem( 10, 0x400, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Korean", "491e7275-5e6e-618a-eef3-13c9f3e9bb9f", "한국어 (Korean)", "no description available" )),
-                    new BitEnumListItem( 11, 0x800, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Polish", "49287269-6692-558a-eef3-13c9f3e9bb9f", "Polski", "no description available" )),
-                    new BitEnumListItem( 12, 0x10000, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Portuguese", "5c4c6867-6771-5b1f-536c-6f235c592caa", "Portuguesa", "no description available" )),
-                    new BitEnumListItem( 13, 0x2000, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Russian", "4e395b79-7a88-4f07-3bf8-13caf0e7caa0", "русский язык (Russian)", "no description available" )),
-                    new BitEnumListItem( 14, 0x4000, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Spanish", "4e3a5762-6383-6113-35f8-13caf0e7caa0", "Español", "no description available" )),
-                    new BitEnumListItem( 15, 0x100000, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Swedish", "4e3a5e6d-5d79-6113-35f8-13caf0e7caa0", "Svenska", "no description available" )),
-                    new BitEnumListItem( 16, 0x8000, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Thai", "523d65f1-fcfe-f9a7-e9f2-15cee6d9b58f", "ภาษาไทย (Thai)", "no description available" )),
-                    new BitEnumListItem( 17, 0x20000, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Turkish", "4e3b5d78-7180-6113-35f8-13caf0e7caa0", "Türkçe", "no description available" )),
-                    new BitEnumListItem( 18, 0x80000, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Vietnamese", "5c52625a-6770-4f0a-5365-691b5c592caa", "tiếng Việt (Vietnamese)", "no description available" ))
+                    new BitEnumListItem( 0, 0x1, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "English", "4e2c4766-6781-6113-35f8-13caf0e7caa0", "English", "no description available" )),
+                    new BitEnumListItem( 1, 0x2, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "German", "49165e75-6e6e-618a-eef3-13c9f3e9bb9f", "Deutsch", "no description available" )),
+                    new BitEnumListItem( 2, 0x4, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Arabic", "490a7853-587e-4b8a-eef3-13c9f3e9bb9f", "الْعَرَبيّة (Arabic)", "no description available" )),
+                    new BitEnumListItem( 3, 0x8, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Chinese", "4e2a3f62-6b7f-5d10-32f8-13caf0e7caa0", "中文 (Chinese)", "no description available" )),
+                    new BitEnumListItem( 4, 0x10, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Czech", "2d457359-5f14-d7ac-e9f3-12ccf5daba9a", "čeština (Czech)", "no description available" )),
+                    new BitEnumListItem( 5, 0x20, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Dutch", "2e417d68-5f14-d7ac-e9f3-12ccf5daba9a", "Nederlands", "no description available" )),
+                    new BitEnumListItem( 6, 0x40, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "French", "4914785b-7072-558a-eef3-13c9f3e9bb9f", "Français", "no description available" )),
+                    new BitEnumListItem( 7, 0x80, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Indonesian", "5c456759-6263-580f-5253-7621604735aa", "Bahasa Indonesia", "no description available" )),
+                    new BitEnumListItem( 8, 0x100, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Italian", "4e305166-6181-4f07-3bf8-13caf0e7caa0", "Italiano", "no description available" )),
+                    new BitEnumListItem( 9, 0x200, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Japanese", "4f36544b-568a-4b19-444a-7dcaf1e4c8af", "日本語 (Japanese)", "no description available" )),
+                    new BitEnumListItem( 10, 0x400, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Korean", "491e7275-5e6e-618a-eef3-13c9f3e9bb9f", "한국어 (Korean)", "no description available" )),
+                    new BitEnumListItem( 11, 0x800, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Polish", "49287269-6692-558a-eef3-13c9f3e9bb9f", "Polski", "no description available" )),
+                    new BitEnumListItem( 12, 0x10000, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Portuguese", "5c4c6867-6771-5b1f-536c-6f235c592caa", "Portuguesa", "no description available" )),
+                    new BitEnumListItem( 13, 0x2000, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Russian", "4e395b79-7a88-4f07-3bf8-13caf0e7caa0", "русский язык (Russian)", "no description available" )),
+                    new BitEnumListItem( 14, 0x4000, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Spanish", "4e3a5762-6383-6113-35f8-13caf0e7caa0", "Español", "no description available" )),
+                    new BitEnumListItem( 15, 0x100000, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Swedish", "4e3a5e6d-5d79-6113-35f8-13caf0e7caa0", "Svenska", "no description available" )),
+                    new BitEnumListItem( 16, 0x8000, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Thai", "523d65f1-fcfe-f9a7-e9f2-15cee6d9b58f", "ภาษาไทย (Thai)", "no description available" )),
+                    new BitEnumListItem( 17, 0x20000, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Turkish", "4e3b5d78-7180-6113-35f8-13caf0e7caa0", "Türkçe", "no description available" )),
+                    new BitEnumListItem( 18, 0x80000, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Vietnamese", "5c52625a-6770-4f0a-5365-691b5c592caa", "tiếng Việt (Vietnamese)", "no description available" ))
                 }
             );
         }

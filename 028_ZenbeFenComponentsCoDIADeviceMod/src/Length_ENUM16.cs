@@ -24,10 +24,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // the stored values.
             return new EnumItemsList(
                 new IEnumListItem[]{
-                    new EnumListItem( 0, 1013, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "milliMeter", "f7f0fe04-f401-dfc4-d5ee-7f508366633a", "mm", "no description available" )),
-                    new EnumListItem( 1, 1010, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Meter", "8a879297-8b93-7658-6985-91387475564d", "m", "no description available" )),
-                    new EnumListItem( 2, 1019, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Inch", "8a879297-8b8f-7f47-6c72-7b597269f0da", "in", "no description available" )),
-                    new EnumListItem( 3, 1018, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "Foot", "8a879297-8b8c-8053-7872-785a7e75f0da", "ft", "no description available" ))
+                    new EnumListItem( 0, 1013, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "milliMeter", "f7f0fe04-f401-dfc4-d5ee-7f508366633a", "mm", "no description available" )),
+                    new EnumListItem( 1, 1010, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Meter", "8a879297-8b93-7658-6985-91387475564d", "m", "no description available" )),
+                    new EnumListItem( 2, 1019, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Inch", "8a879297-8b8f-7f47-6c72-7b597269f0da", "in", "no description available" )),
+                    new EnumListItem( 3, 1018, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Foot", "8a879297-8b8c-8053-7872-785a7e75f0da", "ft", "no description available" ))
                 }
             );
         }

@@ -23,12 +23,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // therefore be tested by mask and not by list position.
             return new BitEnumItemsList(
                 new IBitEnumListItem[]{
-                    new BitEnumListItem( 0, 0x100, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "HardwareLocked", "585f5f4f-4f6c-5416-42dc-0592b8d4c7c0", "Hardware locked", "no description available" )),
-                    new BitEnumListItem( 1, 0x400, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "SILLocked", "eeeef203-f7f8-d88e-c4c4-15adcdafa131", "SIL locked", "no description available" )),
-                    new BitEnumListItem( 2, 0x800, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "CustodyTransferActive", "c690a7db-e2e5-c81d-5832-8aec245e3435", "Cust. trans. active", "no description available" )),
-                    new BitEnumListItem( 3, 0x1000, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "WHGLocked", "eeeef203-f7f8-dc8d-bfc4-15add1ae9c31", "WHG locked", "no description available" )),
-                    new BitEnumListItem( 4, 0x2000, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "FDALocked", "eeeef203-f7f8-cb89-b9c4-15adc0aa9631", "FDA locked", "no description available" )),
-                    new BitEnumListItem( 5, 0x200, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "TemporarilyLocked", "694e6c6c-4c82-3520-4148-6a03c7ddc7c8", "Temporarily locked", "no description available" ))
+                    new BitEnumListItem( 0, 0x100, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "HardwareLocked", "585f5f4f-4f6c-5416-42dc-0592b8d4c7c0", "Hardware locked", "no description available" )),
+                    new BitEnumListItem( 1, 0x400, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SILLocked", "eeeef203-f7f8-d88e-c4c4-15adcdafa131", "SIL locked", "no description available" )),
+                    new BitEnumListItem( 2, 0x800, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "CustodyTransferActive", "c690a7db-e2e5-c81d-5832-8aec245e3435", "Cust. trans. active", "no description available" )),
+                    new BitEnumListItem( 3, 0x1000, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WHGLocked", "eeeef203-f7f8-dc8d-bfc4-15add1ae9c31", "WHG locked", "no description available" )),
+                    new BitEnumListItem( 4, 0x2000, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FDALocked", "eeeef203-f7f8-cb89-b9c4-15adc0aa9631", "FDA locked", "no description available" )),
+                    new BitEnumListItem( 5, 0x200, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TemporarilyLocked", "694e6c6c-4c82-3520-4148-6a03c7ddc7c8", "Temporarily locked", "no description available" ))
                 }
             );
         }

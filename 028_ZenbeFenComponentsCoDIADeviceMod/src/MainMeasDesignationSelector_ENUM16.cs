@@ -20,8 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {		
             return new EnumItemsList(
                 new IEnumListItem[]{
-                    new EnumListItem( 0, 32851, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "DeviceTag", "48433860-3782-4022-4d41-32204edebeab", "Device tag", "-" )),
-                    new EnumListItem( 1, 32855, new Infrastructure.Localization.LocalizedString("DeviceModelResources", "FreeText", "e59c4366-5871-2f31-5e3b-2435494b1c0d", "Free text", "-" ))
+                    new EnumListItem( 0, 32851, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DeviceTag", "48433860-3782-4022-4d41-32204edebeab", "Device tag", "-" )),
+                    new EnumListItem( 1, 32855, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FreeText", "e59c4366-5871-2f31-5e3b-2435494b1c0d", "Free text", "-" ))
                 }
             );
         }

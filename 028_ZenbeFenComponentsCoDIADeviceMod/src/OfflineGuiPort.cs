@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B {
     	/// and subscriptions are switched on by name.
     	/// </summary>
     	public OfflineGuiPort(): 
-    	        base(useSubscriptionService: true, fixedTree: new OfflineDeviceModelDatasetSession()){
+    	        base(true, new OfflineDeviceModelDatasetSession()){
         }
         
         /// <summary>

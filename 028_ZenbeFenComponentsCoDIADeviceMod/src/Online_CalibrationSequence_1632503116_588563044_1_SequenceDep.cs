@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		/// Runs on each publish. The button is null when no button was pressed; then only button
 		/// states are refreshed and the page does not move.
 		/// </summary>
-		public override void DoCalculate(object sender, global::CoDIA.Extension.Frameworks.DataObjects.Framework.IPublishingReasons reason, ButtonControl button)
+		public override void DoCalculate(object sender, global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IPublishingReasons reason, ButtonControl button)
 		{
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject arg1 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			

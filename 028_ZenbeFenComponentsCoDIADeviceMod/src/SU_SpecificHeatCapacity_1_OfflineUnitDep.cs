@@ -21,9 +21,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
     /// </summary>
     public override void DoCalculate(CalcInfo calcInfo)
     {
-		CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject = DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-		CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject myOfflinePara = _arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-		CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject relatedPara = _arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+		global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+		global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject myOfflinePara = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+		global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject relatedPara = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 		// Starts from the related parameter's default, so an unlisted previous unit converts the
 		// default, not the stored value.
 		float temp = (float)relatedPara.Default; // temp variable to hold related parameter value in base unit

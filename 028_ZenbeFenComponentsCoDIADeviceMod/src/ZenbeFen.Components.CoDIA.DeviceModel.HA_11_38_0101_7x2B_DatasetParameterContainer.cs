@@ -29,16 +29,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // device.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(commandNumber:1039),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_AlarmDelay_1_1.html"),
-                new ConstantRangeAttribute(rangeMinimum:0f,rangeMaximum:60f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:"6.0f"),
-                new ConstantUnitAttribute(resourceName:"DeviceModelResources",resourceSection:"Second_s",id:"747c80ac-9162-7e46-e702-020af71503e6",symbol:"s",tag:"UNIT"),
-                new ConstraintAttribute(rangeAsserterType:typeof(FloatMinMaxRule),tolerance:0.00001f),
-                new DependencyAttribute(dependencyClassType:typeof(SPV_AlarmDelay_1_GlobalDep),referencedPaths:new string[]{ "STD_LockingState_1" }),
+                new CommunicationConfigHARTAttribute(1039),
+                new ConstantHelpLinkAttribute("SPV_AlarmDelay_1_1.html"),
+                new ConstantRangeAttribute(0f,60f),
+                new ConstantEDDEditDisplayFormatAttribute("6.0f"),
+                new ConstantUnitAttribute("DeviceModelResources","Second_s","747c80ac-9162-7e46-e702-020af71503e6","s","UNIT"),
+                new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
+                new DependencyAttribute(typeof(SPV_AlarmDelay_1_GlobalDep),new string[]{ "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"AlarmDelayX",id:"b4e5d68d-9c9d-5c35-2365-815170486d7c",label_en:"Alarm delay",label_de:"Alarmverzögerung"),
-                new UserLevelAttribute(minimalUserLevel:1,preferredUserLevel:2)
+                new ConstantLabelAttribute("DeviceModelResources","AlarmDelayX","b4e5d68d-9c9d-5c35-2365-815170486d7c","Alarm delay","Alarmverzögerung"),
+                new UserLevelAttribute(1,2)
             };
         }
         /// <summary>
@@ -52,15 +52,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(commandNumber:1082),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_EventClassDrynessFractionLimit_1_1.html"),
-                new ConstantU16DefaultAttribute(defValue:33299),
-                new ConstantEDDEnumeratedListAttribute(enumType:typeof(EventClass_ENUM16)),
-                new ConstraintAttribute(rangeAsserterType:typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(dependencyClassType:typeof(SPV_EventClassDrynessFractionLimit_1_GlobalDep),referencedPaths:new string[]{ "STD_LockingState_1" }),
+                new CommunicationConfigHARTAttribute(1082),
+                new ConstantHelpLinkAttribute("SPV_EventClassDrynessFractionLimit_1_1.html"),
+                new ConstantU16DefaultAttribute(33299),
+                new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new DependencyAttribute(typeof(SPV_EventClassDrynessFractionLimit_1_GlobalDep),new string[]{ "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"AssignLevelOfEventNoX_872",id:"86aa67aa-8b51-7708-2b03-3b1b03622753",label_en:"Assign behavior of diagnostic no. 872",label_de:"no description available"),
-                new UserLevelAttribute(minimalUserLevel:1,preferredUserLevel:2)
+                new ConstantLabelAttribute("DeviceModelResources","AssignLevelOfEventNoX_872","86aa67aa-8b51-7708-2b03-3b1b03622753","Assign behavior of diagnostic no. 872","no description available"),
+                new UserLevelAttribute(1,2)
             };
         }
         /// <summary>
@@ -75,14 +75,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true,false),
-                new CommunicationConfigHARTAttribute(commandNumber:1048),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_DiagListItem5Union_1_1.html"),
-                new ConstantU32DefaultAttribute(defValue:0u),
-                new ConstantEDDEnumeratedListAttribute(enumType:typeof(DeviceStates_ENUM32)),
-                new ConstraintAttribute(rangeAsserterType:typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(dependencyClassType:typeof(SPV_DiagListItem5Union_1_DiagnosisDep),referencedPaths:new string[]{ "Failure_DiagListItem5Union_Local", "Check_DiagListItem5Union_Local", "Maintenance_DiagListItem5Union_Local", "Out_Of_Specification_DiagListItem5Union_Local", "Failure_DiagListItem5Union_Local_MI", "Check_DiagListItem5Union_Local_MI", "Maintenance_DiagListItem5Union_Local_MI", "Out_Of_Specification_DiagListItem5Union_Local_MI", "NotCategorized_DiagListItem5Union_Local", "NotCategorized_DiagListItem5Union_Local_MI" }),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"DiagnosticsX_5",id:"bce3e7dc-0613-0c7f-a0ca-fca9cd982e4e",label_en:"Diagnostics 5",label_de:"no description available"),
-                new UserLevelValidityAttribute(editableMinimum:1)
+                new CommunicationConfigHARTAttribute(1048),
+                new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1_1.html"),
+                new ConstantU32DefaultAttribute(0u),
+                new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new DependencyAttribute(typeof(SPV_DiagListItem5Union_1_DiagnosisDep),new string[]{ "Failure_DiagListItem5Union_Local", "Check_DiagListItem5Union_Local", "Maintenance_DiagListItem5Union_Local", "Out_Of_Specification_DiagListItem5Union_Local", "Failure_DiagListItem5Union_Local_MI", "Check_DiagListItem5Union_Local_MI", "Maintenance_DiagListItem5Union_Local_MI", "Out_Of_Specification_DiagListItem5Union_Local_MI", "NotCategorized_DiagListItem5Union_Local", "NotCategorized_DiagListItem5Union_Local_MI" }),
+                new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_5","bce3e7dc-0613-0c7f-a0ca-fca9cd982e4e","Diagnostics 5","no description available"),
+                new UserLevelValidityAttribute(1)
             };
         }
         /// <summary>
@@ -95,16 +95,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(commandNumber:1035),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_ClampingVoltagePointerMax_1_1.html"),
-                new ConstantFloatDefaultAttribute(defValue:0f),
-                new ConstantRangeAttribute(rangeMinimum:0f,rangeMaximum:50f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:"6.0f"),
-                new ConstantUnitAttribute(resourceName:"DeviceModelResources",resourceSection:"Volt_V",id:"cad8ed02-cf05-d63a-4d52-737366846b7e",symbol:"V",tag:"UNIT"),
-                new ConstraintAttribute(rangeAsserterType:typeof(FloatMinMaxRule),tolerance:0.00001f),
-                new DependencyAttribute(dependencyClassType:typeof(SPV_ClampingVoltagePointerMax_1_GlobalDep)),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"MaximumValueX",id:"57384053-f1db-fe84-aad6-d9bde1dfcdd9",label_en:"Maximum value",label_de:"Schleppzeiger der Klemmenspannung"),
-                new UserLevelAttribute(minimalUserLevel:1,preferredUserLevel:5)
+                new CommunicationConfigHARTAttribute(1035),
+                new ConstantHelpLinkAttribute("SPV_ClampingVoltagePointerMax_1_1.html"),
+                new ConstantFloatDefaultAttribute(0f),
+                new ConstantRangeAttribute(0f,50f),
+                new ConstantEDDEditDisplayFormatAttribute("6.0f"),
+                new ConstantUnitAttribute("DeviceModelResources","Volt_V","cad8ed02-cf05-d63a-4d52-737366846b7e","V","UNIT"),
+                new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
+                new DependencyAttribute(typeof(SPV_ClampingVoltagePointerMax_1_GlobalDep)),
+                new ConstantLabelAttribute("DeviceModelResources","MaximumValueX","57384053-f1db-fe84-aad6-d9bde1dfcdd9","Maximum value","Schleppzeiger der Klemmenspannung"),
+                new UserLevelAttribute(1,5)
             };
         }
         /// <summary>
@@ -118,14 +118,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true,false),
-                new CommunicationConfigHARTAttribute(commandNumber:989,isCommonPracticeCommand:true),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_OperationHoursSinceReset_1_1.html"),
-                new ConstantStringDefaultAttribute(defValue:"              "),
-                new ConstantStringValidationRegexAttribute(validationRegex:"^.{0,14}$"),
-                new ConstraintAttribute(rangeAsserterType:typeof(StringRegexValidationMatchRule)),
+                new CommunicationConfigHARTAttribute(989,true),
+                new ConstantHelpLinkAttribute("SPV_OperationHoursSinceReset_1_1.html"),
+                new ConstantStringDefaultAttribute("              "),
+                new ConstantStringValidationRegexAttribute("^.{0,14}$"),
+                new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute(size:14),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"OperatingTimeFromRestart",id:"60435b40-0f7c-5d0b-2032-5f314650c1bd",label_en:"Operating time from restart",label_de:"Betriebsstundenzähler seit dem letzten Aufstarten"),
-                new UserLevelValidityAttribute(editableMinimum:1)
+                new ConstantLabelAttribute("DeviceModelResources","OperatingTimeFromRestart","60435b40-0f7c-5d0b-2032-5f314650c1bd","Operating time from restart","Betriebsstundenzähler seit dem letzten Aufstarten"),
+                new UserLevelValidityAttribute(1)
             };
         }
         /// <summary>
@@ -137,15 +137,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(commandNumber:1062),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_EventClassElecTempHigh_1_1.html"),
-                new ConstantU16DefaultAttribute(defValue:33297),
-                new ConstantEDDEnumeratedListAttribute(enumType:typeof(EventClass_ENUM16)),
-                new ConstraintAttribute(rangeAsserterType:typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(dependencyClassType:typeof(SPV_EventClassElecTempHigh_1_GlobalDep),referencedPaths:new string[]{ "STD_LockingState_1" }),
+                new CommunicationConfigHARTAttribute(1062),
+                new ConstantHelpLinkAttribute("SPV_EventClassElecTempHigh_1_1.html"),
+                new ConstantU16DefaultAttribute(33297),
+                new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new DependencyAttribute(typeof(SPV_EventClassElecTempHigh_1_GlobalDep),new string[]{ "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"AssignLevelOfEventNoX_832",id:"21181b64-466b-5914-051b-0ae826b5d9cd",label_en:"Assign behavior of diagnostic no. 832",label_de:"no description available"),
-                new UserLevelAttribute(minimalUserLevel:1,preferredUserLevel:2)
+                new ConstantLabelAttribute("DeviceModelResources","AssignLevelOfEventNoX_832","21181b64-466b-5914-051b-0ae826b5d9cd","Assign behavior of diagnostic no. 832","no description available"),
+                new UserLevelAttribute(1,2)
             };
         }
         /// <summary>
@@ -159,15 +159,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true,false),
-                new CommunicationConfigHARTAttribute(commandNumber:1017),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_DiagItem2Timestamp_1_1.html"),
-                new ConstantStringDefaultAttribute(defValue:"              "),
-                new ConstantStringValidationRegexAttribute(validationRegex:"^.{0,14}$"),
-                new ConstraintAttribute(rangeAsserterType:typeof(StringRegexValidationMatchRule)),
+                new CommunicationConfigHARTAttribute(1017),
+                new ConstantHelpLinkAttribute("SPV_DiagItem2Timestamp_1_1.html"),
+                new ConstantStringDefaultAttribute("              "),
+                new ConstantStringValidationRegexAttribute("^.{0,14}$"),
+                new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute(size:14),
                 new RefreshParametersAttribute(paths:new string[]{ "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" }),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"TimestampX",id:"d7d5ecc3-ea1c-f9a8-c5c5-814f70632e4b",label_en:"Timestamp",label_de:"no description available"),
-                new UserLevelValidityAttribute(editableMinimum:1)
+                new ConstantLabelAttribute("DeviceModelResources","TimestampX","d7d5ecc3-ea1c-f9a8-c5c5-814f70632e4b","Timestamp","no description available"),
+                new UserLevelValidityAttribute(1)
             };
         }
         /// <summary>
@@ -177,15 +177,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(commandNumber:1078),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_EventClassVPATempLow_1_1.html"),
-                new ConstantU16DefaultAttribute(defValue:33297),
-                new ConstantEDDEnumeratedListAttribute(enumType:typeof(EventClass_ENUM16)),
-                new ConstraintAttribute(rangeAsserterType:typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(dependencyClassType:typeof(SPV_EventClassVPATempLow_1_GlobalDep),referencedPaths:new string[]{ "STD_LockingState_1" }),
+                new CommunicationConfigHARTAttribute(1078),
+                new ConstantHelpLinkAttribute("SPV_EventClassVPATempLow_1_1.html"),
+                new ConstantU16DefaultAttribute(33297),
+                new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new DependencyAttribute(typeof(SPV_EventClassVPATempLow_1_GlobalDep),new string[]{ "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"AssignLevelOfEventNoX_828",id:"f9382387-586d-3be4-baf5-3cb8c5c6e1bb",label_en:"Assign behavior of diagnostic no. 828",label_de:"no description available"),
-                new UserLevelAttribute(minimalUserLevel:1,preferredUserLevel:2)
+                new ConstantLabelAttribute("DeviceModelResources","AssignLevelOfEventNoX_828","f9382387-586d-3be4-baf5-3cb8c5c6e1bb","Assign behavior of diagnostic no. 828","no description available"),
+                new UserLevelAttribute(1,2)
             };
         }
         /// <summary>
@@ -197,13 +197,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true,false),
-                new CommunicationConfigHARTAttribute(commandNumber:1042),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_CurrentSysConditionUnion_1_1.html"),
-                new ConstantU32DefaultAttribute(defValue:0u),
-                new ConstantEDDEnumeratedListAttribute(enumType:typeof(DeviceStates_ENUM32)),
-                new ConstraintAttribute(rangeAsserterType:typeof(EDDEnumValidationRule)),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"ActualDiagnostics",id:"555a4779-3144-4fa7-bad7-f5b6bfecbedd",label_en:"Actual diagnostics",label_de:"no description available"),
-                new UserLevelValidityAttribute(editableMinimum:1)
+                new CommunicationConfigHARTAttribute(1042),
+                new ConstantHelpLinkAttribute("SPV_CurrentSysConditionUnion_1_1.html"),
+                new ConstantU32DefaultAttribute(0u),
+                new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new ConstantLabelAttribute("DeviceModelResources","ActualDiagnostics","555a4779-3144-4fa7-bad7-f5b6bfecbedd","Actual diagnostics","no description available"),
+                new UserLevelValidityAttribute(1)
             };
         }
         /// <summary>
@@ -215,16 +215,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(commandNumber:1041),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_ClampingVoltagePointerMin_1_1.html"),
-                new ConstantFloatDefaultAttribute(defValue:50f),
-                new ConstantRangeAttribute(rangeMinimum:0f,rangeMaximum:50f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:"6.0f"),
-                new ConstantUnitAttribute(resourceName:"DeviceModelResources",resourceSection:"Volt_V",id:"cae0e302-cf05-d63a-4d52-737366846b7e",symbol:"V",tag:"UNIT"),
-                new ConstraintAttribute(rangeAsserterType:typeof(FloatMinMaxRule),tolerance:0.00001f),
-                new DependencyAttribute(dependencyClassType:typeof(SPV_ClampingVoltagePointerMin_1_GlobalDep)),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"MinimumValueX",id:"57384849-f1db-fe84-b2cc-d9bde1dfcdd9",label_en:"Minimum value",label_de:"no description available"),
-                new UserLevelAttribute(minimalUserLevel:1,preferredUserLevel:5)
+                new CommunicationConfigHARTAttribute(1041),
+                new ConstantHelpLinkAttribute("SPV_ClampingVoltagePointerMin_1_1.html"),
+                new ConstantFloatDefaultAttribute(50f),
+                new ConstantRangeAttribute(0f,50f),
+                new ConstantEDDEditDisplayFormatAttribute("6.0f"),
+                new ConstantUnitAttribute("DeviceModelResources","Volt_V","cae0e302-cf05-d63a-4d52-737366846b7e","V","UNIT"),
+                new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
+                new DependencyAttribute(typeof(SPV_ClampingVoltagePointerMin_1_GlobalDep)),
+                new ConstantLabelAttribute("DeviceModelResources","MinimumValueX","57384849-f1db-fe84-b2cc-d9bde1dfcdd9","Minimum value","no description available"),
+                new UserLevelAttribute(1,5)
             };
         }
         /// <summary>
@@ -236,14 +236,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(commandNumber:1071),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_SimulateDiagCodeGroup_1_1.html"),
-                new ConstantU8DefaultAttribute(defValue:0),
-                new ConstantEDDEnumeratedListAttribute(enumType:typeof(SimDiagGroupList_ENUM8)),
-                new ConstraintAttribute(rangeAsserterType:typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(dependencyClassType:typeof(SPV_SimulateDiagCodeGroup_1_GlobalDep)),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"DiagnosticEventCategory",id:"3e211a16-6a66-61f6-334a-f9a1d5c4f6e4",label_en:"Diagnostic event category",label_de:"no description available"),
-                new UserLevelAttribute(minimalUserLevel:1)
+                new CommunicationConfigHARTAttribute(1071),
+                new ConstantHelpLinkAttribute("SPV_SimulateDiagCodeGroup_1_1.html"),
+                new ConstantU8DefaultAttribute(0),
+                new ConstantEDDEnumeratedListAttribute(typeof(SimDiagGroupList_ENUM8)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new DependencyAttribute(typeof(SPV_SimulateDiagCodeGroup_1_GlobalDep)),
+                new ConstantLabelAttribute("DeviceModelResources","DiagnosticEventCategory","3e211a16-6a66-61f6-334a-f9a1d5c4f6e4","Diagnostic event category","no description available"),
+                new UserLevelAttribute(1)
             };
         }
         /// <summary>
@@ -253,15 +253,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(commandNumber:1068),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_EventClassVelocityLimit_1_1.html"),
-                new ConstantU16DefaultAttribute(defValue:33297),
-                new ConstantEDDEnumeratedListAttribute(enumType:typeof(EventClass_ENUM16)),
-                new ConstraintAttribute(rangeAsserterType:typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(dependencyClassType:typeof(SPV_EventClassVelocityLimit_1_GlobalDep),referencedPaths:new string[]{ "STD_LockingState_1" }),
+                new CommunicationConfigHARTAttribute(1068),
+                new ConstantHelpLinkAttribute("SPV_EventClassVelocityLimit_1_1.html"),
+                new ConstantU16DefaultAttribute(33297),
+                new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new DependencyAttribute(typeof(SPV_EventClassVelocityLimit_1_GlobalDep),new string[]{ "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"AssignLevelOfEventNoX_841",id:"0b4e1847-5b44-7804-2a1c-57db20fbd2f0",label_en:"Assign behavior of diagnostic no. 841",label_de:"no description available"),
-                new UserLevelAttribute(minimalUserLevel:1,preferredUserLevel:2)
+                new ConstantLabelAttribute("DeviceModelResources","AssignLevelOfEventNoX_841","0b4e1847-5b44-7804-2a1c-57db20fbd2f0","Assign behavior of diagnostic no. 841","no description available"),
+                new UserLevelAttribute(1,2)
             };
         }
         /// <summary>
@@ -273,16 +273,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigHARTAttribute(commandNumber:1033),
+                new CommunicationConfigHARTAttribute(1033),
                 new NotVisibleAttribute(),
-                new ConstantHelpLinkAttribute(helpLink:"SPV_EventClassRangePulseOut_1_1.html"),
-                new ConstantU16DefaultAttribute(defValue:33297),
-                new ConstantEDDEnumeratedListAttribute(enumType:typeof(EventClass_ENUM16)),
-                new ConstraintAttribute(rangeAsserterType:typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(dependencyClassType:typeof(SPV_EventClassRangePulseOut_1_GlobalDep),referencedPaths:new string[]{ "PulseFrequencyState_ActInstance", "STD_LockingState_1" }),
+                new ConstantHelpLinkAttribute("SPV_EventClassRangePulseOut_1_1.html"),
+                new ConstantU16DefaultAttribute(33297),
+                new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new DependencyAttribute(typeof(SPV_EventClassRangePulseOut_1_GlobalDep),new string[]{ "PulseFrequencyState_ActInstance", "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
-                new ConstantLabelAttribute(resourceName: "DeviceModelResources",resourceSection:"AssignLevelOfEventNoX_443",id:"174e1847-5b40-7406-221e-3ed81325ced2",label_en:"Assign behavior of diagnostic no. 443",label_de:"no description available"),
-                new UserLevelAttribute(minimalUserLevel:1,preferredUserLevel:2)
+                new ConstantLabelAttribute("DeviceModelResources","AssignLevelOfEventNoX_443","174e1847-5b40-7406-221e-3ed81325ced2","Assign behavior of diagnostic no. 443","no description available"),
+                new UserLevelAttribute(1,2)
             };
         }
     }

@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 //ColumnbreakMenuListItem[1]
                 new ColumnbreakMenuListItem(),
                 //ImageMenuListItem[2]
-                new ImageMenuListItem(id: 0, attribute: MenuListItemAttribute.MIA_FLAG_RIGHT, imageRef: new DataObjectReferenceValue("SILReenterCode_1871350629_1522234352_1_Image"))
+                new ImageMenuListItem(0, MenuListItemAttribute.MIA_FLAG_RIGHT, new DataObjectReferenceValue("SILReenterCode_1871350629_1522234352_1_Image"))
 
             }; // return
         } // method
@@ -390,7 +390,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 //ColumnbreakMenuListItem[1]
                 new ColumnbreakMenuListItem(),
                 //ImageMenuListItem[2]
-                new ImageMenuListItem(id: 0, attribute: MenuListItemAttribute.MIA_FLAG_RIGHT, imageRef: new DataObjectReferenceValue("SILSequenceLastPage_1943372505_1522234352_1_Image"))
+                new ImageMenuListItem(0, MenuListItemAttribute.MIA_FLAG_RIGHT, new DataObjectReferenceValue("SILSequenceLastPage_1943372505_1522234352_1_Image"))
 
             }; // return
         } // method
