@@ -2,6 +2,9 @@
 namespace CoDIA { }
 namespace CoDIA.Aop.Attributes { }
 namespace CoDIA.Attributes { }
+namespace CoDIA.Basic.DataTypes.EnumDisplayValue { }
+namespace CoDIA.Basic.DataTypes.EnumValue { }
+namespace CoDIA.Basic.DataTypes.LayoutInfo { }
 namespace CoDIA.BasicDataTypes { }
 namespace CoDIA.BasicDataTypes.Attributes { }
 namespace CoDIA.BasicDataTypes.BasicDataObjects.ProtocolSpecific.HART.BasicTypes { }
@@ -21,6 +24,8 @@ namespace CoDIA.BasicDataTypes.Decorators.ProtocolSpecific.HART.DeviceModel { }
 namespace CoDIA.BasicDataTypes.EDDBasicDataTypes { }
 namespace CoDIA.BasicDataTypes.EDDConstraints { }
 namespace CoDIA.BasicDataTypes.EDDDataTypes { }
+namespace CoDIA.BasicDataTypes.ElementValueType { }
+namespace CoDIA.BasicDataTypes.ElementVariableType { }
 namespace CoDIA.BasicDataTypes.EnumObjects { }
 namespace CoDIA.BasicDataTypes.Enumerations { }
 namespace CoDIA.BasicDataTypes.Enums { }
@@ -35,8 +40,10 @@ namespace CoDIA.BasicDataTypes.Framework.ValueTypes { }
 namespace CoDIA.BasicDataTypes.Framework.ValueTypes.Math { }
 namespace CoDIA.BasicDataTypes.General { }
 namespace CoDIA.BasicDataTypes.Helpers { }
+namespace CoDIA.BasicDataTypes.MeasureType { }
 namespace CoDIA.BasicDataTypes.MeasurementSystemReferenceable { }
 namespace CoDIA.BasicDataTypes.ParameterTypes { }
+namespace CoDIA.BasicDataTypes.Point { }
 namespace CoDIA.BasicDataTypes.Primitives { }
 namespace CoDIA.BasicDataTypes.ProtocolSpecific.HART { }
 namespace CoDIA.BasicDataTypes.ProtocolSpecific.HART.BasicTypes { }
@@ -152,6 +159,7 @@ namespace CoDIA.Extension.DataTypes.DataTypes.Constraints { }
 namespace CoDIA.Extension.DataTypes.DataTypes.ModelFunctions { }
 namespace CoDIA.Extension.DataTypes.Date { }
 namespace CoDIA.Extension.DataTypes.Device { }
+namespace CoDIA.Extension.DataTypes.Device.HART { }
 namespace CoDIA.Extension.DataTypes.DeviceApplicationModule { }
 namespace CoDIA.Extension.DataTypes.DeviceApplicationModules { }
 namespace CoDIA.Extension.DataTypes.DeviceDescription { }
@@ -329,6 +337,7 @@ namespace CoDIA.Extension.EDDDataTypes.Entities.Task { }
 namespace CoDIA.Extension.EDDDataTypes.Entities.Variables { }
 namespace CoDIA.Extension.EDDDataTypes.EnumObjects { }
 namespace CoDIA.Extension.EDDDataTypes.Enumerations { }
+namespace CoDIA.Extension.EDDDataTypes.EnumerationsAndInterfaces.EnumerationsAndInterfacesTypeLibrary { }
 namespace CoDIA.Extension.EDDDataTypes.Enums { }
 namespace CoDIA.Extension.EDDDataTypes.Evaluation.Expression { }
 namespace CoDIA.Extension.EDDDataTypes.EventItem { }
@@ -492,7 +501,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.BuiltinEndUserCommunicationType
 namespace CoDIA.Extension.Frameworks.DataObjects.Cache { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Calculation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Catalog { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Catalog.Component { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Classes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Classes.Helpers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ClassicAPI { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Client { }
 namespace CoDIA.Extension.Frameworks.DataObjects.CoDIAInformation { }
@@ -538,7 +549,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataElements { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataGrids { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataItems { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataItems.BuiltInTypes { }
-namespace CoDIA.Extension.Frameworks.DataObjects.DataObject.EnumBaseList { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectBuilder { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectExtramologyStructure { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectFramework { }
@@ -565,7 +575,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.DeviceApplicationMo
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.DeviceData.Enumerations { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Factories { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework { }
-namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.ItemHandling { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.List { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.ListVariable { }
@@ -587,6 +596,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.BuiltInTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes.EnumTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataValueConvertService { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Datasets { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Datatypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Date { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Date.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Definition { }
@@ -597,6 +607,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Designer.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Device { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DeviceApplication { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationModules.DataManipulations.MasBasics.EndUserCommunications { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DeviceAttributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DeviceCommands.Commands.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DeviceDescription { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DeviceModel { }
@@ -648,6 +659,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.BasicContainers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Builder { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ClassAttributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CoDIALink { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Command.ICommand { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CompositionMapping { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Concrete { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Configs { }
@@ -655,9 +667,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ConstantObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constructor { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constructor.Location { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectAccess { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectActionEventHandler { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectAdapter { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectConstants { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectConstraint { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDescription { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectModel { }
@@ -679,6 +694,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Extensions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Factories { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.FrameworkManagedDataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Helper { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.IValueObject { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Impl { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Mappings { }
@@ -687,8 +703,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Menu { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.MethodFoundation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Online { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ParseTree { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.PolicyAndRegulationConstraint { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Providers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ReferenceExpressions { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.ReferenceExpressions.ReferenceExpression { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.RequestHandling { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Session { }
@@ -716,6 +734,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Helper.AttributeReports { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Helpers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Helpers.LinkHelpers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Helpers.Values { }
+namespace CoDIA.Extension.Frameworks.DataObjects.IClientDeviceSpecificProxy { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ILWHandling { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Internal { }
@@ -735,6 +754,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.LogicalRepresentation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.MVM.Persistence { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ManualVariables { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ManuallyImplemented.Constraints { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ManuallyImplemented.Functions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.MenuCalculations { }
 namespace CoDIA.Extension.Frameworks.DataObjects.MenuLayout { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Menus { }
@@ -783,10 +803,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProfiBus.PA.Framework.Attribute
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.AMS { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Attributes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.COMMON { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommandHandling { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DCV { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EDDBased { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ETHERNET { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FBUSXF { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF.Attributes { }
@@ -795,6 +817,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF.Base.Wrappe
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF.CapabilitiesFile { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FIELDBUSFOUNDATION.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FIELDBUSFOUNDATION.FFEnum { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATION { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Generic { }
@@ -805,7 +828,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.Unit { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Blocks { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Command.Burst.HartCommand { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Command.EveryAccess { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Command.EveryAccess.HartCommand { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Command.NoFilter.HartCommand { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommandFoundationClasses { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommandInvocationAndResolution { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Commands { }
@@ -814,7 +840,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Commands.
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Commands.RequestStructures.CommandRequestData { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Commands.ResponseStructures.CommandResponseData { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommunicationObjects { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Communications { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Components { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Constants { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Constraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataDescriptions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects { }
@@ -825,6 +853,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes.Commands.Wireless { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes.FileSystem { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DevVars { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DeviceCommands { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DeviceModelVariables { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DiagnosticDataFields { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Dialogs { }
@@ -840,6 +869,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Framework.ReferenceExpressions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTApplicationDataDescription { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTApplicationDataDescription.HARTAppEDD { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTCommand { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTDataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTEnum { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Implementation.CommandHandlingDataTypes { }
@@ -847,8 +877,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Implement
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.MenuItemsList { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Modifiers { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.NodeGateway { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.OfflineDataHandling { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Parameters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.ParametersLookup { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.PrimaryCommands { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.PrimaryCommands.ExtendedFieldDevices { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.PrimaryCommands.ExtendedFieldDevices.UniversalExtension { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Resources { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Rules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Rules.EditValue { }
@@ -857,6 +892,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Scope.Ho 
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.SourceGen { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Specifications { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Standard { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.SubDeviceCommands { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.TypeDefinitions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.TypeDefinitions.Functions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.TypeDefinitions.HARTBasicDataObjects { }
@@ -872,6 +908,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Impl { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Interfaces { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.MODBUS.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.NONE { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.OPC { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PNIO { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PNIO.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS { }
@@ -922,6 +960,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Interfaces
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Parameter { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Parameters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ProtocolSpecificDependencies { }
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ReferentialRules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleBasedValidation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleFunctionsStore { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleFunctionsStore.BasicLogical { }
@@ -959,6 +998,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.StateTransition { }
 namespace CoDIA.Extension.Frameworks.DataObjects.States { }
 namespace CoDIA.Extension.Frameworks.DataObjects.StringTables { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Structured { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Structures { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Structures.Derive { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Structures.Primitives { }
 namespace CoDIA.Extension.Frameworks.DataObjects.TANotifications { }
 namespace CoDIA.Extension.Frameworks.DataObjects.TechnicalDataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.TestObjects { }
@@ -1024,6 +1066,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Visitor { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Visitor.ParameterLevel { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Visitors { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Visualization { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Web { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Widening { }
 namespace CoDIA.Extension.Frameworks.DataObjectsContainer { }
 namespace CoDIA.Extension.Frameworks.DataObjectsContainer.Interfaces { }
@@ -1096,8 +1139,10 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Documents { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.EDDRevisionFeatures { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.EVIBase { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Extension.UpParser.ObjectDescriptions.ParameterDescriptions.StandardParameterDescriptions { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Extension.UpParser.ObjectDescriptions.ParameterDescriptions.StandardParameterDescriptions.Measurement { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.GraphicElements { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Interfaces { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Measurement.SamplingParameters.Common { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Menu { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Menu.Metadata { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Metadata { }
@@ -1166,6 +1211,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.ConstantValueArrays { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Constants.DataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Constraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Constraints.EnumValidationRule { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.ContainerRules { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Cos { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DCI { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DD { }
@@ -1275,6 +1321,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenusBuilders { 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Method { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodParameters { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Methods { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.New { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.OnlineClasses { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Overloads { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.PAS { }
@@ -1375,7 +1422,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Expressions.Strings { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Expressions.Variable { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Extensions { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.Services.Commands { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.Services.Commands.CommandInfo { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.Services.Errors { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.Services.Errors.ErrorInfo { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.Services.IO { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Attributes { }
@@ -1420,7 +1469,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Infrastructure { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces.Framework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Internal { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Internal.Constraints.UserInterface { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Internal.EDD { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Known { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Libraries { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Libraries.Framework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ListItem { }
@@ -1659,6 +1710,7 @@ namespace CoDIA.Extension.Interfaces.FCI { }
 namespace CoDIA.Extension.Interfaces.Framework { }
 namespace CoDIA.Extension.Interfaces.Framework.DeviceApplicationModules { }
 namespace CoDIA.Extension.Interfaces.Framework.ReferenceLists { }
+namespace CoDIA.Extension.Interfaces.Frameworks { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.APIs.EDD { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Analytics { }
@@ -1687,6 +1739,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Super { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Transaction { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Values { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.VariableRelated { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules.ServiceContext { }
 namespace CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects { }
@@ -1711,6 +1764,7 @@ namespace CoDIA.Extension.Interfaces.ProtocolSpecific.HART { }
 namespace CoDIA.Extension.Interfaces.Protocols.HART { }
 namespace CoDIA.Extension.Interfaces.Services { }
 namespace CoDIA.Extension.Interfaces.Services.ZenbeFen { }
+namespace CoDIA.Extension.Interfaces.StandardUnits { }
 namespace CoDIA.Extension.Interfaces.Types { }
 namespace CoDIA.Extension.Linq { }
 namespace CoDIA.Extension.MethodCalls.ReferenceCalls { }
@@ -1720,6 +1774,7 @@ namespace CoDIA.Extension.MethodDII.ProtocolSpecific { }
 namespace CoDIA.Extension.MethodDII.ProtocolSpecific.HART { }
 namespace CoDIA.Extension.Operations { }
 namespace CoDIA.Extension.Parameters { }
+namespace CoDIA.Extension.Property { }
 namespace CoDIA.Extension.ProtocolSpecific.Frameworks.DataObjects.HART.Visualization { }
 namespace CoDIA.Extension.SecurityDataTypes { }
 namespace CoDIA.Extension.Services { }
@@ -1730,6 +1785,7 @@ namespace CoDIA.Extension.Services.Application.DataAccess.DataAccessService.Obje
 namespace CoDIA.Extension.Services.AttributeShortcutRegistration { }
 namespace CoDIA.Extension.Services.BasicDeviceDataMethods { }
 namespace CoDIA.Extension.Services.BasicDeviceParameterDataMethods { }
+namespace CoDIA.Extension.Services.BasicSwitches { }
 namespace CoDIA.Extension.Services.Builder.Interfaces { }
 namespace CoDIA.Extension.Services.Common.Utilities { }
 namespace CoDIA.Extension.Services.Communication { }
@@ -1767,6 +1823,9 @@ namespace CoDIA.Extension.Services.GlobalCommandHandling { }
 namespace CoDIA.Extension.Services.Impl.DeviceApplicationModules { }
 namespace CoDIA.Extension.Services.Interfaces { }
 namespace CoDIA.Extension.Services.LocalisationMethods { }
+namespace CoDIA.Extension.Services.Logging.TraceEventCache { }
+namespace CoDIA.Extension.Services.Logging.TraceEventType { }
+namespace CoDIA.Extension.Services.Logging.TraceSource { }
 namespace CoDIA.Extension.Services.Mapping { }
 namespace CoDIA.Extension.Services.MessageService { }
 namespace CoDIA.Extension.Services.MethodSupport.Framework { }
@@ -1774,6 +1833,7 @@ namespace CoDIA.Extension.Services.Misc { }
 namespace CoDIA.Extension.Services.ModuleServices { }
 namespace CoDIA.Extension.Services.ObjectDictionary { }
 namespace CoDIA.Extension.Services.OfflineService { }
+namespace CoDIA.Extension.Services.OfflineService.CowiImportCode { }
 namespace CoDIA.Extension.Services.OnlineService { }
 namespace CoDIA.Extension.Services.Parameters { }
 namespace CoDIA.Extension.Services.ProtocolSpecific.HART { }
@@ -1848,6 +1908,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Builders { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataSourceSpecific { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DynamicUserInterface { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DynamicUserInterface.BaseVisual { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.EDDDataObjects.Modification { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.AGLBinaryWriter { }
@@ -1862,6 +1923,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Codec.Flatting { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Containers { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Context { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataAccess.CommandResult { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataAccess.HART.Command { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjects { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataTypes { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Decorators { }
@@ -1876,6 +1939,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Serialization.Attributes { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.UI { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Widgets { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services.ModbusRequestInfo { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services.ModbusService { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.StructureStringContexts.StructureContext.NodeViewContext { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.V2 { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceModel { }
@@ -1963,6 +2028,7 @@ namespace CoDIA.Infrastructure.Extensions.PrimitiveTypes { }
 namespace CoDIA.Infrastructure.Extensions.Utilities { }
 namespace CoDIA.Infrastructure.FieldCommunication { }
 namespace CoDIA.Infrastructure.FieldCommunication.HART { }
+namespace CoDIA.Infrastructure.Files.Formats.SourceCode { }
 namespace CoDIA.Infrastructure.Framework { }
 namespace CoDIA.Infrastructure.Generic { }
 namespace CoDIA.Infrastructure.GenericFramework { }
@@ -2047,6 +2113,7 @@ namespace CoDIA.Services.Communication.Proxy { }
 namespace CoDIA.Services.CompilerService.ExpressionHandling { }
 namespace CoDIA.Services.ComponentModel { }
 namespace CoDIA.Services.Configuration { }
+namespace CoDIA.Services.ContextServices { }
 namespace CoDIA.Services.Core.UnitSystem { }
 namespace CoDIA.Services.CoreDataLoader { }
 namespace CoDIA.Services.Customization { }
@@ -2123,7 +2190,6 @@ namespace Codia.Extension.Services.General { }
 namespace Common.Attributes { }
 namespace DataObjectLibrary { }
 namespace DataObjectLibrary.Implementation { }
-namespace EDDDataObjects.Internal.Constraints.UserInterface { }
 namespace Frameworks.EDDDataObjects.DataObjects.Rules.Dependencies { }
 namespace Omg.DataObjects.Attributes { }
 namespace Omg.DataObjects.BasicDataTypes { }
@@ -2196,8 +2262,11 @@ namespace ZenbeFen.CommonServices.ResourceManager { }
 namespace ZenbeFen.CommunicationEngine.Framework.PDUBuilder { }
 namespace ZenbeFen.Components.CoDIA { }
 namespace ZenbeFen.Components.CoDIA.BaseModules.DAM_HART.DAMAccessService { }
+namespace ZenbeFen.Components.CoDIA.BaseModules.DAM_HART.DAMAccessService.DAMConstants { }
 namespace ZenbeFen.Components.CoDIA.BasicDataTypes { }
 namespace ZenbeFen.Components.CoDIA.BasicDataTypes.Enumerations { }
+namespace ZenbeFen.Components.CoDIA.BasicDataTypes.ReferencedFileOffsets { }
+namespace ZenbeFen.Components.CoDIA.BasicDataTypes.WellKnownNumbers { }
 namespace ZenbeFen.Components.CoDIA.CDM.HA_11_2D_0301_NMS8x { }
 namespace ZenbeFen.Components.CoDIA.CEPF.CoreServices { }
 namespace ZenbeFen.Components.CoDIA.Communication.EDDDataDispatchers { }
@@ -2222,6 +2291,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceBehavior.Framework { }
 namespace ZenbeFen.Components.CoDIA.DeviceConformance { }
 namespace ZenbeFen.Components.CoDIA.DeviceDataModel.HA_11_2D_0301_NMS8x { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.Common { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.Common.Attributes { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Constants { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.DataModel.EDD { }
@@ -2229,12 +2300,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.DataSet.Para
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Datasets { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Dependency { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.DependencyClasses.HA_11_2D_0301_NMS8x { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.DeviceModelResources { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Menus { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Menus.Pages.Pages_per_MenuItem { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Menus.ScalingClasses { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Parameters { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Parameters.DataIndexes { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Properties { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Properties.Resources { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Resources { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Rule { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Shared.EntityDescription { }
@@ -2467,3 +2540,5 @@ namespace ZenbeFen.Frameworks.DeviceApplicationModules.BaseModules { }
 namespace ZenbeFen.Helpers.CoDIA.Browser.GeneralHARTCommon { }
 namespace ZenbeFen.Infrastructure.DDFacade { }
 namespace ZenbeFen.Presentation.Extended.Presentables { }
+namespace ZenbeFen.SII.DeviceModelResources.HA_11_2D_0301_1712050855.ResourceIds { }
+namespace ZenbeFen.SII.DeviceModelResources.HA_11_2D_0301_1712050855.Resources.HA_11_2D_0301.HA_11_2D_0301.DeviceModelOffline.HART.HA_11_2D_0301.lang_Basic { }

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // or removing a decorator means changing this size too, or an index will run past the
             // end or leave a null slot.
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11];
-            attributes[0] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+            attributes[0] = new DeviceReadableWritableAttribute(true, false);
             // The third argument is set on every read-only definition here and left out on the
             // writable ones, so it pairs with canWrite: false above; keep the two in step when
             // changing access.
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         private static DataObjectDecoratorAttributeBase[] DIO_RL1Feedback_4_Attrs()
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
-            attributes[0] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+            attributes[0] = new DeviceReadableWritableAttribute(true, false);
             attributes[1] = new CommunicationConfigHARTAttribute(2687, 3, true);
             attributes[2] = new NotVisibleAttribute();
             // An empty help link means no help page is attached; the same holds for the other
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         private static DataObjectDecoratorAttributeBase[] DIO_InputValue_4_Attrs()
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11];
-            attributes[0] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+            attributes[0] = new DeviceReadableWritableAttribute(true, false);
             attributes[1] = new CommunicationConfigHARTAttribute(2682, 3, true);
             attributes[2] = new NotVisibleAttribute();
             attributes[3] = new ConstantHelpLinkAttribute("DIO_InputValue_4_1.html");
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         private static DataObjectDecoratorAttributeBase[] DIO_InputDutyCycle_4_Attrs()
         {
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
-            attributes[0] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+            attributes[0] = new DeviceReadableWritableAttribute(true, false);
             attributes[1] = new CommunicationConfigHARTAttribute(2685, 3, true);
             attributes[2] = new NotVisibleAttribute();
             attributes[3] = new ConstantHelpLinkAttribute("");

@@ -27,10 +27,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			// menus below.
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.List);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List);
 			// Every menu in this class is ReadOnly. Changing access for one menu does not affect
 			// its siblings that share a label.
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			// The dependency names the same parameter as the dynamic label below. If one path is
 			// changed without the other, the label can read a parameter that no longer triggers
 			// the items-list dependency, so both must change together.
@@ -46,8 +46,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.List);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			// The parameter path here and in the DynamicLabelAttribute below must stay the same,
 			// as for menu 3. Only the trailing index distinguishes menus 3, 4 and 5.
 			attributes[3] = new DependencyAttribute(typeof(Offline_HartInterface_912426817_1117481196_4_MenuItemsList_GlobalDep), new string[] { "Parameters.CH_MenuName_4" });
@@ -60,8 +60,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.List);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			// The parameter path here must match the DynamicLabelAttribute two lines below. Menus
 			// 3 to 5 differ only in this index and in their item-list and dependency types.
 			attributes[3] = new DependencyAttribute(typeof(Offline_HartInterface_912426817_1117481196_5_MenuItemsList_GlobalDep), new string[] { "Parameters.CH_MenuName_5" });
@@ -76,8 +76,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			attributes[0] = new EDDMenuConstraintAttribute();
 			// The Subitems style is used only by the two "Page 1" menus in this class. The others
 			// use List or Window.
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.Subitems);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Subitems);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Display_0_923487356_1984180660_1_MenuItemsList));
 			// ConstantLabelAttribute arguments are the resource set, key, identifier, fallback
 			// text and help text. This identifier differs from the one in the
@@ -99,8 +99,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			// With NotPrintableAttribute, this menu is left out of printed output. The List and
 			// Subitems menus in this class do not set it.
 			attributes[1] = new NotPrintableAttribute();
-			attributes[2] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.Window);
-			attributes[3] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Window);
+			attributes[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CalSequenceError3Expert_925604704_285262496_1_MenuItemsList));
 			attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "CalSeqError", "2220f523-f1d4-a44c-99b7-a5fbed06e789", "Calibration sequence error", "no description available");
 			attributes[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -116,8 +116,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 			attributes[0] = new EDDMenuConstraintAttribute();
 			attributes[1] = new NotPrintableAttribute();
-			attributes[2] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.Window);
-			attributes[3] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Window);
+			attributes[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CalSequenceError3Expert_925604704_285262496_2_MenuItemsList));
 			// The resource key and identifier are the same as in the _1 variant, so both menus
 			// show the same "Calibration sequence error" text.
@@ -131,8 +131,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 			attributes[0] = new EDDMenuConstraintAttribute();
 			attributes[1] = new NotPrintableAttribute();
-			attributes[2] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.Window);
-			attributes[3] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Window);
+			attributes[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProofValueExpert_934668494_1446138721_1_MenuItemsList));
 			attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "ProofInputValues", "21ee5ac8-2513-dcb5-80a1-94d6b2a1b7bc", "Proof input value", "no description available");
 			attributes[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -148,8 +148,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 			attributes[0] = new EDDMenuConstraintAttribute();
 			attributes[1] = new NotPrintableAttribute();
-			attributes[2] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.Window);
-			attributes[3] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Window);
+			attributes[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProofValueExpert_934668494_1446138721_2_MenuItemsList));
 			attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "ProofInputValues", "21ee5ac8-2513-dcb5-80a1-94d6b2a1b7bc", "Proof input value", "no description available");
 			attributes[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -160,8 +160,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.List);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_LevelSettings_938556068_454045803_1_MenuItemsList));
 			attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "LevelSettings", "e2f7dbe7-00ca-a294-92a8-82dc3a4f8564", "Level settings", "no description available");
 			attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -172,8 +172,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.List);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_NMTElementTempExpert_938653975_566208726_1_MenuItemsList));
 			attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "NMTTempElem", "269faba7-f3d5-bfab-9aaa-9ffdc19fb9a9", "Element temperature", "no description available");
 			attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -184,8 +184,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.Subitems);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Subitems);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationExpertPage4_943477548_608057844_1_MenuItemsList));
 			// The key "Page1" is shared with the Display_0 menu, but the identifier and help text
 			// differ. Changing one entry does not change the other.
@@ -202,8 +202,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.List);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_NMTElementSetup_945981290_582606267_1_MenuItemsList));
 			// The same resource key and identifier are used by all six NMTElementSetup menus, so
 			// every one of them shows "Element setup".
@@ -216,8 +216,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.List);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_NMTElementSetup_945981290_582606267_2_MenuItemsList));
 			attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "NMTElementSetup", "e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9", "Element setup", "no description available");
 			attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -228,8 +228,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.List);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_NMTElementSetup_945981290_582606267_3_MenuItemsList));
 			attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "NMTElementSetup", "e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9", "Element setup", "no description available");
 			attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -240,8 +240,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.List);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_NMTElementSetup_945981290_582606267_4_MenuItemsList));
 			attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "NMTElementSetup", "e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9", "Element setup", "no description available");
 			attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -252,8 +252,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.List);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_NMTElementSetup_945981290_582606267_5_MenuItemsList));
 			attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "NMTElementSetup", "e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9", "Element setup", "no description available");
 			attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -264,8 +264,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			attributes[0] = new EDDMenuConstraintAttribute();
-			attributes[1] = new ConstantEDDMenuStyleAttribute(DataTypes.EnumMenuStyle.List);
-			attributes[2] = new ConstantEDDMenuAccessAttribute(DataTypes.EnumMenuMethodAccess.ReadOnly);
+			attributes[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List);
+			attributes[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 			attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_NMTElementSetup_945981290_582606267_6_MenuItemsList));
 			attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "NMTElementSetup", "e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9", "Element setup", "no description available");
 			attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);

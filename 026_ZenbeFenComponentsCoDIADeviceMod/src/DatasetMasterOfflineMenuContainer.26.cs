@@ -30,8 +30,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             // NotPrintableAttribute keeps this page out of printouts; pages with it use seven
             // slots, those without it six.
             r[1] = new NotPrintableAttribute();
-            r[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleRow);
-            r[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleRow);
+            r[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_TestOP_Ext_1180257646_2128910340_8_MenuItemsList));
             r[5] = new ConstantLabelAttribute("DeviceModelResources", "TestOPEXY_8", "fcc1917e-d7c2-915d-2936-2944666a5c8f", "Test OPE 8", "no description available");
             // This test page needs user level 4, the highest in this set, so it is reached only at
@@ -48,8 +48,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[6];
             r[0] = new EDDMenuConstraintAttribute();
-            r[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleRow);
-            r[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleRow);
+            r[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Diagnostics_1183416581_0_1_MenuItemsList));
             // The resource key DiagnosticsX is shared with the diagnostics page below; the GUID
             // differs, so each entry keeps its own label identity.
@@ -68,8 +68,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[7];
             r[0] = new EDDMenuConstraintAttribute();
             r[1] = new NotPrintableAttribute();
-            r[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
-            r[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
+            r[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_MeasureOffsetWeight_1185464325_2142573347_1_MenuItemsList));
             r[5] = new ConstantLabelAttribute("DeviceModelResources", "SensorCalibration", "142c0925-4565-24b9-cfd8-c2de9db19fa8", "Sensor calibration", "no description available");
             r[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -81,8 +81,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[7];
             r[0] = new EDDMenuConstraintAttribute();
             r[1] = new NotPrintableAttribute();
-            r[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
-            r[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
+            r[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_MeasureOffsetWeight_1185464325_1597196885_1_MenuItemsList));
             r[5] = new ConstantLabelAttribute("DeviceModelResources", "SensorCalibration", "162f0e29-4365-24b9-cfd8-c2dda1b6a4a4", "Sensor calibration", "no description available");
             r[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -96,8 +96,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[6];
             r[0] = new EDDMenuConstraintAttribute();
-            r[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMethod);
-            r[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMethod);
+            r[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProfileDensityValuesExpertPage2_1191544578_215934392_1_MenuItemsList));
             r[4] = new ConstantLabelAttribute("DeviceModelResources", "Page2", "56273b4b-91eb-b98e-ac99-93a6cfbf94ad", "Page 2", "no description available");
             r[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -113,8 +113,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[7];
             r[0] = new EDDMenuConstraintAttribute();
             r[1] = new NotPrintableAttribute();
-            r[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
-            r[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
+            r[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_EnterLowWeight_1199469546_407254089_1_MenuItemsList));
             r[5] = new ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "bdeeebdd-05f1-997e-9ba8-7cdf9ccdd05a", "Drum calibration", "no description available");
             r[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -126,8 +126,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[7];
             r[0] = new EDDMenuConstraintAttribute();
             r[1] = new NotPrintableAttribute();
-            r[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
-            r[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
+            r[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_EnterLowWeight_1199469546_364257659_1_MenuItemsList));
             r[5] = new ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "bdeeebdd-05f1-9884-98a8-7ce2a2cad05a", "Drum calibration", "no description available");
             r[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -141,8 +141,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[6];
             r[0] = new EDDMenuConstraintAttribute();
-            r[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleRow);
-            r[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleRow);
+            r[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_HyTDExpert_1200797680_1964021029_1_MenuItemsList));
             r[4] = new ConstantLabelAttribute("DeviceModelResources", "HyTD", "cc724041-8365-291a-3e14-f6438e6f906a", "HyTD", "no description available");
             r[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -157,8 +157,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[6];
             r[0] = new EDDMenuConstraintAttribute();
-            r[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMethod);
-            r[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMethod);
+            r[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_BoardInfo_1202638442_1294249394_1_MenuItemsList));
             r[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "a4444141-8163-2d1b-362a-278850867f78", "Page 1", "Main display of Board Info values for the user.");
             r[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -174,8 +174,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[7];
             r[0] = new EDDMenuConstraintAttribute();
             r[1] = new NotPrintableAttribute();
-            r[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
-            r[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
+            r[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SetDirection2_1204211106_1449453625_1_MenuItemsList));
             r[5] = new ConstantLabelAttribute("DeviceModelResources", "MoveDisplacer", "caf1f39f-f0cb-a097-9e99-5dc6d14e4a77", "Move displacer", "no description available");
             r[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -189,8 +189,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[6];
             r[0] = new EDDMenuConstraintAttribute();
-            r[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleRow);
-            r[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleRow);
+            r[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_TemperatureApplication_1210917698_1987816495_1_MenuItemsList));
             r[4] = new ConstantLabelAttribute("DeviceModelResources", "Temperature", "3325fa0f-f3d1-9b8c-b9c5-bf0708dcc9b3", "Temperature", "no description available");
             r[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -204,8 +204,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[6];
             r[0] = new EDDMenuConstraintAttribute();
-            r[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMethod);
-            r[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMethod);
+            r[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Information_1220406006_214996490_1_MenuItemsList));
             r[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "e8b26e3a-7e65-3222-382a-296783688774", "Page 1", "no description available");
             r[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -219,8 +219,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[6];
             r[0] = new EDDMenuConstraintAttribute();
-            r[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleRow);
-            r[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleRow);
+            r[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_CTSh_1221146054_725648104_1_MenuItemsList));
             r[4] = new ConstantLabelAttribute("DeviceModelResources", "CTSh", "484b4038-8190-3c37-3b4b-e824ede8e6d9", "CTSh", "no description available");
             r[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -234,8 +234,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[6];
             r[0] = new EDDMenuConstraintAttribute();
-            r[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMethod);
-            r[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMethod);
+            r[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_LevelOperationPage_1225893864_852018728_1_MenuItemsList));
             r[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "acb9b0d6-0ce2-c1b8-8f65-1e663857484e", "Page 1", "no description available");
             r[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -251,8 +251,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[7];
             r[0] = new EDDMenuConstraintAttribute();
             r[1] = new NotPrintableAttribute();
-            r[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
-            r[3] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleSubmenu);
+            r[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SetDistance2_1226601918_1449453625_1_MenuItemsList));
             r[5] = new ConstantLabelAttribute("DeviceModelResources", "MoveDisplacer", "e6eea6ab-e7d8-9d98-8e9c-5dd65c60725f", "Move displacer", "no description available");
             r[6] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -267,8 +267,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[6];
             r[0] = new EDDMenuConstraintAttribute();
-            r[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMethod);
-            r[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleMethod);
+            r[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             r[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticsPage_1230545777_1183416581_1_MenuItemsList));
             r[4] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "a8e5a3d2-16fd-c684-a19d-84cacab85b45", "Diagnostics", "no description available");
             r[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -287,8 +287,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[8];
             r[0] = new EDDMenuConstraintAttribute();
             // This is the only page in this set shown with dialog style.
-            r[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleDialog);
-            r[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
+            r[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.eMenuStyleDialog);
+            r[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eMenuMethodAccessRead);
             // The sequence container name here must match the one given to
             // DynamicEDDMenuValueListAttribute below, so the item list follows the sequence driven
             // by Parameters.HD_ForgetDevice_1; renaming one without the other breaks that link.

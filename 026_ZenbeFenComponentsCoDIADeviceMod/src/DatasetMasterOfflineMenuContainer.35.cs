@@ -16,8 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// description match the ConstantLabelAttribute built in slot 5. Changing one side without
         /// the other leaves the menu's item metadata and its label out of agreement.
         /// </summary>
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_SafetySettingsServo_1705800339_454045803_1_MenuItemsList), 1, new Offline_SafetySettingsServo_1705800339_454045803_1_MenuItemsList[] {
-            (Offline_SafetySettingsServo_1705800339_454045803_1_MenuItemsList)(6)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_SafetySettingsServo_1705800339_454045803_1_MenuItemsList), 1, new int[] {
+            6}, new string[] {
             "2c1c21a2-20d7-bfcb-d0d9-bec0cab2bbb5"}, new string[] {
             "Safety settings"}, new string[] {
             "no description available"})]
@@ -74,8 +74,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// The single value is the item-list member cast from 84. Its guid and text match the
         /// "CommissioningCheck" label in slot 5.
         /// </summary>
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_CommissioningCheck_P3_1713122525_1668907923_1_MenuItemsList), 1, new Offline_CommissioningCheck_P3_1713122525_1668907923_1_MenuItemsList[] {
-            (Offline_CommissioningCheck_P3_1713122525_1668907923_1_MenuItemsList)(84)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_CommissioningCheck_P3_1713122525_1668907923_1_MenuItemsList), 1, new int[] {
+            84}, new string[] {
             "2a241715-310f-f90b-1537-abcef2cec4b2"}, new string[] {
             "Commissioning check"}, new string[] {
             "no description available"})]
@@ -106,8 +106,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// label key "Page1", the same guid, the text "Page 1" and the enum value 4, so each must
         /// be told apart by its list type and not by its label.
         /// </summary>
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_1_MenuItemsList), 1, new Offline_TestIP_Extended_1726099338_289212124_1_MenuItemsList[] {
-            (Offline_TestIP_Extended_1726099338_289212124_1_MenuItemsList)(4)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_1_MenuItemsList), 1, new int[] {
+            4}, new string[] {
             "e7c8ded3-18c6-5826-313c-273f39472950"}, new string[] {
             "Page 1"}, new string[] {
             "no description available"})]
@@ -126,8 +126,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return retVal;
         }
         
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_2_MenuItemsList), 1, new Offline_TestIP_Extended_1726099338_289212124_2_MenuItemsList[] {
-            (Offline_TestIP_Extended_1726099338_289212124_2_MenuItemsList)(4)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_2_MenuItemsList), 1, new int[] {
+            4}, new string[] {
             "e7c8ded3-18c6-5826-313c-273f39472950"}, new string[] {
             "Page 1"}, new string[] {
             "no description available"})]
@@ -144,8 +144,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return retVal;
         }
         
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_3_MenuItemsList), 1, new Offline_TestIP_Extended_1726099338_289212124_3_MenuItemsList[] {
-            (Offline_TestIP_Extended_1726099338_289212124_3_MenuItemsList)(4)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_3_MenuItemsList), 1, new int[] {
+            4}, new string[] {
             "e7c8ded3-18c6-5826-313c-273f39472950"}, new string[] {
             "Page 1"}, new string[] {
             "no description available"})]
@@ -162,8 +162,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return retVal;
         }
         
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_4_MenuItemsList), 1, new Offline_TestIP_Extended_1726099338_289212124_4_MenuItemsList[] {
-            (Offline_TestIP_Extended_1726099338_289212124_4_MenuItemsList)(4)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_4_MenuItemsList), 1, new int[] {
+            4}, new string[] {
             "e7c8ded3-18c6-5826-313c-273f39472950"}, new string[] {
             "Page 1"}, new string[] {
             "no description available"})]
@@ -180,8 +180,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return retVal;
         }
         
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_5_MenuItemsList), 1, new Offline_TestIP_Extended_1726099338_289212124_5_MenuItemsList[] {
-            (Offline_TestIP_Extended_1726099338_289212124_5_MenuItemsList)(4)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_5_MenuItemsList), 1, new int[] {
+            4}, new string[] {
             "e7c8ded3-18c6-5826-313c-273f39472950"}, new string[] {
             "Page 1"}, new string[] {
             "no description available"})]
@@ -198,8 +198,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return retVal;
         }
         
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_6_MenuItemsList), 1, new Offline_TestIP_Extended_1726099338_289212124_6_MenuItemsList[] {
-            (Offline_TestIP_Extended_1726099338_289212124_6_MenuItemsList)(4)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_6_MenuItemsList), 1, new int[] {
+            4}, new string[] {
             "e7c8ded3-18c6-5826-313c-273f39472950"}, new string[] {
             "Page 1"}, new string[] {
             "no description available"})]
@@ -216,8 +216,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return retVal;
         }
         
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_7_MenuItemsList), 1, new Offline_TestIP_Extended_1726099338_289212124_7_MenuItemsList[] {
-            (Offline_TestIP_Extended_1726099338_289212124_7_MenuItemsList)(4)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_7_MenuItemsList), 1, new int[] {
+            4}, new string[] {
             "e7c8ded3-18c6-5826-313c-273f39472950"}, new string[] {
             "Page 1"}, new string[] {
             "no description available"})]
@@ -234,8 +234,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return retVal;
         }
         
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_8_MenuItemsList), 1, new Offline_TestIP_Extended_1726099338_289212124_8_MenuItemsList[] {
-            (Offline_TestIP_Extended_1726099338_289212124_8_MenuItemsList)(4)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TestIP_Extended_1726099338_289212124_8_MenuItemsList), 1, new int[] {
+            4}, new string[] {
             "e7c8ded3-18c6-5826-313c-273f39472950"}, new string[] {
             "Page 1"}, new string[] {
             "no description available"})]
@@ -256,8 +256,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// Several menus carry the value 0 as their single cast item; this is one of them. The guid
         /// differs from the test pages even though the label text "Page 1" is the same.
         /// </summary>
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_ExpertPage_1726880170_499414461_1_MenuItemsList), 1, new Offline_ExpertPage_1726880170_499414461_1_MenuItemsList[] {
-            (Offline_ExpertPage_1726880170_499414461_1_MenuItemsList)(0)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_ExpertPage_1726880170_499414461_1_MenuItemsList), 1, new int[] {
+            0}, new string[] {
             "aa724341-8665-2a19-4036-17967b687a70"}, new string[] {
             "Page 1"}, new string[] {
             "no description available"})]
@@ -279,8 +279,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// Both 4 mA calibration menus use the same label key "Start4mACalibrationSeq" and the same
         /// guid. They are told apart only by item-list types _1 and _2.
         /// </summary>
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_Start4mAExpert_1737571247_285262496_1_MenuItemsList), 1, new Offline_Start4mAExpert_1737571247_285262496_1_MenuItemsList[] {
-            (Offline_Start4mAExpert_1737571247_285262496_1_MenuItemsList)(0)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_Start4mAExpert_1737571247_285262496_1_MenuItemsList), 1, new int[] {
+            0}, new string[] {
             "49674440-9b36-986c-8084-95d481cf8abc"}, new string[] {
             "Start 4 mA calibration"}, new string[] {
             "no description available"})]
@@ -299,8 +299,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return retVal;
         }
         
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_Start4mAExpert_1737571247_285262496_2_MenuItemsList), 1, new Offline_Start4mAExpert_1737571247_285262496_2_MenuItemsList[] {
-            (Offline_Start4mAExpert_1737571247_285262496_2_MenuItemsList)(0)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_Start4mAExpert_1737571247_285262496_2_MenuItemsList), 1, new int[] {
+            0}, new string[] {
             "49674440-9b36-986c-8084-95d481cf8abc"}, new string[] {
             "Start 4 mA calibration"}, new string[] {
             "no description available"})]
@@ -317,8 +317,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return retVal;
         }
         
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_DigitalIOB12Expert_1751498517_575360822_1_MenuItemsList), 1, new Offline_DigitalIOB12Expert_1751498517_575360822_1_MenuItemsList[] {
-            (Offline_DigitalIOB12Expert_1751498517_575360822_1_MenuItemsList)(0)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_DigitalIOB12Expert_1751498517_575360822_1_MenuItemsList), 1, new int[] {
+            0}, new string[] {
             "8e7673ac-1603-c5bb-a256-1f704d563123"}, new string[] {
             "Page 1"}, new string[] {
             "no description available"})]
@@ -339,8 +339,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// The description "Basic tank configuation" is passed in both the collection attribute and
         /// the label in slot 4. Both places must change together.
         /// </summary>
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TB_Config1_1751662121_1987816495_1_MenuItemsList), 1, new Offline_TB_Config1_1751662121_1987816495_1_MenuItemsList[] {
-            (Offline_TB_Config1_1751662121_1987816495_1_MenuItemsList)(0)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_TB_Config1_1751662121_1987816495_1_MenuItemsList), 1, new int[] {
+            0}, new string[] {
             "aaa34041-8568-3125-0c23-fc69846d7c72"}, new string[] {
             "Page 1"}, new string[] {
             "Basic tank configuation"})]
@@ -362,8 +362,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// guids, label keys and styles: this one is a window menu labelled "Element position", the
         /// next is a submenu labelled "Page 1".
         /// </summary>
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_NMTElementPositionExpert_1760831154_566208726_1_MenuItemsList), 1, new Offline_NMTElementPositionExpert_1760831154_566208726_1_MenuItemsList[] {
-            (Offline_NMTElementPositionExpert_1760831154_566208726_1_MenuItemsList)(0)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_NMTElementPositionExpert_1760831154_566208726_1_MenuItemsList), 1, new int[] {
+            0}, new string[] {
             "2be92421-e6dd-998f-8588-8ceed5dbf7d6"}, new string[] {
             "Element position"}, new string[] {
             "no description available"})]
@@ -386,8 +386,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// The single item is the list member cast from 0. The guid is unique to this page even
         /// though the label text "Page 1" repeats.
         /// </summary>
-        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_NMTElementPositionExpert_1761883990_1760831154_1_MenuItemsList), 1, new Offline_NMTElementPositionExpert_1761883990_1760831154_1_MenuItemsList[] {
-            (Offline_NMTElementPositionExpert_1761883990_1760831154_1_MenuItemsList)(0)}, new string[] {
+        [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeCollection(typeof(Offline_NMTElementPositionExpert_1761883990_1760831154_1_MenuItemsList), 1, new int[] {
+            0}, new string[] {
             "b99ab4ab-eed8-938e-845d-9df1e2fdf0a2"}, new string[] {
             "Page 1"}, new string[] {
             "no description available"})]

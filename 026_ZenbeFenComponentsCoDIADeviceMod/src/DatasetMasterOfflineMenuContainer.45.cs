@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"SensorCalibrationFinished.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"SensorCalibrationFinished.gif") 
 			};
 		}
 
@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"DrumCalibrationFinished.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"DrumCalibrationFinished.gif") 
 			};
 		}
 
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"Nxx_HTMS.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"Nxx_HTMS.gif") 
 			};
 		}
 
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"Silsequence1.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"Silsequence1.gif") 
 			};
 		}
 
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new DynamicEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", defaultFileName: @"TankConfigurationLevel_NMR8x.gif"),
+			new DynamicEDDImagePathAttribute(@"ImageResources", @"TankConfigurationLevel_NMR8x.gif"),
 			new DependencyAttribute(typeof(TankConfigLevel1_1470691761_1499060836_1_Image_GlobalDep), "Parameters.STDEXT_TGDeviceType_1") 
 			};
 		}
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"MakeLowTable.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"MakeLowTable.gif") 
 			};
 		}
 
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"MakeLowTable.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"MakeLowTable.gif") 
 			};
 		}
 
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"MoveDisplacerStart.png") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"MoveDisplacerStart.png") 
 			};
 		}
 
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"ReferenceCalibrationFinished.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"ReferenceCalibrationFinished.gif") 
 			};
 		}
 
@@ -126,9 +126,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new DynamicEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", defaultFileName: @"TankConfigurationLevel_NRF8x.gif"),
+			new DynamicEDDImagePathAttribute(@"ImageResources", @"TankConfigurationLevel_NRF8x.gif"),
 			new DependencyAttribute(typeof(TGPSetupPage1_1538438668_1223569821_1_Image_GlobalDep), "Parameters.STDEXT_TGDeviceType_1"),
-			new ParameterSelectedForVisibilityAttribute(elementFullNames: new string[] {
+			new ParameterSelectedForVisibilityAttribute(new string[] {
 				@"Parameters.TB1L_EmptyRefHeight_1",
 				@"Parameters.SMS_GaugeCommand_1",
 				@"Parameters.TB2L_LevelValue_1",
@@ -150,8 +150,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"SensorConfigurationLevelSettingSpotDensity_NMS8x.gif"),
-			new ParameterSelectedForVisibilityAttribute(elementFullNames: new string[] {@"Parameters.SMS_LowerDensity_1"}) 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"SensorConfigurationLevelSettingSpotDensity_NMS8x.gif"),
+			new ParameterSelectedForVisibilityAttribute(new string[] {@"Parameters.SMS_LowerDensity_1"}) 
 			};
 		}
 
@@ -160,8 +160,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"SensorConfigurationLevelSettingSpotDensity_NMS8x.gif"),
-			new ParameterSelectedForVisibilityAttribute(elementFullNames: new string[] {@"Parameters.SMS_MiddleDensity_1"}) 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"SensorConfigurationLevelSettingSpotDensity_NMS8x.gif"),
+			new ParameterSelectedForVisibilityAttribute(new string[] {@"Parameters.SMS_MiddleDensity_1"}) 
 			};
 		}
 
@@ -170,8 +170,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"SensorConfigurationLevelSettingSpotDensity_NMS8x.gif"),
-			new ParameterSelectedForVisibilityAttribute(elementFullNames: new string[] {@"Parameters.SMS_UpperDensity_1"}) 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"SensorConfigurationLevelSettingSpotDensity_NMS8x.gif"),
+			new ParameterSelectedForVisibilityAttribute(new string[] {@"Parameters.SMS_UpperDensity_1"}) 
 			};
 		}
 
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"TankConfiguration_Density.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"TankConfiguration_Density.gif") 
 			};
 		}
 
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"StartDrumCalibration.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"StartDrumCalibration.gif") 
 			};
 		}
 
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"StartDrumCalibration.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"StartDrumCalibration.gif") 
 			};
 		}
 
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"ReferenceCalibrationFinished.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"ReferenceCalibrationFinished.gif") 
 			};
 		}
 
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"Silsequence1.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"Silsequence1.gif") 
 			};
 		}
 
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"HyTD.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"HyTD.gif") 
 			};
 		}
 
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"SetReferencePosition.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"SetReferencePosition.gif") 
 			};
 		}
 
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"SetReferencePosition.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"SetReferencePosition.gif") 
 			};
 		}
 
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new DynamicEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", defaultFileName: @"AnalogInputOutput_HARTmaster.gif"),
+			new DynamicEDDImagePathAttribute(@"ImageResources", @"AnalogInputOutput_HARTmaster.gif"),
 			new DependencyAttribute(typeof(AnalogIOExpert_1810104515_1812385628_1_Image_GlobalDep), "Parameters.AIO_OperatingMode_1") 
 			};
 		}
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new DynamicEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", defaultFileName: @"AnalogInputOutput_HARTmaster.gif"),
+			new DynamicEDDImagePathAttribute(@"ImageResources", @"AnalogInputOutput_HARTmaster.gif"),
 			new DependencyAttribute(typeof(AnalogIOExpert_1810104515_1812385628_2_Image_GlobalDep), "Parameters.AIO_OperatingMode_2") 
 			};
 		}
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"Displacer.png") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"Displacer.png") 
 			};
 		}
 
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"Silsequence1.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"Silsequence1.gif") 
 			};
 		}
 
@@ -310,8 +310,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"ConnectorType_AIP2wire.gif"),
-			new ParameterSelectedForVisibilityAttribute(elementFullNames: new string[] {@"Parameters.AIP_ConnectionType_1:1616"}) 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"ConnectorType_AIP2wire.gif"),
+			new ParameterSelectedForVisibilityAttribute(new string[] {@"Parameters.AIP_ConnectionType_1:1616"}) 
 			};
 		}
 
@@ -320,8 +320,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"ConnectorType_AIP3wire.gif"),
-			new ParameterSelectedForVisibilityAttribute(elementFullNames: new string[] {@"Parameters.AIP_ConnectionType_1:1615"}) 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"ConnectorType_AIP3wire.gif"),
+			new ParameterSelectedForVisibilityAttribute(new string[] {@"Parameters.AIP_ConnectionType_1:1615"}) 
 			};
 		}
 
@@ -330,8 +330,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"ConnectorType_AIP4wire.gif"),
-			new ParameterSelectedForVisibilityAttribute(elementFullNames: new string[] {@"Parameters.AIP_ConnectionType_1:1614"}) 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"ConnectorType_AIP4wire.gif"),
+			new ParameterSelectedForVisibilityAttribute(new string[] {@"Parameters.AIP_ConnectionType_1:1614"}) 
 			};
 		}
 
@@ -340,8 +340,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"ConnectorType_AIP2wire.gif"),
-			new ParameterSelectedForVisibilityAttribute(elementFullNames: new string[] {@"Parameters.AIP_ConnectionType_1:1616"}) 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"ConnectorType_AIP2wire.gif"),
+			new ParameterSelectedForVisibilityAttribute(new string[] {@"Parameters.AIP_ConnectionType_1:1616"}) 
 			};
 		}
 
@@ -350,8 +350,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"ConnectorType_AIP3wire.gif"),
-			new ParameterSelectedForVisibilityAttribute(elementFullNames: new string[] {@"Parameters.AIP_ConnectionType_1:1615"}) 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"ConnectorType_AIP3wire.gif"),
+			new ParameterSelectedForVisibilityAttribute(new string[] {@"Parameters.AIP_ConnectionType_1:1615"}) 
 			};
 		}
 
@@ -360,8 +360,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"ConnectorType_AIP4wire.gif"),
-			new ParameterSelectedForVisibilityAttribute(elementFullNames: new string[] {@"Parameters.AIP_ConnectionType_1:1614"}) 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"ConnectorType_AIP4wire.gif"),
+			new ParameterSelectedForVisibilityAttribute(new string[] {@"Parameters.AIP_ConnectionType_1:1614"}) 
 			};
 		}
 
@@ -370,7 +370,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			return new DataObjectDecoratorAttributeBase[] { 		
 			
 			new NoConstraintsAttribute(),
-			new ConstantEDDImagePathAttribute(eddResourceFolderName: @"ImageResources", fileName: @"Silsequence1.gif") 
+			new ConstantEDDImagePathAttribute(@"ImageResources", @"Silsequence1.gif") 
 			};
 		}
 

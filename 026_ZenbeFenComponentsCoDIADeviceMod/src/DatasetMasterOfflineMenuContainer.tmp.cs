@@ -31,9 +31,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)5),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="DynamicEDDMenuValueListAttribute" ValueRange="Offline_InputOutputHARTDeviceXExpert_1919768670_1117481196_15_MenuItemsList"/> */
                 new EddAttributes.DynamicEDDMenuValueListAttribute(typeof(Offline_InputOutputHARTDeviceXExpert_1919768670_1117481196_15_MenuItemsList), new bool[] {true,true,false,false,false}, new bool[] {true,true,false,false,false}),
@@ -66,9 +66,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)5),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="DynamicEDDMenuValueListAttribute" ValueRange="Offline_TemperatureOperation_1920751456_1112618072_1_MenuItemsList"/> */
                 new EddAttributes.DynamicEDDMenuValueListAttribute(typeof(Offline_TemperatureOperation_1920751456_1112618072_1_MenuItemsList), new bool[] {true,false}, new bool[] {true,false}),
@@ -101,9 +101,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)2),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)2),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_WiredrumX_1921721812_70582489_1_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_WiredrumX_1921721812_70582489_1_MenuItemsList)),
@@ -135,9 +135,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)2),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)2),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_WireDrum_1926296508_1473158543_1_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_WireDrum_1926296508_1473158543_1_MenuItemsList)),
@@ -169,9 +169,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)2),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)2),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_CIModbus_ConfigExpert_1929225676_1830560461_1_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_CIModbus_ConfigExpert_1929225676_1830560461_1_MenuItemsList)),
@@ -201,9 +201,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)2),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)2),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_CIModbus_ConfigExpert_1929225676_1830560461_2_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_CIModbus_ConfigExpert_1929225676_1830560461_2_MenuItemsList)),
@@ -235,9 +235,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)2),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)2),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_IOModule5Page_1946296026_65680915_1_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_IOModule5Page_1946296026_65680915_1_MenuItemsList)),
@@ -268,9 +268,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)5),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="DynamicEDDMenuValueListAttribute" ValueRange="Offline_TemperatureValuesExpert_1946371661_801959107_1_MenuItemsList"/> */
                 new EddAttributes.DynamicEDDMenuValueListAttribute(typeof(Offline_TemperatureValuesExpert_1946371661_801959107_1_MenuItemsList), new bool[] {true,false}, new bool[] {true,false}),
@@ -302,9 +302,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)5),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_BalanceSettings_1946973760_454045803_1_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_BalanceSettings_1946973760_454045803_1_MenuItemsList)),
@@ -334,9 +334,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)2),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)2),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_CommissioningCheckParameter_1959419000_524811582_1_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_CommissioningCheckParameter_1959419000_524811582_1_MenuItemsList)),
@@ -367,9 +367,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)2),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)2),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_IOModule5DiagnosticPage_1959566067_173216461_1_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_IOModule5DiagnosticPage_1959566067_173216461_1_MenuItemsList)),
@@ -403,9 +403,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml isNotPrintable="true"/> */
                 new AmsAttributes.NotPrintableAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.Wizard),
+                new EddAttributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_EnterSimValueExpert_1960229628_285262496_1_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_EnterSimValueExpert_1960229628_285262496_1_MenuItemsList)),
@@ -438,9 +438,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml isNotPrintable="true"/> */
                 new AmsAttributes.NotPrintableAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.Wizard),
+                new EddAttributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_EnterSimValueExpert_1960229628_285262496_2_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_EnterSimValueExpert_1960229628_285262496_2_MenuItemsList)),
@@ -473,9 +473,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml isNotPrintable="true"/> */
                 new AmsAttributes.NotPrintableAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.Wizard),
+                new EddAttributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_ApplyHighCurrentSourceExpert_1961664763_977792285_1_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ApplyHighCurrentSourceExpert_1961664763_977792285_1_MenuItemsList)),
@@ -507,9 +507,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml isNotPrintable="true"/> */
                 new AmsAttributes.NotPrintableAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.Wizard),
+                new EddAttributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_ApplyHighCurrentSourceExpert_1961664763_977792285_2_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ApplyHighCurrentSourceExpert_1961664763_977792285_2_MenuItemsList)),
@@ -539,9 +539,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 /* <DataObjectDecoratorAttributeXml type="EDDMenuConstraintAttribute"/> */
                 new EddConstraints.EDDMenuConstraintAttribute(),
 
-                new EddAttributes.ConstantEDDMenuStyleAttribute((EDDDataTypes.EnumMenuStyle)5),
+                new EddAttributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5),
 
-                new EddAttributes.ConstantEDDMenuAccessAttribute((EDDDataTypes.EnumMenuMethodAccess)1),
+                new EddAttributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1),
 
                 /* <DataObjectDecoratorAttributeXml type="ConstantEDDMenuValueListAttribute" ValueRange="Offline_TankCalculation_1964021029_386597327_1_MenuItemsList"/> */
                 new EddAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_TankCalculation_1964021029_386597327_1_MenuItemsList)),

@@ -234,8 +234,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // simulation item list means extending or shortening both arrays at the matching
             // position.
             attributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_Simulation_402969528_1183416581_1_MenuItemsList),
-            IsReadOnlyArray: new bool[] { true, false, false},
-            CanReadArray: new bool[] { true, false, false});
+            new bool[] { true, false, false},
+            new bool[] { true, false, false});
             // The item list is re-evaluated when either operating mode parameter changes. The two
             // paths are plain strings, so renaming those parameters elsewhere silently breaks this
             // dependency.

@@ -34,8 +34,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Container),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Container),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_9_MenuItemsList), new bool[]{ true, false }, new bool[]{ true, false }),
 				new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_9_MenuItemsList_GlobalDep), new string[]{@"Parameters.HD_NMTConfigureDevice_9",@"Parameters.HD_DeviceType_9" }),
 				new ConstantLabelAttribute("DeviceModelResources","NMTConfigureDevice","3a2fceb6-13b6-8b85-728f-b7d49ba28bfa","NMT device config", "no description available"),
@@ -58,8 +58,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Container),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Container),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_10_MenuItemsList), new bool[]{ true, false }, new bool[]{ true, false }),
 				new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_10_MenuItemsList_GlobalDep), new string[]{@"Parameters.HD_NMTConfigureDevice_10",@"Parameters.HD_DeviceType_10" }),
 				new ConstantLabelAttribute("DeviceModelResources","NMTConfigureDevice","3a2fceb6-13b6-8b85-728f-b7d49ba28bfa","NMT device config", "no description available"),
@@ -81,8 +81,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Container),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Container),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_11_MenuItemsList), new bool[]{ true, false }, new bool[]{ true, false }),
 				new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_11_MenuItemsList_GlobalDep), new string[]{@"Parameters.HD_NMTConfigureDevice_11",@"Parameters.HD_DeviceType_11" }),
 				new ConstantLabelAttribute("DeviceModelResources","NMTConfigureDevice","3a2fceb6-13b6-8b85-728f-b7d49ba28bfa","NMT device config", "no description available"),
@@ -104,8 +104,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Container),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Container),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_12_MenuItemsList), new bool[]{ true, false }, new bool[]{ true, false }),
 				new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_12_MenuItemsList_GlobalDep), new string[]{@"Parameters.HD_NMTConfigureDevice_12",@"Parameters.HD_DeviceType_12" }),
 				new ConstantLabelAttribute("DeviceModelResources","NMTConfigureDevice","3a2fceb6-13b6-8b85-728f-b7d49ba28bfa","NMT device config", "no description available"),
@@ -127,8 +127,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Container),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Container),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_13_MenuItemsList), new bool[]{ true, false }, new bool[]{ true, false }),
 				new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_13_MenuItemsList_GlobalDep), new string[]{@"Parameters.HD_NMTConfigureDevice_13",@"Parameters.HD_DeviceType_13" }),
 				new ConstantLabelAttribute("DeviceModelResources","NMTConfigureDevice","3a2fceb6-13b6-8b85-728f-b7d49ba28bfa","NMT device config", "no description available"),
@@ -150,8 +150,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Container),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Container),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_14_MenuItemsList), new bool[]{ true, false }, new bool[]{ true, false }),
 				new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_14_MenuItemsList_GlobalDep), new string[]{@"Parameters.HD_NMTConfigureDevice_14",@"Parameters.HD_DeviceType_14" }),
 				new ConstantLabelAttribute("DeviceModelResources","NMTConfigureDevice","3a2fceb6-13b6-8b85-728f-b7d49ba28bfa","NMT device config", "no description available"),
@@ -173,8 +173,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Container),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Container),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_15_MenuItemsList), new bool[]{ true, false }, new bool[]{ true, false }),
 				new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_15_MenuItemsList_GlobalDep), new string[]{@"Parameters.HD_NMTConfigureDevice_15",@"Parameters.HD_DeviceType_15" }),
 				new ConstantLabelAttribute("DeviceModelResources","NMTConfigureDevice","3a2fceb6-13b6-8b85-728f-b7d49ba28bfa","NMT device config", "no description available"),
@@ -200,8 +200,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Container),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Container),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new DynamicEDDMenuValueListAttribute(typeof(Online_SensorModuleDiagnostic_583281020_1967273462_1_MenuItemsList), new bool[3], new bool[3]),
 				new DependencyAttribute(typeof(Online_SensorModuleDiagnostic_583281020_1967273462_1_MenuItemsList_GlobalDep), new string[]{@"Parameters.STDEXT_TGDeviceType_1" }),
 				new ConstantLabelAttribute("DeviceModelResources","SensorModule","27fd13a1-e1bc-d2cb-dac4-e1e9d08bbcca","Sensor module", "no description available"),
@@ -224,8 +224,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Panel),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Panel),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_DigitalA34_583701733_1964550233_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources","Page1","4b4f4740-7942-3830-2a25-598a603b3b53","Page 1", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -249,8 +249,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				
 				// default Attributes
 				new NotPrintableAttribute(),
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Dialog),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Dialog),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SILReenterCode_587439812_2132258767_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources","SILWHGConfirmation","41c6cdb3-bd90-8a83-7881-a8e0c9b1dcc8","SIL/WHG confirmation", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -272,8 +272,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Panel),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Panel),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_CICommon_589087942_290119959_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources","Page1","4a474245-7d41-2139-4d4c-6da25d00d3fb","Page 1", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -294,8 +294,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Panel),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Panel),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_CICommon_589087942_290119959_2_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources","Page1","4a474245-7d41-2139-4d4c-6da25d00d3fb","Page 1", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -316,8 +316,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Panel),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Panel),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementTempExpert_591373409_938653975_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources","Page1","b8bab6b0-0de8-b8c2-7849-376e5b454b4a","Page 1", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -338,8 +338,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EDDMenuConstraintAttribute(),
 				
 				// default Attributes
-				new ConstantEDDMenuStyleAttribute(Extension.EDDDataTypes.EnumMenuStyle.Container),
-				new ConstantEDDMenuAccessAttribute(Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Container),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementTempOperation_593748825_1281763461_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources","NMTTempElem","1d20258e-e8b2-8fab-95a0-c1fde7adb894","Element temperature", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)

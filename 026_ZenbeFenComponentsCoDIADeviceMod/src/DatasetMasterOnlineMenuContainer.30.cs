@@ -44,8 +44,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // _String_Parameters_LocalUserLevel.
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubMenu),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubMenu),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_System_741355607_499414461_1_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "System", "4b4a4542-757b-6b83-7557-6b9af1d9daf6", "System", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -63,8 +63,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
 				        new NotPrintableAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_SetZeroWeight_742523874_2142573347_1_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "SensorCalibration", "f0fddfb0-b8b1-a2a9-8188-9fe5b5d4cc8f", "Sensor calibration", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -79,8 +79,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
 				        new NotPrintableAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_SetZeroWeight_742523874_1597196885_1_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "SensorCalibration", "f0fddfaf-bcb6-a7a5-838b-a4e9b3d4cc8f", "Sensor calibration", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -96,8 +96,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubMenu),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubMenu),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new DependencyAttribute(typeof(Online_IOModule2_756345141_2006750475_1_MenuItemsList_GlobalDep),
 							"Parameters.IOM_SlotNumber_2"),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_IOModule2_756345141_2006750475_1_MenuItemsList)),
@@ -113,8 +113,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_CIModbus_Config_760168943_873842427_1_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "Page1", "e9e3dfa4-a344-1f17-3516-2d7763374482", "Page 1", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -128,8 +128,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_CIModbus_Config_760168943_873842427_2_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "Page1", "e9e3dfa4-a344-1f17-3516-2d7763374482", "Page 1", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -144,8 +144,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
 				        new NotPrintableAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubMenu),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubMenu),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_DensityProfileSimulation_783056311_2128910340_1_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "DensityProfileSimulation", "742d1ff6-471a-13f4-2b0d-519151502143", "Density profile simulation", "no description available"),
 				        new UserLevelValidityAttribute((byte)5, _String_Parameters_LocalUserLevel)
@@ -159,8 +159,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusGPValuesExpert_799170259_1965633919_1_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "Page1", "b1b5b9aa-e88a-bfa4-c3bb-d4d36221284e", "Page 1", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -174,8 +174,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusGPValuesExpert_799170259_1965633919_2_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "Page1", "b1b5b9aa-e88a-bfa4-c3bb-d4d36221284e", "Page 1", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -188,8 +188,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubMenu),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.SubMenu),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_TankValuesExpert_801959107_499414461_1_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "TankValues", "e6e7e4e9-0fdd-a0b3-977b-2b6e673c4667", "Tank values", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -203,8 +203,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_CIV1_Config_804301775_1403950333_1_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "Page1", "aa47453c-7745-1d1d-f110-0f9c7c68728f", "Page 1", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -218,8 +218,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_CIV1_Config_804301775_1403950333_2_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "Page1", "aa47453c-7745-1d1d-f110-0f9c7c68728f", "Page 1", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -233,8 +233,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusDiscreteSelectorExpert_837981120_2041449654_1_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "Page1", "44625011-db8f-8181-9679-a8e8d85ee2f6", "Page 1", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -248,8 +248,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.DisplayGroup),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusDiscreteSelectorExpert_837981120_2041449654_2_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "Page1", "44625011-db8f-8181-9679-a8e8d85ee2f6", "Page 1", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -264,8 +264,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
 				        new NotPrintableAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_EnterCalValue1ResLowExpert_838036880_1446138721_1_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "3311eafd-4a23-e713-09db-19e2f0d5e0f0", "Calibration value", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -280,8 +280,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
 				        new NotPrintableAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_EnterCalValue1ResLowExpert_838036880_1446138721_2_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "3311eafd-4a23-e713-09db-19e2f0d5e0f0", "Calibration value", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)
@@ -296,8 +296,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       return new DataObjectDecoratorAttributeBase[] {
 				        new EDDMenuConstraintAttribute(),
 				        new NotPrintableAttribute(),
-				        new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
-				        new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
+				        new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Action),
+				        new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.unconditionalWritable),
 				        new ConstantEDDMenuValueListAttribute(typeof(Online_EnterReferencePosition_839083597_154770770_1_MenuItemsList)),
 				        new ConstantLabelAttribute("DeviceModelResources", "ReferenceCalibration", "211617f5-5642-3d4e-3233-cbf7c39eada2", "Reference calibration", "no description available"),
 				        new UserLevelValidityAttribute((byte)1, _String_Parameters_LocalUserLevel)

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             // The null assignment is overwritten on the next line. The array is always allocated
             // before any slot is set.
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             // The menu constraint always comes first in every builder in this class. The style and
             // access entries follow in the same relative order.
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_CTShExpert_168928974_1964021029_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.TABLEMENU);
             localAttrSequence[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_IOModule5Diagnostic_173216461_489138242_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.TABLEMENU);
             localAttrSequence[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             // Progress bar menus take seven slots because NotPrintableAttribute is added to the
             // six used by table and dialog menus. The array length must match the number of
             // entries set, or the last slots stay null.
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             // Progress bar menus in this class are always marked not printable, so they are left
             // out of printed output.
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_WaitForIPCalStoreExpert_177470535_977792285_2_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new NotPrintableAttribute();
             localAttrSequence[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PROGRESSBAR);
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_SILDeactReenterCode_178145789_1245287027_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new NotPrintableAttribute();
             localAttrSequence[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PROGRESSBAR);
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_PressureValuesExpertPage_187979173_492326428_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG);
             localAttrSequence[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_HARTInfoExpert_191159779_1888783970_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG);
             localAttrSequence[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_Communication_199341039_955145056_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.TABLEMENU);
             localAttrSequence[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_CalSequenceError2Expert_202045407_285262496_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new NotPrintableAttribute();
             localAttrSequence[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PROGRESSBAR);
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_CalSequenceError2Expert_202045407_285262496_2_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new NotPrintableAttribute();
             localAttrSequence[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PROGRESSBAR);
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_IPCalSequenceErrorExpert_202413465_977792285_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new NotPrintableAttribute();
             localAttrSequence[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PROGRESSBAR);
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_IPCalSequenceErrorExpert_202413465_977792285_2_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new NotPrintableAttribute();
             localAttrSequence[2] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PROGRESSBAR);
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_SensorPage_208314441_1207641790_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG);
             localAttrSequence[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_SimulationAIO2_209595624_402969528_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG);
             localAttrSequence[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
@@ -333,7 +333,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_DeviceNetMBDiagnostics1Page_211399355_99499441_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DIALOG);
             localAttrSequence[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
@@ -351,7 +351,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_Information_214996490_1207641790_1_Attrs() {
             DataObjectDecoratorAttributeBase[] localAttrSequence = null;
-            localAttrSequence = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+            localAttrSequence = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             localAttrSequence[0] = new EDDMenuConstraintAttribute();
             localAttrSequence[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.TABLEMENU);
             localAttrSequence[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);

@@ -35,10 +35,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			// Every menu in this region uses the same style, access and constraint values. Only
 			// the items-list type in slot 3 tells the methods apart, so a change meant for all
 			// menus has to be repeated in each method.
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
 			// Access is Free for every menu here, so none of these menus sets its own access
 			// restriction through this attribute.
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			// The menu's contents come from the nested items-list type named here. Because typeof
 			// is checked at compile time, renaming or removing that list type breaks the build
 			// instead of failing quietly. Pointing this at another menu's list would silently show
@@ -54,8 +54,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestOP_Ext_Menu_Instance_7_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestOP_Ext_Menu_Instance_7_MenuItemsList));
 			return result;
 		}
@@ -67,8 +67,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestOP_Ext_Menu_Instance_8_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestOP_Ext_Menu_Instance_8_MenuItemsList));
 			return result;
 		}
@@ -79,8 +79,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] CalcHyTD_Menu_Instance_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(CalcHyTD_Menu_Instance_1_MenuItemsList));
 			return result;
 		}
@@ -92,8 +92,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] Supervision_Menu_Instance_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(Supervision_Menu_Instance_1_MenuItemsList));
 			return result;
 		}
@@ -106,8 +106,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] Alarm_Menu_Instance_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(Alarm_Menu_Instance_1_MenuItemsList));
 			return result;
 		}
@@ -115,8 +115,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] Alarm_Menu_Instance_2_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(Alarm_Menu_Instance_2_MenuItemsList));
 			return result;
 		}
@@ -124,8 +124,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] Alarm_Menu_Instance_3_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(Alarm_Menu_Instance_3_MenuItemsList));
 			return result;
 		}
@@ -133,8 +133,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] Alarm_Menu_Instance_4_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(Alarm_Menu_Instance_4_MenuItemsList));
 			return result;
 		}
@@ -145,8 +145,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TankBlock1_Menu_Instance_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TankBlock1_Menu_Instance_1_MenuItemsList));
 			return result;
 		}
@@ -158,8 +158,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] SIL_Menu_Instance_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(SIL_Menu_Instance_1_MenuItemsList));
 			return result;
 		}
@@ -171,8 +171,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestIP_Digital_Menu_Instance_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestIP_Digital_Menu_Instance_1_MenuItemsList));
 			return result;
 		}
@@ -180,8 +180,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestIP_Digital_Menu_Instance_2_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestIP_Digital_Menu_Instance_2_MenuItemsList));
 			return result;
 		}
@@ -189,8 +189,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestIP_Digital_Menu_Instance_3_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestIP_Digital_Menu_Instance_3_MenuItemsList));
 			return result;
 		}
@@ -198,8 +198,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestIP_Digital_Menu_Instance_4_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestIP_Digital_Menu_Instance_4_MenuItemsList));
 			return result;
 		}
@@ -207,8 +207,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestIP_Digital_Menu_Instance_5_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestIP_Digital_Menu_Instance_5_MenuItemsList));
 			return result;
 		}
@@ -216,8 +216,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestIP_Digital_Menu_Instance_6_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestIP_Digital_Menu_Instance_6_MenuItemsList));
 			return result;
 		}
@@ -225,8 +225,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestIP_Digital_Menu_Instance_7_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestIP_Digital_Menu_Instance_7_MenuItemsList));
 			return result;
 		}
@@ -234,8 +234,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestIP_Digital_Menu_Instance_8_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestIP_Digital_Menu_Instance_8_MenuItemsList));
 			return result;
 		}
@@ -246,8 +246,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] HartMaster_Menu_Instance_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(HartMaster_Menu_Instance_1_MenuItemsList));
 			return result;
 		}
@@ -259,8 +259,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestOP_Digital_Menu_Instance_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestOP_Digital_Menu_Instance_1_MenuItemsList));
 			return result;
 		}
@@ -268,8 +268,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestOP_Digital_Menu_Instance_2_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestOP_Digital_Menu_Instance_2_MenuItemsList));
 			return result;
 		}
@@ -277,8 +277,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestOP_Digital_Menu_Instance_3_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestOP_Digital_Menu_Instance_3_MenuItemsList));
 			return result;
 		}
@@ -286,8 +286,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestOP_Digital_Menu_Instance_4_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestOP_Digital_Menu_Instance_4_MenuItemsList));
 			return result;
 		}
@@ -295,8 +295,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] TestOP_Digital_Menu_Instance_5_Attrs() {
 			DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[4];
 			result[0] = new NoConstraintsAttribute();
-			result[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
-			result[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
+			result[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.AnyMenu);
+			result[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Free);
 			result[3] = new ConstantEDDMenuValueListAttribute(typeof(TestOP_Digital_Menu_Instance_5_MenuItemsList));
 			return result;
 		}

@@ -30,12 +30,12 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // enum fails the enum rule.
         return new DataObjectDecoratorAttributeBase[] 
         {
-            new CommunicationConfigHARTAttribute(CommandNumber: 889, MinimumLengthRequest: 3),
+            new CommunicationConfigHARTAttribute(889, 3),
             new ConstantHelpLinkAttribute(""),
-            new ConstantU16DefaultAttribute(defaultValue: 33126),
-            new ConstantEDDEnumeratedListAttribute(enumType: typeof(AlarmType_ENUM16)),
-            new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-            new DependencyAttribute(ctype: typeof(MA_AlarmLEvent_4_GlobalDep), requestTriggerParameters: new String[]{"STD_LockingState_1",}),
+            new ConstantU16DefaultAttribute(33126),
+            new ConstantEDDEnumeratedListAttribute(typeof(AlarmType_ENUM16)),
+            new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+            new DependencyAttribute(typeof(MA_AlarmLEvent_4_GlobalDep), new String[]{"STD_LockingState_1",}),
             new DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "AlarmEvent_L", "7940501c-b663-7c65-5a79-57727f676f2e", "L alarm event", "Type of system wide event to be raised for L alarm"),
             new UserLevelAttribute(1, 2),
@@ -53,14 +53,14 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[] 
         {
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigHARTAttribute(CommandNumber: 2753, Lockable: true),
+            new CommunicationConfigHARTAttribute(2753, true),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute("AIO_AI_Value_1_1.html"),
             new DynamicFloatDefaultAttribute(0),
             new ConstantEDDEditDisplayFormatAttribute("6.2f"),
-            new ConstraintAttribute(constraintType: typeof(FloatMinMaxRule), constraintEpsilonValue: (float)0.00001),
+            new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
             new DynamicUnitAttribute("DeviceModelResources", "_unit", "2d0e0d19-6142-2a0c-08f4-d61e131e253d", "unit", "UNIT"),
-            new DependencyAttribute(ctype: typeof(AIO_AI_Value_1_GlobalDep), requestTriggerParameters: new String[]{"AIO_AI_ValueUnit_1","AIO_OperatingMode_1",}),
+            new DependencyAttribute(typeof(AIO_AI_Value_1_GlobalDep), new String[]{"AIO_AI_ValueUnit_1","AIO_OperatingMode_1",}),
             new ConstantLabelAttribute("DeviceModelResources", "ProcessValueTGP", "795c5752-9d85-5253-584d-73a06f5c5b3b", "Process value", "Shows the input value  from the IOM scaled by customer units"),
             new ConstantHelpAttribute("DeviceModelResources", "AI_Value_TT", "4e374c3f-ab6e-5c5b-584b-6634f506ef24", "Shows the input value scaled to customer units.", "Shows the input value  from the IOM scaled by customer units"),
             new UserLevelValidityAttribute(1),
@@ -81,15 +81,15 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // simulation being set up.
         return new DataObjectDecoratorAttributeBase[] 
         {
-            new CommunicationConfigHARTAttribute(CommandNumber: 2744),
+            new CommunicationConfigHARTAttribute(2744),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute("AIO_SimulationValue_1_1.html"),
             new ConstantFloatDefaultAttribute((float)3.5),
-            new ConstantRangeAttribute(rangeMin: (float)3.4, rangeMax: 23),
-            new ConstantEDDEditDisplayFormatAttribute(pFormat: "6.2f"),
+            new ConstantRangeAttribute((float)3.4, 23),
+            new ConstantEDDEditDisplayFormatAttribute("6.2f"),
             new ConstantUnitAttribute("DeviceModelResources", "mA_mA", "6e5a624e-a945-6671-5902-0733071f2a1f", "mA", "UNIT"),
-            new ConstraintAttribute(constraintType: typeof(FloatMinMaxRule), constraintEpsilonValue: (float)0.00001),
-            new DependencyAttribute(ctype: typeof(AIO_SimulationValue_1_GlobalDep), requestTriggerParameters: new String[]{"AIO_BlockEnable_1","AIO_SimulationMode_1","STD_LockingState_1",}),
+            new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
+            new DependencyAttribute(typeof(AIO_SimulationValue_1_GlobalDep), new String[]{"AIO_BlockEnable_1","AIO_SimulationMode_1","STD_LockingState_1",}),
             new ConstantLabelAttribute("DeviceModelResources", "SimulationValue", "dfdba7b9-0cf4-875f-6374-7f95756d9891", "Simulation value", "This parameter can be used in conjunction with the simulation mode setting to provide a manual value (in mA) as output from the AO."),
             new ConstantHelpAttribute("DeviceModelResources", "SimulationValueAIO_TT", "dcb0c3ba-1faa-a7a0-d0ce-d0f35b8a968a", "Defines the current to be simulated.", "This parameter can be used in conjunction with the simulation mode setting to provide a manual value (in mA) as output from the AO."),
             new UserLevelAttribute(1, 2),
@@ -111,13 +111,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // no longer follow it.
         return new DataObjectDecoratorAttributeBase[] 
         {
-            new CommunicationConfigHARTAttribute(CommandNumber: 2743),
+            new CommunicationConfigHARTAttribute(2743),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute("AIO_InputSelector_1_1.html"),
-            new ConstantU16DefaultAttribute(defaultValue: 468),
-            new DynamicEDDEnumeratedListAttribute(enumType: typeof(ValueInputSelector_ENUM16)),
-            new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-            new DependencyAttribute(ctype: typeof(AIO_InputSelector_1_GlobalDep), requestTriggerParameters: new String[]{"HD_BlockEnable_1","HD_BlockEnable_2","HD_BlockEnable_3","HD_BlockEnable_4","HD_BlockEnable_5","HD_BlockEnable_6","HD_BlockEnable_7","HD_BlockEnable_8","HD_BlockEnable_9","HD_BlockEnable_10","HD_BlockEnable_11","HD_BlockEnable_12","HD_BlockEnable_13","HD_BlockEnable_14","HD_BlockEnable_15","AIO_CurrentMode_1","LocalUserLevel","TB1_NumberOfTempElements_1","AIO_OperatingMode_1","AIO_OperatingMode_2","AIP_OperatingMode_1","AIP_OperatingMode_2","STD_LockingState_1",}),
+            new ConstantU16DefaultAttribute(468),
+            new DynamicEDDEnumeratedListAttribute(typeof(ValueInputSelector_ENUM16)),
+            new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+            new DependencyAttribute(typeof(AIO_InputSelector_1_GlobalDep), new String[]{"HD_BlockEnable_1","HD_BlockEnable_2","HD_BlockEnable_3","HD_BlockEnable_4","HD_BlockEnable_5","HD_BlockEnable_6","HD_BlockEnable_7","HD_BlockEnable_8","HD_BlockEnable_9","HD_BlockEnable_10","HD_BlockEnable_11","HD_BlockEnable_12","HD_BlockEnable_13","HD_BlockEnable_14","HD_BlockEnable_15","AIO_CurrentMode_1","LocalUserLevel","TB1_NumberOfTempElements_1","AIO_OperatingMode_1","AIO_OperatingMode_2","AIP_OperatingMode_1","AIP_OperatingMode_2","STD_LockingState_1",}),
             new RefreshParametersAttribute(new String[]{"HAIF_PV_0Percent_1","HAIF_PV_100Percent_1","HAIF_PV_Unit_1","HO_PVassign_1","HO_PVSelector_1","AIO_AO_Value0Percent_1","AIO_AO_Value100Percent_1",}),
             new DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "AnalogInputSelector", "03cebcae-d0e2-9ce2-e677-8979437d8a92", "Analog input source", "no description available"),
@@ -136,11 +136,11 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[] 
         {
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigHARTAttribute(CommandNumber: 2758, Lockable: true),
+            new CommunicationConfigHARTAttribute(2758, true),
             new ConstantHelpLinkAttribute("AIO_CalSeqError_1_1.html"),
-            new ConstantU16DefaultAttribute(defaultValue: 33005),
-            new ConstantEDDEnumeratedListAttribute(enumType: typeof(OKCancel_ENUM16)),
-            new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
+            new ConstantU16DefaultAttribute(33005),
+            new ConstantEDDEnumeratedListAttribute(typeof(OKCancel_ENUM16)),
+            new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new ConstantLabelAttribute("DeviceModelResources", "CalSeqError", "8c6b1642-7d81-4d4b-745a-50a24c849929", "Calibration sequence error", "no description available"),
             new UserLevelValidityAttribute(1),
         };
@@ -159,12 +159,12 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         {
             new DeviceReadableWritableAttribute(true, false),
             new NotPrintableAttribute(),
-            new CommunicationConfigHARTAttribute(CommandNumber: 2742, Lockable: true),
+            new CommunicationConfigHARTAttribute(2742, true),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute(""),
             new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-            new ConstraintAttribute(constraintType: typeof(FloatMinMaxRule), constraintEpsilonValue: (float)0.00001),
-            new DependencyAttribute(ctype: typeof(AIO_CalibrationPoint2Y_1_GlobalDep), requestTriggerParameters: new String[]{"AIO_OperatingMode_1",}),
+            new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
+            new DependencyAttribute(typeof(AIO_CalibrationPoint2Y_1_GlobalDep), new String[]{"AIO_OperatingMode_1",}),
             new ConstantLabelAttribute("DeviceModelResources", "CalibrationPoint2Y", "fabdc8b5-1803-63c0-d79e-dba6b083878b", "Calibration point 2 PWM", "Indicates the PWM value used for the 2nd calibration point that is active in the IOM-A"),
             new UserLevelValidityAttribute(5),
         };
@@ -180,13 +180,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[] 
         {
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigHARTAttribute(CommandNumber: 2766, Lockable: true),
+            new CommunicationConfigHARTAttribute(2766, true),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute("AIO_AI_ValuePercent_1_1.html"),
             new ConstantEDDEditDisplayFormatAttribute("6.2f"),
             new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "70535b5d-a933-461b-f8f6-12340300213b", "%", "UNIT"),
-            new ConstraintAttribute(constraintType: typeof(FloatMinMaxRule), constraintEpsilonValue: (float)0.00001),
-            new DependencyAttribute(ctype: typeof(AIO_AI_ValuePercent_1_GlobalDep), requestTriggerParameters: new String[]{"AIO_OperatingMode_1",}),
+            new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
+            new DependencyAttribute(typeof(AIO_AI_ValuePercent_1_GlobalDep), new String[]{"AIO_OperatingMode_1",}),
             new ConstantLabelAttribute("DeviceModelResources", "ValuePercent", "efd4b8c5-ae7f-103f-584d-73a06f586a91", "Input value percent", "Shows the input value from IOM converted to a percentage using the 0% and 100% values"),
             new ConstantHelpAttribute("DeviceModelResources", "AI_ValuePercent_TT", "d5c5bec2-18a7-a58b-9656-6895626c8987", "Shows the input value as a percentage of the complete 4...20mA current range.", "Shows the input value from IOM converted to a percentage using the 0% and 100% values"),
             new UserLevelValidityAttribute(1),
@@ -205,13 +205,13 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[] 
         {
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigHARTAttribute(CommandNumber: 443, Lockable: true),
+            new CommunicationConfigHARTAttribute(443, true),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute(""),
-            new ConstantU16DefaultAttribute(defaultValue: 1563),
-            new DynamicEDDEnumeratedListAttribute(enumType: typeof(AIOCalType_ENUM16)),
-            new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-            new DependencyAttribute(ctype: typeof(AIO_OutputCalibration_1_GlobalDep), requestTriggerParameters: new String[]{"LocalUserLevel","AIO_OperatingMode_1",}),
+            new ConstantU16DefaultAttribute(1563),
+            new DynamicEDDEnumeratedListAttribute(typeof(AIOCalType_ENUM16)),
+            new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+            new DependencyAttribute(typeof(AIO_OutputCalibration_1_GlobalDep), new String[]{"LocalUserLevel","AIO_OperatingMode_1",}),
             new ConstantLabelAttribute("DeviceModelResources", "OutputCalibration", "bfdfb2c0-0602-bcdf-b1d4-d8a84c749697", "Output calibration", "Directly showing output calTypeFeedback value - 0 uncalibrated, 1 User Calibrated, 2 Factory Calibrated, 3 Invalid Calibration"),
             new UserLevelValidityAttribute(3),
         };
@@ -228,11 +228,11 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         return new DataObjectDecoratorAttributeBase[] 
         {
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigHARTAttribute(CommandNumber: 828),
+            new CommunicationConfigHARTAttribute(828),
             new ConstantHelpLinkAttribute("AIO_CalApplyLowCurrent_1_1.html"),
-            new ConstantU16DefaultAttribute(defaultValue: 33138),
-            new ConstantEDDEnumeratedListAttribute(enumType: typeof(NoYes_ENUM16)),
-            new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
+            new ConstantU16DefaultAttribute(33138),
+            new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
+            new ConstraintAttribute(typeof(EDDEnumValidationRule)),
             new ConstantLabelAttribute("DeviceModelResources", "IsInputConnectedLowSource", "7c36012a-1bf3-b4cf-e26d-d9c4e3dcc209", "Low source connected?", "no description available"),
             new UserLevelValidityAttribute(1),
         };
@@ -247,12 +247,12 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // higher than the 1 to 2 of the simulation entries.
         return new DataObjectDecoratorAttributeBase[] 
         {
-            new CommunicationConfigHARTAttribute(CommandNumber: 2752),
+            new CommunicationConfigHARTAttribute(2752),
             new ConstantHelpLinkAttribute("AIO_StartCalibrationSequence_1_1.html"),
-            new ConstantU16DefaultAttribute(defaultValue: 33138),
-            new ConstantEDDEnumeratedListAttribute(enumType: typeof(NoYes_ENUM16)),
-            new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-            new DependencyAttribute(ctype: typeof(AIO_StartCalibrationSequence_1_GlobalDep)),
+            new ConstantU16DefaultAttribute(33138),
+            new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
+            new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+            new DependencyAttribute(typeof(AIO_StartCalibrationSequence_1_GlobalDep)),
             new ConstantLabelAttribute("DeviceModelResources", "StartCalibrationSequence", "5a14331f-9168-f535-47e6-e1e2bae8e6bc", "Start calibration sequence", "no description available"),
             new UserLevelAttribute(1, 5),
         };
@@ -267,12 +267,12 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         // locking state triggers re-evaluation of its dependency.
         return new DataObjectDecoratorAttributeBase[] 
         {
-            new CommunicationConfigHARTAttribute(CommandNumber: 2761),
+            new CommunicationConfigHARTAttribute(2761),
             new ConstantHelpLinkAttribute("AIO_EnterSimValue_1_1.html"),
-            new ConstantU16DefaultAttribute(defaultValue: 33138),
-            new ConstantEDDEnumeratedListAttribute(enumType: typeof(NoYes_ENUM16)),
-            new ConstraintAttribute(constraintType: typeof(EDDEnumValidationRule)),
-            new DependencyAttribute(ctype: typeof(AIO_EnterSimValue_1_GlobalDep), requestTriggerParameters: new String[]{"STD_LockingState_1",}),
+            new ConstantU16DefaultAttribute(33138),
+            new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
+            new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+            new DependencyAttribute(typeof(AIO_EnterSimValue_1_GlobalDep), new String[]{"STD_LockingState_1",}),
             new ConstantLabelAttribute("DeviceModelResources", "EnterCalSimulateValue", "f3f6b6a3-dfe4-7ed4-f7d5-ef555f7c5e84", "Enter calibration simulation value", "no description available"),
             new UserLevelAttribute(1, 2),
         };

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
   			return new DataObjectDecoratorAttributeBase[]
    			{
-  				new DeviceReadableWritableAttribute(readable:true, writable:false),
+  				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(0x0b29, 0x07, true),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(0x07cd), 
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
   			return new DataObjectDecoratorAttributeBase[]
    			{
-  				new DeviceReadableWritableAttribute(readable:true, writable:false),
+  				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(0x0b37, 0x07, true),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HD_ValueDensity_8_1.html"),
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
   			return new DataObjectDecoratorAttributeBase[]
    			{
-  				new DeviceReadableWritableAttribute(readable:true, writable:false),
+  				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(0x0b34, 0x07),
 				new ConstantHelpLinkAttribute("HD_DeviceStatus_8_1.html"),
 				new ConstantU16DefaultAttribute(0x0736), 
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
   			return new DataObjectDecoratorAttributeBase[]
    			{
-  				new DeviceReadableWritableAttribute(readable:true, writable:false),
+  				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(0x0b23, 0x07, true),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HD_ValueTV_8_1.html"),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
   			return new DataObjectDecoratorAttributeBase[]
    			{
-  				new DeviceReadableWritableAttribute(readable:true, writable:false),
+  				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(0x0b36, 0x07, true),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HD_ValuePressure_8_1.html"),
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
   			return new DataObjectDecoratorAttributeBase[]
    			{
-  				new DeviceReadableWritableAttribute(readable:true, writable:false),
+  				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(0x0adf, 0x07),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HD_NMTCustodyMode_8_1.html"),
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
   			return new DataObjectDecoratorAttributeBase[]
    			{
-  				new DeviceReadableWritableAttribute(readable:true, writable:false),
+  				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(0x0b26, 0x07, true),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("HD_ValuePVpercent_8_1.html"),
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
   			return new DataObjectDecoratorAttributeBase[]
    			{
-  				new DeviceReadableWritableAttribute(readable:true, writable:false),
+  				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(0x066f, 0x07),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantStringDefaultAttribute("                      "), 

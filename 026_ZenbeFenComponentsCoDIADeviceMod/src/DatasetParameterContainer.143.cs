@@ -30,10 +30,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[] {
 			new DeviceReadableWritableAttribute(true, false),
 			new NotPrintableAttribute(),
-			new CommunicationConfigHARTAttribute(cmdNumber: 185, iOMCMDOnly: true),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
+			new CommunicationConfigHARTAttribute(185, true),
+			new ConstantHelpLinkAttribute(""),
 			new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "705b615b-ab71-5239-696f-6b813a5f463b",  "%", "UNIT"),
-			new ConstraintAttribute(constraintRule: typeof(U8MinMaxRule)),
+			new ConstraintAttribute(typeof(U8MinMaxRule)),
 			new ConstantLabelAttribute("DeviceModelResources", "StackPercentageUsed", "6635b5c2-fce6-c0ae-aaca-f3e5bea4b9e5", "Stack % used", "IOModule Stack Percentage Used"),
 			new UserLevelValidityAttribute(4) };
         }
@@ -45,11 +45,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // stay in step; if the size shrinks below the default length, the default itself fails
             // validation.
             return new DataObjectDecoratorAttributeBase[] {
-			new CommunicationConfigHARTAttribute(cmdNumber: 190, byteIndex: 1),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantStringDefaultAttribute(defaultValue: "-----"),
-			new ConstantStringValidationRegexAttribute(defaultValue: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,5}$"),
-			new ConstraintAttribute(constraintRule: typeof(StringRegexValidationMatchRule)),
+			new CommunicationConfigHARTAttribute(190, 1),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantStringDefaultAttribute("-----"),
+			new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,5}$"),
+			new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 			new EDDStringSizeAttribute(5),
 			new DependencyAttribute(typeof(IOM_SlotNumber_2_GlobalDep)),
 			new ConstantLabelAttribute("DeviceModelResources", "SlotNumber", "793e4c3c-a48f-6551-8777-569974051a2c", "Slot number", "no description available"),
@@ -63,9 +63,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // range with no default.
             return new DataObjectDecoratorAttributeBase[] {
 			new DeviceReadableWritableAttribute(true, false),
-			new CommunicationConfigHARTAttribute(cmdNumber: 167, byteIndex: 1, iOMCMDOnly: true),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstraintAttribute(constraintRule: typeof(U16MinMaxRule)),
+			new CommunicationConfigHARTAttribute(167, 1, true),
+			new ConstantHelpLinkAttribute(""),
+			new ConstraintAttribute(typeof(U16MinMaxRule)),
 			new ConstantLabelAttribute("DeviceModelResources", "StatusCode", "793e4c3c-ac81-6580-774d-8a963d12191f", "Status code", "IOM Overall Diagnostic Status Code"),
 			new UserLevelValidityAttribute(3) };
         }
@@ -76,12 +76,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // commands (166 here, 1572 below), use different enum types and have different
             // defaults, so a change to one does not carry over to the other.
             return new DataObjectDecoratorAttributeBase[] {
-			new CommunicationConfigHARTAttribute(cmdNumber: 166, byteIndex: 1),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantU16DefaultAttribute(defaultValue: 592),
+			new CommunicationConfigHARTAttribute(166, 1),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantU16DefaultAttribute(592),
 			new DynamicEDDEnumeratedListAttribute(typeof(ModuleType_ENUM16)),
-			new ConstraintAttribute(constraintRule: typeof(EDDEnumValidationRule)),
-			new DependencyAttribute(dependantRule: typeof(IOM_ModuleType_2_GlobalDep), parameterDependencies: new string[] { "LocalUserLevel", "STD_LockingState_1" } ),
+			new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+			new DependencyAttribute(typeof(IOM_ModuleType_2_GlobalDep), new string[] { "LocalUserLevel", "STD_LockingState_1" } ),
 			new ConstantLabelAttribute("DeviceModelResources", "IOModuleType", "793e4c32-876d-5a6a-7c77-7778628c8a1f", "Module type", "no description available"),
 			new ConstantHelpAttribute("DeviceModelResources", "ModuleTypeIO_TT", "93554056-ae83-7960-6c7b-7b7853668378", "Shows the type of the IO module.", "no description available"),
 			new UserLevelAttribute(3, 5) };
@@ -93,11 +93,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
 			new DeviceReadableWritableAttribute(true, false),
-			new CommunicationConfigHARTAttribute(cmdNumber: 172, byteIndex: 1),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantStringDefaultAttribute(defaultValue: "                    "),
-			new ConstantStringValidationRegexAttribute(defaultValue: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
-			new ConstraintAttribute(constraintRule: typeof(StringRegexValidationMatchRule)),
+			new CommunicationConfigHARTAttribute(172, 1),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantStringDefaultAttribute("                    "),
+			new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
+			new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 			new EDDStringSizeAttribute(20),
 			new ConstantLabelAttribute("DeviceModelResources", "ModuleSoftwareVersion", "5ac3a5ce-0808-c7b6-d0ad-9de9c8fce311", "IOM-SW Version", "The local software version string from the IO module"),
 			new UserLevelValidityAttribute(3) };
@@ -111,11 +111,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[] {
 			new NotPersistentAttribute(),
 			new DeviceReadableWritableAttribute(true, false),
-			new CommunicationConfigHARTAttribute(cmdNumber: 171, byteIndex: 1, iOMCMDOnly: true),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantStringDefaultAttribute(defaultValue: "-"),
-			new ConstantStringValidationRegexAttribute(defaultValue: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,18}$"),
-			new ConstraintAttribute(constraintRule: typeof(StringRegexValidationMatchRule)),
+			new CommunicationConfigHARTAttribute(171, 1, true),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantStringDefaultAttribute("-"),
+			new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,18}$"),
+			new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 			new EDDStringSizeAttribute(18),
 			new ConstantLabelAttribute("DeviceModelResources", "OperatingTime", "793e4c38-a885-5947-6451-89943d758f84", "Operating time", "IOM up-time in ms"),
 			new UserLevelValidityAttribute(3) };
@@ -128,12 +128,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // checks the value against that list; the help link is the only non-empty one in this
             // container.
             return new DataObjectDecoratorAttributeBase[] {
-			new CommunicationConfigHARTAttribute(cmdNumber: 1572, byteIndex: 1),
-			new ConstantHelpLinkAttribute(defaultValue: "IOM_TGDeviceIOMType_2_1.html"),
-			new ConstantU16DefaultAttribute(defaultValue: 32989),
+			new CommunicationConfigHARTAttribute(1572, 1),
+			new ConstantHelpLinkAttribute("IOM_TGDeviceIOMType_2_1.html"),
+			new ConstantU16DefaultAttribute(32989),
 			new DynamicEDDEnumeratedListAttribute(typeof(IOMType_ENUM16)),
-			new ConstraintAttribute(constraintRule: typeof(EDDEnumValidationRule)),
-			new DependencyAttribute(dependantRule: typeof(IOM_TGDeviceIOMType_2_GlobalDep), parameterDependencies: new string[] { "LocalUserLevel", "STD_LockingState_1" } ),
+			new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+			new DependencyAttribute(typeof(IOM_TGDeviceIOMType_2_GlobalDep), new string[] { "LocalUserLevel", "STD_LockingState_1" } ),
 			new ConstantLabelAttribute("DeviceModelResources", "IOModuleType", "bbd9d6be-9d7f-243d-304a-69975c7d6a6e", "Module type", "Factory Specified IOM for Slot A"),
 			new ConstantHelpAttribute("DeviceModelResources", "TGDeviceIOMType_TT", "b0bcb7c5-1aac-a383-a350-74985f53735b", "Shows the type of installed IO module.", "Factory Specified IOM for Slot A"),
 			new UserLevelAttribute(1, 4) };
@@ -149,11 +149,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			new NotPersistentAttribute(),
 			new DeviceReadableWritableAttribute(true, false),
 			new NotPrintableAttribute(),
-			new CommunicationConfigHARTAttribute(cmdNumber: 173, byteIndex: 1),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantStringDefaultAttribute(defaultValue: "                    "),
-			new ConstantStringValidationRegexAttribute(defaultValue: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
-			new ConstraintAttribute(constraintRule: typeof(StringRegexValidationMatchRule)),
+			new CommunicationConfigHARTAttribute(173, 1),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantStringDefaultAttribute("                    "),
+			new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
+			new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 			new EDDStringSizeAttribute(20),
 			new ConstantLabelAttribute("DeviceModelResources", "ModuleSoftwareDate", "e5c4c5be-10e4-5da6-b1bd-799a757f699b", "IOM-SW Date", "The local software version date string from the IO module"),
 			new UserLevelValidityAttribute(5) };
@@ -168,11 +168,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			new NotPersistentAttribute(),
 			new DeviceReadableWritableAttribute(true, false),
 			new NotPrintableAttribute(),
-			new CommunicationConfigHARTAttribute(cmdNumber: 175, byteIndex: 1),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantStringDefaultAttribute(defaultValue: "                "),
-			new ConstantStringValidationRegexAttribute(defaultValue: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
-			new ConstraintAttribute(constraintRule: typeof(StringRegexValidationMatchRule)),
+			new CommunicationConfigHARTAttribute(175, 1),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantStringDefaultAttribute("                "),
+			new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
+			new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 			new EDDStringSizeAttribute(16),
 			new ConstantLabelAttribute("DeviceModelResources", "ModuleSoftwareMachine", "e4acbdb2-1501-b6bd-b468-d5d5e0e7f9fd", "IOM-SW Build PC", "The local software version build machine string from the IO module"),
 			new UserLevelValidityAttribute(5) };
@@ -186,10 +186,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[] {
 			new DeviceReadableWritableAttribute(true, false),
 			new NotPrintableAttribute(),
-			new CommunicationConfigHARTAttribute(cmdNumber: 187, byteIndex: 1, iOMCMDOnly: true),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantU16DefaultAttribute(defaultValue: 65535),
-			new ConstraintAttribute(constraintRule: typeof(U16MinMaxRule)),
+			new CommunicationConfigHARTAttribute(187, 1, true),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantU16DefaultAttribute(65535),
+			new ConstraintAttribute(typeof(U16MinMaxRule)),
 			new ConstantLabelAttribute("DeviceModelResources", "CurrentPMCRC", "b79c827e-7b7f-1945-334e-8da36c76977e", "Current PM CRC", "Last cyclically calculated Program Memory CRC for the IOM"),
 			new UserLevelValidityAttribute(4) };
 
@@ -203,11 +203,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // editor.
             return new DataObjectDecoratorAttributeBase[] {
 			new DeviceReadableWritableAttribute(true, false),
-			new CommunicationConfigHARTAttribute(cmdNumber: 127, byteIndex: 1, iOMCMDOnly: true),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantEDDEditDisplayFormatAttribute(defaultValue: "6.4f"),
+			new CommunicationConfigHARTAttribute(127, 1, true),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 			new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "7659283d-a93c-4c3a-e6fe-07260c1f2f3d",  "V", "UNIT"),
-			new ConstraintAttribute(constraintRule: typeof(FloatMinMaxRule), minDelta: 0.00001F),
+			new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 			new ConstantLabelAttribute("DeviceModelResources", "Diagnostic5V", "f7d88574-8e7f-1945-3443-70876a8097a1", "Diagnostic 5 V reference value", "no description available"),
 			new UserLevelValidityAttribute(3) };
         }
@@ -220,10 +220,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[] {
 			new DeviceReadableWritableAttribute(true, false),
 			new NotPrintableAttribute(),
-			new CommunicationConfigHARTAttribute(cmdNumber: 186, byteIndex: 1, iOMCMDOnly: true),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantU16DefaultAttribute(defaultValue: 65535),
-			new ConstraintAttribute(constraintRule: typeof(U16MinMaxRule)),
+			new CommunicationConfigHARTAttribute(186, 1, true),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantU16DefaultAttribute(65535),
+			new ConstraintAttribute(typeof(U16MinMaxRule)),
 			new ConstantLabelAttribute("DeviceModelResources", "PMCRC", "795c3a2c-8a63-e6e5-efe5-f202e6e514eb", "Program memory CRC", "Program Memory CRC for the IOM"),
 			new UserLevelValidityAttribute(4) };
 
@@ -236,11 +236,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // voltages use consecutive commands 126, 127 and 128.
             return new DataObjectDecoratorAttributeBase[] {
 			new DeviceReadableWritableAttribute(true, false),
-			new CommunicationConfigHARTAttribute(cmdNumber: 126, byteIndex: 1, iOMCMDOnly: true),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantEDDEditDisplayFormatAttribute(defaultValue: "6.4f"),
+			new CommunicationConfigHARTAttribute(126, 1, true),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 			new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "7659251b-a069-1f43-3dfe-07260c1f2f3d",  "V", "UNIT"),
-			new ConstraintAttribute(constraintRule: typeof(FloatMinMaxRule), minDelta: 0.00001F),
+			new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 			new ConstantLabelAttribute("DeviceModelResources", "Diagnostic24V", "03deb34d-a0cc-4618-4f1e-7881637f93a0", "Diagnostic 24 V reference value", "no description available"),
 			new UserLevelValidityAttribute(3) };
         }
@@ -252,11 +252,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // identifier string.
             return new DataObjectDecoratorAttributeBase[] {
 			new DeviceReadableWritableAttribute(true, false),
-			new CommunicationConfigHARTAttribute(cmdNumber: 128, byteIndex: 1, iOMCMDOnly: true),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantEDDEditDisplayFormatAttribute(defaultValue: "6.4f"),
+			new CommunicationConfigHARTAttribute(128, 1, true),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 			new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "7659263d-7d69-1f43-3dfe-07260c1f2f3d",  "V", "UNIT"),
-			new ConstraintAttribute(constraintRule: typeof(FloatMinMaxRule), minDelta: 0.00001F),
+			new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 			new ConstantLabelAttribute("DeviceModelResources", "Diagnostic3V3", "03deb34f-e486-4618-4f1e-7881637f93a0", "Diagnostic 3.3 Volt reference value", "no description available"),
 			new UserLevelValidityAttribute(3) };
         }
@@ -270,11 +270,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			new NotPersistentAttribute(),
 			new DeviceReadableWritableAttribute(true, false),
 			new NotPrintableAttribute(),
-			new CommunicationConfigHARTAttribute(cmdNumber: 174, byteIndex: 1),
-			new ConstantHelpLinkAttribute(defaultValue: ""),
-			new ConstantStringDefaultAttribute(defaultValue: "                "),
-			new ConstantStringValidationRegexAttribute(defaultValue: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
-			new ConstraintAttribute(constraintRule: typeof(StringRegexValidationMatchRule)),
+			new CommunicationConfigHARTAttribute(174, 1),
+			new ConstantHelpLinkAttribute(""),
+			new ConstantStringDefaultAttribute("                "),
+			new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
+			new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 			new EDDStringSizeAttribute(16),
 			new ConstantLabelAttribute("DeviceModelResources", "ModuleSoftwareUser", "e5d5d7af-1de4-6eb8-a2ca-799a757f699b", "IOM-SW Builder", "The local software version builder string from the IO module"),
 			new UserLevelValidityAttribute(5) };

@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			// Depends only on the instance selector. It lists no other parameter because the other
 			// fields depend on this one.
-			_MDI_ModuleAvailable_7DecoratorAttributes[6] = new Dependency(typeof(MDI_ModuleAvailable_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance");
+			_MDI_ModuleAvailable_7DecoratorAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleAvailable_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance");
 			
 			
 			// Per the label's own description, this flag is used in many visibility conditions.
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			
 			// The trailing name ties this field to the slot-6 availability flag, and the string
 			// must match that member name exactly.
-			_MDI_ModuleBootloaderRevision_7DecoratorAttributes[6] = new Dependency(typeof(MDI_ModuleBootloaderRevision_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_7");
+			_MDI_ModuleBootloaderRevision_7DecoratorAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_7");
 			
 			
 			
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			
 			_MDI_ModuleFirmwareRevision_7DecoratorAttributes[5] = new Constraint(typeof(U32MinMaxRule));
 			
-			_MDI_ModuleFirmwareRevision_7DecoratorAttributes[6] = new Dependency(typeof(MDI_ModuleFirmwareRevision_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_7");
+			_MDI_ModuleFirmwareRevision_7DecoratorAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_7");
 			
 			
 			
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			
 			_MDI_ModuleFirmwareBuildNumber_7DecoratorAttributes[5] = new Constraint(typeof(U16MinMaxRule));
 			
-			_MDI_ModuleFirmwareBuildNumber_7DecoratorAttributes[6] = new Dependency(typeof(MDI_ModuleFirmwareBuildNumber_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_7");
+			_MDI_ModuleFirmwareBuildNumber_7DecoratorAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_7");
 			
 			
 			
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			
 			// Also depends on STD_LockingState_1, unlike the numeric fields, so the locking state
 			// takes part in this field's rules.
-			_MDI_ModuleName_7DecoratorAttributes[8] = new Dependency(typeof(MDI_ModuleName_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_7", "STD_LockingState_1");
+			_MDI_ModuleName_7DecoratorAttributes[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleName_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_7", "STD_LockingState_1");
 			
 			
 			_MDI_ModuleName_7DecoratorAttributes[9] = new ConstantLabel("DeviceModelResources", "ModuleName", "7943502b-a384-6072-6c59-73914804221f", "Module name", "no description available");
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			_MDI_ModuleHardwareRevision_7DecoratorAttributes[6] = new Constraint(typeof(StringRegexValidationMatchRule));
 			_MDI_ModuleHardwareRevision_7DecoratorAttributes[7] = new EDDStringSize(16);
 			
-			_MDI_ModuleHardwareRevision_7DecoratorAttributes[8] = new Dependency(typeof(MDI_ModuleHardwareRevision_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_7", "STD_LockingState_1");
+			_MDI_ModuleHardwareRevision_7DecoratorAttributes[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleHardwareRevision_7_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_7", "STD_LockingState_1");
 			
 			
 			_MDI_ModuleHardwareRevision_7DecoratorAttributes[9] = new ConstantLabel("DeviceModelResources", "HardwareRevision", "f2dfc7ba-e7f7-c6c1-dfea-ea06a5aaf466", "Hardware revision", "no description available");
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			_MDI_ModuleSerialNumber_8DecoratorAttributes[6] = new Constraint(typeof(StringRegexValidationMatchRule));
 			_MDI_ModuleSerialNumber_8DecoratorAttributes[7] = new EDDStringSize(16);
 			
-			_MDI_ModuleSerialNumber_8DecoratorAttributes[8] = new Dependency(typeof(MDI_ModuleSerialNumber_8_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_8", "STD_LockingState_1");
+			_MDI_ModuleSerialNumber_8DecoratorAttributes[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleSerialNumber_8_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_8", "STD_LockingState_1");
 			
 			
 			_MDI_ModuleSerialNumber_8DecoratorAttributes[9] = new ConstantLabel("DeviceModelResources", "SerialNumber", "e7c6b4c0-04e7-c278-6643-71774d7a9084", "Serial number", "no description available");
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			_MDI_ModuleAvailable_8DecoratorAttributes[4] = new ConstantU8Default(1);
 			_MDI_ModuleAvailable_8DecoratorAttributes[5] = new Constraint(typeof(U8MinMaxRule));
 
-			_MDI_ModuleAvailable_8DecoratorAttributes[6] = new Dependency(typeof(MDI_ModuleAvailable_8_GlobalDep), "$.Parameters.ModuleInfo_ActInstance");
+			_MDI_ModuleAvailable_8DecoratorAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleAvailable_8_GlobalDep), "$.Parameters.ModuleInfo_ActInstance");
 			
 			
 			// The same operator-level rule as for slot 6 applies: the slot-7 dependent fields rely
@@ -356,7 +356,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			_MDI_ModuleBootloaderRevision_8DecoratorAttributes[5] = new Constraint(typeof(U32MinMaxRule));
 			
 			// Tied to the slot-7 availability flag, so it must not refer to the slot-6 flag.
-			_MDI_ModuleBootloaderRevision_8DecoratorAttributes[6] = new Dependency(typeof(MDI_ModuleBootloaderRevision_8_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_8");
+			_MDI_ModuleBootloaderRevision_8DecoratorAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_8_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_8");
 			
 			
 			
@@ -390,7 +390,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			
 			_MDI_ModuleFirmwareRevision_8DecoratorAttributes[5] = new Constraint(typeof(U32MinMaxRule));
 			
-			_MDI_ModuleFirmwareRevision_8DecoratorAttributes[6] = new Dependency(typeof(MDI_ModuleFirmwareRevision_8_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_8");
+			_MDI_ModuleFirmwareRevision_8DecoratorAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_8_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_8");
 			
 			
 			
@@ -423,7 +423,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			
 			_MDI_ModuleFirmwareBuildNumber_8DecoratorAttributes[5] = new Constraint(typeof(U16MinMaxRule));
 			
-			_MDI_ModuleFirmwareBuildNumber_8DecoratorAttributes[6] = new Dependency(typeof(MDI_ModuleFirmwareBuildNumber_8_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_8");
+			_MDI_ModuleFirmwareBuildNumber_8DecoratorAttributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_8_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_8");
 			
 			
 			

@@ -32,14 +32,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2609,
-                            transactionNumber: (byte)2 ),
+                    new CommunicationConfigHARTAttribute((short)2609,
+                            (byte)2 ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantU16DefaultAttribute(32852 ),
                     new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(TIPD_SeqCounterSimulate_3_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "SeqCounterSimulate", id: "fbd4cfc4-16e3-b1c7-dadb-88eed1db9a62", defaultValue: "Simulate sequence counter", defaultHelp: "Parameter used to stop the Sequence Counter from counting"),
+                    new ConstantLabelAttribute("DeviceModelResources", "SeqCounterSimulate", "fbd4cfc4-16e3-b1c7-dadb-88eed1db9a62", "Simulate sequence counter", "Parameter used to stop the Sequence Counter from counting"),
                     new UserLevelAttribute(5)
             };
         }
@@ -54,14 +54,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2611,
-                            transactionNumber: (byte)2,
-                            isDynamicReference: true ),
+                    new CommunicationConfigHARTAttribute((short)2611,
+                            (byte)2,
+                            true ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantRangeAttribute(0, 65535),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
                     new DependencyAttribute(typeof(TIPD_LPKSignature_3_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "LPKSignature", id: "02e35d42-6e64-4933-3e34-628f6a728aa3", defaultValue: "LPK signature", defaultHelp: "Parameter used to set the LPK signature value to be output on the port"),
+                    new ConstantLabelAttribute("DeviceModelResources", "LPKSignature", "02e35d42-6e64-4933-3e34-628f6a728aa3", "LPK signature", "Parameter used to set the LPK signature value to be output on the port"),
                     new UserLevelAttribute(5)
             };
         }
@@ -75,14 +75,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2608,
-                            transactionNumber: (byte)3,
-                            isDynamicReference: true ),
+                    new CommunicationConfigHARTAttribute((short)2608,
+                            (byte)3,
+                            true ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantRangeAttribute((byte)0, (byte)1),
                     new ConstraintAttribute(typeof(U8MinMaxRule)),
                     new DependencyAttribute(typeof(TIPD_HoldUpdate_4_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "HoldUpdate", id: "7f6b2c42-8374-6943-6772-6e75796c162e", defaultValue: "HoldUpdate", defaultHelp: "Parameter to prevent changes to output values for synchonization"),
+                    new ConstantLabelAttribute("DeviceModelResources", "HoldUpdate", "7f6b2c42-8374-6943-6772-6e75796c162e", "HoldUpdate", "Parameter to prevent changes to output values for synchonization"),
                     new UserLevelAttribute(5)
             };
         }
@@ -97,16 +97,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2607,
-                            transactionNumber: (byte)3,
-                            isDynamicReference: true ),
+                    new CommunicationConfigHARTAttribute((short)2607,
+                            (byte)3,
+                            true ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantRangeAttribute(0, 4294967295),
                     new ConstantEDDEditFormatAttribute("#x"),
                     new ConstantEDDDisplayFormatAttribute("#x"),
                     new ConstraintAttribute(typeof(U32MinMaxRule)),
                     new DependencyAttribute(typeof(TIPD_Timestamp_4_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "TimestampX", id: "79405737-a472-625e-8064-78a26104222a", defaultValue: "Timestamp", defaultHelp: "Parameter used to set the timestamp value to be output on the port"),
+                    new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "79405737-a472-625e-8064-78a26104222a", "Timestamp", "Parameter used to set the timestamp value to be output on the port"),
                     new UserLevelAttribute(5)
             };
         }
@@ -121,9 +121,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2606,
-                            transactionNumber: (byte)3,
-                            isDynamicReference: true ),
+                    new CommunicationConfigHARTAttribute((short)2606,
+                            (byte)3,
+                            true ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantU8DefaultAttribute(128 ),
                     new ConstantRangeAttribute((byte)0, (byte)255),
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     new ConstantEDDDisplayFormatAttribute("#x"),
                     new ConstraintAttribute(typeof(U8MinMaxRule)),
                     new DependencyAttribute(typeof(TIPD_Status_4_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "Status", id: "6d805957-b078-fce9-17f6-1a340802e819", defaultValue: "Status", defaultHelp: "Parameter used to set the status value to be output on the port"),
+                    new ConstantLabelAttribute("DeviceModelResources", "Status", "6d805957-b078-fce9-17f6-1a340802e819", "Status", "Parameter used to set the status value to be output on the port"),
                     new UserLevelAttribute(5)
             };
         }
@@ -145,14 +145,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2612,
-                            transactionNumber: (byte)3,
-                            isDynamicReference: true ),
+                    new CommunicationConfigHARTAttribute((short)2612,
+                            (byte)3,
+                            true ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantRangeAttribute(0, 65535),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
                     new DependencyAttribute(typeof(TIPD_SequenceCounter_4_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "SequenceCounter", id: "eec4d5cc-0feb-c190-675a-8095786b8860", defaultValue: "Sequence counter", defaultHelp: "Parameter used to set the Sequence Counter value to be output on the port"),
+                    new ConstantLabelAttribute("DeviceModelResources", "SequenceCounter", "eec4d5cc-0feb-c190-675a-8095786b8860", "Sequence counter", "Parameter used to set the Sequence Counter value to be output on the port"),
                     new UserLevelAttribute(5)
             };
         }
@@ -166,14 +166,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2605,
-                            transactionNumber: (byte)3,
-                            isDynamicReference: true ),
+                    new CommunicationConfigHARTAttribute((short)2605,
+                            (byte)3,
+                            true ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantRangeAttribute(0, 4294967295),
                     new ConstraintAttribute(typeof(U32MinMaxRule)),
                     new DependencyAttribute(typeof(TIPD_Value_4_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "Value", id: "7b786d48-3b05-fcec-0402-1b24f3d61410", defaultValue: "Value", defaultHelp: "Parameter used to set the uint32 value to be output on the port"),
+                    new ConstantLabelAttribute("DeviceModelResources", "Value", "7b786d48-3b05-fcec-0402-1b24f3d61410", "Value", "Parameter used to set the uint32 value to be output on the port"),
                     new UserLevelAttribute(5)
             };
         }
@@ -191,14 +191,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2609,
-                            transactionNumber: (byte)3 ),
+                    new CommunicationConfigHARTAttribute((short)2609,
+                            (byte)3 ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantU16DefaultAttribute(32852 ),
                     new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(TIPD_SeqCounterSimulate_4_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "SeqCounterSimulate", id: "fbd4cfc4-16e3-b1c7-dadb-89eed1db9a62", defaultValue: "Simulate sequence counter", defaultHelp: "Parameter used to stop the Sequence Counter from counting"),
+                    new ConstantLabelAttribute("DeviceModelResources", "SeqCounterSimulate", "fbd4cfc4-16e3-b1c7-dadb-89eed1db9a62", "Simulate sequence counter", "Parameter used to stop the Sequence Counter from counting"),
                     new UserLevelAttribute(5)
             };
         }
@@ -212,14 +212,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2611,
-                            transactionNumber: (byte)3,
-                            isDynamicReference: true ),
+                    new CommunicationConfigHARTAttribute((short)2611,
+                            (byte)3,
+                            true ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantRangeAttribute(0, 65535),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
                     new DependencyAttribute(typeof(TIPD_LPKSignature_4_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "LPKSignature", id: "02e35d42-6f64-4933-3e34-628f6a728aa3", defaultValue: "LPK signature", defaultHelp: "Parameter used to set the LPK signature value to be output on the port"),
+                    new ConstantLabelAttribute("DeviceModelResources", "LPKSignature", "02e35d42-6f64-4933-3e34-628f6a728aa3", "LPK signature", "Parameter used to set the LPK signature value to be output on the port"),
                     new UserLevelAttribute(5)
             };
         }
@@ -233,14 +233,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2608,
-                            transactionNumber: (byte)4,
-                            isDynamicReference: true ),
+                    new CommunicationConfigHARTAttribute((short)2608,
+                            (byte)4,
+                            true ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantRangeAttribute((byte)0, (byte)1),
                     new ConstraintAttribute(typeof(U8MinMaxRule)),
                     new DependencyAttribute(typeof(TIPD_HoldUpdate_5_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "HoldUpdate", id: "7f6b2d42-8374-6943-6772-6e75796c162e", defaultValue: "HoldUpdate", defaultHelp: "Parameter to prevent changes to output values for synchonization"),
+                    new ConstantLabelAttribute("DeviceModelResources", "HoldUpdate", "7f6b2d42-8374-6943-6772-6e75796c162e", "HoldUpdate", "Parameter to prevent changes to output values for synchonization"),
                     new UserLevelAttribute(5)
             };
         }
@@ -254,16 +254,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2607,
-                            transactionNumber: (byte)4,
-                            isDynamicReference: true ),
+                    new CommunicationConfigHARTAttribute((short)2607,
+                            (byte)4,
+                            true ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantRangeAttribute(0, 4294967295),
                     new ConstantEDDEditFormatAttribute("#x"),
                     new ConstantEDDDisplayFormatAttribute("#x"),
                     new ConstraintAttribute(typeof(U32MinMaxRule)),
                     new DependencyAttribute(typeof(TIPD_Timestamp_5_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "TimestampX", id: "79415737-a472-625e-8064-78a26104222a", defaultValue: "Timestamp", defaultHelp: "Parameter used to set the timestamp value to be output on the port"),
+                    new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "79415737-a472-625e-8064-78a26104222a", "Timestamp", "Parameter used to set the timestamp value to be output on the port"),
                     new UserLevelAttribute(5)
             };
         }
@@ -277,9 +277,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2606,
-                            transactionNumber: (byte)4,
-                            isDynamicReference: true ),
+                    new CommunicationConfigHARTAttribute((short)2606,
+                            (byte)4,
+                            true ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantU8DefaultAttribute(128 ),
                     new ConstantRangeAttribute((byte)0, (byte)255),
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     new ConstantEDDDisplayFormatAttribute("#x"),
                     new ConstraintAttribute(typeof(U8MinMaxRule)),
                     new DependencyAttribute(typeof(TIPD_Status_5_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "Status", id: "6d805957-b078-fce9-17f6-1a340802e919", defaultValue: "Status", defaultHelp: "Parameter used to set the status value to be output on the port"),
+                    new ConstantLabelAttribute("DeviceModelResources", "Status", "6d805957-b078-fce9-17f6-1a340802e919", "Status", "Parameter used to set the status value to be output on the port"),
                     new UserLevelAttribute(5)
             };
         }
@@ -301,14 +301,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 {
                     new NotPrintableAttribute(),
-                    new CommunicationConfigHARTAttribute(commandNumber: (short)2612,
-                            transactionNumber: (byte)4,
-                            isDynamicReference: true ),
+                    new CommunicationConfigHARTAttribute((short)2612,
+                            (byte)4,
+                            true ),
                     new ConstantHelpLinkAttribute("" ),
                     new ConstantRangeAttribute(0, 65535),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
                     new DependencyAttribute(typeof(TIPD_SequenceCounter_5_GlobalDep), "$.Parameters.TestIP_Digital_ActInstance"),
-                    new ConstantLabelAttribute(resourceContainerName: "DeviceModelResources", propertyName: "SequenceCounter", id: "eec4d5cc-0feb-c191-675a-8095786b8860", defaultValue: "Sequence counter", defaultHelp: "Parameter used to set the Sequence Counter value to be output on the port"),
+                    new ConstantLabelAttribute("DeviceModelResources", "SequenceCounter", "eec4d5cc-0feb-c191-675a-8095786b8860", "Sequence counter", "Parameter used to set the Sequence Counter value to be output on the port"),
                     new UserLevelAttribute(5)
             };
         }

@@ -27,53 +27,53 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/850/*VariableCommandNumber_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/850/*VariableCommandNumber_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for FloatTransient
                 new DynamicFloatDefaultAttribute(
-                    DefaultValue: /*DefaultSetting_START*/0/*DefaultSetting_END*/
+                    /*DefaultSetting_START*/0/*DefaultSetting_END*/
                 ),
                 new DynamicRangeAttribute(
-                    MinRange: /*MinRangeSetting_START*/-3e+38f/*MinRangeSetting_END*/,
-                    MaxRange: /*MaxRangeSetting_START*/3e+38f/*MaxRangeSetting_END*/
+                    /*MinRangeSetting_START*/-3e+38f/*MinRangeSetting_END*/,
+                    /*MaxRangeSetting_START*/3e+38f/*MaxRangeSetting_END*/
                 ),
 #endregion
 #region Attributes for EDD
                 new ConstantEDDEditDisplayFormatAttribute(
-                    DefaultFormat: /*DisplayFormatParameter_START*/"6.4f"/*DisplayFormatParameter_END*/
+                    /*DisplayFormatParameter_START*/"6.4f"/*DisplayFormatParameter_END*/
             ),
 #endregion
 #region Attributes for RulesAndDependency
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(FloatMinMaxRule)/*ValidationRuleParameter_END*/,
-                    delta: /*RuleDeltaValue_START*/0.00001f/*RuleDeltaValue_END*/
+                    /*ValidationRuleParameter_START*/typeof(FloatMinMaxRule)/*ValidationRuleParameter_END*/,
+                    /*RuleDeltaValue_START*/0.00001f/*RuleDeltaValue_END*/
                 ),
                 new DynamicUnitAttribute(
-                    stringTableID: "DeviceModelResources",
-                    UnitNameVariableName: "_unit",
-                    resourceName: /*UnitResourceName_START*/@"2d232526-8046-0705-19f4-d61e131e253d"/*UnitResourceName_END*/,
-                    UnitNameStringIndex: /*UnitNameStringIndexNr_START*/@"unit"/*UnitNameStringIndexNr_END*/),
+                    "DeviceModelResources",
+                    "_unit",
+                    /*UnitResourceName_START*/@"2d232526-8046-0705-19f4-d61e131e253d"/*UnitResourceName_END*/,
+                    /*UnitNameStringIndexNr_START*/@"unit"/*UnitNameStringIndexNr_END*/),
                 new DependencyAttribute(
-                    dependencyProviderType:/*GlobalDependencyProviderType_START*/typeof(TIPE_ValueInv_1_GlobalDep)/*GlobalDependencyProviderType_END*/,
-                    parameterCanonicalNames: /*UsedParameters_START*/new [] {"TIPE_Unit_1"}/*UsedParameters_END*/
+                    /*GlobalDependencyProviderType_START*/typeof(TIPE_ValueInv_1_GlobalDep)/*GlobalDependencyProviderType_END*/,
+                    /*UsedParameters_START*/new [] {"TIPE_Unit_1"}/*UsedParameters_END*/
                 ),
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"ValueInv"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"4b6b4e44-a77b-6236-7278-1b24dd112b19"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"Value (Inv)"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"ValueInv"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"4b6b4e44-a77b-6236-7278-1b24dd112b19"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"Value (Inv)"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -92,46 +92,46 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/555/*VariableCommandNumber_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/555/*VariableCommandNumber_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for EnumeratedTransient
                 new ConstantU8DefaultAttribute(
-                    DefaultValue: /*DefaultSetting_START*/0x80/*DefaultSetting_END*/
+                    /*DefaultSetting_START*/0x80/*DefaultSetting_END*/
                 ),
                 new ConstantRangeAttribute(
-                    MinRange: /*MinRangeSetting_START*/0x00/*MinRangeSetting_END*/,
-                    MaxRange: /*MaxRangeSetting_START*/0xff/*MaxRangeSetting_END*/
+                    /*MinRangeSetting_START*/0x00/*MinRangeSetting_END*/,
+                    /*MaxRangeSetting_START*/0xff/*MaxRangeSetting_END*/
                 ),
 #endregion
 #region Attributes for EDD
                 new ConstantEDDEditFormatAttribute(
-                    DefaultFormat: /*StatusEditDisplayFormatParameter_START*/@"#x"/*StatusEditDisplayFormatParameter_END*/
+                    /*StatusEditDisplayFormatParameter_START*/@"#x"/*StatusEditDisplayFormatParameter_END*/
                 ),
                 new ConstantEDDDisplayFormatAttribute(
-                    DefaultFormat: /*StatusDisplayFormatParameter_START*/@"#x"/*StatusDisplayFormatParameter_END*/
+                    /*StatusDisplayFormatParameter_START*/@"#x"/*StatusDisplayFormatParameter_END*/
                 ),
 #endregion
 #region Attributes for RulesAndDependency
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(U8MinMaxRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(U8MinMaxRule)/*ValidationRuleParameter_END*/
                 ),
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"Status"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"6d805957-b079-fce9-17f6-1a340802e519"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"Status"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"Parameter used to set the status value to be output on the port"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"Status"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"6d805957-b079-fce9-17f6-1a340802e519"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"Status"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"Parameter used to set the status value to be output on the port"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -152,47 +152,47 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/557/*VariableCommandNumber_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/557/*VariableCommandNumber_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for Enumerated
                 new ConstantU16DefaultAttribute(
-                    DefaultValue: /*DefaultSetting_START*/1997/*DefaultSetting_END*/
+                    /*DefaultSetting_START*/1997/*DefaultSetting_END*/
                 ),
                 new DynamicEDDEnumeratedListAttribute(
-                    localEnumerationType: /*ENUMReference_START*/typeof(UnitsIndex_ENUM16)/*ENUMReference_END*/
+                    /*ENUMReference_START*/typeof(UnitsIndex_ENUM16)/*ENUMReference_END*/
                 ),
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(EDDEnumValidationRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(EDDEnumValidationRule)/*ValidationRuleParameter_END*/
                     ),
                 new DependencyAttribute(
-                    dependencyProviderType:/*GlobalDependencyProviderType_START*/typeof(TIPE_Unit_1_GlobalDep)/*GlobalDependencyProviderType_END*/,
-                    userLevelPlaceholder: /*UserLevelConstantName_START*/@"LocalUserLevel"/*UserLevelConstantName_END*/
+                    /*GlobalDependencyProviderType_START*/typeof(TIPE_Unit_1_GlobalDep)/*GlobalDependencyProviderType_END*/,
+                    /*UserLevelConstantName_START*/@"LocalUserLevel"/*UserLevelConstantName_END*/
                 ),
                 new RefreshParametersAttribute(
                     /*DependentParameters_START*/new [] {"TIPE_Value_1","TIPE_Value_2","TIPE_Value_3","TIPE_Value_4","TIPE_Value_5","TIPE_Value_6","TIPE_Value_7","TIPE_Value_8","TIPE_ValueInv_1","TIPE_ValueInv_2","TIPE_ValueInv_3","TIPE_ValueInv_4","TIPE_ValueInv_5","TIPE_ValueInv_6","TIPE_ValueInv_7","TIPE_ValueInv_8"}/*DependentParameters_END*/
                 ),
                 new DependencyAttribute(
-                    dependencyProviderType:/*GlobalDependencyProviderType_START*/typeof(TIPE_Unit_1_OfflineUnitDep)/*GlobalDependencyProviderType_END*/,
-                    variablePlaceholders:/*UsedVariablePlaceholders_START*/Placeholder.Local0/*UsedVariablePlaceholders_END*/,
-                    parameterCanonicalNames: /*UsedParameters_START*/new [] {"TIPE_Unit_1_Local","TIPE_Value_1","TIPE_Value_2","TIPE_Value_3","TIPE_Value_4","TIPE_Value_5","TIPE_Value_6","TIPE_Value_7","TIPE_Value_8","TIPE_ValueInv_1","TIPE_ValueInv_2","TIPE_ValueInv_3","TIPE_ValueInv_4","TIPE_ValueInv_5","TIPE_ValueInv_6","TIPE_ValueInv_7","TIPE_ValueInv_8"}/*UsedParameters_END*/
+                    /*GlobalDependencyProviderType_START*/typeof(TIPE_Unit_1_OfflineUnitDep)/*GlobalDependencyProviderType_END*/,
+                    /*UsedVariablePlaceholders_START*/Placeholder.Local0/*UsedVariablePlaceholders_END*/,
+                    /*UsedParameters_START*/new [] {"TIPE_Unit_1_Local","TIPE_Value_1","TIPE_Value_2","TIPE_Value_3","TIPE_Value_4","TIPE_Value_5","TIPE_Value_6","TIPE_Value_7","TIPE_Value_8","TIPE_ValueInv_1","TIPE_ValueInv_2","TIPE_ValueInv_3","TIPE_ValueInv_4","TIPE_ValueInv_5","TIPE_ValueInv_6","TIPE_ValueInv_7","TIPE_ValueInv_8"}/*UsedParameters_END*/
                 ),
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"Unit"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"8380f7e2-3b06-fceb-11fe-1a1ec5020a28"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"Unit"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"Unit"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"8380f7e2-3b06-fceb-11fe-1a1ec5020a28"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"Unit"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -212,20 +212,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             {
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for Enumerated
                 new ConstantU16DefaultAttribute(
-                    DefaultValue: /*DefaultSetting_START*/1997/*DefaultSetting_END*/
+                    /*DefaultSetting_START*/1997/*DefaultSetting_END*/
                 ),
                 new DynamicEDDEnumeratedListAttribute(
-                    localEnumerationType: /*ENUMReference_START*/typeof(UnitsIndex_ENUM16)/*ENUMReference_END*/
+                    /*ENUMReference_START*/typeof(UnitsIndex_ENUM16)/*ENUMReference_END*/
                 ),
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(EDDEnumValidationRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(EDDEnumValidationRule)/*ValidationRuleParameter_END*/
                     ),
 #endregion
             };
@@ -243,35 +243,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/840/*VariableCommandNumber_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/840/*VariableCommandNumber_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for TimeValueTransient
                 new ConstantRangeAttribute(
-                    MinRange: /*MinRangeSetting_START*/uint.MinValue/*MinRangeSetting_END*/,
-                    MaxRange: /*MaxRangeSetting_START*/uint.MaxValue/*MaxRangeSetting_END*/
+                    /*MinRangeSetting_START*/uint.MinValue/*MinRangeSetting_END*/,
+                    /*MaxRangeSetting_START*/uint.MaxValue/*MaxRangeSetting_END*/
                 ),
 #endregion
 #region Attributes for RulesAndDependency
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(U32MinMaxRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(U32MinMaxRule)/*ValidationRuleParameter_END*/
                 ),
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"RealTimeClockTimestamp"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"fadcc8be-eea0-c9a0-e0cc-dfd4d77d7f70"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"RTC timestamp"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"RealTimeClockTimestamp"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"fadcc8be-eea0-c9a0-e0cc-dfd4d77d7f70"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"RTC timestamp"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -291,40 +291,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/562/*VariableCommandNumber_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/562/*VariableCommandNumber_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for Enumerated
                 new ConstantU16DefaultAttribute(
-                    DefaultValue: /*DefaultSetting_START*/32852/*DefaultSetting_END*/
+                    /*DefaultSetting_START*/32852/*DefaultSetting_END*/
                 ),
                 new ConstantEDDEnumeratedListAttribute(
-                    localEnumerationType: /*ENUMReference_START*/typeof(EnableDisable_ENUM16)/*ENUMReference_END*/
+                    /*ENUMReference_START*/typeof(EnableDisable_ENUM16)/*ENUMReference_END*/
                 ),
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(EDDEnumValidationRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(EDDEnumValidationRule)/*ValidationRuleParameter_END*/
                     ),
 #endregion
 #region Attributes for RulesAndDependency
                 new DependencyAttribute(
-                    dependencyProviderType:/*GlobalDependencyProviderType_START*/typeof(TIPE_SeqCounterSimulate_1_GlobalDep)/*GlobalDependencyProviderType_END*/
+                    /*GlobalDependencyProviderType_START*/typeof(TIPE_SeqCounterSimulate_1_GlobalDep)/*GlobalDependencyProviderType_END*/
                 ),
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"SeqCounterSimulate"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"fbd4cfc4-16e4-b1c7-dadb-86eed1db9a62"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"Simulate sequence counter"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"Parameter used to stop the Sequence Counter from counting"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"SeqCounterSimulate"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"fbd4cfc4-16e4-b1c7-dadb-86eed1db9a62"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"Simulate sequence counter"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"Parameter used to stop the Sequence Counter from counting"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -344,39 +344,39 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/853/*VariableCommandNumber_END*/
+                    /*VariableCommandNumber_START*/853/*VariableCommandNumber_END*/
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for Enumerated
                 new ConstantU16DefaultAttribute(
-                    DefaultValue: /*DefaultSetting_START*/33138/*DefaultSetting_END*/
+                    /*DefaultSetting_START*/33138/*DefaultSetting_END*/
                 ),
                 new ConstantEDDEnumeratedListAttribute(
-                    localEnumerationType: /*ENUMReference_START*/typeof(NoYes_ENUM16)/*ENUMReference_END*/
+                    /*ENUMReference_START*/typeof(NoYes_ENUM16)/*ENUMReference_END*/
                 ),
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(EDDEnumValidationRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(EDDEnumValidationRule)/*ValidationRuleParameter_END*/
                     ),
 #endregion
 #region Attributes for RulesAndDependency
                 new DependencyAttribute(
-                    dependencyProviderType:/*GlobalDependencyProviderType_START*/typeof(TIPE_AutomaticInv_1_GlobalDep)/*GlobalDependencyProviderType_END*/
+                    /*GlobalDependencyProviderType_START*/typeof(TIPE_AutomaticInv_1_GlobalDep)/*GlobalDependencyProviderType_END*/
                 ),
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"AutomaticInv"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"d1f06e42-6c65-3e4d-8c79-828d6a808166"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"Automatic Inv Values"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"When enabled the inverted value, status & timestamp are automatically created, when disabled these values are taken from the INV parameters"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"AutomaticInv"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"d1f06e42-6c65-3e4d-8c79-828d6a808166"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"Automatic Inv Values"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"When enabled the inverted value, status & timestamp are automatically created, when disabled these values are taken from the INV parameters"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -394,35 +394,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/559/*VariableCommandNumber_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/559/*VariableCommandNumber_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for EnumeratedTransient
                 new ConstantRangeAttribute(
-                    MinRange: /*MinRangeSetting_START*/0x00/*MinRangeSetting_END*/,
-                    MaxRange: /*MaxRangeSetting_START*/0x01/*MaxRangeSetting_END*/
+                    /*MinRangeSetting_START*/0x00/*MinRangeSetting_END*/,
+                    /*MaxRangeSetting_START*/0x01/*MaxRangeSetting_END*/
                 ),
 #endregion
 #region Attributes for RulesAndDependency
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(U8MinMaxRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(U8MinMaxRule)/*ValidationRuleParameter_END*/
                 ),
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"HoldUpdate"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"7f6b2942-8375-6943-6772-6e75796c162e"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"HoldUpdate"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"Parameter to prevent changes to output values for synchonization"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"HoldUpdate"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"7f6b2942-8375-6943-6772-6e75796c162e"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"HoldUpdate"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"Parameter to prevent changes to output values for synchonization"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -439,35 +439,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/560/*VariableCommandNumber_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/560/*VariableCommandNumber_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for IntegerTransient
                 new ConstantRangeAttribute(
-                    MinRange: /*MinRangeSetting_START*/0x0000/*MinRangeSetting_END*/,
-                    MaxRange: /*MaxRangeSetting_START*/0xffff/*MaxRangeSetting_END*/
+                    /*MinRangeSetting_START*/0x0000/*MinRangeSetting_END*/,
+                    /*MaxRangeSetting_START*/0xffff/*MaxRangeSetting_END*/
                 ),
 #endregion
 #region Attributes for RulesAndDependency
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(U16MinMaxRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(U16MinMaxRule)/*ValidationRuleParameter_END*/
                 ),
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"LPKSignature"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"02e35d42-6c65-4933-3e34-628f6a728aa3"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"LPK signature"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"LPKSignature"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"02e35d42-6c65-4933-3e34-628f6a728aa3"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"LPK signature"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -486,41 +486,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/852/*VariableCommandNumber_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/852/*VariableCommandNumber_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for TimeValue
                 new ConstantRangeAttribute(
-                    MinRange: /*MinRangeSetting_START*/uint.MinValue/*MinRangeSetting_END*/,
-                    MaxRange: /*MaxRangeSetting_START*/uint.MaxValue/*MaxRangeSetting_END*/
+                    /*MinRangeSetting_START*/uint.MinValue/*MinRangeSetting_END*/,
+                    /*MaxRangeSetting_START*/uint.MaxValue/*MaxRangeSetting_END*/
                 ),
                 new ConstantEDDEditFormatAttribute(
-                    DefaultFormat: /*IntegerEditDisplayFormatParameter_START*/@"#x"/*IntegerEditDisplayFormatParameter_END*/
+                    /*IntegerEditDisplayFormatParameter_START*/@"#x"/*IntegerEditDisplayFormatParameter_END*/
                 ),
                 new ConstantEDDDisplayFormatAttribute(
-                    DefaultFormat: /*IntegerDisplayFormatParameter_START*/@"#x"/*IntegerDisplayFormatParameter_END*/
+                    /*IntegerDisplayFormatParameter_START*/@"#x"/*IntegerDisplayFormatParameter_END*/
                 ),
 #endregion
 #region Attributes for RulesAndDependency
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(U32MinMaxRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(U32MinMaxRule)/*ValidationRuleParameter_END*/
                 ),
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"TimestampInv"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"d1f06e42-6c65-5154-7968-7ea66a719273"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"Timestamp (Inv)"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"TimestampInv"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"d1f06e42-6c65-5154-7968-7ea66a719273"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"Timestamp (Inv)"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -538,41 +538,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/556/*VariableCommandNumber_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/556/*VariableCommandNumber_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for TimeValue
                 new ConstantRangeAttribute(
-                    MinRange: /*MinRangeSetting_START*/uint.MinValue/*MinRangeSetting_END*/,
-                    MaxRange: /*MaxRangeSetting_START*/uint.MaxValue/*MaxRangeSetting_END*/
+                    /*MinRangeSetting_START*/uint.MinValue/*MinRangeSetting_END*/,
+                    /*MaxRangeSetting_START*/uint.MaxValue/*MaxRangeSetting_END*/
                 ),
                 new ConstantEDDEditFormatAttribute(
-                    DefaultFormat: /*IntegerEditDisplayFormatParameter_START*/@"#x"/*IntegerEditDisplayFormatParameter_END*/
+                    /*IntegerEditDisplayFormatParameter_START*/@"#x"/*IntegerEditDisplayFormatParameter_END*/
                 ),
                 new ConstantEDDDisplayFormatAttribute(
-                    DefaultFormat: /*IntegerDisplayFormatParameter_START*/@"#x"/*IntegerDisplayFormatParameter_END*/
+                    /*IntegerDisplayFormatParameter_START*/@"#x"/*IntegerDisplayFormatParameter_END*/
                 ),
 #endregion
 #region Attributes for RulesAndDependency
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(U32MinMaxRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(U32MinMaxRule)/*ValidationRuleParameter_END*/
                 ),
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"TimestampX"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"793d5737-a473-625e-8064-78a26104222a"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"Timestamp"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"Parameter used to set the timestamp value to be output on the port"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"TimestampX"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"793d5737-a473-625e-8064-78a26104222a"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"Timestamp"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"Parameter used to set the timestamp value to be output on the port"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -591,42 +591,42 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/561/*VariableCommandNumber_END*/,
-                    variableIndex:/*HARTVariableIndex_START*/1/*HARTVariableIndex_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/561/*VariableCommandNumber_END*/,
+                    /*HARTVariableIndex_START*/1/*HARTVariableIndex_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for IntegerTransient
                 new ConstantRangeAttribute(
-                    MinRange: /*MinRangeSetting_START*/0x0000/*MinRangeSetting_END*/,
-                    MaxRange: /*MaxRangeSetting_START*/0xffff/*MaxRangeSetting_END*/
+                    /*MinRangeSetting_START*/0x0000/*MinRangeSetting_END*/,
+                    /*MaxRangeSetting_START*/0xffff/*MaxRangeSetting_END*/
                 ),
 #endregion
 #region Attributes for RulesAndDependency
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(U16MinMaxRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(U16MinMaxRule)/*ValidationRuleParameter_END*/
                 ),
                 #region Data access
                 new DependencyAttribute(
-                    dependencyProviderType:/*GlobalDependencyProviderType_START*/typeof(TIPE_SequenceCounter_2_GlobalDep)/*GlobalDependencyProviderType_END*/,
-                    parameterCanonicalNames: /*UsedParameters_START*/new [] {"$.Parameters.TestIP_Ext_ActInstance"}/*UsedParameters_END*/
+                    /*GlobalDependencyProviderType_START*/typeof(TIPE_SequenceCounter_2_GlobalDep)/*GlobalDependencyProviderType_END*/,
+                    /*UsedParameters_START*/new [] {"$.Parameters.TestIP_Ext_ActInstance"}/*UsedParameters_END*/
                 ),
                 #endregion
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"SequenceCounter"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"eec4d5cc-0fec-c18e-675a-8095786b8860"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"Sequence counter"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"SequenceCounter"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"eec4d5cc-0fec-c18e-675a-8095786b8860"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"Sequence counter"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -647,56 +647,56 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/554/*VariableCommandNumber_END*/,
-                    variableIndex:/*HARTVariableIndex_START*/1/*HARTVariableIndex_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/554/*VariableCommandNumber_END*/,
+                    /*HARTVariableIndex_START*/1/*HARTVariableIndex_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for FloatTransient
                 new DynamicFloatDefaultAttribute(
-                    DefaultValue: /*DefaultSetting_START*/0/*DefaultSetting_END*/
+                    /*DefaultSetting_START*/0/*DefaultSetting_END*/
                 ),
                 new DynamicRangeAttribute(
-                    MinRange: /*MinRangeSetting_START*/-3e+38f/*MinRangeSetting_END*/,
-                    MaxRange: /*MaxRangeSetting_START*/3e+38f/*MaxRangeSetting_END*/
+                    /*MinRangeSetting_START*/-3e+38f/*MinRangeSetting_END*/,
+                    /*MaxRangeSetting_START*/3e+38f/*MaxRangeSetting_END*/
                 ),
 #endregion
 #region Attributes for EDD
                 new ConstantEDDEditDisplayFormatAttribute(
-                    DefaultFormat: /*DisplayFormatParameter_START*/"6.4f"/*DisplayFormatParameter_END*/
+                    /*DisplayFormatParameter_START*/"6.4f"/*DisplayFormatParameter_END*/
             ),
 #endregion
 #region Attributes for RulesAndDependency
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(FloatMinMaxRule)/*ValidationRuleParameter_END*/,
-                    delta: /*RuleDeltaValue_START*/0.00001f/*RuleDeltaValue_END*/
+                    /*ValidationRuleParameter_START*/typeof(FloatMinMaxRule)/*ValidationRuleParameter_END*/,
+                    /*RuleDeltaValue_START*/0.00001f/*RuleDeltaValue_END*/
                 ),
                 new DynamicUnitAttribute(
-                    stringTableID: "DeviceModelResources",
-                    UnitNameVariableName: "_unit",
-                    resourceName: /*UnitResourceName_START*/@"2d232526-6026-fcc8-020b-142812cfdbe8"/*UnitResourceName_END*/,
-                    UnitNameStringIndex: /*UnitNameStringIndexNr_START*/@"unit"/*UnitNameStringIndexNr_END*/),
+                    "DeviceModelResources",
+                    "_unit",
+                    /*UnitResourceName_START*/@"2d232526-6026-fcc8-020b-142812cfdbe8"/*UnitResourceName_END*/,
+                    /*UnitNameStringIndexNr_START*/@"unit"/*UnitNameStringIndexNr_END*/),
                     #region Data access
                 new DependencyAttribute(
-                    dependencyProviderType:/*GlobalDependencyProviderType_START*/typeof(TIPE_Value_2_GlobalDep)/*GlobalDependencyProviderType_END*/,
-                    parameterCanonicalNames: /*UsedParameters_START*/new [] {"$.Parameters.TestIP_Ext_ActInstance","TIPE_Unit_2"}/*UsedParameters_END*/
+                    /*GlobalDependencyProviderType_START*/typeof(TIPE_Value_2_GlobalDep)/*GlobalDependencyProviderType_END*/,
+                    /*UsedParameters_START*/new [] {"$.Parameters.TestIP_Ext_ActInstance","TIPE_Unit_2"}/*UsedParameters_END*/
                 ),
                 #endregion
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"Value"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"7b786d48-3b06-fcec-0402-1b24f3d41410"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"Value"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"Parameter used to set the float value to be output on the port"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"Value"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"7b786d48-3b06-fcec-0402-1b24f3d41410"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"Value"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"Parameter used to set the float value to be output on the port"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion
@@ -715,53 +715,53 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new NotPrintableAttribute(),
 #region Attributes for HART
                 new CommunicationConfigHARTAttribute(
-                    asCommand:/*VariableCommandNumber_START*/851/*VariableCommandNumber_END*/,
-                    variableIndex:/*HARTVariableIndex_START*/1/*HARTVariableIndex_END*/,
-                    asRequestOnStartup:true
+                    /*VariableCommandNumber_START*/851/*VariableCommandNumber_END*/,
+                    /*HARTVariableIndex_START*/1/*HARTVariableIndex_END*/,
+                    true
                 ),
 #endregion
 #region Attributes for HelpHandling
                 new ConstantHelpLinkAttribute(
-                    DefaultExternalHelpLink: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
-                    ExternalHelpLink: /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
-                    DefaultHelp: /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/,
+                    /*RESREF:(NmsResRef)HelpTextParameter_START*/""/*RESREF:(NmsResRef)HelpTextParameter_END*/,
+                    /*HelpTextParameter_START*/""/*HelpTextParameter_END*/
                 ),
 #endregion
 #region Attributes for EnumeratedTransient
                 new ConstantU8DefaultAttribute(
-                    DefaultValue: /*DefaultSetting_START*/0x80/*DefaultSetting_END*/
+                    /*DefaultSetting_START*/0x80/*DefaultSetting_END*/
                 ),
                 new ConstantRangeAttribute(
-                    MinRange: /*MinRangeSetting_START*/0x00/*MinRangeSetting_END*/,
-                    MaxRange: /*MaxRangeSetting_START*/0xff/*MaxRangeSetting_END*/
+                    /*MinRangeSetting_START*/0x00/*MinRangeSetting_END*/,
+                    /*MaxRangeSetting_START*/0xff/*MaxRangeSetting_END*/
                 ),
 #endregion
 #region Attributes for EDD
                 new ConstantEDDEditFormatAttribute(
-                    DefaultFormat: /*StatusEditDisplayFormatParameter_START*/@"#x"/*StatusEditDisplayFormatParameter_END*/
+                    /*StatusEditDisplayFormatParameter_START*/@"#x"/*StatusEditDisplayFormatParameter_END*/
                 ),
                 new ConstantEDDDisplayFormatAttribute(
-                    DefaultFormat: /*StatusDisplayFormatParameter_START*/@"#x"/*StatusDisplayFormatParameter_END*/
+                    /*StatusDisplayFormatParameter_START*/@"#x"/*StatusDisplayFormatParameter_END*/
                 ),
 #endregion
 #region Attributes for RulesAndDependency
                 new ConstraintAttribute(
-                    valRule: /*ValidationRuleParameter_START*/typeof(U8MinMaxRule)/*ValidationRuleParameter_END*/
+                    /*ValidationRuleParameter_START*/typeof(U8MinMaxRule)/*ValidationRuleParameter_END*/
                 ),
                 #region Data access
                 new DependencyAttribute(
-                    dependencyProviderType:/*GlobalDependencyProviderType_START*/typeof(TIPE_StatusInv_2_GlobalDep)/*GlobalDependencyProviderType_END*/,
-                    parameterCanonicalNames: /*UsedParameters_START*/new [] {"$.Parameters.TestIP_Ext_ActInstance"}/*UsedParameters_END*/
+                    /*GlobalDependencyProviderType_START*/typeof(TIPE_StatusInv_2_GlobalDep)/*GlobalDependencyProviderType_END*/,
+                    /*UsedParameters_START*/new [] {"$.Parameters.TestIP_Ext_ActInstance"}/*UsedParameters_END*/
                 ),
                 #endregion
 #endregion
 #region Label & UserLevel
                 new ConstantLabelAttribute(
-                    StringTableID: /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
-                    canonicalName: /*NmsParameterName_START*/"StatusInv"/*NmsParameterName_END*/,
-                    resourceName: /*NmsResRef_START*/@"793e5736-af67-715f-8a40-88aa08eb2330"/*NmsResRef_END*/,
-                    labelStringIndex: /*NmsLabel_START*/"Status (Inv)"/*NmsLabel_END*/,
-                    descriptionStringIndex: /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
+                    /*NmsResourceID_START*/"DeviceModelResources"/*NmsResourceID_END*/,
+                    /*NmsParameterName_START*/"StatusInv"/*NmsParameterName_END*/,
+                    /*NmsResRef_START*/@"793e5736-af67-715f-8a40-88aa08eb2330"/*NmsResRef_END*/,
+                    /*NmsLabel_START*/"Status (Inv)"/*NmsLabel_END*/,
+                    /*NmsDescriptionDefaultValue_START*/"no description available"/*NmsDescriptionDefaultValue_END*/
                 ),
                 new UserLevelAttribute(4),
 #endregion

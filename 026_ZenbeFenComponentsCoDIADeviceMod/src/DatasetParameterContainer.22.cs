@@ -21,8 +21,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] AIP_InputValueUnit_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(readable: true,writable: false), 
-				new CommunicationConfigHARTAttribute(commandNumber: 1027,HART7: true), 
+				new DeviceReadableWritableAttribute(true,false), 
+				new CommunicationConfigHARTAttribute(1027,true), 
 				new ConstantHelpLinkAttribute(""), 
 				new ConstantU16DefaultAttribute(1997), 
 				new DynamicEDDEnumeratedListAttribute(typeof(UnitsIndex_ENUM16)), 
@@ -40,9 +40,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] AIP_ADuCZero_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(readable: true,writable: false), 
+				new DeviceReadableWritableAttribute(true,false), 
 				new NotPrintableAttribute(), 
-				new CommunicationConfigHARTAttribute(commandNumber: 2803,HART7: true), 
+				new CommunicationConfigHARTAttribute(2803,true), 
 				new NotVisibleAttribute(), 
 				new ConstantHelpLinkAttribute(""), 
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] AIP_PositionHysteresis_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { 
-				new CommunicationConfigHARTAttribute(commandNumber: 2798), 
+				new CommunicationConfigHARTAttribute(2798), 
 				new NotVisibleAttribute(), 
 				new ConstantHelpLinkAttribute(""), 
 				new DynamicFloatDefaultAttribute(100f), 
@@ -84,9 +84,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] AIP_RTDFquad_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(readable: true,writable: false), 
+				new DeviceReadableWritableAttribute(true,false), 
 				new NotPrintableAttribute(), 
-				new CommunicationConfigHARTAttribute(commandNumber: 2958), 
+				new CommunicationConfigHARTAttribute(2958), 
 				new NotVisibleAttribute(), 
 				new ConstantHelpLinkAttribute(""), 
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] AIP_ProbeMaxTemp_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { 
-				new CommunicationConfigHARTAttribute(commandNumber: 2797), 
+				new CommunicationConfigHARTAttribute(2797), 
 				new NotVisibleAttribute(), 
 				new ConstantHelpLinkAttribute("AIP_ProbeMaxTemp_1_1.html"), 
 				new DynamicFloatDefaultAttribute(250f), 
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] AIP_CalMode_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { 
-				new CommunicationConfigHARTAttribute(commandNumber: 436,HART7: true), 
+				new CommunicationConfigHARTAttribute(436,true), 
 				new ConstantHelpLinkAttribute("AIP_CalMode_1_1.html"), 
 				new ConstantU16DefaultAttribute(32991), 
 				new ConstantEDDEnumeratedListAttribute(typeof(AIPCalMode_ENUM16)), 
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] AIP_ProbePosition_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { 
-				new CommunicationConfigHARTAttribute(commandNumber: 2795), 
+				new CommunicationConfigHARTAttribute(2795), 
 				new NotVisibleAttribute(), 
 				new ConstantHelpLinkAttribute("AIP_ProbePosition_1_1.html"), 
 				new DynamicFloatDefaultAttribute(5000f), 
@@ -173,9 +173,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] AIP_ADuCMode_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(readable: true,writable: false), 
+				new DeviceReadableWritableAttribute(true,false), 
 				new NotPrintableAttribute(), 
-				new CommunicationConfigHARTAttribute(commandNumber: 2782,HART7: true), 
+				new CommunicationConfigHARTAttribute(2782,true), 
 				new NotVisibleAttribute(), 
 				new ConstantHelpLinkAttribute(""), 
 				new ConstraintAttribute(typeof(U8MinMaxRule)), 
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] AIP_CalValue2ResLow_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { 
-				new CommunicationConfigHARTAttribute(commandNumber: 2566), 
+				new CommunicationConfigHARTAttribute(2566), 
 				new ConstantHelpLinkAttribute("AIP_CalValue2ResLow_1_1.html"), 
 				new ConstantFloatDefaultAttribute(200f), 
 				new ConstantRangeAttribute(180.0f,220.0f), 
@@ -214,9 +214,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] AIP_ADuCValue_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { 
-				new DeviceReadableWritableAttribute(readable: true,writable: false), 
+				new DeviceReadableWritableAttribute(true,false), 
 				new NotPrintableAttribute(), 
-				new CommunicationConfigHARTAttribute(commandNumber: 2781,HART7: true), 
+				new CommunicationConfigHARTAttribute(2781,true), 
 				new NotVisibleAttribute(), 
 				new ConstantHelpLinkAttribute(""), 
 				new ConstraintAttribute(typeof(U16MinMaxRule)), 
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static DataObjectDecoratorAttributeBase[] AIP_CalValue2ResHigh_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { 
-				new CommunicationConfigHARTAttribute(commandNumber: 2893), 
+				new CommunicationConfigHARTAttribute(2893), 
 				new ConstantHelpLinkAttribute("AIP_CalValue2ResHigh_1_1.html"), 
 				new ConstantFloatDefaultAttribute(3000f), 
 				new ConstantRangeAttribute(2700.0f,3300.0f), 

@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			// that rule.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigHARTAttribute(1262,1,isReadOnly:true),
+				new CommunicationConfigHARTAttribute(1262,1,true),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(@"CIF_InputValue3_2_1.html"),
 				new DynamicFloatDefaultAttribute(0f),

@@ -16,21 +16,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // accept it. The help link is an empty string, so this entry has no help page.
             return new DataObjectDecoratorAttributeBase[] {
                 //  Label: Communication primitive
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa82, (byte)4 ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa82, (byte)4 ),
                 //  Label: Help URL
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                 //  Label: Default
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x80d3),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x80d3),
                 //  Label: Constant
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.NoYes_ENUM16)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.NoYes_ENUM16)),
                 //  Label: Constraint
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 //  Label: Report change
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_BlockEnable_5_GlobalDep)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_BlockEnable_5_GlobalDep)),
                 //  Label: Label
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Enable", "7f6b1d42-7f8e-4165-7e5e-110403041726", "Enable", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Enable", "7f6b1d42-7f8e-4165-7e5e-110403041726", "Enable", "no description available"),
                 //  Label: User level
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x5 ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x5 ),
             };
         }
 
@@ -45,26 +45,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // allows user levels 0x1 to 0x2.
             return new DataObjectDecoratorAttributeBase[] {
                 //  Label: Communication primitive
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa75, (byte)4 ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa75, (byte)4 ),
                 //  Label: Help URL
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_OperatingMode_5_1.html"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_OperatingMode_5_1.html"),
                 //  Label: Default
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x8054),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x8054),
                 //  Label: Constant
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.DiscreteOperatingMode_ENUM16)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.DiscreteOperatingMode_ENUM16)),
                 //  Label: Constraint
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 //  Label: Report change
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_OperatingMode_5_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_OperatingMode_5_GlobalDep),
                  "STD_LockingState_1"),
                 //  Label: Affinity
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((ushort)0x1,UpDownloadDatasetParameter.DatasetParameter),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((ushort)0x1,UpDownloadDatasetParameter.DatasetParameter),
                 //  Label: Label
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OperatingMode", "f8d4b242-6f7f-3c77-6d7a-68a7677f8354", "Operating mode", "Selects the operation mode of the discrete multi function IO"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OperatingMode", "f8d4b242-6f7f-3c77-6d7a-68a7677f8354", "Operating mode", "Selects the operation mode of the discrete multi function IO"),
                 //  Label: Tooltip
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OperatingModeDIO_TT", "d5bb9067-f8be-d2b5-8758-8e916d7559a3", "Defines the operating mode of the discrete I/O module.", "Selects the operation mode of the discrete multi function IO"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OperatingModeDIO_TT", "d5bb9067-f8be-d2b5-8758-8e916d7559a3", "Defines the operating mode of the discrete I/O module.", "Selects the operation mode of the discrete multi function IO"),
                 //  Label: User level
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x2 ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x2 ),
             };
         }
 
@@ -79,28 +79,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // together.
             return new DataObjectDecoratorAttributeBase[] {
                 //  Label: Read/Write support
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                 //  Label: Communication primitive
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa78, (byte)4, true ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa78, (byte)4, true ),
                 //  Label: Visibility
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 //  Label: Help URL
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_OutputValue_5_1.html"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_OutputValue_5_1.html"),
                 //  Label: Default
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x815d),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x815d),
                 //  Label: Constant
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.DiscreteValue_ENUM16)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.DiscreteValue_ENUM16)),
                 //  Label: Constraint
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 //  Label: Report change
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_OutputValue_5_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_OutputValue_5_GlobalDep),
                  "DIO_OperatingMode_5"),
                 //  Label: Label
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputVal", "7f6b1d42-8995-617c-8c7a-71945704212f", "Output value", "Value being sent to the output hardware"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputVal", "7f6b1d42-8995-617c-8c7a-71945704212f", "Output value", "Value being sent to the output hardware"),
                 //  Label: Tooltip
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OutputValue_TT", "c0264c38-bf84-8380-8761-7b816778937e", "Shows the digital output value.", "Value being sent to the output hardware"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OutputValue_TT", "c0264c38-bf84-8380-8761-7b816778937e", "Shows the digital output value.", "Value being sent to the output hardware"),
                 //  Label: UserLevel validity
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute( (ushort)0x1),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute( (ushort)0x1),
             };
         }
 
@@ -114,29 +114,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // defaults in this file, it does not have the 0x8000 bit set.
             return new DataObjectDecoratorAttributeBase[] {
                 //  Label: Communication primitive
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa76, (byte)4 ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa76, (byte)4 ),
                 //  Label: Visibility
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 //  Label: Help URL
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_Polarity_5_1.html"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_Polarity_5_1.html"),
                 //  Label: Default
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x5aa),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x5aa),
                 //  Label: Constant
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.DiscretePolarity_ENUM16)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.DiscretePolarity_ENUM16)),
                 //  Label: Constraint
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 //  Label: Report change
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_Polarity_5_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_Polarity_5_GlobalDep),
                  "DIO_OperatingMode_5",
                  "STD_LockingState_1"),
                 //  Label: Affinity
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((ushort)0x1,UpDownloadDatasetParameter.DatasetParameter),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((ushort)0x1,UpDownloadDatasetParameter.DatasetParameter),
                 //  Label: Label
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ContactType", "794f5751-ae81-517a-6370-888d091c14ee", "Contact type", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ContactType", "794f5751-ae81-517a-6370-888d091c14ee", "Contact type", "no description available"),
                 //  Label: Tooltip
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "Polarity_TT", "5d60594a-bc7a-817c-635c-63330a06f324", "Determines the switching behavior of the input or output.", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "Polarity_TT", "5d60594a-bc7a-817c-635c-63330a06f324", "Determines the switching behavior of the input or output.", "no description available"),
                 //  Label: User level
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x2 ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x2 ),
             };
         }
 
@@ -152,26 +152,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // here. The value depends only on DIO_OperatingMode_5.
             return new DataObjectDecoratorAttributeBase[] {
                 //  Label: Read/Write support
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                 //  Label: Communication primitive
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa80, (byte)4, true ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa80, (byte)4, true ),
                 //  Label: Visibility
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 //  Label: Help URL
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                 //  Label: Display format
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 //  Label: Unit
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "mA_mA", "6c264c56-8b13-e9c8-e8fa-0b2300111f34", "mA", "UNIT"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "mA_mA", "6c264c56-8b13-e9c8-e8fa-0b2300111f34", "mA", "UNIT"),
                 //  Label: Constraint
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
                 //  Label: Report change
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_RL2Feedback_5_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_RL2Feedback_5_GlobalDep),
                  "DIO_OperatingMode_5"),
                 //  Label: Label
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputRL2Current", "f7d08bb6-8995-6453-4a50-5d702b488b8f", "Relay 2 feedback current", "Displays the measured input from RL2 feedback circuit"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputRL2Current", "f7d08bb6-8995-6453-4a50-5d702b488b8f", "Relay 2 feedback current", "Displays the measured input from RL2 feedback circuit"),
                 //  Label: UserLevel validity
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute( (ushort)0x3),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute( (ushort)0x3),
             };
         }
 
@@ -186,26 +186,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // the other may need the same change.
             return new DataObjectDecoratorAttributeBase[] {
                 //  Label: Read/Write support
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                 //  Label: Communication primitive
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa7e, (byte)4, true ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa7e, (byte)4, true ),
                 //  Label: Visibility
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 //  Label: Help URL
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                 //  Label: Display format
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.0f"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 //  Label: Unit
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "7b546648-7f69-5481-180a-eb310321312e", "Hz", "UNIT"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "7b546648-7f69-5481-180a-eb310321312e", "Hz", "UNIT"),
                 //  Label: Constraint
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
                 //  Label: Report change
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_InputFrequency_5_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_InputFrequency_5_GlobalDep),
                  "DIO_OperatingMode_5"),
                 //  Label: Label
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "InputFrequency", "f4dfb9bf-1355-464e-817b-8f794d7a8ba0", "Input frequency", "Displays the measured input signal frequency"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "InputFrequency", "f4dfb9bf-1355-464e-817b-8f794d7a8ba0", "Input frequency", "Displays the measured input signal frequency"),
                 //  Label: UserLevel validity
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute( (ushort)0x3),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute( (ushort)0x3),
             };
         }
 
@@ -220,31 +220,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // Widening the type means replacing all three attributes together.
             return new DataObjectDecoratorAttributeBase[] {
                 //  Label: Communication primitive
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa7b, (byte)4 ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa7b, (byte)4 ),
                 //  Label: Visibility
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 //  Label: Help URL
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_DampingFactor_5_1.html"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_DampingFactor_5_1.html"),
                 //  Label: Default
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)5),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)5),
                 //  Label: Range
-                new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)1,(byte)10),
+                new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)1,(byte)10),
                 //  Label: Unit
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Second_s", "7c634c1e-a978-fe04-13fe-1426e3111f3d", "s", "UNIT"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Second_s", "7c634c1e-a978-fe04-13fe-1426e3111f3d", "s", "UNIT"),
                 //  Label: Constraint
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 //  Label: Report change
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_DampingFactor_5_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_DampingFactor_5_GlobalDep),
                  "DIO_OperatingMode_5",
                  "STD_LockingState_1"),
                 //  Label: Affinity
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((ushort)0x1,UpDownloadDatasetParameter.DatasetParameter),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((ushort)0x1,UpDownloadDatasetParameter.DatasetParameter),
                 //  Label: Label
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DampingFactor", "03eacc42-6f7f-2659-7d76-789b632f7780", "Damping factor", "The damping factor adjusts the rate values are placed into the filter, therefore changing the response speed of the output to input changes."),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DampingFactor", "03eacc42-6f7f-2659-7d76-789b632f7780", "Damping factor", "The damping factor adjusts the rate values are placed into the filter, therefore changing the response speed of the output to input changes."),
                 //  Label: Tooltip
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "DampingFactor_TT", "ebd5ab72-fd49-6071-8368-828d1d6985ad", "Defines the damping constant.", "The damping factor adjusts the rate values are placed into the filter, therefore changing the response speed of the output to input changes."),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "DampingFactor_TT", "ebd5ab72-fd49-6071-8368-828d1d6985ad", "Defines the damping constant.", "The damping factor adjusts the rate values are placed into the filter, therefore changing the response speed of the output to input changes."),
                 //  Label: User level
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x2 ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x2 ),
             };
         }
 
@@ -261,26 +261,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // DatasetAffinityAttribute, so it is not part of the dataset transfer.
             return new DataObjectDecoratorAttributeBase[] {
                 //  Label: Communication primitive
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xaae, (byte)4 ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xaae, (byte)4 ),
                 //  Label: Visibility
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 //  Label: Help URL
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                 //  Label: Default
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0xff),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0xff),
                 //  Label: Constant
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.SILChains_ENUM8)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.SILChains_ENUM8)),
                 //  Label: Constraint
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 //  Label: Report change
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_ExpectedSILChain_5_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_ExpectedSILChain_5_GlobalDep),
                  "DIO_OperatingMode_5",
                  "STD_LockingState_1",
                  "STD_SWOptionActiveOverview_1"),
                 //  Label: Label
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ExpectedSILChain", "caa29990-e6f6-a3ad-e040-81a35f6a7c68", "Expected SIL/WHG chain", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ExpectedSILChain", "caa29990-e6f6-a3ad-e040-81a35f6a7c68", "Expected SIL/WHG chain", "no description available"),
                 //  Label: User level
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x3,(ushort)0x5 ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x3,(ushort)0x5 ),
             };
         }
 
@@ -295,28 +295,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // value, "Value being sent to the output hardware".
             return new DataObjectDecoratorAttributeBase[] {
                 //  Label: Read/Write support
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                 //  Label: Communication primitive
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa79, (byte)4, true ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa79, (byte)4, true ),
                 //  Label: Visibility
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 //  Label: Help URL
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_OutputFeedback_5_1.html"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_OutputFeedback_5_1.html"),
                 //  Label: Default
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x815d),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x815d),
                 //  Label: Constant
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.DiscreteValue_ENUM16)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.DiscreteValue_ENUM16)),
                 //  Label: Constraint
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 //  Label: Report change
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_OutputFeedback_5_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_OutputFeedback_5_GlobalDep),
                  "DIO_OperatingMode_5"),
                 //  Label: Label
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReadbackValue", "ddd9c0b3-9955-4c5e-7c67-7f953c6b8574", "Readback value", "Value being sent to the output hardware"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReadbackValue", "ddd9c0b3-9955-4c5e-7c67-7f953c6b8574", "Readback value", "Value being sent to the output hardware"),
                 //  Label: Tooltip
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OutputFeedbackDIO_TT", "d0b5bbb3-c3b8-b1df-dbcf-8f793c71888b", "Shows the value read back from the output.", "Value being sent to the output hardware"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OutputFeedbackDIO_TT", "d0b5bbb3-c3b8-b1df-dbcf-8f793c71888b", "Shows the value read back from the output.", "Value being sent to the output hardware"),
                 //  Label: UserLevel validity
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute( (ushort)0x1),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute( (ushort)0x1),
             };
         }
 
@@ -337,19 +337,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // of DigitalSelector_ENUM16, or the default itself fails validation.
             return new DataObjectDecoratorAttributeBase[] {
                 //  Label: Communication primitive
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa77, (byte)4 ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa77, (byte)4 ),
                 //  Label: Visibility
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 //  Label: Help URL
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_InputSelector_5_1.html"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_InputSelector_5_1.html"),
                 //  Label: Default
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x80dd),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x80dd),
                 //  Label: Dynamic
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(Global.DigitalSelector_ENUM16)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(Global.DigitalSelector_ENUM16)),
                 //  Label: Constraint
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 //  Label: Report change
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_InputSelector_5_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_InputSelector_5_GlobalDep),
                  "LocalUserLevel",
                  "MA_Mode_1",
                  "MA_Mode_2",
@@ -373,13 +373,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                  "IOM_TGDeviceIOMType_5",
                  "STDEXT_TGDeviceType_1"),
                 //  Label: Affinity
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((ushort)0x1,UpDownloadDatasetParameter.DatasetParameter),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((ushort)0x1,UpDownloadDatasetParameter.DatasetParameter),
                 //  Label: Label
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DigitalInputSelectorX", "04efada7-dbe4-8ee2-e9e6-e6736658888d", "Digital input source", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DigitalInputSelectorX", "04efada7-dbe4-8ee2-e9e6-e6736658888d", "Digital input source", "no description available"),
                 //  Label: Tooltip
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "InputSelectorDIO_TT", "ebd59067-f8b2-cecb-8d7e-4c89697185ad", "Defines which device state is indicated by the digital output.", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "InputSelectorDIO_TT", "ebd59067-f8b2-cecb-8d7e-4c89697185ad", "Defines which device state is indicated by the digital output.", "no description available"),
                 //  Label: User level
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x2 ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x2 ),
             };
         }
 
@@ -396,29 +396,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // order given.
             return new DataObjectDecoratorAttributeBase[] {
                 //  Label: Transient
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(),
                 //  Label: Communication primitive
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa84, (byte)4 ),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute((ushort)0xa84, (byte)4 ),
                 //  Label: Visibility
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 //  Label: Help URL
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_OutputSimulate_5_1.html"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("DIO_OutputSimulate_5_1.html"),
                 //  Label: Default
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x8054),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)0x8054),
                 //  Label: Constant
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.DIOSimulation_ENUM16)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(Global.DIOSimulation_ENUM16)),
                 //  Label: Constraint
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 //  Label: Report change
-                new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_OutputSimulate_5_GlobalDep),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DIO_OutputSimulate_5_GlobalDep),
                  "DIO_OperatingMode_5",
                  "STD_LockingState_1"),
                 //  Label: Label
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputSimulation", "fbd9bdbc-03c4-ba5b-8c7a-8ba85c5f8b9c", "Output simulation", "Sets the output of the DIO to a specific simulated value"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputSimulation", "fbd9bdbc-03c4-ba5b-8c7a-8ba85c5f8b9c", "Output simulation", "Sets the output of the DIO to a specific simulated value"),
                 //  Label: Tooltip
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OutputSimulation_TT", "dac6c6b1-eedd-c1d4-db7b-8f864d7da1a6", "Sets the output of the DIO to a specific simulated value.", "Sets the output of the DIO to a specific simulated value"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "OutputSimulation_TT", "dac6c6b1-eedd-c1d4-db7b-8f864d7da1a6", "Sets the output of the DIO to a specific simulated value.", "Sets the output of the DIO to a specific simulated value"),
                 //  Label: User level
-                new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x2 ),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute( (ushort)0x1,(ushort)0x2 ),
             };
         }
     }

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x0adf),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@"HD_NMTCustodyMode_1_1.html"),
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x0b26, true),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@"HD_ValuePVpercent_1_1.html"),
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x066f),
                     new ConstantHelpLinkAttribute(@""),
                     new ConstantStringDefaultAttribute("                      "),
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x0b35, true),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@"HD_ValueLevel_1_1.html"),
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x0b19),
                     new ConstantHelpLinkAttribute(@"HD_PollingAddr_1_1.html"),
                     new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x0b1c),
                     new ConstantHelpLinkAttribute(@"HD_DeviceTag_1_1.html"),
                     new ConstantStringDefaultAttribute("--------"),
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x0b1b),
                     new ConstantHelpLinkAttribute(@"HD_DeviceIdentifier_1_1.html"),
                     new ConstantEDDEditFormatAttribute(@"#x"),
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[]
 				{
 					new NotPersistentAttribute(),
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x0c42),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@"HD_NMTReference17_1_1.html"),
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x0b3a, true),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@"HD_ValueVaporTemp_1_1.html"),
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x0b25, 1, true),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@"HD_ValuePVmA_2_1.html"),
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x0b27, 1, true),
                     new ConstantHelpLinkAttribute(@""),
                     new ConstantU16DefaultAttribute(0x07cd),
@@ -304,7 +304,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(readable: true, writable: false),
+					new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTAttribute(0x0b33, 1),
                     new ConstantHelpLinkAttribute(@"HD_DeviceName_2_1.html"),
                     new ConstantStringDefaultAttribute("                "),

@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[2] = new ConstantHelpLinkAttribute("HD_NMTOutputAtError_2_1.html");
             // The default is checked by the enum validation rule below, so 33004 has to stay a
             // value defined in OffOn_ENUM16 or the default itself fails validation.
-            attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(33004);
+            attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(33004);
             attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16));
-            attrs[5] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
+            attrs[5] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             // The names in this list are the parameters whose changes re-run
             // HD_NMTOutputAtError_2_GlobalDep. A parameter read by that dependency but missing
             // here will not trigger a re-evaluation when it changes.
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[2] = new ConstantHelpLinkAttribute("HD_NMTLastDiagnostic_2_1.html");
             // No enumerated list or default is given, so only the U8 min/max rule limits this
             // value.
-            attrs[3] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule));
+            attrs[3] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "LastDiagnostic", "efe9cec5-28db-ad1d-4e43-7aa64d507f82", "Last diagnostic", "no description available");
             attrs[5] = new ConstantHelpAttribute("DeviceModelResources", "NMTLastDiagnostic_TT", "e5c9c3d0-0ce0-98ab-b5b5-c2a35b7b9a77", "Shows the previous diagnostic code of NMT. Check NMT manual for details.", "no description available");
             attrs[6] = new UserLevelValidityAttribute(1);
@@ -81,9 +81,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[2] = new ConstantHelpLinkAttribute("");
             // 742 must be a member of HartDeviceClass_ENUM16, because EDDEnumValidationRule
             // applies to the default too.
-            attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(742);
+            attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(742);
             attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(HartDeviceClass_ENUM16));
-            attrs[5] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
+            attrs[5] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             // Per its description, other parameters' visibility depends on this value;
             // HD_ValueQV_2, HD_NMTTankLevel_2 and HD_OutputSelectorLevel_2 list it as a
             // dependency, so renaming it breaks those lists.
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // starting value, width 6 with no decimals. SU_DecimalPlacesTemperature_1 in the
             // dependency list is the parameter expected to drive it.
             attrs[6] = new DynamicEDDEditDisplayFormatAttribute("6.0f");
-            attrs[7] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f);
+            attrs[7] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f);
             attrs[8] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "6c705f57-b146-241c-351b-344203df1bfa", "unit", "UNIT");
             // SU_Temperature_1 is listed because the unit shown is dynamic and has to follow the
             // temperature unit setting.
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // the default shows without rounding.
             attrs[4] = new DynamicFloatDefaultAttribute(-99.9999f);
             attrs[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
-            attrs[6] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f);
+            attrs[6] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f);
             attrs[7] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "2d232526-8046-eeec-02c7-05340c1930e8", "unit", "UNIT");
             attrs[8] = new DependencyAttribute(typeof(HD_ValueQV_2_GlobalDep), new string[] { "HD_DeviceClass_2", "HD_OperatingMode_2", "HD_ValueQVName_1", "HD_ValueQVunit_2" });
             // The label is read from another parameter by path rather than from resources, so the
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // As with the reference temperature, the "6.0f" format is dynamic and is meant to
             // follow SU_DecimalPlacesLength_1.
             attrs[5] = new DynamicEDDEditDisplayFormatAttribute("6.0f");
-            attrs[6] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f);
+            attrs[6] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f);
             attrs[7] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "6c705f57-a44d-2324-2824-3a2f0d231bfa", "unit", "UNIT");
             attrs[8] = new DependencyAttribute(typeof(HD_NMTElementPos_2_GlobalDep), new string[] { "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1" });
             attrs[9] = new ConstantLabelAttribute("DeviceModelResources", "NMTElemPos", "897f4b10-a95d-383f-2d6e-70994a809c0a", "Element position", "no description available");
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[3] = new ConstantHelpLinkAttribute("HD_NMTTankLevel_2_1.html");
             attrs[4] = new DynamicFloatDefaultAttribute(0f);
             attrs[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
-            attrs[6] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f);
+            attrs[6] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f);
             attrs[7] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "82695a62-5f42-2c22-0f1b-3c240a0fed28", "unit", "UNIT");
             attrs[8] = new DependencyAttribute(typeof(HD_NMTTankLevel_2_GlobalDep), new string[] { "HD_DeviceClass_2", "HD_DeviceType_2", "SU_Length_1" });
             attrs[9] = new ConstantLabelAttribute("DeviceModelResources", "TankLeveltoNMT", "d3bf1e3d-9e70-5956-435c-8a8f4d7c9a6d", "Tank level to NMT", "no description available");
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // U+00A1 to U+00FF. A string longer than 16 characters, or one with control characters
             // or U+0080 to U+00A0, fails StringRegexValidationMatchRule.
             attrs[3] = new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$");
-            attrs[4] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule));
+            attrs[4] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule));
             // Keep this size equal to the {0,16} bound in the regex and to the default's length;
             // changing one alone lets them disagree.
             attrs[5] = new EDDStringSizeAttribute(16);
@@ -237,9 +237,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[2] = new ConstantHelpLinkAttribute("HD_HartBus_2_1.html");
             // 32989 must be defined in HartBus_ENUM16. The same number is also the default of
             // HD_EnterDeviceNumber_2, but there it is checked against a different enum.
-            attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32989);
+            attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32989);
             attrs[4] = new ConstantEDDEnumeratedListAttribute(typeof(HartBus_ENUM16));
-            attrs[5] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
+            attrs[5] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "HartBus", "7b7e6020-bf7c-fe09-17d7-1b32f3d41402", "HART bus", "no description available");
             attrs[7] = new ConstantHelpAttribute("DeviceModelResources", "HartBus_TT", "7f692a6e-a681-645f-e40b-191ec2060726", "Information about the used IO-Slot", "no description available");
             attrs[8] = new UserLevelValidityAttribute(1);
@@ -255,12 +255,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[0] = new CommunicationConfigHARTAttribute(2840, 1);
             attrs[1] = new NotVisibleAttribute();
             attrs[2] = new ConstantHelpLinkAttribute("HD_OutputSelectorLevel_2_1.html");
-            attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1839);
+            attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1839);
             // The enumerated list is dynamic, so the allowed entries can shrink at run time. The
             // dependency on HD_DeviceClass_2 and LocalUserLevel re-evaluates it, and the default
             // 1839 is still subject to EDDEnumValidationRule.
             attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(HartDeviceOutputValue_ENUM16));
-            attrs[5] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
+            attrs[5] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             attrs[6] = new DependencyAttribute(typeof(HD_OutputSelectorLevel_2_GlobalDep), new string[] { "HD_DeviceClass_2", "LocalUserLevel", "STD_LockingState_1" });
             attrs[7] = new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter);
             attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "OutputLevel", "03c7c3a0-15f2-7877-723d-79616f838a92", "Output level", "Selects which device value is output as  Level  to the system");
@@ -279,9 +279,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[1] = new ConstantHelpLinkAttribute("HD_EnterDeviceNumber_2_1.html");
             // 32989 must be a member of ForgetDevice_ENUM16 for the enum rule to accept the
             // default.
-            attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32989);
+            attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32989);
             attrs[3] = new DynamicEDDEnumeratedListAttribute(typeof(ForgetDevice_ENUM16));
-            attrs[4] = new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
+            attrs[4] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             // All fifteen HD_BlockEnable_n parameters are listed, so changing any block's enable
             // state re-runs this dependency. A new block parameter must be added here as well.
             attrs[5] = new DependencyAttribute(typeof(HD_EnterDeviceNumber_2_GlobalDep), new string[] { "HD_BlockEnable_1", "HD_BlockEnable_2", "HD_BlockEnable_3", "HD_BlockEnable_4", "HD_BlockEnable_5", "HD_BlockEnable_6", "HD_BlockEnable_7", "HD_BlockEnable_8", "HD_BlockEnable_9", "HD_BlockEnable_10", "HD_BlockEnable_11", "HD_BlockEnable_12", "HD_BlockEnable_13", "HD_BlockEnable_14", "HD_BlockEnable_15" });

@@ -14,7 +14,7 @@ using CoDIA.Extension.DataTypes.Primitive;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.FlashMemoryStorage;
 
-using DD_Interop = EDDDataTypes.EnumerationsAndInterfaces.EnumerationsAndInterfacesTypeLibrary;
+using DD_Interop = CoDIA.Extension.EDDDataTypes.EnumerationsAndInterfaces.EnumerationsAndInterfacesTypeLibrary;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {

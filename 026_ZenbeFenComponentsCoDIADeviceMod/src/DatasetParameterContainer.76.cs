@@ -37,9 +37,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         private static DataObjectDecoratorAttributeBase[] HD_NMTReference0_4_Attrs()   
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new NotPersistentAttribute(), new DeviceReadableWritableAttribute(deviceRead: true, deviceWrite: false), new CommunicationConfigHARTAttribute((short)0x0C41, 3), new NotVisibleAttribute(),
+                new NotPersistentAttribute(), new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute((short)0x0C41, 3), new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("HD_NMTReference0_4_1.html"),
-                new DynamicFloatDefaultAttribute(defValue: 0.0f), new DynamicEDDEditDisplayFormatAttribute("6.0f"), new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f), new DynamicUnitAttribute("DeviceModelResources", "_unit", "6c705f57-b146-241c-351b-344203df1bfc", "unit", "UNIT"), new DependencyAttribute(typeof(HD_NMTReference0_4_GlobalDep), "SU_DecimalPlacesTemperature_1", "HD_DeviceType_4", "SU_Temperature_1"), new ConstantLabelAttribute("DeviceModelResources", "Reference0", "7f3c4b12-a961-5051-5a6d-71926a6d531d", "Reference 0", "no description available"), new ConstantHelpAttribute("DeviceModelResources", "NMTReference0_TT", "6db370ac-875b-463b-6d62-70a35b83858f", "Shows the temperature of internal reference element 0.", "no description available"), new UserLevelValidityAttribute(userLevel: 1)
+                new DynamicFloatDefaultAttribute(0.0f), new DynamicEDDEditDisplayFormatAttribute("6.0f"), new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f), new DynamicUnitAttribute("DeviceModelResources", "_unit", "6c705f57-b146-241c-351b-344203df1bfc", "unit", "UNIT"), new DependencyAttribute(typeof(HD_NMTReference0_4_GlobalDep), "SU_DecimalPlacesTemperature_1", "HD_DeviceType_4", "SU_Temperature_1"), new ConstantLabelAttribute("DeviceModelResources", "Reference0", "7f3c4b12-a961-5051-5a6d-71926a6d531d", "Reference 0", "no description available"), new ConstantHelpAttribute("DeviceModelResources", "NMTReference0_TT", "6db370ac-875b-463b-6d62-70a35b83858f", "Shows the temperature of internal reference element 0.", "no description available"), new UserLevelValidityAttribute(1)
             };
         }
 
@@ -52,11 +52,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         private static DataObjectDecoratorAttributeBase[] HD_ValueQV_4_Attrs() 
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(deviceRead: true, deviceWrite: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute((short)0x0B24, 3, true), new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("HD_ValueQV_4_1.html"),
             
-                new DynamicFloatDefaultAttribute(defValue: -99.9999f),
+                new DynamicFloatDefaultAttribute(-99.9999f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f), 
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "2d232526-8046-eeec-02c9-05340c1930e8", "unit", "UNIT"), 
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new DependencyAttribute(typeof(HD_ValueQV_4_GlobalDep), "HD_DeviceClass_4", "HD_OperatingMode_4", "HD_ValueQVName_1", "HD_ValueQVunit_4"), 
                 new DynamicLabelAttribute("$.Parameters.HD_ValueQVName_4"),
                 new ConstantHelpAttribute("DeviceModelResources", "ValueQV_TT", "796a4d4a-9781-5e60-08e6-fb1ec4061526", "Shows the fourth HART variable (QV).", "no description available"), 
-                new UserLevelValidityAttribute(userLevel: 1)
+                new UserLevelValidityAttribute(1)
             };
         }
 
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(), new CommunicationConfigHARTAttribute((short)0x0B9D, 3, true), new ConstantHelpLinkAttribute("HD_NMTElementPos_4_1.html"),
-                new DynamicFloatDefaultAttribute(defValue: 0.0f), new DynamicRangeAttribute(minValue: -3e38f, maxValue: 3e38f), new DynamicEDDEditDisplayFormatAttribute("6.0f"), new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f), new DynamicUnitAttribute("DeviceModelResources", "_unit", "6c705f57-a44d-2324-2824-3a2f0d231bfc", "unit", "UNIT"), new DependencyAttribute(typeof(HD_NMTElementPos_4_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"), 
+                new DynamicFloatDefaultAttribute(0.0f), new DynamicRangeAttribute(-3e38f, 3e38f), new DynamicEDDEditDisplayFormatAttribute("6.0f"), new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f), new DynamicUnitAttribute("DeviceModelResources", "_unit", "6c705f57-a44d-2324-2824-3a2f0d231bfc", "unit", "UNIT"), new DependencyAttribute(typeof(HD_NMTElementPos_4_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"), 
                 new ConstantLabelAttribute("DeviceModelResources", "NMTElemPos", "897f4b12-a95d-383f-2d6e-70994a809c0a", "Element position", "no description available"), 
                 new ConstantHelpAttribute("DeviceModelResources", "NMTElementPos_TT", "f3b370ac-875b-4621-7b60-80896d8f5fa3", "Shows the position of the temperature element.", "no description available"), 
                 new UserLevelAttribute(1, 2)
@@ -92,17 +92,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         private static DataObjectDecoratorAttributeBase[] HD_NMTTankLevel_4_Attrs()   
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(deviceRead: true, deviceWrite: false), new CommunicationConfigHARTAttribute((short)0x0AE1, 3), new NotVisibleAttribute(),
+                new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute((short)0x0AE1, 3), new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("HD_NMTTankLevel_4_1.html"),
             
-                new DynamicFloatDefaultAttribute(defValue: 0.0f),
+                new DynamicFloatDefaultAttribute(0.0f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "82695a62-5f42-2c22-0f1b-3c240a0fef28", "unit", "UNIT"), 
                 
                 new DependencyAttribute(typeof(HD_NMTTankLevel_4_GlobalDep), "HD_DeviceClass_4", "HD_DeviceType_4", "SU_Length_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "TankLeveltoNMT", "d3bf203d-9e70-5956-435c-8a8f4d7c9a6d", "Tank level to NMT", "no description available"), 
                 new ConstantHelpAttribute("DeviceModelResources", "NMTTankLevel_TT", "c07d4747-8662-464c-726f-5d706c829090", "Shows the level transfered to NMT.", "no description available"), 
-                new UserLevelValidityAttribute(userLevel: 2)
+                new UserLevelValidityAttribute(2)
             };
         }
 
@@ -136,13 +136,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         private static DataObjectDecoratorAttributeBase[] HD_HartBus_4_Attrs() 
         {
             return new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(deviceRead: true, deviceWrite: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute((short)0x0B2C, 3),
                 new ConstantHelpLinkAttribute("HD_HartBus_4_1.html"),
                 new ConstantU16DefaultAttribute((ushort)32989),
                 new ConstantEDDEnumeratedListAttribute(typeof(HartBus_ENUM16)), new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "HartBus", "7b7e6020-bf7c-fe09-17d7-1b32f3d61402", "HART bus", "no description available"),
-                new ConstantHelpAttribute("DeviceModelResources", "HartBus_TT", "7f692a6e-a681-645f-e40b-191ec4060726", "Information about the used IO-Slot", "no description available"), new UserLevelValidityAttribute(userLevel: 1)
+                new ConstantHelpAttribute("DeviceModelResources", "HartBus_TT", "7f692a6e-a681-645f-e40b-191ec4060726", "Information about the used IO-Slot", "no description available"), new UserLevelValidityAttribute(1)
             };
         }
 
@@ -185,10 +185,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] HD_NMTElementTemp_4_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
-                new NotPersistentAttribute(), new DeviceReadableWritableAttribute(deviceRead: true, deviceWrite: false), new CommunicationConfigHARTAttribute((short)0x0B9C, 3, true), new ConstantHelpLinkAttribute("HD_NMTElementTemp_4_1.html"),
+                new NotPersistentAttribute(), new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute((short)0x0B9C, 3, true), new ConstantHelpLinkAttribute("HD_NMTElementTemp_4_1.html"),
                 
-                new DynamicFloatDefaultAttribute(defValue: 0.0f), new DynamicEDDEditDisplayFormatAttribute("6.0f"), new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f), new DynamicUnitAttribute("DeviceModelResources", "_unit", "415a665c-99a1-2324-2824-3a33231d2c28", "unit", "UNIT"), new DependencyAttribute(typeof(HD_NMTElementTemp_4_GlobalDep), "SU_DecimalPlacesTemperature_1", "SU_Temperature_1"),
-                new ConstantLabelAttribute("DeviceModelResources", "NMTTempElem", "ec795c3d-7e6e-3938-3c56-70996a569573", "Element temperature", "no description available"), new ConstantHelpAttribute("DeviceModelResources", "NMTElementTemp_TT", "dfd2b78c-ecb0-3f30-5467-78916489877e", "Shows the temperature of the element.", "no description available"), new UserLevelValidityAttribute(userLevel: 1)
+                new DynamicFloatDefaultAttribute(0.0f), new DynamicEDDEditDisplayFormatAttribute("6.0f"), new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f), new DynamicUnitAttribute("DeviceModelResources", "_unit", "415a665c-99a1-2324-2824-3a33231d2c28", "unit", "UNIT"), new DependencyAttribute(typeof(HD_NMTElementTemp_4_GlobalDep), "SU_DecimalPlacesTemperature_1", "SU_Temperature_1"),
+                new ConstantLabelAttribute("DeviceModelResources", "NMTTempElem", "ec795c3d-7e6e-3938-3c56-70996a569573", "Element temperature", "no description available"), new ConstantHelpAttribute("DeviceModelResources", "NMTElementTemp_TT", "dfd2b78c-ecb0-3f30-5467-78916489877e", "Shows the temperature of the element.", "no description available"), new UserLevelValidityAttribute(1)
             };
         }
 

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using CoDIA.Extension.EDD.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
@@ -18,14 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 		#region Members
 		
-		/// <summary>
-		/// 'Local User Level' ( EDDI32 )
-		/// </summary>
-		[
-  		CommunicationConfigHART(4,10,13),
-		UserLevel(1, global::CoDIA.Extension.EDD.DataTypes.Enumerations.EAccess.readOnly),
-		Dependency(typeof(LocalUserLevelGlobalDep))
-  		]
 		/// <summary>
 		/// '-NMT Zero Adjust[value]' ( EDDFLOAT )
 		/// </summary>
@@ -54,7 +46,7 @@ HD_DeviceClass_4_1.html
 		DeviceModelResources("DeviceModelResources","DeviceClassHART"),
 		CommunicationConfigHART(21,10,8),
   		DeviceReadableWritable(true, false),
-  		ConstantEDDEnumeratedList(typeof(DeviceClassHART_ENUM16)),
+  		ConstantEDDEnumeratedList(typeof(HartDeviceClass_ENUM16)),
 		Constraint(typeof(EDDEnumValidationRule)),
   		UserLevelValidity(3)
   		]
@@ -349,109 +341,9 @@ HD_DeviceType_4_1.html
 		]
 		public EDDFloatDataObject HD_ValueQV_12;
 
-		/// <summary>
-		/// '-NMT Zero Adjust[value]' ( EDDFLOAT )
-		/// </summary>
-		[
-		NotVisible(),
-		ConstantHelpLink(""),
-		DeviceModelResources("ModelResources", "Value"),
-		CommunicationConfigHART(1939,10,true),
-		ConstantFloatDefault((float)0.0),
-		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
-		Constraint(typeof(EDDFloatValidationRule)),
-		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_13_GlobalDep))
-		]
-		/// <summary>
-		/// '-Value[QV]' ( EDDFLOAT )
-		/// </summary>
-		[
-		NotVisible(),
-		ConstantHelpLink(""),
-		DeviceModelResources("ModelResources", "Value"),
-		CommunicationConfigHART(16,10,false),
-		DeviceReadable(),
-		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_ValueQVunit_4"),
-		Constraint(typeof(EDDFloatValidationRule)),
-		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		ConstantLabel("DeviceModelResources", "HartValue", "79404b26-ab89-7358-7464-638e4ba38799", "HART value", @"no description available"),
-		UserLevelValidity(1)
-		]
 
-		/// <summary>
-		/// '-NMT Zero Adjust[value]' ( EDDFLOAT )
-		/// </summary>
-		[
-		NotVisible(),
-		ConstantHelpLink(""),
-		DeviceModelResources("ModelResources", "Value"),
-		CommunicationConfigHART(2127,10,true),
-		ConstantFloatDefault((float)0.0),
-		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
-		Constraint(typeof(EDDFloatValidationRule)),
-		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_14_GlobalDep))
-		]
-		/// <summary>
-		/// '-Value[QV]' ( EDDFLOAT )
-		/// </summary>
-		[
-		NotVisible(),
-		ConstantHelpLink(""),
-		DeviceModelResources("ModelResources", "Value"),
-		CommunicationConfigHART(17,10,false),
-		DeviceReadable(),
-		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_ValueQVunit_4"),
-		Constraint(typeof(EDDFloatValidationRule)),
-		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		ConstantLabel("DeviceModelResources", "HartValue", "79404b26-ab89-7358-7464-638e4ba38799", "HART value", @"no description available"),
-		UserLevelValidity(1)
-		]
 
-		/// <summary>
-		/// '-NMT Zero Adjust[value]' ( EDDFLOAT )
-		/// </summary>
-		[
-		NotVisible(),
-		ConstantHelpLink(""),
-		DeviceModelResources("ModelResources", "Value"),
-		CommunicationConfigHART(2315,10,true),
-		ConstantFloatDefault((float)0.0),
-		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
-		Constraint(typeof(EDDFloatValidationRule)),
-		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_15_GlobalDep))
-		]
-		/// <summary>
-		/// '-Value[QV]' ( EDDFLOAT )
-		/// </summary>
-		[
-		NotVisible(),
-		ConstantHelpLink(""),
-		DeviceModelResources("ModelResources", "Value"),
-		CommunicationConfigHART(18,10,false),
-		DeviceReadable(),
-		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_ValueQVunit_4"),
-		Constraint(typeof(EDDFloatValidationRule)),
-		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		ConstantLabel("DeviceModelResources", "HartValue", "79404b26-ab89-7358-7464-638e4ba38799", "HART value", @"no description available"),
-		UserLevelValidity(1)
-		]
 
-		/// <summary>
-		/// '-Locking(ENUM)' ( EDDBitEnumerated16 )
-		/// </summary>
-		[
-  		NotVisible()
-,
-  		CommunicationConfigHART(3964,13,true),
-  		DeviceReadable()
-,
-  		DeviceWritable(),
-  		DynamicEDDBitEnumeratedList(typeof(Locking_ENUM16)),
-		Constraint(typeof(EDDBitEnumeratedValidationRule))
-  		 ]
 		#endregion
 		#region Attribute definitions
 

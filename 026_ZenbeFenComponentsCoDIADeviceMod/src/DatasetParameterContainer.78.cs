@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // reach this parameter. Locking state and the configure-device setting are also inputs
             // to that dependency.
             DataObjectDecoratorAttributeBase[] Attrs = {
-											   		   	    new CommunicationConfigHARTAttribute(CommandID:2964, Parents:3),
+											   		   	    new CommunicationConfigHARTAttribute(2964, 3),
 											   		   	    new NotVisibleAttribute(),  
 											   		   	    new ConstantHelpLinkAttribute("HD_NMTBottomPoint_4_1.html"),  
 											   		   	    new DynamicFloatDefaultAttribute(0f),
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // must change together. Dataset affinity 1 puts this parameter into the
             // upload/download dataset, so it is transferred along with the stored configuration.
             DataObjectDecoratorAttributeBase[] Attrs = {
-											   		   	    new CommunicationConfigHARTAttribute(CommandID:2784, Parents:3),
+											   		   	    new CommunicationConfigHARTAttribute(2784, 3),
 											   		   	    new NotVisibleAttribute(),  
 											   		   	    new ConstantHelpLinkAttribute("HD_NMTLevelInputSelector_4_1.html"),  
 											   		   	    new ConstantU16DefaultAttribute(468),  
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // the range and the enforcing rule. It depends on the configure-device setting like
             // the other temperature element parameters.
             DataObjectDecoratorAttributeBase[] Attrs = {
-											   		   	    new CommunicationConfigHARTAttribute(CommandID:2969, Parents:3, Locked:true),
+											   		   	    new CommunicationConfigHARTAttribute(2969, 3, true),
 											   		   	    new NotVisibleAttribute(),  
 											   		   	    new ConstantHelpLinkAttribute("HD_NMTSelectElement_4_1.html"),  
 											   		   	    new ConstantU8DefaultAttribute(1),  
@@ -141,8 +141,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // breaks the label. Unit, name and operating mode reach it through
             // HD_ValueSV_4_GlobalDep.
             DataObjectDecoratorAttributeBase[] Attrs = {
-											   		   	    new DeviceReadableWritableAttribute(Readable:true, Writable:false),
-											   		   	    new CommunicationConfigHARTAttribute(CommandID:2850, Parents:3, Locked:true),
+											   		   	    new DeviceReadableWritableAttribute(true, false),
+											   		   	    new CommunicationConfigHARTAttribute(2850, 3, true),
 											   		   	    new NotVisibleAttribute(),  
 											   		   	    new ConstantHelpLinkAttribute("HD_ValueSV_4_1.html"),  
 											   		   	    new DynamicFloatDefaultAttribute(-99.9999f),
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // HD_NMTSoftwareVersion_4, not only the device type. This parameter has no help text
             // attribute.
             DataObjectDecoratorAttributeBase[] Attrs = {
-											   		   	    new CommunicationConfigHARTAttribute(CommandID:298, Parents:3),
+											   		   	    new CommunicationConfigHARTAttribute(298, 3),
 											   		   	    new NotVisibleAttribute(),  
 											   		   	    new ConstantHelpLinkAttribute("HD_NMTWaterLevelUpdate_4_1.html"),  
 											   		   	    new ConstantU16DefaultAttribute(32852),  
@@ -194,8 +194,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // and Latin-1 characters from A1 to FF, and the {0,16} quantifier also accepts an
             // empty string. The default of eight dashes fits that length.
             DataObjectDecoratorAttributeBase[] Attrs = {
-											   		   	    new DeviceReadableWritableAttribute(Readable:true, Writable:false),
-											   		   	    new CommunicationConfigHARTAttribute(CommandID:2846, Parents:3),
+											   		   	    new DeviceReadableWritableAttribute(true, false),
+											   		   	    new CommunicationConfigHARTAttribute(2846, 3),
 											   		   	    new ConstantHelpLinkAttribute("HD_DeviceDescription_4_1.html"),  
 											   		   	    new ConstantStringDefaultAttribute("--------"),  
 											   		   	    new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,16}$"),
@@ -219,8 +219,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // is given, and there is no label or help text, so the tool has no resource text to
             // show for it.
             DataObjectDecoratorAttributeBase[] Attrs = {
-											   		   	    new DeviceReadableWritableAttribute(Readable:true, Writable:false),
-											   		   	    new CommunicationConfigHARTAttribute(CommandID:2912, Parents:3),
+											   		   	    new DeviceReadableWritableAttribute(true, false),
+											   		   	    new CommunicationConfigHARTAttribute(2912, 3),
 											   		   	    new ConstantHelpLinkAttribute(""),  
 											   		   	    new ConstantStringDefaultAttribute("                      "),  
 											   		   	    new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,22}$"),
@@ -241,8 +241,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // characters. The value is taken as free text checked only by character set and
             // length, so no date format is enforced.
             DataObjectDecoratorAttributeBase[] Attrs = {
-											   		   	    new DeviceReadableWritableAttribute(Readable:true, Writable:false),
-											   		   	    new CommunicationConfigHARTAttribute(CommandID:2847, Parents:3),
+											   		   	    new DeviceReadableWritableAttribute(true, false),
+											   		   	    new CommunicationConfigHARTAttribute(2847, 3),
 											   		   	    new ConstantHelpLinkAttribute("HD_DeviceDate_4_1.html"),  
 											   		   	    new ConstantStringDefaultAttribute("--------"),  
 											   		   	    new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,10}$"),
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // not the length settings used by bottom point. Otherwise it uses the same practically
             // unbounded float range and the 1E-05 tolerance.
             DataObjectDecoratorAttributeBase[] Attrs = {
-											   		   	    new CommunicationConfigHARTAttribute(CommandID:2967, Parents:3),
+											   		   	    new CommunicationConfigHARTAttribute(2967, 3),
 											   		   	    new NotVisibleAttribute(),  
 											   		   	    new ConstantHelpLinkAttribute("HD_NMTTempElemOpen_4_1.html"),  
 											   		   	    new DynamicFloatDefaultAttribute(0f),
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // affinity is 1, it is stored and transferred with the dataset. Only user level 2 is
             // given here, while bottom point allows levels 1 and 2.
             DataObjectDecoratorAttributeBase[] Attrs = {
-											   		   	    new CommunicationConfigHARTAttribute(CommandID:2565, Parents:3),
+											   		   	    new CommunicationConfigHARTAttribute(2565, 3),
 											   		   	    new NotVisibleAttribute(),  
 											   		   	    new ConstantHelpLinkAttribute("HD_NMTManualLevel_4_1.html"),  
 											   		   	    new DynamicFloatDefaultAttribute(0f),
@@ -320,8 +320,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // of most of these parameters. U16MinMaxRule applies, but no explicit range is
             // declared here.
             DataObjectDecoratorAttributeBase[] Attrs = {
-											   		   	    new DeviceReadableWritableAttribute(Readable:true, Writable:false),
-											   		   	    new CommunicationConfigHARTAttribute(CommandID:2842, Parents:3),
+											   		   	    new DeviceReadableWritableAttribute(true, false),
+											   		   	    new CommunicationConfigHARTAttribute(2842, 3),
 											   		   	    new ConstantHelpLinkAttribute("HD_DeviceType_4_1.html"),  
 											   		   	    new ConstantEDDEditFormatAttribute("#x"),  
 											   		   	    new ConstantEDDDisplayFormatAttribute("#x"),  

@@ -76,8 +76,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_NMTReference0_5_Attrs() => new DataObjectDecoratorAttributeBase[] { 
 				// #### Handling ###
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
-				new CommunicationConfigHARTAttribute(commandNumber: 0x0C41, propertyCommandNumber: 0x04),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigHARTAttribute(0x0C41, 0x04),
 
 				// #### Visibility ###
 				new NotVisibleAttribute(),
@@ -106,8 +106,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 		//# BoundParameter ->HD_ValueQV_5 ->Affinity: <none> -> Off
 		private static DataObjectDecoratorAttributeBase[] HD_ValueQV_5_Attrs() => new DataObjectDecoratorAttributeBase[] { 
 				// #### Handling ###
-				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
-				new CommunicationConfigHARTAttribute(commandNumber: 0x0B24, propertyCommandNumber: 0x04, setAndSendAfterEachEDDParameterWrite: true),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigHARTAttribute(0x0B24, 0x04, true),
 
 				// #### Visibility ###
 				new NotVisibleAttribute(),
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_NMTElementPos_5_Attrs() => new DataObjectDecoratorAttributeBase[] { 
 				// #### Handling ###
 				new NotPersistentAttribute(),
-				new CommunicationConfigHARTAttribute(commandNumber: 0x0B9D, propertyCommandNumber: 0x04, setAndSendAfterEachEDDParameterWrite: true),
+				new CommunicationConfigHARTAttribute(0x0B9D, 0x04, true),
 
 				// #### Visibility ###
 				new ConstantHelpLinkAttribute("HD_NMTElementPos_5_1.html"), // HART Help File Link
@@ -162,8 +162,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 		//# BoundParameter ->HD_NMTTankLevel_5 ->Affinity: <none> -> Off
 		private static DataObjectDecoratorAttributeBase[] HD_NMTTankLevel_5_Attrs() => new DataObjectDecoratorAttributeBase[] { 
 				// #### Handling ###
-				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
-				new CommunicationConfigHARTAttribute(commandNumber: 0x0AE1, propertyCommandNumber: 0x04),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigHARTAttribute(0x0AE1, 0x04),
 
 				// #### Visibility ###
 				new NotVisibleAttribute(),
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 		//# BoundParameter ->HD_DeviceInfo_5 ->Affinity: UpDownloadDatasetParameter
 		private static DataObjectDecoratorAttributeBase[] HD_DeviceInfo_5_Attrs() => new DataObjectDecoratorAttributeBase[] { 
 				// #### Handling ###
-				new CommunicationConfigHARTAttribute(commandNumber: 0x0B2E, propertyCommandNumber: 0x04),
+				new CommunicationConfigHARTAttribute(0x0B2E, 0x04),
 
 				// #### Visibility ###
 				new ConstantHelpLinkAttribute(""), // HART Help File Link
@@ -215,8 +215,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 		//# BoundParameter ->HD_HartBus_5 ->Affinity: <none> -> Off
 		private static DataObjectDecoratorAttributeBase[] HD_HartBus_5_Attrs() => new DataObjectDecoratorAttributeBase[] { 
 				// #### Handling ###
-				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
-				new CommunicationConfigHARTAttribute(commandNumber: 0x0B2C, propertyCommandNumber: 0x04),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigHARTAttribute(0x0B2C, 0x04),
 
 				// #### Visibility ###
 				new ConstantHelpLinkAttribute("HD_HartBus_5_1.html"), // HART Help File Link
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 		//# BoundParameter ->HD_OutputSelectorLevel_5 ->Affinity: UpDownloadDatasetParameter
 		private static DataObjectDecoratorAttributeBase[] HD_OutputSelectorLevel_5_Attrs() => new DataObjectDecoratorAttributeBase[] { 
 				// #### Handling ###
-				new CommunicationConfigHARTAttribute(commandNumber: 0x0B18, propertyCommandNumber: 0x04),
+				new CommunicationConfigHARTAttribute(0x0B18, 0x04),
 
 				// #### Visibility ###
 				new NotVisibleAttribute(),
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 		//# BoundParameter ->HD_EnterDeviceNumber_5 ->Affinity: <none> -> Off
 		private static DataObjectDecoratorAttributeBase[] HD_EnterDeviceNumber_5_Attrs() => new DataObjectDecoratorAttributeBase[] { 
 				// #### Handling ###
-				new CommunicationConfigHARTAttribute(commandNumber: 0x0C67, propertyCommandNumber: 0x04, setAndSendAfterEachEDDParameterWrite: true),
+				new CommunicationConfigHARTAttribute(0x0C67, 0x04, true),
 
 				// #### Visibility ###
 				new ConstantHelpLinkAttribute("HD_EnterDeviceNumber_5_1.html"), // HART Help File Link
@@ -290,8 +290,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 		private static DataObjectDecoratorAttributeBase[] HD_NMTElementTemp_5_Attrs() => new DataObjectDecoratorAttributeBase[] { 
 				// #### Handling ###
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
-				new CommunicationConfigHARTAttribute(commandNumber: 0x0B9C, propertyCommandNumber: 0x04, setAndSendAfterEachEDDParameterWrite: true),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigHARTAttribute(0x0B9C, 0x04, true),
 
 				// #### Visibility ###
 				new ConstantHelpLinkAttribute("HD_NMTElementTemp_5_1.html"), // HART Help File Link
@@ -316,7 +316,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 		//# BoundParameter ->HD_NMTGainAdjust_5 ->Affinity: <none> -> Off
 		private static DataObjectDecoratorAttributeBase[] HD_NMTGainAdjust_5_Attrs() => new DataObjectDecoratorAttributeBase[] { 
 				// #### Handling ###
-				new CommunicationConfigHARTAttribute(commandNumber: 0x0B9B, propertyCommandNumber: 0x04),
+				new CommunicationConfigHARTAttribute(0x0B9B, 0x04),
 
 				// #### Visibility ###
 				new NotVisibleAttribute(),

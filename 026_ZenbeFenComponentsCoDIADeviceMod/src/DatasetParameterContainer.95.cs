@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] HD_NMTBottomPoint_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
      /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
-     new CommunicationConfigHARTAttribute(HART_Command:2964, ParameterIdentifier:6, NotNumberedCommand:false),     
+     new CommunicationConfigHARTAttribute(2964, 6, false),     
      /* NotVisibleAttribute */
      new NotVisibleAttribute(),    
      /* ConstantHelpLinkAttribute */
@@ -73,15 +73,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
      /* ConstraintAttribute */
      new ConstraintAttribute(ruleType:typeof(FloatMinMaxRule), 1E-05F),     
      /* DynamicUnitAttribute */
-     new DynamicUnitAttribute(    resourceKey:"_unit",    ResourcesFile:"DeviceModelResources", ItemUniqueId:"445a665c-96a4-322b-3223-164e271e3028", itemIdAttrubuteName:"unit", dependantItemTypeName:"UNIT" ),     
+     new DynamicUnitAttribute(    "_unit",    "DeviceModelResources", "445a665c-96a4-322b-3223-164e271e3028", "unit", "UNIT" ),     
      /* DependencyAttribute */
      new DependencyAttribute(typeof(HD_NMTBottomPoint_7_GlobalDep), new String[]{"SU_DecimalPlacesLength_1","HD_DeviceType_7","SU_Length_1","HD_NMTConfigureDevice_7","STD_LockingState_1"}),     
      /* ConstantLabelAttribute */
-     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"BottomPoint", ItemUniqueId:"f77a603d-816e-2d5a-5979-89a0547f6e97",    defaultValue:"Bottom point", defaultDescription:"no description available" ),     
+     new ConstantLabelAttribute(    "DeviceModelResources", "BottomPoint", "f77a603d-816e-2d5a-5979-89a0547f6e97",    "Bottom point", "no description available" ),     
      /* ConstantHelpAttribute */
-     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTBottomPoint_TT", ItemUniqueId:"e4d7bb8f-ecb0-3f2d-5479-8ea26d647e9d",    defaultValue:"Shows the bottom clearance from the end of temperature probe or WB probe.", defaultDescription:"no description available" ),     
+     new ConstantHelpAttribute(    "DeviceModelResources", "NMTBottomPoint_TT", "e4d7bb8f-ecb0-3f2d-5479-8ea26d647e9d",    "Shows the bottom clearance from the end of temperature probe or WB probe.", "no description available" ),     
      /* UserLevelAttribute */
-     new UserLevelAttribute(UserLevel:1, 2)
+     new UserLevelAttribute(1, 2)
     };
 		
     /// <summary>
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] HD_NMTLevelInputSelector_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
      /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
-     new CommunicationConfigHARTAttribute(HART_Command:2784, ParameterIdentifier:6, NotNumberedCommand:false),     
+     new CommunicationConfigHARTAttribute(2784, 6, false),     
      /* NotVisibleAttribute */
      new NotVisibleAttribute(),    
      /* ConstantHelpLinkAttribute */
@@ -108,11 +108,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
      /* DatasetAffinityAttribute */
      new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),     
      /* ConstantLabelAttribute */
-     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"LevelInputSelector", ItemUniqueId:"f4ec88b1-27e9-c2b2-c3d9-e0bed4a7faa0",    defaultValue:"Level source", defaultDescription:"no description available" ),     
+     new ConstantLabelAttribute(    "DeviceModelResources", "LevelInputSelector", "f4ec88b1-27e9-c2b2-c3d9-e0bed4a7faa0",    "Level source", "no description available" ),     
      /* ConstantHelpAttribute */
-     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTLevelInputSelector_TT", ItemUniqueId:"591e0726-e7df-d6c7-eebe-a7f68dc5f7f5",    defaultValue:"Shows which source should be used for level reference sent to NMT to determine liquid/vapour temperature.Tank level or manual level.", defaultDescription:"no description available" ),     
+     new ConstantHelpAttribute(    "DeviceModelResources", "NMTLevelInputSelector_TT", "591e0726-e7df-d6c7-eebe-a7f68dc5f7f5",    "Shows which source should be used for level reference sent to NMT to determine liquid/vapour temperature.Tank level or manual level.", "no description available" ),     
      /* UserLevelAttribute */
-     new UserLevelAttribute(UserLevel:2)
+     new UserLevelAttribute(2)
     };
 		
     /// <summary>
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] HD_NMTSelectElement_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
      /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
-     new CommunicationConfigHARTAttribute(HART_Command:2969, ParameterIdentifier:6, NotNumberedCommand:true),     
+     new CommunicationConfigHARTAttribute(2969, 6, true),     
      /* NotVisibleAttribute */
      new NotVisibleAttribute(),    
      /* ConstantHelpLinkAttribute */
@@ -136,11 +136,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
      /* DependencyAttribute */
      new DependencyAttribute(typeof(HD_NMTSelectElement_7_GlobalDep), new String[]{"HD_DeviceType_7","HD_NMTConfigureDevice_7","STD_LockingState_1"}),     
      /* ConstantLabelAttribute */
-     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTSelectElement", ItemUniqueId:"f3bebdb1-2cd3-90be-4448-66775d835f89",    defaultValue:"Select element", defaultDescription:"no description available" ),     
+     new ConstantLabelAttribute(    "DeviceModelResources", "NMTSelectElement", "f3bebdb1-2cd3-90be-4448-66775d835f89",    "Select element", "no description available" ),     
      /* ConstantHelpAttribute */
-     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTSelectElement_TT", ItemUniqueId:"bfc6bbda-fdb3-c597-a9aa-5e8771518e9e",    defaultValue:"Chooses the temperature element to be configured manually.", defaultDescription:"no description available" ),     
+     new ConstantHelpAttribute(    "DeviceModelResources", "NMTSelectElement_TT", "bfc6bbda-fdb3-c597-a9aa-5e8771518e9e",    "Chooses the temperature element to be configured manually.", "no description available" ),     
      /* UserLevelAttribute */
-     new UserLevelAttribute(UserLevel:1, 2)
+     new UserLevelAttribute(1, 2)
     };
 		
     /// <summary>
@@ -153,9 +153,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] HD_ValueSV_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
      /* DeviceReadableWritableAttribute */
-     new DeviceReadableWritableAttribute(IsLocalReadable:true, IsDeviceReadable:false),     
+     new DeviceReadableWritableAttribute(true, false),     
      /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
-     new CommunicationConfigHARTAttribute(HART_Command:2850, ParameterIdentifier:6, NotNumberedCommand:true),     
+     new CommunicationConfigHARTAttribute(2850, 6, true),     
      /* NotVisibleAttribute */
      new NotVisibleAttribute(),    
      /* ConstantHelpLinkAttribute */
@@ -167,15 +167,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
      /* ConstraintAttribute */
      new ConstraintAttribute(ruleType:typeof(FloatMinMaxRule), 1E-05F),     
      /* DynamicUnitAttribute */
-     new DynamicUnitAttribute(    resourceKey:"_unit",    ResourcesFile:"DeviceModelResources", ItemUniqueId:"2d232526-8046-f0ec-02cc-05340c1930e8", itemIdAttrubuteName:"unit", dependantItemTypeName:"UNIT" ),     
+     new DynamicUnitAttribute(    "_unit",    "DeviceModelResources", "2d232526-8046-f0ec-02cc-05340c1930e8", "unit", "UNIT" ),     
      /* DependencyAttribute */
      new DependencyAttribute(typeof(HD_ValueSV_7_GlobalDep), new String[]{"HD_DeviceClass_7","HD_DeviceType_7","HD_OperatingMode_7","HD_ValueSVName_1","HD_ValueSVunit_7"}),     
      /* DynamicLabelAttribute */
      new DynamicLabelAttribute("$.Parameters.HD_ValueSVName_7"),     
      /* ConstantHelpAttribute */
-     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"ValueSV_TT", ItemUniqueId:"796a4d4c-9781-5e60-08e8-fb1ec7061526",    defaultValue:"Shows the second HART variable (SV).", defaultDescription:"no description available" ),     
+     new ConstantHelpAttribute(    "DeviceModelResources", "ValueSV_TT", "796a4d4c-9781-5e60-08e8-fb1ec7061526",    "Shows the second HART variable (SV).", "no description available" ),     
      /* UserLevelValidityAttribute */
-     new UserLevelValidityAttribute(UserLevel:1)
+     new UserLevelValidityAttribute(1)
     };
 		
     /// <summary>
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] HD_NMTWaterLevelUpdate_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
      /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
-     new CommunicationConfigHARTAttribute(HART_Command:298, ParameterIdentifier:6, NotNumberedCommand:false),     
+     new CommunicationConfigHARTAttribute(298, 6, false),     
      /* NotVisibleAttribute */
      new NotVisibleAttribute(),    
      /* ConstantHelpLinkAttribute */
@@ -202,9 +202,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
      /* DatasetAffinityAttribute */
      new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),     
      /* ConstantLabelAttribute */
-     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"UpdateWaterLevel", ItemUniqueId:"e4cfa2c2-14e2-abb5-cf93-e57977537ba4",    defaultValue:"Update water level", defaultDescription:"no description available" ),     
+     new ConstantLabelAttribute(    "DeviceModelResources", "UpdateWaterLevel", "e4cfa2c2-14e2-abb5-cf93-e57977537ba4",    "Update water level", "no description available" ),     
      /* UserLevelAttribute */
-     new UserLevelAttribute(UserLevel:1, 2)
+     new UserLevelAttribute(1, 2)
     };
 		
     /// <summary>
@@ -215,9 +215,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] HD_DeviceDescription_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
      /* DeviceReadableWritableAttribute */
-     new DeviceReadableWritableAttribute(IsLocalReadable:true, IsDeviceReadable:false),     
+     new DeviceReadableWritableAttribute(true, false),     
      /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
-     new CommunicationConfigHARTAttribute(HART_Command:2846, ParameterIdentifier:6, NotNumberedCommand:false),     
+     new CommunicationConfigHARTAttribute(2846, 6, false),     
      /* ConstantHelpLinkAttribute */
      new ConstantHelpLinkAttribute("HD_DeviceDescription_7_1.html"),     
      /* ConstantStringDefaultAttribute */
@@ -229,11 +229,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
      /* EDDStringSizeAttrinute(size) */
      new EDDStringSizeAttribute(16),     
      /* ConstantLabelAttribute */
-     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"Device_Description", ItemUniqueId:"c7e1d3aa-2cdc-d2b8-d4ac-de7963797d8b",    defaultValue:"Device description ", defaultDescription:"no description available" ),     
+     new ConstantLabelAttribute(    "DeviceModelResources", "Device_Description", "c7e1d3aa-2cdc-d2b8-d4ac-de7963797d8b",    "Device description ", "no description available" ),     
      /* ConstantHelpAttribute */
-     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"DeviceDescription_TT", ItemUniqueId:"f0ccc3d1-0ef9-b4ce-b8bf-b4e1676f7593",    defaultValue:"Shows a user defined HART descriptor of the connected device", defaultDescription:"no description available" ),     
+     new ConstantHelpAttribute(    "DeviceModelResources", "DeviceDescription_TT", "f0ccc3d1-0ef9-b4ce-b8bf-b4e1676f7593",    "Shows a user defined HART descriptor of the connected device", "no description available" ),     
      /* UserLevelValidityAttribute */
-     new UserLevelValidityAttribute(UserLevel:1)
+     new UserLevelValidityAttribute(1)
     };
 		
     /// <summary>
@@ -243,9 +243,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] HD_ValueQVName_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
      /* DeviceReadableWritableAttribute */
-     new DeviceReadableWritableAttribute(IsLocalReadable:true, IsDeviceReadable:false),     
+     new DeviceReadableWritableAttribute(true, false),     
      /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
-     new CommunicationConfigHARTAttribute(HART_Command:2912, ParameterIdentifier:6, NotNumberedCommand:false),     
+     new CommunicationConfigHARTAttribute(2912, 6, false),     
      /* ConstantHelpLinkAttribute */
      new ConstantHelpLinkAttribute(""),     
      /* ConstantStringDefaultAttribute */
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
      /* EDDStringSizeAttrinute(size) */
      new EDDStringSizeAttribute(22),     
      /* UserLevelValidityAttribute */
-     new UserLevelValidityAttribute(UserLevel:1)
+     new UserLevelValidityAttribute(1)
     };
 		
     /// <summary>
@@ -267,9 +267,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] HD_DeviceDate_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
      /* DeviceReadableWritableAttribute */
-     new DeviceReadableWritableAttribute(IsLocalReadable:true, IsDeviceReadable:false),     
+     new DeviceReadableWritableAttribute(true, false),     
      /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
-     new CommunicationConfigHARTAttribute(HART_Command:2847, ParameterIdentifier:6, NotNumberedCommand:false),     
+     new CommunicationConfigHARTAttribute(2847, 6, false),     
      /* ConstantHelpLinkAttribute */
      new ConstantHelpLinkAttribute("HD_DeviceDate_7_1.html"),     
      /* ConstantStringDefaultAttribute */
@@ -281,11 +281,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
      /* EDDStringSizeAttrinute(size) */
      new EDDStringSizeAttribute(10),     
      /* ConstantLabelAttribute */
-     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"Device_Date", ItemUniqueId:"516b3043-c06e-6672-6b3d-6c775b171a19",    defaultValue:"Device date ", defaultDescription:"no description available" ),     
+     new ConstantLabelAttribute(    "DeviceModelResources", "Device_Date", "516b3043-c06e-6672-6b3d-6c775b171a19",    "Device date ", "no description available" ),     
      /* ConstantHelpAttribute */
-     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"DeviceDate_TT", ItemUniqueId:"6c394d6f-9889-7944-676f-4f7f59601efb",    defaultValue:"Shows the date of the connected HART device. (e.g.: the last configuration change)", defaultDescription:"no description available" ),     
+     new ConstantHelpAttribute(    "DeviceModelResources", "DeviceDate_TT", "6c394d6f-9889-7944-676f-4f7f59601efb",    "Shows the date of the connected HART device. (e.g.: the last configuration change)", "no description available" ),     
      /* UserLevelValidityAttribute */
-     new UserLevelValidityAttribute(UserLevel:1)
+     new UserLevelValidityAttribute(1)
     };
 		
     /// <summary>
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] HD_NMTTempElemOpen_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
      /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
-     new CommunicationConfigHARTAttribute(HART_Command:2967, ParameterIdentifier:6, NotNumberedCommand:false),     
+     new CommunicationConfigHARTAttribute(2967, 6, false),     
      /* NotVisibleAttribute */
      new NotVisibleAttribute(),    
      /* ConstantHelpLinkAttribute */
@@ -310,15 +310,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
      /* ConstraintAttribute */
      new ConstraintAttribute(ruleType:typeof(FloatMinMaxRule), 1E-05F),     
      /* DynamicUnitAttribute */
-     new DynamicUnitAttribute(    resourceKey:"_unit",    ResourcesFile:"DeviceModelResources", ItemUniqueId:"6c325063-ad8f-7f27-0822-2b4c0d402137", itemIdAttrubuteName:"unit", dependantItemTypeName:"UNIT" ),     
+     new DynamicUnitAttribute(    "_unit",    "DeviceModelResources", "6c325063-ad8f-7f27-0822-2b4c0d402137", "unit", "UNIT" ),     
      /* DependencyAttribute */
      new DependencyAttribute(typeof(HD_NMTTempElemOpen_7_GlobalDep), new String[]{"SU_DecimalPlacesTemperature_1","HD_DeviceType_7","HD_NMTConfigureDevice_7","STD_LockingState_1","SU_Temperature_1"}),     
      /* ConstantLabelAttribute */
-     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTTempElemOpen", ItemUniqueId:"cee9a0bc-0fb4-4a39-444f-6794477f5f93",    defaultValue:"Temperature element open", defaultDescription:"no description available" ),     
+     new ConstantLabelAttribute(    "DeviceModelResources", "NMTTempElemOpen", "cee9a0bc-0fb4-4a39-444f-6794477f5f93",    "Temperature element open", "no description available" ),     
      /* ConstantHelpAttribute */
-     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTTempElemOpen_TT", ItemUniqueId:"eaa9c6bd-decc-948c-5c57-7b716d519879",    defaultValue:"Sets the displayed temperature if element is not connected (open).", defaultDescription:"no description available" ),     
+     new ConstantHelpAttribute(    "DeviceModelResources", "NMTTempElemOpen_TT", "eaa9c6bd-decc-948c-5c57-7b716d519879",    "Sets the displayed temperature if element is not connected (open).", "no description available" ),     
      /* UserLevelAttribute */
-     new UserLevelAttribute(UserLevel:1, 2)
+     new UserLevelAttribute(1, 2)
     };
 		
     /// <summary>
@@ -328,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] HD_NMTManualLevel_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
      /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
-     new CommunicationConfigHARTAttribute(HART_Command:2565, ParameterIdentifier:6, NotNumberedCommand:false),     
+     new CommunicationConfigHARTAttribute(2565, 6, false),     
      /* NotVisibleAttribute */
      new NotVisibleAttribute(),    
      /* ConstantHelpLinkAttribute */
@@ -342,17 +342,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
      /* ConstraintAttribute */
      new ConstraintAttribute(ruleType:typeof(FloatMinMaxRule), 1E-05F),     
      /* DynamicUnitAttribute */
-     new DynamicUnitAttribute(    resourceKey:"_unit",    ResourcesFile:"DeviceModelResources", ItemUniqueId:"445a665c-a196-2c2c-2422-124434152828", itemIdAttrubuteName:"unit", dependantItemTypeName:"UNIT" ),     
+     new DynamicUnitAttribute(    "_unit",    "DeviceModelResources", "445a665c-a196-2c2c-2422-124434152828", "unit", "UNIT" ),     
      /* DependencyAttribute */
      new DependencyAttribute(typeof(HD_NMTManualLevel_7_GlobalDep), new String[]{"HD_DeviceClass_7","HD_DeviceType_7","SU_Length_1","STD_LockingState_1"}),     
      /* DatasetAffinityAttribute */
      new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),     
      /* ConstantLabelAttribute */
-     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"ManualValue", ItemUniqueId:"f571583d-816e-384c-5e6c-75a04c706d94",    defaultValue:"Manual value", defaultDescription:"no description available" ),     
+     new ConstantLabelAttribute(    "DeviceModelResources", "ManualValue", "f571583d-816e-384c-5e6c-75a04c706d94",    "Manual value", "no description available" ),     
      /* ConstantHelpAttribute */
-     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"NMTManualLevel_TT", ItemUniqueId:"e8c6b38f-ecb0-3f38-5165-89955e5f70a0",    defaultValue:"Shows the manual set level.", defaultDescription:"no description available" ),     
+     new ConstantHelpAttribute(    "DeviceModelResources", "NMTManualLevel_TT", "e8c6b38f-ecb0-3f38-5165-89955e5f70a0",    "Shows the manual set level.", "no description available" ),     
      /* UserLevelAttribute */
-     new UserLevelAttribute(UserLevel:2)
+     new UserLevelAttribute(2)
     };
 		
     /// <summary>
@@ -363,9 +363,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] HD_DeviceType_7_Attrs() => new DataObjectDecoratorAttributeBase[] {
      /* DeviceReadableWritableAttribute */
-     new DeviceReadableWritableAttribute(IsLocalReadable:true, IsDeviceReadable:false),     
+     new DeviceReadableWritableAttribute(true, false),     
      /* CommunicationConfigHARTAttribute CommunicationConfigHARTAttribute */
-     new CommunicationConfigHARTAttribute(HART_Command:2842, ParameterIdentifier:6, NotNumberedCommand:false),     
+     new CommunicationConfigHARTAttribute(2842, 6, false),     
      /* ConstantHelpLinkAttribute */
      new ConstantHelpLinkAttribute("HD_DeviceType_7_1.html"),     
      /* ConstantEDDEditFormatAttribute */
@@ -375,10 +375,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
      /* ConstraintAttribute */
      new ConstraintAttribute(ruleType:typeof(U16MinMaxRule)),     
      /* ConstantLabelAttribute */
-     new ConstantLabelAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"DeviceType", ItemUniqueId:"516b3043-c06e-6672-6072-7b780e131a19",    defaultValue:"Device type", defaultDescription:"no description available" ),     
+     new ConstantLabelAttribute(    "DeviceModelResources", "DeviceType", "516b3043-c06e-6672-6072-7b780e131a19",    "Device type", "no description available" ),     
      /* ConstantHelpAttribute */
-     new ConstantHelpAttribute(    ResourcesFile:"DeviceModelResources", resourceKey:"DeviceTypeHART_TT", ItemUniqueId:"c08d4d6f-9889-7954-7f6b-5f80425e725b",    defaultValue:"Shows the device type with which the measuring device is registered with the HART Communication Foundation", defaultDescription:"no description available" ),     
+     new ConstantHelpAttribute(    "DeviceModelResources", "DeviceTypeHART_TT", "c08d4d6f-9889-7954-7f6b-5f80425e725b",    "Shows the device type with which the measuring device is registered with the HART Communication Foundation", "no description available" ),     
      /* UserLevelValidityAttribute */
-     new UserLevelValidityAttribute(UserLevel:1)
+     new UserLevelValidityAttribute(1)
     };}
 }

@@ -30,19 +30,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0AEE ,1),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(100),
-				new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(0.1f,100f),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit","a066866c-8694-7c74-7a52-3f5232354e4e","unit","UNIT"),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_PositionHysteresis_2_GlobalDep),"SU_DecimalPlacesLength_1","SU_Length_1","AIP_OperatingMode_2","STD_LockingState_1"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1 ,_String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PositionHysteresis", "f6efb89d-1a07-cbde-e796-ece1e68466a7", "Position hysteresis", "The position hysteresis is used to prevent oscillation between valid and invalid W&M status when the level is very close to the position" ),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PositionHysteresis_TT", "f0c1a7c8-31ee-e5db-a3dc-c811d1ac01a1", "Hysteresis for the position of the temperature probe.", "The position hysteresis is used to prevent oscillation between valid and invalid W&M status when the level is very close to the position" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0AEE ,1),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(100),
+				new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(0.1f,100f),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit","a066866c-8694-7c74-7a52-3f5232354e4e","unit","UNIT"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_PositionHysteresis_2_GlobalDep),"SU_DecimalPlacesLength_1","SU_Length_1","AIP_OperatingMode_2","STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1 ,_String_UpDownloadDatasetParameter),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PositionHysteresis", "f6efb89d-1a07-cbde-e796-ece1e68466a7", "Position hysteresis", "The position hysteresis is used to prevent oscillation between valid and invalid W&M status when the level is very close to the position" ),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PositionHysteresis_TT", "f0c1a7c8-31ee-e5db-a3dc-c811d1ac01a1", "Hysteresis for the position of the temperature probe.", "The position hysteresis is used to prevent oscillation between valid and invalid W&M status when the level is very close to the position" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
 			};
 		}
 		/// <summary>
@@ -54,16 +54,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0b8e ,1),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_RTDFquad_2_GlobalDep),"AIP_OperatingMode_2"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "RTDFquad_Text", "795e3927-8191-654c-4b3b-6b996e7b14eb", "RTD coef: Fquad", "no description available" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0b8e ,1),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_RTDFquad_2_GlobalDep),"AIP_OperatingMode_2"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "RTDFquad_Text", "795e3927-8191-654c-4b3b-6b996e7b14eb", "RTD coef: Fquad", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
 			};
 		}
 		/// <summary>
@@ -76,19 +76,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0AED ,1),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_ProbeMaxTemp_2_1.html"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(250),
-				new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(-213f,927f),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit","826b7f7d-6d46-0b18-3b0a-2b2c0e0fed28","unit","UNIT"),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_ProbeMaxTemp_2_GlobalDep),"SU_DecimalPlacesTemperature_1","AIP_OperatingMode_2","STD_LockingState_1","SU_Temperature_1"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1 ,_String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProbeMaxTemp", "f77c4415-9a70-6078-745d-586d6e6f6e8c", "Maximum probe temperature", "This holds the maximum probe temperature used for W&M status evaluation" ),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ProbeMaxTemp_TT", "dca17349-9a83-7f68-6a48-54985d6091a2", "Maximum approved temperature of the connected probe.", "This holds the maximum probe temperature used for W&M status evaluation" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0AED ,1),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_ProbeMaxTemp_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(250),
+				new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(-213f,927f),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit","826b7f7d-6d46-0b18-3b0a-2b2c0e0fed28","unit","UNIT"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_ProbeMaxTemp_2_GlobalDep),"SU_DecimalPlacesTemperature_1","AIP_OperatingMode_2","STD_LockingState_1","SU_Temperature_1"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1 ,_String_UpDownloadDatasetParameter),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProbeMaxTemp", "f77c4415-9a70-6078-745d-586d6e6f6e8c", "Maximum probe temperature", "This holds the maximum probe temperature used for W&M status evaluation" ),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ProbeMaxTemp_TT", "dca17349-9a83-7f68-6a48-54985d6091a2", "Maximum approved temperature of the connected probe.", "This holds the maximum probe temperature used for W&M status evaluation" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
 			};
 		}
 		/// <summary>
@@ -101,15 +101,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x01b4 ,1,true),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_CalMode_2_1.html"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 0x80DF),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(AIPCalMode_ENUM16)),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_CalMode_2_GlobalDep)),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(1000,"AIP_Calibration_2"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalMode", "5d6d5130-aa84-46f7-0fe2-1523f902e619", "Calibration mode", "no description available" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,3)
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x01b4 ,1,true),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_CalMode_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 0x80DF),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(AIPCalMode_ENUM16)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_CalMode_2_GlobalDep)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(1000,"AIP_Calibration_2"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalMode", "5d6d5130-aa84-46f7-0fe2-1523f902e619", "Calibration mode", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,3)
 			};
 		}
 		/// <summary>
@@ -121,19 +121,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0AEB ,1),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_ProbePosition_2_1.html"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(5000),
-				new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(-500f,3000f),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit","6c728472-c146-0e26-361f-3a480d1e1bfa","unit","UNIT"),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_ProbePosition_2_GlobalDep),"SU_DecimalPlacesLength_1","SU_Length_1","AIP_OperatingMode_2","STD_LockingState_1"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1 ,_String_UpDownloadDatasetParameter),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProbePosition", "eceac142-6d7f-3e7b-815a-705f738987a2", "Probe position", "This is the position of the probe (when used in RTD or Thermocouple mode) in the tank" ),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ProbePosition_TT", "ebcaab70-fd61-8275-6760-469d7779a797", "The position of the temperature probe,measured from zero position (tank bottom or datum plate).", "This is the position of the probe (when used in RTD or Thermocouple mode) in the tank" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0AEB ,1),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_ProbePosition_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(5000),
+				new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(-500f,3000f),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute("6.0f"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", @"_unit","6c728472-c146-0e26-361f-3a480d1e1bfa","unit","UNIT"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_ProbePosition_2_GlobalDep),"SU_DecimalPlacesLength_1","SU_Length_1","AIP_OperatingMode_2","STD_LockingState_1"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1 ,_String_UpDownloadDatasetParameter),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProbePosition", "eceac142-6d7f-3e7b-815a-705f738987a2", "Probe position", "This is the position of the probe (when used in RTD or Thermocouple mode) in the tank" ),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ProbePosition_TT", "ebcaab70-fd61-8275-6760-469d7779a797", "The position of the temperature probe,measured from zero position (tank bottom or datum plate).", "This is the position of the probe (when used in RTD or Thermocouple mode) in the tank" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
 			};
 		}
 		/// <summary>
@@ -145,15 +145,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0ADE ,1,true),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_ADuCMode_2_GlobalDep),"AIP_OperatingMode_2"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ADuCMode", "794d2958-7e6d-4e3f-7dd8-f22ef80814eb", "ADuC mode", "no description available" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0ADE ,1,true),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_ADuCMode_2_GlobalDep),"AIP_OperatingMode_2"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ADuCMode", "794d2958-7e6d-4e3f-7dd8-f22ef80814eb", "ADuC mode", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
 			};
 		}
 		/// <summary>
@@ -166,17 +166,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0A06 ,1),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_CalValue2ResLow_2_1.html"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(200f),
-				new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(180f,220f),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm","803a5c61-a936-5e52-6164-123403e10e2e","Ohm","UNIT"),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_CalValue2ResLow_2_GlobalDep)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EnterResistanceApplied", "e8f2a5b3-21e2-7898-c4ca-e7f9e1be4c7f", "Enter resistance applied", "no description available" ),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CalValue1ResLow_TT", "d29fcfad-19ad-bd9a-ae63-6895624e765b", "Enter precise value of connected resistance.", "no description available" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0A06 ,1),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_CalValue2ResLow_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(200f),
+				new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(180f,220f),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm","803a5c61-a936-5e52-6164-123403e10e2e","Ohm","UNIT"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_CalValue2ResLow_2_GlobalDep)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EnterResistanceApplied", "e8f2a5b3-21e2-7898-c4ca-e7f9e1be4c7f", "Enter resistance applied", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CalValue1ResLow_TT", "d29fcfad-19ad-bd9a-ae63-6895624e765b", "Enter precise value of connected resistance.", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
 			};
 		}
 		/// <summary>
@@ -188,15 +188,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0ADD ,1,true),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_ADuCValue_2_GlobalDep),"AIP_OperatingMode_2"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ADuCValue", "4c6b2627-b063-353c-844e-612001181a19", "ADuC raw value", "no description available" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0ADD ,1,true),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_ADuCValue_2_GlobalDep),"AIP_OperatingMode_2"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ADuCValue", "4c6b2627-b063-353c-844e-612001181a19", "ADuC raw value", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5)
 			};
 		}
 		/// <summary>
@@ -209,17 +209,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0B4D ,1),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_CalValue2ResHigh_2_1.html"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(3000f),
-				new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(2700f,3300f),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm","80365651-b263-3162-485f-7f3403e10e2e","Ohm","UNIT"),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_CalValue2ResHigh_2_GlobalDep)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EnterResistanceApplied", "f2e8a0c0-04f6-a38f-afa1-e50cd8df9d71", "Enter resistance applied", "no description available" ),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CalValue1ResLow_TT", "b188bbc4-fed2-a8c1-90ac-7e8a5745868f", "Enter precise value of connected resistance.", "no description available" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0B4D ,1),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_CalValue2ResHigh_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(3000f),
+				new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(2700f,3300f),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm","80365651-b263-3162-485f-7f3403e10e2e","Ohm","UNIT"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_CalValue2ResHigh_2_GlobalDep)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EnterResistanceApplied", "f2e8a0c0-04f6-a38f-afa1-e50cd8df9d71", "Enter resistance applied", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CalValue1ResLow_TT", "b188bbc4-fed2-a8c1-90ac-7e8a5745868f", "Enter precise value of connected resistance.", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
 			};
 		}
 		/// <summary>
@@ -231,17 +231,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x01b8 ,1),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_CalValue2mA_2_1.html"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(20f),
-				new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(18f,21f),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "mA_mA","6c204c57-8b04-fe03-f8f6-123403e1290a","mA","UNIT"),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_CalValue2mA_2_GlobalDep)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalibrationValue2mA", "bcd78ca7-b0ee-8e61-715e-689f7377557d", "High current value", "no description available" ),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CalValue1mA_TT", "c0204c2d-ab70-5564-656c-7765631a8b5a", "Enter precise value of connected current.", "no description available" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x01b8 ,1),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_CalValue2mA_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(20f),
+				new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(18f,21f),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "mA_mA","6c204c57-8b04-fe03-f8f6-123403e1290a","mA","UNIT"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),0.00001f),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_CalValue2mA_2_GlobalDep)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalibrationValue2mA", "bcd78ca7-b0ee-8e61-715e-689f7377557d", "High current value", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CalValue1mA_TT", "c0204c2d-ab70-5564-656c-7765631a8b5a", "Enter precise value of connected current.", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
 			};
 		}
 		/// <summary>
@@ -253,15 +253,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x01ba ,1,true),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_CalResApplied1_2_1.html"),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 0x0904),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(AIPCalSource_ENUM16)),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IsInputConnected", "f1dfae77-0fb7-a441-8231-79a24b876895", "Connect input to", "no description available" ),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CalResApplied1_TT", "dbb7827a-dbb7-9664-614d-7e7342879b9a", "Shows the value of the calibration point to be entered. Connect this current or resistance to the terminals of the analog input.", "no description available" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x01ba ,1,true),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIP_CalResApplied1_2_1.html"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 0x0904),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(AIPCalSource_ENUM16)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IsInputConnected", "f1dfae77-0fb7-a441-8231-79a24b876895", "Connect input to", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "CalResApplied1_TT", "dbb7827a-dbb7-9664-614d-7e7342879b9a", "Shows the value of the calibration point to be entered. Connect this current or resistance to the terminals of the analog input.", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 			};
 		}
 		/// <summary>
@@ -272,14 +272,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0AF6 ,1),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 0x80D3),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_BlockEnable_2_GlobalDep)),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Enable", "7f6b1742-808e-4165-7e5e-110403041726", "Enable", "no description available" ),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(0x0AF6 ,1),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 0x80D3),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIP_BlockEnable_2_GlobalDep)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Enable", "7f6b1742-808e-4165-7e5e-110403041726", "Enable", "no description available" ),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
 			};
 		}
 	}

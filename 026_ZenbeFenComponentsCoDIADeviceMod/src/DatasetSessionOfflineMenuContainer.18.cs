@@ -20,7 +20,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.ObjectModel.EDD;
 using CoDIA.Extension.Interfaces.EDDDataObjects;
 using CoDIA.Infrastructure;
 using CoDIA.Services.Data;
-using EDDDataObjects.Internal.Constraints.UserInterface;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Internal.Constraints.UserInterface;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {

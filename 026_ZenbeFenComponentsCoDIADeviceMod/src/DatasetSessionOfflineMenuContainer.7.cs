@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOfflineSessionBase {
         
         // `Offline_Temperature (Offline) (329702634; 1096702786/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(329702634, 1096702786)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(329702634, 1096702786)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Temperature_329702634_1096702786_1_Attrs() {
             // Page layout: constraint, style, access, item list, label, user level. The size 6
             // must match the count of these assignments.
@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_DigitalD34Expert (Offline) (346510906; 1498145655/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(346510906, 1498145655)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(346510906, 1498145655)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DigitalD34Expert_346510906_1498145655_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_SetSpanWeight (Offline) (346811507; 2142573347/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(346811507, 2142573347)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(346811507, 2142573347)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SetSpanWeight_346811507_2142573347_1_Attrs() {
             // Method-style entries take seven slots because they add NotPrintableAttribute at
             // index 1. Every later attribute therefore shifts by one compared with the six-slot
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_SetSpanWeight (Offline) (346811507; 1597196885/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(346811507, 1597196885)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(346811507, 1597196885)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SetSpanWeight_346811507_1597196885_1_Attrs() {
             // This is the second SetSpanWeight entry. It shares the first id with the one above
             // but has a different second id and label GUID, so the two register as distinct
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_ProfileDensityValuesOperation (Offline) (350077519; 1299711222/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(350077519, 1299711222)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(350077519, 1299711222)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ProfileDensityValuesOperation_350077519_1299711222_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_GPValuesOperation (Offline) (352178092; 1112618072/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(352178092, 1112618072)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(352178092, 1112618072)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_GPValuesOperation_352178092_1112618072_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_AlarmSubX (Offline) (354252156; 911395454/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(354252156, 911395454)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(354252156, 911395454)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AlarmSubX_354252156_911395454_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_AlarmSubX (Offline) (354252156; 911395454/2)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(354252156, 911395454)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(354252156, 911395454)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AlarmSubX_354252156_911395454_2_Attrs() {
             // AlarmSubX entries 1 to 4 share the same pair of object ids and the same label key
             // and GUID. They are told apart only by the trailing index in the method name and by
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_AlarmSubX (Offline) (354252156; 911395454/3)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(354252156, 911395454)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(354252156, 911395454)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AlarmSubX_354252156_911395454_3_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_AlarmSubX (Offline) (354252156; 911395454/4)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(354252156, 911395454)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(354252156, 911395454)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AlarmSubX_354252156_911395454_4_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_DeviceNetMBDiagnostics5Page (Offline) (361408953; 738047537/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(361408953, 738047537)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(361408953, 738047537)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DeviceNetMBDiagnostics5Page_361408953_738047537_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_DrumCalibration2 (Offline) (364257659; 1853574293/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(364257659, 1853574293)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(364257659, 1853574293)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DrumCalibration2_364257659_1853574293_1_Attrs() {
             // The size is 8 because indices 0 to 7 are all assigned below, partly through the
             // locals @do/gg and gj/gk. Resizing the array or moving an index means checking those
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_HTMS (Offline) (369153072; 725648104/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(369153072, 725648104)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(369153072, 725648104)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HTMS_369153072_725648104_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_SensorStatus (Offline) (369563457; 622893732/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(369563457, 622893732)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(369563457, 622893732)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SensorStatus_369563457_622893732_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             ret[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_CommissioningCheckSetup_P3 (Offline) (370805595; 10220009/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(370805595, 10220009)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(370805595, 10220009)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CommissioningCheckSetup_P3_370805595_10220009_1_Attrs() {
             // This has the same seven-slot method layout as the sensor calibration entries, with
             // NotPrintableAttribute at index 1.
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
         }
         
         // `Offline_IOModule3Diagnostic (Offline) (374625612; 489138242/1)`
-        [global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjectAttribute(374625612, 489138242)]
+        [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectAttribute(374625612, 489138242)]
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_IOModule3Diagnostic_374625612_489138242_1_Attrs() {
             // Six slots are used, at indices 0 to 5. Adding a user level check here would need a
             // seventh slot.

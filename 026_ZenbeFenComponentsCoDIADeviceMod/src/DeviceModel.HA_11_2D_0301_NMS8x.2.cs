@@ -24,24 +24,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			// with a UserLevelValidityAttribute. That last attribute pairs a required level with
 			// _String_Parameters_LocalUserLevel, the same parameter reference used in every method
 			// here. Its access is fixed to Method, because no dependency attribute changes it.
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(/*
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(/*
 					This container should not be printed by default
 				*/),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_TestIP_Ext_2038862897_2128910340_8_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_8","fcbb917e-d7c2-915d-2936-293e666a5c8f","Test IPE 8","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_TestIP_Ext_2038862897_2128910340_8_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_8","fcbb917e-d7c2-915d-2936-293e666a5c8f","Test IPE 8","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -57,21 +57,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_CIModbusDiscreteSelectorExpert_2041449654_1053077620_1_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIModbusDiscreteSelectorExpert_2041449654_1053077620_1_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DiscreteXSelector","c4ad4160-8a77-f4da-dcd4-d82931372dd1","Discrete  selector","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIModbusDiscreteSelectorExpert_2041449654_1053077620_1_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DiscreteXSelector","c4ad4160-8a77-f4da-dcd4-d82931372dd1","Discrete  selector","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -86,21 +86,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_CIModbusDiscreteSelectorExpert_2041449654_1053077620_2_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIModbusDiscreteSelectorExpert_2041449654_1053077620_2_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DiscreteXSelector","c4ad4160-8a77-f4da-dcd4-d82931372dd1","Discrete  selector","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIModbusDiscreteSelectorExpert_2041449654_1053077620_2_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DiscreteXSelector","c4ad4160-8a77-f4da-dcd4-d82931372dd1","Discrete  selector","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -116,24 +116,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_SetOffsetWeight_2044632951_2142573347_1_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(/*
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(/*
 					This container should not be printed by default
 				*/),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VDE_Seq),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VDE_Seq),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_SetOffsetWeight_2044632951_2142573347_1_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","0c473ad4-2419-c797-6d99-6ec9b6cfabc0","Sensor calibration","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_SetOffsetWeight_2044632951_2142573347_1_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","0c473ad4-2419-c797-6d99-6ec9b6cfabc0","Sensor calibration","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -148,24 +148,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_SetOffsetWeight_2044632951_1597196885_1_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(/*
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(/*
 					This container should not be printed by default
 				*/),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VDE_Seq),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VDE_Seq),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_SetOffsetWeight_2044632951_1597196885_1_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","0a473ad4-2419-c796-719e-73c5b8d2b0c4","Sensor calibration","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_SetOffsetWeight_2044632951_1597196885_1_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","0a473ad4-2419-c796-719e-73c5b8d2b0c4","Sensor calibration","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -184,24 +184,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			// This page reuses the resource key "SensorCalibration" from the two SetOffsetWeight
 			// pages, but with its own GUID and description. Each page's label stays distinct even
 			// though the displayed text is the same.
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(/*
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(/*
 					This container should not be printed by default
 				*/),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VDE_Seq),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VDE_Seq),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_SensorCalibrationFinished_2045124274_2142573347_1_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","4c1af5fe-6039-0207-d310-036c5ec7e6e7","Sensor calibration","WriteBlk on this parameter stops calibration.  Value written is used as user message at start of sequence next time."),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_SensorCalibrationFinished_2045124274_2142573347_1_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","4c1af5fe-6039-0207-d310-036c5ec7e6e7","Sensor calibration","WriteBlk on this parameter stops calibration.  Value written is used as user message at start of sequence next time."),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -216,21 +216,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_DigitalD12Expert_2045277626_1545716535_1_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenueRundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenueRundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_DigitalD12Expert_2045277626_1545716535_1_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","798de6c8-140b-d274-2e2c-1e6e4f542c0a","Page 1","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_DigitalD12Expert_2045277626_1545716535_1_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","798de6c8-140b-d274-2e2c-1e6e4f542c0a","Page 1","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -253,23 +253,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			// This container has no NotPrintableAttribute. Printability is decided by
 			// Offline_ForgetDevice_2053118557_1117481196_1_PrintableDep, which is driven by
 			// Parameters.HD_ForgetDevice_1. It requires user level 2.
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Sequence),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Sequence),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceDependencyAttribute("Sequence_ForgetDevice_2053118557_1117481196_1_Container",typeof( Offline_ForgetDevice_2053118557_1117481196_1_SequenceDep ),"Parameters.HD_ForgetDevice_1"),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof( Offline_ForgetDevice_2053118557_1117481196_1_PrintableDep ),"Parameters.HD_ForgetDevice_1"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_ForgetDevice_2053118557_1117481196_1_Container",typeof( Offline_ForgetDevice_2053118557_1117481196_1_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ForgetDevice","ece8dbcc-f2a6-8f93-a09d-7e5b64317660","Forget device","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.SequenceDependencyAttribute("Sequence_ForgetDevice_2053118557_1117481196_1_Container",typeof( Offline_ForgetDevice_2053118557_1117481196_1_SequenceDep ),"Parameters.HD_ForgetDevice_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof( Offline_ForgetDevice_2053118557_1117481196_1_PrintableDep ),"Parameters.HD_ForgetDevice_1"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_ForgetDevice_2053118557_1117481196_1_Container",typeof( Offline_ForgetDevice_2053118557_1117481196_1_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ForgetDevice","ece8dbcc-f2a6-8f93-a09d-7e5b64317660","Forget device","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -283,21 +283,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_IOModule1Page_2053892186_986566549_1_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenueRundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenueRundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_IOModule1Page_2053892186_986566549_1_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","c5dbdb9e-ac6a-311f-1813-265e605c7625","Page 1","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_IOModule1Page_2053892186_986566549_1_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","c5dbdb9e-ac6a-311f-1813-265e605c7625","Page 1","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -312,21 +312,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_ProfileDensityValuesExpertPage1_2061964033_215934392_1_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenueRundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenueRundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_ProfileDensityValuesExpertPage1_2061964033_215934392_1_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","56273b4b-91e9-b98e-ac99-93a6cfbf94ad","Page 1","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_ProfileDensityValuesExpertPage1_2061964033_215934392_1_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","56273b4b-91e9-b98e-ac99-93a6cfbf94ad","Page 1","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -341,21 +341,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_CIVI_ConfigExpert_2064159171_1053077620_1_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIVI_ConfigExpert_2064159171_1053077620_1_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Configuration","22ac84df-0106-d9bd-a57e-6fcb8ecac0b0","Configuration","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIVI_ConfigExpert_2064159171_1053077620_1_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Configuration","22ac84df-0106-d9bd-a57e-6fcb8ecac0b0","Configuration","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -370,21 +370,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_CIVI_ConfigExpert_2064159171_1053077620_2_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIVI_ConfigExpert_2064159171_1053077620_2_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Configuration","22ac84df-0106-d9bd-a57e-6fcb8ecac0b0","Configuration","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIVI_ConfigExpert_2064159171_1053077620_2_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Configuration","22ac84df-0106-d9bd-a57e-6fcb8ecac0b0","Configuration","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -399,21 +399,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_CIModbusUserValueSelectorExpert_2066004719_1053077620_1_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIModbusUserValueSelectorExpert_2066004719_1053077620_1_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","UserValueXSelector","60c4b6a9-8684-24da-ccec-f417073d3703","User value  source","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIModbusUserValueSelectorExpert_2066004719_1053077620_1_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","UserValueXSelector","60c4b6a9-8684-24da-ccec-f417073d3703","User value  source","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -428,21 +428,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_CIModbusUserValueSelectorExpert_2066004719_1053077620_2_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIModbusUserValueSelectorExpert_2066004719_1053077620_2_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","UserValueXSelector","60c4b6a9-8684-24da-ccec-f417073d3703","User value  source","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_CIModbusUserValueSelectorExpert_2066004719_1053077620_2_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","UserValueXSelector","60c4b6a9-8684-24da-ccec-f417073d3703","User value  source","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -456,21 +456,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			Offline_DisplayExpert_2066043291_741355607_1_Attrs()
 		{
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_DisplayExpert_2066043291_741355607_1_MenuItemsList )),
-				new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DisplayX","edebf1e8-0ee1-8515-3038-266748675660","Display","no description available"),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof( Offline_DisplayExpert_2066043291_741355607_1_MenuItemsList )),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DisplayX","edebf1e8-0ee1-8515-3038-266748675660","Display","no description available"),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			;
 		}
 
@@ -491,19 +491,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			// Both bool arrays passed to the dynamic value list hold two entries, true then false.
 			// The two arrays are identical here. If the item list gains or loses entries, review
 			// both arrays together rather than editing only one.
-			return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 			{
-				new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(/*
 					The default label constraint for dataset containers
 				*/),
 				/*{*/
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(/*
 					The nested sequences style is static
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Rundetisch),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(/*
 					The nested sequences access right is static, because no (Item)DepAttribute has been attached
-				*/CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof( Offline_DensityValuesExpert_2074467043_801959107_1_MenuItemsList ), new bool[]{
+				*/global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Method),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof( Offline_DensityValuesExpert_2074467043_801959107_1_MenuItemsList ), new bool[]{
 				/*{*/
 				true,
 				false,
@@ -514,10 +514,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				false,
 				/*}*/
 				}),
-				new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_DensityValuesExpert_2074467043_801959107_1_MenuItemsList_GlobalDep),"Parameters.STDEXT_TGDeviceType_1"),
-				/*(*/new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Density","b9b9a4b2-f1ed-ceb7-dedb-c7df5b61413a","Density",
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_DensityValuesExpert_2074467043_801959107_1_MenuItemsList_GlobalDep),"Parameters.STDEXT_TGDeviceType_1"),
+				/*(*/new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Density","b9b9a4b2-f1ed-ceb7-dedb-c7df5b61413a","Density",
 				/*< localize */"no description available"/* >*/),
-				new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)}
 			// The label's description text is marked for localization, unlike the other labels in
 			// this group. The user level is 1, the same as most other pages here.
 			;

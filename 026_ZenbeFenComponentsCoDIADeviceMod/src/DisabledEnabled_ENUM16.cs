@@ -27,16 +27,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EnumItemsList(
 								new IEnumListItem[]
 					{
-                            new EnumListItem(value: 0, uniqueIdentifier:32887u, localizedText:new LocalizedString(resourceSet: "DeviceModelResources",
-                                                     resourceKey: "Enabled",
-                                                     resourceGuid: "cba5d4cf-2a04-b473-602e-50a0717d8987",
-                                                     defaultValue: "Enabled",
-                                                     defaultDocumentation: "no description available")),
-                            new EnumListItem(value: 1, uniqueIdentifier:32852u, localizedText:new LocalizedString(resourceSet: "DeviceModelResources",
-                                                     resourceKey: "Disabled",
-                                                     resourceGuid: "e57bdce0-1f01-bcd8-c42d-4bb27073908d",
-                                                     defaultValue: "Disabled",
-                                                     defaultDocumentation: "no description available")),
+                            new EnumListItem(0, 32887u, new LocalizedString("DeviceModelResources",
+                                                     "Enabled",
+                                                     "cba5d4cf-2a04-b473-602e-50a0717d8987",
+                                                     "Enabled",
+                                                     "no description available")),
+                            new EnumListItem(1, 32852u, new LocalizedString("DeviceModelResources",
+                                                     "Disabled",
+                                                     "e57bdce0-1f01-bcd8-c42d-4bb27073908d",
+                                                     "Disabled",
+                                                     "no description available")),
 					});
 
 			return enumItemsList;

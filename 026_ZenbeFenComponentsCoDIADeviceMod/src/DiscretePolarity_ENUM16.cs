@@ -25,16 +25,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EnumItemsList(
 								new IEnumListItem[]
 					{
-                            new EnumListItem(value: 0, uniqueIdentifier:1450u, localizedText:new LocalizedString(resourceSet: "DeviceModelResources",
-                                                     resourceKey: "NormallyOpen",
-                                                     resourceGuid: "642132e8-2213-b3d1-e9ba-9d10effaf7f2",
-                                                     defaultValue: "Normally open",
-                                                     defaultDocumentation: "no description available")),
-                            new EnumListItem(value: 1, uniqueIdentifier:1451u, localizedText:new LocalizedString(resourceSet: "DeviceModelResources",
-                                                     resourceKey: "NormallyClosed",
-                                                     resourceGuid: "6dfe2454-9f7d-1ee7-d996-9f21f0efea10",
-                                                     defaultValue: "Normally closed",
-                                                     defaultDocumentation: "no description available")),
+                            new EnumListItem(0, 1450u, new LocalizedString("DeviceModelResources",
+                                                     "NormallyOpen",
+                                                     "642132e8-2213-b3d1-e9ba-9d10effaf7f2",
+                                                     "Normally open",
+                                                     "no description available")),
+                            new EnumListItem(1, 1451u, new LocalizedString("DeviceModelResources",
+                                                     "NormallyClosed",
+                                                     "6dfe2454-9f7d-1ee7-d996-9f21f0efea10",
+                                                     "Normally closed",
+                                                     "no description available")),
 					});
 
 			return enumItemsList;

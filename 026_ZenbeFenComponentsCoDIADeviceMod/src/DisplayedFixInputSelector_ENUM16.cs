@@ -26,11 +26,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new EnumItemsList(
 								new IEnumListItem[]
 					{
-                            new EnumListItem(value: 0, uniqueIdentifier:32989u, localizedText:new LocalizedString(resourceSet: "DeviceModelResources",
-                                                     resourceKey: "None",
-                                                     resourceGuid: "f6c8aac3-43e9-bede-c4cc-a30a8a807cb0",
-                                                     defaultValue: "None",
-                                                     defaultDocumentation: "-")),
+                            new EnumListItem(0, 32989u, new LocalizedString("DeviceModelResources",
+                                                     "None",
+                                                     "f6c8aac3-43e9-bede-c4cc-a30a8a807cb0",
+                                                     "None",
+                                                     "-")),
 					});
 
 			return enumItemsList;

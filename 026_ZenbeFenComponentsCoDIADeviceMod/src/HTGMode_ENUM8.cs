@@ -36,13 +36,13 @@ public enum HTGMode_ENUM8_List : uint{
 		// then P3. Only this list fills in real descriptions.
 		IEnumListItem[] items = new IEnumListItem[]
 			{
-				new EnumListItem(0,0,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTG_mode1", 
+				new EnumListItem(0,0,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTG_mode1", 
                 "f09ebe84-ba9f-5a73-661e-2c5b4f657b95", "P1 only" , "HTG Mode 1:  P1 only" )),
-				new EnumListItem(1,1,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTG_mode2", 
+				new EnumListItem(1,1,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTG_mode2", 
                 "f09ebe85-ba9f-5a73-661f-2c5b4f657b95", "P1 + P3" , "HTG Mode 2:  P1 + P3" )),
-				new EnumListItem(2,2,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTG_mode3", 
+				new EnumListItem(2,2,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTG_mode3", 
                 "f09ebe86-ba9f-5a73-6620-2c5b4f657b95", "P1 + P2" , "HTG Mode 3:  P1 + P2" )),
-				new EnumListItem(3,3,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTG_mode4", 
+				new EnumListItem(3,3,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTG_mode4", 
                 "f09ebe87-ba9f-5a73-6621-2c5b4f657b95", "P1 + P2 + P3" , "HTG Mode 4:  P1 + P2 + P3" )),
 			};
 

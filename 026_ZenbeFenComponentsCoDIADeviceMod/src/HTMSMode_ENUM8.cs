@@ -31,9 +31,9 @@ public enum HTMSMode_ENUM8_List : uint{
 		// Mode 1 uses P1 alone and mode 2 adds P3, so P2 is not offered here.
 		IEnumListItem[] items = new IEnumListItem[]
 			{
-				new EnumListItem(0,0,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTMS_mode1", 
+				new EnumListItem(0,0,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTMS_mode1", 
                 "dab0bacf-0dea-7b7c-7051-324a60447b74", "HTMS P1" , "no description available" )),
-				new EnumListItem(1,1,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTMS_mode2", 
+				new EnumListItem(1,1,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HTMS_mode2", 
                 "dab0bacf-0dea-7c7c-7051-324b60447b74", "HTMS P1+P3" , "no description available" )),
 			};
 

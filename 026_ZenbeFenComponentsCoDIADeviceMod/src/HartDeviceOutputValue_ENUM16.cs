@@ -38,17 +38,17 @@ public enum HartDeviceOutputValue_ENUM16_List : uint{
 		// from the enum above; keep both in step when adding, removing or reordering entries.
 		IEnumListItem[] items = new IEnumListItem[]
 			{
-				new EnumListItem(0,1839,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","ValueNone", 
+				new EnumListItem(0,1839,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","ValueNone", 
                 "5b27dfc0-1f16-c9e9-d499-9c170dbdcafe", "No value" , "no description available" )),
-				new EnumListItem(1,1840,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","PV", 
+				new EnumListItem(1,1840,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","PV", 
                 "ecc1dfc0-21fc-bad4-cb43-3baa97587c8f", "Primary variable (PV)" , "no description available" )),
-				new EnumListItem(2,1841,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","SV", 
+				new EnumListItem(2,1841,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","SV", 
                 "ecc1dfc0-24fc-bad7-cb43-3baa97587c8f", "Secondary variable (SV)" , "no description available" )),
-				new EnumListItem(3,1842,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","TV", 
+				new EnumListItem(3,1842,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","TV", 
                 "ecc1dfc0-25fc-bad8-cb43-3baa97587c8f", "Tertiary variable (TV)" , "no description available" )),
-				new EnumListItem(4,1843,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","QV", 
+				new EnumListItem(4,1843,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","QV", 
                 "ecc1dfc0-22fc-bad5-cb43-3baa97587c8f", "Quaternary variable (QV)" , "no description available" )),
-				new EnumListItem(5,1844,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","ValueSpecial", 
+				new EnumListItem(5,1844,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","ValueSpecial", 
                 "62273331-7f78-394b-54b1-9c17f6aeddfb", "Special value" , "no description available" )),
 			};
 

@@ -33,9 +33,9 @@ public enum HartDeviceStatus_ENUM16_List : uint{
 		// enum members read "Operating...".
 		IEnumListItem[] items = new IEnumListItem[]
 			{
-				new EnumListItem(0,1845,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","OperationNormal", 
+				new EnumListItem(0,1845,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","OperationNormal", 
                 "5e3340fb-ae78-3a47-4dab-781fecd7df22", "Operating normally" , "no description available" )),
-				new EnumListItem(1,1846,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","OperationOffline", 
+				new EnumListItem(1,1846,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","OperationOffline", 
                 "692d411d-8560-325a-4c20-edfdf7caf00f", "Device offline" , "no description available" )),
 			};
 

@@ -36,15 +36,15 @@ public enum HartMode_ENUM16_List : uint{
 		// The "None" entry carries "-" as its description instead of the usual placeholder.
 		IEnumListItem[] items = new IEnumListItem[]
 			{
-				new EnumListItem(0,32989,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","None", 
+				new EnumListItem(0,32989,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","None", 
                 "8751537b-c997-4a5d-705b-3f3e22fb2727", "None" , "-" )),
-				new EnumListItem(1,32852,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","Disable", 
+				new EnumListItem(1,32852,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","Disable", 
                 "ec514975-ce93-4d7b-664c-1ea7955d8993", "Disable" , "no description available" )),
-				new EnumListItem(2,1804,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HartMaster", 
+				new EnumListItem(2,1804,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HartMaster", 
                 "fb9eaee0-420c-aa70-7461-3fb081448899", "HART master" , "no description available" )),
-				new EnumListItem(3,1803,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HartSlave", 
+				new EnumListItem(3,1803,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HartSlave", 
                 "dabdaee3-33a6-3e7b-6263-3f9d6a5d999b", "HART slave +4..20mA output" , "no description available" )),
-				new EnumListItem(4,1806,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HartTunnel", 
+				new EnumListItem(4,1806,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","HartTunnel", 
                 "fba5c2db-3c0c-ab84-6f5b-3faa81448899", "HART tunnel" , "no description available" )),
 			};
 

@@ -36,13 +36,13 @@ public enum ICInstallationCheckResult_ENUM16_List : uint{
 		// ("Restricted").
 		IEnumListItem[] items = new IEnumListItem[]
 			{
-				new EnumListItem(0,33163,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","InstallationOK", 
+				new EnumListItem(0,33163,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","InstallationOK", 
                 "66320f38-a689-2f20-4221-f45e47655d34", "Installation ok" , "no description available" )),
-				new EnumListItem(1,33159,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","AccuracyReduced", 
+				new EnumListItem(1,33159,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","AccuracyReduced", 
                 "c8ab9d8c-f064-1028-2e2c-0b3437746671", "Accuracy reduced" , "no description available" )),
-				new EnumListItem(2,33160,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","MeasurementCapabilityReduced", 
+				new EnumListItem(2,33160,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","MeasurementCapabilityReduced", 
                 "4a1709ce-fbe7-8076-8991-53dcd69ecfde", "Measurement capability reduced" , "no description available" )),
-				new EnumListItem(3,33161,new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","CheckNotDone", 
+				new EnumListItem(3,33161,new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","CheckNotDone", 
                 "3e3b2b27-9855-2c32-fb32-022addf505f8", "Check not done" , "no description available" )),
 			};
 

@@ -457,15 +457,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			{
 				calcInfo.CheckArgument(eDDEnumerated16DataObject2);
 			}
-			eDDMenuDataObject.SetItemPrintability(0, isVisible: false);
-			eDDMenuDataObject.SetItemPrintability(0, isVisible: false);
-			eDDMenuDataObject.SetItemPrintability(1, isVisible: false);
-			eDDMenuDataObject.SetItemPrintability(1, isVisible: false);
-			eDDMenuDataObject.SetItemPrintability(2, isVisible: false);
-			eDDMenuDataObject.SetItemPrintability(2, isVisible: false);
-			eDDMenuDataObject.SetItemPrintability(3, isVisible: false);
-			eDDMenuDataObject.SetItemPrintability(3, isVisible: false);
-			eDDMenuDataObject.SetItemPrintability(4, isVisible: false);
+			eDDMenuDataObject.SetItemPrintability(0, false);
+			eDDMenuDataObject.SetItemPrintability(0, false);
+			eDDMenuDataObject.SetItemPrintability(1, false);
+			eDDMenuDataObject.SetItemPrintability(1, false);
+			eDDMenuDataObject.SetItemPrintability(2, false);
+			eDDMenuDataObject.SetItemPrintability(2, false);
+			eDDMenuDataObject.SetItemPrintability(3, false);
+			eDDMenuDataObject.SetItemPrintability(3, false);
+			eDDMenuDataObject.SetItemPrintability(4, false);
 		}
 	}
 	public class Offline_ReferenceCalibration2_154770770_992269667_1_MenuItemsList_GlobalDep : AttributeDependency

@@ -64,25 +64,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			new StringMenuListItem(
 			0,
 			new LocalizedString("DeviceModelResources","LevelMapping","810c03ca-4a0d-030d-0802-f22005131e28","Level mapping","Wizard help text"),
-			new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+			new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 			true,
 			"Parameters.CIF_LevelMapping_1"),
 			new StringMenuListItem(
 			0,
 			new LocalizedString("DeviceModelResources","LevelMapping_OH","e4cf9b5e-a396-7348-7459-6c9b557a9d95","Determines the transmittable range of levels.\n\n'+ve'\nOnly positive values can be transmitted\n(0.0 mmm to 99999.9 mm)\n\n'+ve & -ve'\nPositive and negative numbers can be transmitted\n(-49999.9 mm to +50000.0 mm)","Wizard help text"),
-			new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+			new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 			true,
 			"Parameters.CIF_LevelMapping_1"),
 			new StringMenuListItem(
 			0,
 			new LocalizedString("DeviceModelResources","LineImpedance","7d7103ca-4a0d-0705-08de-132ff9071628","Line impedance","Wizard help text"),
-			new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+			new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 			true,
 			"Parameters.CIF_LineImpedance_1"),
 			new StringMenuListItem(
 			0,
 			new LocalizedString("DeviceModelResources","LineImpedance_OH","e0e5aeb3-fe7d-6651-714d-78786a848590","Adjusts the impedance of the communication line.\n\nNote:\nThe line impedance affects the voltage difference between a logical 0 and a logical 1 on the message of the device to the bus. The default setting is suitable for most applications.","Wizard help text"),
-			new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+			new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font (false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
 			true,
 			"Parameters.CIF_LineImpedance_1")};
 			return result;

@@ -12,7 +12,7 @@ using CoDIA.Extension.Frameworks.DeviceModels.DeviceModel.InstanceData;
 using CoDIA.Extension.IMenusView.Services.Shapes;
 using CoDIA.IObjects.Exceptions;
 using CoDIA.IObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders;
+using static CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders;
 using CoDIA.Extension.Frameworks.DataObjects.Dictlocal;
 using CoDIA.Extension.Frameworks.DeviceApplicationModule.UiHandler;
 using CoDIA.Extension.IMenusView.Services.Forms;
@@ -61,12 +61,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// <summary>
         /// Built once when the dataset is constructed and never reassigned, so anything holding
         /// this container keeps seeing the same instance for the dataset's lifetime. Passing
-        /// NoAttribute.Value gives the container no attribute set of its own; the parameters it
+        /// NoAttribute gives the container no attribute set of its own; the parameters it
         /// holds are the only content it carries.
         /// </summary>
-        public readonly global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.
+        public readonly
                 DatasetParameterContainer Parameters = new
-                DatasetParameterContainer(NoAttribute.Value);
+                DatasetParameterContainer(NoAttribute);
 
 
         /// <summary>

@@ -56,9 +56,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             //17th in list
             menuList[16] = new ColumnbreakMenuListItem(0);
             //18th in list
-            menuList[17] = new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "DeviceTag", "1a0c03ca-4a05-030d-0cf8-0b13f50ab4b9", "Device tag", "Wizard help text", new object[0]), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, 100.000000, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_LongTag_1" });
+            menuList[17] = new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "DeviceTag", "1a0c03ca-4a05-030d-0cf8-0b13f50ab4b9", "Device tag", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( true, false, true, 100.000000, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_LongTag_1" });
             //19th in list
-            menuList[18] = new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "DeviceTagHART_OH", "81885562-bc85-5e4a-5a45-5f6758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text", new object[0]), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, 100.000000, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_LongTag_1" });
+            menuList[18] = new StringMenuListItem( 0, new LocalizedString("DeviceModelResources", "DeviceTagHART_OH", "81885562-bc85-5e4a-5a45-5f6758666602", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false, false, false, 100.000000, Color.Black, Color.Empty), true, new string[] { "Parameters.HO_LongTag_1" });
 			
             return menuList;
         }

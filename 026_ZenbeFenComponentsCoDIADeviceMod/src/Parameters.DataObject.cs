@@ -189,28 +189,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // Device message. It is read-only. The regex limit of 32 characters equals the string size
       // of 32, so change the two together. The default of eight dashes fits that limit.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
                                      false), //isWritable
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2845,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2845,
 
 (byte)12),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           "HD_DeviceMessage_13_1.html"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute (
           "--------"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute (
           "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute (
           (short)32),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
           "Device_Message", "f4d2b274-7d64-4772-8262-6e7159638d8e", "Device message",
           "no description available"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
           "DeviceMessage_TT", "d9b97880-e26a-7976-6f5e-5871698d938d", "Shows a user defined HART message of the connected device",
           "no description available"),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
     };
     }
 
@@ -233,22 +233,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // Secondary variable name. Its regex limit of 22 characters matches the string size. The
       // default is all spaces and still passes the regex.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
                                      false), //isWritable	
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)1646,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)1646,
 
 (byte)12),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           ""),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute (
           "                      "),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute (
           "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,22}$"),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute (
           (short)22),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
     };
     }
 
@@ -272,18 +272,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // level is given as operator together with a raw 5 instead of a named level, so keep that
       // pair as it stands. There is no readable/writable attribute and no label or help.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)3136,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)3136,
 
 (byte)12),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           ""),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (
           (ushort)0x80d3),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof (NoYes_ENUM16)),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HD_NMTTempElementMutex_13_GlobalDep)),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof (NoYes_ENUM16)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HD_NMTTempElementMutex_13_GlobalDep)),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
           5)
     };
     }
@@ -305,23 +305,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     {
       // Diagnostic code. It is read-only and uses U8MinMaxRule for validation.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
                                      false), //isWritable
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)3135,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)3135,
 
 (byte)12),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           "HD_NMTDiagnosticCode_13_1.html"),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
           "NMTDiagnosticCode", "eadd9ec0-23dd-ad5f-89c2-ba735756918f", "Diagnostic code",
           "no description available"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
           "NMTDiagnosticCode_TT", "dea7cad1-08d0-667d-cfaa-b9d598839495",
           "Shows the current diagnostic code of NMT. Check NMT manual for details.",
           "no description available"),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
     };
     }
 
@@ -350,27 +350,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // therefore makes all three refresh, and their numbers are shown in the new unit. The
       // dependency reacts to LocalUserLevel. The default is given as a raw 16-bit code.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
                                      false), //isWritable	
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2858,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2858,
 
 (byte)12, true //isForceReadEnabled
                 ),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           ""),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (
           (ushort)0x07cd),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof (UnitsIndex_ENUM16)),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof(HD_ValueQVunit_13_GlobalDep),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof (UnitsIndex_ENUM16)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof(HD_ValueQVunit_13_GlobalDep),
                                             "LocalUserLevel"),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute (
           "HD_ValueQV_13", "HD_ValueQV_14", "HD_ValueQV_15"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
           "HartUnit", "793d1f3d-9278-7177-6d69-60890a111e2e", "HART unit",
           "no description available"),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
     };
     }
 
@@ -398,27 +398,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // declared above, or the refresh misses them. The label key "HartUnit" is shared with the QV
       // unit, while the resource GUID is different.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
                                      false), //isWritable	
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)3049,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)3049,
 
 (byte)12, true //isForceReadEnabled
                 ),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           ""),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (
           (ushort)0x07cd),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof (UnitsIndex_ENUM16)),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof(HD_NMTZeroAdjustUnit_13_GlobalDep),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof (UnitsIndex_ENUM16)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ( typeof(HD_NMTZeroAdjustUnit_13_GlobalDep),
                                             "LocalUserLevel"),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute (
           "HD_NMTZeroAdjust_13", "HD_NMTZeroAdjust_14", "HD_NMTZeroAdjust_15"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
           "HartUnit", "f6f4414c-b383-4a1c-305a-608f487b749d", "HART unit",
           "no description available"),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
     };
     }
 
@@ -442,26 +442,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // Menu name. The 16-character limit equals the string size, and the default "HART Device(s)"
       // has 14 characters, so it fits.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
                                      false), //isWritable	
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)3197,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)3197,
 
 (byte)12, true //isForceReadEnabled
                 ),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           ""),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute (
           "HART Device(s)"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute (
           "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute (
           (short)16),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
           "MenuName", "7959514c-bf5c-6472-7de3-072cf902e5ec", "Menu Name",
           "no description available"),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
     };
     }
 
@@ -488,28 +488,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // input, so renaming it breaks their dependencies. The help string has no separators between
       // its sentences and list items, so it displays run together.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2963,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2963,
 
 (byte)12, true //isForceReadEnabled
                 ),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           "HD_NMTConfigureDevice_13_1.html"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (
           (ushort)0x80d3),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof (NoYes_ENUM16)),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HD_NMTConfigureDevice_13_GlobalDep),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof (NoYes_ENUM16)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HD_NMTConfigureDevice_13_GlobalDep),
                                        "STD_LockingState_1"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
           "ConfigureDevice", "e6c5c3b9-f7d7-c6b3-7a9d-73686d789095",
           "Configure device?", "no description available"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
           "NMTConfigureDevice_TT", "b7c3c5d7-0fd8-9570-bbcc-bddaabb3f498",
           "Enables NMT device configuration. Please set back after finishing configuration.No -> not configurableYes -> configurable",
           "no description available"),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
     };
     }
 
@@ -543,36 +543,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // list stops HD_NMTBottomPoint_13_GlobalDep from being triggered by it. The user level pair
       // is operator and maintenance specialist, in that order.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2964,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2964,
 
 (byte)12),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute (),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute (),
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           "HD_NMTBottomPoint_13_1.html"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute (
           0.0000f),
-      new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute (-3e+38f,
+      new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute (-3e+38f,
           3e+38f),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute (
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute (
           "6.0f"),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute (
           "DeviceModelResources", "_unit", "3e2e5063-9b99-862b-3223-164e273e3028",
           "unit", "UNIT"),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_NMTBottomPoint_13_GlobalDep),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HD_NMTBottomPoint_13_GlobalDep),
                                             "SU_DecimalPlacesLength_1", "HD_DeviceType_13",
                                             "SU_Length_1", "HD_NMTConfigureDevice_13",
                                             "STD_LockingState_1"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
           "BottomPoint", "f1ee603d-7b42-4a2d-5479-8ea271607492", "Bottom point",
           "no description available"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
           "NMTBottomPoint_TT", "ead2b59e-cbc1-9426-664c-89a272669b7e",
           "Shows the bottom clearance from the end of temperature probe or WB probe.",
           "no description available"),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
     };
     }
 
@@ -598,30 +598,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // Level source sent to the NMT. Only maintenance specialists are given a level for it.
       // DatasetAffinityAttribute marks it for parameter upload and download.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2784,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2784,
 
 (byte)12),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute (),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute (),
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           "HD_NMTLevelInputSelector_13_1.html"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute (
           (ushort)0x01d4),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof (NMTLevelInputSelector_ENUM16)),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HD_NMTLevelInputSelector_13_GlobalDep),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute (typeof (NMTLevelInputSelector_ENUM16)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HD_NMTLevelInputSelector_13_GlobalDep),
                                           "HD_DeviceClass_13", "HD_DeviceType_13",
                                           "STD_LockingState_1"),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (
           (int)CoDIA.CompositionRoot.Services.Implementation.DatasetManagementService.DownloadFlags.FlagParameter, _String_UpDownloadDatasetParameter),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
           "LevelInputSelector", "06e5ab8c-25e4-c3d3-b1d2-e7ba97bfde02", "Level source",
           "no description available"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
           "NMTLevelInputSelector_TT", "3d20231f-5fba-d4c2-efdf-8fc3a5c8df03",
           "Shows which source should be used for level reference sent to NMT to determine liquid/vapour temperature.Tank level or manual level.",
           "no description available"),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
     };
     }
 
@@ -647,31 +647,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // enforced by U8MinMaxRule, so 0 and 17 are rejected. It is force-read, hidden, and depends
       // on device type, the configure switch and the locking state.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2969,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2969,
 
 (byte)12, true //isForceReadEnabled
                 ),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute (),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute (),
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           "HD_NMTSelectElement_13_1.html"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute (
           (byte)1),
-      new CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute ((byte)1,
+      new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute ((byte)1,
           (byte)16),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HD_NMTSelectElement_13_GlobalDep),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HD_NMTSelectElement_13_GlobalDep),
                                        "HD_DeviceType_13", "HD_NMTConfigureDevice_13",
                                        "STD_LockingState_1"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
           "NMTSelectElement", "e2ed96b8-24db-818c-c949-5f784b7c668b", "Select element",
           "no description available"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
           "NMTSelectElement_TT", "ee9fc2d2-06a4-93bd-b5a3-b3756a58908d",
           "Chooses the temperature element to be configured manually.",
           "no description available"),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
     };
     }
 
@@ -706,34 +706,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // the eight characters of "-99.9999" still print in full. FloatMinMaxRule receives 0.00001f
       // as an extra argument next to the rule type.
       return new DataObjectDecoratorAttributeBase[] {
-      new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (true, //isReadable
                                      false), //isWritable	
-      new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2850,
+      new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute ( (short)2850,
 
 (byte)12, true //isForceReadEnabled
                 ),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute (),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute (),
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute (
           "HD_ValueSV_13_1.html"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute (
           -99.9999f),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute (
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute (
           "6.4f"),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute (
           "DeviceModelResources", "_unit", "2d232526-8046-11ec-02c6-d81e131e253d",
           "unit", "UNIT"),
-      new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HD_ValueSV_13_GlobalDep),
+      new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HD_ValueSV_13_GlobalDep),
                                                 "HD_DeviceClass_13", "HD_DeviceType_13",
                                                 "HD_OperatingMode_13",
                                                 "HD_ValueSVName_1", "HD_ValueSVunit_13"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute (
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute (
           "$.Parameters.HD_ValueSVName_13"),
-      new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute ("DeviceModelResources",
           "ValueSV_TT", "6e615d5e-9478-6960-5ce8-fb1ec1d91e1b",
           "Shows the second HART variable (SV).", "no description available"),
-      new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
+          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
     };
     }
 

@@ -26,229 +26,229 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       IEnumListItem[] enumItems = new IEnumListItem[]
       {
         new EnumListItem(
-          value: 0,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_ManualValue,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "ManualValue",
-            stringID: "562c203f-837d-2863-11bf-94fad7dfea08",
-            text: "Manual value")),
+          0,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_ManualValue,
+          new LocalizedString(
+            "DeviceModelResources",
+            "ManualValue",
+            "562c203f-837d-2863-11bf-94fad7dfea08",
+            "Manual value")),
         new EnumListItem(
-          value: 1,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device1_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_1",
-            stringID: "bf788ba3-e9d4-6550-e923-d6463951806a",
-            text: "HART device 1 vapor temp")),
+          1,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device1_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_1",
+            "bf788ba3-e9d4-6550-e923-d6463951806a",
+            "HART device 1 vapor temp")),
         new EnumListItem(
-          value: 2,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device2_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_2",
-            stringID: "bf788ba3-e9d4-6650-ea23-d6463951806a",
-            text: "HART device 2 vapor temp")),
+          2,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device2_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_2",
+            "bf788ba3-e9d4-6650-ea23-d6463951806a",
+            "HART device 2 vapor temp")),
         new EnumListItem(
-          value: 3,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device3_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_3",
-            stringID: "bf788ba3-e9d4-6750-eb23-d6463951806a",
-            text: "HART device 3 vapor temp")),
+          3,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device3_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_3",
+            "bf788ba3-e9d4-6750-eb23-d6463951806a",
+            "HART device 3 vapor temp")),
         new EnumListItem(
-          value: 4,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device4_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_4",
-            stringID: "bf788ba3-e9d4-6850-ec23-d6463951806a",
-            text: "HART device 4 vapor temp")),
+          4,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device4_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_4",
+            "bf788ba3-e9d4-6850-ec23-d6463951806a",
+            "HART device 4 vapor temp")),
         new EnumListItem(
-          value: 5,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device5_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_5",
-            stringID: "bf788ba3-e9d4-6950-ed23-d6463951806a",
-            text: "HART device 5 vapor temp")),
+          5,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device5_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_5",
+            "bf788ba3-e9d4-6950-ed23-d6463951806a",
+            "HART device 5 vapor temp")),
         new EnumListItem(
-          value: 6,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device6_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_6",
-            stringID: "bf788ba3-e9d4-6a50-ee23-d6463951806a",
-            text: "HART device 6 vapor temp")),
+          6,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device6_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_6",
+            "bf788ba3-e9d4-6a50-ee23-d6463951806a",
+            "HART device 6 vapor temp")),
         new EnumListItem(
-          value: 7,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device7_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_7",
-            stringID: "bf788ba3-e9d4-6b50-ef23-d6463951806a",
-            text: "HART device 7 vapor temp")),
+          7,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device7_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_7",
+            "bf788ba3-e9d4-6b50-ef23-d6463951806a",
+            "HART device 7 vapor temp")),
         new EnumListItem(
-          value: 8,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device8_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_8",
-            stringID: "bf788ba3-e9d4-6c50-f023-d6463951806a",
-            text: "HART device 8 vapor temp")),
+          8,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device8_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_8",
+            "bf788ba3-e9d4-6c50-f023-d6463951806a",
+            "HART device 8 vapor temp")),
         new EnumListItem(
-          value: 9,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device9_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_9",
-            stringID: "bf788ba3-e9d4-6d50-f123-d6463951806a",
-            text: "HART device 9 vapor temp")),
+          9,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device9_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_9",
+            "bf788ba3-e9d4-6d50-f123-d6463951806a",
+            "HART device 9 vapor temp")),
         new EnumListItem(
-          value: 10,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device10_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_10",
-            stringID: "ab8e77ac-02c4-828e-20f1-ec3433476e89",
-            text: "HART device 10 vapor temp")),
+          10,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device10_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_10",
+            "ab8e77ac-02c4-828e-20f1-ec3433476e89",
+            "HART device 10 vapor temp")),
         new EnumListItem(
-          value: 11,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device11_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_11",
-            stringID: "ab8e77ac-02c4-828e-21f2-ec3433476e89",
-            text: "HART device 11 vapor temp")),
+          11,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device11_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_11",
+            "ab8e77ac-02c4-828e-21f2-ec3433476e89",
+            "HART device 11 vapor temp")),
         new EnumListItem(
-          value: 12,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device12_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_12",
-            stringID: "ab8e77ac-02c4-828e-22f3-ec3433476e89",
-            text: "HART device 12 vapor temp")),
+          12,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device12_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_12",
+            "ab8e77ac-02c4-828e-22f3-ec3433476e89",
+            "HART device 12 vapor temp")),
         new EnumListItem(
-          value: 13,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device13_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_13",
-            stringID: "ab8e77ac-02c4-828e-23f4-ec3433476e89",
-            text: "HART device 13 vapor temp")),
+          13,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device13_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_13",
+            "ab8e77ac-02c4-828e-23f4-ec3433476e89",
+            "HART device 13 vapor temp")),
         new EnumListItem(
-          value: 14,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device14_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_14",
-            stringID: "ab8e77ac-02c4-828e-24f5-ec3433476e89",
-            text: "HART device 14 vapor temp")),
+          14,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device14_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_14",
+            "ab8e77ac-02c4-828e-24f5-ec3433476e89",
+            "HART device 14 vapor temp")),
         new EnumListItem(
-          value: 15,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device15_VaporTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_VaporTemp_15",
-            stringID: "ab8e77ac-02c4-828e-25f6-ec3433476e89",
-            text: "HART device 15 vapor temp")),
+          15,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_Device15_VaporTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_VaporTemp_15",
+            "ab8e77ac-02c4-828e-25f6-ec3433476e89",
+            "HART device 15 vapor temp")),
         new EnumListItem(
-          value: 16,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_AIO1_IPTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "AIOB13Value",
-            stringID: "37f8e3ed-6439-2640-0bb2-8df2e2dfdeef",
-            text: "AIO B1-3 value")),
+          16,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_AIO1_IPTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "AIOB13Value",
+            "37f8e3ed-6439-2640-0bb2-8df2e2dfdeef",
+            "AIO B1-3 value")),
         new EnumListItem(
-          value: 17,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_AIO2_IPTemp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "AIOC13Value",
-            stringID: "37f9e3ed-643a-2640-0bb2-8df2e2dfdeef",
-            text: "AIO C1-3 value")),
+          17,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_AIO2_IPTemp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "AIOC13Value",
+            "37f9e3ed-643a-2640-0bb2-8df2e2dfdeef",
+            "AIO C1-3 value")),
         new EnumListItem(
-          value: 18,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_AIP1_Temp,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "AIPB48Value",
-            stringID: "1cee091c-7b4d-1fd5-bacb-98e4b3c9ede8",
-            text: "AIP B4-8 value")),
+          18,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_AIP1_Temp,
+          new LocalizedString(
+            "DeviceModelResources",
+            "AIPB48Value",
+            "1cee091c-7b4d-1fd5-bacb-98e4b3c9ede8",
+            "AIP B4-8 value")),
         new EnumListItem(
-          value: 19,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_AIP2_Temperature,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "AIPC48Value",
-            stringID: "5a1c12fb-5829-fc0a-f222-f9575a47121c",
-            text: "AIP C4-8 value")),
+          19,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_AIP2_Temperature,
+          new LocalizedString(
+            "DeviceModelResources",
+            "AIPC48Value",
+            "5a1c12fb-5829-fc0a-f222-f9575a47121c",
+            "AIP C4-8 value")),
         new EnumListItem(
-          value: 20,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE1,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_1",
-            stringID: "38fb1e30-914c-a3d1-9a8f-87d9d7f312ef",
-            text: "Test IPE 1")),
+          20,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE1,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_1",
+            "38fb1e30-914c-a3d1-9a8f-87d9d7f312ef",
+            "Test IPE 1")),
         new EnumListItem(
-          value: 21,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE2,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_2",
-            stringID: "38fb1e30-914d-a3d1-9a90-87d9d7f312ef",
-            text: "Test IPE 2")),
+          21,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE2,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_2",
+            "38fb1e30-914d-a3d1-9a90-87d9d7f312ef",
+            "Test IPE 2")),
         new EnumListItem(
-          value: 22,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE3,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_3",
-            stringID: "38fb1e30-914e-a3d1-9a91-87d9d7f312ef",
-            text: "Test IPE 3")),
+          22,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE3,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_3",
+            "38fb1e30-914e-a3d1-9a91-87d9d7f312ef",
+            "Test IPE 3")),
         new EnumListItem(
-          value: 23,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE4,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_4",
-            stringID: "38fb1e30-914f-a3d1-9a92-87d9d7f312ef",
-            text: "Test IPE 4")),
+          23,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE4,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_4",
+            "38fb1e30-914f-a3d1-9a92-87d9d7f312ef",
+            "Test IPE 4")),
         new EnumListItem(
-          value: 24,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE5,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_5",
-            stringID: "38fb1e30-9150-a3d1-9a93-87d9d7f312ef",
-            text: "Test IPE 5")),
+          24,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE5,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_5",
+            "38fb1e30-9150-a3d1-9a93-87d9d7f312ef",
+            "Test IPE 5")),
         new EnumListItem(
-          value: 25,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE6,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_6",
-            stringID: "38fb1e30-9151-a3d1-9a94-87d9d7f312ef",
-            text: "Test IPE 6")),
+          25,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE6,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_6",
+            "38fb1e30-9151-a3d1-9a94-87d9d7f312ef",
+            "Test IPE 6")),
         new EnumListItem(
-          value: 26,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE7,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_7",
-            stringID: "38fb1e30-9152-a3d1-9a95-87d9d7f312ef",
-            text: "Test IPE 7")),
+          26,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE7,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_7",
+            "38fb1e30-9152-a3d1-9a95-87d9d7f312ef",
+            "Test IPE 7")),
         new EnumListItem(
-          value: 27,
-          constantID: (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE8,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_8",
-            stringID: "38fb1e30-9153-a3d1-9a96-87d9d7f312ef",
-            text: "Test IPE 8")),
+          27,
+          (uint)TBInputSelectorTempVapor_ENUM16_List.TBInputSelectorTempVapor_TestIPE8,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_8",
+            "38fb1e30-9153-a3d1-9a96-87d9d7f312ef",
+            "Test IPE 8")),
       };
 
       // The returned list holds exactly the twenty-eight items above. A value the device reports

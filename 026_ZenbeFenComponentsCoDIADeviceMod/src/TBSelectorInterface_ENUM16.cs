@@ -26,245 +26,245 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       IEnumListItem[] enumItems = new IEnumListItem[]
       {
         new EnumListItem(
-          value: 0,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_ManualValue,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "ManualValue",
-            stringID: "6d2f5911-2b13-c5e6-c6a7-7ff2e7c9eaea",
-            text: "Manual value")),
+          0,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_ManualValue,
+          new LocalizedString(
+            "DeviceModelResources",
+            "ManualValue",
+            "6d2f5911-2b13-c5e6-c6a7-7ff2e7c9eaea",
+            "Manual value")),
         new EnumListItem(
-          value: 1,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device1_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_1",
-            stringID: "651d3cd2-8e69-1b64-2cf7-7dc8d7d5eb00",
-            text: "HART device 1 level")),
+          1,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device1_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_1",
+            "651d3cd2-8e69-1b64-2cf7-7dc8d7d5eb00",
+            "HART device 1 level")),
         new EnumListItem(
-          value: 2,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device2_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_2",
-            stringID: "651d3cd3-8e69-1b64-2cf8-7dc8d7d5eb00",
-            text: "HART device 2 level")),
+          2,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device2_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_2",
+            "651d3cd3-8e69-1b64-2cf8-7dc8d7d5eb00",
+            "HART device 2 level")),
         new EnumListItem(
-          value: 3,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device3_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_3",
-            stringID: "651d3cd4-8e69-1b64-2cf9-7dc8d7d5eb00",
-            text: "HART device 3 level")),
+          3,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device3_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_3",
+            "651d3cd4-8e69-1b64-2cf9-7dc8d7d5eb00",
+            "HART device 3 level")),
         new EnumListItem(
-          value: 4,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device4_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_4",
-            stringID: "651d3cd5-8e69-1b64-2cfa-7dc8d7d5eb00",
-            text: "HART device 4 level")),
+          4,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device4_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_4",
+            "651d3cd5-8e69-1b64-2cfa-7dc8d7d5eb00",
+            "HART device 4 level")),
         new EnumListItem(
-          value: 5,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device5_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_5",
-            stringID: "651d3cd6-8e69-1b64-2cfb-7dc8d7d5eb00",
-            text: "HART device 5 level")),
+          5,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device5_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_5",
+            "651d3cd6-8e69-1b64-2cfb-7dc8d7d5eb00",
+            "HART device 5 level")),
         new EnumListItem(
-          value: 6,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device6_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_6",
-            stringID: "651d3cd7-8e69-1b64-2cfc-7dc8d7d5eb00",
-            text: "HART device 6 level")),
+          6,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device6_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_6",
+            "651d3cd7-8e69-1b64-2cfc-7dc8d7d5eb00",
+            "HART device 6 level")),
         new EnumListItem(
-          value: 7,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device7_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_7",
-            stringID: "651d3cd8-8e69-1b64-2cfd-7dc8d7d5eb00",
-            text: "HART device 7 level")),
+          7,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device7_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_7",
+            "651d3cd8-8e69-1b64-2cfd-7dc8d7d5eb00",
+            "HART device 7 level")),
         new EnumListItem(
-          value: 8,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device8_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_8",
-            stringID: "651d3cd9-8e69-1b64-2cfe-7dc8d7d5eb00",
-            text: "HART device 8 level")),
+          8,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device8_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_8",
+            "651d3cd9-8e69-1b64-2cfe-7dc8d7d5eb00",
+            "HART device 8 level")),
         new EnumListItem(
-          value: 9,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device9_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_9",
-            stringID: "651d3cda-8e69-1b64-2c00-7dc8d7d5eb00",
-            text: "HART device 9 level")),
+          9,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device9_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_9",
+            "651d3cda-8e69-1b64-2c00-7dc8d7d5eb00",
+            "HART device 9 level")),
         new EnumListItem(
-          value: 10,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device10_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_10",
-            stringID: "632a35e5-466b-134c-4a1f-bb14b6c4f806",
-            text: "HART device 10 level")),
+          10,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device10_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_10",
+            "632a35e5-466b-134c-4a1f-bb14b6c4f806",
+            "HART device 10 level")),
         new EnumListItem(
-          value: 11,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device11_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_11",
-            stringID: "632a35e5-476b-134c-4a1f-bb15b6c4f806",
-            text: "HART device 11 level")),
+          11,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device11_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_11",
+            "632a35e5-476b-134c-4a1f-bb15b6c4f806",
+            "HART device 11 level")),
         new EnumListItem(
-          value: 12,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device12_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_12",
-            stringID: "632a35e5-486b-134c-4a1f-bb16b6c4f806",
-            text: "HART device 12 level")),
+          12,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device12_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_12",
+            "632a35e5-486b-134c-4a1f-bb16b6c4f806",
+            "HART device 12 level")),
         new EnumListItem(
-          value: 13,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device13_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_13",
-            stringID: "632a35e5-496b-134c-4a1f-bb17b6c4f806",
-            text: "HART device 13 level")),
+          13,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device13_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_13",
+            "632a35e5-496b-134c-4a1f-bb17b6c4f806",
+            "HART device 13 level")),
         new EnumListItem(
-          value: 14,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device14_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_14",
-            stringID: "632a35e5-4a6b-134c-4a1f-bb18b6c4f806",
-            text: "HART device 14 level")),
+          14,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device14_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_14",
+            "632a35e5-4a6b-134c-4a1f-bb18b6c4f806",
+            "HART device 14 level")),
         new EnumListItem(
-          value: 15,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device15_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DeviceX_Level_15",
-            stringID: "632a35e5-4b6b-134c-4a1f-bb19b6c4f806",
-            text: "HART device 15 level")),
+          15,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_Device15_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DeviceX_Level_15",
+            "632a35e5-4b6b-134c-4a1f-bb19b6c4f806",
+            "HART device 15 level")),
         new EnumListItem(
-          value: 16,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_SMS_LowerIFLevel,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "LowerInterfaceLevel",
-            stringID: "d9135916-9d8d-fe3a-1a21-f74f2b332d4e",
-            text: "Lower interface level")),
+          16,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_SMS_LowerIFLevel,
+          new LocalizedString(
+            "DeviceModelResources",
+            "LowerInterfaceLevel",
+            "d9135916-9d8d-fe3a-1a21-f74f2b332d4e",
+            "Lower interface level")),
         new EnumListItem(
-          value: 17,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_SMS_UpperIFLevel,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "UpperInterfaceLevel",
-            stringID: "d21c5a0f-9d8d-fe3a-1a21-f74f2b33364f",
-            text: "Upper interface level")),
+          17,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_SMS_UpperIFLevel,
+          new LocalizedString(
+            "DeviceModelResources",
+            "UpperInterfaceLevel",
+            "d21c5a0f-9d8d-fe3a-1a21-f74f2b33364f",
+            "Upper interface level")),
         new EnumListItem(
-          value: 18,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_AIO1_IPLevel,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "AIOB13Value",
-            stringID: "1e222d1b-7b0c-c6e6-d3b9-5fcdc19e97a8",
-            text: "AIO B1-3 value")),
+          18,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_AIO1_IPLevel,
+          new LocalizedString(
+            "DeviceModelResources",
+            "AIOB13Value",
+            "1e222d1b-7b0c-c6e6-d3b9-5fcdc19e97a8",
+            "AIO B1-3 value")),
         new EnumListItem(
-          value: 19,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_AIO2_IPLevel,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "AIOC13Value",
-            stringID: "1f222d1b-7b0c-c6e6-d3b9-5fcdc19f97a8",
-            text: "AIO C1-3 value")),
+          19,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_AIO2_IPLevel,
+          new LocalizedString(
+            "DeviceModelResources",
+            "AIOC13Value",
+            "1f222d1b-7b0c-c6e6-d3b9-5fcdc19f97a8",
+            "AIO C1-3 value")),
         new EnumListItem(
-          value: 20,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_AIP1_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "AIPB48Value",
-            stringID: "343629ba-400c-bce0-a8a3-6ec6a694bcd7",
-            text: "AIP B4-8 value")),
+          20,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_AIP1_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "AIPB48Value",
+            "343629ba-400c-bce0-a8a3-6ec6a694bcd7",
+            "AIP B4-8 value")),
         new EnumListItem(
-          value: 21,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_AIP2_Level,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "AIPC48Value",
-            stringID: "353629ba-400c-bce0-a8a3-6ec7a694bcd7",
-            text: "AIP C4-8 value")),
+          21,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_AIP2_Level,
+          new LocalizedString(
+            "DeviceModelResources",
+            "AIPC48Value",
+            "353629ba-400c-bce0-a8a3-6ec7a694bcd7",
+            "AIP C4-8 value")),
         new EnumListItem(
-          value: 22,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE1,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_1",
-            stringID: "3caac79a-fa06-a4e6-dace-67d4b7c7dbf8",
-            text: "Test IPE 1")),
+          22,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE1,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_1",
+            "3caac79a-fa06-a4e6-dace-67d4b7c7dbf8",
+            "Test IPE 1")),
         new EnumListItem(
-          value: 23,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE2,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_2",
-            stringID: "3daac79a-fb06-a4e6-dace-67d4b7c7dbf8",
-            text: "Test IPE 2")),
+          23,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE2,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_2",
+            "3daac79a-fb06-a4e6-dace-67d4b7c7dbf8",
+            "Test IPE 2")),
         new EnumListItem(
-          value: 24,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE3,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_3",
-            stringID: "3eaac79a-fc06-a4e6-dace-67d4b7c7dbf8",
-            text: "Test IPE 3")),
+          24,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE3,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_3",
+            "3eaac79a-fc06-a4e6-dace-67d4b7c7dbf8",
+            "Test IPE 3")),
         new EnumListItem(
-          value: 25,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE4,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_4",
-            stringID: "3faac79a-fd06-a4e6-dace-67d4b7c7dbf8",
-            text: "Test IPE 4")),
+          25,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE4,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_4",
+            "3faac79a-fd06-a4e6-dace-67d4b7c7dbf8",
+            "Test IPE 4")),
         new EnumListItem(
-          value: 26,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE5,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_5",
-            stringID: "40aac79a-fe06-a4e6-dace-67d4b7c7dbf8",
-            text: "Test IPE 5")),
+          26,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE5,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_5",
+            "40aac79a-fe06-a4e6-dace-67d4b7c7dbf8",
+            "Test IPE 5")),
         new EnumListItem(
-          value: 27,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE6,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_6",
-            stringID: "41aac79a-0006-a4e6-dace-67d4b7c7dbf8",
-            text: "Test IPE 6")),
+          27,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE6,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_6",
+            "41aac79a-0006-a4e6-dace-67d4b7c7dbf8",
+            "Test IPE 6")),
         new EnumListItem(
-          value: 28,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE7,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_7",
-            stringID: "42aac79a-0106-a4e6-dace-67d4b7c7dbf8",
-            text: "Test IPE 7")),
+          28,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE7,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_7",
+            "42aac79a-0106-a4e6-dace-67d4b7c7dbf8",
+            "Test IPE 7")),
         new EnumListItem(
-          value: 29,
-          constantID: (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE8,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "TestIPEXY_8",
-            stringID: "43aac79a-0206-a4e6-dace-67d4b7c7dbf8",
-            text: "Test IPE 8")),
+          29,
+          (uint)TBSelectorInterface_ENUM16_List.TBSelectorInterface_TestIPE8,
+          new LocalizedString(
+            "DeviceModelResources",
+            "TestIPEXY_8",
+            "43aac79a-0206-a4e6-dace-67d4b7c7dbf8",
+            "Test IPE 8")),
       };
 
       // The returned list holds exactly thirty items. A device value above 29 has no matching

@@ -22,37 +22,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       IEnumListItem[] enumItems = new IEnumListItem[]
       {
         new EnumListItem(
-          value: 0,
-          constantID: (uint)TemperatureDifference_ENUM16_List.TemperatureDifference_DifferenceCelsius,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DifferenceCelsiusUnitOrParam",
-            stringID: "d4859cab-e1da-81b0-8a73-80b8c74f7245",
-            text: "°C")),
+          0,
+          (uint)TemperatureDifference_ENUM16_List.TemperatureDifference_DifferenceCelsius,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DifferenceCelsiusUnitOrParam",
+            "d4859cab-e1da-81b0-8a73-80b8c74f7245",
+            "°C")),
         new EnumListItem(
-          value: 1,
-          constantID: (uint)TemperatureDifference_ENUM16_List.TemperatureDifference_DifferenceKelvin,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DifferenceKelvinUnitOrParam",
-            stringID: "99a5adb1-c6e5-75a8-a17d-617964596136",
-            text: "K")),
+          1,
+          (uint)TemperatureDifference_ENUM16_List.TemperatureDifference_DifferenceKelvin,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DifferenceKelvinUnitOrParam",
+            "99a5adb1-c6e5-75a8-a17d-617964596136",
+            "K")),
         new EnumListItem(
-          value: 2,
-          constantID: (uint)TemperatureDifference_ENUM16_List.TemperatureDifference_DifferenceFahrenheit,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DifferenceFahrenheitUnitOrParam",
-            stringID: "400b25a4-becf-8fb3-8692-73f2a6b68e93",
-            text: "°F")),
+          2,
+          (uint)TemperatureDifference_ENUM16_List.TemperatureDifference_DifferenceFahrenheit,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DifferenceFahrenheitUnitOrParam",
+            "400b25a4-becf-8fb3-8692-73f2a6b68e93",
+            "°F")),
         new EnumListItem(
-          value: 3,
-          constantID: (uint)TemperatureDifference_ENUM16_List.TemperatureDifference_DifferenceRankine,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "DifferenceRankineUnitOrParam",
-            stringID: "cd779cab-e1da-81b0-8a82-7cc9bb516337",
-            text: "°R")),
+          3,
+          (uint)TemperatureDifference_ENUM16_List.TemperatureDifference_DifferenceRankine,
+          new LocalizedString(
+            "DeviceModelResources",
+            "DifferenceRankineUnitOrParam",
+            "cd779cab-e1da-81b0-8a82-7cc9bb516337",
+            "°R")),
       };
 
       return new EnumItemsList(enumItems);

@@ -20,37 +20,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       IEnumListItem[] enumItems = new IEnumListItem[]
       {
         new EnumListItem(
-          value: 0,
-          constantID: (uint)Temperature_ENUM16_List.Temperature_Celsius,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "CelsiusUnitOrParam",
-            stringID: "0ad0ece4-10e3-b9ef-c3d4-a30eefb8fc90",
-            text: "°C")),
+          0,
+          (uint)Temperature_ENUM16_List.Temperature_Celsius,
+          new LocalizedString(
+            "DeviceModelResources",
+            "CelsiusUnitOrParam",
+            "0ad0ece4-10e3-b9ef-c3d4-a30eefb8fc90",
+            "°C")),
         new EnumListItem(
-          value: 1,
-          constantID: (uint)Temperature_ENUM16_List.Temperature_Fahrenheit,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "FahrenheitUnitOrParam",
-            stringID: "2d2a5245-8de6-b4dc-dcd2-a110ecf1edf5",
-            text: "°F")),
+          1,
+          (uint)Temperature_ENUM16_List.Temperature_Fahrenheit,
+          new LocalizedString(
+            "DeviceModelResources",
+            "FahrenheitUnitOrParam",
+            "2d2a5245-8de6-b4dc-dcd2-a110ecf1edf5",
+            "°F")),
         new EnumListItem(
-          value: 2,
-          constantID: (uint)Temperature_ENUM16_List.Temperature_Kelvin,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "KelvinUnitOrParam",
-            stringID: "00d5ccdf-24f1-9fed-c7c3-bef9d679969a",
-            text: "K")),
+          2,
+          (uint)Temperature_ENUM16_List.Temperature_Kelvin,
+          new LocalizedString(
+            "DeviceModelResources",
+            "KelvinUnitOrParam",
+            "00d5ccdf-24f1-9fed-c7c3-bef9d679969a",
+            "K")),
         new EnumListItem(
-          value: 3,
-          constantID: (uint)Temperature_ENUM16_List.Temperature_Rankine,
-          stringID: new LocalizedString(
-            assemblyName: "DeviceModelResources",
-            resourceKey: "RankineUnitOrParam",
-            stringID: "02d0e5d6-10f2-b5f1-bbd4-9c00efc7f892",
-            text: "°R")),
+          3,
+          (uint)Temperature_ENUM16_List.Temperature_Rankine,
+          new LocalizedString(
+            "DeviceModelResources",
+            "RankineUnitOrParam",
+            "02d0e5d6-10f2-b5f1-bbd4-9c00efc7f892",
+            "°R")),
       };
 
       return new EnumItemsList(enumItems);

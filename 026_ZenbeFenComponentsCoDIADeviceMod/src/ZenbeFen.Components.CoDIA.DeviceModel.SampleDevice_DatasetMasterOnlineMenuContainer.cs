@@ -32,22 +32,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			// last assignment.
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			// The test pages and the sensor calibration menus carry NotPrintableAttribute, which
 			// takes one slot. That is why they use seven entries, while the discrete selector,
 			// page and I/O menus use six.
-			attributes[1] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[4] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_2_MenuItemsList));
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_2_MenuItemsList));
 			// The label holds a resource key, a GUID, fallback text and a description. The test
 			// pages all share the "TestIPEXY_n" key pattern, and their GUIDs differ only in one
 			// group (dc80 to dc86). Keep the key, GUID and page number in step when adding or
 			// renumbering a page.
-			attributes[5] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_2","9c8c9b9d-dc80-343d-36f6-4881688c8a6b","Test IPE 2","no description available");
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_2","9c8c9b9d-dc80-343d-36f6-4881688c8a6b","Test IPE 2","no description available");
 			// UserLevel.System is the level checked against the local user-level parameter. Unlike
 			// the other menus in this file, it keeps every test page at that level.
-			attributes[6] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
+			attributes[6] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -59,13 +59,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[4] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_3_MenuItemsList));
-			attributes[5] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_3","9c8c9b9d-dc81-343d-36f6-4881688c8a6b","Test IPE 3","no description available");
-			attributes[6] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_3_MenuItemsList));
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_3","9c8c9b9d-dc81-343d-36f6-4881688c8a6b","Test IPE 3","no description available");
+			attributes[6] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -76,13 +76,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[4] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_4_MenuItemsList));
-			attributes[5] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_4","9c8c9b9d-dc82-343d-36f6-4881688c8a6b","Test IPE 4","no description available");
-			attributes[6] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_4_MenuItemsList));
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_4","9c8c9b9d-dc82-343d-36f6-4881688c8a6b","Test IPE 4","no description available");
+			attributes[6] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -93,13 +93,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[4] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_5_MenuItemsList));
-			attributes[5] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_5","9c8c9b9d-dc83-343d-36f6-4881688c8a6b","Test IPE 5","no description available");
-			attributes[6] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_5_MenuItemsList));
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_5","9c8c9b9d-dc83-343d-36f6-4881688c8a6b","Test IPE 5","no description available");
+			attributes[6] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -110,13 +110,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[4] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_6_MenuItemsList));
-			attributes[5] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_6","9c8c9b9d-dc84-343d-36f6-4881688c8a6b","Test IPE 6","no description available");
-			attributes[6] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_6_MenuItemsList));
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_6","9c8c9b9d-dc84-343d-36f6-4881688c8a6b","Test IPE 6","no description available");
+			attributes[6] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -127,13 +127,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[4] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_7_MenuItemsList));
-			attributes[5] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_7","9c8c9b9d-dc85-343d-36f6-4881688c8a6b","Test IPE 7","no description available");
-			attributes[6] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_7_MenuItemsList));
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_7","9c8c9b9d-dc85-343d-36f6-4881688c8a6b","Test IPE 7","no description available");
+			attributes[6] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -144,13 +144,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[4] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_8_MenuItemsList));
-			attributes[5] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_8","9c8c9b9d-dc86-343d-36f6-4881688c8a6b","Test IPE 8","no description available");
-			attributes[6] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_TestIP_Ext_2038862897_2128910340_8_MenuItemsList));
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","TestIPEXY_8","9c8c9b9d-dc86-343d-36f6-4881688c8a6b","Test IPE 8","no description available");
+			attributes[6] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.System,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -162,16 +162,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusDiscreteSelectorExpert_2041449654_1053077620_1_MenuItemsList));
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusDiscreteSelectorExpert_2041449654_1053077620_1_MenuItemsList));
 			// This builder and the _2 variant below share the same resource key and GUID, so both
 			// menus show the same label. The fallback text contains a double space as written.
-			attributes[4] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DiscreteXSelector","4c6e4e52-4004-e7db-e5e1-134e39ce525d","Discrete  selector","no description available");
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DiscreteXSelector","4c6e4e52-4004-e7db-e5e1-134e39ce525d","Discrete  selector","no description available");
 			// UserLevel.Local opens this menu at a lower required level than the System level used
 			// by the test pages.
-			attributes[5] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -184,12 +184,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusDiscreteSelectorExpert_2041449654_1053077620_2_MenuItemsList));
-			attributes[4] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DiscreteXSelector","4c6e4e52-4004-e7db-e5e1-134e39ce525d","Discrete  selector","no description available");
-			attributes[5] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneFullControl);
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusDiscreteSelectorExpert_2041449654_1053077620_2_MenuItemsList));
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DiscreteXSelector","4c6e4e52-4004-e7db-e5e1-134e39ce525d","Discrete  selector","no description available");
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -201,16 +201,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneReadOnly);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[4] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SetOffsetWeight_2044632951_2142573347_1_MenuItemsList));
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneReadOnly);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SetOffsetWeight_2044632951_2142573347_1_MenuItemsList));
 			// The three "SensorCalibration" menus share one resource key but each uses a different
 			// GUID. Each GUID therefore identifies its own label entry, even though all three show
 			// the same text.
-			attributes[5] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","45e2e7f3-13c0-78a0-7b82-98e6b7bd99f6","Sensor calibration","no description available");
-			attributes[6] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","45e2e7f3-13c0-78a0-7b82-98e6b7bd99f6","Sensor calibration","no description available");
+			attributes[6] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -222,13 +222,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneReadOnly);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[4] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SetOffsetWeight_2044632951_1597196885_1_MenuItemsList));
-			attributes[5] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","45e2e7f3-13bf-7ca5-807e-9ae9bcc197f6","Sensor calibration","no description available");
-			attributes[6] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneReadOnly);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SetOffsetWeight_2044632951_1597196885_1_MenuItemsList));
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","45e2e7f3-13bf-7ca5-807e-9ae9bcc197f6","Sensor calibration","no description available");
+			attributes[6] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -242,13 +242,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneReadOnly);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[4] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorCalibrationFinished_2045124274_2142573347_1_MenuItemsList));
-			attributes[5] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","010d2414-4d30-de17-1025-40def2e4d9c9","Sensor calibration","WriteBlk on this parameter stops calibration.  Value written is used as user message at start of sequence next time.");
-			attributes[6] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneReadOnly);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_SensorCalibrationFinished_2045124274_2142573347_1_MenuItemsList));
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SensorCalibration","010d2414-4d30-de17-1025-40def2e4d9c9","Sensor calibration","WriteBlk on this parameter stops calibration.  Value written is used as user message at start of sequence next time.");
+			attributes[6] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -260,14 +260,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneMethodList);
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DigitalD12Expert_2045277626_1545716535_1_MenuItemsList));
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneMethodList);
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DigitalD12Expert_2045277626_1545716535_1_MenuItemsList));
 			// "Page1" is reused as the resource key by several unrelated pages in this file. Only
 			// the GUID tells their labels apart.
-			attributes[4] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","f1d6d7e5-1e9d-3933-2b27-316b3807073d","Page 1","no description available");
-			attributes[5] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","f1d6d7e5-1e9d-3933-2b27-316b3807073d","Page 1","no description available");
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -279,9 +279,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneNormalControl);
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneNormalControl);
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
 			// The container name here must match the name passed to the
 			// DynamicEDDMenuValueListAttribute at index 5. Both refer to the same sequence, and if
 			// one is renamed without the other they no longer point to the same container.
@@ -292,11 +292,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			attributes[4] = new DependencyAttribute(typeof(Online_ForgetDevice_2053118557_1117481196_1_PrintableDep),new string[]{"Parameters.HD_ForgetDevice_1"});
 			// The items depend on the sequence container named above, so this menu's contents can
 			// change at run time. The other menus in this file use fixed lists.
-			attributes[5] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_ForgetDevice_2053118557_1117481196_1_Container",typeof(Online_ForgetDevice_2053118557_1117481196_1_MenuItemsList));
-			attributes[6] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ForgetDevice","e6dab681-dabc-aba4-8b14-4648825d7a98","Forget device","no description available");
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute("Sequence_ForgetDevice_2053118557_1117481196_1_Container",typeof(Online_ForgetDevice_2053118557_1117481196_1_MenuItemsList));
+			attributes[6] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ForgetDevice","e6dab681-dabc-aba4-8b14-4648825d7a98","Forget device","no description available");
 			// UserLevel.SimpleUser is the lowest level used in this file, so this menu is offered
 			// to more users than any other menu here.
-			attributes[7] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.SimpleUser,_String_Parameters_LocalUserLevel);
+			attributes[7] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.SimpleUser,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -308,12 +308,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneMethodList);
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_IOModule1Page_2053892186_986566549_1_MenuItemsList));
-			attributes[4] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","e6ac7045-7c48-231a-3317-42738222538b","Page 1","no description available");
-			attributes[5] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Expert,_String_Parameters_LocalUserLevel);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneMethodList);
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_IOModule1Page_2053892186_986566549_1_MenuItemsList));
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","e6ac7045-7c48-231a-3317-42738222538b","Page 1","no description available");
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Expert,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
@@ -325,12 +325,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 
-			attributes[0] = new  CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
-			attributes[1] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneMethodList);
-			attributes[2] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
-			attributes[3] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ProfileDensityValuesExpertPage1_2061964033_215934392_1_MenuItemsList));
-			attributes[4] = new  CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","465955c4-05b7-b7a0-a05f-b1d6a0aae3d6","Page 1","no description available");
-			attributes[5] = new  CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
+			attributes[0] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+			attributes[1] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuNoneMethodList);
+			attributes[2] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.IgnoreAccessState__);
+			attributes[3] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_ProfileDensityValuesExpertPage1_2061964033_215934392_1_MenuItemsList));
+			attributes[4] = new  global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Page1","465955c4-05b7-b7a0-a05f-b1d6a0aae3d6","Page 1","no description available");
+			attributes[5] = new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((int)UserLevel.Local,_String_Parameters_LocalUserLevel);
 
 			return attributes;
 		}
