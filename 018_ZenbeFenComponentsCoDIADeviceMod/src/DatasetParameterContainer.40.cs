@@ -136,49 +136,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		[UserLevelValidity(UserLevel.Specialist)]
 		public EDDStringASCIIDataObject HBT_OperationHours_1 = new EDDStringASCIIDataObject(dataobjectID:17, identifierInConrainer:"HBT_OperationHours_1", defaultValue:"              ", readable:true, writable:false);
 
-		[DeviceReadableWritable(true, false)]
-		[CommunicationConfigPROFIBUSSlot(64, 9)]
-		[NotVisible]
-		[ConstantHelpLink(@"HBT_VerificationInputOutputResult_1_1.html")]
-		[ConstantU16Default(33161)]
-		[ConstantEDDEnumeratedList(typeof(VerificationResult_ENUM16))]
-		[Constraint(typeof(EDDEnumValidationRule))]
-		[Dependency(typeof(GlobalDepDummy), "HBT_VerificationOverallResult_1")]
-		[ConstantLabel("DeviceModelResources", "SensorModul", "196c746a-5b41-f0c1-c5fd-f886a296c5b0", "SensorModul", "no description available")]
-		[UserLevelValidity(UserLevel.Common)]
-		public EDDEnumerated16DataObject HBT_VerificationSensorResult_1 = new EDDEnumerated16DataObject(dataobjectID:13, identifierInConrainer:"HBT_VerificationSensorResult_1", defaultValue:(ushort)33161, eddEnumeratedList:typeof(VerificationResult_ENUM16), readable:true, writable:false);
-
-		[DeviceReadableWritable(true, false)]
-		[CommunicationConfigPROFIBUSSlot(64, 8)]
-		[NotVisible]
-		[ConstantHelpLink(@"HBT_VerificationSensElectronicResult_1_1.html")]
-		[ConstantU16Default(33161)]
-		[ConstantEDDEnumeratedList(typeof(VerificationResult_ENUM16))]
-		[Constraint(typeof(EDDEnumValidationRule))]
-		[Dependency(typeof(GlobalDepDummy), "HBT_VerificationOverallResult_1")]
-		[ConstantLabel("DeviceModelResources", "ElectronicModul", "196c746a-5b41-f0c1-c5fd-f886a296c5b0", "ElectronicModul", "no description available")]
-		[UserLevelValidity(UserLevel.Common)]
-		public EDDEnumerated16DataObject HBT_VerificationSensElectronicResult_1 = new EDDEnumerated16DataObject(dataobjectID:12, identifierInConrainer:"HBT_VerificationSensElectronicResult_1", defaultValue:(ushort)33161, eddEnumeratedList:typeof(VerificationResult_ENUM16), readable:true, writable:false);
+		// HBT_VerificationSensorResult_1 / HBT_VerificationSensElectronicResult_1 (built from DatasetParameterContainer.41.cs), Dev_Progress_1 (.23.cs) and
+		// STD_SWOptionActiveOverview_1 (.54.cs) repeated here with less and older PROFIBUS slot/index: taken out, the fuller copies are built.
 
 		public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
 
-		[DeviceReadableWritable(true, false)]
-		[CommunicationConfigPROFIBUSSlot(64, 1)]
-		[ConstantHelpLink(@"Dev_Progress_1_1.html")]
-		[ConstantU8Default(0)]
-		[Constraint(typeof(U8MinMaxRule))]
-		[ConstantLabel("DeviceModelResources", "ProgressBar", "b4cb066b-65c1-eccb-f12c-9594ed64a0de", "ProgressBar", "no description available")]
-		[UserLevelValidity(UserLevel.Common)]
-		[Dependency(typeof(GlobalDepDummy), "STD_LockingState_1", "STD_SWOptionActiveOverview_1")]
-		public EDDU8DataObject Dev_Progress_1 = new EDDU8DataObject(dataobjectID:0, identifierInConrainer:"Dev_Progress_1", readable:true, writable:false);
-
-
-		[CommunicationConfigPROFIBUSSlot(64, 32)]
-		[NotVisible]
-		[ConstantHelpLink(@"STD_SWOptionActiveOverview_1_1.html")]
-		[ConstantBitsEnumeratedList(new string[] {"HBT", "DAT", "DIA", "SUA", "ADJ", "OPT_Unused_6", "OPT_Unused_7", "OPT_Unused_8", "OPT_Unused_9", "OPT_Unused_10", "OPT_Unused_11", "OPT_Unused_12", "OPT_Unused_13", "OPT_Unused_14", "OPT_Unused_15", "OPT_Unused_16", "OPT_Unused_17", "OPT_Unused_18", "OPT_Unused_19", "OPT_Unused_20", "OPT_Unused_21", "OPT_Unused_22", "OPT_Unused_23", "OPT_Unused_24", "OPT_Unused_25", "OPT_Unused_26", "OPT_Unused_27", "OPT_Unused_28", "OPT_Unused_29", "OPT_Unused_30", "OPT_Unused_31", "OPT_Unused_32" }, new uint[] {0x1, 0x2, 0x4, 0x8, 0x10, 0x20, 0x40, 0x80, 0x100, 0x200, 0x400, 0x800, 0x1000, 0x2000, 0x4000, 0x8000, 0x10000, 0x20000, 0x40000, 0x80000, 0x100000, 0x200000, 0x400000, 0x800000, 0x1000000, 0x2000000, 0x4000000, 0x8000000, 0x10000000, 0x20000000, 0x40000000, 0x80000000}, typeof(OPTIONS_SW_ENUM))]
-		[ConstantLabel("DeviceModelResources", "FirmwaresFitted", "3cfdc0db-95da-aebd-6816-c9f89b1d01b6", "FirmwaresFitted", "")]
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new EDDBitEnumerated32DataObject(dataobjectID:18, identifierInConrainer:"STD_SWOptionActiveOverview_1", availableBits:new string[] {"HBT", "DAT", "DIA", "SUA", "ADJ", "OPT_Unused_6", "OPT_Unused_7", "OPT_Unused_8", "OPT_Unused_9", "OPT_Unused_10", "OPT_Unused_11", "OPT_Unused_12", "OPT_Unused_13", "OPT_Unused_14", "OPT_Unused_15", "OPT_Unused_16", "OPT_Unused_17", "OPT_Unused_18", "OPT_Unused_19", "OPT_Unused_20", "OPT_Unused_21", "OPT_Unused_22", "OPT_Unused_23", "OPT_Unused_24", "OPT_Unused_25", "OPT_Unused_26", "OPT_Unused_27", "OPT_Unused_28", "OPT_Unused_29", "OPT_Unused_30", "OPT_Unused_31", "OPT_Unused_32" }, bit0Meaning:1, bit1Meaning:2, bit2Meaning:4, bit3Meaning:8, bit4Meaning:16, bit5Meaning:32, bit6Meaning:64, bit7Meaning:128, bit8Meaning:256, bit9Meaning:512, bit10Meaning:1024, bit11Meaning:2048, bit12Meaning:4096, bit13Meaning:8192, bit14Meaning:16384, bit15Meaning:32768, bit16Meaning:65536, bit17Meaning:131072, bit18Meaning:262144, bit19Meaning:524288, bit20Meaning:1048576, bit21Meaning:2097152, bit22Meaning:4194304, bit23Meaning:8388608, bit24Meaning:16777216, bit25Meaning:33554432, bit26Meaning:67108864, bit27Meaning:134217728, bit28Meaning:268435456, bit29Meaning:536870912, bit30Meaning:1073741824, bit31Meaning:2147483648, eddEnumeratedList:typeof(OPTIONS_SW_ENUM));
 
 		private static DataObjectDecoratorAttributeBase[] HBT_ExternalDeviceInfo_1_Attrs()
 		{

@@ -74,5 +74,19 @@ namespace Tests.DeviceModel018
             P("STD_LockingState_1").SetObjectValue("0");
             Assert.True(P("MID_GainMode_1").IsDeviceWritable);
         }
+
+        [Fact]
+        public void HeartbeatVerification_ShownByOptionAndResult_LockedByLockingState()   // DatasetParameterContainer.40.cs, GlobalDepDummy
+        {
+            Assert.Equal("PROFIBUS 64/26", P("HBT_PerformVerification_1").ReadAddress);
+            Assert.True(P("HBT_PerformVerification_1").IsNotApplicable);   // heartbeat verification option off
+            P("STD_SWOptionActiveOverview_1").SetObjectValue("32768");
+            Assert.False(P("HBT_PerformVerification_1").IsNotApplicable);
+            P("STD_LockingState_1").SetObjectValue("256");
+            Assert.False(P("HBT_PerformVerification_1").IsDeviceWritable);
+            Assert.True(P("HBT_VerificationCounter_1").IsNotApplicable);   // no verification done
+            P("HBT_VerificationOverallResult_1").SetObjectValue("809");   // passed
+            Assert.False(P("HBT_VerificationCounter_1").IsNotApplicable);
+        }
     }
 }

@@ -1,5 +1,5 @@
 // Written for part 018 (they stood nowhere): the dependencies of the measuring-device (MID_*), diagnostic-severity (SPV_*)
-// and density parameters, from the arguments their decorators name and the rules the siblings apply to the same names
+// and density parameters and GlobalDepDummy (heartbeat verification), from the arguments their decorators name and the rules the siblings apply to the same names
 // (part 029's MID_* dependencies: writable unless the locking state STD_LockingState_1 has one of the bits 0x0100-0x2000
 // set; part 032's unit dependencies: a value follows the unit its SU_* argument selects), on part 017's RuleDependency017.
 using System;
@@ -49,6 +49,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     public abstract class TemperatureSensorDep018 : ModelDependency018 { protected override bool Shown() { return ArgNamed("MID_TemperatureSensorType_1") != (ulong)TemperaturSensorType_ENUM16.TemperaturSensorType_ENUM16_List.TemperaturSensorType_No; } }
     /// <summary>The empty pipe detection values, shown while a measured variable is monitored.</summary>
     public abstract class EmptyPipeDep018 : ModelDependency018 { protected override bool Shown() { return ArgNamed("FLOW_MeasVarMonitoringSelector_1") != (ulong)MeasVarMonitoringSelector_ENUM16.MeasVarMonitoringSelector_ENUM16_List.MeasVarMonitoringSelector_Off; } }
+    /// <summary>The dependency the heartbeat verification fields of DatasetParameterContainer.40.cs name: given by its arguments
+    /// alone, with the rules the siblings apply to them: read-only while locked (STD_LockingState_1); shown while the software
+    /// option heartbeat verification is active (STD_SWOptionActiveOverview_1 bit 0x8000, part 019's HeartbeatDep019), while no
+    /// verification runs (HBT_VerificationStatus_1 not busy, part 028's HBT_VerificationMode_1_GlobalDep) and, for a result,
+    /// once a verification has been done (HBT_VerificationOverallResult_1 not "not done", part 017's HBT_VerificationCounter_1_GlobalDep).</summary>
+    public class GlobalDepDummy : ModelDependency018
+    {
+        protected override bool Shown()
+        {
+            return (IndexOf("STD_SWOptionActiveOverview_1") < 0 || (ArgNamed("STD_SWOptionActiveOverview_1") & HeartbeatOption) != 0)
+                && ArgNamed("HBT_VerificationStatus_1") != (ulong)ExecutionStatus_ENUM16.ExecutionStatus_ENUM16_List.ExecutionStatus_Busy
+                && (IndexOf("HBT_VerificationOverallResult_1") < 0 || ArgNamed("HBT_VerificationOverallResult_1") != (ulong)VerificationResult_ENUM16.VerificationResult_ENUM16_List.VerificationResult_NotDone);
+        }
+    }
 
     public class MID_AdjustGainLength_1_GlobalDep : ModelDependency018 { }
     public class MID_CableLength_1_GlobalDep : ModelDependency018 { }

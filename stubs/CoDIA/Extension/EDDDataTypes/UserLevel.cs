@@ -58,5 +58,20 @@ namespace CoDIA.Extension.EDDDataTypes
         ShowToOperatorSafetyRelevant = Operator, ShowToAdvancedExpert = 2, ShowToExpert = 3,
         // Named by part 019.
         Level_1 = 1, Level_2 = 2,
+        // Named by part 018 (the common user level: 1, as its sibling pieces give these parameters).
+        Common = Operator,
+        // Named by part 024.
+        User = Operator, Partner = Service, DIRECTOR = Development,
+        // Named by part 023 (Fct: the factory level, 5 as its sibling models give these parameters).
+        Opr = Operator, Maintainer = Maintenance, Ser = Service, Fct = 5,
+        // Named by part 031 (OEM: the manufacturer level, 5 as Fct).
+        AdvancedAccess_Level_1 = Maintenance, ExpertAccess = Specialist, WebServer_Extended_Access = Specialist, Administrator = Service, OEM = 5,
+        // Named by part 025 (Personal: the lowest personal level, Middle: the middle one, custom_user_level_four: the fourth).
+        Personal = Operator, Middle = Maintenance, operator_level = Operator, specialist_level = Specialist, service_level = Service, custom_user_level_four = Service,
+        // Named by part 026 (the level its name gives; Expert3-5 their number).
+        SimpleUser = Operator, Overview = Operator, Foundation = Operator, MaintenanceTechnician = Maintenance, SensorModuleSpecialist = Specialist, ExpertI = Specialist, Expert3 = 3, Expert4 = 4, Expert5 = 5, SuperUser = Service, SERVICE_EXPERT = Service, HARDWARE_CONFIGURATION = Service, System = OEM,
+        OEM1 = 5, User2 = Maintenance, MaintenanceIntervention = Maintenance, USER_MAINTENANCE = Maintenance, USER_SERVICE = Service, UserLevel_Operator = Operator, UserLevel_Visible = Operator, UserLevel_MaintenanceSpecialist = Specialist,
+        // Named by part 028 (Manufacturer: the manufacturer level, 5 as Fct; Productspecialist as Specialist).
+        ExpertMode = Expert, Productspecialist = Specialist, Manufacturer = 5, Maintainance = Maintenance,
     }
 }

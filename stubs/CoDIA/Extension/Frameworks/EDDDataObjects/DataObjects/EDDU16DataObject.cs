@@ -9,5 +9,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>Its default and its PROFIBUS slot and index (as the address the device stand-in keys it by).</summary>
         public EDDU16DataObject(ushort defaultValue, byte slot, byte index) { ApplyDefault(defaultValue); ReadAddress = WriteAddress = "PROFIBUS " + slot + "/" + index; }
         public EDDU16DataObject(AttributesProvider attributes) : base(attributes) { }
+        /// <summary>The data object <paramref name="identifierInConrainer"/> with its device access given as arguments
+        /// (the framework's object number kept out of the stand-in; its decorators are the field's, as for a field the container creates).</summary>
+        public EDDU16DataObject(int dataobjectID, string identifierInConrainer, bool readable = true, bool writable = true)
+        { Name = identifierInConrainer; IsDeviceReadable = readable; IsDeviceWritable = writable; }
     }
 }
