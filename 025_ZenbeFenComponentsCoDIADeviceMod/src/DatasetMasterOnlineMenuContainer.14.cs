@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodOrReference),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_SILDeactReenterCode_1485172259_2054291895_1_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "DeactivateSILWHG", "051bf223-cbf0-adab-a57e-9dc7da8a93a2", "Deactivate SIL/WHG", ver: "no description available"),
+            new ConstantLabelAttribute("DeviceModelResources", "DeactivateSILWHG", "051bf223-cbf0-adab-a57e-9dc7da8a93a2", "Deactivate SIL/WHG", "no description available"),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ManualSubMenu),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_AdvancedDiagnosticsPage2_1486847370_1018871595_1_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_1__2", "6e605316-5117-0f29-13f7-28820e0cfeea", "Advanced diagnostics 1-2", ver: "Tooling Page #102.2"),
+            new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_1__2", "6e605316-5117-0f29-13f7-28820e0cfeea", "Advanced diagnostics 1-2", "Tooling Page #102.2"),
             new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
         
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ManualSubMenu),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_AdvancedDiagnosticsPage2_1486847370_1018871595_2_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_2__2", "6e605316-5117-0f29-13f7-28820e0cfeeb", "Advanced diagnostics 2-2", ver: "Tooling Page #102.2"),
+            new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_2__2", "6e605316-5117-0f29-13f7-28820e0cfeeb", "Advanced diagnostics 2-2", "Tooling Page #102.2"),
             new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
         
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ManualSubMenu),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_AdvancedDiagnosticsPage2_1486847370_1018871595_3_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_3__2", "6e605316-5117-0f29-13f7-28820e0cfeec", "Advanced diagnostics 3-2", ver: "Tooling Page #102.2"),
+            new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_3__2", "6e605316-5117-0f29-13f7-28820e0cfeec", "Advanced diagnostics 3-2", "Tooling Page #102.2"),
             new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
         
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ManualSubMenu),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_AdvancedDiagnosticsPage2_1486847370_1018871595_4_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_4__2", "6e605316-5117-0f29-13f7-28820e0cfeed", "Advanced diagnostics 4-2", ver: "Tooling Page #102.2"),
+            new ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_4__2", "6e605316-5117-0f29-13f7-28820e0cfeed", "Advanced diagnostics 4-2", "Tooling Page #102.2"),
             new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
         
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_AdministrationExpert_1498634039_423663482_1_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "Administration", "1f2cb0ae-fdde-d5df-d9b4-a6e7d7aaadd3", "Administration", ver: "no description available"),
+            new ConstantLabelAttribute("DeviceModelResources", "Administration", "1f2cb0ae-fdde-d5df-d9b4-a6e7d7aaadd3", "Administration", "no description available"),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodOrReference),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_SILMediumGroupConfirm_1499368009_1019313355_1_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "SILWHGConfirmation", "1c3121e3-5d53-1104-99a7-a1afa6ae90ce", "SIL/WHG confirmation", ver: "no description available"),
+            new ConstantLabelAttribute("DeviceModelResources", "SILWHGConfirmation", "1c3121e3-5d53-1104-99a7-a1afa6ae90ce", "SIL/WHG confirmation", "no description available"),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ManualSubMenu),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_LevelExpertPage2_1501211193_504594392_1_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "LevelX_2", "aedcedd4-e2cc-986f-271f-147a613f4696", "Level 2", ver: "Tooling Page #55.2"),
+            new ConstantLabelAttribute("DeviceModelResources", "LevelX_2", "aedcedd4-e2cc-986f-271f-147a613f4696", "Level 2", "Tooling Page #55.2"),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ManualSubMenu),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_LevelExpertPage1_1507772761_504594392_1_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "LevelX_1", "aedcedd4-e1cc-986e-271f-147a613f4696", "Level 1", ver: "Tooling Page #55.1"),
+            new ConstantLabelAttribute("DeviceModelResources", "LevelX_1", "aedcedd4-e1cc-986e-271f-147a613f4696", "Level 1", "Tooling Page #55.1"),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_EchoTracking_1507832520_936406260_1_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "EchoTracking", "cde7aaa0-e5ab-a09c-2f08-388e666f73a0", "Echo tracking", ver: "no description available"),
+            new ConstantLabelAttribute("DeviceModelResources", "EchoTracking", "cde7aaa0-e5ab-a09c-2f08-388e666f73a0", "Echo tracking", "no description available"),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ManualSubMenu),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_DeviceInfoPage_1510771287_1855987574_1_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "31f3decc-da8e-a7a8-9f8b-9fadd7a4dfc5", "Device information", ver: "no description available"),
+            new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "31f3decc-da8e-a7a8-9f8b-9fadd7a4dfc5", "Device information", "no description available"),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DynamicRecordVariableItem),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_Record_ENPDeviceOrderCodeAPS_253746673_1510771287_1_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX", "f8d5c9c2-d7f3-96bc-988f-cdd79ec9c4d9", "Extended order code @1", ver: "Record")};
+            new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX", "f8d5c9c2-d7f3-96bc-988f-cdd79ec9c4d9", "Extended order code @1", "Record")};
         }
         
         /// <summary>
@@ -264,9 +264,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                         true}, new Boolean[] {
                         false,
                         true}),
-            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_DisplaySetup_1511046746_115889476_1_MenuItemsList_GlobalDep), ids: new String[] {
+            new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_DisplaySetup_1511046746_115889476_1_MenuItemsList_GlobalDep), new String[] {
                         "Parameters.MDI_ModuleAvailable_4"}),
-            new ConstantLabelAttribute("DeviceModelResources", "DisplayX", "eed6ba93-7945-4043-3221-2da6556f89a8", "Display", ver: "no description available"),
+            new ConstantLabelAttribute("DeviceModelResources", "DisplayX", "eed6ba93-7945-4043-3221-2da6556f89a8", "Display", "no description available"),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ManualSubMenu),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_ConfigurationBackupDisplayPage_1512198735_1713339922_1_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "c7ca629d-b394-936b-59ec-195b11f6522b", "Configuration backup display", ver: "Tooling Page #51"),
+            new ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "c7ca629d-b394-936b-59ec-195b11f6522b", "Configuration backup display", "Tooling Page #51"),
             new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
         
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_Wizard_AdditionalSettings4c_1513759680_369684652_1_MenuItemsList)),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
-            new ConstantLabelAttribute("DeviceModelResources", "CheckOutputSignal", "17272534-62d9-db92-c5a0-a7e7d5adba9d", "Check output / signal", ver: "no description available"),
+            new ConstantLabelAttribute("DeviceModelResources", "CheckOutputSignal", "17272534-62d9-db92-c5a0-a7e7d5adba9d", "Check output / signal", "no description available"),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
         
@@ -316,7 +316,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ManualSubMenu),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_SimulationPage4_1566266952_245636212_1_MenuItemsList)),
-            new ConstantLabelAttribute("DeviceModelResources", "SimulationInput", "dceaeaaa-05c2-a5a8-a766-9be4cdb66f66", "Input simulation", ver: "no description available"),
+            new ConstantLabelAttribute("DeviceModelResources", "SimulationInput", "dceaeaaa-05c2-a5a8-a766-9be4cdb66f66", "Input simulation", "no description available"),
             new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)};
         }
         
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
             new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_Wizard_A5_LevelLimitMinBelow_1569954777_632295780_1_MenuItemsList)),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
-            new ConstantLabelAttribute("DeviceModelResources", "TestProcedureXMINMonitoring_A", "8268edf0-5bee-eb45-2c14-524833ed1046", "Test procedure A - MIN monitoring", ver: "no description available"),
+            new ConstantLabelAttribute("DeviceModelResources", "TestProcedureXMINMonitoring_A", "8268edf0-5bee-eb45-2c14-524833ed1046", "Test procedure A - MIN monitoring", "no description available"),
             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
         }
     }

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     using CoDIA.Extension.Frameworks.EDDDataObjects.MenuLib.MenuTreeViewOnly;
     using CoDIA.Extension.Frameworks.EDDDataObjects.Usings;
 
-    public partial class DatasetOnlineMenuContainer:CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase
+    public partial class DatasetOnlineMenuContainer:global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineSessionBase
     {
         private static DataObjectDecoratorAttributeBase[] Online_Wizard_SILStatusCheck_1573126971_632295780_1_Attrs()
         {

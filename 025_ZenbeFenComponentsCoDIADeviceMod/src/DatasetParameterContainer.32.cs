@@ -49,22 +49,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			{ return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] 
 	{ 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-			portal: true,
-			enhanced: false
+			true,
+			false
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-			defaultValue: 3029
+			3029
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-			enumeratedSource: typeof(EqualNotEqual_ENUM16)
+			typeof(EqualNotEqual_ENUM16)
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
+			typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(SILStatusInpCorrOffs_1_Local_GlobalDep),
-			dependency:
+			typeof(SILStatusInpCorrOffs_1_Local_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -75,8 +74,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-			userLevelMask: User_Level.Basic,
-			userLevelValidityMask: User_Level.Technician
+			User_Level.Basic,
+			User_Level.Technician
 		),
 	};}
 			
@@ -91,24 +90,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			{ return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] 
 	{ 
 		new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-			holdingRegister: 496
+			496
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-			helpLink: "LE_CstLinType_1_1.html"
+			"LE_CstLinType_1_1.html"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-			defaultValue: 32989
+			32989
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-			enumeratedSource: typeof(CustomLinerizationType_ENUM16_WithLegend)
+			typeof(CustomLinerizationType_ENUM16_WithLegend)
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
+			typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(LE_CstLinType_1_GlobalDep),
-			dependency:
+			typeof(LE_CstLinType_1_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -118,7 +116,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		#endregion
 		#region Refresh Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(
-			affectedParameterNames:
 			//parameter names
 			new string []
 				{
@@ -129,8 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		#endregion
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(LE_CstLinType_1_OfflineDep),
-			dependency:
+			typeof(LE_CstLinType_1_OfflineDep),
 			//dependencies
 			new string []
 				{
@@ -141,19 +137,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-			enumValue: 31,
-			entityID: _String_UpDownloadDatasetParameter
+			31,
+			_String_UpDownloadDatasetParameter
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"94_LinearizationType",
-			helpResourceKey: "b2d97c8a-1ab5-7a79-5460-837c88748e82",
-			englishText:"Linearization type (94)",
-			describeEnglishText: "Custom linearization type"
+			"DeviceModelResources",
+			"94_LinearizationType",
+			"b2d97c8a-1ab5-7a79-5460-837c88748e82",
+			"Linearization type (94)",
+			"Custom linearization type"
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-			userLevelMask: User_Level.Basic,
-			userLevelValidityMask: User_Level.Technician
+			User_Level.Basic,
+			User_Level.Technician
 		),
 	};}
 			
@@ -166,25 +162,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			{ return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] 
 	{ 
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-			helpLink: ""
+			""
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-			portal: true,
-			enhanced: false
+			true,
+			false
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-			defaultValue: 32989
+			32989
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
-			enumeratedType: typeof(CustomLinerizationType_ENUM16_WithLegend)
+			typeof(CustomLinerizationType_ENUM16_WithLegend)
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
+			typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(SILLockCstLinType_1_Local_GlobalDep),
-			dependency:
+			typeof(SILLockCstLinType_1_Local_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -193,8 +188,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-			userLevelMask: User_Level.Basic,
-			userLevelValidityMask: User_Level.Technician
+			User_Level.Basic,
+			User_Level.Technician
 		),
 	};}
 			
@@ -206,22 +201,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			{ return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] 
 	{ 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-			portal: true,
-			enhanced: false
+			true,
+			false
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-			defaultValue: 3029
+			3029
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-			enumeratedSource: typeof(EqualNotEqual_ENUM16)
+			typeof(EqualNotEqual_ENUM16)
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
+			typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(SILStatusCstLinType_1_Local_GlobalDep),
-			dependency:
+			typeof(SILStatusCstLinType_1_Local_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -230,8 +224,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-			userLevelMask: User_Level.Basic,
-			userLevelValidityMask: User_Level.Technician
+			User_Level.Basic,
+			User_Level.Technician
 		),
 	};}
 			
@@ -245,35 +239,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			{ return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] 
 	{ 
 		new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-			holdingRegister: 443
+			443
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-			helpLink: ""
+			""
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(
-			defaultValue: 0F
+			0F
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(
-			minVal: 0F, 
-			maxVal: 50000F
+			0F, 
+			50000F
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(
-			staticEditDisplayFormat: "6.4f"
+			"6.4f"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"ToFES_LevSpeedUnit_PercPerMin_%/min",
-			helpResourceKey: "642a471c-6aa0-7072-f803-0437e3192835",
-			englishText:"%/min",
-			helpEnglishText: "UNIT"
+			"DeviceModelResources",
+			"ToFES_LevSpeedUnit_PercPerMin_%/min",
+			"642a471c-6aa0-7072-f803-0437e3192835",
+			"%/min",
+			"UNIT"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minMaxRuleTolerance: 0.00001F
+			typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(LE_PrimVmaxFill_1_GlobalDep),
-			dependency:
+			typeof(LE_PrimVmaxFill_1_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -282,18 +275,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-			enumValue: 7,
-			entityID: _String_UpDownloadDatasetParameter
+			7,
+			_String_UpDownloadDatasetParameter
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"LevelMaxFillSpeed",
-			helpResourceKey: "d1db85a1-fa76-8665-7c39-719853528a92",
-			englishText:"L max. fill speed",
-			describeEnglishText: "Primary level maximum filling speed"
+			"DeviceModelResources",
+			"LevelMaxFillSpeed",
+			"d1db85a1-fa76-8665-7c39-719853528a92",
+			"L max. fill speed",
+			"Primary level maximum filling speed"
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-			userLevelMask: User_Level.Business
+			User_Level.Business
 		),
 	};}
 			
@@ -306,36 +299,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			{ return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] 
 	{ 
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-			helpLink: ""
+			""
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-			portal: true,
-			enhanced: false
+			true,
+			false
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(
-			defaultValue: 0F
+			0F
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(
-			minVal: 0F, 
-			maxVal: 50000F
+			0F, 
+			50000F
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(
-			staticEditDisplayFormat: "6.4f"
+			"6.4f"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"ToFES_LevSpeedUnit_PercPerMin_%/min",
-			helpResourceKey: "642a471c-6aa0-7072-f803-0437e3192835",
-			englishText:"%/min",
-			helpEnglishText: "UNIT"
+			"DeviceModelResources",
+			"ToFES_LevSpeedUnit_PercPerMin_%/min",
+			"642a471c-6aa0-7072-f803-0437e3192835",
+			"%/min",
+			"UNIT"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minMaxRuleTolerance: 0.00001F
+			typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(SILLockPrimVmaxFill_1_Local_GlobalDep),
-			dependency:
+			typeof(SILLockPrimVmaxFill_1_Local_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -344,7 +336,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-			userLevelMask: User_Level.Business
+			User_Level.Business
 		),
 	};}
 			
@@ -356,22 +348,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			{ return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] 
 	{ 
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-			portal: true,
-			enhanced: false
+			true,
+			false
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-			defaultValue: 3029
+			3029
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-			enumeratedSource: typeof(EqualNotEqual_ENUM16)
+			typeof(EqualNotEqual_ENUM16)
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
+			typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(SILStatusPrimVmaxFill_1_Local_GlobalDep),
-			dependency:
+			typeof(SILStatusPrimVmaxFill_1_Local_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -380,7 +371,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-			userLevelMask: User_Level.Business
+			User_Level.Business
 		),
 	};}
 			
@@ -394,37 +385,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			{ return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] 
 	{ 
 		new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-			holdingRegister: 481
+			481
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-			helpLink: "LE_IntMedHeight_1_1.html"
+			"LE_IntMedHeight_1_1.html"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(
-			defaultValue: 0F
+			0F
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(
-			minVal: 0F, 
-			maxVal: 656.16797F
+			0F, 
+			656.16797F
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(
-			staticEditDisplayFormat: "6.0f"
+			"6.0f"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minMaxRuleTolerance: 0.00001F
+			typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"_unit",
-			helpResourceKey: "7a647a80-5846-22fe-281f-2a27120fec28",
-			englishText:"unit",
-			helpEnglishText: "UNIT"
+			"DeviceModelResources",
+			"_unit",
+			"7a647a80-5846-22fe-281f-2a27120fec28",
+			"unit",
+			"UNIT"
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(LE_IntMedHeight_1_GlobalDep),
-			dependency:
+			typeof(LE_IntMedHeight_1_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -436,15 +426,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-			enumValue: 15,
-			entityID: _String_UpDownloadDatasetParameter
+			15,
+			_String_UpDownloadDatasetParameter
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"22_IntermediateHeight",
-			helpResourceKey: "e7df8584-e1a5-d2bc-d26f-6c796771808b",
-			englishText:"Intermediate height (22)",
-			describeEnglishText: "Intermediate height in length units"
+			"DeviceModelResources",
+			"22_IntermediateHeight",
+			"e7df8584-e1a5-d2bc-d26f-6c796771808b",
+			"Intermediate height (22)",
+			"Intermediate height in length units"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(
 			@"DeviceModelResources", 
@@ -454,8 +444,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			"Intermediate height in length units"
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-			userLevelMask: User_Level.Basic,
-			userLevelValidityMask: User_Level.Technician
+			User_Level.Basic,
+			User_Level.Technician
 		),
 	};}
 			
@@ -468,35 +458,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			{ return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] 
 	{ 
 		new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-			holdingRegister: 505
+			505
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-			helpLink: ""
+			""
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(
-			defaultValue: 0F
+			0F
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(
-			minVal: -32808.395F, 
-			maxVal: 32808.395F
+			-32808.395F, 
+			32808.395F
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(
-			staticEditDisplayFormat: "6.0f"
+			"6.0f"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minMaxRuleTolerance: 0.00001F
+			typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"_unit",
-			helpResourceKey: "6e642424-5b50-2725-37dd-0c1ece0f3137",
-			englishText:"unit",
-			helpEnglishText: "UNIT"
+			"DeviceModelResources",
+			"_unit",
+			"6e642424-5b50-2725-37dd-0c1ece0f3137",
+			"unit",
+			"UNIT"
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(LE_CalPointHi_1_GlobalDep),
-			dependency:
+			typeof(LE_CalPointHi_1_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -507,18 +496,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-			enumValue: 7,
-			entityID: _String_UpDownloadDatasetParameter
+			7,
+			_String_UpDownloadDatasetParameter
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"UpperCalPoint",
-			helpResourceKey: "436b444d-ba69-7146-5471-5c9c72599219",
-			englishText:"Upper cal point",
-			describeEnglishText: "Sensor value for High level calibration"
+			"DeviceModelResources",
+			"UpperCalPoint",
+			"436b444d-ba69-7146-5471-5c9c72599219",
+			"Upper cal point",
+			"Sensor value for High level calibration"
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-			userLevelMask: User_Level.Technician
+			User_Level.Technician
 		),
 	};}
 			
@@ -531,26 +520,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			{ return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] 
 	{ 
 		new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-			holdingRegister: 494
+			494
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-			helpLink: "LE_CT_ActTable_1_1.html"
+			"LE_CT_ActTable_1_1.html"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-			defaultValue: 32852
+			32852
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(
-			enumeratedSource: typeof(ActivateTable_ENUM16)
+			typeof(ActivateTable_ENUM16)
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
+			typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(LE_CT_ActTable_1_GlobalDep),
-			dependency:
+			typeof(LE_CT_ActTable_1_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -561,8 +549,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		#endregion
 		#region Refresh Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(
-			timeoutMS: 1000, 
-			affectedParameterNames:
+			1000, 
 			//parameter names
 			new string []
 				{
@@ -571,19 +558,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-			enumValue: 15,
-			entityID: _String_UpDownloadDatasetParameter
+			15,
+			_String_UpDownloadDatasetParameter
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"ActivateTable",
-			helpResourceKey: "713d4e1e-ad78-5b6c-456d-7c6757678d84",
-			englishText:"Activate table",
-			describeEnglishText: "Command to activate the table"
+			"DeviceModelResources",
+			"ActivateTable",
+			"713d4e1e-ad78-5b6c-456d-7c6757678d84",
+			"Activate table",
+			"Command to activate the table"
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-			userLevelMask: User_Level.Basic,
-			userLevelValidityMask: User_Level.Technician
+			User_Level.Basic,
+			User_Level.Technician
 		),
 	};}
 			
@@ -600,38 +587,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute(
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-			portal: true,
-			enhanced: false
+			true,
+			false
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-			holdingRegister: 546,
-			isHol: true
+			546,
+			true
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-			helpLink: "LE_SemiautomaticXValue_1_1.html"
+			"LE_SemiautomaticXValue_1_1.html"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(
-			defaultValue: 0F
+			0F
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(
-			staticEditDisplayFormat: "6.0f"
+			"6.0f"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minMaxRuleTolerance: 0.00001F
+			typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"_unit",
-			helpResourceKey: "868c7d6a-b353-7280-806c-78532733343f",
-			englishText:"unit",
-			helpEnglishText: "UNIT"
+			"DeviceModelResources",
+			"_unit",
+			"868c7d6a-b353-7280-806c-78532733343f",
+			"unit",
+			"UNIT"
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(LE_SemiautomaticXValue_1_GlobalDep),
-			dependency:
+			typeof(LE_SemiautomaticXValue_1_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -643,14 +629,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"68_LevelX",
-			helpResourceKey: "f1d4b38b-ab80-7869-6b28-77693c6f6293",
-			englishText:"Level (68)",
-			describeEnglishText: "Primary level output value in level unit"
+			"DeviceModelResources",
+			"68_LevelX",
+			"f1d4b38b-ab80-7869-6b28-77693c6f6293",
+			"Level (68)",
+			"Primary level output value in level unit"
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-			userLevelValidityMask: User_Level.Basic
+			User_Level.Basic
 		),
 	};}
 			
@@ -666,35 +652,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			{ return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] 
 	{ 
 		new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-			holdingRegister: 477
+			477
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-			helpLink: ""
+			""
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicFloatDefaultAttribute(
-			defaultValue: 2000F
+			2000F
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute(
-			minVal: -3.4E+38F, 
-			maxVal: 3.4E+38F
+			-3.4E+38F, 
+			3.4E+38F
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEditDisplayFormatAttribute(
-			staticEditDisplayFormat: "6.0f"
+			"6.0f"
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
-			constraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), minMaxRuleTolerance: 0.00001F
+			typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F
 		),
 		new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-			resourceCategory:"DeviceModelResources",
-			resourceKey:"_unit",
-			helpResourceKey: "79133824-7734-2118-0ffa-02effc252a32",
-			englishText:"unit",
-			helpEnglishText: "UNIT"
+			"DeviceModelResources",
+			"_unit",
+			"79133824-7734-2118-0ffa-02effc252a32",
+			"unit",
+			"UNIT"
 		),
 		#region Dependency Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-			evaluationType: typeof(LE_FullScale_1_GlobalDep),
-			dependency:
+			typeof(LE_FullScale_1_GlobalDep),
 			//dependencies
 			new string []
 				{
@@ -708,7 +693,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		#endregion
 		#region Refresh Attribute
 		new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(
-			affectedParameterNames:
 			//parameter names
 			new string []
 				{
@@ -720,11 +704,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		),
 		#endregion
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(
-			enumValue: 31,
-			entityID: _String_UpDownloadDatasetParameter
+			31,
+			_String_UpDownloadDatasetParameter
 		),
 		new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-			userLevelMask: User_Level.Technician
+			User_Level.Technician
 		),
 	};}
 			

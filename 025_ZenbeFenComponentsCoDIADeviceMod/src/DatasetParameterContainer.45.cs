@@ -510,8 +510,8 @@ public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerat
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readable: true,writable: false),
-				new CommunicationConfigHARTAttribute((short)2722,volatileData: true),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+				new CommunicationConfigHARTAttribute((short)2722,true),
 				#region HelpLinks
 				new ConstantHelpLinkAttribute(""),
 				#endregion HelpLinks
@@ -543,8 +543,8 @@ public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerat
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readable: true,writable: false),
-				new CommunicationConfigHARTAttribute((short)2825,volatileData: true),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+				new CommunicationConfigHARTAttribute((short)2825,true),
 				#region HelpLinks
 				new ConstantHelpLinkAttribute(""),
 				#endregion HelpLinks

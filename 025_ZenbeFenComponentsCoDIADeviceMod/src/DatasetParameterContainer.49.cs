@@ -59,9 +59,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SMR_ReferenceCurveTSString_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(),new DeviceReadableWritableAttribute(e_reading:true,e_writing:false),new CommunicationConfigHARTAttribute(2863, true),new NotVisibleAttribute(),new ConstantHelpLinkAttribute("SMR_ReferenceCurveTSString_1_1.html"),
-              new ConstantStringDefaultAttribute(c_strDefaultValue: "              "), new
-              ConstantStringValidationRegexAttribute(c_strRegex: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"), new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), new
+            return new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(),new DeviceReadableWritableAttribute(true,false),new CommunicationConfigHARTAttribute(2863, true),new NotVisibleAttribute(),new ConstantHelpLinkAttribute("SMR_ReferenceCurveTSString_1_1.html"),
+              new ConstantStringDefaultAttribute("              "), new
+              ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"), new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), new
               EDDStringSizeAttribute(14), new DependencyAttribute(typeof(SMR_ReferenceCurveTSString_1_GlobalDep), "STD_SWOptionActiveOverview_1"),new ConstantLabelAttribute("DeviceModelResources", "TimeReferenceCurve", "56ebd19c-f6d9-a8e2-e0d2-e6f0a5acebc7", "Time reference curve", "no description available"), new UserLevelValidityAttribute(1),};
         }
         /// <summary>
@@ -124,9 +124,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SMR_MinSensorModuleTempTSString_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(e_reading:true,e_writing:false),new CommunicationConfigHARTAttribute(2858, true),new ConstantHelpLinkAttribute("SMR_MinSensorModuleTempTSString_1_1.html"),
-              new ConstantStringDefaultAttribute(c_strDefaultValue: "              "), new
-              ConstantStringValidationRegexAttribute(c_strRegex: "^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"), new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), new
+            return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true,false),new CommunicationConfigHARTAttribute(2858, true),new ConstantHelpLinkAttribute("SMR_MinSensorModuleTempTSString_1_1.html"),
+              new ConstantStringDefaultAttribute("              "), new
+              ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,14}$"), new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), new
               EDDStringSizeAttribute(14),new ConstantLabelAttribute("DeviceModelResources", "TimeMinElectronicsTemperature", "c03f0b1a-5a51-1238-3c17-2f384a5e695c", "Time min. electronics temperature", "timestamp of the minimal sensor module temperature"), new UserLevelValidityAttribute(1),};
         }
         /// <summary>

@@ -35,16 +35,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 // decimal places. The value is listed as dependent on STD_LockingState_1 through
                 // SMR_LineMappingY_1_GlobalDep. It belongs to in/out dataset 33.
                 return new DataObjectDecoratorAttributeBase[] {new CommunicationConfigHARTAttribute(((short)(2450)), ((Placeholder)(1))), 
-                        new ConstantHelpLinkAttribute(localid: ""), 
-                        new ConstantRangeAttribute(min: -200000f, max: 200000f), 
-                        new ConstantEDDEditDisplayFormatAttribute(strEDDEditFormat: "6.0f"), 
-                        new ConstantUnitAttribute(unitResourceFilename: "DeviceModelResources", unitResourceConstantName: "deciBel_dB", eddIdentifier: "5e5f2149-ae4f-0705-08e2-042f0e192a30", hardcodedUnit: "dB", unitKind: "UNIT"), 
-                        new ConstraintAttribute(constraint: typeof(FloatMinMaxRule), min: 1E-05f), 
-                        new DependencyAttribute(containerType: typeof(SMR_LineMappingY_1_GlobalDep), dependencies: new string[] {
+                        new ConstantHelpLinkAttribute(""), 
+                        new ConstantRangeAttribute(-200000f, 200000f), 
+                        new ConstantEDDEditDisplayFormatAttribute("6.0f"), 
+                        new ConstantUnitAttribute("DeviceModelResources", "deciBel_dB", "5e5f2149-ae4f-0705-08e2-042f0e192a30", "dB", "UNIT"), 
+                        new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
+                        new DependencyAttribute(typeof(SMR_LineMappingY_1_GlobalDep), new string[] {
                                 "$.Parameters.STD_LockingState_1"}), 
-                        new DatasetAffinityAttribute(inoutDataset: 33, localUpDownloadDataset: _String_UpDownloadDatasetParameter), 
-                        new ConstantLabelAttribute(resourceFileName: "DeviceModelResources", resourceIdentifier: "LineMapY", eddIdentifier: "79655516-9c6c-536e-7648-51905e131e28", label: "Line mapping array Y", hint: "line mapping array Y"), 
-                        new UserLevelAttribute(userLevelsAffected: 1, level: (UserLevelAttribute.UserLevels)(3), UserLevelChangePrecondition: _String_Parameters_LocalUserLevel)};
+                        new DatasetAffinityAttribute(33, _String_UpDownloadDatasetParameter), 
+                        new ConstantLabelAttribute("DeviceModelResources", "LineMapY", "79655516-9c6c-536e-7648-51905e131e28", "Line mapping array Y", "line mapping array Y"), 
+                        new UserLevelAttribute(1, (UserLevelAttribute.UserLevels)(3), _String_Parameters_LocalUserLevel)};
             }
             
             public EDDFloatDataObject SMR_LineMappingY_1 = new EDDFloatDataObject(new EDDFloatDataObject.AttributesProvider(SMR_LineMappingY_1_Attrs));
@@ -64,14 +64,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 // 3.4028235E+38). So they accept nearly every finite single-precision value.
                 return new DataObjectDecoratorAttributeBase[] {new NotPrintableAttribute(), 
                         new CommunicationConfigHARTAttribute(((short)(3118)), ((Placeholder)(1))), 
-                        new ConstantHelpLinkAttribute(localid: ""), 
-                        new ConstantRangeAttribute(min: -3.4E+38f, max: 3.4E+38f), 
-                        new ConstantEDDEditDisplayFormatAttribute(strEDDEditFormat: "6.0f"), 
-                        new ConstraintAttribute(constraint: typeof(FloatMinMaxRule), min: 1E-05f), 
-                        new DependencyAttribute(containerType: typeof(SMR_InitMappingY_1_GlobalDep), dependencies: new string[] {
+                        new ConstantHelpLinkAttribute(""), 
+                        new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f), 
+                        new ConstantEDDEditDisplayFormatAttribute("6.0f"), 
+                        new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
+                        new DependencyAttribute(typeof(SMR_InitMappingY_1_GlobalDep), new string[] {
                                 "$.Parameters.STD_LockingState_1"}), 
-                        new DatasetAffinityAttribute(inoutDataset: 1, localUpDownloadDataset: _String_UpDownloadDatasetParameter), 
-                        new UserLevelAttribute(level: (UserLevelAttribute.UserLevels)(4), UserLevelChangePrecondition: _String_Parameters_LocalUserLevel)};
+                        new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter), 
+                        new UserLevelAttribute((UserLevelAttribute.UserLevels)(4), _String_Parameters_LocalUserLevel)};
             }
             
             public EDDFloatDataObject SMR_InitMappingY_1 = new EDDFloatDataObject(new EDDFloatDataObject.AttributesProvider(SMR_InitMappingY_1_Attrs));

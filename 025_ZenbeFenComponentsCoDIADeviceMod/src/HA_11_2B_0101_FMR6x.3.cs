@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 	using CoDIA.Infrastructure.Localization;
 	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	using System.Drawing;
+	using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 	using CoDIA.BasicDataTypes;
 	
 	

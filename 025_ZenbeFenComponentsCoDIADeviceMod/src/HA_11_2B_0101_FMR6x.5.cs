@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     using CoDIA.BasicDataTypes;
     using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
     using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     #region _2006973967_2090235959_1_MenuItemsList
     //-----------------generated code-----------------

@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using CoDIA.Infrastructure.Localization;
     using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
     /// <summary>
     /// Provides the entries for the offline sensor setup page. The first eight entries are the

@@ -1,6 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
 	using System.Drawing;
+	using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 	using CoDIA.BasicDataTypes;
 	using CoDIA.Infrastructure.Localization;
 	

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using CoDIA.Infrastructure.Localization;
     using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     
     internal class Online_B3_LevelLimitMaxBelow_93116626_632295780_1_MenuItemsList : IEDDMenuItemsListProvider

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     using CoDIA.BasicDataTypes;
     using CoDIA.Infrastructure.Localization;
     using System.Drawing;
+    using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     
     /// <summary>

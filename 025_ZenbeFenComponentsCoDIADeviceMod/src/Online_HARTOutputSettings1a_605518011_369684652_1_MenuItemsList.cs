@@ -5,6 +5,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 using System;
 using System.Drawing;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x

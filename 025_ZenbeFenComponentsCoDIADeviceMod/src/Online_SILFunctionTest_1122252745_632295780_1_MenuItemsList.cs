@@ -4,6 +4,7 @@ using CoDIA.Extension.Frameworks.DeviceApplicationModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 using System.Drawing;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
@@ -27,21 +28,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 new ColumnbreakMenuListItem(0),
 
 				//ImageMenuListItem
-        		new ImageMenuListItem(imagePosition: 0, centering: ImageCentering.None, imageReference: "SILFunctionTest_1122252745_632295780_1_Image"),
+        		new ImageMenuListItem(0, ImageCentering.None, "SILFunctionTest_1122252745_632295780_1_Image"),
 
 				//Columnbreak MenuList Item
                 //This menu list item tells the user interface to insert a Columnbreak before inserting any menu items following this menu item in the menu item column.
                 new ColumnbreakMenuListItem(0),
 
 				// StringMenuListItem
-                new StringMenuListItem(position: 0, 
-                    content: new LocalizedString("DeviceModelResources", "SILFunctionTest_OH", "4b9b866f-b9af-7028-1cef-0c9360727b2b", "Carry out function test:\n\nFor MIN monitoring, approach at least one level below the switch point. \n\nFor MAX monitoring, approach at least one level  above  the switch point. \n\nFor range monitoring, approach 5 distance values which cover the entire measuring range.\n\nCheck the correct behavior of the current output and select 'Yes' in the 'Confirm function test' parameter.", "Wizard help text"), 
-                    font: new Font(bold: false, italic: false, underlined: false, relativeSize: 100, foreColor: Color.Black)),
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "SILFunctionTest_OH", "4b9b866f-b9af-7028-1cef-0c9360727b2b", "Carry out function test:\n\nFor MIN monitoring, approach at least one level below the switch point. \n\nFor MAX monitoring, approach at least one level  above  the switch point. \n\nFor range monitoring, approach 5 distance values which cover the entire measuring range.\n\nCheck the correct behavior of the current output and select 'Yes' in the 'Confirm function test' parameter.", "Wizard help text"), 
+                    new Font(false, false, false, 100, Color.Black)),
 
 				// StringMenuListItem
-                new StringMenuListItem(position: 0, 
-                    content: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e19-3f2a-11fa-8d87-99d9a9b3b699", " ", " "), 
-                    font: new Font(bold: false, italic: false, underlined: false, relativeSize: 100, foreColor: Color.Black)),
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1e19-3f2a-11fa-8d87-99d9a9b3b699", " ", " "), 
+                    new Font(false, false, false, 100, Color.Black)),
 
 			};
 		}

@@ -4,6 +4,7 @@ using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using System.Drawing;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using CoDIA.BasicDataTypes;
 using System.Linq;
 

@@ -1,4 +1,5 @@
 using System.Drawing;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 using CoDIA.Infrastructure.Localization;
 using CoDIA.BasicDataTypes;

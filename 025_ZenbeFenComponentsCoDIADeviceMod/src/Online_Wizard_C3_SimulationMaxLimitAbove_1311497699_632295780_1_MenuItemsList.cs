@@ -37,15 +37,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         	// menu name has to match the "Online_"-prefixed step page exactly.
         	MenuListItem[] returnItems =
             {
-               new ImageMenuListItem(ImageId: 0, Mode: MenuListItemAttribute.Thumbnail, Image: new DataObjectReferenceValue("C3_SimulationMaxLimitAbove_1311497699_632295780_1_Progress_Image"), LockPatchActive: false),
-               new StringMenuListItem(StringId: 0, 
-                                      LocalizedString: new LocalizedString("DeviceModelResources", "TestProcedureXMAXMonitoring_C", "03e62000-6f87-592a-3d02-0d1c242fe8d0", "Test procedure C - MAX monitoring", "Wizard help text", new object[] {} ),
-                                      Font: new Font( Bold: true, 
-                                                      Italic: false, 
-                                                      Underline: false, 
-                                                      Scaling: 200,
-                                                      FontColor: Color.FromArgb(0, 89, 122), 
-                                                      BackgroundColor: Color.Empty) ),
+               new ImageMenuListItem(0, MenuListItemAttribute.Thumbnail, new DataObjectReferenceValue("C3_SimulationMaxLimitAbove_1311497699_632295780_1_Progress_Image"), false),
+               new StringMenuListItem(0, 
+                                      new LocalizedString("DeviceModelResources", "TestProcedureXMAXMonitoring_C", "03e62000-6f87-592a-3d02-0d1c242fe8d0", "Test procedure C - MAX monitoring", "Wizard help text", new object[] {} ),
+                                      new Font( true, 
+                                                      false, 
+                                                      false, 
+                                                      200,
+                                                      Color.FromArgb(0, 89, 122), 
+                                                      Color.Empty) ),
                new RowbreakMenuListItem(),
                new MenuMenuListItem("Online_C3_SimulationMaxLimitAbove_1311497699_632295780_1"),
             };

@@ -1,6 +1,7 @@
 using CoDIA.Infrastructure.Configuration;
 using CoDIA.Infrastructure;
 using System.Drawing;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 using System.Drawing.Design;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;

@@ -4,6 +4,7 @@ using CoDIA.Extension.Frameworks.DeviceApplicationModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 using System.Drawing;
+using Font = global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
@@ -19,12 +20,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			return new MenuListItem[]
 			{
 				//ImageMenuListItem
-        		new ImageMenuListItem(imagePosition: 0, centering: ImageCentering.None, imageReference: "SILFunctionTest_1122252745_632295780_1_Progress_Image"),
+        		new ImageMenuListItem(0, ImageCentering.None, "SILFunctionTest_1122252745_632295780_1_Progress_Image"),
 
 				// StringMenuListItem
-                new StringMenuListItem(position: 0, 
-                    content: new LocalizedString("DeviceModelResources", "ConfirmationHead", "988ebfb6-c7da-99c9-3f41-69a79b724932", "Confirmation", "Wizard help text"), 
-                    font: new Font(bold: true, italic: false, underlined: false, relativeSize: 200, foreColor: Color.FromArgb(0, 89, 122))),
+                new StringMenuListItem(0, 
+                    new LocalizedString("DeviceModelResources", "ConfirmationHead", "988ebfb6-c7da-99c9-3f41-69a79b724932", "Confirmation", "Wizard help text"), 
+                    new Font(true, false, false, 200, Color.FromArgb(0, 89, 122))),
 
                 //Rowbreak MenuList Item
                 //This menu list item tells the user interface to insert a rowbreak before inserting any menu items following this menu item in the menu item column.

@@ -1,0 +1,58 @@
+// Copied from part 024 (src/SILProof_ReadOutputCurrentD_1_FarValueDep.cs): SILProof_ReadOutputCurrentD_1_FarValueDep stood nowhere in this part, and that part is not in the build.
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.FarValues;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.FarValueChanges;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.FarValueDefaultValueChanges;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.FarValueAlarmSeverityChanges;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.FarValueDependencyMethodCalls;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.FarValueListItemEnableChanges;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.FarValuePolicyChanges;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.FarValuePropertiesChanges;
+using CoDIA.Extension.Frameworks.DataObjects.Framework.FarValueVariableChanges;
+using CoDIA.Extension.Interfaces.Frameworks.Dataset;
+using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Interfaces.Frameworks.CommunicationProtocol;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.DeviceApplicationModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.CommunicationProtocol.Services;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
+{
+  /// <summary>
+  /// Compares the measured output current with the expected value and sets the result code. 275
+  /// means out of tolerance and 1427 means within tolerance.
+  /// </summary>
+  public class SILProof_ReadOutputCurrentD_1_FarValueDep : FarValueDependency
+  {
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+	  #region Dependency Calc Body
+      EDDFloatDataObject measuredObject = this.DataObject as EDDFloatDataObject;
+      EDDEnumerated16DataObject resultObject = _arguments[0] as EDDEnumerated16DataObject;
+      EDDFloatDataObject expectedObject = _arguments[1] as EDDFloatDataObject;
+      float measured = measuredObject.Value;
+      float expected = expectedObject.Value;
+      // A measured value of zero or less skips both checks, so the result stays as it was. The
+      // tolerance is ±0.32001. For example, 12.0 expected and 12.3 measured is within it, while
+      // 12.4 is not.
+      if (measuredObject.Value > 0f && (!(measured - expected <= 0.32001) || !(measured - expected >= -0.32001)))
+      {
+          resultObject.Value = 275;
+      }
+      // The second check is the complement of the first for positive measurements, so only one of
+      // the two codes is written.
+      float measuredAgain = measuredObject.Value;
+      float expectedAgain = expectedObject.Value;
+      if (measuredObject.Value > 0f && measuredAgain - expectedAgain <= 0.32001 && measuredAgain - expectedAgain >= -0.32001)
+      {
+          resultObject.Value = 1427;
+      }
+	  #endregion
+    }
+  }
+}
