@@ -401,5 +401,19 @@ namespace CoDIA.Extension.EDDDataTypes
         AlwaysView, Blocked, Consistent, EDDMenuAccessRead, EDD_MENU_METHOD_ACCESS_READ_ONLY, EDD_READ, EDD_menu_lesen, Financially, MenuAccessWrite, MenuMethodAccessWrite, Method, OnlineAccessAllowed, PublicAccess, ReferenceToMethod, Tooling, ValueAndReference, ViewOnline, ViewOrLocal, eEDDMenuMethodAccessLocked, enum_Reading, methodWrite, notDefined, offline,
         // Named by part 022.
         Access_Not_Specified, Diagnostic, DisplayAndExecute, EDD_MENU_ACCESS_ALLOWED, Members, Not_Defined, Page, RDOnly, RemoteDevice, Scan, VIEW_ONLY, ViewValuesAndExecuteMethods, bdAccessFullAccess, eERead, eMenuMethodAccess_OffLine, eledMenuMethodAccessUserPresent, enumeratedAccess, eom_USER,
+        // Named by part 023.
+        ACCESS_READ_WRITE, AvailableReadWrite, DirectAccess, ENUM, Open, ReadEnabled, eAccess_ReadOnly,
+        // Named by part 026.
+        PARAMETER_READ_ONLY, EDD_ACCESS_READ,
+        // Named by part 031.
+        AdMenuAccessRead, Basic, Group, MENU_METHOD_INVOKE, MenuMethodAccess_SpecialMenu, OnLine, Operate, PUBLIC_ACCESS, Save, Uninitialized, ValidAndVisibleOnMenu, method_read_only, readAndWrite,
+        // Named by part 029.
+        ALLOWED_ACCESS, ByName, CRUD, DEFAULT_ACCESS, EDD_METHOD_PUBLIC, FullAccess, LOCAL_USER_ACCESS, MENU_ACCESS_METHOD_DIRECT_ACCESS, METHODONLY_MENUACCESS, NoMethodAccess, OnlyRemote, Parameters, USER_INPUT_NOT_POSSIBLE, _1_ReadAccess, ma_read,
+        // Named by part 025.
+        Browseable, Contained, DATA_ENTRY, Disabled, EDD_MENU_ACCESS_FULL, EDD_METH_ACCESS_READ, EMenuReadAccess, Extended, METHOD_ACCESS_CALL_IS_ALLOWED, ME_NORMAL, MethodNotSupported, OPERATOR, ProhibitDoWhile, READ_AND_WRITE_ACCESS, ReadAndCommon, ReadUser, SHOW, Select, ValueListAccessInPreferredOrder, WriteSession, Write_only, direct, eDDMethodView, menuMethodAccessAll, menu_unrestricted,
+        // Named by part 028.
+        AT_MOST_ONCE_PER_PARENT_DISPLAY, AccessOnline, Browsabel, DEV_VAR_ACCESS_INDIVIDUAL, DO_NOT_RESET_DEVICE, EDDMENUMETHOD_IF_OFFLINE_ALL, EMMA_READ, ENUMMETHODACCESS_Read, FullMenuAccess, METHOD, NotUsed, Other, READ_PRIVILEGES, SupportsMethodExecution, _READ, eMETHOD_READ_ONLY, eMenuMethodAccess_READ,
+        // Named by part 026.
+        AllLevels, AllMethodsIntegrated, AllowAll, Any, AsynchronousRealtime, BOTH, BYRANGES, CNT_UI_MethodAccessNone, ContextMenu, DROP_METHOD, DisplayMethodAccess, DisplayValue, DoLabel, EDDMenuDisplay, EDD_METHOD_ACCESS_READ, EDD_READ_ONLY, ERead, EditDisplayAccess, Enum1, EnumMenuMethodAccessRead, FullCommunication, IgnoreAccessState__, Inaccessible, Input, M, MENU_METHOD_ACCESS_READ, METHDDARF, METHOD_MENU_READ_ACCESS, Manual, ManufacturerSpecific, MenuAccessOffline, MenuAccessRead, MenuMethodAccessStartStopMethod, OpenMenu, Parameterize, Parent, PushButtonActions, READ_AND_WRITE, ReadAllowedWriteAllowed, ReadOnlyAllowed, ReadWriteOnly, Read_Only, Recursive, SELECT_ACCESS, Settings, ShowDisplayEditSend, Standard, UndefinedAccess, UserOffline, Write_Mode, _ACCESS_CALLONLY, _Read, _displayonly, defaultView, eMenuMethodAccessRead, eNoMethodAllowed, eReadData, eReadWrite, ediumda_Read, enumMenuMethodWrite, reference, unconditionalWritable,
     }
 }

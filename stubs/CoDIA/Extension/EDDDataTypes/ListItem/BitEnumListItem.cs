@@ -5,6 +5,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 {
     public class BitEnumListItem : EnumListItem, IBitEnumListItem
     {
+        /// <summary>An item given by its name instead of its position.</summary>
+        public BitEnumListItem(string name, ulong value, LocalizedString description, object help = null, params object[] more) : this(0, value, description, help, more) { }
         public BitEnumListItem(ulong index, ulong value, LocalizedString description, object help = null, params object[] more)
             : base(index, value, description, help) { }
     }

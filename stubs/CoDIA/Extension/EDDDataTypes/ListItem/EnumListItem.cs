@@ -12,6 +12,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         /// <summary>An item whose value is a member of the model's enumeration of the list (by its number).</summary>
         public EnumListItem(ulong index, System.Enum value, LocalizedString description, object help = null, params object[] more)
             : this(index, System.Convert.ToUInt64(value), description, help, more) { }
+        /// <summary>An item given by its name instead of its position.</summary>
+        public EnumListItem(string name, ulong value, LocalizedString description, object help = null, params object[] more) : this(0, value, description, help, more) { }
         public int Index { get; private set; }
         public ulong Value { get; private set; }
         public LocalizedString Description { get; private set; }

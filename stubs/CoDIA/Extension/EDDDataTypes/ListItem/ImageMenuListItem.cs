@@ -13,6 +13,12 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public ImageMenuListItem(int index, MenuListItemAttribute qualifier, string image) : base(image, qualifier) { }
         public ImageMenuListItem(object place, MenuListItemAttribute qualifier, string image) : base(image, qualifier) { }
         public ImageMenuListItem(DataObjectReferenceValue image) : base(image.Reference) { }
+        /// <summary>With the references its visibility rests on.</summary>
+        public ImageMenuListItem(int index, MenuListItemAttribute qualifier, DataObjectReferenceValue image, bool withLabel, string[] references) : base(image.Reference, qualifier) { }
+        /// <summary>An image by its data object name, whether it shows a label, and its qualifier.</summary>
+        public ImageMenuListItem(string image, bool withLabel, MenuListItemAttribute qualifier) : base(image, qualifier) { }
+        /// <summary>An image shown at a height.</summary>
+        public ImageMenuListItem(int index, ImageHeights height, DataObjectReferenceValue image) : base(image.Reference) { }
         public const MenuListItemAttribute IMAGE_MENUITEMATTRIBUTE_16BITRGB = MenuListItemAttribute.None;
         public enum ImageFrameStyle { None, Shadow }
         public ImageMenuListItem(string imagePath) : base(imagePath) { }

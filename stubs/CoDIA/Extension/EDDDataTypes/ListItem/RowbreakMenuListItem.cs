@@ -5,6 +5,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
         public RowbreakMenuListItem() : base(null) { }
         public RowbreakMenuListItem(int index) : base(null) { }
+        public RowbreakMenuListItem(int index, MenuListItemAttribute qualifier) : base(null, qualifier) { }
         public RowbreakMenuListItem(object place) : base(null) { }
         public override string Kind { get { return "rowbreak"; } }
     }

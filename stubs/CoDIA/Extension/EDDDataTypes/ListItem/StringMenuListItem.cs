@@ -14,10 +14,13 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         /// <summary>A text placed by an attribute, a relevance or an alignment.</summary>
         public StringMenuListItem(object place, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues = false, params string[] parameters) : this(0, text, font, showsValues, parameters) { }
         public StringMenuListItem(LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues = false, params string[] parameters) : this(0, text, font, showsValues, parameters) { }
+        /// <summary>A text in the default font, with whether it shows the values of <paramref name="parameters"/>.</summary>
+        public StringMenuListItem(int index, LocalizedString text, bool showsValues, string[] parameters) : this(index, text, new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(), showsValues, parameters) { }
         /// <summary>A text with the values of <paramref name="parameters"/> and a document it links to.</summary>
         /// <summary>The form that gives whether values are shown as a nullable flag (none: not shown).</summary>
         public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool? showsValues, string[] parameters) : this(index, text, font, showsValues == true, parameters) { }
         public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues, string[] parameters, string document) : this(index, text, font, showsValues, parameters) { Document = document; }
+        public StringMenuListItem(object place, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues, string[] parameters, string document) : this(0, text, font, showsValues, parameters, document) { }
         public string Document { get; private set; }
         /// <summary>A text whose members are set by an object initializer.</summary>
         public StringMenuListItem() : base(null) { }
@@ -26,6 +29,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         /// <summary>The parameters the text belongs to, as an object initializer fills them.</summary>
         public System.Collections.Generic.List<string> ReferenceParameterList { get; } = new System.Collections.Generic.List<string>();
         public enum HorizontalAlignment { Left, Center, Right }
+        /// <summary>The kind of text (0: plain).</summary>
+        public enum StringType { Plain = 0 }
         public global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font Font { get; set; }
         /// <summary>The parameters whose values the text shows (none for a plain text).</summary>
         public string[] Parameters { get; private set; }

@@ -5,6 +5,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     {
         protected DefaultAttributeBase(object value) { Value = value; }
         public object Value { get; private set; }
-        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ApplyDefault(Value); }
+        /// <summary>The selection method that selects the default instead (see SelectionMethod).</summary>
+        public System.Type DefaultSelectionMethod { get; set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ApplyDefault(SelectionMethod.Run((object)DefaultSelectionMethod ?? Value, target)); }
     }
 }

@@ -4,6 +4,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public class DynamicFloatDefaultAttribute : DefaultAttributeBase
     {
         public DynamicFloatDefaultAttribute(float value) : base(value) { }
+        /// <summary>A default its DefaultSelectionMethod selects.</summary>
+        public DynamicFloatDefaultAttribute() : base(0f) { }
         /// <summary>A default given as text (a number).</summary>
         public DynamicFloatDefaultAttribute(string value) : base(float.Parse(value, System.Globalization.CultureInfo.InvariantCulture)) { }
         /// <summary>A default the bound dependency computes (none until it runs).</summary>

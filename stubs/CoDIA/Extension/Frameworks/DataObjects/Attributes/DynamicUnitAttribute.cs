@@ -5,6 +5,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     {
         /// <summary>The unit is set by the data object's dependencies alone.</summary>
         public DynamicUnitAttribute() : base(null, null, null, null, null) { }
+        /// <summary>The selection method that selects the unit instead (null selected: this unit).</summary>
+        public System.Type DefaultSelectionMethod { get; set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { base.Apply(target); target.Unit = SelectionMethod.Run(DefaultSelectionMethod, target) as global::CoDIA.Infrastructure.Localization.LocalizedString ?? target.Unit; }
         /// <summary>A unit given by a formula over other parameters (the dependencies compute it; no unit at first).</summary>
         public DynamicUnitAttribute(string formula) : this() { }
         public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat) : base(unitID, unitLocalID, unitLocalGuid, constantUnit, useNumberFormat) { }

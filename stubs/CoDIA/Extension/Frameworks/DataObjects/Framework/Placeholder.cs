@@ -174,5 +174,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         // Named by part 027.
         Placeholder_2 = 2702,
         Placeholder_8 = 2708,
+        // Named by part 024.
+        AnyScope = 2400,
+        // Named by part 025 (from 2500 on).
+        Instance1 = 2500, Empty = 2501, Method = 2502, _ConstraintDefaultValue = 2503,
+        // Named by part 026.
+        ALLLEVELS = 2600, CommandId = 2601, Local0 = 2602, MAX_PARAM = 2603, Value7 = 2604,
+        // Named by part 028.
+        Dep7 = 2800,
     }
 }

@@ -12,6 +12,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public string[] Paths { get; private set; }
 
         public DependencyAttribute(Type dependencyType, params string[] paths) { DependencyType = dependencyType; Paths = paths ?? new string[0]; }
+        /// <summary>Argument paths given as objects (strings).</summary>
+        public DependencyAttribute(Type dependencyType, params object[] paths) : this(dependencyType, Array.ConvertAll(paths ?? new object[0], p => (string)p)) { }
         /// <summary>The argument paths given as full names (from the root).</summary>
         public DependencyAttribute(Type dependencyType, global::CoDIA.Extension.DataTypes.FullName[] paths) : this(dependencyType, Array.ConvertAll(paths, p => (string)p)) { }
         /// <summary>On a dependency executor class: its pattern group, the EDD element (id, kind) and parameter it serves, descriptions.</summary>

@@ -6,6 +6,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public DatasetAffinityAttribute(int affinity, string selectorPath) { Affinity = affinity; SelectorPath = selectorPath; }
         public DatasetAffinityAttribute(uint affinity, string selectorPath) : this((int)affinity, selectorPath) { }
         public DatasetAffinityAttribute(int affinity) : this(affinity, (string)null) { }
+        /// <summary>An affinity given as an object (a number).</summary>
+        public DatasetAffinityAttribute(object affinity, string selectorPath) : this(System.Convert.ToInt32(affinity), selectorPath) { }
         public int Affinity { get; private set; }
         public string SelectorPath { get; private set; }
         /// <summary>An affinity given as a member of a dataset enumeration (by its number).</summary>
@@ -13,6 +15,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public enum DATASET_READ_FLAG { DATASET_MANUAL_READ = 2 }
         /// <summary>The datasets by name (DatasetParameter: the upload/download set).</summary>
         public enum EnumDatasets { DatasetParameter = 3 }
+        /// <summary>The dataset precedence levels (level 3: the upload/download set, as DatasetParameter).</summary>
+        public enum DatasetPrecedence { DatasetPriorityLevel3 = 3 }
         /// <summary>The affinity written as a real number (integral).</summary>
         public DatasetAffinityAttribute(double affinity, string selectorPath) : this((int)affinity, selectorPath) { }
         /// <summary>The selector path first, then the affinity.</summary>

@@ -5,7 +5,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     {
         public DynamicEDDEditDisplayFormatAttribute(string format) { Format = format; }
         public string Format { get; private set; }
-        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.EditFormat = target.DisplayFormat = Format; }
+        /// <summary>The selection method that selects the format instead (null selected: this format).</summary>
+        public System.Type DefaultSelectionMethod { get; set; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.EditFormat = target.DisplayFormat = (string)global::CoDIA.Extension.Frameworks.DataObjects.Attributes.SelectionMethod.Run(DefaultSelectionMethod, target) ?? Format; }
         /// <summary>A format the bound dependency computes (none until it runs).</summary>
         public DynamicEDDEditDisplayFormatAttribute(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BaseBinding binding) { }
         public DynamicEDDEditDisplayFormatAttribute(string format, System.Type dependency, string[] arguments) : this(format) { }

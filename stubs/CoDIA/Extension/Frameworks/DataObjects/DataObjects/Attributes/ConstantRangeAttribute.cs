@@ -8,7 +8,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
         public ConstantRangeAttribute(object min, object max, bool inclusive) : this(min, max) { }
         public object Min { get; private set; }
         public object Max { get; private set; }
-        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ApplyRange(Min, Max); }
+        /// <summary>Bounds set by name: values, or the types of the selection methods that select them.</summary>
+        public ConstantRangeAttribute() { }
+        public object Minimum { get { return Min; } set { Min = value; } }
+        public object Maximum { get { return Max; } set { Max = value; } }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ApplyRange(global::CoDIA.Extension.Frameworks.DataObjects.Attributes.SelectionMethod.Run(Min, target), global::CoDIA.Extension.Frameworks.DataObjects.Attributes.SelectionMethod.Run(Max, target)); }
         /// <summary>The range given as an array (minimum, maximum).</summary>
         public ConstantRangeAttribute(System.Array range) : this(range.GetValue(0), range.GetValue(1)) { }
     }

@@ -4,5 +4,11 @@ using System;
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes
 {
     [AttributeUsage(AttributeTargets.Class)]
-    public class DatasetAttribute : Attribute { }
+    public class DatasetAttribute : Attribute
+    {
+        /// <summary>The data object attributes a dependency reports it calculated, by these names.</summary>
+        public static readonly global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeNames Validity = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeNames.Validity,
+            Handling = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeNames.Handling,
+            EDDEnumerationlist = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeNames.EDDEnumerationlist;
+    }
 }

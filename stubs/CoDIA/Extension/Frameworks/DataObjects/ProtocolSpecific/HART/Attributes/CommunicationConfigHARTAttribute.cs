@@ -10,9 +10,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
         public CommunicationConfigHARTAttribute(int hartIndex, int commandInstance, bool flag) : this(hartIndex, commandInstance) { Flag = flag; }
         /// <summary>With the commands the variable is read and written by (the HART index is the address here).</summary>
         public CommunicationConfigHARTAttribute(int hartIndex, bool flag, CommandType commands) : this(hartIndex, flag) { }
+        /// <summary>With the variable's type code (kept; the stand-in keeps values as they are).</summary>
+        public CommunicationConfigHARTAttribute(int hartIndex, int commandInstance, int typeCode) : this(hartIndex, commandInstance) { }
+        /// <summary>With three flags (the first kept, as the framework's meaning of the others is not needed here).</summary>
+        public CommunicationConfigHARTAttribute(int hartIndex, byte commandInstance, bool flag, bool flag2, bool flag3) : this(hartIndex, (int)commandInstance, flag) { }
         public CommunicationConfigHARTAttribute(int hartIndex, int commandInstance) { Index = hartIndex; Instance = commandInstance.ToString(); }
         /// <summary>An instance given by a placeholder: the "{0}" of the address, filled for an element of an array.</summary>
         public CommunicationConfigHARTAttribute(int hartIndex, System.Enum placeholder, bool flag = false) { Index = hartIndex; Instance = "{0}"; Flag = flag; }
+        /// <summary>With the HART protocol version of the variable's commands.</summary>
+        public CommunicationConfigHARTAttribute(int hartIndex, HARTProtocolVersions version, bool flag = false) : this(hartIndex, 0) { Flag = flag; }
         public int Index { get; private set; }
         public string Instance { get; private set; }
         public bool Flag { get; private set; }
