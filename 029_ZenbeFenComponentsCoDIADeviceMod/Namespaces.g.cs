@@ -85,6 +85,7 @@ namespace CoDIA.Extension.EDDDataTypes.HelperFunctions { }
 namespace CoDIA.Extension.EDDDataTypes.IDColl { }
 namespace CoDIA.Extension.EDDDataTypes.List { }
 namespace CoDIA.Extension.EDDDataTypes.ListItem { }
+namespace CoDIA.Extension.EDDDataTypes.ListItem.ReferenceMenuListItem { }
 namespace CoDIA.Extension.EDDDataTypes.Panel { }
 namespace CoDIA.Extension.EDDDataTypes.Persistence.Device { }
 namespace CoDIA.Extension.EDDDataTypes.Persistence.General { }
@@ -177,10 +178,18 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CoDIALabel { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Collections { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Collections.xml { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constants { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constants.ArrayKind { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constants.CollectionElementType { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constants.CollectionIteratorConstraint { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constants.EDDDataTypesTargetLanguage { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constants.ErrorBehavior { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constants.PayloadAccess { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constants.Persistence { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constants.StateChange { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constants.ValueCategory { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constants.ValueManipulation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Container { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.DataObjectStatus { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Decorators { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DeviceIntegration { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.EventArgs { }
@@ -232,8 +241,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommandSe
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.CommonPracticeCommands { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Communication { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataObjects { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataSetDescription { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DeviceFamilySpecificCommands { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DeviceRevision5 { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.HARTOnlineDeviceApplicationModuleBase { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.ManufacturerSpecificCommands { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.SubordinateDataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.UniversalCommands { }
@@ -376,6 +387,7 @@ namespace CoDIA.Extension.Frameworks.HART.DataObjects { }
 namespace CoDIA.Extension.Frameworks.HART.Extension.CDIDataObjects { }
 namespace CoDIA.Extension.Frameworks.HartTypes { }
 namespace CoDIA.Extension.Frameworks.Key { }
+namespace CoDIA.Extension.Frameworks.PresentationCore { }
 namespace CoDIA.Extension.Frameworks.ToolApplication.DataObjects.HART { }
 namespace CoDIA.Extension.Frameworks.ToolApplication.DataObjects.HART7 { }
 namespace CoDIA.Extension.Frameworks.ToolApplication.DataObjects.HART7.Enhanced { }
@@ -437,6 +449,7 @@ namespace CoDIA.Infrastructure.Communication.Transport { }
 namespace CoDIA.Infrastructure.Communication.Transport.Http { }
 namespace CoDIA.Infrastructure.Communications { }
 namespace CoDIA.Infrastructure.DataActivator { }
+namespace CoDIA.Infrastructure.Exceptions { }
 namespace CoDIA.Infrastructure.FunctionalObjects { }
 namespace CoDIA.Infrastructure.FunctionalObjects.Attributes { }
 namespace CoDIA.Infrastructure.Hosting { }
@@ -497,6 +510,7 @@ namespace CoDIA.Services.TypeNegotiation { }
 namespace CoDIA.Services.TypeService { }
 namespace CoDIA.Services.Utilities { }
 namespace CoDIA.Services.Utility { }
+namespace HART.DD { }
 namespace System { }
 namespace System.CodeDom.Compiler { }
 namespace System.Collections { }
@@ -544,6 +558,7 @@ namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Framework.C
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Introspection.Serializable { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes { }
+namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataSetDescription { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.Rules { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.CoDIAEvents { }

@@ -18,7 +18,7 @@ NAMESPACE = re.compile(r"^\s*namespace\s+([A-Za-z_][\w.]*)\s*(;|\{|$)")
 # An alias of a CoDIA/ZenbeFen name (using X = CoDIA.A.B;): its target is declared too, as an empty
 # namespace, so that an alias nothing uses still binds. No name that the stand-in or the part declares as
 # a type (or that lies in such a type) is declared as a namespace: it would hide the type.
-ALIAS = re.compile(r"^\s*using\s+\w+\s*=\s*(global::)?((?:CoDIA|ZenbeFen|LANLAVAN|DeviceModel|NativeNamespace)\.[\w.]*)\s*;")
+ALIAS = re.compile(r"^\s*using\s+\w+\s*=\s*(global::)?((?:CoDIA|CoDia|ZenbeFen|LANLAVAN|DeviceModel|NativeNamespace|HART)\.[\w.]*)\s*;")
 TYPE = re.compile(r"^\s*(?:public\s+|internal\s+)?(?:static\s+|abstract\s+|sealed\s+|partial\s+)*(?:class|interface|enum|struct|delegate\s+[\w<>\[\],. ]+?)\s+(\w+)")
 
 
@@ -42,7 +42,7 @@ def used(path, alias):
 
 def part_namespaces(folder):
     declared, usings, types, words, aliases = set(), [], set(), set(), set()
-    alias_targets = set()
+    alias_targets, statics = set(), set()
     for path in sources(os.path.join(folder, "src")):
         stack, depth, held = [], 0, ""
         for line in read(path):
@@ -62,6 +62,9 @@ def part_namespaces(folder):
                 u = USING.match(seg + ";")
                 if u and "=" not in seg:
                     usings.append((u.group(1), ".".join(e[0] for e in stack), "global::" in seg))
+            st = re.match(r"^\s*using\s+static\s+(?:global::)?([\w.]+)\s*;", code)
+            if st:
+                statics.add(st.group(1))
             t = TYPE.match(code)
             if t and stack:
                 types.add(".".join(e[0] for e in stack) + "." + t.group(1))
@@ -85,6 +88,8 @@ def part_namespaces(folder):
     types.update(t for t in stubs if t.rsplit(".", 1)[-1] in words)
     # An alias whose target the stand-in declares as a type names that type (not a namespace).
     types.update(t for t in alias_targets if t in stubs)
+    # A name a 'using static' line imports is a type of the stand-in (no namespace of that name is declared).
+    types.update(t for t in statics if t in stubs)
     # An alias whose target lies in another part's root namespace names that part's class (in the part's
     # own root namespace, its own classes are known; anything else there is a namespace).
     roots = set()
@@ -107,17 +112,23 @@ def part_namespaces(folder):
     for name in out:
         parts = name.split(".")
         known.update(".".join(parts[:i]) for i in range(1, len(parts) + 1))
-    for name, inside, is_global in usings:
-        if is_global or not inside:
-            continue
-        first, scope = name.split(".")[0], inside.split(".")
-        for i in range(len(scope), 0, -1):
-            candidate = ".".join(scope[:i] + [first])
-            if candidate in known:
-                full = (".".join(scope[:i]) + "." + name).split(".")
-                if not any(".".join(full[:j]) in types for j in range(1, len(full) + 1)):
-                    out.add(".".join(full))
-                break
+    # Repeated until nothing is added: a namespace declared for one line may be where another line resolves.
+    while True:
+        size = len(out)
+        for name, inside, is_global in usings:
+            if is_global or not inside:
+                continue
+            first, scope = name.split(".")[0], inside.split(".")
+            for i in range(len(scope), 0, -1):
+                candidate = ".".join(scope[:i] + [first])
+                if candidate in known:
+                    full = (".".join(scope[:i]) + "." + name).split(".")
+                    if not any(".".join(full[:j]) in types for j in range(1, len(full) + 1)):
+                        out.add(".".join(full))
+                        known.update(".".join(full[:j]) for j in range(1, len(full) + 1))
+                    break
+        if len(out) == size:
+            break
     # A namespace whose full name is an alias declared inside its parent namespace (or lies below one)
     # would clash with that alias (CS0576): it is not declared.
     return sorted(n for n in out if not any(n == a or n.startswith(a + ".") for a in aliases))

@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                 new ConstantU16DefaultAttribute((ushort)(32823)),
                 new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.DeleteData_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.HB_TrendClear_1_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.HB_TrendClear_1_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1"}),
                 new RefreshParametersAttribute(new string[] { "HB_TrendClear_1"}),
                 new ConstantLabelAttribute("DeviceModelResources","ClearLoggingData","b8dddae7-d2e6-1040-6776-824880614d94","Clear logging data","Clears the trend buffer"),
                 new UserLevelAttribute((byte)(1),(byte)(2)) };
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                 new ConstantU16DefaultAttribute((ushort)(33004)),
                 new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.HistoRomInputSelector_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.HB_InputSelector4_1_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.HB_InputSelector4_1_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1"}),
                 new DatasetAffinityAttribute((byte)(3),_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","AssignChannelX_4","94e2e80a-0bfd-6d8b-929d-4d7a8b735d92","Assign channel 4","Input selector trend channel 4"),
                 new UserLevelAttribute((byte)(1),(byte)(2)) };
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                 new ConstantU16DefaultAttribute((ushort)(33004)),
                 new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.HistoRomInputSelector_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.HB_InputSelector3_1_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.HB_InputSelector3_1_GlobalDep), new string[] { "STD_LockingState_1","STD_SWOptionActiveOverview_1"}),
                 new DatasetAffinityAttribute((byte)(3),_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","AssignChannelX_3","94e2e80a-0bfd-6c8b-929c-4d7a8b735d92","Assign channel 3","Input selector trend channel 3"),
                 new UserLevelAttribute((byte)(1),(byte)(2)) };

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", @"FMCS_failure.gif"),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.FMCS_Failure_DiagnosticImage_DiagnosisDep), new string[]{
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FMCS_Failure_DiagnosticImage_DiagnosisDep), new string[]{
 										@"$.Parameters.SPV_DiagItem1EventCategory_1",
 										@"$.Parameters.SPV_DiagItem2EventCategory_1",
 										@"$.Parameters.SPV_DiagItem3EventCategory_1",
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", @"FMCS_maintenance_gray.gif"),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.FMCS_Maintenance_DiagnosticImage_DiagnosisDep), new string[]{
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FMCS_Maintenance_DiagnosticImage_DiagnosisDep), new string[]{
 										@"$.Parameters.SPV_DiagItem1EventCategory_1",
 										@"$.Parameters.SPV_DiagItem2EventCategory_1",
 										@"$.Parameters.SPV_DiagItem3EventCategory_1",
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", @"FMCS_check.gif"),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.FMCS_Check_DiagnosticImage_DiagnosisDep), new string[]{
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FMCS_Check_DiagnosticImage_DiagnosisDep), new string[]{
 										@"$.Parameters.SPV_DiagItem1EventCategory_1",
 										@"$.Parameters.SPV_DiagItem2EventCategory_1",
 										@"$.Parameters.SPV_DiagItem3EventCategory_1",
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", @"FMCS_outofspec.gif"),
-					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.FMCS_Out_Of_Specification_DiagnosticImage_DiagnosisDep), new string[]{
+					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FMCS_Out_Of_Specification_DiagnosticImage_DiagnosisDep), new string[]{
 										@"$.Parameters.SPV_DiagItem1EventCategory_1",
 										@"$.Parameters.SPV_DiagItem2EventCategory_1",
 										@"$.Parameters.SPV_DiagItem3EventCategory_1",

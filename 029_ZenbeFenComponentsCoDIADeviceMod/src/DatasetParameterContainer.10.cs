@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                 new ConstantU16DefaultAttribute(32979),
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.NoYes_ENUM16)),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Dev_ConfirmCalibration_1_GlobalDep), "STD_LockingState_1"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Dev_ConfirmCalibration_1_GlobalDep), "STD_LockingState_1"),
                 new RefreshParametersAttribute("Dev_CalFactorSelectedEntry_1", "Dev_CalHistoryCounter_1", "MID_CalibrationFactor_1", "Dev_CalTimeSelectedEntry_1", "Dev_CalTimeString_1", "Dev_ConfirmCalibration_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "ConfirmSettings", "c1c6ebfc-09f5-8ebd-02fd-b9e2d7a06b74", "Confirm settings", "no description available"),
                 new UserLevelAttribute((ushort)3)
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute((ushort)0, (ushort)65535),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Dev_LogEntryIndex_1_GlobalDep)),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Dev_LogEntryIndex_1_GlobalDep)),
                 new RefreshParametersAttribute("Dev_SelectedLogTimestamp_1", "Dev_SelectedLogValue_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "LogEntryIndex", "c908b604-f5f0-b956-4a7f-367571207fa7", "Log entry index", "no description available"),
                 new UserLevelAttribute((ushort)5)

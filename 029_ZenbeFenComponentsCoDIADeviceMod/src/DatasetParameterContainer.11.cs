@@ -35,7 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1;
         public EDDEnumerated16DataObject Dev_MapMeasuringModeCO1_1;
         public EDDFloatDataObject MID_CalibrationFactor_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDFloatDataObject TIC_Value_1;
         public EDDFloatDataObject TIC_Value_2;
         public EDDFloatDataObject TIC_Value_3;

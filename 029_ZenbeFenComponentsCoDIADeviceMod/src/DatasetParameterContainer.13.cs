@@ -33,8 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
         public EDDEnumerated16DataObject DISP_BackupAction_1;
         public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         /// <summary>

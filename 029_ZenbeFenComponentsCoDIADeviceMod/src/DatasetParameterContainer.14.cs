@@ -16,18 +16,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         /// the names must match exactly, since the lists hold no compile-time reference.
         /// </summary>
         public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
         public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
         public EDDFloatDataObject FLOW_SimulationValue_1;
-        /// <summary>
-        /// Every parameter in this container depends on STD_LockingState_1, so a change to its
-        /// locking bits can re-evaluate all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         
         private static DataObjectDecoratorAttributeBase[] FLOW_MeasVarMonitoringDelay_1_Attrs()
         {

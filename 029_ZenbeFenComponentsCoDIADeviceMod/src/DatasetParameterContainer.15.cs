@@ -25,25 +25,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         /// </summary>
         public EDDI32DataObject LocalUserLevel = null;
         public EDDU8DataObject CO_InputSelOffVisible_1 = null;
-        public EDDEnumerated16DataObject CO_InputSelector_1 = null;
         public EDDEnumerated16DataObject HO_PVSelector_1 = null;
         public EDDEnumerated16DataObject HO_QVSelector_1 = null;
         public EDDEnumerated16DataObject HO_SVSelector_1 = null;
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1 = null;
-        public EDDEnumerated16DataObject SU_MassFlow_1 = null;
-        public EDDEnumerated16DataObject SU_Conductivity_1 = null;
-        public EDDEnumerated16DataObject TIC_TotUnit_1 = null;
-        public EDDEnumerated16DataObject TIC_TotUnit_2 = null;
-        public EDDEnumerated16DataObject TIC_TotUnit_3 = null;
 
         #endregion Parameter List
 
-        /// <summary>
-        /// This is the shared dataset label for every parameter that carries a
-        /// DatasetAffinityAttribute here. Changing the text changes it for all of them at once.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "Up-/Download Device Configuration";
 
         // $PAGE BurstDeviceVariableCodeX_4
 
@@ -58,13 +45,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     // deriving it from the index.
                     return new DataObjectDecoratorAttributeBase[]
                     {new CommunicationConfigHARTAttribute(0x0177), new ConstantHelpLinkAttribute(""), new ConstantRangeAttribute((byte)0, (byte)0xFF), new ConstraintAttribute(typeof(U8MinMaxRule)),
-                     new DependencyAttribute(typeof(HO_BurstDevVarCode4_1_GlobalDep), nameof(STD_LockingState_1)), new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
+                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_BurstDevVarCode4_1_GlobalDep), nameof(STD_LockingState_1)), new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
                      new ConstantLabelAttribute("DeviceModelResources",
                                        "BurstDeviceVariableCodeX_4",
                                        "3f145068-392d-969c-97d4-adc9baebbeda",
                                        "Burst device variable code 4",
                                        "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
-                     new UserLevelAttribute(UserLevel.UserType.Service, UserLevel.UserType.Expert)};
+                     new UserLevelAttribute(UserType.Service, UserType.Expert)};
                 }
 
         // $PAGE NumberOfPreambles
@@ -79,13 +66,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     // stay between 2 and 20.
                     return new DataObjectDecoratorAttributeBase[]
                     {new CommunicationConfigHARTAttribute(0x0165), new ConstantU8DefaultAttribute(0x5), new ConstantRangeAttribute((byte)0x2, (byte)0x14), new ConstraintAttribute(typeof(U8MinMaxRule)),
-                     new DependencyAttribute(typeof(HO_MinNrPreambleResp_1_GlobalDep), nameof(STD_LockingState_1)), new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
+                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_MinNrPreambleResp_1_GlobalDep), nameof(STD_LockingState_1)), new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
                      new ConstantLabelAttribute("DeviceModelResources",
                                        "NumberOfPreambles",
                                        "acdb04d8-00db-91ab-d6eb-c8a2b5c9689e",
                                        "No. of preambles",
                                        "defines the number of preamble, that will be send before a Frame"),
-                     new UserLevelAttribute(UserLevel.UserType.Service, UserLevel.UserType.Expert)};
+                     new UserLevelAttribute(UserType.Service, UserType.Expert)};
                 }
 
         // $PAGE PV
@@ -111,14 +98,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                                      "5c8b9f56-4037-1b08-244d-13fb02c60234",
                                      "unit",
                                      "UNIT"),
-                     new DependencyAttribute(typeof(HO_PvValue_1_GlobalDep), nameof(SU_Conductivity_1), nameof(SU_MassFlow_1), nameof(HO_PVSelector_1),
+                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_PvValue_1_GlobalDep), nameof(SU_Conductivity_1), nameof(SU_MassFlow_1), nameof(HO_PVSelector_1),
                                     nameof(SU_VolumeFlow_1)),
                      new ConstantLabelAttribute("DeviceModelResources",
                                        "PV",
                                        "44468377-8326-cce0-0211-14ec04021824",
                                        "Primary variable (PV)",
                                        "Value of the PV"),
-                     new UserLevelValidityAttribute(UserLevel.UserType.Service)};
+                     new UserLevelValidityAttribute(UserType.Service)};
                 }
 
         // $PAGE BurstDeviceVariableCodeX_3
@@ -133,13 +120,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     // STD_LockingState_1 through the dependency.
                     return new DataObjectDecoratorAttributeBase[]
                     {new CommunicationConfigHARTAttribute(0x0178), new ConstantHelpLinkAttribute(""), new ConstantRangeAttribute((byte)0, (byte)0xFF), new ConstraintAttribute(typeof(U8MinMaxRule)),
-                     new DependencyAttribute(typeof(HO_BurstDevVarCode3_1_GlobalDep), nameof(STD_LockingState_1)), new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
+                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_BurstDevVarCode3_1_GlobalDep), nameof(STD_LockingState_1)), new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
                      new ConstantLabelAttribute("DeviceModelResources",
                                        "BurstDeviceVariableCodeX_3",
                                        "3f145068-392c-969c-96d4-adc9baebbeda",
                                        "Burst device variable code 3",
                                        "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
-                     new UserLevelAttribute(UserLevel.UserType.Service, UserLevel.UserType.Expert)};
+                     new UserLevelAttribute(UserType.Service, UserType.Expert)};
                 }
         // $PAGE RevisionsCodes
 
@@ -164,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                                        "b1e9f158-8c6a-3257-6b76-685f4c71829b",
                                        "Device revision",
                                        "Device Revision"),
-                     new UserLevelValidityAttribute(UserLevel.UserType.Service)};
+                     new UserLevelValidityAttribute(UserType.Service)};
                 }
 
         // $PAGE SV
@@ -188,14 +175,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                                      "5c8b9f56-403a-1b08-244d-13fb02c60234",
                                      "unit",
                                      "UNIT"),
-                     new DependencyAttribute(typeof(HO_SvValue_1_GlobalDep), nameof(SU_Conductivity_1), nameof(SU_MassFlow_1), nameof(HO_SVSelector_1), nameof(TIC_TotUnit_1),
+                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_SvValue_1_GlobalDep), nameof(SU_Conductivity_1), nameof(SU_MassFlow_1), nameof(HO_SVSelector_1), nameof(TIC_TotUnit_1),
                                     nameof(TIC_TotUnit_2), nameof(TIC_TotUnit_3), nameof(SU_VolumeFlow_1)),
                      new ConstantLabelAttribute("DeviceModelResources",
                                        "SV",
                                        "4446837a-8326-cce0-0214-14ec04021824",
                                        "Secondary variable (SV)",
                                        "Value of the SV"),
-                     new UserLevelValidityAttribute(UserLevel.UserType.Service)};
+                     new UserLevelValidityAttribute(UserType.Service)};
                 }
 
         //$ELEMENT HO_RevSW_1
@@ -213,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                                        "b268938d-a19d-2e53-6765-68835f606b5f",
                                        "Software revision",
                                        "Software Revision"),
-                     new UserLevelValidityAttribute(UserLevel.UserType.Service)};
+                     new UserLevelValidityAttribute(UserType.Service)};
                 }
 
         // $PAGE BurstMode
@@ -228,14 +215,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     // default here is 0.
                     return new DataObjectDecoratorAttributeBase[]
                     {new CommunicationConfigHARTAttribute(0x015B), new ConstantU8DefaultAttribute(0x0), new ConstantEDDEnumeratedListAttribute(typeof(BurstCtrlCodes_ENUM8)),
-                     new ConstraintAttribute(typeof(EDDEnumValidationRule)), new DependencyAttribute(typeof(HO_BurstCtrl_1_GlobalDep), nameof(STD_LockingState_1)),
+                     new ConstraintAttribute(typeof(EDDEnumValidationRule)), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_BurstCtrl_1_GlobalDep), nameof(STD_LockingState_1)),
                      new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
                      new ConstantLabelAttribute("DeviceModelResources",
                                        "BurstMode",
                                        "57818358-8c68-4253-7577-60787a6fe533",
                                        "Burst mode",
                                        "Switch the Burst Mode ON/OFF"),
-                     new UserLevelAttribute(UserLevel.UserType.Service, UserLevel.UserType.Expert)};
+                     new UserLevelAttribute(UserType.Service, UserType.Expert)};
                 }
 
         // $PAGE BurstDeviceVariableCodeX_2
@@ -248,13 +235,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     // of range, lock dependency and dataset affinity as the other burst codes.
                     return new DataObjectDecoratorAttributeBase[]
                     {new CommunicationConfigHARTAttribute(0x0179), new ConstantHelpLinkAttribute(""), new ConstantRangeAttribute((byte)0, (byte)0xFF), new ConstraintAttribute(typeof(U8MinMaxRule)),
-                     new DependencyAttribute(typeof(HO_BurstDevVarCode2_1_GlobalDep), nameof(STD_LockingState_1)), new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
+                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_BurstDevVarCode2_1_GlobalDep), nameof(STD_LockingState_1)), new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
                      new ConstantLabelAttribute("DeviceModelResources",
                                        "BurstDeviceVariableCodeX_2",
                                        "3f145068-392b-969c-95d4-adc9baebbeda",
                                        "Burst device variable code 2",
                                        "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
-                     new UserLevelAttribute(UserLevel.UserType.Service, UserLevel.UserType.Expert)};
+                     new UserLevelAttribute(UserType.Service, UserType.Expert)};
                 }
 
         // $PAGE BurstDeviceVariableCode
@@ -268,13 +255,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     // lookup still resolves.
                     return new DataObjectDecoratorAttributeBase[]
                     {new CommunicationConfigHARTAttribute(0x015C), new ConstantHelpLinkAttribute(""), new ConstantRangeAttribute((byte)0, (byte)0xFF), new ConstraintAttribute(typeof(U8MinMaxRule)),
-                     new DependencyAttribute(typeof(HO_BurstDevVarCode1_1_GlobalDep), nameof(STD_LockingState_1)), new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
+                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_BurstDevVarCode1_1_GlobalDep), nameof(STD_LockingState_1)), new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
                      new ConstantLabelAttribute("DeviceModelResources",
                                        "BurstDeviceVariableCodeX",
                                        "3f145068-d9f8-969c-94d4-adc9baebbeda",
                                        "Burst device variable code",
                                        "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-                     new UserLevelAttribute(UserLevel.UserType.Service, UserLevel.UserType.Expert)};
+                     new UserLevelAttribute(UserType.Service, UserType.Expert)};
                 }
         // $PAGE AssignPV
 
@@ -291,14 +278,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     return new DataObjectDecoratorAttributeBase[]
                     {new CommunicationConfigHARTAttribute(0x015A), new ConstantU16DefaultAttribute(0x8162), new DynamicEDDEnumeratedListAttribute(typeof(CurrentInputSelector_ENUM16)),
                      new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                     new DependencyAttribute(typeof(HO_PVSelector_1_GlobalDep), nameof(CO_InputSelOffVisible_1), nameof(STD_LockingState_1)),
+                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_PVSelector_1_GlobalDep), nameof(CO_InputSelOffVisible_1), nameof(STD_LockingState_1)),
                      new RefreshParametersAttribute(nameof(CO_InputSelector_1), nameof(HO_PVSelector_1)),
                      new ConstantLabelAttribute("DeviceModelResources",
                                        "AssignPV",
                                        "59849686-5e85-0e54-757a-5b5858580822",
                                        "Assign PV",
                                        "Vesta Code of the DV assigned to the PV"),
-                     new UserLevelAttribute(UserLevel.UserType.Service, UserLevel.UserType.Expert)};
+                     new UserLevelAttribute(UserType.Service, UserType.Expert)};
                 }
 
         // $PAGE AssignQV
@@ -312,14 +299,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     // member of DeviceVariables_ENUM16.
                     return new DataObjectDecoratorAttributeBase[]
                     {new CommunicationConfigHARTAttribute(0x017E), new ConstantU16DefaultAttribute(0x829A), new DynamicEDDEnumeratedListAttribute(typeof(DeviceVariables_ENUM16)),
-                     new ConstraintAttribute(typeof(EDDEnumValidationRule)), new DependencyAttribute(typeof(HO_QVSelector_1_GlobalDep), nameof(LocalUserLevel), nameof(STD_LockingState_1)),
+                     new ConstraintAttribute(typeof(EDDEnumValidationRule)), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_QVSelector_1_GlobalDep), nameof(LocalUserLevel), nameof(STD_LockingState_1)),
                      new RefreshParametersAttribute(nameof(HO_QVSelector_1)), new DatasetAffinityAttribute(0x3, _String_UpDownloadDatasetParameter),
                      new ConstantLabelAttribute("DeviceModelResources",
                                        "QVAssign",
                                        "59849686-5e85-1e37-4385-67536f700822",
                                        "Assign QV",
                                        "no description available"),
-                     new UserLevelAttribute(UserLevel.UserType.Service, UserLevel.UserType.Expert)};
+                     new UserLevelAttribute(UserType.Service, UserType.Expert)};
                 }
 
         // $PAGE MessageCode
@@ -338,14 +325,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     return new DataObjectDecoratorAttributeBase[]
                     {new CommunicationConfigHARTAttribute(0x015F), new ConstantStringDefaultAttribute("PROMAG 400      "),
                      new ConstantStringValidationRegexAttribute("^[A-Z0-9\"^ _!@\\\\#$%&'()*+,-./;:<=>?\\[\\]]{0,16}$"), new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-                     new EDDStringSizeAttribute(0x10), new DependencyAttribute(typeof(HO_Descriptor_1_GlobalDep), nameof(STD_LockingState_1)),
+                     new EDDStringSizeAttribute(0x10), new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_Descriptor_1_GlobalDep), nameof(STD_LockingState_1)),
                      new DatasetAffinityAttribute(0x1, _String_UpDownloadDatasetParameter),
                      new ConstantLabelAttribute("DeviceModelResources",
                                        "HARTDescriptor",
                                        "c9f806f8-5e85-1522-5459-476f796b7e98",
                                        "HART descriptor",
                                        "A String for some device description"),
-                     new UserLevelAttribute(UserLevel.UserType.Service, UserLevel.UserType.Expert)};
+                     new UserLevelAttribute(UserType.Service, UserType.Expert)};
                 }
 
         // $PAGE RevisionsCodes
@@ -365,7 +352,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                                        "4446836f-6e78-2133-6789-6c8054466313",
                                        "HART revision",
                                        "Universal Command Major Revision"),
-                     new UserLevelValidityAttribute(UserLevel.UserType.Service)};
+                     new UserLevelValidityAttribute(UserType.Service)};
                 }
     }
 }

@@ -15,22 +15,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Public Fields
-        /// <summary>
-        /// Current user level. The selector dependencies read it by this field name.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject HO_SVSelector_1;
-        public EDDEnumerated16DataObject HO_TVSelector_1;
         public EDDFloatDataObject IC_Value_1;
         public EDDEnumerated16DataObject IC_TotUnit_1;
         public EDDEnumerated16DataObject IC_TotUnit_1_Local;
-        /// <summary>
-        /// Locking state. Most writable parameters here name this field in their dependency, so
-        /// renaming it breaks those dependencies.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         #endregion
 

@@ -13,13 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The three fields below are named by the DependencyAttribute lists in this class, so
-        /// renaming any of them breaks those dependencies.
-        /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Medium temperature maximum, read at HART address 790. Its default, range and unit are

@@ -17,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 
         #region Public fields ...
 
-        /// <summary>
-        /// Several dependencies read this field as a source, so renaming it breaks those string
-        /// references.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDFloatDataObject MID_MediumTemperatureMax_1;
 
@@ -35,13 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 
         public EDDFloatDataObject MID_ElecTempMin_1;
 
-        /// <summary>
-        /// Almost every dependency in this class names this field by string. It is the central
-        /// input for the locking rules, so its name must stay in step with those strings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         #endregion
 

@@ -17,17 +17,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B {
     public partial class DatasetParameterContainer : DataObjectsFramework.DataObjectContainerBase {
-        /// <summary>
-        /// Every DependencyAttribute below names this field by the string "STD_LockingState_1", so
-        /// renaming the field without changing those strings leaves the dependencies pointing at a
-        /// name that no longer exists.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// This field is named as a dependency only by MID_ElecTempMin_1, through the string
-        /// "SU_Temperature_1", which must keep matching the field name.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// The default of 1 lies inside the range of 0 to 10. This is the only parameter here with

@@ -17,21 +17,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Union value of diagnostic list item 2. Its decorators come from the item 2 builders
-		/// below, which also name it in their dependency lists.
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
 		/// <summary>
 		/// Event category of item 4. Listed as a dependency input of the item 4 builders.
 		/// </summary>
 		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
-		/// <summary>
-		/// Timestamp text of item 2. Listed as a dependency input of the item 2 builders.
-		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
 		public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
@@ -42,7 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 
 		public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
 		/// <summary>
 		/// Union value of diagnostic list item 3. It is the target of the Failure, Maintenance,
@@ -74,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             // the same list item, so the three names must carry the same item number as the
             // method. Each builder passes its own DiagnosisDep type, so copying a builder for a
             // new condition means swapping that type too.
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Check_DiagListItem2Union_Local_MI_DiagnosisDep)
 				, new string[] {"SPV_DiagItem2Timestamp_1","SPV_DiagItem2EventCategory_1","SPV_DiagListItem2Union_1"});
             // The default is 0 for both the states list and the remedy list. The validation rule
@@ -110,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep)
 				, new string[] {"SPV_DiagItem2Timestamp_1","SPV_DiagItem2EventCategory_1","SPV_DiagListItem2Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);
@@ -137,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep)
 				, new string[] {"SPV_DiagItem2Timestamp_1","SPV_DiagItem2EventCategory_1","SPV_DiagListItem2Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);
@@ -166,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Failure_DiagListItem3Union_Local_DiagnosisDep)
 				, new string[] {"SPV_DiagItem3Timestamp_1","SPV_DiagItem3EventCategory_1","SPV_DiagListItem3Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);
@@ -192,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Failure_DiagListItem3Union_Local_MI_DiagnosisDep)
 				, new string[] {"SPV_DiagItem3Timestamp_1","SPV_DiagItem3EventCategory_1","SPV_DiagListItem3Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);
@@ -219,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Maintenance_DiagListItem3Union_Local_DiagnosisDep)
 				, new string[] {"SPV_DiagItem3Timestamp_1","SPV_DiagItem3EventCategory_1","SPV_DiagListItem3Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);
@@ -245,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep)
 				, new string[] {"SPV_DiagItem3Timestamp_1","SPV_DiagItem3EventCategory_1","SPV_DiagListItem3Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);
@@ -271,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Check_DiagListItem3Union_Local_DiagnosisDep)
 				, new string[] {"SPV_DiagItem3Timestamp_1","SPV_DiagItem3EventCategory_1","SPV_DiagListItem3Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);
@@ -297,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Check_DiagListItem3Union_Local_MI_DiagnosisDep)
 				, new string[] {"SPV_DiagItem3Timestamp_1","SPV_DiagItem3EventCategory_1","SPV_DiagListItem3Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);
@@ -323,7 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Out_Of_Specification_DiagListItem3Union_Local_DiagnosisDep)
 				, new string[] {"SPV_DiagItem3Timestamp_1","SPV_DiagItem3EventCategory_1","SPV_DiagListItem3Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);
@@ -349,7 +339,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Out_Of_Specification_DiagListItem3Union_Local_MI_DiagnosisDep)
 				, new string[] {"SPV_DiagItem3Timestamp_1","SPV_DiagItem3EventCategory_1","SPV_DiagListItem3Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);
@@ -376,7 +366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Failure_DiagListItem4Union_Local_DiagnosisDep)
 				, new string[] {"SPV_DiagItem4Timestamp_1","SPV_DiagItem4EventCategory_1","SPV_DiagListItem4Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);
@@ -402,7 +392,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new DataObjectDecoratorAttributeBase[8];
 			decoratorsOut[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1.html");
 			decoratorsOut[1] = new DeviceReadableWritableAttribute(true, false);
-            decoratorsOut[2] = new DependencyAttribute(
+            decoratorsOut[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 				typeof(Failure_DiagListItem4Union_Local_MI_DiagnosisDep)
 				, new string[] {"SPV_DiagItem4Timestamp_1","SPV_DiagItem4EventCategory_1","SPV_DiagListItem4Union_1"});
             decoratorsOut[3] = new ConstantU32DefaultAttribute(0);

@@ -25,12 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
   
   public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
   {
-    /// <summary>
-    /// Each DependencyAttribute in this file names this field by the string "STD_LockingState_1".
-    /// The compiler does not check that string, so renaming the field means updating every one of
-    /// those literals too.
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
     private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] MID_ActualVoltageDifference_1_Attrs()
     {

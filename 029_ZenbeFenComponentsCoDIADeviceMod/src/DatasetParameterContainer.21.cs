@@ -340,7 +340,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
   /// without updating those strings would break the dependency lookups.
   /// </summary>
   public EDDU8DataObject MDI_ModuleAvailable_1;
-  public EDDBitEnumerated16DataObject STD_LockingState_1;
-  public EDDEnumerated16DataObject SU_Temperature_1;
  }
 }

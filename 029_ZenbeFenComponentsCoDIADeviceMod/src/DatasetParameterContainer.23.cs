@@ -14,11 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Referenced by the path "$.Parameters.ModuleInfo_ActInstance" in the instance 5
-        /// bootloader dependency, so the field name must not change.
-        /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
 
         /// <summary>
         /// This availability flag is the dependency source for every instance 3 parameter below.
@@ -46,11 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     new UserLevelAttribute(3, 4)};
         }
 
-        /// <summary>
-        /// Named by string in the dependencies of the hardware revision, name and serial number
-        /// parameters. A rename must update those strings too.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Follows the hardware revision pattern: a 16-character string, default "- none -", and a
@@ -138,10 +128,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     new UserLevelAttribute(3, 4)};
         }
 
-        /// <summary>
-        /// This availability flag is the dependency source for every instance 4 parameter below.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
         /// <summary>
         /// The bootloader revision is a U32 and depends only on MDI_ModuleAvailable_4, by bare
@@ -281,10 +267,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     new UserLevelValidityAttribute(3)};
         }
 
-        /// <summary>
-        /// This field is named as a source in the instance 5 bootloader dependency, so renaming it
-        /// breaks that string reference.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_5;
     }
 }

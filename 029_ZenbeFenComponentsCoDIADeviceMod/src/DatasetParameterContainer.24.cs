@@ -24,14 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         /// </summary>
         public EDDU32DataObject ModuleInfo_ActInstance;
         public EDDU8DataObject MDI_ModuleAvailable_5;
-        public EDDU16DataObject PFS_PulseSimulationValue_1;
-        public EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
-        public EDDFloatDataObject PFS_FrequencySimulationValue_1;
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-        public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
-        public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The module-info parameters refer to the instance selector through the path

@@ -30,20 +30,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         #region Data Objects
 
         public EDDEnumerated16DataObject Dev_MapMeasuringModeFreq_1;
-        public EDDEnumerated16DataObject PFS_StateMode_1;
-        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
         public EDDEnumerated16DataObject PFS_FrequencyMeasuringMode_1;
         public EDDFloatDataObject PFS_StateSwitchOnValue_1;
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
         public EDDFloatDataObject PFS_StateSwitchOffValue_1;
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_1;
-        public EDDEnumerated16DataObject TIC_TotUnit_2;
-        public EDDEnumerated16DataObject TIC_TotUnit_3;
         
         #region PFS_FrequencyMinValue_1
 

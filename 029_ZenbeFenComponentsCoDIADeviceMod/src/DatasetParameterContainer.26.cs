@@ -18,35 +18,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject Dev_MapDampingFreqOutput_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_StateMode_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject PFS_PulseSimulationValue_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
 
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_FrequencyDamping_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_FrequencySimulationValue_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_PulseInputSelector_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_StateSimulationMode_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_OperatingMode_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
 
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_PulseValue_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_MassFlow_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Conductivity_1;
 
         /// <summary>
         /// The simulated switch state shares its enum list and its default 32988 with
@@ -72,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                                 "PFS_PulseSimulationValue_1",
                                 "PFS_StateSimulationMode_1"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SwitchStatus_1", "add511fc-03fd-a69a-d8d7-c6ececce9843", "Switch status 1", @"Previous: WertSimulationSchaltpunkt, Der Parameter bestimmt den Wert, der bei aktiver Simulation auf dem Statusausgang ausgegeben wird."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::EDDDataTypes.CODIAUserLevel.Service)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::CoDIA.Extension.EDDDataTypes.CODIAUserLevel.Service)};
         }
         
         /// <summary>
@@ -92,9 +79,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                                 "PFS_OperatingMode_1",
                                 "PFS_StateMode_1",
                                 "STD_LockingState_1"}),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(global::EDDDataTypes.EDDDatasetAffinity.Write_Only, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.EDDDatasetAffinity.Write_Only, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AssignFlowDirectionCheck", "13196615-786d-e413-1d2f-26d4efb3de18", "Assign flow direction check", @"PFS-State: Selector for mode direction check."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::EDDDataTypes.CODIAUserLevel.Service)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::CoDIA.Extension.EDDDataTypes.CODIAUserLevel.Service)};
         }
         
         /// <summary>
@@ -120,10 +107,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
                                 "PFS_FrequencyDamping_1",
                                 "Dev_MapDampingFreqOutput_1"}),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(global::EDDDataTypes.EDDDatasetAffinity.Write_Only, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.EDDDatasetAffinity.Write_Only, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DampingOutputX", "c3e10cd2-dd09-b9b1-d9fb-9b3a674b7991", "Damping output", @"Previous. Zeitkonstante,Die Zeitkonstante gibt die Zeit an, nach der der Ausgang bei einem Sprung am Eingang 63,3 % von 100 % erreicht (PT1 Übertragungsfunktion)."),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "DampingOutput_TT", "ad01d9e2-03fb-a4c8-ddc5-95af586c759d", "Set reaction time for output signal to fluctuations in the measured value", @"Previous. Zeitkonstante,Die Zeitkonstante gibt die Zeit an, nach der der Ausgang bei einem Sprung am Eingang 63,3 % von 100 % erreicht (PT1 Übertragungsfunktion)."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::EDDDataTypes.CODIAUserLevel.Service)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::CoDIA.Extension.EDDDataTypes.CODIAUserLevel.Service)};
         }
         
         /// <summary>
@@ -165,10 +152,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                                 "PFS_OperatingMode_1",
                                 "PFS_PulseInputSelector_1",
                                 "STD_LockingState_1"}),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(global::EDDDataTypes.EDDDatasetAffinity.Write_Only, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.EDDDatasetAffinity.Write_Only, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PulseWidth", "b679988f-8c57-3428-6b8c-617166726c8a", "Pulse width", @"Previous: Impulsbreite, Wird ein Impuls ausgegeben, gibt die Impulsbreite an, wie lange das Ausgangssignal auf '1' ausgegeben wird."),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PulseWidth_TT", "a4e1ea91-5176-1b5a-6e84-785a7f5f6e90", "Define time width of the output pulse", @"Previous: Impulsbreite, Wird ein Impuls ausgegeben, gibt die Impulsbreite an, wie lange das Ausgangssignal auf '1' ausgegeben wird."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::EDDDataTypes.CODIAUserLevel.Service)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::CoDIA.Extension.EDDDataTypes.CODIAUserLevel.Service)};
         }
         
         /// <summary>
@@ -233,10 +220,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                                 "PFS_OperatingMode_1",
                                 "STD_LockingState_1",
                                 "SU_VolumeFlow_1"}),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(global::EDDDataTypes.EDDDatasetAffinity.Write_Only, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.EDDDatasetAffinity.Write_Only, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaximumValueMeasuringRange", "3550723c-5d63-f30b-d7fa-96cd9ad9daf7", "Measuring value at maximum frequency", @"Previous: Wert_fmax, Der Wert-fmax stellt den Wert der Führungsgröße dar, bei dem die maximale Frequenz (Endfrequenz) ausgegeben wird."),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "MeasuringValueMeasuringRange_TT", "2a715c64-5936-f01a-4941-29ced8b9e004", "Enter measured value for maximum frequency", @"Previous: Wert_fmax, Der Wert-fmax stellt den Wert der Führungsgröße dar, bei dem die maximale Frequenz (Endfrequenz) ausgegeben wird."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::EDDDataTypes.CODIAUserLevel.Service)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::CoDIA.Extension.EDDDataTypes.CODIAUserLevel.Service)};
         }
         
         /// <summary>
@@ -266,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                                 "PFS_PulseSimulationValue_1",
                                 "PFS_StateSimulationMode_1"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationValueFrequency_1", "2a4a7211-3c59-1923-4266-1d50592c19e6", "Frequency value 1", @"Previous: WertSimulationFrequenz,Der Parameter bestimmt die Frequenz, die bei aktiver Simulation auf dem Frequenzausgang ausgegeben wird."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::EDDDataTypes.CODIAUserLevel.Service)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::CoDIA.Extension.EDDDataTypes.CODIAUserLevel.Service)};
         }
         
         /// <summary>
@@ -287,10 +274,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                                 "STD_LockingState_1"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
                                 "PFS_PulseValue_1"}),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(global::EDDDataTypes.EDDDatasetAffinity.Write_Only, _String_UpDownloadDatasetParameter),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.EDDDatasetAffinity.Write_Only, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AssignPulseOutputX", "1ff80303-eedb-b6a9-ccf9-acf3e2aadcbd", "Assign pulse output", @"Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "AssignPulseOutput_TT", "194c0af3-d5f8-9cbb-dbcf-fad6b7cfa100", "Select process variable for pulse output", @"Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::EDDDataTypes.CODIAUserLevel.Service)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(((byte)(1)), global::CoDIA.Extension.EDDDataTypes.CODIAUserLevel.Service)};
         }
     }
 }

@@ -242,7 +242,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 		#endregion
 
 		#region parameter
-		public EDDEnumerated16DataObject PFS_StateMode_1;
 
 		public EDDFloatDataObject PFS_FrequencyMinValue_1;
 
@@ -254,27 +253,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 
 		public EDDFloatDataObject PFS_FrequencyMaxValue_1;
 
-		public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
 
 		public EDDU16DataObject PFS_PulsatingFlowTimeoutMemory_1;
 
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
 
-		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
 
-		public EDDU16DataObject PFS_PulseSimulationValue_2;
 
-		public EDDEnumerated16DataObject PFS_PulseSimulationMode_2;
 
-		public EDDFloatDataObject PFS_FrequencySimulationValue_2;
 
-		public EDDEnumerated16DataObject PFS_StateSimulationMode_2;
 
-		public EDDEnumerated16DataObject PFS_FrequencySimulationMode_2;
 
-		public EDDEnumerated16DataObject PFS_OperatingMode_2;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		public EDDEnumerated16DataObject SU_Mass_1;
 

@@ -54,19 +54,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 
 		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2; 
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1; 
 
-		public EDDEnumerated16DataObject SU_VolumeFlow_1; 
 
-		public EDDEnumerated16DataObject SU_MassFlow_1; 
 
-		public EDDEnumerated16DataObject SU_Conductivity_1; 
 
-		public EDDEnumerated16DataObject TIC_TotUnit_1; 
 
-		public EDDEnumerated16DataObject TIC_TotUnit_2; 
 
-		public EDDEnumerated16DataObject TIC_TotUnit_3; 
 
         /// <summary>
         /// Pulse failure mode, HART register 433. The default is an enum code and must be a member

@@ -19,11 +19,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         /// dependency list that mentions it.
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         /// <summary>
         /// Attributes for the item 4 union when it is shown as a maintenance diagnosis. The

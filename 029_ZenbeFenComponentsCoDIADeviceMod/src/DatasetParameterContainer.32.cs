@@ -47,7 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
       attrs[11] = new UserLevelAttribute(1, 2);
       return attrs;
     }
-    public EDDEnumerated16DataObject PFS_StateMode_2;
 
 
     public EDDEnumerated16DataObject PFS_FrequencyFailsafeMode_2;
@@ -73,7 +72,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
       attrs[9] = new UserLevelAttribute(1, 2);
       return attrs;
     }
-    public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
 
 
     public EDDFloatDataObject PFS_PulsatingFlowMemory_2;
@@ -195,7 +193,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
       attrs[11] = new UserLevelAttribute(1, 2);
       return attrs;
     }
-    public EDDEnumerated16DataObject PFS_PulseInputSelector_2;
 
 
     public EDDU16DataObject PFS_PulsatingFlowTimeoutMemory_2;
@@ -222,10 +219,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
       attrs[8] = new UserLevelAttribute(5);
       return attrs;
     }
-    public EDDEnumerated16DataObject PFS_OperatingMode_2;
 
 
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Locking state is read-only and is listed as a dependency by most writable settings, so its
@@ -248,10 +243,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
       attrs[7] = new UserLevelValidityAttribute(1);
       return attrs;
     }
-    public EDDEnumerated16DataObject SU_Mass_1;
 
 
-    public EDDEnumerated16DataObject SU_Volume_1;
 
     /// <summary>
     /// Read-only version string held at a fixed size of 16 characters.

@@ -25,11 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     /// </summary>
     public partial class DatasetParameterContainer :  DataObjectContainerBase 
     {
-        /// <summary>
-        /// Bit-enumerated locking state. Several entries below depend on it, and writing a
-        /// write-protection code refreshes it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     
         public EDDU16DataObject STD_ResetWriteProtection_1;
     

@@ -18,18 +18,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 {
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependency and refresh lists below name these fields by string, so renaming a field
-        /// breaks those links without a compile error.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject SI_SimulationMode_1;
         public EDDEnumerated16DataObject SI_InputValue_1;
         public EDDEnumerated16DataObject SI_SimulationValue_1;
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
 
         #region STD_ENPDeviceName_1

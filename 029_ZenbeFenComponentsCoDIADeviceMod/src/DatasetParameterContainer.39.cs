@@ -24,11 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         /// </summary>
         public EDDFloatDataObject FLOW_ForcedDensity_1;
 
-        /// <summary>
-        /// Locking state. Every parameter in this class depends on it, so its state gates whether
-        /// the parameters can be edited.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDEnumerated16DataObject SU_Density_1_Local;
 
@@ -38,10 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 
         public EDDEnumerated16DataObject TIC_Channel_1;
 
-        /// <summary>
-        /// Totalizer unit. The limits, hysteresis, value and preset are all expressed in it.
-        /// </summary>
-        public EDDEnumerated16DataObject TIC_TotUnit_1;
 
         public EDDFloatDataObject TIC_LoLimit_1;
         #endregion //DataObject
@@ -59,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigHARTAttribute(CommandID.ReadDatasetParameter),
-                new ConstantU16DefaultAttribute((ushort) Density_ENUM16.g_cmKgc),
+                new ConstantU16DefaultAttribute((ushort) Density_ENUM16.Density_ENUM16_List.Density_kiloGram_per_Liter),
                 new ConstantEDDEnumeratedListAttribute(typeof (Density_ENUM16)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),
                 new DependencyAttribute(typeof (SU_Density_1_GlobalDep), "STD_LockingState_1"),
@@ -76,14 +67,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         /// Local copy of the density unit. It has no HART command, label or dataset affinity, so it
         /// is never read from or written to the device. Its enumerated list is dynamic, while the
         /// device parameter's list is constant. Its default must stay equal to the device
-        /// parameter's default, g_cmKgc, or the two start out of step.
+        /// parameter's default, kg/l, or the two start out of step.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SU_Density_1_Local_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute(""),
-                new ConstantU16DefaultAttribute((ushort) Density_ENUM16.g_cmKgc),
+                new ConstantU16DefaultAttribute((ushort) Density_ENUM16.Density_ENUM16_List.Density_kiloGram_per_Liter),
                 new DynamicEDDEnumeratedListAttribute(typeof(Density_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule))
             };
@@ -247,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         /// <summary>
         /// Internal mapping of the totalizer control, kept so that the selected enum element
         /// persists. It is excluded from printouts and limited to the Service level. Its default,
-        /// mStop, means a downloaded default dataset leaves the totalizer stopped.
+        /// Totalize, means a downloaded default dataset leaves the totalizer counting.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] TIC_InternalControl_1_Attrs()
         {
@@ -256,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                 new NotPrintableAttribute(),
                 new CommunicationConfigHARTAttribute((short) 485),
                 new ConstantHelpLinkAttribute(""),
-                new ConstantU16DefaultAttribute((ushort) TotalizerControlMode_ENUM16.mStop),
+                new ConstantU16DefaultAttribute((ushort) TotalizerControlMode_ENUM16.TotalizerControlMode_ENUM16_List.TotalizerControlMode_Totalize),
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(TIC_InternalControl_1_GlobalDep), "STD_LockingState_1" ),
@@ -267,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         }
 
         /// <summary>
-        /// Totalizer behaviour while the input reports a failure. It defaults to g_fsmHold. It
+        /// Totalizer behaviour while the input reports a failure. It defaults to FailHold. It
         /// depends on the channel because the failure condition comes from the assigned variable.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] TIC_FailsafeMode_1_Attrs()
@@ -276,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             {
                 new CommunicationConfigHARTAttribute(CommandID.TotalizerFailSafeMode),
                 new NotVisibleAttribute(),
-                new ConstantU16DefaultAttribute((ushort) TotalizerFailSafeMode_ENUM16.g_fsmHold),
+                new ConstantU16DefaultAttribute((ushort) TotalizerFailSafeMode_ENUM16.TotalizerFailSafeMode_ENUM16_List.TotalizerFailSafeMode_FailHold),
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof (TIC_FailsafeMode_1_GlobalDep), "TIC_Channel_1", "STD_LockingState_1" ),

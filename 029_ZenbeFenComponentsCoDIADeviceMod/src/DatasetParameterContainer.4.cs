@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // ***** Simple: DataObjects
-        public EDDStringASCIIDataObject Tag = null;
 
         /// <summary>
         /// The string "UpDownloadDatasetParameter" in CountDownloadParameter's dependency matches
@@ -39,11 +38,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 
         public EDDEnumerated16DataObject STD_UserLevel_1 = null;
 
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1 = null;
 
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1 = null;
 
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1 = null;
 
         /// <summary>
         /// The dependency list contains this item's own name together with its timestamp and event

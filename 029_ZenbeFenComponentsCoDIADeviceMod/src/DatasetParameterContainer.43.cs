@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     {
         #region public fields
 
-        /// <summary>
-        /// Each dependency in this part names these two fields by string. Renaming either one
-        /// breaks those links without a compile error.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         #endregion
 

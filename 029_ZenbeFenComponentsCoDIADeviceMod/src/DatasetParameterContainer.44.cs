@@ -60,8 +60,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 	/// checks in this container read the same LocalUserLevel value.
 	/// </summary>
 	private static readonly string _String_Parameters_LocalUserLevel = "$.Parameters.LocalUserLevel";
-	public EDDI32DataObject LocalUserLevel;
-	public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 		
 	/// <summary>
 	/// Writable float with HART address 758; default 1.0 lies inside the range 0.0 to 3.3e+38,

@@ -21,14 +21,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
     #region ----------------------------------- VARIABLES -----------------------------------
-    /// <summary>
-    /// Field names here are referenced by name as strings in the DependencyAttribute lists below,
-    /// so renaming a field means updating every string that names it.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
     public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
     public EDDU8DataObject CDIIP_WebserverAccess_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 
     #endregion

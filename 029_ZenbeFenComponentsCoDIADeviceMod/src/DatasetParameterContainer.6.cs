@@ -28,14 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B {
 	/// Datacontainer for 'UpDownloadDatasetParameter'
 	/// </summary>
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-		/// <summary>
-		/// Dependency attributes in this container name their source fields by string, so renaming
-		/// LocalUserLevel, CDIIP_DHCPClientOnOff_1 or STD_LockingState_1 breaks those references
-		/// without a compile error.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Auto IP on/off setting, read and written through HART command 282 and stored as an 8-bit

@@ -16,38 +16,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are the targets named in the dependency and refresh lists below. Those
-        /// lists refer to them by string, so renaming a field breaks the rules that use that name
-        /// without any compile error.
-        /// </summary>
-        public EDDEnumerated16DataObject CO_AdjustMode_1;
         
-        public EDDEnumerated16DataObject CO_InputSelector_1;
         
-        public EDDEnumerated16DataObject CO_SimulationMode_1;
         
-        public EDDEnumerated16DataObject CO_OperatingMode_1;
         
         public EDDFloatDataObject CO_TauDamping_1;
         
-        public EDDU32DataObject Dev_CalHistoryCounter_1;
         
-        public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
         
-        public EDDU8DataObject Dev_CalTimeDay_1;
         
         public EDDFloatDataObject Dev_MapDampingCO1_1;
         
-        public EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
         
-        public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
         
-        public EDDStringASCIIDataObject Dev_CalTimeString_1;
         
-        public EDDFloatDataObject MID_CalibrationFactor_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Output current is read-only and available from user level 1. Its default of 3.59 mA is

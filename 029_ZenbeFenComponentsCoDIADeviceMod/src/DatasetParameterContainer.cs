@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         /// Event code of the second diagnostic event, constrained to DeviceStates_ENUM32. Its
         /// dependency is re-evaluated whenever item 2's timestamp, category or code changes.
         /// </summary>
-        [ConstantDefaultValue((int) 0), ConstantEDDEnumeratedList(typeof(DeviceStates_ENUM32)), ConstraintEDDEnumeratedList, DeviceReadableWritable(true, false), ConstantHelpLink("SPV_DiagListItem2Union_1.html"), ConstantLabel("DeviceModelResources", "Diagnostic event", "093d3803-53f8-36cb-c8fb-e0e4c0ec6bf6", "Diagnostic event", "Diagnostic event"), Dependency(typeof(Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {"SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"}), UserLevelValidity(AccessLevelType.Invalid)]
+        [ConstantDefaultValue((int) 0), ConstantEDDEnumeratedList(typeof(DeviceStates_ENUM32)), ConstraintEDDEnumeratedList, DeviceReadableWritable(true, false), ConstantHelpLink("SPV_DiagListItem2Union_1.html"), ConstantLabel("DeviceModelResources", "Diagnostic event", "093d3803-53f8-36cb-c8fb-e0e4c0ec6bf6", "Diagnostic event", "Diagnostic event"), global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependency(typeof(Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {"SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"}), UserLevelValidity(AccessLevelType.Invalid)]
         public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
         /// <summary>
         /// Category of the first diagnostic event. It is an 8-bit enumeration, unlike the 32-bit
         /// event codes, and it is one of the inputs to item 1's dependency.
         /// </summary>
-        [ConstantDefaultValue((int) 0), ConstantEDDEnumeratedList(typeof(EventCategory_ENUM)), ConstraintEDDEnumeratedList, DeviceReadableWritable(true, false), ConstantHelpLink("SPV_DiagItem1EventCategory_1.html"), ConstantLabel("DeviceModelResources", "Event category", "6fb75076-2b4f-2d09-3264-323615325278", "Event category", "Event category"), UserLevelValidity(AccessLevelType.Invalid)]
+        [ConstantDefaultValue((int) 0), ConstantEDDEnumeratedList(typeof(EventCategory_ENUM8)), ConstraintEDDEnumeratedList, DeviceReadableWritable(true, false), ConstantHelpLink("SPV_DiagItem1EventCategory_1.html"), ConstantLabel("DeviceModelResources", "Event category", "6fb75076-2b4f-2d09-3264-323615325278", "Event category", "Event category"), UserLevelValidity(AccessLevelType.Invalid)]
         public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
         /// <summary>
         /// Timestamp of the second diagnostic event. Its label text matches item 1's timestamp
@@ -40,13 +40,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         /// Event code of the first diagnostic event. The declarative dependency here is the
         /// failure-category one; the static builders supply the alternative category sets.
         /// </summary>
-        [DeviceReadableWritable(true, false), ConstantHelpLink("SPV_DiagListItem1Union_1.html"), ConstantLabel("DeviceModelResources", "Diagnostic event", "093d3803-53f8-36cb-c8fb-e0e4c0ec6bf6", "Diagnostic event", "Diagnostic event"), ConstantDefaultValue((int) 0), Dependency(typeof(Failure_DiagListItem1Union_Local_DiagnosisDep), new string[] {"SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1"}), ConstantEDDEnumeratedList(typeof(DeviceStates_ENUM32)), ConstraintEDDEnumeratedList, UserLevelValidity(AccessLevelType.Invalid)]
+        [DeviceReadableWritable(true, false), ConstantHelpLink("SPV_DiagListItem1Union_1.html"), ConstantLabel("DeviceModelResources", "Diagnostic event", "093d3803-53f8-36cb-c8fb-e0e4c0ec6bf6", "Diagnostic event", "Diagnostic event"), ConstantDefaultValue((int) 0), global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependency(typeof(Failure_DiagListItem1Union_Local_DiagnosisDep), new string[] {"SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1"}), ConstantEDDEnumeratedList(typeof(DeviceStates_ENUM32)), ConstraintEDDEnumeratedList, UserLevelValidity(AccessLevelType.Invalid)]
         public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
         /// <summary>
         /// Category of the second diagnostic event. It is an input to item 2's dependency, so
         /// renaming it requires updating those field lists.
         /// </summary>
-        [DeviceReadableWritable(true, false), ConstantHelpLink("SPV_DiagItem2EventCategory_1.html"), ConstantLabel("DeviceModelResources", "Event category", "6fb75076-2b4f-2d09-3264-323615325278", "Event category", "Event category"), ConstantDefaultValue((int) 0), ConstantEDDEnumeratedList(typeof(EventCategory_ENUM)), ConstraintEDDEnumeratedList, UserLevelValidity(AccessLevelType.Invalid)]
+        [DeviceReadableWritable(true, false), ConstantHelpLink("SPV_DiagItem2EventCategory_1.html"), ConstantLabel("DeviceModelResources", "Event category", "6fb75076-2b4f-2d09-3264-323615325278", "Event category", "Event category"), ConstantDefaultValue((int) 0), ConstantEDDEnumeratedList(typeof(EventCategory_ENUM8)), ConstraintEDDEnumeratedList, UserLevelValidity(AccessLevelType.Invalid)]
         public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             // dependency is re-evaluated from exactly these fields, so a field renamed without
             // updating this list drops out of the rule.
             string[] local8 = new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             // Limits the value to members of the enumeration set in slot 4. The constraint
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             int local6 = 2;
             Type local7 = typeof(Check_DiagListItem1Union_Local_MI_DiagnosisDep);
             string[] local8 = new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             // Zero is the default for both enumeration types used here. The enumeration constraint
             // in slot 5 only accepts it if that enumeration contains a member with value 0.
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             // Uses item 2's fields. Item 1's fields must not appear here, or an item-1 change
             // would re-evaluate the item-2 entry.
             string[] local8 = new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             baseArray1[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             int local6 = 2;
             Type local7 = typeof(Failure_DiagListItem1Union_Local_DiagnosisDep);
             string[] local8 = new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             baseArray1[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             int local6 = 2;
             Type local7 = typeof(Failure_DiagListItem1Union_Local_MI_DiagnosisDep);
             string[] local8 = new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
             baseArray1[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             int local6 = 2;
             Type local7 = typeof(Failure_DiagListItem2Union_Local_DiagnosisDep);
             string[] local8 = new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             baseArray1[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             int local6 = 2;
             Type local7 = typeof(Failure_DiagListItem2Union_Local_MI_DiagnosisDep);
             string[] local8 = new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
             baseArray1[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             int local6 = 2;
             Type local7 = typeof(Maintenance_DiagListItem1Union_Local_DiagnosisDep);
             string[] local8 = new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             baseArray1[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             int local6 = 2;
             Type local7 = typeof(Maintenance_DiagListItem1Union_Local_MI_DiagnosisDep);
             string[] local8 = new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
             baseArray1[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             int local6 = 2;
             Type local7 = typeof(Maintenance_DiagListItem2Union_Local_DiagnosisDep);
             string[] local8 = new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             baseArray1[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             int local6 = 2;
             Type local7 = typeof(Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep);
             string[] local8 = new string[] { "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
             baseArray1[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             int local6 = 2;
             Type local7 = typeof(Out_Of_Specification_DiagListItem1Union_Local_DiagnosisDep);
             string[] local8 = new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             baseArray1[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -342,7 +342,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             int local6 = 2;
             Type local7 = typeof(Out_Of_Specification_DiagListItem1Union_Local_MI_DiagnosisDep);
             string[] local8 = new string[] { "SPV_DiagItem1Timestamp_1", "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" };
-            local5[local6] = new DependencyAttribute(local7, local8);
+            local5[local6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(local7, local8);
             baseArray1[3] = new ConstantU32DefaultAttribute(0);
             baseArray1[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
             baseArray1[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));

@@ -1,10 +1,10 @@
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.Types;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Frameworks.DeviceApplicationModules.Component.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.DataObjectStatus;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.DataObjectStatus;
 
 using EDDDataObjects = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::System;

@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                   	typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Offline_DisplayExpert_203433788_1354255253_1_MenuItemsList),
                   	new bool[]{false, false},
                   	new bool[]{false, false}),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Offline_DisplayExpert_203433788_1354255253_1_MenuItemsList_GlobalDep), "Parameters.MDI_ModuleAvailable_4"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Offline_DisplayExpert_203433788_1354255253_1_MenuItemsList_GlobalDep), "Parameters.MDI_ModuleAvailable_4"),
                 new ConstantLabelAttribute("DeviceModelResources", "DisplayX", "9ad799e8-dbfb-d5e4-d0c3-a57131352366", "Display", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };

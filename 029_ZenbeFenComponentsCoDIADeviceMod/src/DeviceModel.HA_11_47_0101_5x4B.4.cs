@@ -53,14 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_InputSelector02_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_DensityForcing_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_SimulationSelector_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject FLOW_SimulationValue_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_MassFlow_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Conductivity_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1;
 
 		#region Container Attribute Builder Helper
@@ -77,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new ConstantU16DefaultAttribute(33134),
 				new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.DecimalPlacesSelector_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.DISP_DecimalPlaces02_1_GlobalDep), "DISP_InputSelector02_1", "MDI_ModuleAvailable_4", "STD_LockingState_1"),
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.DISP_DecimalPlaces02_1_GlobalDep), "DISP_InputSelector02_1", "MDI_ModuleAvailable_4", "STD_LockingState_1"),
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "DecimalPlacesX_2", "afeed500-def5-8fb1-8bb6-b46b993d718f", "Decimal places 2", "Free settable number of decimal after separator for each input on the main measured value page."),
 				new ConstantHelpAttribute("DeviceModelResources", "DecimalPlaces_TT", "baca07e3-efd1-a47a-98de-67af4a647389", "Select the number of decimal places for the display value", "Free settable number of decimal after separator for each input on the main measured value page."),
@@ -116,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new ConstantU16DefaultAttribute(33004),
 				new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.MeasVarMonitoringSelector_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.FLOW_MeasVarMonitoringSelector_1_GlobalDep), "STD_LockingState_1"),
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FLOW_MeasVarMonitoringSelector_1_GlobalDep), "STD_LockingState_1"),
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "EmptyPipeDetection", "ed61556e-5e35-0802-40f1-dfc4abc5f2df", "Empty pipe detection", "Assign of measured variable monitoring."),
 				new UserLevelAttribute(1, 2),
@@ -192,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "4d97999f-9436-1a26-f437-1f2318fa02ef", "unit", "UNIT"),
-				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.FLOW_Out2Value_1_GlobalDep), "SU_MassFlow_1"),
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FLOW_Out2Value_1_GlobalDep), "SU_MassFlow_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "MassFlow", "4681998c-8c57-2a2b-538b-702c84794c15", "Mass flow", "Copy of the measured value provided by the 2nd output"),
 				new UserLevelValidityAttribute(1),
 			};
@@ -251,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new ConstantU16DefaultAttribute(33004),
 				new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SimulationSelector_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.FLOW_SimulationSelector_1_GlobalDep), "STD_LockingState_1"),
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FLOW_SimulationSelector_1_GlobalDep), "STD_LockingState_1"),
 				new RefreshParametersAttribute("FLOW_SimulationSelector_1", "FLOW_SimulationValue_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "AssignSimulationProcessVariable", "d76f7063-685b-f60a-2663-471c55381ef8", "Assign simulation process variable", "no description available"),
 				new UserLevelAttribute(1, 2),
@@ -269,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "4d97999f-9436-1a26-f337-1f2318fa02ef", "unit", "UNIT"),
-				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.FLOW_Out1Value_1_GlobalDep), "SU_VolumeFlow_1"),
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FLOW_Out1Value_1_GlobalDep), "SU_VolumeFlow_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "VolumeFlow", "bd81998c-8c57-2a34-6184-72537d504084", "Volume flow", "Copy of the measured value provided by the 1st output"),
 				new UserLevelValidityAttribute(1),
 			};

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 {
 	using CoDIA.Extension.EDDDataTypes;
-	using MenuListItem=CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem;
-	using ParameterMenuListItem=CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem;
-	using MenuMenuListItem=CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem;
-	using ReferenceMenuListItem=CoDIA.Extension.EDDDataTypes.ListItem.ReferenceMenuListItem;
+	using MenuListItem=global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem;
+	using ParameterMenuListItem=global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem;
+	using MenuMenuListItem=global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem;
+	using ReferenceMenuListItem=global::CoDIA.Extension.EDDDataTypes.ListItem.ReferenceMenuListItem;
 	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 

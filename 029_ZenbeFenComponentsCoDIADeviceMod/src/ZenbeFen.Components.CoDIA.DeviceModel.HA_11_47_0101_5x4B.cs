@@ -51,15 +51,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         /// </summary>
         public EDDU32DataObject PulseFrequencyState_ActInstance;
         
-        /// <summary>
-        /// Locking state that gates the writable simulation and event-class parameters through
-        /// their dependencies.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
         
         /// <summary>
         /// GlobalDep SPV_SimulationFailsafeMode_1

@@ -14,7 +14,16 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
             // Named by part 018: a step done, the sequence goes on.
             Intermediate = Running,
             // Named by part 019: a sequence under way.
-            Busy = Running, }
+            Busy = Running,
+            // Named by part 031: a state held while a step runs (Transient), and a sequence stopped (StoppedUserAction).
+            Transient = Running, StoppedUserAction = 3100,
+            // Named by part 029: a sequence under way, and one done without issues.
+            Processing = Running, ProcessedWithoutIssues = Success,
+            // Named by part 028: a port's step under way, and done.
+            StepRunning = Running, StepFinished = Finished, }
+
+        /// <summary>The position a sequence body starts at (its first case).</summary>
+        public const int FIRST_SEQUENCE_POSITION = 0;
 
         private readonly Stack<object> _savedObjects = new Stack<object>();
         private AsyncResult _arrived;

@@ -13,6 +13,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         /// <summary>The placeholder given by its mode or number (the array element's number fills "{0}").</summary>
         public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description, DynamicLabelMode mode) : this(resourceBase, key, guid, defaultText, description, Placeholder.OneBased) { }
         public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description, ushort placeholder) : this(resourceBase, key, guid, defaultText, description, (Placeholder)placeholder) { }
+        /// <summary>The "{0}" filled with a constant number.</summary>
+        public DynamicLabelAttribute(string resourceBase, string key, string guid, string defaultText, string description, UDINT32Constant constant) : this(resourceBase, key, guid, defaultText.Replace("{0}", constant.Value.ToString()), description) { }
         /// <summary>The forms without text key and description (the default text stands for the key).</summary>
         public DynamicLabelAttribute(string resourceBase, string guid, string defaultText) : this(resourceBase, defaultText, guid, defaultText, null) { }
         public DynamicLabelAttribute(string resourceBase, string guid, string defaultText, Placeholder placeholder) : this(resourceBase, defaultText, guid, defaultText, null, placeholder) { }

@@ -14,11 +14,17 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelAttribute(long readLevel, long writeLevel, long group, bool flag) : this(readLevel, writeLevel) { }
         /// <summary>A level of another level enumeration (by its number on the same scale).</summary>
         public UserLevelAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
+        public UserLevelAttribute(long readLevel, System.Enum writeLevel) : this(readLevel, System.Convert.ToInt64(writeLevel)) { }
         public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel) : this(System.Convert.ToInt64(readLevel), System.Convert.ToInt64(writeLevel)) { }
+        /// <summary>With a third level after the read and write levels (the stand-in keeps read and write).</summary>
+        public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel, System.Enum thirdLevel) : this(readLevel, writeLevel) { }
+        /// <summary>Without levels: no restriction (the device level).</summary>
+        public UserLevelAttribute() : this(0L) { }
         /// <summary>The levels by the names some device models give them.</summary>
         public static class UserLevel
         {
-            public const int AllAccess = 1, OperatorLocked = 2, USER_LEVEL_OPERATOR = 1;
+            public const int AllAccess = 1, OperatorLocked = 2, USER_LEVEL_OPERATOR = 1, Operator = 1,
+                /* Named by part 029 (the level its sibling model gives the parameter naming it): */ Service = 5;
             /// <summary>No user level needed (not a constant, so that a 0 does not also convert to the level enumerations).</summary>
             public static readonly int USER_LEVEL_NO_USER = 0;
         }
@@ -30,5 +36,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.RequiredUserLevel = Level; target.UserLevelPath = Path; }
         /// <summary>The read and write levels given as an array (read, write).</summary>
         public UserLevelAttribute(int[] levels) : this(levels[0], levels[levels.Length - 1]) { }
+        public UserLevelAttribute(byte[] levels) : this(levels[0], levels[levels.Length - 1]) { }
     }
 }

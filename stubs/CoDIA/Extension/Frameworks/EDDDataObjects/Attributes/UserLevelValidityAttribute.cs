@@ -7,6 +7,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelValidityAttribute(ulong level, string userLevelPath = null) : this((long)level, userLevelPath) { }
         public UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel level, string userLevelPath = null) : this((long)level, userLevelPath) { }
         public UserLevelValidityAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
+        /// <summary>The level given as an access level (an attribute argument cannot be typed System.Enum).</summary>
+        public UserLevelValidityAttribute(AccessLevelType level) : this((long)level) { }
         /// <summary>The form that also says whether a device method takes part in the validity (not modelled: the level alone counts).</summary>
         public UserLevelValidityAttribute(long level, string userLevelPath, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode methodValidity) : this(level, userLevelPath) { }
         /// <summary>A level given as a nullable number (none: level 0).</summary>
