@@ -77,6 +77,7 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.EDDEnums { }
 namespace CoDIA.Extension.EDDDataTypes.EnumItem { }
 namespace CoDIA.Extension.EDDDataTypes.Enums { }
+namespace CoDIA.Extension.EDDDataTypes.IEDDParameterValueProvider { }
 namespace CoDIA.Extension.EDDDataTypes.List { }
 namespace CoDIA.Extension.EDDDataTypes.ListElementReference { }
 namespace CoDIA.Extension.EDDDataTypes.ListItem { }
@@ -138,6 +139,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.HART.MenuStructure 
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Interfaces.DeviceApplicationModules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Linkers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Wrappers { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Wrappers.MethodExtensions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjectsWith_CodeDependency { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataSet { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataSetItemActions { }
@@ -170,7 +172,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Behaviour { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Builder { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.CCO.ExBBase { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Collections { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectLifecycle { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DeviceApplicationModules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.JobObjects { }
@@ -203,6 +204,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Models.VariableModel { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Models.VariableModel.EDD { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Models.VariableModel.Parameter { }
 namespace CoDIA.Extension.Frameworks.DataObjects.NavigationSpecific.CommunicationGuideline { }
+namespace CoDIA.Extension.Frameworks.DataObjects.OperationInfo.ReadValidationInfo { }
 namespace CoDIA.Extension.Frameworks.DataObjects.OperationManagement { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Parts.Collection { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific { }
@@ -259,6 +261,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Widgets.ToolTips { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Attributes { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BusinessRulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.CommunicationSequences { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Components.DeviceInformationObjects { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Components.DeviceInformationObjects.Predefinitions { }
@@ -298,18 +301,22 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Base { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Collections { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Complex { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Component { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDAttributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuLogicSupport { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenus { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enums { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Helper.Validation.Implementations { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodBasedReferences { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Multiple { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters.ProtocolSpecific.HART { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RangeOfValues { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.References { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Subindex { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ValueObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Datasets { }
@@ -332,6 +339,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Enum { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Enums { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Exceptions { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Exceptions.DeviceCommunicationExceptions { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Forms { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Builder { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Frameworks { }

@@ -67,10 +67,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return attrsList;
         }
 
-        /// <summary>
-        /// Static key string for the local user level parameter, read through this field rather
-        /// than repeated as a literal; renaming it changes which parameter is looked up.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
     }
 }

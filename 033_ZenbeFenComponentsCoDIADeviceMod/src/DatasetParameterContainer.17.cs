@@ -173,14 +173,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			};
 		}
 		/// <summary>
-		/// 	<para> Name: <b>STD_LockingState_1</b> - Set the level of protection</para>
-		/// 	<para> Valid values/ranges: See bitstring values <br />
-		/// 	<i>[ 0 - 1 - Hardware lock;  1 - 2 - Software lock ]</i></para>
-		/// 	<para> Default value: <b>undefined</b></para>
-		/// 	<para> User level: Basic Level - Maintenance Level</para>
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
 		/// The on/off switch defaults to 0, taken from BurstCtrlCodes_ENUM8. Like the other burst
 		/// settings, it receives the lock state through HBM_BurstControl_2_GlobalDep.
 		/// </summary>

@@ -11,11 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Every dependency below names this field by the string "STD_LockingState_1", so renaming
-        /// it means changing each of those strings too; the compiler will not catch a mismatch.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attributes for the first burst device variable slot, HART mapping 1105. The label index

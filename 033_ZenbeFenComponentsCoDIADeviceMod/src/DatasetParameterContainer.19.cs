@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 
         #region DataObject STD_LockingState_1
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region DataObject HBM_BurstControl_3

@@ -17,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C{
         /// </summary>
         public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         
-        /// <summary>
-        /// Event category of diagnostic list entry 3. The entry 3 dependencies refer to this field
-        /// by its exact name.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         
         /// <summary>
         /// 32-bit enumerated value of diagnostic list entry 4. Depending on the category, its
@@ -29,17 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C{
         /// </summary>
         public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         
-        /// <summary>
-        /// Timestamp text of diagnostic list entry 3. It is the first source named in each entry 3
-        /// dependency.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
         
-        /// <summary>
-        /// 32-bit enumerated value of diagnostic list entry 3. The methods below supply its
-        /// attributes, one set per event category.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
         
         /// <summary>
         /// Timestamp text of diagnostic list entry 4. It is the first source named in each entry 4

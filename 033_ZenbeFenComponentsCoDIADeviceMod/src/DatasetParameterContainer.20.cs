@@ -29,10 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
         /// </summary>
         public EDDEnumerated8DataObject HI_CaptureMode_1;
 
-        /// <summary>
-        /// Appears in every dependency list in this class except the status object's.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
 

@@ -42,11 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 		/// </summary>
 		public EDDEnumerated16DataObject IC_TotUnit_1;
 
-		/// <summary>
-		/// STD_LockingState_1 is named as a dependency input by HBT_RecordFactoryWater_1 and
-		/// HBT_ExternalReference1Actual_1.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// STD_SWOptionActiveOverview_1 is named as a dependency input by HBT_SetValueOut_1 and

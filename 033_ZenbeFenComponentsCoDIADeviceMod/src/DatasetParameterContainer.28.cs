@@ -29,21 +29,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C {
         
         public  eddp.DataObjects.EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         
-        public  eddp.DataObjects.EDDEnumerated16DataObject MID_TemperatureSensorType_1;
         
         public  eddp.DataObjects.EDDEnumerated16DataObject MID_ConductivityEnable_1;
         
-        public  eddp.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public  eddp.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
         public  eddp.DataObjects.EDDStringASCIIDataObject SU_UserVolumeText_1;
         
-        public  eddp.DataObjects.EDDFloatDataObject SU_UserVolumeOffset_1;
         
-        public  eddp.DataObjects.EDDEnumerated16DataObject SU_Conductivity_1;
         
-        public  eddp.DataObjects.EDDFloatDataObject SU_UserVolumeFactor_1;
 
         #endregion
 

@@ -19,11 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 	{
 		
 		/// <summary>
-		/// Dependency attributes refer to this field and STD_LockingState_1 by their string names,
-		/// so renaming either field breaks every dependency that lists it.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
 		/// The four min/max fields are named as strings in the refresh list of
 		/// MID_ResetMinMaxRecords_1, so their names must stay in step with it.
 		/// </summary>
@@ -32,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 		public EDDEnumerated16DataObject MID_ResetMinMaxRecords_1;
 		public EDDFloatDataObject MID_MediumTemperatureMin_1;
 		public EDDFloatDataObject MID_ElecTempMin_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// This test point uses read/write flags (true, false), is not printable and has no default
 		/// or dependency. It is only valid at user level 4, and U8MinMaxRule bounds it to the byte

@@ -16,17 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
-        /// <summary>
-        /// Locking state, which most attribute sets below name in their DependencyAttribute so
-        /// their dependency class is re-evaluated when it changes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Enumerated selector that the temperature-related parameters list as a dependency,
         /// alongside the locking state.

@@ -53,11 +53,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 		/// outcome of an adjust run.
 		/// </summary>
 		public EDDEnumerated16DataObject MID_EPDAdjustState_1;
-		/// <summary>
-		/// Bit-enumerated locking state; most writable parameters here list it as a dependency, so
-		/// renaming it breaks those string references silently.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 

@@ -19,31 +19,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteOffset_1;
         
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayOffset_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondOffset_1;
         
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourOffset_1;
         
         /// <summary>
         /// This builds the attribute set for the live potential of electrode 1. The array length

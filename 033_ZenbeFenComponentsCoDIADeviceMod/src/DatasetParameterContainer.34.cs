@@ -18,18 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject MID_SystemFilterMode_1;
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
-        public EDDEnumerated16DataObject SU_Density_1;
-        /// <summary>
-        /// The quotes are part of the string value, so the dataset name is stored as "Up/Download
-        /// Dataset" with its double quotes; every DatasetAffinityAttribute in this class shares
-        /// this one instance.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "\"Up/Download Dataset\"";
         /// <summary>
         /// Each *_Attrs method builds the decorator set for one parameter; the array length must
         /// equal the number of slots filled, or a null entry is returned.

@@ -13,27 +13,15 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 		
-		/// <summary>
-		/// Fields below are the parameters named in the dependency and refresh lists. The string
-		/// names in those lists must match these field names exactly.
-		/// </summary>
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 		
 		public EDDEnumerated16DataObject MID_ExternalInputSelector_1;
 		
-		public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
 		
-		public EDDFloatDataObject MID_EPDFullAdjustValue_1;
 		
-		public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
 		
-		public EDDEnumerated16DataObject MID_EPDAdjustState_1;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		
 		public EDDEnumerated16DataObject SU_Density_1;
 

@@ -33,11 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_1;
         /// <summary>
-        /// Every parameter that can be edited lists this field as a dependency, so a change in
-        /// locking state re-evaluates all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
         /// Calibration factor, HART address 747, default 1. The range starts at 0.01, so zero and
         /// negative factors are rejected. FloatMinMaxRule compares against the bounds with a
         /// tolerance of 1E-05.

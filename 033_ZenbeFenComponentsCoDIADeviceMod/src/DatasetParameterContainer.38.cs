@@ -24,15 +24,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDU32DataObject ModuleInfo_ActInstance;
 
-        public EDDU8DataObject MDI_ModuleAvailable_1;
 
         public EDDU8DataObject MDI_ModuleAvailable_2;
 
-        public EDDU8DataObject MDI_ModuleAvailable_3;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleSerialNumber_1_Attrs()
         {

@@ -23,19 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
    {
 
 
-    /// <summary>
-    /// Field name referenced as the dependency source by the PTP clock accuracy attribute set, so
-    /// renaming it breaks that lookup.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-    public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
     public EDDU8DataObject CDIIP_WebserverAccess_1;
-    /// <summary>
-    /// Locking state is the dependency source named in most network parameter attribute sets below;
-    /// those names are matched as strings, so a rename must be applied in every DependencyAttribute
-    /// array too.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
     /// <summary>
     /// The BDT_ parameters are NotPersistent and carry NoConstraints, so their buffers are never

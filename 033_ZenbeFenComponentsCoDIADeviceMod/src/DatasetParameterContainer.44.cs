@@ -44,35 +44,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
         /// </summary>
         public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
 
-        /// <summary>
-        /// Channel-2 counterparts of the operating mode and frequency selector. Only the channel-2
-        /// measuring-mode mapping depends on them.
-        /// </summary>
-        public EDDEnumerated16DataObject PFS_OperatingMode_2;
 
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
 
-        /// <summary>
-        /// Bit-enumerated locking state. It appears in most dependency lists here, which ties
-        /// access to these settings to the device locking state.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Mass and volume unit fields with user factors and offsets. They all feed the dependency
-        /// of the value-per-pulse setting, whose unit and range are dynamic.
-        /// </summary>
-        public EDDFloatDataObject SU_UserMassOffset_1;
 
-        public EDDEnumerated16DataObject SU_Mass_1;
 
-        public EDDFloatDataObject SU_UserMassFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
 
-        public EDDEnumerated16DataObject SU_Volume_1;
 
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
         #endregion
 

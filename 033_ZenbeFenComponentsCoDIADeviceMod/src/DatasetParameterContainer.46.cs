@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
     /// minus the "_Attrs" suffix. Keep that name, the help-link file name and the dependency class
     /// name in step when renaming.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
         /// The measuring mode of the frequency output depends on which input feeds that output, as

@@ -29,13 +29,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 		public EDDEnumerated16DataObject PFS_PulseInputSelector_2;
 		public EDDEnumerated16DataObject PFS_OperatingMode_2;
 		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDFloatDataObject SU_UserMassOffset_1;
 		public EDDEnumerated16DataObject SU_Mass_1;
 		public EDDFloatDataObject SU_UserMassFactor_1;
-		public EDDFloatDataObject SU_UserVolumeOffset_1;
 		public EDDEnumerated16DataObject SU_Volume_1;
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
 
 		/// <summary>
 		/// Changing the frequency assignment asks the tool to refresh the frequency min and max

@@ -18,20 +18,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 
-		/// <summary>
-		/// These fields are named by string in DependencyAttribute and RefreshParametersAttribute
-		/// below, so a rename must also change every string that names it, or the link is lost
-		/// without a compile error.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		public EDDBitEnumerated8DataObject PFS_OperationModesAllowed_1;
 		public EDDBitEnumerated8DataObject PFS_OperationModesAllowed_2;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDU16DataObject STD_ResetWriteProtection_1;
 		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 		public EDDU32DataObject STD_LicenseCode_1;
 		public EDDU16DataObject STD_SetWriteProtection_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		public EDDU8DataObject SI_StateInputAllowed_1;
 
 		/// <summary>

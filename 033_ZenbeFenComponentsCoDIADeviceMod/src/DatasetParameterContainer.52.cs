@@ -25,23 +25,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Shared dataset name for every parameter in dataset group 3; changing it renames the
-        /// group for all of them at once.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "Up-/Download dataset parameter";
 
         #region Parameters
 
-        public EDDI32DataObject LocalUserLevel;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject SI_SimulationMode_1;
         public EDDEnumerated16DataObject SI_InputValue_1;
         public EDDEnumerated16DataObject SI_SimulationValue_1;
         public EDDEnumerated16DataObject SPV_ClearEventList_1;
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         #endregion Parameters
 
         #region Attribute builder methods

@@ -36,7 +36,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C {
         
         public EDDU32DataObject PulseFrequencyState_ActInstance;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Each *_Attrs method builds the decorator list for one parameter. The array length must

@@ -24,20 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The dependency attributes below name these fields by string, so a rename here must also
-        /// be made in every dependency list, or the lookup no longer matches a field.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject SU_UserMassOffset_1;
-        public EDDFloatDataObject SU_UserMassFactor_1;
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
-        /// <summary>
-        /// This unit selector belongs to totalizer 2 and is used only by TIC_LoLimit_2. Every other
-        /// parameter in this file uses TIC_TotUnit_3.
-        /// </summary>
-        public EDDEnumerated16DataObject TIC_TotUnit_2;
-        /// <summary>
         /// TIC_Value_3, TIC_OverflowValue_3, TIC_PresetQuantity_3 and TIC_FailsafeMode_3 list this
         /// field as a dependency. Changing the assigned channel therefore re-evaluates them.
         /// </summary>

@@ -13,13 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Both state objects are named as dependency sources by the attribute arrays below. Their
-        /// names must match the strings passed to DependencyAttribute exactly, or the dependency
-        /// cannot bind.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Channel 4 is placed first in the file, but its order relative to the other channels has

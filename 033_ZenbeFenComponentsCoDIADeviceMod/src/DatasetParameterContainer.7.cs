@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 		#region DataObjects 
-		public EDDI32DataObject LocalUserLevel;
 		public EDDFloatDataObject CO_MapDamping_1;
 		public EDDEnumerated16DataObject CO_InputSelector_1;
 		public EDDEnumerated16DataObject CO_OperatingMode_1;
@@ -35,7 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 		public EDDFloatDataObject DISP_AlternatingTime_1;
 		public EDDEnumerated16DataObject DISP_InputSelector02_1;
 		public EDDEnumerated16DataObject DISP_MainMeasFormat_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDBitEnumerated32DataObject STD_FlashPreCondition_1;
 		public EDDEnumerated16DataObject SI_InputSelector_1;
 		#endregion

@@ -35,15 +35,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         public EDDStringASCIIDataObject Tag;
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
         public EDDU16DataObject STD_AccessCode_1;
         public EDDEnumerated16DataObject STD_UserLevel_1;
         public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         #region Constraint Attribute Statics
         private static DataObjectDecoratorAttributeBase[] NotCategorized_DiagListItem4Union_Local_MI_Attrs()
         {

@@ -28,12 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDU8DataObject STD_CustomizedData_1;
-        public EDDU16DataObject STD_AccessCode_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject STD_UserLevel_1;
 
 
         /// <summary>

@@ -13,17 +13,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C {
 
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
 
         public EDDEnumerated16DataObject CO_MeasuringMode_1;
 
-        public EDDFloatDataObject CO_MapDamping_1;
 
         public EDDEnumerated16DataObject CO_MapMeasuringMode_1;
 
-        public EDDEnumerated16DataObject CO_InputSelector_1;
 
         public EDDU16DataObject CO_PulsatingFlowTimeoutMemory_1;
 
@@ -35,15 +31,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C {
 
         public EDDFloatDataObject CO_Input04mA_1;
 
-        public EDDEnumerated16DataObject CO_OperatingMode_1;
 
-        public EDDFloatDataObject CO_TauDamping_1;
 
-        /// <summary>
-        /// Most dependencies in this file list this field as a source, so changing the lock state
-        /// re-evaluates nearly every parameter here.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// The regex ^.{0,15}$ and a string size of 15 only bound the length, so any text of up to

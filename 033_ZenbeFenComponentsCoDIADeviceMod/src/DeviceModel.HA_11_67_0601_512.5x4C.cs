@@ -19,18 +19,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// Referenced by name as the dependency source for CDIIP_IPMode_1 and CDIIP_PTPSyncState_1.
-        /// Renaming this field means updating those string lists too.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
         /// (DHCP) After activating DHCP the FDT has to be asked for the new IP-address, because the device will receive it at first.
         /// </summary>
         public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
-        /// <summary>
-        /// The lock status will be shown and can be changed.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attributes for the configured default gateway, held as text rather than as a U32 like

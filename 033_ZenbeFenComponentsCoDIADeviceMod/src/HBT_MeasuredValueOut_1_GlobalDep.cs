@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             {
                 case 1500:
                 case 1501:
-                    iDateObject.Unit = new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "7474758a-969b-4112-5b93-6d3457834c1a", "mA", "UNIT");
+                    iDateObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "7474758a-969b-4112-5b93-6d3457834c1a", "mA", "UNIT");
                     iDateObject.Min = 0F;
                     iDateObject.Max = 1.4E+21F;
                     break;
@@ -37,17 +37,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 case 1445:
                 case 1504:
                 case 1506:
-                    iDateObject.Unit = new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Hertz_Hz", "7474758a-969b-4112-5b93-6d34575e851a", "Hz", "UNIT");
+                    iDateObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Hertz_Hz", "7474758a-969b-4112-5b93-6d34575e851a", "Hz", "UNIT");
                     iDateObject.Min = 0F;
                     iDateObject.Max = 1.4E+21F;
                     break;
                 case 33158:
-                    iDateObject.Unit = new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "bcf3dc13-fed3-64ca-cbc9-ccca5d6e8559", " ", "UNIT");
+                    iDateObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "bcf3dc13-fed3-64ca-cbc9-ccca5d6e8559", " ", "UNIT");
                     iDateObject.Min = -3E+38F;
                     iDateObject.Max = 3E+38F;
                     break;
                 case 32823:
-                    iDateObject.Unit = new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "ace0e904-efe0-75a9-e5b0-d1bfd16e8559", " ", "UNIT");
+                    iDateObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "ace0e904-efe0-75a9-e5b0-d1bfd16e8559", " ", "UNIT");
                     iDateObject.Min = -3E+38F;
                     iDateObject.Max = 3E+38F;
                     break;

@@ -26,19 +26,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             {
                 case 1500:
                 case 1501:
-                    iDateObject.Unit = new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "84756e9e-9e85-0d22-5360-14030bf8f614", "mA", "UNIT");
+                    iDateObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "mA_mA", "84756e9e-9e85-0d22-5360-14030bf8f614", "mA", "UNIT");
                     break;
                 case 1444:
                 case 1445:
                 case 1504:
                 case 1506:
-                    iDateObject.Unit = new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Hertz_Hz", "84756e9e-9e85-0d22-2e99-14030bf8f614", "Hz", "UNIT");
+                    iDateObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Hertz_Hz", "84756e9e-9e85-0d22-2e99-14030bf8f614", "Hz", "UNIT");
                     break;
                 case 33158:
-                    iDateObject.Unit = new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "c9c6fefd-e2a9-9a2a-6772-915d7056817e", " ", "UNIT");
+                    iDateObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "c9c6fefd-e2a9-9a2a-6772-915d7056817e", " ", "UNIT");
                     break;
                 case 32823:
-                    iDateObject.Unit = new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "d6d7dd18-c9ae-8f9e-6772-914d5d63726f", " ", "UNIT");
+                    iDateObject.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NoUnit", "d6d7dd18-c9ae-8f9e-6772-914d5d63726f", " ", "UNIT");
                     break;
             }
             calcInfo.CheckAttribute(iDateObject, "Unit");

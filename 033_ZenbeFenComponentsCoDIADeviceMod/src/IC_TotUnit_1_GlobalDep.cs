@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             #region Enumeration Dependency (DO)
             Log.Debug(this, "Parameter: IC_TotUnit_1 start IsDynamicEnumLabel");
             calcInfo.RequireArgumentRefresh(iuRTI_0200_DiffieHellmanPrimeFieldArgument);
-            iRespTBE_Stage2TotUnitEnumerated.SetItemDescription(0x0015, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { iuRTI_0200_DiffieHellmanPrimeFieldArgument.Value.ToString() })); //This is a not localized string           
+            iRespTBE_Stage2TotUnitEnumerated.SetItemDescription(0x0015, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { iuRTI_0200_DiffieHellmanPrimeFieldArgument.Value.ToString() })); //This is a not localized string           
             #endregion DynamicEnumLabel
 
             #region DefaultObjectReference
