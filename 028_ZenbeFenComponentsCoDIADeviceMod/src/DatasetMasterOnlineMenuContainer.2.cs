@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
             
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_ArbitraryUnitsPage_23068010_358753815_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_ArbitraryUnitsPage_23068010_358753815_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "UserSpecificUnits", "1d4120fb-3a46-7d2c-c7c2-e3c9c88f8aa9", "User-specific units", "no description available"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_TerminalVoltagePage_29130343_1682547259_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_TerminalVoltagePage_29130343_1682547259_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "TerminalVoltageX", "24250b29-4446-33f5-21a0-e3dddbc3869b", "Terminal voltage", "no description available"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             };
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DisplayPage_35783678_1153713834_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayPage_35783678_1153713834_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "DisplayX", "f6c4daf3-020a-c79a-912f-44393d361d2b", "Display", "no description available"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             };
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SignalProcCoeffsElectronicPage_42175807_1311273767_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_SignalProcCoeffsElectronicPage_42175807_1311273767_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SignalProcessingCoeffsX", "88b08ea6-56e7-ce90-9180-3d1804f4ef1b", "Signal Processing Coefficient", "no description available"),                
                 new UserLevelValidityAttribute(4,  _String_Parameters_LocalUserLevel),
             };
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DisplayInfoPage_45940657_1923762140_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayInfoPage_45940657_1923762140_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleDisplay", "2b24b2af-fadb-06bb-dec7-a385a5a49199", "Display module ", "Tooling Page #49.4"),                
                 new UserLevelValidityAttribute(3,  _String_Parameters_LocalUserLevel),
             };
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_HARTDeviceInfoPage2_63136101_1961183064_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_HARTDeviceInfoPage2_63136101_1961183064_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX_2", "39311429-163e-46fc-2310-361bb6a4587d", "Device information 2", "Tooling Page #36.2      >HART<"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             };
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Submenu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_FlowVelocityMinMax_63915508_882679735_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_FlowVelocityMinMax_63915508_882679735_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "FlowVelocity", "2a4b26b9-d3ec-e19f-deb8-e7d9caa97b90", "Flow velocity", "no description available"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             };
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Submenu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_ModuleIO_75943638_2062307054_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_ModuleIO_75943638_2062307054_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "IOModule", "b4eed3c0-c8d9-6723-3433-46432f62334a", "I/O module", "no description available"),                
                 new UserLevelValidityAttribute(3,  _String_Parameters_LocalUserLevel),
             };
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Submenu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_TotalizersExpert_82923521_470353988_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizersExpert_82923521_470353988_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "cbcebac4-d00b-15c9-d7dc-e5bca7917534", "Totalizer", "no description available"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             };
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodReferenceCompound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SILSequencePrepare_93213855_1522234352_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_SILSequencePrepare_93213855_1522234352_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SILConfirmation", "38351325-2e33-48b4-c7a6-da90b1807ea2", "SIL confirmation", "no description available"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             };
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Submenu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_AmpSettings_96644608_1594876506_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_AmpSettings_96644608_1594876506_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Settings", "f1ece3f4-1407-d48c-b030-42433d161340", "Settings", "no description available"),                
                 new UserLevelValidityAttribute(4,  _String_Parameters_LocalUserLevel),
             };
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_ExternalPressureMinMaxPage_96957798_621328119_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_ExternalPressureMinMaxPage_96957798_621328119_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ExternalPressure", "48722d63-5f49-47e6-1cf8-072520eb16c1", "External pressure", "no description available"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             };
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DiagnosticListExpertPage_98247210_694848148_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticListExpertPage_98247210_694848148_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "60784826-2645-440c-cd0f-251ac9ada5c7", "Diagnostic list", "no description available"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             };
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodReferenceCompound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_CalSeqPage5_103551153_1632503116_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_CalSeqPage5_103551153_1632503116_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Recalibration", "cde3dce1-c20a-cf88-a98f-b599a580143d", "Recalibration", "no description available"),                
                 new UserLevelValidityAttribute(3,  _String_Parameters_LocalUserLevel),
             };
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_ExpertPage_112223848_2144664700_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_ExpertPage_112223848_2144664700_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Expert", "b30ae7e3-fde4-6624-3832-444b3e232069", "Expert", "no description available"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             };
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_HARTInfoPage_112462337_257645326_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_HARTInfoPage_112462337_257645326_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "HARTInfo", "e3e7a1cc-e7ec-0388-a833-47141e15f83a", "HART info", "Tooling Page #80"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             };
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_TotalizersExpertPage_113843373_82923521_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_TotalizersExpertPage_113843373_82923521_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "3d27b4bf-a6e8-d6b4-cadf-e1d0debdc39c", "Totalizer", "no description available"),                
                 new UserLevelValidityAttribute(1,  _String_Parameters_LocalUserLevel),
             };
@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Compound),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SimulationPage4_120606691_396879129_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationPage4_120606691_396879129_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SimulationX_11", "f4fcb8e6-cf09-0aca-a4bc-c3aaa9a9798f", "Simulation 1-1", "no description available"),                
                 new UserLevelValidityAttribute(2,  _String_Parameters_LocalUserLevel),
             };

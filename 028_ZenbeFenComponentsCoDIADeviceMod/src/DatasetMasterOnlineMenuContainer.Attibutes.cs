@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ListItems)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput_X_ExpertPage1_1929636164_712628691_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "CurrentOutputXY_1_1", (System.Guid)(new System.Guid("57b59065-3381-55cf-0406-f33a24f6df37")), "Current output 1-1", "Tooling Page#76.1")
+                ,new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_1_1", "57b59065-3381-55cf-0406-f33a24f6df37", "Current output 1-1", "Tooling Page#76.1")
                 ,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ListItems)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatPerformVerification_1937724002_1842120153_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "VerificationPerforming", (System.Guid)(new System.Guid("8cb8beaa-e0f1-cf61-12fe-0e040c08d9fb")), "Performing verification ", "no description available")
+                ,new ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", "8cb8beaa-e0f1-cf61-12fe-0e040c08d9fb", "Performing verification ", "no description available")
                 ,new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VerticalMethodButtons)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_SILSequenceLastPage_1943372505_1522234352_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "SILConfirmation", (System.Guid)(new System.Guid("2f3a1e11-3a27-3b04-d79f-c69b8baf82a2")), "SIL confirmation", "no description available")
+                ,new ConstantLabelAttribute("DeviceModelResources", "SILConfirmation", "2f3a1e11-3a27-3b04-d79f-c69b8baf82a2", "SIL confirmation", "no description available")
                 ,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ListItems)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayPage2_1946654580_203433788_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "DisplayX_2", (System.Guid)(new System.Guid("f6c4daf3-02dc-f59b-8c8e-733b3d35222f")), "Display 2", "Tooling Page #50.2")
+                ,new ConstantLabelAttribute("DeviceModelResources", "DisplayX_2", "f6c4daf3-02dc-f59b-8c8e-733b3d35222f", "Display 2", "Tooling Page #50.2")
                 ,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ListItems)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput_X_ExpertPage2_1953190596_712628691_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "CurrentOutputXY_1_2", (System.Guid)(new System.Guid("57b59165-3481-55cf-0406-f33a24f6df37")), "Current output 1-2", "Tooling Page #76.2")
+                ,new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_1_2", "57b59165-3481-55cf-0406-f33a24f6df37", "Current output 1-2", "Tooling Page #76.2")
                 ,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DisplayParameters)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInfo_1961183064_862378087_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "DeviceInformationX", (System.Guid)(new System.Guid("2515dfeb-f0bf-d988-a6a5-b295b997afad")), "Device information", "no description available")
+                ,new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "2515dfeb-f0bf-d988-a6a5-b295b997afad", "Device information", "no description available")
                 ,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DisplayParameters)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_InventoryCounter_1963813280_882533553_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "InventoryCounter", (System.Guid)(new System.Guid("364633f4-6dfc-12da-cedc-e5b4b79e64ac")), "Inventory counter", "Menu for the inventory counter")
+                ,new ConstantLabelAttribute("DeviceModelResources", "InventoryCounter", "364633f4-6dfc-12da-cedc-e5b4b79e64ac", "Inventory counter", "Menu for the inventory counter")
                 ,new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VerticalMethodButtons)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_CalSeqPage3_1974756016_1632503116_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "Recalibration", (System.Guid)(new System.Guid("cde3dce1-c00a-cf88-a98f-b599a580143d")), "Recalibration", "no description available")
+                ,new ConstantLabelAttribute("DeviceModelResources", "Recalibration", "cde3dce1-c00a-cf88-a98f-b599a580143d", "Recalibration", "no description available")
                 ,new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ListItems)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInfoPage_1976468916_233893268_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "DeviceInformationX", (System.Guid)(new System.Guid("1240453b-3a16-06b8-c877-ae9db4a2818e")), "Device information", "no description available")
+                ,new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "1240453b-3a16-06b8-c877-ae9db4a2818e", "Device information", "no description available")
                 ,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.List)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_Record_ENPDeviceOrderCodeAPS_896738495_1976468916_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "ExtendedOrderCodeX", (System.Guid)(new System.Guid("c3e7daf6-f9d0-0d90-aaa6-98c5d0b6c97c")), "Extended order code @1", "Record")
+                ,new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX", "c3e7daf6-f9d0-0d90-aaa6-98c5d0b6c97c", "Extended order code @1", "Record")
                 };
             return attrArray;
         }
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ListItems)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput_X_ExpertPage3_1976745029_712628691_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "CurrentOutputXY_1_3", (System.Guid)(new System.Guid("57b59265-3581-55cf-0406-f33a24f6df37")), "Current output 1-3", "Tooling Page #76.3")
+                ,new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_1_3", "57b59265-3581-55cf-0406-f33a24f6df37", "Current output 1-3", "Tooling Page #76.3")
                 ,new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DisplayParameters)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_Management_1978406533_1354255253_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "Administration", (System.Guid)(new System.Guid("ccf9ebf6-f9d8-db99-aa8f-bf9ea692185a")), "Administration", "no description available")
+                ,new ConstantLabelAttribute("DeviceModelResources", "Administration", "ccf9ebf6-f9d8-db99-aa8f-bf9ea692185a", "Administration", "no description available")
                 ,new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ListItems)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput2_Page3_1993630108_1443181729_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "CurrentOutputXY_2_3", (System.Guid)(new System.Guid("3b032e33-455a-55ac-f50b-e25014a5a7a3")), "Current output 2-3", "Tooling Page #76.3")
+                ,new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_2_3", "3b032e33-455a-55ac-f50b-e25014a5a7a3", "Current output 2-3", "Tooling Page #76.3")
                 ,new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ListItems)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_DSCTemp1MinMaxPage_1994606207_213030275_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "DSCTemperaturePTX_1", (System.Guid)(new System.Guid("20090327-3711-4a05-07d1-c8bca68479a8")), "DSC sensor temperature PT1", "no description available")
+                ,new ConstantLabelAttribute("DeviceModelResources", "DSCTemperaturePTX_1", "20090327-3711-4a05-07d1-c8bca68479a8", "DSC sensor temperature PT1", "no description available")
                 ,new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ListItems)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpertPage_2007123041_1403155563_1_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "TotalizerX_1", (System.Guid)(new System.Guid("6b4c112d-7452-7845-0e37-2d2b15f9e5b8")), "Totalizer 1", "Page for Totalizer setup menu")
+                ,new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "6b4c112d-7452-7845-0e37-2d2b15f9e5b8", "Totalizer 1", "Page for Totalizer setup menu")
                 ,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ListItems)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpertPage_2007123041_1403155563_2_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "TotalizerX_2", (System.Guid)(new System.Guid("6c4c112d-7452-7845-0e37-2d2b15f9e5b8")), "Totalizer 2", "Page for Totalizer setup menu")
+                ,new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "6c4c112d-7452-7845-0e37-2d2b15f9e5b8", "Totalizer 2", "Page for Totalizer setup menu")
                 ,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ListItems)
                 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
                 ,new ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounterExpertPage_2007123041_1403155563_3_MenuItemsList))
-                ,new ConstantLabelAttribute(typeof(DeviceModelResources), "TotalizerX_3", (System.Guid)(new System.Guid("6d4c112d-7452-7845-0e37-2d2b15f9e5b8")), "Totalizer 3", "Page for Totalizer setup menu")
+                ,new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "6d4c112d-7452-7845-0e37-2d2b15f9e5b8", "Totalizer 3", "Page for Totalizer setup menu")
                 ,new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                 };
             return attrArray;

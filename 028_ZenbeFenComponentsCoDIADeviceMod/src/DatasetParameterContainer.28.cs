@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // dependency with no source to watch.
             attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_3_GlobalDep), new string[] { "MDI_ModuleAvailable_3" });
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "301e6664-3e73-4c0f-a9c5-feaccce1d9f4", "Bootloader revision", "no description available");
-            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3);
+            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3);
             return attrs;
         }
 
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // changes, as well as when module availability changes.
             attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleHardwareRevision_3_GlobalDep), new string[] { "MDI_ModuleAvailable_3", "STD_LockingState_1" });
             attrs[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "5618166c-cf17-fea6-b29f-f7c6c1dfeae7", "Hardware revision", "no description available");
-            attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3, (global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)4);
+            attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3, (global::CoDIA.Extension.EDDDataTypes.UserLevel)4);
             return attrs;
         }
 
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
             attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleName_3_GlobalDep), new string[] { "MDI_ModuleAvailable_3", "STD_LockingState_1" });
             attrs[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleName", "e1ba7399-889d-5e2f-235b-8460726c5970", "Module name", "no description available");
-            attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3, (global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)4);
+            attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3, (global::CoDIA.Extension.EDDDataTypes.UserLevel)4);
             return attrs;
         }
 
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // This validity level is lower than the level 3 used by the hidden revision objects.
             // That keeps the flag readable for the users whose views depend on it. Raising it
             // could leave dependent objects unevaluated for those users.
-            attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)1);
+            attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1);
             return attrs;
         }
 
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
             attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleID_3_GlobalDep), new string[] { "MDI_ModuleAvailable_3" });
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleID", "7450568b-569d-783f-3a61-8c504f4b0b0f", "Module ID", "no description available");
-            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3, (global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)4);
+            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3, (global::CoDIA.Extension.EDDDataTypes.UserLevel)4);
             return attrs;
         }
 
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
             attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_3_GlobalDep), new string[] { "MDI_ModuleAvailable_3" });
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "47223480-565d-63e5-23fc-02b8c0e0c6e6", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously.");
-            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3);
+            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3);
             return attrs;
         }
 
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule));
             attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_3_GlobalDep), new string[] { "MDI_ModuleAvailable_3" });
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "56161e6c-e325-f2b6-b29f-f7c6c1dfeae7", "Software revision", "Main *10000 + Major *100 + Minor");
-            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3);
+            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3);
             return attrs;
         }
 
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
             attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleSerialNumber_3_GlobalDep), new string[] { "MDI_ModuleAvailable_3", "STD_LockingState_1" });
             attrs[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "c7bfe908-ed0c-e593-b8bb-e7c278663e6e", "Serial number", "no description available");
-            attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3, (global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)4);
+            attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3, (global::CoDIA.Extension.EDDDataTypes.UserLevel)4);
             return attrs;
         }
 
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // Each module uses its own label ID, even though the resource key and text are the
             // same as for module 3.
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "301e6664-3f73-4c0f-a9c5-feaccce1d9f4", "Bootloader revision", "no description available");
-            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3);
+            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3);
             return attrs;
         }
 
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
             attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleHardwareRevision_4_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" });
             attrs[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "5618176c-cf17-fea6-b29f-f7c6c1dfeae7", "Hardware revision", "no description available");
-            attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3, (global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)4);
+            attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3, (global::CoDIA.Extension.EDDDataTypes.UserLevel)4);
             return attrs;
         }
 
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
             attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleName_4_GlobalDep), new string[] { "MDI_ModuleAvailable_4", "STD_LockingState_1" });
             attrs[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleName", "e1ba7399-889d-5f2f-235b-8460726c5970", "Module name", "no description available");
-            attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3, (global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)4);
+            attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3, (global::CoDIA.Extension.EDDDataTypes.UserLevel)4);
             return attrs;
         }
 
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ResourceAvailable", "e3bdfaf0-f1eb-0393-abbd-e081d1be7082", "Resource available", "This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system.");
             // Keep this at the same level as the module 3 flag, so both modules' dependent objects
             // are evaluated for the same users.
-            attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)1);
+            attrs[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1);
             return attrs;
         }
 
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
             attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleID_4_GlobalDep), new string[] { "MDI_ModuleAvailable_4" });
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleID", "7450568b-579d-783f-3a61-8c504f4b0b0f", "Module ID", "no description available");
-            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3, (global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)4);
+            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3, (global::CoDIA.Extension.EDDDataTypes.UserLevel)4);
             return attrs;
         }
 
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
             attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_4_GlobalDep), new string[] { "MDI_ModuleAvailable_4" });
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "47223480-565e-63e5-23fc-02b8c0e0c6e6", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously.");
-            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AccessLevel)3);
+            attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3);
             return attrs;
         }
     }

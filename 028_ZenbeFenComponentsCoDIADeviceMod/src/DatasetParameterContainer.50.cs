@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                     new DependencyAttribute(typeof(SU_Density_1_GlobalDep), new String[] {"STD_LockingState_1", "SU_UserDensityText_1" }),
                     new RefreshParametersAttribute(new String[] {"VTX_FixDensity_1", "CI_FailsafeValue_1", "CI_InputValue_1", "DISP_Value03_100Percent_1", "DISP_Value01_100Percent_1", "DISP_Value03_0Percent_1", "DISP_Value01_0Percent_1", "CI_Output04mA_1", "HI_DeviceVariableInput_1", "CI_Output20mA_1", "VTX_Density_1", "VTX_ReferenceDensity_1" }),
                     new DependencyAttribute(typeof(SU_Density_1_OfflineUnitDep), new String[] {"SU_Density_1_Local", "VTX_FixDensity_1", "DISP_Value03_100Percent_1", "CI_FailsafeValue_1", "DISP_Value01_0Percent_1", "CI_InputValue_1", "DISP_Value01_100Percent_1", "VTX_Density_1", "CI_Output04mA_1", "DISP_Value03_0Percent_1", "CI_Output20mA_1", "VTX_ReferenceDensity_1", "HI_DeviceVariableInput_1", "SU_UserDensityFactor_1", "SU_UserDensityOffset_1", "DISP_InputSelector03_1", "VTX_ExternalInputSelector_1", "DISP_InputSelector01_1" }),
-                    new DatasetAffinityAttribute(3, DeviceModel.HA_11_38_0101_7x2B.DatasetParameterContainer._String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "DensityUnit", "8866438b-67a3-9949-5076-7e58737f7317", "Density unit", @"no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "DensityUnit_TT", "c234757a-939f-9241-6560-7b7a73806970", "Select density unit", @"no description available"),
                     new UserLevelAttribute(1, 2)
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                     new EDDStringSizeAttribute(10),
                     new DependencyAttribute(typeof(SU_UserEnergyText_1_GlobalDep), new String[] {"STD_LockingState_1", "STD_SWOptionActiveOverview_1" }),
                     new RefreshParametersAttribute(new String[] {"SU_Energy_1", "SU_EnergyFlow_1", "SU_UserEnergyFlowPerDayFactor_1", "SU_UserEnergyFlowPerDayOffset_1", "SU_UserEnergyFlowPerDayText_1", "SU_UserEnergyFlowPerHourFactor_1", "SU_UserEnergyFlowPerHourOffset_1", "SU_UserEnergyFlowPerHourText_1", "SU_UserEnergyFlowPerMinuteFactor_1", "SU_UserEnergyFlowPerMinuteOffset_1", "SU_UserEnergyFlowPerMinuteText_1", "SU_UserEnergyFlowPerSecondFactor_1", "SU_UserEnergyFlowPerSecondOffset_1", "SU_UserEnergyFlowPerSecondText_1" }),
-                    new DatasetAffinityAttribute(3, DeviceModel.HA_11_38_0101_7x2B.DatasetParameterContainer._String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "UserEnergyText", "e2deeb0d-f0f7-09c2-ba33-75666f7a4d56", "User energy text", @"Parameter that indicates the user specific unit"),
                     new UserLevelAttribute(1, 2)
                  };
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "a195b29c-a590-494b-747a-9e5a30362a28", "unit", @"UNIT"),
                     new DependencyAttribute(typeof(TIC_LimitHysteresis_1_GlobalDep), new String[] {"STD_LockingState_1", "SU_UserCorrVolumeFactor_1", "SU_UserCorrVolumeOffset_1", "SU_UserEnergyFactor_1", "SU_UserEnergyOffset_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_1" }),
-                    new DatasetAffinityAttribute(3, DeviceModel.HA_11_38_0101_7x2B.DatasetParameterContainer._String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "LimitHysteresis", "c0f4cd1a-fb25-f5bc-a9cc-e88e5f5c6884", "Limit hysteresis", @"Previous: LimitHysterese. Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Bei der Über- bzw. Unterschreitung der Grenzen wird ein Hysterese-Wert berücksichtigt.Die Hysterese deckt dabei den Bereich unterhalb von HI_LIM bzw. HI_HI_LIM und den Bereich oberhalb von LO_LIM bzw. LO_LO_LIM ab."),
                     new UserLevelAttribute(1, 2)
                  };
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "847e88a7-5251-340c-fd2c-4e070b02c602", "unit", @"UNIT"),
                     new DependencyAttribute(typeof(TIC_HiLimit_1_GlobalDep), new String[] {"STD_LockingState_1", "SU_UserCorrVolumeFactor_1", "SU_UserCorrVolumeOffset_1", "SU_UserEnergyFactor_1", "SU_UserEnergyOffset_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_1" }),
-                    new DatasetAffinityAttribute(3, DeviceModel.HA_11_38_0101_7x2B.DatasetParameterContainer._String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "HiAlarm", "787b715d-8286-9418-4747-925300eefe10", "Hi alarm", @"Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Die Grenzwerte der Warnmeldung stellen die Parameter HI_LIM bzw. LO_LIM dar."),
                     new UserLevelAttribute(1, 2)
                  };
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "406f94a1-9ba5-340c-f92c-2d27240c0a02", "unit", @"UNIT"),
                     new DependencyAttribute(typeof(TIC_HiHiLimit_1_GlobalDep), new String[] {"STD_LockingState_1", "SU_UserCorrVolumeFactor_1", "SU_UserCorrVolumeOffset_1", "SU_UserEnergyFactor_1", "SU_UserEnergyOffset_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_1" }),
-                    new DatasetAffinityAttribute(3, DeviceModel.HA_11_38_0101_7x2B.DatasetParameterContainer._String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "HiHiAlarm", "78747ba0-826f-8a1f-442e-89276c4c715c", "Hi Hi alarm", @"Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Der Wert von HI_HI_LIM repräsentiert dabei die obere Alarmgrenze. Der digitale Ausgang des Summenzähler wird aktiv falls HI_HI_LIM überschritten oder LO_LO_LIM unter-schritten ist."),
                     new UserLevelAttribute(1, 2)
                  };
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(TIC_Channel_1_GlobalDep), new String[] {"STD_LockingState_1", "STD_SWOptionActiveOverview_1" }),
                     new RefreshParametersAttribute(new String[] {"TIC_TotUnit_1" }),
-                    new DatasetAffinityAttribute(3, DeviceModel.HA_11_38_0101_7x2B.DatasetParameterContainer._String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AssignProcessVariable", "e7e6c7be-f4e8-00ac-b0b2-8e3171736776", "Assign process variable", @"no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "AssignProcessVariableTotalizer_TT", "542b085c-2d06-f5a1-a1c4-c3ecc8e0d2f5", "Select process variable for totalizer", @"no description available"),
                     new UserLevelAttribute(1, 2)

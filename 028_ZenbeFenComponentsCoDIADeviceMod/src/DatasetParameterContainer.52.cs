@@ -46,11 +46,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		            new DynamicRangeAttribute ((float)-3.4E+38F, (float)3.4E+38F),
 		            new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 		            new ConstraintAttribute (typeof (FloatMinMaxRule), (float)1.0E-05F),
-                    new DynamicUnitAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._unit, "847e88a7-5251-3812-fd2c-4e070b02c602", "unit", "UNIT"),
+                    new DynamicUnitAttribute ("DeviceModelResources", "_unit", "847e88a7-5251-3812-fd2c-4e070b02c602", "unit", "UNIT"),
 		            new DependencyAttribute (typeof (TIC_LoLimit_1_GlobalDep), "STD_LockingState_1", "SU_UserCorrVolumeFactor_1", "SU_UserCorrVolumeOffset_1", "SU_UserEnergyFactor_1", "SU_UserEnergyOffset_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_1"),
 		            new DatasetAffinityAttribute (DatasetRelAffinity.OnHostDev, _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._LoAlarm, "787b715d-828a-9a18-4747-925706eefe10", "Lo alarm", "Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Die Grenzwerte der Warnmeldung stellen die Parameter HI_LIM bzw. LO_LIM dar."),
-		            new UserLevelAttribute (global::CoDIA.Infrastructure.Application.UserLevel.Operator, global::CoDIA.Infrastructure.Application.UserLevel.Service)
+                    new ConstantLabelAttribute ("DeviceModelResources", "LoAlarm", "787b715d-828a-9a18-4747-925706eefe10", "Lo alarm", "Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Die Grenzwerte der Warnmeldung stellen die Parameter HI_LIM bzw. LO_LIM dar."),
+		            new UserLevelAttribute (global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Service)
 		        }; 
 		    }
 
@@ -70,11 +70,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		            new DynamicRangeAttribute ((float)-3.0E+38F, (float)3.0E+38F),
 		            new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 		            new ConstraintAttribute (typeof (FloatMinMaxRule), (float)1.0E-05F),
-                    new DynamicUnitAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._unit, "a195b29c-a590-4a4b-747a-9e5a30362a28", "unit", "UNIT"),
+                    new DynamicUnitAttribute ("DeviceModelResources", "_unit", "a195b29c-a590-4a4b-747a-9e5a30362a28", "unit", "UNIT"),
 		            new DependencyAttribute (typeof (TIC_LimitHysteresis_2_GlobalDep), "STD_LockingState_1", "SU_UserCorrVolumeFactor_1", "SU_UserCorrVolumeOffset_1", "SU_UserEnergyFactor_1", "SU_UserEnergyOffset_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_2"),
 		            new DatasetAffinityAttribute (DatasetRelAffinity.OnHostDev, _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._LimitHysteresis, "c0f4cd1a-fb25-f5bc-a9cc-e88f5f5c6884", "Limit hysteresis", "Previous: LimitHysterese. Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Bei der Über- bzw. Unterschreitung der Grenzen wird ein Hysterese-Wert berücksichtigt.Die Hysterese deckt dabei den Bereich unterhalb von HI_LIM bzw. HI_HI_LIM und den Bereich oberhalb von LO_LIM bzw. LO_LO_LIM ab."),
-		            new UserLevelAttribute (global::CoDIA.Infrastructure.Application.UserLevel.Operator, global::CoDIA.Infrastructure.Application.UserLevel.Service)
+                    new ConstantLabelAttribute ("DeviceModelResources", "LimitHysteresis", "c0f4cd1a-fb25-f5bc-a9cc-e88f5f5c6884", "Limit hysteresis", "Previous: LimitHysterese. Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Bei der Über- bzw. Unterschreitung der Grenzen wird ein Hysterese-Wert berücksichtigt.Die Hysterese deckt dabei den Bereich unterhalb von HI_LIM bzw. HI_HI_LIM und den Bereich oberhalb von LO_LIM bzw. LO_LO_LIM ab."),
+		            new UserLevelAttribute (global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Service)
 		        }; 
 		    }
 
@@ -96,10 +96,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		            new DynamicRangeAttribute ((float)-3.4E+38F, (float)3.4E+38F),
 		            new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 		            new ConstraintAttribute (typeof (FloatMinMaxRule), (float)1.0E-05F),
-                    new DynamicUnitAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._unit, "78843f53-5251-4204-1e18-26fcc8020b11", "unit", "UNIT"),
+                    new DynamicUnitAttribute ("DeviceModelResources", "_unit", "78843f53-5251-4204-1e18-26fcc8020b11", "unit", "UNIT"),
 		            new DependencyAttribute (typeof (TIC_Value_2_GlobalDep), "TIC_Channel_2", "STD_LockingState_1", "SU_UserCorrVolumeFactor_1", "SU_UserCorrVolumeOffset_1", "SU_UserEnergyFactor_1", "SU_UserEnergyOffset_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_2"),
-                    new ConstantLabelAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._TotalizerValueX_2, "d391d0b2-92b2-8c43-4460-85664e70777d", "Totalizer value 2", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
-		            new UserLevelAttribute (global::CoDIA.Infrastructure.Application.UserLevel.Operator, global::CoDIA.Infrastructure.Application.UserLevel.Service, global::CoDIA.Infrastructure.Application.UserLevel.Maintainance)
+                    new ConstantLabelAttribute ("DeviceModelResources", "TotalizerValueX_2", "d391d0b2-92b2-8c43-4460-85664e70777d", "Totalizer value 2", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
+		            new UserLevelAttribute (global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Service, global::CoDIA.Extension.EDDDataTypes.UserLevel.Maintainance)
 		        }; 
 		    }
 
@@ -119,11 +119,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		            new DynamicRangeAttribute ((float)-3.4E+38F, (float)3.4E+38F),
 		            new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 		            new ConstraintAttribute (typeof (FloatMinMaxRule), (float)1.0E-05F),
-                    new DynamicUnitAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._unit, "847e88a7-5251-340c-fd2c-4e070b02c702", "unit", "UNIT"),
+                    new DynamicUnitAttribute ("DeviceModelResources", "_unit", "847e88a7-5251-340c-fd2c-4e070b02c702", "unit", "UNIT"),
 		            new DependencyAttribute (typeof (TIC_HiLimit_2_GlobalDep), "STD_LockingState_1", "SU_UserCorrVolumeFactor_1", "SU_UserCorrVolumeOffset_1", "SU_UserEnergyFactor_1", "SU_UserEnergyOffset_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_2"),
 		            new DatasetAffinityAttribute (DatasetRelAffinity.OnHostDev, _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._HiAlarm, "787b715e-8286-9418-4747-925300eefe10", "Hi alarm", "Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Die Grenzwerte der Warnmeldung stellen die Parameter HI_LIM bzw. LO_LIM dar."),
-		            new UserLevelAttribute (global::CoDIA.Infrastructure.Application.UserLevel.Operator, global::CoDIA.Infrastructure.Application.UserLevel.Service)
+                    new ConstantLabelAttribute ("DeviceModelResources", "HiAlarm", "787b715e-8286-9418-4747-925300eefe10", "Hi alarm", "Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Die Grenzwerte der Warnmeldung stellen die Parameter HI_LIM bzw. LO_LIM dar."),
+		            new UserLevelAttribute (global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Service)
 		        }; 
 		    }
 
@@ -142,11 +142,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		            new DynamicRangeAttribute ((float)-3.4E+38F, (float)3.4E+38F),
 		            new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 		            new ConstraintAttribute (typeof (FloatMinMaxRule), (float)1.0E-05F),
-                    new DynamicUnitAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._unit, "416f94a1-9ba5-340c-f92c-2d27240c0a02", "unit", "UNIT"),
+                    new DynamicUnitAttribute ("DeviceModelResources", "_unit", "416f94a1-9ba5-340c-f92c-2d27240c0a02", "unit", "UNIT"),
 		            new DependencyAttribute (typeof (TIC_HiHiLimit_2_GlobalDep), "STD_LockingState_1", "SU_UserCorrVolumeFactor_1", "SU_UserCorrVolumeOffset_1", "SU_UserEnergyFactor_1", "SU_UserEnergyOffset_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_2"),
 		            new DatasetAffinityAttribute (DatasetRelAffinity.OnHostDev, _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._HiHiAlarm, "78747ba0-8270-8a1f-442e-89276c4c715c", "Hi Hi alarm", "Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Der Wert von HI_HI_LIM repräsentiert dabei die obere Alarmgrenze. Der digitale Ausgang des Summenzähler wird aktiv falls HI_HI_LIM überschritten oder LO_LO_LIM unter-schritten ist."),
-		            new UserLevelAttribute (global::CoDIA.Infrastructure.Application.UserLevel.Operator, global::CoDIA.Infrastructure.Application.UserLevel.Service)
+                    new ConstantLabelAttribute ("DeviceModelResources", "HiHiAlarm", "78747ba0-8270-8a1f-442e-89276c4c715c", "Hi Hi alarm", "Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Der Wert von HI_HI_LIM repräsentiert dabei die obere Alarmgrenze. Der digitale Ausgang des Summenzähler wird aktiv falls HI_HI_LIM überschritten oder LO_LO_LIM unter-schritten ist."),
+		            new UserLevelAttribute (global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Service)
 		        }; 
 		    }
 
@@ -170,9 +170,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 					new DependencyAttribute (typeof (TIC_Channel_2_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1"),
 		            new RefreshParametersAttribute ("TIC_TotUnit_2"),
 		            new DatasetAffinityAttribute (DatasetRelAffinity.OnHostDev, _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._AssignProcessVariable, "e7e6c7bf-f4e8-00ac-b0b2-8e3171736776", "Assign process variable", "no description available"),
-                    new ConstantHelpAttribute( DeviceModelResources.ResourceManagerObject, DeviceModelResources._AssignProcessVariableTotalizer_TT, "542b095c-2d06-f5a1-a1c4-c3ecc8e0d2f5", "Select process variable for totalizer", "no description available"),
-		            new UserLevelAttribute (global::CoDIA.Infrastructure.Application.UserLevel.Operator, global::CoDIA.Infrastructure.Application.UserLevel.Service)
+                    new ConstantLabelAttribute ("DeviceModelResources", "AssignProcessVariable", "e7e6c7bf-f4e8-00ac-b0b2-8e3171736776", "Assign process variable", "no description available"),
+                    new ConstantHelpAttribute( "DeviceModelResources", "AssignProcessVariableTotalizer_TT", "542b095c-2d06-f5a1-a1c4-c3ecc8e0d2f5", "Select process variable for totalizer", "no description available"),
+		            new UserLevelAttribute (global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Service)
 		        }; 
 		    }
 
@@ -194,8 +194,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		            new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 		            new ConstraintAttribute (typeof (FloatMinMaxRule), (float)1.0E-05F),
 		            new DependencyAttribute (typeof (TIC_OverflowValue_2_GlobalDep), "TIC_Channel_2", "STD_LockingState_1"),
-                    new ConstantLabelAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._TotalizerOverflowX_2, "e4f0eef4-d321-06ae-a084-eeb8d4db9b75", "Totalizer overflow 2", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
-		            new UserLevelAttribute (global::CoDIA.Infrastructure.Application.UserLevel.Operator, global::CoDIA.Infrastructure.Application.UserLevel.Service, global::CoDIA.Infrastructure.Application.UserLevel.Maintainance)
+                    new ConstantLabelAttribute ("DeviceModelResources", "TotalizerOverflowX_2", "e4f0eef4-d321-06ae-a084-eeb8d4db9b75", "Totalizer overflow 2", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
+		            new UserLevelAttribute (global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Service, global::CoDIA.Extension.EDDDataTypes.UserLevel.Maintainance)
 		        }; 
 		    }
 
@@ -216,12 +216,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 		            new DynamicRangeAttribute ((float)-3.4E+38F, (float)3.4E+38F),
 		            new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 		            new ConstraintAttribute (typeof (FloatMinMaxRule), (float)1.0E-05F),
-                    new DynamicUnitAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._unit, "a39993ac-9163-7b6a-657f-9a3208381731", "unit", "UNIT"),
+                    new DynamicUnitAttribute ("DeviceModelResources", "_unit", "a39993ac-9163-7b6a-657f-9a3208381731", "unit", "UNIT"),
 		            new DependencyAttribute (typeof (TIC_PresetQuantity_2_GlobalDep), "TIC_Channel_2", "STD_LockingState_1", "SU_UserCorrVolumeFactor_1", "SU_UserCorrVolumeOffset_1", "SU_UserEnergyFactor_1", "SU_UserEnergyOffset_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_2"),
 		            new DatasetAffinityAttribute (DatasetRelAffinity.OnHostDev, _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._PresetValueX_2, "e8ccddee-fd28-f9a3-b377-524d597a6e7b", "Preset value 2", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
-                    new ConstantHelpAttribute(DeviceModelResources.ResourceManagerObject, DeviceModelResources._PresetValue_TT, "d4ced811-1800-f399-8834-70606e7b6e7c", "Specify start value for totalizer", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
-		            new UserLevelAttribute (global::CoDIA.Infrastructure.Application.UserLevel.Service)
+                    new ConstantLabelAttribute ("DeviceModelResources", "PresetValueX_2", "e8ccddee-fd28-f9a3-b377-524d597a6e7b", "Preset value 2", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
+                    new ConstantHelpAttribute("DeviceModelResources", "PresetValue_TT", "d4ced811-1800-f399-8834-70606e7b6e7c", "Specify start value for totalizer", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
+		            new UserLevelAttribute (global::CoDIA.Extension.EDDDataTypes.UserLevel.Service)
 		        }; 
 		    }
 
@@ -243,8 +243,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 					new ConstraintAttribute (typeof (EDDEnumValidationRule)),
 					new DependencyAttribute (typeof (TIC_InternalControl_2_GlobalDep), "STD_LockingState_1"),
 		            new DatasetAffinityAttribute (DatasetRelAffinity.OnHostDev, _String_UpDownloadDatasetParameter),
-                    new ConstantLabelAttribute (DeviceModelResources.ResourceManagerObject, DeviceModelResources._InternalTotalizerControl, "514f5f40-6b01-0fbd-abbe-e893c9d2acf8", "Internal totalizer control", "Interner Mapping Parameter von  Control . Wird benötigt zum persistenten Speichern von ausgewählten Enum-Elementen. "),
-		            new UserLevelAttribute (global::CoDIA.Infrastructure.Application.UserLevel.Maintainance)
+                    new ConstantLabelAttribute ("DeviceModelResources", "InternalTotalizerControl", "514f5f40-6b01-0fbd-abbe-e893c9d2acf8", "Internal totalizer control", "Interner Mapping Parameter von  Control . Wird benötigt zum persistenten Speichern von ausgewählten Enum-Elementen. "),
+		            new UserLevelAttribute (global::CoDIA.Extension.EDDDataTypes.UserLevel.Maintainance)
 		        }; 
 		    }
         #endregion Methoden

@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             }
             // Validity is flagged after both visibility branches so dependents re-evaluate either
             // way.
-            calcInfo.CheckAttribute(thisDO, Attribute.Validity);
+            calcInfo.CheckAttribute(thisDO, AttributeNames.Validity);
 
 
             Log.Debug(this, "Parameter: VTX_CalorificValueType_1 start WriteProtection Dependency");
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             }
 
             // Handling covers the writability just set.
-            calcInfo.CheckAttribute(thisDO, Attribute.Handling);
+            calcInfo.CheckAttribute(thisDO, AttributeNames.Handling);
         }
 
     }

@@ -43,10 +43,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 Log.Error(this, "Current item is null! DataObject: " + TI_DENSITYBaseUnit.Tag);
             }
 
-            calcInfo.CheckAttribute(currentDo, Attributes.UNIT);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Unit);
             // DEFAULT is rechecked because the log line says a unit change also changes the
             // default and the edit range.
-            calcInfo.CheckAttribute(currentDo, Attributes.DEFAULT);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Default);
             Log.Debug(this, "IsVisible Dependency: IsMassFlowOptionActive");
 
             calcInfo.CheckArgument(TI_FluidTypeOption);
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
 
             //Recursively recalculate all valid flags of this parameter
-            calcInfo.CheckAttribute(currentDo, Attributes.VALIDITY);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Validity);
         }
     }
 }

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
 
             //Recursively recalculate all valid flags of this parameter
-            calcInfo.CheckAttribute(currentDo, Attributes.VALIDITY);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Validity);
 
             Log.Debug(this, "Parameter: VTX_GasMixture_1 start WriteProtection Dependency");
 
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 currentDo.IsDeviceWritable = false;
             }
 
-            calcInfo.CheckAttribute(currentDo, Attributes.HANDLING);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Handling);
         }
     }
 }

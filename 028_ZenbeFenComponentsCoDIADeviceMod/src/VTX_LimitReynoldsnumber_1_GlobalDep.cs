@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                     thisDO.IsVisible = false;
                     thisDO.IsPrintable = false;
                 }
-                calcInfo.CheckAttribute(thisDO, Attribute.Validity);
+                calcInfo.CheckAttribute(thisDO, AttributeNames.Validity);
 
                 Log.Debug(this, "Parameter: VTX_LimitReynoldsnumber_1 start WriteProtection Dependency");
 
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                     thisDO.IsDeviceWritable = false;
                 }
 
-                calcInfo.CheckAttribute(thisDO, Attribute.Handling);
+                calcInfo.CheckAttribute(thisDO, AttributeNames.Handling);
             }
     }
 }

@@ -43,8 +43,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 Log.Error(this, "Current item is null! DataObject: " + TI_TemperatureBaseUnit.Tag);
             }
 
-            calcInfo.CheckAttribute(currentDo, Attributes.UNIT);
-            calcInfo.CheckAttribute(currentDo, Attributes.DEFAULT);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Unit);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Default);
 
 
             Log.Debug(this, "IsVisible Dependency: IsMassFlowOptionActive");
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
 
             //Recursively recalculate all valid flags of this parameter
-            calcInfo.CheckAttribute(currentDo, Attributes.VALIDITY);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Validity);
         }
     }
 }

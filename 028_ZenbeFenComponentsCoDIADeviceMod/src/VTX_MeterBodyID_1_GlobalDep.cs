@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 currentDo.IsDeviceWritable = false;
             }
 
-            calcInfo.CheckAttribute(currentDo, Attributes.HANDLING);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Handling);
         }
     }
 }

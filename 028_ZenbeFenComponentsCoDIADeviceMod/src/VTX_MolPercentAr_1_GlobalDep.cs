@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             }
 
             //Recursively recalculate all valid flags of this parameter
-            calcInfo.CheckAttribute(currentDo, Attributes.VALIDITY);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Validity);
 
             Log.Debug(this, "Parameter: VTX_MolPercentAr_1 start WriteProtection Dependency");
 
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
             // HANDLING is rechecked after IsDeviceWritable changes, just as VALIDITY is rechecked
             // after the visibility flags.
-            calcInfo.CheckAttribute(currentDo, Attributes.HANDLING);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Handling);
         }
     }
 }

@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 thisDO.IsPrintable = false;
             }
 
-            calcInfo.CheckAttribute(thisDO, Attribute.Validity);
+            calcInfo.CheckAttribute(thisDO, AttributeNames.Validity);
 
             Log.Debug(this, "Parameter: VTX_MolPercentCH4_1 start WriteProtection Dependency");
 
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 thisDO.IsDeviceWritable = false;
             }
 
-            calcInfo.CheckAttribute(thisDO, Attribute.Handling);
+            calcInfo.CheckAttribute(thisDO, AttributeNames.Handling);
         }
     }
 }

@@ -72,10 +72,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                     break;
             }
 
-            calcInfo.CheckAttribute(thisDO, Attribute.Unit);
-            calcInfo.CheckAttribute(thisDO, Attribute.Range);
+            calcInfo.CheckAttribute(thisDO, AttributeNames.Unit);
+            calcInfo.CheckAttribute(thisDO, AttributeNames.Range);
             // Default is flagged even though this method does not assign it.
-            calcInfo.CheckAttribute(thisDO, Attribute.Default);
+            calcInfo.CheckAttribute(thisDO, AttributeNames.Default);
 
 
             Log.Debug(this, "IsVisible Dependency: IsReferenceCombustionTemperatureVisible");
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 thisDO.IsPrintable = false;
             }
 
-            calcInfo.CheckAttribute(thisDO, Attribute.Validity);
+            calcInfo.CheckAttribute(thisDO, AttributeNames.Validity);
 
             Log.Debug(this, "Parameter: VTX_ReferenceCombustionTemperature_1 start WriteProtection Dependency");
 
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             {
                 thisDO.IsDeviceWritable = false;
             }
-            calcInfo.CheckAttribute(thisDO, Attribute.Handling);
+            calcInfo.CheckAttribute(thisDO, AttributeNames.Handling);
         }
     }
 }

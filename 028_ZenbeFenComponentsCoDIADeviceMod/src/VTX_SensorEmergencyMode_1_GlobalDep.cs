@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
 
             //Recursively recalculate all valid flags of this parameter
-            calcInfo.CheckAttribute(currentDO, Attributes.VALIDITY);
+            calcInfo.CheckAttribute(currentDO, AttributeNames.Validity);
             Log.Debug(this, "Parameter: VTX_SensorEmergencyMode_1 start WriteProtection Dependency");
 
             // Argument 1 holds the protection flags, so the argument order must match the
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
             // HANDLING is rechecked after writability changes, in the same order as the other
             // rules: VALIDITY first, then HANDLING.
-            calcInfo.CheckAttribute(currentDO, Attributes.HANDLING);
+            calcInfo.CheckAttribute(currentDO, AttributeNames.Handling);
         }
     }
 }

@@ -46,7 +46,7 @@ public class VTX_SpecificHeatCapacity_1_GlobalDep : AttributeDependency
 
 	// An unlisted unit code leaves Min and Max unchanged. 33102 and 33103 share the range 0 to
 	// 11.950287; the other cases each have their own upper limit.
-	switch (dataObject_5.Value)
+	switch ((uint)dataObject_5.Value)
 	{	
 		case 33102u:
 			tmpDO.Min = 0f;

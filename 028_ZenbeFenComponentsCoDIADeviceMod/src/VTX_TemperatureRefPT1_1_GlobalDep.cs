@@ -43,8 +43,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
                 Log.Error(this, "Current item is null! DataObject: " + TI_TemperatureBaseUnitPT1.Tag);
             }
 
-            calcInfo.CheckAttribute(currentDO, Attributes.UNIT);
-            calcInfo.CheckAttribute(currentDO, Attributes.DEFAULT);
+            calcInfo.CheckAttribute(currentDO, AttributeNames.Unit);
+            calcInfo.CheckAttribute(currentDO, AttributeNames.Default);
         }
     }
 }

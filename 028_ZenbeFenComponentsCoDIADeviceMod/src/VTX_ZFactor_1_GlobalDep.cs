@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             }
 
             //Recursively recalculate all valid flags of this parameter
-            calcInfo.CheckAttribute(currentDo, Attributes.VALIDITY);
+            calcInfo.CheckAttribute(currentDo, AttributeNames.Validity);
         }
     }
 }

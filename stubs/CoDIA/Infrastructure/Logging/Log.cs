@@ -18,6 +18,8 @@ namespace CoDIA.Infrastructure.Logging
         public static void Warn(object source, string message) { Write("WARN", source, message); }
         public static void Notice(object source, string message) { Write("NOTICE", source, message); }
         public static void Info(object source, string message) { Write("INFO", source, message); }
+        /// <summary>With a value the message is about (written after it).</summary>
+        public static void Info(object source, string message, object value) { Write("INFO", source, message + " " + value); }
         public static void Trace(object source, string message) { Write("TRACE", source, message); }
 
         internal static void Write(string level, object source, string message)

@@ -10,6 +10,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
     public abstract class PortBase : IDisposable
     {
         public bool IsDisposed { get; private set; }
+        /// <summary>The position the port's sequence bodies start at.</summary>
+        protected const int FIRST_SEQUENCE_POSITION = global::CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.FIRST_SEQUENCE_POSITION;
         /// <summary>Set when the port answered InitializeServicesRequest.</summary>
         public bool IsInitialized { get; private set; }
 

@@ -61,6 +61,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public bool IsValid { get { return IsVisible && !IsUserLevelValidityFalse && (Parent == null || Parent.UserLevelReached(ValidityLevel, ValidityLevelPath)); } }
         /// <summary>Writable by the user: device-writable (where it is a device variable) and within the current user level.</summary>
         public bool IsWritable { get { return !IsUserLevelHandlingFalse && (WriteAddress == null || IsDeviceWritable) && (Parent == null || Parent.UserLevelReached(RequiredUserLevel, UserLevelPath)); } }
+        /// <summary>The validity and handling attributes by their names (IsValid, IsWritable).</summary>
+        public bool Validity { get { return IsValid; } }
+        public bool Handling { get { return IsWritable; } }
         /// <summary>Communication addresses (protocol, command/slot/index) the online session reads and writes at.</summary>
         public string ReadAddress { get; set; }
         public string WriteAddress { get; set; }

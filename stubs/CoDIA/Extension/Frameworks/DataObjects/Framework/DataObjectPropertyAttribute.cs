@@ -5,6 +5,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
     public class DataObjectPropertyAttribute : System.Attribute
     {
         public DataObjectPropertyAttribute(string name) { Name = name; }
+        /// <summary>The data object of the field's own name.</summary>
+        public DataObjectPropertyAttribute() { }
         public string Name { get; private set; }
         public bool IsSubscribable { get; set; }
     }

@@ -60,5 +60,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         NextButton,
         PreviousButton,
         DefaultPrevious,
+        // Named by part 025.
+        FastKeySequence, Normal,
+        // Named by part 026.
+        Process, Send, Write, WriteBack,
+        // Named by part 028.
+        Execute,
     }
 }

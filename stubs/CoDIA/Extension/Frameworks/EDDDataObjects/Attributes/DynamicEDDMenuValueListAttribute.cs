@@ -7,6 +7,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public DynamicEDDMenuValueListAttribute(global::System.Type provider, bool validity, bool printability) : base(provider) { }
         public DynamicEDDMenuValueListAttribute(string container, global::System.Type provider) : base(provider) { }
         public DynamicEDDMenuValueListAttribute(global::System.Type provider, bool[] validity, bool[] printability = null) : base(provider) { Validity = validity; Printability = printability; }
+        /// <summary>With the paths the list's validity depends on before the item validity (the dependency is given apart).</summary>
+        public DynamicEDDMenuValueListAttribute(global::System.Type provider, string[] paths, bool[] validity) : this(provider, validity) { }
         public bool[] Validity { get; private set; }
         public bool[] Printability { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target)
