@@ -1324,6 +1324,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD.DataObjects { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD.RulesAndDependencies { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataTypes { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDEnumerated8DataObject { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDInstance { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework { }
@@ -1781,6 +1782,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.Strings.Para
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.VisibilityFilters { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x._5_4_All.Attributes { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Infrastructure { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Controls { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Controls.Custom { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Shared { }
@@ -1850,6 +1852,7 @@ namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.RulesAnd
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.EDDDataObjects.Services { }
 namespace ZenbeFen.Components.CoDIA.Extension.Interfaces { }
 namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.Attributes { }
+namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework { }
 namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.Messaging { }
 namespace ZenbeFen.Components.CoDIA.Extension.Services.Services { }

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             
             // The node found here is not used further in this method, so renaming that parameter
             // does not affect the result.
-            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode paramNode = (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode)this.DataObject.Parent; global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode pvSelectorNode = paramNode.FindDataObject("HO_PVSelector_1");
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode paramNode = (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode)this.DataObject.Parent; global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode pvSelectorNode = paramNode.FindDataObject("HO_PVSelector_1") as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode;
             
             // Runs only offline and outside upload, download or restore, so values read from or
             // written to the device are never overwritten by these defaults.

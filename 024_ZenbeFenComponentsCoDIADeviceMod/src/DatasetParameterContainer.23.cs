@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 				attrs[8] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "2520390d-6c4d-13fb-02c6-04340c1930e8", "unit", "UNIT");
 				// Any of these parameters changing triggers HO_SvValue_1_GlobalDep, since the unit
 				// and value of the SV follow the selected unit, scaling and SV selector.
-				attrs[9] = new DependencyAttribute(typeof(HO_SvValue_1_GlobalDep), "LE_CstOutputUnit_1", "SB_EmptyDistance_1", "LE_FullScale_1", "SU_Length_1",
+				attrs[9] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_SvValue_1_GlobalDep), "LE_CstOutputUnit_1", "SB_EmptyDistance_1", "LE_FullScale_1", "SU_Length_1",
 						"SU_CustomVolumeOffset_1", "SU_CustomVolumeScale_1", "HO_SVSelector_1", "SU_Temperature_1", "DIAG_Unit_1",
 						"DIAG_Unit_2");
 				attrs[10] = new ConstantLabelAttribute("DeviceModelResources", "SV", "680ceae5-4a14-14ec-0402-1a24f3d3140d", "Secondary variable (SV)", "Value of the SV");
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 				// U8MinMaxRule checks against the 0..255 range above, which already spans the
 				// whole byte.
 				attrs[6] = new ConstraintAttribute(typeof(U8MinMaxRule));
-				attrs[7] = new DependencyAttribute(typeof(HO_DeviceType_1_GlobalDep), "STD_LockingState_1");
+				attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_DeviceType_1_GlobalDep), "STD_LockingState_1");
 				attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "DeviceType", "436b2f4b-c06e-6672-6072-7a780e131a19", "Device type", "The integer returned in bytes 1-2 of Identiy Commands. The Device Type codes are controlled and must be allocated by the HCF.");
 				attrs[9] = new ConstantHelpAttribute("DeviceModelResources", "DeviceTypeHART_TT", "b88d576c-9889-7954-7f6b-5e80425e7255", "Shows the device type with which the measuring device is registered with the HART Communication Foundation", "The integer returned in bytes 1-2 of Identiy Commands. The Device Type codes are controlled and must be allocated by the HCF.");
 				attrs[10] = new UserLevelAttribute(1, 4);
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 				attrs[3] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
 				attrs[4] = new ConstantUnitAttribute("DeviceModelResources", "Degree_°", "25f4f1f5-3730-0cfd-0c0a-1a23030fec28", "°", "UNIT");
 				attrs[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
-				attrs[6] = new DependencyAttribute(typeof(HO_Longitude_1_GlobalDep), "STD_LockingState_1");
+				attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_Longitude_1_GlobalDep), "STD_LockingState_1");
 				// Dataset affinity 3 places this parameter in the upload/download dataset, so it
 				// travels with device configuration transfers.
 				attrs[7] = new DatasetAffinityAttribute(((Byte)(3)), _String_UpDownloadDatasetParameter);
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 				attrs[2] = new ConstantU8DefaultAttribute(((byte)(1)));
 				attrs[3] = new ConstantRangeAttribute(((byte)(0)), ((byte)(30)));
 				attrs[4] = new ConstraintAttribute(typeof(U8MinMaxRule));
-				attrs[5] = new DependencyAttribute(typeof(HO_RevisionHW_1_GlobalDep), "STD_LockingState_1");
+				attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(HO_RevisionHW_1_GlobalDep), "STD_LockingState_1");
 				attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "b2d93347-bc77-7a6e-7e6e-609379547f82", "Hardware revision", "Hardware Revision");
 				attrs[7] = new UserLevelAttribute(1, 4);
 				return attrs;
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 				attrs[2] = new ConstantU16DefaultAttribute(((ushort)(1342)));
 				attrs[3] = new DynamicEDDEnumeratedListAttribute(typeof(CustomOutputUnit_ENUM16));
 				attrs[4] = new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
-				attrs[5] = new DependencyAttribute(typeof(LE_CstOutputUnit_1_GlobalDep), "LE_CustomUnitText_1");
+				attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_CstOutputUnit_1_GlobalDep), "LE_CustomUnitText_1");
 				// Changing the unit alters how these values and scaling points are shown, so they
 				// are re-read after a change to stay consistent with the new unit.
 				attrs[6] = new RefreshParametersAttribute("PFS_StateSwitchOnValue_1", "CO_Input04mA_1", "CO_Input04mA_2", "HO_QvValue_1", "CO_Input20mA_1", "CO_Input20mA_2", "LE_EmptyScale_1", "HO_TvValue_1", "PFS_StateSwitchOffValue_1", "HO_PvValue_1", "HO_SvValue_1", "LE_FullScale_1");
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 				attrs[4] = new DynamicEDDEditDisplayFormatAttribute("6.0f");
 				attrs[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
 				attrs[6] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "365c8a6e-c182-1f2f-0f1b-3b3e14112828", "unit", "UNIT");
-				attrs[7] = new DependencyAttribute(typeof(LE_PrimMaxLev_Val_1_GlobalDep), "LE_CstLinType_1", "LE_CustomUnit_1", "SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1",
+				attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_PrimMaxLev_Val_1_GlobalDep), "LE_CstLinType_1", "LE_CustomUnit_1", "SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1",
 						"SU_CustomVolumeOffset_1", "SU_CustomVolumeScale_1");
 				attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "MaxLevelValue", "d4e2c03b-7b70-5d61-882f-6bad4674817a", "Max. level value", "Primary Custom Value for the Maximum Level");
 				attrs[9] = new UserLevelAttribute(1, 5);
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 				attrs[6] = new DynamicEDDEditDisplayFormatAttribute("6.0f");
 				attrs[7] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
 				attrs[8] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "73645627-9d9b-7865-7a2a-2a4317404b52", "unit", "UNIT");
-				attrs[9] = new DependencyAttribute(typeof(LE_CT_SelectedYpoint_1_GlobalDep), "LE_CstLinType_1", "LE_CustomUnit_1", "SU_DecimalPlacesLength_1", "STD_LockingState_1",
+				attrs[9] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_CT_SelectedYpoint_1_GlobalDep), "LE_CstLinType_1", "LE_CustomUnit_1", "SU_DecimalPlacesLength_1", "STD_LockingState_1",
 						"SU_CustomVolumeOffset_1", "SU_CustomVolumeScale_1");
 				// Writing a point changes the active table, so LE_CT_ActTable_1 is refreshed
 				// afterwards.
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 				attrs[5] = new DynamicEDDEditDisplayFormatAttribute("6.0f");
 				attrs[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
 				attrs[7] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "642e7475-c66c-7b25-0c24-1b402a4521f9", "unit", "UNIT");
-				attrs[8] = new DependencyAttribute(typeof(LE_PrimBinInValue1_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1", "LE_PrimBinInToDo1_1", "STD_LockingState_1");
+				attrs[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_PrimBinInValue1_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1", "LE_PrimBinInToDo1_1", "STD_LockingState_1");
 				attrs[9] = new DatasetAffinityAttribute(((Byte)(3)), _String_UpDownloadDatasetParameter);
 				attrs[10] = new ConstantLabelAttribute("DeviceModelResources", "CustomValueBinaryInputX_1", "f3e69676-18a3-e1bc-ceb9-f212bfbfcbb8", "Fixed value inp.1", "Custom value to be set if Primary Binary Input1 is set and selected Level Setting is \'Fixed Value\'");
 				// Only a single user level is given, unlike the range form used elsewhere.
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 				attrs[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
 				attrs[5] = new ConstantUnitAttribute("DeviceModelResources", "ToFES_LevSpeedUnit_PercPerMin_%/min", "7e581955-6062-746d-6703-0637e21d2c3d", "%/min", "UNIT");
 				attrs[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
-				attrs[7] = new DependencyAttribute(typeof(LE_PrimVmaxEmpty_1_GlobalDep), "STD_LockingState_1");
+				attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(LE_PrimVmaxEmpty_1_GlobalDep), "STD_LockingState_1");
 				// Dataset affinity 7 rather than 3 as used by Longitude and LE_PrimBinInValue1_1.
 				attrs[8] = new DatasetAffinityAttribute(((Byte)(7)), _String_UpDownloadDatasetParameter);
 				attrs[9] = new ConstantLabelAttribute("DeviceModelResources", "LevelMaxDrainSpeed", "eff3a17d-0fc2-d976-7558-5f81852c948b", "L max. drain speed", "Primary level maximum  emptying speed");
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
 				attrs[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
 				attrs[5] = new ConstantUnitAttribute("DeviceModelResources", "ToFES_LevSpeedUnit_PercPerMin_%/min", "7e581955-6062-746d-6703-0637e21d2c3d", "%/min", "UNIT");
 				attrs[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
-				attrs[7] = new DependencyAttribute(typeof(SILLockPrimVmaxEmpty_1_Local_GlobalDep), "STD_LockingState_1");
+				attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLockPrimVmaxEmpty_1_Local_GlobalDep), "STD_LockingState_1");
 				attrs[8] = new UserLevelAttribute(3);
 				return attrs;
 			}

@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
                     new ConstantRangeAttribute(0f, 1f),
                     new ConstantEDDEditDisplayFormatAttribute("6.5f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SB_MicroFactor_1_GlobalDep), "STD_LockingState_1"),
+                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SB_MicroFactor_1_GlobalDep), "STD_LockingState_1"),
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "Microfactor", "713d5526-b371-7969-7b66-4e946789242c", "Microfactor", "micro factor"),
                     new UserLevelAttribute(3)
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
                     new DynamicEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "9487778c-ce88-6f29-7674-829669394a4d", "unit", "UNIT"),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SB_CalibrationWindowSize_1_GlobalDep), "SB_CalibrationDistanceMode_1", "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
+                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SB_CalibrationWindowSize_1_GlobalDep), "SB_CalibrationDistanceMode_1", "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "ReferenceEchoWindow", "cee7c9ab-1de0-97cf-eecc-cdbad6c2f806", "Reference echo window", "calibration window size"),
                     new UserLevelAttribute(3)
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
                     new ConstantRangeAttribute(-1000000f, 1000000f),
                     new ConstantEDDEditDisplayFormatAttribute("6.5f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SB_DebugValue_1_GlobalDep), "STD_LockingState_1"),
+                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SB_DebugValue_1_GlobalDep), "STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "DebugValue", "436b3a3e-ac7a-6a4f-7969-708501181a19", "Debug value", "debug value"),
                     new UserLevelAttribute(3, 4)
             };
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
                     new DynamicEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "e0c79480-e2c9-7987-9f5e-766b3470a4ac", "unit", "UNIT"),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SB_AdditionalMeasurementRange_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
+                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SB_AdditionalMeasurementRange_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AdditionalMeasurementRange", "1e3f1020-863f-581c-4b5b-2961bed0e7d9", "Additional measurement range", "additional measurement range"),
                     new UserLevelAttribute(5, 3)
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
                     new DynamicEDDEditDisplayFormatAttribute("6.0f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "e0c79480-e2c9-7987-9f5e-766b3470a4ac", "unit", "UNIT"),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILLockAdditionalMeasurementRange_1_Local_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
+                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SILLockAdditionalMeasurementRange_1_Local_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
                     new UserLevelAttribute(5, 3)
             };
         }
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
                     new ConstantU16DefaultAttribute(3029),
                     new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.EqualNotEqual_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILStatusAdditionalMeasurementRange_1_Local_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
+                    new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SILStatusAdditionalMeasurementRange_1_Local_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"),
                     new UserLevelAttribute(5, 3)
             };
         }

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[DynamicEDDMenuValueList("Sequence_SILWHGProof_879462605_50537946_1_Container", typeof(Online_SILWHGProof_879462605_50537946_1_MenuItemsList))]
 		[ConstantLabel("DeviceModelResources", "ProofTest", "d6beb43e-7753-2117-1b25-2f909f7f777d", "Proof test", "no description available")]
 		[UserLevelValidity(1, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_SILWHGProof_879462605_50537946_1 = new EDDMenu();
+		public DataObjectBase Online_SILWHGProof_879462605_50537946_1 = new EDDMenuDataObject();
 		
 		// Online_FirstEchoFactorPage_880311224_2114572128_1 - First echo factor
 		[EDDMenuConstraint()]
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[ConstantEDDMenuValueList(typeof(Online_FirstEchoFactorPage_880311224_2114572128_1_MenuItemsList))]
 		[ConstantLabel("DeviceModelResources", "FirstEchoFactor", "1b2c2ada-dad9-e1e1-d469-71cac98b80b9", "First echo factor", "Tooling Page #67")]
 		[UserLevelValidity(3, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_FirstEchoFactorPage_880311224_2114572128_1 = new EDDMenu();
+		public DataObjectBase Online_FirstEchoFactorPage_880311224_2114572128_1 = new EDDMenuDataObject();
 		
 		// Online_Wizard_BuildUpDetectionWelcomePage_885616702_1187090508_1 - Build-up detection
 		[EDDMenuConstraint()]
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[UserLevelValidity(1, _String_Parameters_LocalUserLevel)]
 		[ConstantLabel("DeviceModelResources", "BuildUpDetection", "39111bf4-4f07-1800-07ea-027194dce6f9", "Build-up detection", "no description available")]
 		[UserLevelValidity(1, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_Wizard_BuildUpDetectionWelcomePage_885616702_1187090508_1 = new EDDMenu();
+		public DataObjectBase Online_Wizard_BuildUpDetectionWelcomePage_885616702_1187090508_1 = new EDDMenuDataObject();
 		
 		// Online_MeasuredValues_890409726_1010250155_1 - Measured values
 		[EDDMenuConstraint()]
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[ConstantEDDMenuValueList(typeof(Online_MeasuredValues_890409726_1010250155_1_MenuItemsList))]
 		[ConstantLabel("DeviceModelResources", "MeasuredValueX", "ecdcf6dd-e7ab-997e-9494-afc9af2c627c", "Measured values", "no description available")]
 		[UserLevelValidity(1, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_MeasuredValues_890409726_1010250155_1 = new EDDMenu();
+		public DataObjectBase Online_MeasuredValues_890409726_1010250155_1 = new EDDMenuDataObject();
 		
 		// Online_MinMaxValues_894375163_1744647730_1 - Min/max values
 		[EDDMenuConstraint()]
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[ConstantEDDMenuValueList(typeof(Online_MinMaxValues_894375163_1744647730_1_MenuItemsList))]
 		[ConstantLabel("DeviceModelResources", "MinMaxValuesX", "d2d6b996-d9b6-b39e-856e-43547e5a8096", "Min/max values", "no description available")]
 		[UserLevelValidity(1, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_MinMaxValues_894375163_1744647730_1 = new EDDMenu();
+		public DataObjectBase Online_MinMaxValues_894375163_1744647730_1 = new EDDMenuDataObject();
 		
 		// Online_WeightingCurvePage_916111610_635886057_1 - Weighting curves
 		[EDDMenuConstraint()]
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[ConstantEDDMenuValueList(typeof(Online_WeightingCurvePage_916111610_635886057_1_MenuItemsList))]
 		[ConstantLabel("DeviceModelResources", "WeightingCurves", "2febccbe-0fee-d1d3-9487-a8b2d9b08bd2", "Weighting curves", "no description available")]
 		[UserLevelValidity(3, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_WeightingCurvePage_916111610_635886057_1 = new EDDMenu();
+		public DataObjectBase Online_WeightingCurvePage_916111610_635886057_1 = new EDDMenuDataObject();
 		
 		// Online_LinPage_TableExpert_928032480_1230766224_1 - Table
 		[EDDMenuConstraint()]
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[ConstantEDDMenuValueList(typeof(Online_LinPage_TableExpert_928032480_1230766224_1_MenuItemsList))]
 		[ConstantLabel("DeviceModelResources", "Table", "b0ad89e0-09db-dce5-a210-31664d2c395b", "Table", "Tooling Page #11c")]
 		[UserLevelValidity(2, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_LinPage_TableExpert_928032480_1230766224_1 = new EDDMenu();
+		public DataObjectBase Online_LinPage_TableExpert_928032480_1230766224_1 = new EDDMenuDataObject();
 		
 		// Online_DeviceCheckExpert_941698157_1744647730_1 - Device check
 		[EDDMenuConstraint()]
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[ConstantEDDMenuValueList(typeof(Online_DeviceCheckExpert_941698157_1744647730_1_MenuItemsList))]
 		[ConstantLabel("DeviceModelResources", "DeviceCheck", "87edc4d3-2dea-c6a3-717d-96aac53d3c61", "Device check", "no description available")]
 		[UserLevelValidity(1, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_DeviceCheckExpert_941698157_1744647730_1 = new EDDMenu();
+		public DataObjectBase Online_DeviceCheckExpert_941698157_1744647730_1 = new EDDMenuDataObject();
 		
 		// Online_EchoTrackingPage_953175818_1161878093_1 - Echo tracking
 		[EDDMenuConstraint()]
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[ConstantEDDMenuValueList(typeof(Online_EchoTrackingPage_953175818_1161878093_1_MenuItemsList))]
 		[ConstantLabel("DeviceModelResources", "EchoTracking", "d8abd4d8-19c1-a591-966e-abd4c03c4464", "Echo tracking", "Tooling Page #71")]
 		[UserLevelValidity(1, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_EchoTrackingPage_953175818_1161878093_1 = new EDDMenu();
+		public DataObjectBase Online_EchoTrackingPage_953175818_1161878093_1 = new EDDMenuDataObject();
 		
 		// Online_LinPage_SphereExpert_960193118_1230766224_1 - Sphere
 		[EDDMenuConstraint()]
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[ConstantEDDMenuValueList(typeof(Online_LinPage_SphereExpert_960193118_1230766224_1_MenuItemsList))]
 		[ConstantLabel("DeviceModelResources", "Sphere", "adbaa782-1cd8-dddf-b7b0-956550244961", "Sphere", "Tooling Page #11a")]
 		[UserLevelValidity(2, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_LinPage_SphereExpert_960193118_1230766224_1 = new EDDMenu();
+		public DataObjectBase Online_LinPage_SphereExpert_960193118_1230766224_1 = new EDDMenuDataObject();
 		
 		// Online_Wizard_DeviceInformation1_961216210_2044722606_1 - Device information
 		[EDDMenuConstraint()]
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[UserLevelValidity(1, _String_Parameters_LocalUserLevel)]
 		[ConstantLabel("DeviceModelResources", "DeviceInformationX", "24175325-71f1-9ecf-8e5a-9fb1d2abb0cc", "Device information", "no description available")]
 		[UserLevelValidity(1, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_Wizard_DeviceInformation1_961216210_2044722606_1 = new EDDMenu();
+		public DataObjectBase Online_Wizard_DeviceInformation1_961216210_2044722606_1 = new EDDMenuDataObject();
 		
 		// Online_Expert_962678328_0_1 - Expert
 		[EDDMenuConstraint()]
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 		[ConstantEDDMenuValueList(typeof(Online_Expert_962678328_0_1_MenuItemsList))]
 		[ConstantLabel("DeviceModelResources", "Expert", "827b827d-440e-1707-f2ef-0c2ded00e63b", "Expert", "no description available")]
 		[UserLevelValidity(1, _String_Parameters_LocalUserLevel)]
-		public DataObjectBase Online_Expert_962678328_0_1 = new EDDMenu();
+		public DataObjectBase Online_Expert_962678328_0_1 = new EDDMenuDataObject();
 		
 	}
 }

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             var edDFloatDataObject2 = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
 
             // The node found here is not used, and the copy goes through the first argument only.
-            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode paramNode = (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode)this.DataObject.Parent; global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode emptyDistanceNode = paramNode.FindDataObject("SB_EmptyDistance_1");
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode paramNode = (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode)this.DataObject.Parent; global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode emptyDistanceNode = paramNode.FindDataObject("SB_EmptyDistance_1") as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode;
             
             // Copying is skipped online and during upload, download or restore, so both values can
             // differ after a device read.

@@ -507,7 +507,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 								{
 									_preventRecursion = true;
 									String value38 = "";
-									((CoDIA.Extension.Frameworks.DataObjects.StringDataObject)CounterScalingValueHex ).Value = value38;
+									((CoDIA.Extension.Frameworks.DataObjects.StringDataObject)(object)CounterScalingValueHex ).Value = value38;
 									_preventRecursion = false;
 								}
 								if(((CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase)argProcLimitEnableInvHex).IsDeviceWritable)

@@ -67,14 +67,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                 result[3] = new ColumnbreakMenuListItem(MenuListItemAttribute.NULL);
                 
                 // populate details of the MenuListItems[4]
-                result[4] = new StringMenuListItem(MenuListItemAttribute.NULL, new LocalizedString(global::CoDIA.Extension.DataTypes.Constants.ModelResourceKey,@"SILSequenceLastPage_OH",@"93cec0b2-061b-aba4-5b30-574558485b75",@"To complete the locking procedure, enter the locking code into the 'Set write protection' parameter.
+                result[4] = new StringMenuListItem(MenuListItemAttribute.NULL, new LocalizedString(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES,@"SILSequenceLastPage_OH",@"93cec0b2-061b-aba4-5b30-574558485b75",@"To complete the locking procedure, enter the locking code into the 'Set write protection' parameter.
 
 Note:
 For the locking code refer to the Functional Safety Manual of the device.
 ",@"Wizard help text", new object[] { }), new Font(false, false, false, 100D, System.Drawing.Color.Black, System.Drawing.Color.Empty));
                 
                 // populate details of the MenuListItems[5]
-                result[5] = new StringMenuListItem(MenuListItemAttribute.NULL, new LocalizedString(global::CoDIA.Extension.DataTypes.Constants.ModelResourceKey,@"WizardEmptyLine",@"131d1e18-3f2a-11fa-8d87-9bd9a9b3b699",@" ",@" ", new object[] { }), new Font(false, false, false, 100D, System.Drawing.Color.Black, System.Drawing.Color.Empty));
+                result[5] = new StringMenuListItem(MenuListItemAttribute.NULL, new LocalizedString(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES,@"WizardEmptyLine",@"131d1e18-3f2a-11fa-8d87-9bd9a9b3b699",@" ",@" ", new object[] { }), new Font(false, false, false, 100D, System.Drawing.Color.Black, System.Drawing.Color.Empty));
                 
                 // Entry 5 reuses the shared WizardEmptyLine resource, with the same key and id as
                 // on the I/O module page, to add a blank line at the bottom. Editing that resource

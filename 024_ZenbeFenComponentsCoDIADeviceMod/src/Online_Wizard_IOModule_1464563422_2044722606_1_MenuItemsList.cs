@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                 result[0] = new ImageMenuListItem(MenuListItemAttribute.NULL, MenuListItemAttribute.ALIGN_BOTTOM, new DataObjectReferenceValue("IOModule_1464563422_2044722606_1_Progress_Image"));
                 
                 // populate details of the MenuListItems[1]
-                result[1] = new StringMenuListItem(MenuListItemAttribute.NULL, new LocalizedString(global::CoDIA.Extension.DataTypes.Constants.ModelResourceKey,@"IOModule",@"297b4f68-9e9d-623e-2a17-cb05efd2d1d3",@"I/O module",@"Wizard help text", new object[] { }), new Font(true, false, false, 200D, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
+                result[1] = new StringMenuListItem(MenuListItemAttribute.NULL, new LocalizedString(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES,@"IOModule",@"297b4f68-9e9d-623e-2a17-cb05efd2d1d3",@"I/O module",@"Wizard help text", new object[] { }), new Font(true, false, false, 200D, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
                 
                 // populate details of the MenuListItems[2]
                 result[2] = new RowbreakMenuListItem(MenuListItemAttribute.NULL);

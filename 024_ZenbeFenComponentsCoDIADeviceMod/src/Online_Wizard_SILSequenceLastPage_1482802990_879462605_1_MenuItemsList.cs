@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
                 result[0] = new ImageMenuListItem(MenuListItemAttribute.NULL, MenuListItemAttribute.ALIGN_BOTTOM, new DataObjectReferenceValue("SILSequenceLastPage_1482802990_879462605_1_Progress_Image"));
                 
                 // populate details of the MenuListItems[1]
-                result[1] = new StringMenuListItem(MenuListItemAttribute.NULL, new LocalizedString(global::CoDIA.Extension.DataTypes.Constants.ModelResourceKey,@"ConfirmationHead",@"c0d1acad-08cb-b29a-715f-8f057560756b",@"Confirmation",@"Wizard help text", new object[] { }), new Font(true, false, false, 200D, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
+                result[1] = new StringMenuListItem(MenuListItemAttribute.NULL, new LocalizedString(global::CoDIA.Infrastructure.CoDIAConstants.CODIA_RESOURCENAME_MODELRESOURCES,@"ConfirmationHead",@"c0d1acad-08cb-b29a-715f-8f057560756b",@"Confirmation",@"Wizard help text", new object[] { }), new Font(true, false, false, 200D, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
                 
                 // populate details of the MenuListItems[2]
                 result[2] = new RowbreakMenuListItem(MenuListItemAttribute.NULL);

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
             // The node looked up here is not read afterwards, so the argument order alone
             // determines which objects get written.
-            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode paramNode = (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode)this.DataObject.Parent; global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode echoHoldOnNode = paramNode.FindDataObject("SB_EchoHoldOn_1");
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode paramNode = (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode)this.DataObject.Parent; global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode echoHoldOnNode = paramNode.FindDataObject("SB_EchoHoldOn_1") as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectTreeNode;
            
             // Defaults are written only for an offline user edit, never during upload, download or
             // restore.

@@ -5,5 +5,7 @@ namespace CoDIA.Extension.EDDDataTypes
     {
         Service = UserLevel.Service,
         Diagnostic = UserLevel.Maintenance,
+        User = UserLevel.Operator,
+        OEM = UserLevel.Development,
     }
 }

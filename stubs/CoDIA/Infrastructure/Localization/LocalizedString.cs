@@ -23,10 +23,16 @@ namespace CoDIA.Infrastructure.Localization
             DefaultText = arguments != null && arguments.Length > 0 ? string.Format(defaultText, arguments) : defaultText;
         }
         public LocalizedString(string text) : this(null, null, null, text, null) { }
+        /// <summary>The same with the resource's id given as a Guid.</summary>
+        public LocalizedString(string resourceBase, string key, System.Guid guid, string defaultText = null, string description = null, params object[] arguments) : this(resourceBase, key, guid.ToString(), defaultText, description, arguments) { }
+        /// <summary>A text by resource base and key only (the key stands for the default text).</summary>
+        public LocalizedString(string resourceBase, string key) : this(resourceBase, key, null) { }
         /// <summary>How a resource text is to be used (raw: as it stands).</summary>
         public static string PrepareBasicStringRawUsage() { return "raw"; }
         /// <summary>A text read from a resource (the text given).</summary>
         public static LocalizedString FromResource(string usage, string text) { return new LocalizedString(text); }
+        /// <summary>The text <paramref name="key"/> of the resource table <paramref name="table"/>.</summary>
+        public static LocalizedString FromTable(string table, string key, string guid) { return new LocalizedString(table, key, guid); }
 
         /// <summary>The text with its arguments filled in (it was formatted when made).</summary>
         public LocalizedString FormatString() { return this; }

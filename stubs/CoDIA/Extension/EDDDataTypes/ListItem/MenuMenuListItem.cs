@@ -8,6 +8,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public MenuMenuListItem(MenuListItemAttribute qualifier, string menu) : base(menu, qualifier) { }
         /// <summary>A menu named by the parts of its path.</summary>
         public MenuMenuListItem(string[] path) : base(string.Join(".", path)) { }
+        /// <summary>With the references the item rests on.</summary>
+        public MenuMenuListItem(string menu, string[] references) : base(menu) { }
         public override string Kind { get { return "menu"; } }
         /// <summary>With its item id and qualifier.</summary>
         public MenuMenuListItem(MenuListItemId id, MenuListItemAttribute qualifier, string menu) : base(menu, qualifier) { }

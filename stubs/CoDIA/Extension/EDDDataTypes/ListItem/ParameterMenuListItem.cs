@@ -5,6 +5,12 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
         public ParameterMenuListItem(string parameter) : base(parameter) { }
         public ParameterMenuListItem(string parameter, MenuListItemAttribute qualifier) : base(parameter, qualifier) { }
+        /// <summary>With the references the item rests on.</summary>
+        public ParameterMenuListItem(string parameter, string[] references) : base(parameter) { }
+        /// <summary>With its qualifier and whether it shows a label.</summary>
+        public ParameterMenuListItem(string parameter, MenuListItemAttribute qualifier, bool withLabel) : base(parameter, qualifier) { }
+        /// <summary>With the item's index after the parameter.</summary>
+        public ParameterMenuListItem(string parameter, int index, MenuListItemAttribute qualifier) : base(parameter, qualifier) { }
         public ParameterMenuListItem(int index, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
         public ParameterMenuListItem(byte index, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
         public ParameterMenuListItem(short index, MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }

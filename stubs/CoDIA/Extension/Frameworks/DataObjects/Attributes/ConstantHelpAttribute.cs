@@ -13,6 +13,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
             Text = new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceBase, key, guid, defaultText, description);
         }
         /// <summary>The resources given by their manager.</summary>
+        /// <summary>Only the resource base and key: the key stands for the text.</summary>
+        public ConstantHelpAttribute(string resourceBase, string key) : this(resourceBase, key, null, key) { }
         public ConstantHelpAttribute(System.Resources.ResourceManager resources, string key, string guid, string defaultText) : this(resources.BaseName, key, guid, defaultText) { }
         public ConstantHelpAttribute(string resourceBase, string key, System.Guid guid, string defaultText, string description) : this(resourceBase, key, guid.ToString(), defaultText, description) { }
         public global::CoDIA.Infrastructure.Localization.LocalizedString Text { get; private set; }

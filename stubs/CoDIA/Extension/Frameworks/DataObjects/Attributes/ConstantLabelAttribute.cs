@@ -14,6 +14,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         }
         /// <summary>Without default text: the key stands for it.</summary>
         public ConstantLabelAttribute(string resourceBase, string key, string guid) : this(resourceBase, key, guid, key) { }
+        /// <summary>Only the resource base and key.</summary>
+        public ConstantLabelAttribute(string resourceBase, string key) : this(resourceBase, key, null, key) { }
+        /// <summary>The text named by a resource identifier (the first argument, when not empty, names the resource base instead).</summary>
+        public ConstantLabelAttribute(string resourceBase, global::CoDIA.Extension.DataTypes.ResourceIdentifierString text, string defaultText) : this(string.IsNullOrEmpty(resourceBase) ? text.ResourceBase : resourceBase, text.Key, text.Guid, defaultText) { }
         public ConstantLabelAttribute(string resourceBase, string key, System.Guid guid, string defaultText, string description) : this(resourceBase, key, guid.ToString(), defaultText, description) { }
         /// <summary>The resources given by their manager.</summary>
         public ConstantLabelAttribute(System.Resources.ResourceManager resources, string key, string guid, string defaultText) : this(resources.BaseName, key, guid, defaultText) { }
@@ -21,6 +25,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         /// <summary>The default text and description given as one array.</summary>
         public ConstantLabelAttribute(string resourceBase, string key, string guid, string[] texts) : this(resourceBase, key, guid, texts[0], texts.Length > 1 ? texts[1] : null) { }
         public ConstantLabelAttribute(object[] arguments) : this((string)arguments[0], (string)arguments[1], (string)arguments[2], (string)arguments[3], (string)arguments[4]) { }
+        /// <summary>The resource key and the default texts given as objects.</summary>
+        public ConstantLabelAttribute(LocalizationKey key, LocalizationSource source) : this(key.ResourceBase, key.Key, key.Guid, source.DefaultText, source.Description) { }
         public global::CoDIA.Infrastructure.Localization.LocalizedString Text { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.Label = Text; }
         /// <summary>The form that takes the application context first (the context is not needed here).</summary>

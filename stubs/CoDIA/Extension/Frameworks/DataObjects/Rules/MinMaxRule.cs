@@ -11,6 +11,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules
     {
         public override string Check(DataObjectBase target, object value)
         {
+            var bounds = Arguments != null && Arguments.Length > 0 ? Arguments[0] as MinMaxRuleParams : null;
+            if (bounds != null && value != null)
+            {
+                double x = Convert.ToDouble(value);
+                return x >= bounds.Min - bounds.Tolerance && x <= bounds.Max + bounds.Tolerance ? null : string.Format(CultureInfo.InvariantCulture, "{0} is out of range {1} .. {2}", value, bounds.Min, bounds.Max);
+            }
             if ((target.RangeMin == null && target.RangeMax == null) || value == null) return null;
             double v = Convert.ToDouble(value);
             double min = target.RangeMin == null ? double.NegativeInfinity : Convert.ToDouble(target.RangeMin), max = target.RangeMax == null ? double.PositiveInfinity : Convert.ToDouble(target.RangeMax);
