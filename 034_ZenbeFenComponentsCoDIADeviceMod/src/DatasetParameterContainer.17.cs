@@ -16,11 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
-    /// <summary>
-    /// Locking state consulted by the write-locked parameters below; each dependency names this
-    /// field as the string "STD_LockingState_1", so renaming the field breaks those lookups.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
  /// <summary>
  /// Temperature unit selection; the raw temperature's dynamic unit follows it.
  /// </summary>
@@ -30,7 +25,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
  /// density setpoint parameters.
  /// </summary>
  public EDDFloatDataObject SU_UserDensityOffset_1;
- public EDDFloatDataObject SU_UserDensityFactor_1;
  /// <summary>
  /// Density unit selection; a change re-evaluates the density-related parameters that list it as a
  /// dependency.

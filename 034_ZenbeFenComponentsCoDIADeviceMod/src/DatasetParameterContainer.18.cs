@@ -43,9 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         public EDDEnumerated16DataObject C4W_ResetMinMaxRecords_1;
         public EDDFloatDataObject C4W_MeasTempMax_1;
         public EDDEnumerated16DataObject C4W_ZeroPointAdjustState_1;
-        public EDDU8DataObject Dev_Progress_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         /// <summary>
         /// Default, range and unit use the Dynamic attribute variants, and the dependency names
         /// SU_Temperature_1. These values therefore follow the temperature unit selection rather

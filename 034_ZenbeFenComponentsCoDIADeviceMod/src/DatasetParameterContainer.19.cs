@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE {
     /// Container for management of Upload Download DatasetParameter
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// Adjustment state for density adjustment
@@ -43,24 +42,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE {
         /// </summary>
         public EDDU8DataObject Dev_Progress_1;
         
-        /// <summary>
-        /// Monitoring value #1
-        /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         
-        /// <summary>
-        /// Device locking state
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDFloatDataObject SU_UserDensityOffset_1;
         
-        public EDDFloatDataObject SU_UserDensityFactor_1;
         
-        /// <summary>
-        /// Active density adjust route
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1;
         
         /// <summary>
         /// Each *_Attrs method fills a fixed-size array one slot at a time, so the size passed to

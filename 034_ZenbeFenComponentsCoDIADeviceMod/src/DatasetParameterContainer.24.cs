@@ -27,10 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		/// <summary>
-		/// Current access level from the device
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
 		/// calibration factor
 		/// </summary>
 		public EDDFloatDataObject C4W_CalibrationFactor_1;
@@ -82,11 +78,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 		/// </summary>
 		public EDDEnumerated16DataObject Dev_NewCalFactorState_1;
 
-		/// <summary>
-		/// Dev_CalTimeString_1 declares a dependency on this locking state, so a change here
-		/// affects whether the calibration time can be used.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Percentage of time available for interrupts.

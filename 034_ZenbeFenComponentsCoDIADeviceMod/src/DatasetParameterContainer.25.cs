@@ -35,17 +35,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         /// </summary>
         public EDDFloatDataObject FLOW_MaxMeasVarValue_1;
         
-        /// <summary>
-        /// Global dependency source for most writable settings here: the reset, installation
-        /// direction and both monitoring selectors each declare a dependency on it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDFloatDataObject SU_UserDensityOffset_1;
         
-        public EDDFloatDataObject SU_UserDensityFactor_1;
         
-        public EDDEnumerated16DataObject SU_Density_1;
         
         /// <summary>
         /// TIC_Value_1 to TIC_Value_3 are re-read after Dev_ResetAllTotalizers_1 is written, so the
@@ -53,9 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         /// </summary>
         public EDDFloatDataObject TIC_Value_1;
         
-        public EDDFloatDataObject TIC_Value_2;
         
-        public EDDFloatDataObject TIC_Value_3;
         
         /// <summary>
         /// Acknowledge command, not a setting: it is never persisted, defaults to 0 and uses the

@@ -12,29 +12,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-		public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
 		public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
 		/// <summary>
 		/// The simulation value is a float whose meaning and unit change with
 		/// FLOW_SimulationSelector_1.
 		/// </summary>
 		public EDDFloatDataObject FLOW_SimulationValue_1; // Value process variable
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
-		public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
-		public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
-		public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
-		public EDDEnumerated16DataObject SU_MassFlow_1;
-		public EDDFloatDataObject SU_UserDensityOffset_1;
-		public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
-		public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
-		public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
-		public EDDFloatDataObject SU_UserDensityFactor_1;
-		public EDDEnumerated16DataObject SU_Density_1;
 		/// <summary>
 		/// Density damping time in seconds, 0 to 999.9, stored at Modbus register 0x1583. The same
 		/// address serves input-register reads and multiple-register writes. The locking state

@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDU32DataObject Modbus_ActInstance;
         
         public EDDEnumerated16DataObject MB_FloatByteOrder_1;
         
@@ -25,9 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         
         public EDDEnumerated16DataObject MB_IntByteOrder_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         private static DataObjectDecoratorAttributeBase[] MB_ScaledInt16VolumeFlowOffset_1_Attrs()
         {

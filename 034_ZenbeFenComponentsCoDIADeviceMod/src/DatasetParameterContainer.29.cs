@@ -25,25 +25,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // Data objects
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Every dependency in this file lists the path "$.Parameters.Modbus_ActInstance", so
-        /// renaming this field requires updating those strings as well.
-        /// </summary>
-        public EDDU32DataObject Modbus_ActInstance;
-        /// <summary>
-        /// Dependency lists refer to this field by its plain name "STD_LockingState_1". Renaming
-        /// the field breaks them without a compile error.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// This field is refreshed by name from MB_TagName_1_Attrs.
         /// </summary>
         public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
-        /// <summary>
-        /// Only MB_TagName_1_Attrs lists this field as a dependency.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// No default or range is declared here, unlike the factor and offset parameters. Its

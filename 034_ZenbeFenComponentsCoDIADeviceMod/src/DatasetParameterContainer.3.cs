@@ -1,13 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE {
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-        /// <summary>
-        /// Event category of diagnostic item 4. It is an 8-bit enumeration, and item 4 entries name
-        /// it as a dependency.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
         /// <summary>
         /// Value field shared by every item 4 entry in all categories. State and remedy entries
@@ -15,14 +9,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE {
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
-        /// <summary>
-        /// Timestamp text of diagnostic item 3, named as a dependency by the item 3 entries.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         /// <summary>
         /// Builds the decorators for the Diagnostics 3 entry under the Out_Of_Specification

@@ -14,13 +14,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE {
 
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDI32DataObject LocalUserLevel;
         
-        public EDDU32DataObject Modbus_ActInstance;
         
-        public EDDU8DataObject MDI_ModuleAvailable_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Attribute factory for the volume totalizer. It is read as Modbus input register 8 and

@@ -26,11 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_2;
 
-        /// <summary>
-        /// The serial number, hardware revision and module name dependencies name this field, for
-        /// both instances.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleAvailable_1_Attrs()
         {

@@ -27,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         /// $.Parameters.PulseFrequencyState_ActInstance. Renaming it breaks those string paths
         /// without a compile error.
         /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
 
         public EDDEnumerated16DataObject PFS_StateMode_1;
 
@@ -43,41 +42,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 
         public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
 
-        /// <summary>
-        /// Listed in the dependencies of every writable PFS parameter here, so a change of locking
-        /// state reevaluates all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated8DataObject STD_FieldbusType_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
 
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
 
-        public EDDEnumerated16DataObject SU_MassFlow_1;
 
-        public EDDFloatDataObject SU_UserDensityOffset_1;
 
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
 
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
 
-        public EDDFloatDataObject SU_UserDensityFactor_1;
 
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// Returns the decorator set for the configuration change counter. It is not persisted and

@@ -15,49 +15,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
 		
-		public EDDEnumerated16DataObject PFS_StateMode_1;
 		
-		public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
 		
-		public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
 		
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
 		
-		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDEnumerated8DataObject STD_FieldbusType_1;
 		
-		public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
 		
-		public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
 		
-		public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
 		
-		public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
 		
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 		
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		
-		public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
 		
-		public EDDEnumerated16DataObject SU_MassFlow_1;
 		
-		public EDDFloatDataObject SU_UserDensityOffset_1;
 		
-		public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
 		
-		public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
 		
-		public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
 		
-		public EDDFloatDataObject SU_UserDensityFactor_1;
 		
-		public EDDEnumerated16DataObject SU_Density_1;
 		
 		/// <summary>
 		/// Builds the attribute set for the pulse measuring mode: one Modbus register (2393) serves

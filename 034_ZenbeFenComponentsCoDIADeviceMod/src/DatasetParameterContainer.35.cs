@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 	{
 		// Parameter des Dataset-Verhaltens
 		
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
 		/// <summary>
 		/// The dependency and refresh lists below name these fields by string, such as
 		/// "PFS_OperatingMode_1" or "STD_LockingState_1". Renaming a field without editing those
@@ -29,21 +28,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 		/// </summary>
 		public EDDEnumerated16DataObject PFS_FrequencyFailsafeMode_1;
 		public EDDFloatDataObject PFS_FrequencyMaxValue_1;
-		public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
-		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-		public EDDEnumerated16DataObject PFS_StateMode_2;
 		public EDDFloatDataObject PFS_StateSwitchOnValue_2;
-		public EDDEnumerated16DataObject PFS_PulseInputSelector_2;
-		public EDDEnumerated16DataObject PFS_OperatingMode_2;
 		public EDDFloatDataObject PFS_StateSwitchOffValue_2;
-		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated8DataObject STD_FieldbusType_1;
 		public EDDEnumerated16DataObject SU_Mass_1;
-		public EDDFloatDataObject SU_UserMassFactor_1;
 		public EDDEnumerated16DataObject SU_Volume_1;
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
 
 		// attribute definitions
 		

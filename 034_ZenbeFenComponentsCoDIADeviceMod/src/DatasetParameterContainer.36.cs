@@ -363,7 +363,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 		/// matched as text rather than checked by the compiler.
 		/// </summary>
 		public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
-		public EDDEnumerated8DataObject STD_FieldbusType_1 = null;
 		/// <summary>
 		/// These unit selections and user factors serve only as dependency inputs for the switch-on
 		/// value's dynamic unit and range.
@@ -373,14 +372,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 		public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1 = null;
 		public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1 = null;
 		public EDDEnumerated16DataObject SU_VolumeFlow_1 = null;
-		public EDDEnumerated16DataObject SU_Temperature_1 = null;
 		public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1 = null;
 		public EDDEnumerated16DataObject SU_MassFlow_1 = null;
-		public EDDFloatDataObject SU_UserDensityOffset_1 = null;
 		public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1 = null;
 		public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1 = null;
 		public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1 = null;
 		public EDDFloatDataObject SU_UserDensityFactor_1 = null;
-		public EDDEnumerated16DataObject SU_Density_1 = null;
 	}
 }

@@ -15,12 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Bit-enumerated locking state; the ManufacturerID, UDLOperationCode,
-        /// ENPDeviceSerialNumber and both extended order code parameters name this field in their
-        /// DependencyAttribute, so renaming it means changing those strings too.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
         /// Fieldbus type; only the device tag names this field in its DependencyAttribute, so it is
         /// the one setting here whose dependency rule reacts to the fieldbus type.
         /// </summary>

@@ -18,15 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
-        /// <summary>
-        /// Item-4 event category, the second name in the item-4 dependency list.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
-        /// <summary>
-        /// Item-4 union value, validated against the enum list of the active variant.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
         #endregion
 

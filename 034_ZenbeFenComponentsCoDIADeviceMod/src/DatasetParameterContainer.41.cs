@@ -8,11 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE {
 	
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
 		
-		/// <summary>
-		/// The dependency attributes below refer to this and the following fields by their exact
-		/// names as strings. Renaming a field without updating those strings breaks the dependency.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 		
 		/// <summary>
 		/// This field is referenced in the dependency lists as
@@ -21,17 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE {
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject StateInput_ActInstance;
 		
-		/// <summary>
-		/// Every parameter in this container except SI_InputValue_1 and STD_CDITimeoutCounter_1
-		/// lists this locking state as a dependency.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		/// <summary>
-		/// All status-input parameters depend on this software-option overview, so their state is
-		/// re-evaluated when it changes.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		
 		/// <summary>
 		/// This field triggers a refresh of SI_InputValue_1 and SI_SimulationValue_1, and

@@ -18,35 +18,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 	{
 		#region DataObject declarations
 
-        /// <summary>
-        /// The locking state field is a dependency trigger for the simulation event and for both
-        /// diagnostic behaviour entries.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated8DataObject STD_FieldbusType_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        /// <summary>
-        /// The category and union fields are named as refresh targets of the item 3 timestamp, so
-        /// renaming either field breaks that link.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
         public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
 		#endregion

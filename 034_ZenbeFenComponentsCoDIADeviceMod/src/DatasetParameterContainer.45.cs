@@ -20,17 +20,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         /// </summary>
         public EDDU32DataObject SwitchOutput_ActInstance;
 
-        /// <summary>
-        /// This field is named as a string in the diagnostic and input selector dependencies, so a
-        /// rename must update those strings as well.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// This field is named as a string in the switch output dependencies, so a rename must
         /// update those strings as well.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
 

@@ -22,26 +22,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		#region Parameters
-		/// <summary>
-		/// Locking state. Every totalizer dependency lists it, so a change in lock state
-		/// re-evaluates the editability of all of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDStringASCIIDataObject SU_UserMassText_1;
-		public EDDFloatDataObject SU_UserMassFactor_1;
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
-		public EDDFloatDataObject TIC_Value_1;
-		public EDDEnumerated16DataObject TIC_Channel_1;
 		public EDDEnumerated16DataObject TIC_Control_1;
-		public EDDFloatDataObject TIC_Value_2;
 		public EDDEnumerated16DataObject TIC_MassUnit_2;
 		public EDDEnumerated16DataObject TIC_MassUnit_2_Local;
-		public EDDEnumerated16DataObject TIC_Channel_2;
-		public EDDFloatDataObject TIC_PresetQuantity_2;
 		public EDDEnumerated16DataObject TIC_VolumeUnit_2;
-		public EDDFloatDataObject TIC_Value_3;
-		public EDDEnumerated16DataObject TIC_Channel_3;
-		public EDDFloatDataObject TIC_PresetQuantity_3;
 		#endregion
 		#region Attributes
 		/// <summary>

@@ -13,27 +13,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Fields start as null and are referred to by name in the dependency and refresh
-        /// attributes below, so renaming a field breaks those string references.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
-        public EDDStringASCIIDataObject SU_UserMassText_1 = null;
-        public EDDStringASCIIDataObject SU_UserVolumeText_1 = null;
-        public EDDFloatDataObject SU_UserMassFactor_1 = null;
-        public EDDFloatDataObject SU_UserVolumeFactor_1 = null;
 
-        public EDDFloatDataObject TIC_Value_2 = null;
-        public EDDEnumerated16DataObject TIC_Channel_2 = null;
-        public EDDFloatDataObject TIC_PresetQuantity_2 = null;
         public EDDEnumerated16DataObject TIC_VolumeUnit_2_Local = null;
         public EDDEnumerated16DataObject TIC_Control_2 = null;
 
-        public EDDFloatDataObject TIC_Value_3 = null;
         public EDDEnumerated16DataObject TIC_MassUnit_3 = null;
         public EDDEnumerated16DataObject TIC_MassUnit_3_Local = null;
-        public EDDEnumerated16DataObject TIC_Channel_3 = null;
-        public EDDFloatDataObject TIC_PresetQuantity_3 = null;
         public EDDEnumerated16DataObject TIC_VolumeUnit_3 = null;
 
         /// <summary>

@@ -15,23 +15,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDStringASCIIDataObject SU_UserVolumeText_1;
 
-        public EDDFloatDataObject SU_UserMassFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
-        public EDDFloatDataObject TIC_Value_3;
 
-        public EDDEnumerated16DataObject TIC_MassUnit_3;
 
-        public EDDEnumerated16DataObject TIC_Channel_3;
 
-        public EDDFloatDataObject TIC_PresetQuantity_3;
 
-        public EDDEnumerated16DataObject TIC_VolumeUnit_3;
 
         public EDDEnumerated16DataObject TIC_VolumeUnit_3_Local;
 
@@ -100,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(TIC_VolumeUnit_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1", "SU_UserVolumeText_1"),
                     new RefreshParametersAttribute("TIC_Value_3", "TIC_PresetQuantity_3"),
-                    new DependencyAttribute(typeof(TIC_VolumeUnit_3_OfflineUnitDep), ((CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder)(7)), "TIC_VolumeUnit_3_Local", "TIC_Value_3", "TIC_PresetQuantity_3", "SU_UserVolumeFactor_1", "TIC_Channel_3"),
+                    new DependencyAttribute(typeof(TIC_VolumeUnit_3_OfflineUnitDep), ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder)(7)), "TIC_VolumeUnit_3_Local", "TIC_Value_3", "TIC_PresetQuantity_3", "SU_UserVolumeFactor_1", "TIC_Channel_3"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "VolumeUnit", "c1c9858a-9a8c-6577-6055-606772768f9b", "Volume unit", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "VolumeUnit_TT", "bcc9d8f3-9053-8663-736e-6078676fa08e", "Select volume unit", "no description available"),

@@ -35,8 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         #endregion Dependency Path Strings
 
         // DataObjects...
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
         #region ConstructorAndDataObjectInitialization
 

@@ -14,11 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Read by the dependency rules of the profile selector and batch control to filter their
-        /// choice lists.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// Every batch dependency refers to this value through the path
@@ -29,11 +24,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         
         public EDDEnumerated16DataObject BATCH_ResetBatchSumCounter_1;
         
-        public EDDEnumerated16DataObject BATCH_BatchUnit_1;
         
         public EDDFloatDataObject BATCH_LastCloseTime_1;
         
-        public EDDFloatDataObject BATCH_BatchSum_1;
         
         public EDDFloatDataObject BATCH_BatchSumOverflow_1;
         
@@ -41,11 +34,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         
         public EDDEnumerated16DataObject BATCH_BatchControl_1;
         
-        public EDDFloatDataObject BATCH_LastBatchSum_1;
         
-        public EDDFloatDataObject BATCH_CurrentDripQuantity_1;
 
-        public EDDFloatDataObject BATCH_LastDripQuantity_1;
         
         public EDDFloatDataObject BATCH_LastBatchTime_1;
         
@@ -61,15 +51,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         /// </summary>
         public EDDStringASCIIDataObject SU_UserMassText_1;
 
-        public EDDStringASCIIDataObject SU_UserVolumeText_1;
         
-        /// <summary>
-        /// Used by the dependencies of the sum and last-sum values when those values are shown in a
-        /// user unit.
-        /// </summary>
-        public EDDFloatDataObject SU_UserMassFactor_1;
         
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
         /// <summary>
         /// Builds the attribute set for the batch profile selector, Modbus register 2999, read and
@@ -88,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new ConstantU16DefaultAttribute(((ushort)(0))),
                 new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BatchProfile_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BATCH_BatchProfileSelector_1_GlobalDep), "$.Parameters.Batch_ActInstance", "LocalUserLevel", "STD_SWOptionActiveOverview_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCH_BatchProfileSelector_1_GlobalDep), "$.Parameters.Batch_ActInstance", "LocalUserLevel", "STD_SWOptionActiveOverview_1"),
                 new RefreshParametersAttribute("BATCH_BatchSum_1", "BATCH_BatchUnit_1", "BATCH_CurrentDripQuantity_1", "BATCH_LastBatchSum_1", "BATCH_LastDripQuantity_1"),
                 
                 // DataObject
@@ -113,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new ConstantU16DefaultAttribute(((ushort)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.ResetBatchSumCounter_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BATCH_ResetBatchSumCounter_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCH_ResetBatchSumCounter_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
                 new RefreshParametersAttribute("BATCH_BatchCounter_1", "BATCH_BatchSum_1", "BATCH_ResetBatchSumCounter_1"),
                 
                 // DataObject
@@ -137,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new ConstantU16DefaultAttribute(((ushort)(4))),
                 new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BatchUnits_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BATCH_BatchUnit_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1", "SU_UserMassText_1", "SU_UserVolumeText_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCH_BatchUnit_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1", "SU_UserMassText_1", "SU_UserVolumeText_1"),
                 new RefreshParametersAttribute("BATCH_BatchSum_1", "BATCH_CurrentDripQuantity_1", "BATCH_LastBatchSum_1", "BATCH_LastDripQuantity_1"),
                 
                 // DataObject
@@ -160,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "3675939b-9a74-7e72-7a45-0e5a4f793834", "ms", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(1E-05f))),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BATCH_LastCloseTime_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCH_LastCloseTime_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
                 
                 // DataObject
                 new ConstantLabelAttribute("DeviceModelResources", "CloseTimeLastBatch", "daa8d7f9-07f7-d2d0-e2d0-7976c897faa2", "Close time last batch", "no description available"),
@@ -184,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(1E-05f))),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "527e9291-a940-3545-5526-1d0f0b1224f0", "unit", "UNIT"),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BATCH_BatchSum_1_GlobalDep), "$.Parameters.Batch_ActInstance", "BATCH_BatchUnit_1", "SU_UserMassFactor_1", "SU_UserVolumeFactor_1", "STD_SWOptionActiveOverview_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCH_BatchSum_1_GlobalDep), "$.Parameters.Batch_ActInstance", "BATCH_BatchUnit_1", "SU_UserMassFactor_1", "SU_UserVolumeFactor_1", "STD_SWOptionActiveOverview_1"),
                 
                 // DataObject
                 new ConstantLabelAttribute("DeviceModelResources", "OverallBatchingQuantity", "b7dccdfe-fcfa-cab6-c6ce-abcabfc70c76", "Overall batching quantity", "no description available"),
@@ -206,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new ConstantRangeAttribute(((float)(-32000)), ((float)(32000))),
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(1E-05f))),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BATCH_BatchSumOverflow_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCH_BatchSumOverflow_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
                 
                 // DataObject
                 new ConstantLabelAttribute("DeviceModelResources", "BatchingOverflowQuantity", "e93f4068-704f-8b4c-c3d3-a9c5d2b2c60b", "Overflow number overall batch. quantity", "no description available"),
@@ -227,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCH_BatchCounter_1_1.html"),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BATCH_BatchCounter_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCH_BatchCounter_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
                 
                 // DataObject
                 new ConstantLabelAttribute("DeviceModelResources", "BatchCounter", "beabc906-0a10-0cdd-7456-094337489a97", "Batch counter", "no description available"),
@@ -251,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new ConstantU16DefaultAttribute(((ushort)(0))),
                 new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BatchControl_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BATCH_BatchControl_1_GlobalDep), "$.Parameters.Batch_ActInstance", "LocalUserLevel", "STD_SWOptionActiveOverview_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCH_BatchControl_1_GlobalDep), "$.Parameters.Batch_ActInstance", "LocalUserLevel", "STD_SWOptionActiveOverview_1"),
                 new RefreshParametersAttribute("BATCH_BatchControl_1", "BATCH_BatchCounter_1", "BATCH_BatchSum_1", "BATCH_BatchSumOverflow_1", "BATCH_CurrentDripQuantity_1", "BATCH_LastBatchSum_1", "BATCH_LastBatchTime_1", "BATCH_LastCloseTime_1", "BATCH_LastDripQuantity_1"),
                 
                 // DataObject
@@ -276,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), ((float)(1E-05f))),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "68768359-9495-8d8e-a837-f61d2a284d33", "unit", "UNIT"),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.BATCH_LastBatchSum_1_GlobalDep), "$.Parameters.Batch_ActInstance", "BATCH_BatchUnit_1", "SU_UserMassFactor_1", "SU_UserVolumeFactor_1", "STD_SWOptionActiveOverview_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCH_LastBatchSum_1_GlobalDep), "$.Parameters.Batch_ActInstance", "BATCH_BatchUnit_1", "SU_UserMassFactor_1", "SU_UserVolumeFactor_1", "STD_SWOptionActiveOverview_1"),
                 
                 // DataObject
                 new ConstantLabelAttribute("DeviceModelResources", "QuantityLastBatch", "dbabec0f-d5f6-f8ef-b1b7-7da6ae6687a1", "Quantity last batch ", "no description available"),

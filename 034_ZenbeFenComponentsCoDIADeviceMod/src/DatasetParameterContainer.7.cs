@@ -21,38 +21,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Field names must match the names given in the dependency attributes below, since those
-        /// refer to them by string; renaming one without the strings breaks the dependency link.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        /// <summary>
-        /// Batch profile settings use this instance index through
-        /// "$.Parameters.BatchProfile_ActInstance", while batch result settings use
-        /// Batch_ActInstance, so the two groups follow different selected instances.
-        /// </summary>
-        public EDDU32DataObject BatchProfile_ActInstance;
 
-        public EDDU32DataObject Batch_ActInstance;
 
-        public EDDEnumerated16DataObject BATCH_BatchUnit_1;
 
-        public EDDEnumerated16DataObject BATCHP_BatchStages_1;
 
         public EDDEnumerated16DataObject BATCHP_BatchUnit_1;
 
-        public EDDEnumerated16DataObject BATCHP_BatchInputSelector_1;
 
-        /// <summary>
-        /// Listed in every dependency below, so each setting here is re-evaluated when the active
-        /// software options change.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDFloatDataObject SU_UserMassFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
         /// <summary>
         /// Drip quantity of the current batch is read and written at Modbus register 3239 but

@@ -17,15 +17,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Named as a dependency of the filter depth and batch level settings. Renaming this field
-        /// breaks the string reference to it in those dependencies.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
         /// The dependency attributes refer to this through the path
         /// "$.Parameters.BatchProfile_ActInstance", not by the bare field name as with the others.
         /// </summary>
-        public EDDU32DataObject BatchProfile_ActInstance;
         public EDDEnumerated16DataObject BATCHP_BatchStages_1;
         public EDDEnumerated16DataObject BATCHP_DripCorrectionMode_1;
         public EDDEnumerated16DataObject BATCHP_BatchInputSelector_1;
@@ -36,17 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         /// </summary>
         public EDDEnumerated16DataObject BATCHP_BatchUnit_2;
         public EDDEnumerated16DataObject BATCHP_BatchInputSelector_2;
-        /// <summary>
-        /// Listed as a dependency by every setting in this class. A rename must be carried into
-        /// each DependencyAttribute string.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        /// <summary>
-        /// Together with SU_UserVolumeFactor_1, only the dynamic-unit quantity settings depend on
-        /// this.
-        /// </summary>
-        public EDDFloatDataObject SU_UserMassFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
         /// <summary>
         /// Builds the decorators for the drip median filter depth setting. It is read and written

@@ -20,23 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         /// here also means updating every list that names it.
         /// </summary>
         public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-        public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
-        public EDDFloatDataObject FLOW_SimulationValue_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDFloatDataObject SU_UserDensityOffset_1;
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
-        public EDDFloatDataObject SU_UserDensityFactor_1;
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// The second output's value is read from register 2008. It uses the same address for the

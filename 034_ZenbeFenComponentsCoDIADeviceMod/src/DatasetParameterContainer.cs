@@ -16,11 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         /// refer to by name. Their names must stay in step with those string lists.
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
         public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
         private static DataObjectDecoratorAttributeBase[] Failure_DiagListItem1Union_Local_Attrs()
         {

@@ -47,15 +47,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE {
     
     public EDDEnumerated32DataObject NotCategorized_DiagListItem5Union_Local_MI;
     
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     
-    public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
     
-    public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
     
-    public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
     
-    public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
     
     /// <summary>
     /// Each *_Attrs method builds the attribute set that decorates one parameter. The array length

@@ -37,35 +37,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        ///Generated from Dataiten-Referenz "STD_LockingState_1", .
-        ///</summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        ///Generated from Dataiten-Referenz "SU_UserMassText_1", .
-        ///</summary>
-        public EDDStringASCIIDataObject SU_UserMassText_1;
         
         /// <summary>
         ///Generated from Dataiten-Referenz "SU_UserVolumeText_1", .
         ///</summary>
         public EDDStringASCIIDataObject SU_UserVolumeText_1;
         
-        /// <summary>
-        ///Generated from Dataiten-Referenz "SU_UserMassFactor_1", .
-        ///</summary>
-        public EDDFloatDataObject SU_UserMassFactor_1;
         
         /// <summary>
         ///Generated from Dataiten-Referenz "SU_UserVolumeFactor_1", .
         ///</summary>
         public EDDFloatDataObject SU_UserVolumeFactor_1;
         
-        /// <summary>
-        ///Generated from Dataiten-Referenz "TIC_Value_1", .
-        ///</summary>
-        public EDDFloatDataObject TIC_Value_1;
         
         /// <summary>
         ///Generated from Dataiten-Referenz "TIC_MassUnit_1", .

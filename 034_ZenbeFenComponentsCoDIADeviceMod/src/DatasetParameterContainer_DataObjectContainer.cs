@@ -42,11 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         
         public EDDEnumerated32DataObject NotCategorized_DiagListItem3Union_Local_MI;
         
-        /// <summary>
-        /// Referenced by name in the DependencyAttribute of every SevStatusClass entry, so renaming
-        /// this field breaks those dependencies.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Named in the RefreshParametersAttribute of the timestamp entry, together with
@@ -54,7 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
         /// </summary>
         public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         
         /// <summary>
         /// Event class for diagnostic item 2 at register 2708. It defaults to 0 and only accepts

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 /// Description of Menu_Structures.Instances.Virtual. replacements of offline data object containers
 /// </summary>
 public partial class DatasetMasterOfflineMenuContainer :
-	CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.
+	global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.
 	Modbus.ModbusOfflineMasterBase
 {
 	/// <summary>
@@ -27,9 +27,9 @@ Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_3_Attrs()
 		[6];
 		dataObjectAttributes[0] = new EDDMenuConstraintAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Bold);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Bold);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
 		DefaultMethodAccess);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_3_MenuItemsList));
@@ -61,9 +61,9 @@ Offline_OperationTotPage_2014832959_241654728_1_Attrs()
 		[6];
 		dataObjectAttributes[0] = new EDDMenuConstraintAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Bold);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Bold);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
 		DefaultMethodAccess);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(Offline_OperationTotPage_2014832959_241654728_1_MenuItemsList));
@@ -91,9 +91,9 @@ Offline_SystemUnitsCompatibility_2028042147_976520986_1_Attrs()
 		dataObjectAttributes[0] = new EDDMenuConstraintAttribute();
 		dataObjectAttributes[1] = new NotPrintableAttribute();
 		dataObjectAttributes[2] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[3] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
 		DefaultMethodAccess);
 		dataObjectAttributes[4] = new ConstantEDDMenuValueListAttribute(typeof
 		(Offline_SystemUnitsCompatibility_2028042147_976520986_1_MenuItemsList));
@@ -116,9 +116,9 @@ Offline_BatchingExpert_2035255737_882533553_1_Attrs()
 		[6];
 		dataObjectAttributes[0] = new EDDMenuConstraintAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
 		DefaultMethodAccess);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(Offline_BatchingExpert_2035255737_882533553_1_MenuItemsList));
@@ -140,9 +140,9 @@ Offline_DiagnosticsExpert_2062307054_2144664700_1_Attrs()
 		[6];
 		dataObjectAttributes[0] = new EDDMenuConstraintAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
 		DefaultMethodAccess);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(Offline_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList));
@@ -164,9 +164,9 @@ Offline_MODBUSInfo_2103788851_1342548974_1_Attrs()
 		[6];
 		dataObjectAttributes[0] = new EDDMenuConstraintAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
 		DefaultMethodAccess);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(Offline_MODBUSInfo_2103788851_1342548974_1_MenuItemsList));
@@ -193,9 +193,9 @@ Offline_CalfCompensations_2105053900_1635201968_1_Attrs()
 		dataObjectAttributes[0] = new EDDMenuConstraintAttribute();
 		dataObjectAttributes[1] = new NotPrintableAttribute();
 		dataObjectAttributes[2] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Bold);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Bold);
 		dataObjectAttributes[3] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
 		DefaultMethodAccess);
 		dataObjectAttributes[4] = new ConstantEDDMenuValueListAttribute(typeof
 		(Offline_CalfCompensations_2105053900_1635201968_1_MenuItemsList));
@@ -221,9 +221,9 @@ Offline_AmpSupervision_2144373768_1594876506_1_Attrs()
 		dataObjectAttributes[0] = new EDDMenuConstraintAttribute();
 		dataObjectAttributes[1] = new NotPrintableAttribute();
 		dataObjectAttributes[2] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[3] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.
 		DefaultMethodAccess);
 		dataObjectAttributes[4] = new ConstantEDDMenuValueListAttribute(typeof
 		(Offline_AmpSupervision_2144373768_1594876506_1_MenuItemsList));
@@ -293,10 +293,10 @@ Download_Dataset_Restore_Attrs()
 		[5];
 		dataObjectAttributes[0] = new NoConstraintsAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		// DisplayOnly access, where the offline pages use DefaultMethodAccess.
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
 		dataObjectAttributes[3] = new DynamicEDDMenuValueListAttribute(typeof
 		(Download_Dataset_Restore_MenuItemsList));
 		// The seven ActInstance paths are the same in all three dataset menus. A new instanced
@@ -325,9 +325,9 @@ Download_Dataset_Restore_NotSameDevice_Attrs()
 		[5];
 		dataObjectAttributes[0] = new NoConstraintsAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
 		dataObjectAttributes[3] = new DynamicEDDMenuValueListAttribute(typeof
 		(Download_Dataset_Restore_NotSameDevice_MenuItemsList));
 		dataObjectAttributes[4] = new DependencyAttribute(typeof
@@ -353,9 +353,9 @@ Download_Dataset_Clone_Attrs()
 		[5];
 		dataObjectAttributes[0] = new NoConstraintsAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
 		dataObjectAttributes[3] = new DynamicEDDMenuValueListAttribute(typeof
 		(Download_Dataset_Clone_MenuItemsList));
 		dataObjectAttributes[4] = new DependencyAttribute(typeof
@@ -383,9 +383,9 @@ BatchProfile_Menu_Instance_1_Attrs()
 		[4];
 		dataObjectAttributes[0] = new NoConstraintsAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(BatchProfile_Menu_Instance_1_MenuItemsList));
 		return dataObjectAttributes;
@@ -397,9 +397,9 @@ BatchProfile_Menu_Instance_2_Attrs()
 		[4];
 		dataObjectAttributes[0] = new NoConstraintsAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(BatchProfile_Menu_Instance_2_MenuItemsList));
 		return dataObjectAttributes;
@@ -411,9 +411,9 @@ BatchProfile_Menu_Instance_3_Attrs()
 		[4];
 		dataObjectAttributes[0] = new NoConstraintsAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(BatchProfile_Menu_Instance_3_MenuItemsList));
 		return dataObjectAttributes;
@@ -425,9 +425,9 @@ BatchProfile_Menu_Instance_4_Attrs()
 		[4];
 		dataObjectAttributes[0] = new NoConstraintsAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(BatchProfile_Menu_Instance_4_MenuItemsList));
 		return dataObjectAttributes;
@@ -439,9 +439,9 @@ BatchProfile_Menu_Instance_5_Attrs()
 		[4];
 		dataObjectAttributes[0] = new NoConstraintsAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(BatchProfile_Menu_Instance_5_MenuItemsList));
 		return dataObjectAttributes;
@@ -453,9 +453,9 @@ BatchProfile_Menu_Instance_6_Attrs()
 		[4];
 		dataObjectAttributes[0] = new NoConstraintsAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(BatchProfile_Menu_Instance_6_MenuItemsList));
 		return dataObjectAttributes;
@@ -471,9 +471,9 @@ ModuleInfo_Menu_Instance_1_Attrs()
 		[4];
 		dataObjectAttributes[0] = new NoConstraintsAttribute();
 		dataObjectAttributes[1] = new ConstantEDDMenuStyleAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.WithGroupsFlat);
 		dataObjectAttributes[2] = new ConstantEDDMenuAccessAttribute
-		(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
+		(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.DisplayOnly);
 		dataObjectAttributes[3] = new ConstantEDDMenuValueListAttribute(typeof
 		(ModuleInfo_Menu_Instance_1_MenuItemsList));
 		return dataObjectAttributes;

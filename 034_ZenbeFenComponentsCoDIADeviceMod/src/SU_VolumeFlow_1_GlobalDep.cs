@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 			// Entry 84 takes its label from the fifth argument; 85 to 87 use the fourth, third and
 			// second, in reverse order.
 			calcInfo.RequireArgumentRefresh(argDO_05);
-			parameterDO.SetItemDescription(84, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { argDO_05.Value.ToString() }));
+			parameterDO.SetItemDescription(84, new global::CoDIA.Infrastructure.Localization.LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { argDO_05.Value.ToString() }));
 			// When entry 84 is selected, the value is set to 18 and back to 84, so a value change
 			// is raised and the new label is picked up.
 			if (parameterDO.Value == 84)
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 
 			Log.Debug(this, "Parameter: SU_VolumeFlow_1 start IsDynamicEnumLabel");
 			calcInfo.RequireArgumentRefresh(argDO_04);
-			parameterDO.SetItemDescription(85, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { argDO_04.Value.ToString() }));
+			parameterDO.SetItemDescription(85, new global::CoDIA.Infrastructure.Localization.LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { argDO_04.Value.ToString() }));
 			// Same toggle through 18 for entry 85.
 			if (parameterDO.Value == 85)
 			{
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 
 			Log.Debug(this, "Parameter: SU_VolumeFlow_1 start IsDynamicEnumLabel");
 			calcInfo.RequireArgumentRefresh(argDO_03);
-			parameterDO.SetItemDescription(86, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { argDO_03.Value.ToString() }));
+			parameterDO.SetItemDescription(86, new global::CoDIA.Infrastructure.Localization.LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { argDO_03.Value.ToString() }));
 			// Same toggle through 18 for entry 86.
 			if (parameterDO.Value == 86)
 			{
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 
 			Log.Debug(this, "Parameter: SU_VolumeFlow_1 start IsDynamicEnumLabel");
 			calcInfo.RequireArgumentRefresh(argDO_02);
-			parameterDO.SetItemDescription(87, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { argDO_02.Value.ToString() }));
+			parameterDO.SetItemDescription(87, new global::CoDIA.Infrastructure.Localization.LocalizedString("global::CoDIA.Extension.DataObjects.Strings", "NotLocalizedString", "8722cfe2-e286-499b-8caa-e80ffbbea87a", "{0}", "This is a not localized string", new object[] { argDO_02.Value.ToString() }));
 			// Same toggle through 18 for entry 87.
 			if (parameterDO.Value == 87)
 			{
