@@ -13,6 +13,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public ImageMenuListItem(int index, MenuListItemAttribute qualifier, string image) : base(image, qualifier) { }
         public ImageMenuListItem(object place, MenuListItemAttribute qualifier, string image) : base(image, qualifier) { }
         public ImageMenuListItem(DataObjectReferenceValue image) : base(image.Reference) { }
+        /// <summary>An image by index, with its qualifiers given as a number.</summary>
+        public ImageMenuListItem(int index, DataObjectReferenceValue image, uint qualifier, bool withLabel) : base(image.Reference, (MenuListItemAttribute)qualifier) { }
         /// <summary>With the references its visibility rests on.</summary>
         public ImageMenuListItem(int index, MenuListItemAttribute qualifier, DataObjectReferenceValue image, bool withLabel, string[] references) : base(image.Reference, qualifier) { }
         /// <summary>An image by its data object name, whether it shows a label, and its qualifier.</summary>

@@ -7,6 +7,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
         /// <summary>The index of an item that takes no place of its own.</summary>
         public const int NULL_ID = -1;
+        /// <summary>The same (named by part 025).</summary>
+        public const int NoID = NULL_ID;
         protected MenuListItem(string reference, MenuListItemAttribute qualifier = MenuListItemAttribute.None, LocalizedString text = null)
         {
             Reference = reference; Qualifier = qualifier; Text = text;

@@ -11,6 +11,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public object[] Arguments { get; private set; }
 
         public ConstraintAttribute(Type ruleType, params object[] arguments) { RuleType = ruleType; Arguments = arguments ?? new object[0]; }
+        /// <summary>The tolerance a min/max rule allows at its limits (named argument).</summary>
+        public float MinMaxConstraintTolerance { get; set; }
 
         public override void Apply(DataObjectBase target) { target.Rules.Add(this); }
 
