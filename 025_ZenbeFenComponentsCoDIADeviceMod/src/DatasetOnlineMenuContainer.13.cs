@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_Wizard_DeviceInformationHeartbeat_1380592639_247376453_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_Wizard_DeviceInformationHeartbeat_1380592639_247376453_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 				new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "fa1a2216-5d1f-e11c-f422-223708d1e8f9", "Device information", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Record),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_Record_ENPDeviceOrderCodeAPS_253746673_1380592639_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_Record_ENPDeviceOrderCodeAPS_253746673_1380592639_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX", "f8d5c9c2-d7f3-96bc-988f-cdd79ec9c4d9", "Extended order code @1", "Record")
 			};
 		}
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Normal),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_DisplayPage2_1383406550_429124375_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_DisplayPage2_1383406550_429124375_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "DisplayX_2", "b0d6bd94-dc70-3a3e-3121-2ca6526b7c98", "Display 2", "Tooling Page #50.2"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodGroup),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_MappingExpert_1401881645_936406260_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_MappingExpert_1401881645_936406260_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MappingX", "f4f3ddaa-cf4c-3437-3419-3a6562667398", "Mapping", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodGroup),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_Distance_1402755773_936406260_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_Distance_1402755773_936406260_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "DistanceX", "a04a4040-7643-3869-4648-77a5846e3e5b", "Distance", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Normal),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_EnvelopeDiagnosticsPage_1404409593_153594052_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_EnvelopeDiagnosticsPage_1404409593_153594052_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "EnvelopeDiagnostics", "181f1b1c-5d1d-442f-1535-d110f186a59b", "Envelope diagnostics", "Toolin Page #105"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
 			};
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodGroup),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_EventLogBookExpert_1409767526_1980532937_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_EventLogBookExpert_1409767526_1980532937_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "EventLogbook", "b092e7bf-20e5-f7cf-799a-81cfc985ae6b", "Event logbook", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
 			};
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Normal),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_LinPage_SphereExpert_1417969955_1716059349_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_LinPage_SphereExpert_1417969955_1716059349_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Sphere", "b0bba988-1cd8-dddf-b7b0-936a4e2a4260", "Sphere", "Tooling Page #11a"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
 			};
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodGroup),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_Setup_1434791705_0_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_Setup_1434791705_0_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "SetupX", "8786680a-441c-040b-03ed-f4fd1df30737", "Setup", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_Wizard_SILProofWelcome_1437138115_632295780_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_Wizard_SILProofWelcome_1437138115_632295780_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 				new ConstantLabelAttribute("DeviceModelResources", "ProofTest", "e7f4ecd5-f7b7-8e89-1029-3a745c28667f", "Proof test", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodGroup),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_CurrentOutput2_1441262345_596993761_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_CurrentOutput2_1441262345_596993761_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_2", "f9fca7d7-ed94-bfb6-a98b-afd097d48ba8", "Current output 2", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Normal),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_PageDeviceCheck_1442804321_803984216_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_PageDeviceCheck_1442804321_803984216_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "DeviceCheck", "dff1dcd8-0994-9896-8f65-2f76583a664a", "Device check", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_Wizard_SILProofDeviceInformation_1444793981_632295780_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_Wizard_SILProofDeviceInformation_1444793981_632295780_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 				new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "1d1217fe-551b-04ee-1a04-371dfcb6cbb8", "Device information", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodGroup),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_MeasuredValues_1458833941_666237890_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_MeasuredValues_1458833941_666237890_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasuredValueX", "e8eef8db-dfb0-908b-a09f-a5c452565094", "Measured values", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_Wizard_WelcomeHeartbeat_1472190905_247376453_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_Wizard_WelcomeHeartbeat_1472190905_247376453_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 				new ConstantLabelAttribute("DeviceModelResources", "HeartbeatVerification", "3052404d-9be1-9b98-9c76-9fdba3a19ff7", "Heartbeat Verification", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Normal),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_CurrentOutput2_Page1_1478984516_1441262345_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_CurrentOutput2_Page1_1478984516_1441262345_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_2__1", "2f32cef7-53e2-5040-d4a7-a3ea90bcbcd9", "Current output 2-1", "Tooling Page#76.1"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard),
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Default),
-				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.Online_Wizard_DeviceInformation3_1483686098_369684652_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Online_Wizard_DeviceInformation3_1483686098_369684652_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 				new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "1b463731-2ae4-9ad1-7385-9abcd6a8a8de", "Device information", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)

@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			// The dependency lists the approached limit, the selected test procedure and the
 			// simulated level value. Keep this list and the GlobalDep type in step when either
 			// changes.
-			DataObjectDecoratorAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.B3_LevelLimitMaxBelow_93116626_632295780_1_Image_GlobalDep), new string[] {
+			DataObjectDecoratorAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.B3_LevelLimitMaxBelow_93116626_632295780_1_Image_GlobalDep), new string[] {
                             "Parameters.SILProof_ApproachedLevelLimitBelow_1", "Parameters.SILProof_SelectTestProcedure_1", "Parameters.SILProof_SimulationLevelValueBelow_1"});
 			return DataObjectDecoratorAttributes;
 		}
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			DataObjectDecoratorAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "1_2_LockingSIL.gif");
 			// The GlobalDep type is named through typeof, so renaming or moving that nested type
 			// must be repeated here.
-			DataObjectDecoratorAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DatasetOnlineMenuContainer.D1_SimulationAndSelfTest_178115849_632295780_1_ResetWriteProtection_Instance_1_Image_GlobalDep), new string[] {
+			DataObjectDecoratorAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.D1_SimulationAndSelfTest_178115849_632295780_1_ResetWriteProtection_Instance_1_Image_GlobalDep), new string[] {
                             "Parameters.STD_LockingState_1"});
 			DataObjectDecoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.ParameterSelectedForVisibilityAttribute(new string[] {
                             "Parameters.Local_ResetWriteProtection_1"});

@@ -1,6 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
     using System.Runtime.CompilerServices;
+    using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
     using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
