@@ -34,10 +34,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                         new ConstantEDDEnumeratedListAttribute(typeof(DiscreteValue_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(MA_AlarmHorHHValue_2_GlobalDep), "MA_Mode_2"),
-                        new DatasetAffinityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(((sbyte)(1)), _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "HHAlarms", "7b786640-a934-6940-5d44-5a8f79587010", "HH+H alarm", "no description available"),
                         new ConstantHelpAttribute("DeviceModelResources", "AlarmHorHHValue_TT", "cfd0b6cd-c3eb-94c9-7150-827948615d6e", "Shows whether an HH or H alarm is currently active.", "no description available"),
-                        new UserLevelValidityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)))};
+                        new UserLevelValidityAttribute(((sbyte)(1)))};
         }
         
         /// <summary>
@@ -56,10 +56,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                         new ConstantEDDEnumeratedListAttribute(typeof(DiscreteValue_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(MA_AlarmAnyValue_2_GlobalDep), "MA_Mode_2"),
-                        new DatasetAffinityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(((sbyte)(1)), _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "AnyAlarm", "8f71500d-a943-7871-566f-489f7bf81626", "Any error", "This parameter (read only) is used to visualise the port value within the menu and to make it accessible to CDI"),
                         new ConstantHelpAttribute("DeviceModelResources", "AlarmAnyValue_TT", "d7b86bac-6d99-607b-7d18-82b13d6997af", "Show whether any alarm is currently active.", "This parameter (read only) is used to visualise the port value within the menu and to make it accessible to CDI"),
-                        new UserLevelValidityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)))};
+                        new UserLevelValidityAttribute(((sbyte)(1)))};
         }
         
         /// <summary>
@@ -80,10 +80,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                         new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "2d232526-8026-e9f5-d4f4-1b2d0724dbe8", "unit", "UNIT"),
                         new DependencyAttribute(typeof(MA_ValueL_2_GlobalDep), "MA_Mode_2", "STD_LockingState_1", "MA_ValueUnit_2"),
-                        new DatasetAffinityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(((sbyte)(1)), _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "146_ValueL", "506b473c-b68c-644f-18fa-f11ec602e5ed", "L alarm value (146)", "This value indicate the point at at which the Low alarm should be activated. When the incomming value falls below this point the alarm is activated and de-activated when the value is above this point (subject to the hysteresis value)."),
                         new ConstantHelpAttribute("DeviceModelResources", "ValueL_TT", "825f3158-9576-0a0c-08e1-05f0effc2031", "Defines the low limit value.", "This value indicate the point at at which the Low alarm should be activated. When the incomming value falls below this point the alarm is activated and de-activated when the value is above this point (subject to the hysteresis value)."),
-                        new UserLevelAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), ((global::CoDIA.BasicDataTypes.SByte)(2)))};
+                        new UserLevelAttribute(((sbyte)(1)), ((sbyte)(2)))};
         }
         
         /// <summary>
@@ -105,10 +105,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                         new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "2d232526-8046-e5de-02c7-05340c1930e8", "unit", "UNIT"),
                         new DependencyAttribute(typeof(MA_ValueHH_2_GlobalDep), "MA_Mode_2", "STD_LockingState_1", "MA_ValueUnit_2"),
-                        new DatasetAffinityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(((sbyte)(1)), _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "148_ValueHH", "4e445031-ab83-7468-6043-ed07f3d414ea", "HH alarm value (148)", "This value indicate the point at at which the High-High alarm should be activated. When the incomming value rises above this point the alarm is activated and de-activated when the value is below this point (subject to the hysteresis value)."),
                         new ConstantHelpAttribute("DeviceModelResources", "ValueHH_TT", "796f4a41-8981-5e60-08dd-ed1ec2061526", "Defines the high-high(HH) limit value.", "This value indicate the point at at which the High-High alarm should be activated. When the incomming value rises above this point the alarm is activated and de-activated when the value is below this point (subject to the hysteresis value)."),
-                        new UserLevelAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), ((global::CoDIA.BasicDataTypes.SByte)(2)))};
+                        new UserLevelAttribute(((sbyte)(1)), ((sbyte)(2)))};
         }
         
         /// <summary>
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                         new DependencyAttribute(typeof(MA_InputValue_2_GlobalDep), "MA_Mode_2", "MA_ValueUnit_2"),
                         new ConstantLabelAttribute("DeviceModelResources", "AlarmValue", "4c6b3247-ab7c-795d-7976-718501181a19", "Alarm value", "This is the current input value after filtering."),
                         new ConstantHelpAttribute("DeviceModelResources", "InputValueAlarm_TT", "cb97a769-a9a3-646d-8361-6c6c726d9064", "Shows the current value of the process variable being monitored.", "This is the current input value after filtering."),
-                        new UserLevelValidityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)))};
+                        new UserLevelValidityAttribute(((sbyte)(1)))};
         }
         
         /// <summary>
@@ -150,10 +150,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                         new ConstantEDDEnumeratedListAttribute(typeof(DiscreteValue_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(MA_AlarmHValue_2_GlobalDep), "MA_Mode_2"),
-                        new DatasetAffinityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(((sbyte)(1)), _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "HAlarm", "793e5023-8b6e-6b6a-8203-ed15f50f2a1f", "H alarm", "no description available"),
                         new ConstantHelpAttribute("DeviceModelResources", "AlarmHValue_TT", "3f592665-8d9f-6c51-663f-6895627b7878", "Shows whether an H alarm is currently active.", "no description available"),
-                        new UserLevelValidityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)))};
+                        new UserLevelValidityAttribute(((sbyte)(1)))};
         }
         
         /// <summary>
@@ -171,9 +171,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                         new ConstantEDDEnumeratedListAttribute(typeof(AlarmType_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(MA_AlarmHEvent_2_GlobalDep), "STD_LockingState_1"),
-                        new DatasetAffinityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(((sbyte)(1)), _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "AlarmEvent_H", "793e501c-b663-7c65-5a79-53727f676b2e", "H alarm event", "Type of system wide event to be raised for H alarm"),
-                        new UserLevelAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), ((global::CoDIA.BasicDataTypes.SByte)(2)))};
+                        new UserLevelAttribute(((sbyte)(1)), ((sbyte)(2)))};
         }
         
         /// <summary>
@@ -194,10 +194,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(MA_InputSelector_2_GlobalDep), "HD_BlockEnable_1", "HD_BlockEnable_2", "HD_BlockEnable_3", "HD_BlockEnable_4", "HD_BlockEnable_5", "HD_BlockEnable_6", "HD_BlockEnable_7", "HD_BlockEnable_8", "HD_BlockEnable_9", "HD_BlockEnable_10", "HD_BlockEnable_11", "HD_BlockEnable_12", "HD_BlockEnable_13", "HD_BlockEnable_14", "HD_BlockEnable_15", "LocalUserLevel", "MA_Mode_2", "TB1_NumberOfTempElements_1", "AIO_OperatingMode_1", "AIO_OperatingMode_2", "AIP_OperatingMode_1", "AIP_OperatingMode_2", "STD_LockingState_1"),
                         new RefreshParametersAttribute("MA_InputValue_2", "MA_ValueH_2", "MA_ValueHH_2", "MA_ValueL_2", "MA_ValueLL_2", "MA_ValueUnit_2"),
-                        new DatasetAffinityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(((sbyte)(1)), _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "InputSelector", "f8f0500d-a953-7a77-8d7e-4c896d6d7ba2", "Alarm value source", "no description available"),
                         new ConstantHelpAttribute("DeviceModelResources", "InputSelectorAlarm_TT", "f19a83b9-ef0b-ddd5-df3c-70975b6da7a3", "Determines the process variable to be monitored.", "no description available"),
-                        new UserLevelAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), ((global::CoDIA.BasicDataTypes.SByte)(2)))};
+                        new UserLevelAttribute(((sbyte)(1)), ((sbyte)(2)))};
         }
         
         /// <summary>
@@ -219,10 +219,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                         new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                         new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
                         new DependencyAttribute(typeof(MA_Hysteresis_2_GlobalDep), "MA_Mode_2", "STD_LockingState_1"),
-                        new DatasetAffinityAttribute(((global::CoDIA.BasicDataTypes.SByte)(1)), _String_UpDownloadDatasetParameter),
+                        new DatasetAffinityAttribute(((sbyte)(1)), _String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "149_AlarmHysteresis", "bed09578-f668-5876-786d-856c817f9c7e", "Alarm hysteresis (149)", "The hysteresis value is used in conjunction with the alarm values to prevent oscillation of the alarm state when the incomming value is close to an alarm point. For a High or High-High alarm, the value must fall this far below the alarm point before the alarm is de-activated. For a Low or Low-Low alarm, the value must rise this far above the alarm point before the alarm is de-activated."),
                         new ConstantHelpAttribute("DeviceModelResources", "Hysteresis_TT", "6c425e6c-a79f-8370-7b71-7e914e6e1ef6", "Defines the hysteresis for the limit values. The hystersis prevents constant changes of the alarm state if the level is near one of the limit values.", "The hysteresis value is used in conjunction with the alarm values to prevent oscillation of the alarm state when the incomming value is close to an alarm point. For a High or High-High alarm, the value must fall this far below the alarm point before the alarm is de-activated. For a Low or Low-Low alarm, the value must rise this far above the alarm point before the alarm is de-activated."),
-                        new UserLevelAttribute(((global::CoDIA.BasicDataTypes.SByte)(2)))};
+                        new UserLevelAttribute(((sbyte)(2)))};
         }
     }
 }

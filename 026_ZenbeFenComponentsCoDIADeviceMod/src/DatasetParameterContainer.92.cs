@@ -33,7 +33,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
       new DependencyAttribute(typeof(HD_ForgetDevice_7_GlobalDep)),
       new ConstantLabelAttribute("DeviceModelResources", "ForgetDevice", "7f6b233d-9076-7f70-6f6f-5e6870828182", "Forget device", "no description available"),
       new ConstantHelpAttribute("DeviceModelResources", "ForgetDevice_TT", "c080473f-a0a2-7763-7c4e-4f9a70738789", "With this function an offline device can be deleted from the device list.", "no description available"),
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Specialist)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Specialist)
     };
   }
 
@@ -68,7 +68,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
       }),
       new DynamicLabelAttribute("$.Parameters.HD_ValuePVName_7"),
       new ConstantHelpAttribute("DeviceModelResources", "ValuePV_TT", "796a4d49-9781-5e60-08e5-fb1ec7061526", "Shows the first HART variable (PV).", "no description available"),
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator),
     };
   }
 
@@ -91,7 +91,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
       new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,22}$"),
       new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
       new EDDStringSizeAttribute(22),
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator),
     };
   }
 
@@ -123,7 +123,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
         "SU_Temperature_1",
       }),
       new ConstantLabelAttribute("DeviceModelResources", "Temperature", "f0f2c650-af76-3662-6c60-679467857ba0", "Temperature", "no description available"),
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator),
     };
   }
 
@@ -151,7 +151,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
       }),
       new ConstantLabelAttribute("DeviceModelResources", "NMTTotalElement", "f2b6c5a8-26e8-b896-5653-677455609860", "Total no. element", "no description available"),
       new ConstantHelpAttribute("DeviceModelResources", "NMTTotalNoElement_TT", "c0d192d3-13da-8eb8-d4b6-afd34e8a659d", "Shows the total amount of configurable temperature elements.", "no description available"),
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Specialist)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Specialist)
     };
   }
 
@@ -189,7 +189,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
       }),
       new ConstantLabelAttribute("DeviceModelResources", "NMTTempElemShort", "d9d9c8a3-27dd-94be-4548-67833f7c8a6c", "Temperature element short", "no description available"),
       new ConstantHelpAttribute("DeviceModelResources", "NMTTempElemShort_TT", "dad1add5-08b7-c598-a9ab-6a696a7c7184", "Sets the displayed temperature if element is broken (shorten).", "no description available"),
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Specialist)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Specialist)
     };
   }
 
@@ -228,7 +228,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
       }),
       new ConstantLabelAttribute("DeviceModelResources", "NMTElementInterval", "f5e5bfc4-0ade-cbaf-91d7-bae54e569568", "Element interval", "no description available"),
       new ConstantHelpAttribute("DeviceModelResources", "NMTElementInterval_TT", "e6c8ceb8-09ee-b685-e4aa-ccd798db6da0", "Shows the distance between the temperature elements used if kind of interval parameter is set to even.", "no description available"),
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Specialist)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Specialist)
     };
   }
 
@@ -272,7 +272,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
         "HD_ValueSV_15",
       }),
       new ConstantLabelAttribute("DeviceModelResources", "HartUnit", "79434b26-ab89-7358-8664-6d150a111e2e", "HART unit", "no description available"),
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator),
     };
   }
 
@@ -303,7 +303,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
       }),
       new ConstantLabelAttribute("DeviceModelResources", "NMTIntervalKind", "c6e1a5ab-18aa-4a39-3958-63927b7e889c", "Kind of interval", "no description available"),
       new ConstantHelpAttribute("DeviceModelResources", "NMTIntervalKind_TT", "e2aeb5c6-d4cc-9481-6553-79a56c7aa171", "Even: first position bottom point + element interval for every next element.Not even: position of elements can be set manually.", "no description available"),
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Specialist)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Specialist)
     };
   }
 
@@ -331,7 +331,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
       }),
       new ConstantLabelAttribute("DeviceModelResources", "NMTOutputAtError", "d3bfd292-2fe0-91bc-4058-6e7e7f8b66a3", "Output at error", "no description available"),
       new ConstantHelpAttribute("DeviceModelResources", "NMTOutputAtError_TT", "c0db9cdd-0bb4-c393-b9b2-65a97958a87e", "Off -> Defective element will not be used in average calculation.On -> Defective element generate error at output value.", "no description available"),
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Specialist)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator, global::CoDIA.Extension.EDDDataTypes.UserLevel.Specialist)
     };
   }
 
@@ -349,7 +349,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
       new ConstraintAttribute(typeof(U8MinMaxRule)),
       new ConstantLabelAttribute("DeviceModelResources", "LastDiagnostic", "efe9cec5-28db-ad22-4e43-7aa64d507f82", "Last diagnostic", "no description available"),
       new ConstantHelpAttribute("DeviceModelResources", "NMTLastDiagnostic_TT", "e5c9c3d0-0ce0-9dab-b5b5-c2a35b7b9a77", "Shows the previous diagnostic code of NMT. Check NMT manual for details.", "no description available"),
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator)
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator)
     };
   }
 
@@ -369,7 +369,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
       new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
       new ConstantLabelAttribute("DeviceModelResources", "DeviceClass", "79434b22-af7b-6c70-713c-77637477282d", "Device class", "Internal  DeviceClass  parameter is used for the visibility of the parameters and menu items of the device."),
 
-      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+      new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Operator),
     };
   }
 }

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // calibration, and the value written is shown as the user message when the sequence
             // ends.
             attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "ed1d1519-5703-9ed9-e6cd-a4f99bc2c0b5", "Drum calibration", "WriteBlk on this parameter starts calibration.  Value written is used as user message at end of sequence.");
-            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevelRestriction.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
+            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_StartDrumCalibration_1559400961_364257659_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "ed201b16-5703-9ed9-e6cd-a4f99ac8bdb5", "Drum calibration", "WriteBlk on this parameter starts calibration.  Value written is used as user message at end of sequence.");
-            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevelRestriction.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
+            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // The resource key and the English text are two separate strings. Changing the shown
             // text does not change the key that looks up the resource.
             attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "CalApply20mASouce", "cfe325f3-3b38-e41c-1dc6-cbf3b888bf92", "Apply higher resistor to input", "no description available");
-            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevelRestriction.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
+            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Apply20mASourceExpert_1581251024_1446138721_2_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "CalApply20mASouce", "cfe325f3-3b38-e41c-1dc6-cbf3b888bf92", "Apply higher resistor to input", "no description available");
-            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevelRestriction.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
+            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_HyTD_1585478888_725648104_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "HyTD", "484b4038-8190-4161-6128-c424ede8e6d9", "HyTD", "no description available");
-            attrs[5] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevelRestriction.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_EnterCalValue2ResHighExpert_1587844632_1446138721_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "545d4611-152c-fdf8-ebfb-e53ee555d1c0", "Calibration value", "no description available");
-            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevelRestriction.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
+            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_EnterCalValue2ResHighExpert_1587844632_1446138721_2_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "545d4611-152c-fdf8-ebfb-e53ee555d1c0", "Calibration value", "no description available");
-            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevelRestriction.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
+            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // This is the only menu in this file gated at Maintenance rather than
             // MaintenanceIntervention. The level is compared with the value held under
             // _String_Parameters_LocalUserLevel.
-            attrs[7] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevelRestriction.Maintenance), _String_Parameters_LocalUserLevel);
+            attrs[7] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Maintenance), _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProfileDensitySettings_1614789003_454045803_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ProfileDensity", "1c25201b-732e-91c3-cada-c4fb00e78f82", "Profile density", "no description available");
-            attrs[5] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevelRestriction.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // the calibration, and the value written is used as the user message at the start of
             // the next sequence.
             attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "ReferenceCalibration", "95ad5236-4f3c-f3e0-fa02-f4172854454b", "Reference calibration", "WriteBlk on this parameter stops calibration.  Value written is used as user message at start of sequence next time.");
-            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevelRestriction.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
+            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             attrs[3] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write);
             attrs[4] = new ConstantEDDMenuValueListAttribute(typeof(Offline_WaitForCalStoreExpert_1619260902_285262496_1_MenuItemsList));
             attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "StoreCalibration", "150f1720-623c-0cc2-d9cd-d9e4c8bc99a3", "Store calibration", "no description available");
-            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevelRestriction.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
+            attrs[6] = new UserLevelValidityAttribute(((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.MaintenanceIntervention), _String_Parameters_LocalUserLevel);
             return attrs;
         }
     }

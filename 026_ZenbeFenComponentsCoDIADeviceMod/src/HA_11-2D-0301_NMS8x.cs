@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             _listItems[8] =
                 new StringMenuListItem(MenuListItemAttribute.Default,
                     new LocalizedString("DeviceModelResources", "CoveredTank", "1a0c03ca-4a04-0d0d-0808-0b23e8042325", "Covered tank", "Wizard help text"),
-                    new Font(true, false, true, 100.0, Color.Black, Color.Empty), true, "Parameters.MCTSH_CoveredTank_1");
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty), true, "Parameters.MCTSH_CoveredTank_1");
 
             // The body text must stay after the heading at index 8 so it is shown beneath it. The
             // escaped newlines in the fallback text are part of the displayed layout, and the
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             _listItems[9] =
                 new StringMenuListItem(MenuListItemAttribute.Default,
                     new LocalizedString("DeviceModelResources", "CoveredTank_OH", "d27d4b42-c6a7-624c-7770-5f926b7f726e", "Determines whether the tank is covered.\n\nNote:\nThe \'Covered\' option is only valid for fixed tank roofs. For a floating roof select \'Open Top\'.\n\n", "Wizard help text"),
-                    new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, "Parameters.MCTSH_CoveredTank_1");
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, "Parameters.MCTSH_CoveredTank_1");
             return _listItems;
         }
     }

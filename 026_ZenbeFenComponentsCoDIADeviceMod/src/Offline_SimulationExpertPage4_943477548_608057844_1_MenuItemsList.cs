@@ -46,8 +46,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new ParameterMenuListItem("SPV_SimulateDiagCode_1"),
 					new ParameterMenuListItem("SMS_SimulationDistanceOn_1"),
 					new ColumnbreakMenuListItem(),
-					new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEvent", "836d6a39-b987-7b6d-7b47-7d986c8623fd", "Diagnostic event simulation", "Wizard help text"), new Font(true,false,true,100,Color.Black,Color.Empty), true, new string[] { "Parameters.SPV_SimulateDiagCode_1" }),
-					new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEventOperator_OH", "69310811-9a5e-4528-4540-414caafbfdd9", "Select the diagnostic event to be simulated.\n\nNote:\nTo terminate the simulation, select 'Off'.", "Wizard help text"), new Font(false,false,false,100,Color.Black,Color.Empty), true, new string[] { "Parameters.SPV_SimulateDiagCode_1" })
+					new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEvent", "836d6a39-b987-7b6d-7b47-7d986c8623fd", "Diagnostic event simulation", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty), true, new string[] { "Parameters.SPV_SimulateDiagCode_1" }),
+					new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEventOperator_OH", "69310811-9a5e-4528-4540-414caafbfdd9", "Select the diagnostic event to be simulated.\n\nNote:\nTo terminate the simulation, select 'Off'.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty), true, new string[] { "Parameters.SPV_SimulateDiagCode_1" })
 				};
 		}
 

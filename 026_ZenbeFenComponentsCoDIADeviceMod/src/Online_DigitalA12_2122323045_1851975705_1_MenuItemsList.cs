@@ -47,12 +47,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ColumnbreakMenuListItem(0),
                 new StringMenuListItem(parentGroupIndexOutputSimulate,
                     new LocalizedString("DeviceModelResources","OutputSimulation","7b806c3a-b810-130b-130b-1a12fd102a26","Output simulation","Wizard help text"),
-                    new Font(true,false,true,100,Color.Black,Color.Empty),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty),
                     true, 
                     new String[] { "Parameters.DIO_OutputSimulate_1" }),
                 new StringMenuListItem(parentGroupIndexOutputSimulationDetails,
                     new LocalizedString("DeviceModelResources","OutputSimulation_OH","fddfc1dc-2cfe-abaa-d47a-8ba85f6c95a0","The digital output consists of two relays connected in series. The selection in this parameter defines the simulated status of these relays as follows:\n\n'Disable'\nNo simulation. The Discrete Output corresponds to the assigned device state.\n\n'Simulating Active'\nRelay 1: Closed\nRelay 2: Closed\nCombined behaviour: Closed\n\n'Simulating Inactive'\nRelay 1: Open\nRelay 2: Open\nCombined behavior: Open\n\n'Fault 1'\nRelay 1: Closed\nRelay 2: Open\nCombined behavior: Open\n\n'Fault 2'\nRelay 1: Open\nRelay 2: Closed\nCombined behavior: Open\n\n\nNote:\nThe 'Fault 1' and 'Fault 2' options can be used to check the correct switching behavior of the two relays.","Wizard help text"),
-                    new Font(false,false,false,100,Color.Black,Color.Empty),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty),
                     true,
                     new String[] { "Parameters.DIO_OutputSimulate_1" })
             };

@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
           "DeviceMessage_TT", "d9b97880-e26a-7976-6f5e-5871698d938d", "Shows a user defined HART message of the connected device",
           "no description available"),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_Visible)
     };
     }
 
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute (
           (short)22),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_Visible)
     };
     }
 
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute (typeof (global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
       new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (HD_NMTTempElementMutex_13_GlobalDep)),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_Operator,
           5)
     };
     }
@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
           "Shows the current diagnostic code of NMT. Check NMT manual for details.",
           "no description available"),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_Visible)
     };
     }
 
@@ -370,7 +370,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
           "HartUnit", "793d1f3d-9278-7177-6d69-60890a111e2e", "HART unit",
           "no description available"),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_Visible)
     };
     }
 
@@ -418,7 +418,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
           "HartUnit", "f6f4414c-b383-4a1c-305a-608f487b749d", "HART unit",
           "no description available"),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_Visible)
     };
     }
 
@@ -461,7 +461,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
           "MenuName", "7959514c-bf5c-6472-7de3-072cf902e5ec", "Menu Name",
           "no description available"),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_Visible)
     };
     }
 
@@ -508,8 +508,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
           "Enables NMT device configuration. Please set back after finishing configuration.No -> not configurableYes -> configurable",
           "no description available"),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_Operator,
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_MaintenanceSpecialist)
     };
     }
 
@@ -571,8 +571,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
           "Shows the bottom clearance from the end of temperature probe or WB probe.",
           "no description available"),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_Operator,
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_MaintenanceSpecialist)
     };
     }
 
@@ -621,7 +621,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
           "Shows which source should be used for level reference sent to NMT to determine liquid/vapour temperature.Tank level or manual level.",
           "no description available"),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_MaintenanceSpecialist)
     };
     }
 
@@ -670,8 +670,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
           "Chooses the temperature element to be configured manually.",
           "no description available"),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Operator,
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_MaintenanceSpecialist)
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_Operator,
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_MaintenanceSpecialist)
     };
     }
 
@@ -733,7 +733,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
           "ValueSV_TT", "6e615d5e-9478-6960-5ce8-fb1ec1d91e1b",
           "Shows the second HART variable (SV).", "no description available"),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (
-          (int)global::CoDIA.Infrastructure.EDDCommon.Interfaces.IUserLevel.UserLevel_Visible)
+          (int)global::CoDIA.Extension.EDDDataTypes.UserLevel.UserLevel_Visible)
     };
     }
 

@@ -19,5 +19,9 @@ namespace CoDIA.Extension.EDDDataTypes
         EngineerHVal1 = 1, ExpertHVal2 = 2, ExpertPassword = 2,
         // Named by part 019: calibration work, on the expert step.
         Calibrate = 3,
+        // Named by part 031 (its local levels: 3 service, calibration work on the service step).
+        Technician = 3, Calibration = 3,
+        // Named by part 026.
+        EOperator = 1, EMaintenance = 2, EService = 4, UNVERIFIED = 1, User = 1, eMaintenance = 2, eEngineer = 3, SVCtech = 4,
     }
 }

@@ -4,5 +4,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
     public class ConstantHelpLinkAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
         public ConstantHelpLinkAttribute(params string[] links) { }
+        /// <summary>For the platforms and applications given (the stand-in serves all alike).</summary>
+        public ConstantHelpLinkAttribute(string link, EPlatform platform, EApplicationAttrId application) { }
     }
 }

@@ -182,5 +182,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         ALLLEVELS = 2600, CommandId = 2601, Local0 = 2602, MAX_PARAM = 2603, Value7 = 2604,
         // Named by part 028.
         Dep7 = 2800,
+        // Named by part 033 (from 3300 on).
+        For = 3300, MyDDI = 3301, Online = 3302, U32 = 3303, __CalculatedConfigSetDataset = 3304,
     }
 }
