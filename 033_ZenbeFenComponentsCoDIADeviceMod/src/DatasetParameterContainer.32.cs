@@ -69,20 +69,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			// no range is given, so no bounds are declared for it.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read:true, write:false),
+				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
 				new CommunicationConfigHARTAttribute(906),
 				#region HelpLink
-				new ConstantHelpLinkAttribute(StringValue: ""),
+				new ConstantHelpLinkAttribute(""),
 				#endregion HelpLink
 				#region DisplayFormat
-				new ConstantEDDEditDisplayFormatAttribute(EditDisplayFormat:"6.4f"),
+				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				#endregion DisplayFormat
 				#region Rule FloatMinMaxRule
 				new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
 				#endregion
 				#region Label
-				new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "UniversalFiller_Coating P", globalID: "e6dacee6-bef1-8bab-a5ee-eec1e085c657", defaultLabel: "Coating P", defaultHelpText: "Testpoint for coating detection"),
+				new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Coating P", "e6dacee6-bef1-8bab-a5ee-eec1e085c657", "Coating P", "Testpoint for coating detection"),
 				#endregion Label
 				new UserLevelValidityAttribute(4),
 			};
@@ -102,25 +102,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new NotPrintableAttribute(),
 				new CommunicationConfigHARTAttribute(819),
 				#region HelpLink
-				new ConstantHelpLinkAttribute(StringValue: ""),
+				new ConstantHelpLinkAttribute(""),
 				#endregion HelpLink
 				#region Default
-				new ConstantStringDefaultAttribute(StringValue: " "),
+				new ConstantStringDefaultAttribute(" "),
 				#endregion Default
 				#region StringValidationRegexAttribute
-				new ConstantStringValidationRegexAttribute(QualifyingFilter: "^.{0,126}$"),
+				new ConstantStringValidationRegexAttribute("^.{0,126}$"),
 				#endregion StringValidationRegexAttribute
 				#region StringValidationRegexMatch
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
 				#endregion StringValidationRegexMatch
 				#region MaxSize
-				new EDDStringSizeAttribute(MaxSize:126),
+				new EDDStringSizeAttribute(126),
 				#endregion MaxSize
 				#region Dependency MID_MassFlowAssignable_1_GlobalDep
 				new DependencyAttribute
 				(
 					typeof(MID_MassFlowAssignable_1_GlobalDep),
-					dependencies: new String[]
+					new String[]
 					{ 
 						"STD_LockingState_1"
 					}
@@ -145,22 +145,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new NotPrintableAttribute(),
 				new CommunicationConfigHARTAttribute(854),
 				#region HelpLink
-				new ConstantHelpLinkAttribute(StringValue: ""),
+				new ConstantHelpLinkAttribute(""),
 				#endregion HelpLink
 				#region Default
-				new ConstantU16DefaultAttribute(UValue:32823),
+				new ConstantU16DefaultAttribute(32823),
 				#endregion Default
 				#region EDD Enumeration
-				new ConstantEDDEnumeratedListAttribute(enumType:typeof(HardwareAdjust_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(HardwareAdjust_ENUM16)),
 				#endregion EDD Enumeration
 				#region Rule EDDEnumValidationRule
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				#endregion
 				#region Dependency _3
-				new DependencyAttribute(typeof(MID_HardwareAdjust_1_GlobalDep), dependencies:new String[] { "STD_LockingState_1"}),
+				new DependencyAttribute(typeof(MID_HardwareAdjust_1_GlobalDep), new String[] { "STD_LockingState_1"}),
 				#endregion
 				#region Label
-				new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "UniversalFiller_Hardware adjust", globalID: "4d4d5d2a-0c45-3618-313c-38a495e4d5f9", defaultLabel: "Hardware adjust", defaultHelpText: "production parameter to trigger the hardware adjust."),
+				new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Hardware adjust", "4d4d5d2a-0c45-3618-313c-38a495e4d5f9", "Hardware adjust", "production parameter to trigger the hardware adjust."),
 				#endregion Label
 				new UserLevelAttribute(4),
 
@@ -176,13 +176,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read:true, write:false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(925),
 				#region HelpLink
-				new ConstantHelpLinkAttribute(StringValue: ""),
+				new ConstantHelpLinkAttribute(""),
 				#endregion HelpLink
 				#region DisplayFormat
-				new ConstantEDDEditDisplayFormatAttribute(EditDisplayFormat:"6.4f"),
+				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				#endregion DisplayFormat
 				#region Unit
 				new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "efbfb9f8-e56d-2f0e-268e-787877896477", "V", "UNIT"),
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
 				#endregion
 				#region Label
-				new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "CurrentElectrodeXPotential_Pipe GND", globalID: "a3c3a186-707b-4e42-061f-6c3e20514e39", defaultLabel: "Current potential electrode Pipe GND", defaultHelpText: "Potential of the pipe GND electrode"),
+				new ConstantLabelAttribute("DeviceModelResources", "CurrentElectrodeXPotential_Pipe GND", "a3c3a186-707b-4e42-061f-6c3e20514e39", "Current potential electrode Pipe GND", "Potential of the pipe GND electrode"),
 				#endregion Label
 				new UserLevelValidityAttribute(3),
 				
@@ -212,25 +212,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				
 				new CommunicationConfigHARTAttribute(872),
 				#region HelpLink
-				new ConstantHelpLinkAttribute(StringValue: ""),
+				new ConstantHelpLinkAttribute(""),
 				#endregion HelpLink
 				#region Default
-				new ConstantU16DefaultAttribute(UValue:32809),
+				new ConstantU16DefaultAttribute(32809),
 				#endregion Default
 				#region EDD Enumeration
-				new ConstantEDDEnumeratedListAttribute(enumType:typeof(PowerLineSyncMode_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(PowerLineSyncMode_ENUM16)),
 				#endregion EDD Enumeration
 				#region Rule EDDEnumValidationRule
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				#endregion
 				#region Dependency _3
-				new DependencyAttribute(typeof(MID_PowerLineSyncMode_1_GlobalDep), dependencies:new String[] { "STD_LockingState_1"}),
+				new DependencyAttribute(typeof(MID_PowerLineSyncMode_1_GlobalDep), new String[] { "STD_LockingState_1"}),
 				#endregion
 				new DatasetAffinityAttribute(
 				3, _String_UpDownloadDatasetParameter
 				),
 				#region Label
-				new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "PowerLineSyncMode", globalID: "cae7e5f9-ba16-cf96-7bec-f2b6b2babecf", defaultLabel: "AC mains synchronisation", defaultHelpText: "select if MID try to run synchrone to powerline or with fixed timing."),
+				new ConstantLabelAttribute("DeviceModelResources", "PowerLineSyncMode", "cae7e5f9-ba16-cf96-7bec-f2b6b2babecf", "AC mains synchronisation", "select if MID try to run synchrone to powerline or with fixed timing."),
 				#endregion Label
 				new UserLevelAttribute(3),
 			};
@@ -249,25 +249,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					new NotPrintableAttribute(),
 					new CommunicationConfigHARTAttribute(857),
 					#region HelpLink
-					new ConstantHelpLinkAttribute(StringValue: ""),
+					new ConstantHelpLinkAttribute(""),
 					#endregion HelpLink
 					#region Default
-					new ConstantFloatDefaultAttribute(UValue:1),
+					new ConstantFloatDefaultAttribute(1),
 					#endregion Default
 					#region Range
-					new ConstantRangeAttribute(MinValue:0, MaxValue:3.0E+38F),
+					new ConstantRangeAttribute(0, 3.0E+38F),
 					#endregion Range
 					#region DisplayFormat
-					new ConstantEDDEditDisplayFormatAttribute(EditDisplayFormat:"6.4f"),
+					new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 					#endregion DisplayFormat
 					#region Rule FloatMinMaxRule
 					new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
 					#endregion
 					#region Dependency _3
-					new DependencyAttribute(typeof(MID_GainLowElectrode1_1_GlobalDep), dependencies:new String[] { "STD_LockingState_1"}),
+					new DependencyAttribute(typeof(MID_GainLowElectrode1_1_GlobalDep), new String[] { "STD_LockingState_1"}),
 					#endregion
 					#region Label
-					new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "UniversalFiller_Gain low E1", globalID: "4e513c14-5f79-40cc-d503-f182bcafc290", defaultLabel: "Gain low E1", defaultHelpText: "no description available"),
+					new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Gain low E1", "4e513c14-5f79-40cc-d503-f182bcafc290", "Gain low E1", "no description available"),
 					#endregion Label
 					new UserLevelAttribute(4),
 				};
@@ -282,20 +282,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 		{
 			return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(read:true, write:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new NotPrintableAttribute(),
 					new CommunicationConfigHARTAttribute(776),
 					#region HelpLink
-					new ConstantHelpLinkAttribute(StringValue: ""),
+					new ConstantHelpLinkAttribute(""),
 					#endregion HelpLink
 					#region DisplayFormat
-					new ConstantEDDEditDisplayFormatAttribute(EditDisplayFormat:"6.4f"),
+					new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 					#endregion DisplayFormat
 					#region Rule FloatMinMaxRule
 					new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
 					#endregion
 					#region Label
-					new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "UniversalFiller_Optimizer Iterations", globalID: "0fc2bcf8-acfa-3c3f-9abd-c053a299addb", defaultLabel: "Optimizer Iterations", defaultHelpText: "Testpoint for conductivity analysis function"),
+					new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Optimizer Iterations", "0fc2bcf8-acfa-3c3f-9abd-c053a299addb", "Optimizer Iterations", "Testpoint for conductivity analysis function"),
 					#endregion Label
 					new UserLevelValidityAttribute(4),
 				};
@@ -312,16 +312,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new NotPrintableAttribute(),
 				new CommunicationConfigHARTAttribute(1081),
 				#region HelpLink
-				new ConstantHelpLinkAttribute(StringValue: ""),
+				new ConstantHelpLinkAttribute(""),
 				#endregion HelpLink
 				#region Default
-				new ConstantFloatDefaultAttribute(UValue:20000),
+				new ConstantFloatDefaultAttribute(20000),
 				#endregion Default
 				#region Range
-				new ConstantRangeAttribute(MinValue:0, MaxValue:3.0E+38F),
+				new ConstantRangeAttribute(0, 3.0E+38F),
 				#endregion Range
 				#region DisplayFormat
-				new ConstantEDDEditDisplayFormatAttribute(EditDisplayFormat:"6.4f"),
+				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				#endregion DisplayFormat
 				#region Unit
 				new ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "766a6496-9a9a-5a29-077e-53756517fe16", "Ohm", "UNIT"),
@@ -333,7 +333,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new DependencyAttribute(typeof(MID_CoatingZEmpty_1_GlobalDep)),
 				#endregion
 				#region Label
-				new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "UniversalFiller_CoatingZEmpty", globalID: "5e492819-3c7d-482d-9fa7-de79e3cef4df", defaultLabel: "CoatingZEmpty", defaultHelpText: "no description available"),
+				new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_CoatingZEmpty", "5e492819-3c7d-482d-9fa7-de79e3cef4df", "CoatingZEmpty", "no description available"),
 				#endregion Label
 				new UserLevelAttribute(4), 
 			};
@@ -350,25 +350,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					new NotPrintableAttribute(),
 					new CommunicationConfigHARTAttribute(860),
 					#region HelpLink
-					new ConstantHelpLinkAttribute(StringValue: ""),
+					new ConstantHelpLinkAttribute(""),
 					#endregion HelpLink
 					#region Default
-					new ConstantFloatDefaultAttribute(UValue:1),
+					new ConstantFloatDefaultAttribute(1),
 					#endregion Default
 					#region Range
-					new ConstantRangeAttribute(MinValue:0, MaxValue:3.0E+38F),
+					new ConstantRangeAttribute(0, 3.0E+38F),
 					#endregion Range
 					#region DisplayFormat
-					new ConstantEDDEditDisplayFormatAttribute(EditDisplayFormat:"6.4f"),
+					new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 					#endregion DisplayFormat
 					#region Rule FloatMinMaxRule
 					new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
 					#endregion
 					#region Dependency _3
-					new DependencyAttribute(typeof(MID_GainHighElectrode2_1_GlobalDep), dependencies:new String[] { "STD_LockingState_1"}),
+					new DependencyAttribute(typeof(MID_GainHighElectrode2_1_GlobalDep), new String[] { "STD_LockingState_1"}),
 					#endregion
 					#region Label
-					new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "UniversalFiller_Gain high E2", globalID: "153e4d4c-0d73-330b-22d9-33e896d0a7ae", defaultLabel: "Gain high E2", defaultHelpText: "no description available"),
+					new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Gain high E2", "153e4d4c-0d73-330b-22d9-33e896d0a7ae", "Gain high E2", "no description available"),
 					#endregion Label
 					new UserLevelAttribute(4),
 				};
@@ -387,16 +387,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				{
 					new CommunicationConfigHARTAttribute(754),
 					#region HelpLink
-					new ConstantHelpLinkAttribute(StringValue: ""),
+					new ConstantHelpLinkAttribute(""),
 					#endregion HelpLink
 					#region Default
-					new ConstantFloatDefaultAttribute(UValue:0.08F),
+					new ConstantFloatDefaultAttribute(0.08F),
 					#endregion Default
 					#region Range
-					new ConstantRangeAttribute(MinValue:0.001F,MaxValue:3.0E+38F),
+					new ConstantRangeAttribute(0.001F,3.0E+38F),
 					#endregion Range
 					#region DisplayFormat
-					new ConstantEDDEditDisplayFormatAttribute(EditDisplayFormat:"6.4f"),
+					new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 					#endregion DisplayFormat
 					#region Unit
 					new ConstantUnitAttribute("DeviceModelResources", "Meter_m", "78718c8e-9e8b-5329-077e-770c050808eb", "m", "UNIT"),
@@ -405,10 +405,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
 					#endregion
 					#region Dependency
-					new DependencyAttribute(typeof(MID_InnerDiameter_1_GlobalDep), dependencies:new String[] { "STD_LockingState_1"}),
+					new DependencyAttribute(typeof(MID_InnerDiameter_1_GlobalDep), new String[] { "STD_LockingState_1"}),
 					#endregion
 					#region Label
-					new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "InnerTubeDiameter", globalID: "a7e5d5f4-c411-b9ad-9fa9-e4a2737f608c", defaultLabel: "Tube inner diameter", defaultHelpText: "inner diameter of the sensor tube. used to calculate flow values."),
+					new ConstantLabelAttribute("DeviceModelResources", "InnerTubeDiameter", "a7e5d5f4-c411-b9ad-9fa9-e4a2737f608c", "Tube inner diameter", "inner diameter of the sensor tube. used to calculate flow values."),
 					#endregion Label
 					new UserLevelAttribute(3,4),
 				};
@@ -423,13 +423,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 		{
 			return new DataObjectDecoratorAttributeBase[]
 				{
-					new DeviceReadableWritableAttribute(read:true, write:false),
+					new DeviceReadableWritableAttribute(true, false),
 					new CommunicationConfigHARTAttribute(743),
 					#region HelpLink
-					new ConstantHelpLinkAttribute(StringValue: ""),
+					new ConstantHelpLinkAttribute(""),
 					#endregion HelpLink
 					#region DisplayFormat
-					new ConstantEDDEditDisplayFormatAttribute(EditDisplayFormat:"6.4f"),
+					new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 					#endregion DisplayFormat
 					#region Unit
 					new ConstantUnitAttribute("DeviceModelResources", "Meter_per_Second_m/s", "8389758a-969b-4629-077e-84327612f811", "m/s", "UNIT"),
@@ -438,7 +438,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
 					#endregion
 					#region Label
-					new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "FlowVelocity", globalID: "dde7fadb-e514-e133-3a35-7f3a687e7c61", defaultLabel: "Flow velocity", defaultHelpText: "Measured flow velocity"),
+					new ConstantLabelAttribute("DeviceModelResources", "FlowVelocity", "dde7fadb-e514-e133-3a35-7f3a687e7c61", "Flow velocity", "Measured flow velocity"),
 					#endregion Label
 					new UserLevelValidityAttribute(3),
 				};
@@ -458,13 +458,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new CommunicationConfigHARTAttribute(823),
 				new NotVisibleAttribute(),
 				#region HelpLink
-				new ConstantHelpLinkAttribute(StringValue: "MID_EPDFullAdjustValue_1_1.html"),
+				new ConstantHelpLinkAttribute("MID_EPDFullAdjustValue_1_1.html"),
 				#endregion HelpLink
 				#region Range
-				new ConstantRangeAttribute(MinValue:0, MaxValue:3.4E+38F),
+				new ConstantRangeAttribute(0, 3.4E+38F),
 				#endregion Range
 				#region DisplayFormat
-				new ConstantEDDEditDisplayFormatAttribute(EditDisplayFormat:"6.0f"),
+				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 				#endregion DisplayFormat
 				#region Unit
 				new ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "e3be8393-9f99-5520-378b-7b533a1a6a63", "Ohm", "UNIT"),
@@ -473,7 +473,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
 				#endregion
 				#region Dependency _3
-				new DependencyAttribute(typeof(MID_EPDFullAdjustValue_1_GlobalDep), dependencies:new String[] { "FLOW_MeasVarMonitoringSelector_1", "STD_LockingState_1"}),
+				new DependencyAttribute(typeof(MID_EPDFullAdjustValue_1_GlobalDep), new String[] { "FLOW_MeasVarMonitoringSelector_1", "STD_LockingState_1"}),
 				#endregion
 				#region Refresh
 				new RefreshParametersAttribute(1000, "MID_EPDAdjustControl_1"
@@ -485,7 +485,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				3, _String_UpDownloadDatasetParameter
 				),
 				#region Label
-				new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "FullPipeAdjustValue", globalID: "2e5e25f2-d512-d6a7-72c9-f6cdbfba63dd", defaultLabel: "Full pipe adjust value", defaultHelpText: "Adjust value for the EmptyPipeDetection with full pipe. Value if possible in Ohm"),
+				new ConstantLabelAttribute("DeviceModelResources", "FullPipeAdjustValue", "2e5e25f2-d512-d6a7-72c9-f6cdbfba63dd", "Full pipe adjust value", "Adjust value for the EmptyPipeDetection with full pipe. Value if possible in Ohm"),
 				#endregion Label
 				new UserLevelAttribute(1,3),
 			};
@@ -500,13 +500,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(read:true, write:false),
+				new DeviceReadableWritableAttribute(true, false),
 				new CommunicationConfigHARTAttribute(875),
 				#region HelpLink
-				new ConstantHelpLinkAttribute(StringValue: ""),
+				new ConstantHelpLinkAttribute(""),
 				#endregion HelpLink
 				#region DisplayFormat
-				new ConstantEDDEditDisplayFormatAttribute(EditDisplayFormat:"6.4f"),
+				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				#endregion DisplayFormat
 				#region Unit
 				new ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "e28aec0b-038d-532b-4a88-73815d7e687b", "ms", "UNIT"),
@@ -515,7 +515,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
 				#endregion
 				#region Label
-				new ConstantLabelAttribute(resourceFilename: "DeviceModelResources", itemKey: "CurrentIntegrationTime", globalID: "553c0159-427c-211c-0f4c-fd99e8ddd6e1", defaultLabel: "Current integration time", defaultHelpText: "no description available"),
+				new ConstantLabelAttribute("DeviceModelResources", "CurrentIntegrationTime", "553c0159-427c-211c-0f4c-fd99e8ddd6e1", "Current integration time", "no description available"),
 				#endregion Label
 				new UserLevelValidityAttribute(3),
 			};

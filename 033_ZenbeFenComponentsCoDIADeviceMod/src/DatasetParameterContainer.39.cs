@@ -42,13 +42,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					false
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)141,
-					moduleTargetAddrLow : (byte)2
+					(short)141,
+					(byte)2
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)
@@ -58,14 +58,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_3"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "SoftwareRevision",
-                    CounterpartGUID : "56161e62-db1a-bab4-b2bc-f7c6c1dfeaec",
-					SuggestedValue : "Software revision",
-					SuggestedDescription : "Main *10000 + Major *100 + Minor"
+					"DeviceModelResources",
+					"SoftwareRevision",
+                    "56161e62-db1a-bab4-b2bc-f7c6c1dfeaec",
+					"Software revision",
+					"Main *10000 + Major *100 + Minor"
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					userLevel : (byte)3
+					(byte)3
 				)
 			};
 		}
@@ -81,40 +81,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			// accepts the empty string.
 			return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)147,
-					moduleTargetAddrLow : (byte)2
+					(short)147,
+					(byte)2
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(
-					defaultValue : "AAFFFFAAFFF"
+					"AAFFFFAAFFF"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(
-					Expression : "^.{0,16}$"
+					"^.{0,16}$"
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(
-					length : 16
+					16
 				),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 					typeof(MDI_ModuleSerialNumber_3_GlobalDep),
 					"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_3", "STD_LockingState_1"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "SerialNumber",
-                    CounterpartGUID : "c7bfe9fd-e501-ad91-b8d8-e7c278663e73",
-					SuggestedValue : "Serial number",
-					SuggestedDescription : "no description available"
+					"DeviceModelResources",
+					"SerialNumber",
+                    "c7bfe9fd-e501-ad91-b8d8-e7c278663e73",
+					"Serial number",
+					"no description available"
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-					write : (byte)3,
-					read : (byte)4
+					(byte)3,
+					(byte)4
 				)
 			};
 		}
@@ -133,13 +133,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					false
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)142,
-					moduleTargetAddrLow : (byte)3
+					(short)142,
+					(byte)3
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)
@@ -149,14 +149,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "BootloaderRevision",
-                    CounterpartGUID : "301e665a-3768-140d-a9e2-feaccce1d9f9",
-					SuggestedValue : "Bootloader revision",
-					SuggestedDescription : "no description available"
+					"DeviceModelResources",
+					"BootloaderRevision",
+                    "301e665a-3768-140d-a9e2-feaccce1d9f9",
+					"Bootloader revision",
+					"no description available"
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					userLevel : (byte)3
+					(byte)3
 				)
 			};
 		}
@@ -171,40 +171,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			// characters, within the 16-character limit below.
 			return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)143,
-					moduleTargetAddrLow : (byte)3
+					(short)143,
+					(byte)3
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(
-					defaultValue : "- none -"
+					"- none -"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(
-					Expression : "^.{0,16}$"
+					"^.{0,16}$"
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(
-					length : 16
+					16
 				),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 					typeof(MDI_ModuleHardwareRevision_4_GlobalDep),
 					"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4", "STD_LockingState_1"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "HardwareRevision",
-                    CounterpartGUID : "56181762-c70c-c6a4-b2bc-f7c6c1dfeaec",
-					SuggestedValue : "Hardware revision",
-					SuggestedDescription : "no description available"
+					"DeviceModelResources",
+					"HardwareRevision",
+                    "56181762-c70c-c6a4-b2bc-f7c6c1dfeaec",
+					"Hardware revision",
+					"no description available"
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-					write : (byte)3,
-					read : (byte)4
+					(byte)3,
+					(byte)4
 				)
 			};
 		}
@@ -218,40 +218,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			// Change all three per module together, or instances will validate differently.
 			return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)146,
-					moduleTargetAddrLow : (byte)3
+					(short)146,
+					(byte)3
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(
-					defaultValue : "- none -"
+					"- none -"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(
-					Expression : "^.{0,16}$"
+					"^.{0,16}$"
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(
-					length : 16
+					16
 				),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 					typeof(MDI_ModuleName_4_GlobalDep),
 					"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4", "STD_LockingState_1"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "ModuleName",
-                    CounterpartGUID : "e1ba738f-8092-272d-2378-8460726c5975",
-					SuggestedValue : "Module name",
-					SuggestedDescription : "no description available"
+					"DeviceModelResources",
+					"ModuleName",
+                    "e1ba738f-8092-272d-2378-8460726c5975",
+					"Module name",
+					"no description available"
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-					write : (byte)3,
-					read : (byte)4
+					(byte)3,
+					(byte)4
 				)
 			};
 		}
@@ -272,14 +272,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					false
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)155,
-					moduleTargetAddrLow : (byte)3
+					(short)155,
+					(byte)3
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(
-					defaultValue : (byte)1
+					(byte)1
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)
@@ -289,14 +289,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					"$.Parameters.ModuleInfo_ActInstance"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "ResourceAvailable",
-                    CounterpartGUID : "e3bdfae6-e9e0-ca91-abda-e081d1be7087",
-					SuggestedValue : "Resource available",
-					SuggestedDescription : "This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system."
+					"DeviceModelResources",
+					"ResourceAvailable",
+                    "e3bdfae6-e9e0-ca91-abda-e081d1be7087",
+					"Resource available",
+					"This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system."
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					userLevel : (byte)1
+					(byte)1
 				)
 			};
 		}
@@ -315,13 +315,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					false
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)156,
-					moduleTargetAddrLow : (byte)3
+					(short)156,
+					(byte)3
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)
@@ -331,14 +331,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "BuildNumberSoftware",
-                    CounterpartGUID : "47223476-4e53-2be3-231a-02b8c0e0c6eb",
-					SuggestedValue : "Build no. software",
-					SuggestedDescription : "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."
+					"DeviceModelResources",
+					"BuildNumberSoftware",
+                    "47223476-4e53-2be3-231a-02b8c0e0c6eb",
+					"Build no. software",
+					"This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					userLevel : (byte)3
+					(byte)3
 				)
 			};
 		}
@@ -356,13 +356,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					false
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)141,
-					moduleTargetAddrLow : (byte)3
+					(short)141,
+					(byte)3
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)
@@ -372,14 +372,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "SoftwareRevision",
-                    CounterpartGUID : "56161f62-db1a-bab4-b2bc-f7c6c1dfeaec",
-					SuggestedValue : "Software revision",
-					SuggestedDescription : "Main *10000 + Major *100 + Minor"
+					"DeviceModelResources",
+					"SoftwareRevision",
+                    "56161f62-db1a-bab4-b2bc-f7c6c1dfeaec",
+					"Software revision",
+					"Main *10000 + Major *100 + Minor"
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					userLevel : (byte)3
+					(byte)3
 				)
 			};
 		}
@@ -392,40 +392,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			// The default "AAFFFFAAFFF" is 11 characters, so it passes the 0..16 regex.
 			return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)147,
-					moduleTargetAddrLow : (byte)3
+					(short)147,
+					(byte)3
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(
-					defaultValue : "AAFFFFAAFFF"
+					"AAFFFFAAFFF"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(
-					Expression : "^.{0,16}$"
+					"^.{0,16}$"
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(
-					length : 16
+					16
 				),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 					typeof(MDI_ModuleSerialNumber_4_GlobalDep),
 					"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4", "STD_LockingState_1"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "SerialNumber",
-                    CounterpartGUID : "c7bfe9fd-e501-ad91-b8d8-e7c278663f73",
-					SuggestedValue : "Serial number",
-					SuggestedDescription : "no description available"
+					"DeviceModelResources",
+					"SerialNumber",
+                    "c7bfe9fd-e501-ad91-b8d8-e7c278663f73",
+					"Serial number",
+					"no description available"
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-					write : (byte)3,
-					read : (byte)4
+					(byte)3,
+					(byte)4
 				)
 			};
 		}
@@ -443,13 +443,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					false
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)142,
-					moduleTargetAddrLow : (byte)4
+					(short)142,
+					(byte)4
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)
@@ -459,14 +459,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "BootloaderRevision",
-                    CounterpartGUID : "301e665a-3868-140d-a9e2-feaccce1d9f9",
-					SuggestedValue : "Bootloader revision",
-					SuggestedDescription : "no description available"
+					"DeviceModelResources",
+					"BootloaderRevision",
+                    "301e665a-3868-140d-a9e2-feaccce1d9f9",
+					"Bootloader revision",
+					"no description available"
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					userLevel : (byte)3
+					(byte)3
 				)
 			};
 		}
@@ -480,40 +480,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			// from the module 4 one.
 			return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)143,
-					moduleTargetAddrLow : (byte)4
+					(short)143,
+					(byte)4
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(
-					defaultValue : "- none -"
+					"- none -"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(
-					Expression : "^.{0,16}$"
+					"^.{0,16}$"
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(
-					length : 16
+					16
 				),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 					typeof(MDI_ModuleHardwareRevision_5_GlobalDep),
 					"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5", "STD_LockingState_1"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "HardwareRevision",
-                    CounterpartGUID : "56181862-c70c-c6a4-b2bc-f7c6c1dfeaec",
-					SuggestedValue : "Hardware revision",
-					SuggestedDescription : "no description available"
+					"DeviceModelResources",
+					"HardwareRevision",
+                    "56181862-c70c-c6a4-b2bc-f7c6c1dfeaec",
+					"Hardware revision",
+					"no description available"
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-					write : (byte)3,
-					read : (byte)4
+					(byte)3,
+					(byte)4
 				)
 			};
 		}
@@ -527,40 +527,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			// Both must change together.
 			return new DataObjectDecoratorAttributeBase[]{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)146,
-					moduleTargetAddrLow : (byte)4
+					(short)146,
+					(byte)4
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(
-					defaultValue : "- none -"
+					"- none -"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(
-					Expression : "^.{0,16}$"
+					"^.{0,16}$"
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(
-					length : 16
+					16
 				),
 								new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
 					typeof(MDI_ModuleName_5_GlobalDep),
 					"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5", "STD_LockingState_1"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "ModuleName",
-                    CounterpartGUID : "e1ba738f-8092-282d-2378-8460726c5975",
-					SuggestedValue : "Module name",
-					SuggestedDescription : "no description available"
+					"DeviceModelResources",
+					"ModuleName",
+                    "e1ba738f-8092-282d-2378-8460726c5975",
+					"Module name",
+					"no description available"
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(
-					write : (byte)3,
-					read : (byte)4
+					(byte)3,
+					(byte)4
 				)
 			};
 		}
@@ -579,14 +579,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					false
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(
-					tableIndex : (short)155,
-					moduleTargetAddrLow : (byte)4
+					(short)155,
+					(byte)4
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(
-					helpLink : ""
+					""
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(
-					defaultValue : (byte)1
+					(byte)1
 				),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(
 					typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)
@@ -596,14 +596,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					"$.Parameters.ModuleInfo_ActInstance"
 				),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-					resourceManagerName : "DeviceModelResources",
-					resourceKey : "ResourceAvailable",
-                    CounterpartGUID : "e3bdfae6-e9e0-ca91-abda-e082d1be7087",
-					SuggestedValue : "Resource available",
-					SuggestedDescription : "This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system."
+					"DeviceModelResources",
+					"ResourceAvailable",
+                    "e3bdfae6-e9e0-ca91-abda-e082d1be7087",
+					"Resource available",
+					"This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system."
 				),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(
-					userLevel : (byte)1
+					(byte)1
 				)
 			};
 		}

@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			    })
 				,
 				new DependencyAttribute(
-				    typeof(SU_Mass_1_OfflineUnitDep), offlineDDVariableMarker: 7, dependencies: new string[]{"SU_Mass_1_Local", "PFS_PulseValue_1", "PFS_PulseValue_2", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "PFS_PulseInputSelector_1", "PFS_PulseInputSelector_2"})
+				    typeof(SU_Mass_1_OfflineUnitDep), 7, new string[]{"SU_Mass_1_Local", "PFS_PulseValue_1", "PFS_PulseValue_2", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "PFS_PulseInputSelector_1", "PFS_PulseInputSelector_2"})
 				,
 				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter)
 				,
