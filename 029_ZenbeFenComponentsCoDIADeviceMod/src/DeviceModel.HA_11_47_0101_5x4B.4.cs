@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "4d97999f-9436-1a26-f437-1f2318fa02ef", "unit", "UNIT"),
-				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FLOW_Out2Value_1_GlobalDep), "SU_MassFlow_1"),
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.FLOW_Out2Value_1_GlobalDep), "SU_MassFlow_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "MassFlow", "4681998c-8c57-2a2b-538b-702c84794c15", "Mass flow", "Copy of the measured value provided by the 2nd output"),
 				new UserLevelValidityAttribute(1),
 			};
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new ConstantU16DefaultAttribute(33004),
 				new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SimulationSelector_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FLOW_SimulationSelector_1_GlobalDep), "STD_LockingState_1"),
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.FLOW_SimulationSelector_1_GlobalDep), "STD_LockingState_1"),
 				new RefreshParametersAttribute("FLOW_SimulationSelector_1", "FLOW_SimulationValue_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "AssignSimulationProcessVariable", "d76f7063-685b-f60a-2663-471c55381ef8", "Assign simulation process variable", "no description available"),
 				new UserLevelAttribute(1, 2),
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "4d97999f-9436-1a26-f337-1f2318fa02ef", "unit", "UNIT"),
-				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FLOW_Out1Value_1_GlobalDep), "SU_VolumeFlow_1"),
+				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.FLOW_Out1Value_1_GlobalDep), "SU_VolumeFlow_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "VolumeFlow", "bd81998c-8c57-2a34-6184-72537d504084", "Volume flow", "Copy of the measured value provided by the 1st output"),
 				new UserLevelValidityAttribute(1),
 			};

@@ -184,4 +184,73 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     public class SU_Volume_1_OfflineUnitDep : FarValueDependency { }
     public class TIC_TotUnit_2_OfflineUnitDep : FarValueDependency { }
     public class TIC_TotUnit_3_OfflineUnitDep : FarValueDependency { }
+
+    // Named by the part and held by 032 for other argument lists (they fail on this part's arguments): written by the part's rules.
+    public class CO_FailsafeMode_1_GlobalDep : PartRuleDependency { }
+    public class CO_FailsafeValue_1_GlobalDep : PartRuleDependency { }
+    public class CO_Input04mA_1_GlobalDep : PartRuleDependency { }
+    public class CO_Input20mA_1_GlobalDep : PartRuleDependency { }
+    public class CO_InputSelector_1_GlobalDep : PartRuleDependency { }
+    public class CO_MeasuringMode_1_GlobalDep : PartRuleDependency { }
+    public class CO_OperatingMode_1_GlobalDep : PartRuleDependency { }
+    public class CO_SimulationMode_1_GlobalDep : PartRuleDependency { }
+    public class CO_SimulationValue_1_GlobalDep : PartRuleDependency { }
+    public class CO_TauDamping_1_GlobalDep : PartRuleDependency { }
+    public class DISP_BackLight_1_GlobalDep : PartRuleDependency { }
+    public class DISP_InputSelector01_1_GlobalDep : PartRuleDependency { }
+    public class DISP_InputSelector02_1_GlobalDep : PartRuleDependency { }
+    public class DISP_InputSelector03_1_GlobalDep : PartRuleDependency { }
+    public class DISP_InputSelector04_1_GlobalDep : PartRuleDependency { }
+    public class DISP_Value01_0Percent_1_GlobalDep : PartRuleDependency { }
+    public class DISP_Value01_100Percent_1_GlobalDep : PartRuleDependency { }
+    public class DISP_Value03_0Percent_1_GlobalDep : PartRuleDependency { }
+    public class FLOW_LowFlowLimit_1_GlobalDep : PartRuleDependency { }
+    public class FLOW_Out1Value_1_GlobalDep : PartRuleDependency { }
+    public class FLOW_Out2Value_1_GlobalDep : PartRuleDependency { }
+    public class FLOW_SimulationSelector_1_GlobalDep : PartRuleDependency { }
+    public class FLOW_SimulationValue_1_GlobalDep : PartRuleDependency { }
+    public class HO_QvValue_1_GlobalDep : PartRuleDependency { }
+    public class HO_SVSelector_1_GlobalDep : PartRuleDependency { }
+    public class HO_TVSelector_1_GlobalDep : PartRuleDependency { }
+    public class HO_TvValue_1_GlobalDep : PartRuleDependency { }
+    public class PFS_DirectionCheckSelector_1_GlobalDep : PartRuleDependency { }
+    public class PFS_FrequencyDamping_1_GlobalDep : PartRuleDependency { }
+    public class PFS_FrequencyFailsafeMode_1_GlobalDep : PartRuleDependency { }
+    public class PFS_FrequencyFailsafeValue_1_GlobalDep : PartRuleDependency { }
+    public class PFS_FrequencyInputSelector_1_GlobalDep : PartRuleDependency { }
+    public class PFS_FrequencyMaxFrequency_1_GlobalDep : PartRuleDependency { }
+    public class PFS_FrequencyMaxValue_1_GlobalDep : PartRuleDependency { }
+    public class PFS_FrequencyMeasuringMode_1_GlobalDep : PartRuleDependency { }
+    public class PFS_FrequencyMinFrequency_1_GlobalDep : PartRuleDependency { }
+    public class PFS_FrequencyMinValue_1_GlobalDep : PartRuleDependency { }
+    public class PFS_FrequencyOutValue_1_GlobalDep : PartRuleDependency { }
+    public class PFS_LimitCheckSelector_1_GlobalDep : PartRuleDependency { }
+    public class PFS_MessageSelector_1_GlobalDep : PartRuleDependency { }
+    public class PFS_PulseSimulationMode_1_GlobalDep : PartRuleDependency { }
+    public class PFS_PulseSimulationValue_1_GlobalDep : PartRuleDependency { }
+    public class PFS_PulseValue_1_GlobalDep : PartRuleDependency { }
+    public class PFS_PulseWidth_1_GlobalDep : PartRuleDependency { }
+    public class PFS_StateMode_1_GlobalDep : PartRuleDependency { }
+    public class PFS_StateOutValue_1_GlobalDep : PartRuleDependency { }
+    public class PFS_StateSimulationMode_1_GlobalDep : PartRuleDependency { }
+    public class PFS_StateSimulationValue_1_GlobalDep : PartRuleDependency { }
+    public class PFS_StateSwitchOffDelay_1_GlobalDep : PartRuleDependency { }
+    public class PFS_StateSwitchOffValue_1_GlobalDep : PartRuleDependency { }
+    public class PFS_StateSwitchOnDelay_1_GlobalDep : PartRuleDependency { }
+    public class PFS_StateSwitchOnValue_1_GlobalDep : PartRuleDependency { }
+    public class SU_MassFlow_1_GlobalDep : PartRuleDependency { }
+    public class SU_Mass_1_GlobalDep : PartRuleDependency { }
+    public class TIC_Channel_1_GlobalDep : PartRuleDependency { }
+    public class TIC_HiHiLimit_1_GlobalDep : PartRuleDependency { }
+    public class TIC_HiLimit_1_GlobalDep : PartRuleDependency { }
+    public class TIC_LimitHysteresis_1_GlobalDep : PartRuleDependency { }
+    public class TIC_LoLimit_1_GlobalDep : PartRuleDependency { }
+    public class TIC_LoLoLimit_1_GlobalDep : PartRuleDependency { }
+    public class TIC_PresetQuantity_1_GlobalDep : PartRuleDependency { }
+    public class TIC_TotUnit_1_GlobalDep : PartRuleDependency { }
+    public class TIC_Value_1_GlobalDep : PartRuleDependency { }
+    public class IC_TotUnit_1_OfflineUnitDep : FarValueDependency { }
+    public class SU_Density_1_OfflineUnitDep : FarValueDependency { }
+    public class SU_Mass_1_OfflineUnitDep : FarValueDependency { }
+    public class SU_Temperature_1_OfflineUnitDep : FarValueDependency { }
 }
