@@ -1,0 +1,17 @@
+// Stand-in for the CoDIA framework: the Modbus register a variable is read at (function 4, Read Input Registers), optionally a masked part of it.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes
+{
+    public class CommunicationConfigModbusReadInputRegistersAttribute : DataObjectDecoratorAttributeBase
+    {
+        public CommunicationConfigModbusReadInputRegistersAttribute(ushort register) { Register = register; }
+        /// <summary>The flag's meaning is the framework's; the stand-in keeps it.</summary>
+        public CommunicationConfigModbusReadInputRegistersAttribute(ushort register, bool flag) : this(register) { Flag = flag; }
+        public CommunicationConfigModbusReadInputRegistersAttribute(ushort register, uint mask, bool flag = false) : this(register, flag) { Mask = mask; }
+        public ushort Register { get; private set; }
+        public uint Mask { get; private set; }
+        public bool Flag { get; private set; }
+        public override void Apply(DataObjectBase target) { target.ReadAddress = ModbusAddress.Of(Register, Mask); }
+    }
+}
