@@ -44,10 +44,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
             retVal[0] = new NoConstraintsAttribute();
             // The style is an entry list for every menu in this part of the class. Changing it
             // here affects only this one menu.
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
             // ReadWrite access is set on each menu separately. Restricting one menu means editing
             // only its own builder.
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             // The item list is given as a type, not an instance. Each menu points at its own
             // MenuItemsList type, so a copied builder must have this typeof changed, or it will
             // show another menu's items.
@@ -61,8 +61,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] PulseFrequencyState_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(PulseFrequencyState_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -73,8 +73,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] Level_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Level_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -85,8 +85,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] Standard_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Standard_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -98,8 +98,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] DigitalInput_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(DigitalInput_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -112,8 +112,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] DigitalInput_Menu_Instance_2_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(DigitalInput_Menu_Instance_2_MenuItemsList));
             return retVal;
         }
@@ -124,8 +124,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] DigitalInput_Menu_Instance_3_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(DigitalInput_Menu_Instance_3_MenuItemsList));
             return retVal;
         }
@@ -136,8 +136,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] DigitalInput_Menu_Instance_4_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(DigitalInput_Menu_Instance_4_MenuItemsList));
             return retVal;
         }
@@ -148,8 +148,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] ManufacturerTrdHeader_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(ManufacturerTrdHeader_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -160,8 +160,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] SystemUnit_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(SystemUnit_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -172,8 +172,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] Sensor_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Sensor_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -184,8 +184,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] Display_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Display_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -196,8 +196,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] Trend_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Trend_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -208,8 +208,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] AnalogOutput_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(AnalogOutput_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -221,8 +221,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] AnalogOutput_Menu_Instance_2_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(AnalogOutput_Menu_Instance_2_MenuItemsList));
             return retVal;
         }
@@ -233,8 +233,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] AnalogOutput_Menu_Instance_3_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(AnalogOutput_Menu_Instance_3_MenuItemsList));
             return retVal;
         }
@@ -245,8 +245,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] AnalogOutput_Menu_Instance_4_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(AnalogOutput_Menu_Instance_4_MenuItemsList));
             return retVal;
         }
@@ -257,8 +257,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] AnalogInput_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(AnalogInput_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -270,8 +270,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] AnalogInput_Menu_Instance_2_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(AnalogInput_Menu_Instance_2_MenuItemsList));
             return retVal;
         }
@@ -282,8 +282,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] AnalogInput_Menu_Instance_3_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(AnalogInput_Menu_Instance_3_MenuItemsList));
             return retVal;
         }
@@ -294,8 +294,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] AnalogInput_Menu_Instance_4_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(AnalogInput_Menu_Instance_4_MenuItemsList));
             return retVal;
         }
@@ -306,8 +306,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] AnalogInput_Menu_Instance_5_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(AnalogInput_Menu_Instance_5_MenuItemsList));
             return retVal;
         }
@@ -318,8 +318,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] AnalogInput_Menu_Instance_6_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(AnalogInput_Menu_Instance_6_MenuItemsList));
             return retVal;
         }
@@ -330,8 +330,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] Physical_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(Physical_Menu_Instance_1_MenuItemsList));
             return retVal;
         }
@@ -343,8 +343,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         private static DataObjectDecoratorAttributeBase[] DigitalOutput_Menu_Instance_1_Attrs() {
             DataObjectDecoratorAttributeBase[] retVal = new DataObjectDecoratorAttributeBase[4];
             retVal[0] = new NoConstraintsAttribute();
-            retVal[1] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
-            retVal[2] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
+            retVal[1] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuEntryList);
+            retVal[2] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadWrite);
             retVal[3] = new ConstantEDDMenuValueListAttribute(typeof(DigitalOutput_Menu_Instance_1_MenuItemsList));
             return retVal;
         }

@@ -25,12 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
 
-        /// <summary>
-        /// Locking state is held as a 16-bit bit-enumerated value. Every dependency in this
-        /// container names this member by the literal string "STD_LockingState_1", so renaming the
-        /// field without updating those strings breaks the link between them.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attributes for the output scale lower range in slot 0x03, index 0x8B. The range is the

@@ -69,11 +69,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         [ConstantLabel("DeviceModelResources", "MeasurementMode", "9b35b3b9-2961-2950-d83e-ce4645e8cd73", "Measurement mode", "no description available")]
         public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
-        /// <summary>
-        /// Named as a dependency source by most editable entries in this container through the
-        /// string "STD_LockingState_1", so renaming it breaks those dependency strings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         private static DataObjectDecoratorAttributeBase[] AIPA_HiAlmState_3_Attrs()
         {

@@ -28,7 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	{
 		public EDDEnumerated8DataObject AIPA_TargetMode_4;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		
 		#region Static respectively Constant Definitions

@@ -22,8 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     {
         #region DataObject AIPA_PVUpperRangeValue_4
 
-        public EDDStringASCIIDataObject Tag;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
         /// <summary>
         /// Each AIPA_*_Attrs method builds the decorator array for one data object; the array

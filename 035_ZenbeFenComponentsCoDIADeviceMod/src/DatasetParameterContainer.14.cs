@@ -16,26 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Referenced through nameof by the AIPA_Channel_5 dependency. Its value feeds the
-        /// channel's dynamic enumeration.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Referenced through nameof by the AIPA_OutStatus_4 dependency, so out status reacts to
-        /// target mode rather than to the locking state.
-        /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_4;
-        /// <summary>
-        /// Referenced through nameof by the AIPA_Channel_5 dependency.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        /// <summary>
-        /// Most dependencies below name this field by the literal "STD_LockingState_1", not by
-        /// nameof. Renaming the field silently breaks those lookups, so rename every string with
-        /// it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region AIPA_FailSafeValue_4 Attributes
         /// <summary>

@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// either field without updating those strings breaks the dependency lookup.
         /// </summary>
         public EDDEnumerated8DataObject AIPA_TargetMode_5 = null;
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 
         /// <summary>
         /// The default of 3.4E+38 sits at the top of the allowed range, so the high limit starts

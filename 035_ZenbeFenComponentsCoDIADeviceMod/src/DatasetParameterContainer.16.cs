@@ -17,13 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 
-		/// <summary>
-		/// Field names in this container are matched by string from attribute arrays, so they must
-		/// stay stable.
-		/// </summary>
-		public EDDStringASCIIDataObject Tag;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The string "STD_LockingState_1" in every DependencyAttribute below must match the name

@@ -22,17 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 		
-		/// <summary>
-		/// Named by the string "AIPA_TargetMode_5" in the dependency of AIPA_OutStatus_5, so
-		/// renaming this field means changing that string too.
-		/// </summary>
-		public EDDEnumerated8DataObject AIPA_TargetMode_5;
 		
-		/// <summary>
-		/// Named by the string "STD_LockingState_1" in the dependencies below, so renaming this
-		/// field means changing every one of those strings too.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		#region Attribute Definitions
 

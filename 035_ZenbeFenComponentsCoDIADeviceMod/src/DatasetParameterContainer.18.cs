@@ -22,23 +22,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 
-        /// <summary>
-        /// This field's name is referenced by string from the Channel dependency list, so renaming
-        /// it requires updating that list too.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        /// <summary>
-        /// This field's name is referenced by string from the Channel dependency list, so it must
-        /// stay in step with that list.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        /// <summary>
-        /// Every writable parameter below names this field by string in its DependencyAttribute;
-        /// renaming it means editing each of those lists.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Channel is the only parameter here whose dependency also watches LocalUserLevel and

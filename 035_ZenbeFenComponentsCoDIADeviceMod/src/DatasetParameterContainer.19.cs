@@ -14,11 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-	    /// <summary>
-	    /// Named by nameof in the lock dependencies of every writable entry here; renaming it
-	    /// silently detaches those dependencies.
-	    /// </summary>
-	    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 	    /// <summary>
 	    /// Named by nameof in the dependency of AIPA_OutValue_6; renaming this field without

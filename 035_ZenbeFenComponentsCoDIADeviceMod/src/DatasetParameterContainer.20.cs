@@ -3,26 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 	
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
-		/// <summary>
-		/// This field's name appears as the string "AIPA_TargetMode_6" in the dependency of
-		/// AIPA_OutStatus_6. Rename both together. Out status is the only parameter here that
-		/// depends on the target mode rather than the locking state.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_6;
-		/// <summary>
-		/// This field's name is given as a plain string in the DependencyAttribute of most
-		/// parameters below. A rename here must be copied into every "STD_LockingState_1" literal,
-		/// because the compiler will not flag a string that no longer matches.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 	
-		/// <summary>
-		/// Every DatasetAffinityAttribute in this file passes this one name. Parameters with the
-		/// same affinity number are grouped under it, so a different name splits a parameter away
-		/// from its group.
-		/// </summary>
-		private static readonly string _String_UpDownloadDatasetParameter;
 	
 		#region Attribute Declarations for 'AIPA_TagDesc_6'
 	

@@ -24,11 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// </summary>
         public EDDEnumerated8DataObject AOPA_TargetMode_1;
 
-        /// <summary>
-        /// Type: BitEnumerated(16)
-        /// Size: 2
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Define the Protocol Specific Attributes

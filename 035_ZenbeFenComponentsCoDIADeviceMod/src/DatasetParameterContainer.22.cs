@@ -19,11 +19,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
 
-        public EDDEnumerated8DataObject AOPA_TargetMode_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method builds the decorator set for one parameter of slot 11. The object

@@ -24,11 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 #region <<Attributes: General>>
 
 #endregion
-/// <summary>
-/// The DependencyAttribute of every writable parameter below names this field by the string
-/// "STD_LockingState_1", so renaming the field breaks those links with no compiler error.
-/// </summary>
-public EDDBitEnumerated16DataObject STD_LockingState_1;
 #endregion
         #endregion
 

@@ -28,11 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Device tag string for this container; it is a public field, so the framework or other
-        /// partial parts of this class assign it rather than this file.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         
         /// <summary>
         /// Target mode of the analog output block; the out-status dependency names it by the string
@@ -40,11 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// </summary>
         public EDDEnumerated8DataObject AOPA_TargetMode_2;
         
-        /// <summary>
-        /// Locking state bitfield; most dependencies below name it as "STD_LockingState_1", so the
-        /// string and this field name must stay in step.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         #region ConstantAttributes for property AOPA_OutStatus_2
         /// <summary>

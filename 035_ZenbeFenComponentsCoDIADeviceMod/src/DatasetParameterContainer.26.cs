@@ -27,15 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Gets or sets the AOPA_TargetMode_2.
-        /// </summary>
-        public EDDEnumerated8DataObject AOPA_TargetMode_2;
 
-        /// <summary>
-        /// Gets or sets the STD_LockingState_1.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Increase-close flag at index 52 of slot 12. It takes the full byte range 0..255 and is

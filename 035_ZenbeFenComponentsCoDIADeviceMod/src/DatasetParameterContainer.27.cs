@@ -15,12 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     {
         #region Datasets
 
-        /// <summary>
-        /// The dependency attributes below refer to this field by the string "STD_LockingState_1",
-        /// not by a symbol. Renaming the field without updating those strings leaves every locked
-        /// parameter pointing at a name that no longer exists, and the compiler will not catch it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The default of 8 must be one of the AOModeParameter_ENUM8 values, because the same entry

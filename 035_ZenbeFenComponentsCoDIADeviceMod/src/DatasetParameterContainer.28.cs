@@ -21,20 +21,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Tag description.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
         /// <summary>
         /// Receives and transmits the current operation mode. 
         /// </summary>
         public EDDEnumerated8DataObject AOPA_TargetMode_3;
 
-        /// <summary>
-        /// Displays the parameter lock status of the device. 
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attributes for the tag description at PROFIBUS slot 13, index 18. It is locked through

@@ -13,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The write-lock dependencies below name this field by the string "STD_LockingState_1".
-        /// Renaming the field means changing every one of those strings too, because they are not
-        /// checked at compile time.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attributes for the simulate status byte in slot 13, index 148. The array length is fixed

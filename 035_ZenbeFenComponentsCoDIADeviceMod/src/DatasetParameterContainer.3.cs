@@ -41,16 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// that no longer exists. Rename both together.
         /// </summary>
         public EDDEnumerated8DataObject AIPA_TargetMode_1;
-        /// <summary>
-        /// Locking state named by string in the DependencyAttribute of every writable dataset
-        /// parameter shown: TargetMode, AlertKey, BatchOperation, BatchPhase, OutUnitText,
-        /// PVUpperRangeValue, LoLoLim, LoLim and OutLowerRangeValue. Those strings are not tied to
-        /// this field by the compiler, so a rename must be repeated in each of them. The read-only
-        /// entries (AlarmSum, HiHiAlmState, HiHiAlmValue) and OutValue carry no dependency on it. A
-        /// new parameter that should follow the locking state needs its own DependencyAttribute
-        /// with this name.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

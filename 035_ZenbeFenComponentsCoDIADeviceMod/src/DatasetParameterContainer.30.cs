@@ -24,11 +24,6 @@ namespace  ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		/// </summary>
 		public EDDEnumerated8DataObject   			AOPA_TargetMode_4   			= new EDDEnumerated8DataObject(AOPA_TargetMode_4_Attrs());
 
-		/// <summary>
-		/// Several parameters list "STD_LockingState_1" as a dependency by name. The string has to
-		/// match this field name exactly, and the compiler does not check it.
-		/// </summary>
-		public EDDBitEnumerated16DataObject   	STD_LockingState_1   	= new EDDBitEnumerated16DataObject(STD_LockingState_1_Attrs());
 
 	#region AOPA_CheckBack_4 attribute definitions
 

@@ -12,16 +12,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// These fields are the data objects that dependency attributes elsewhere in this class
-        /// refer to by name. STD_LockingState_1 and DIPA_TargetMode_1 are passed as strings, so
-        /// renaming either field breaks those lookups, and the compiler cannot catch it.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         
         public EDDEnumerated8DataObject DIPA_TargetMode_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
     
     

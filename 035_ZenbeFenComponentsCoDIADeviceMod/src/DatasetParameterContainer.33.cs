@@ -327,10 +327,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new UserLevelValidityAttribute(1)
             };
         }
-        /// <summary>
-        /// Most parameters in this file list "STD_LockingState_1" as their dependency source by
-        /// name. Renaming this field silently breaks every one of those dependency links.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 }

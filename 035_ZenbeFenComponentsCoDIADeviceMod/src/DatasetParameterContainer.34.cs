@@ -18,20 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         DataObjectContainerBase
     {
         // DataObjects
-        /// <summary>
-        /// Tag
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
-        /// <summary>
-        /// Target mode
-        /// </summary>
-        public EDDEnumerated8DataObject DIPA_TargetMode_2;
 
-        /// <summary>
-        /// Locking state
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Attributes Generators
         

@@ -20,11 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// </summary>
         public EDDEnumerated8DataObject DIPA_TargetMode_3;
 
-        /// <summary>
-        /// Named by string in almost every writable parameter's DependencyAttribute here, so its
-        /// name must stay in step with those literals.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Channel selector, enum-checked against DigitalInputSelector_ENUM16. The default 32989

@@ -32,11 +32,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDStringASCIIDataObject Tag;
 
 		public EDDEnumerated8DataObject DIPA_TargetMode_4;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Builds the decorators for the out-status parameter at slot 0x09, index 0x8b. It is

@@ -13,9 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DIPA_TargetMode_4;
 
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
     private static DataObjectDecoratorAttributeBase[] DIPA_SimulateStatus_4_Attrs()
     {

@@ -20,20 +20,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-        /// <summary>
-        /// Device Access Tag
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
         /// <summary>
         /// Target mode
         /// </summary>
         public EDDEnumerated8DataObject DOPA_TargetMode_1;
 
-        /// <summary>
-        /// Locking State
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region DOP Attribute Configurations
 

@@ -23,20 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
     ///</summary>
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
-        /// <summary>
-        ///Enum/bit-enumeration value of: 'STD_LockingState_1' ('PA_11_1558_0101_FMP5x.STD_LockingState_1').
-        ///It is constrained to the given constants of its EDD enum(ref: '#183326', description: 'Enumerated indicating what access is allowed to the device and how the device is setting that access using the LD entries.') !
-        ///
-        ///This data object references EDD constant value string with identifier 'LockingState' (ref#:183320).
-        ///
-        ///It is persistent data object! It will be saved in session files if device is un/connected!
-        ///It has no PROFIBUS-PA communication data.
-        ///The visibility of this data object on a user interface depends on the user role and on its enum value (constant default value parameter) or bit-enum value (constant default value parameter).
-        ///It is user role dependent with respect to its visibility and/or validity.\n
-        ///Whenever the defaultvalue of this data object is bitenum based, the visibility of each bit is based on the bit-enumeration documentation in the EDD
-        ///or the bit-enum documentation in the runtime device model if given. It does not depend on user roles.\n
-        ///</summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         ///Constructs a customized data object definition with attributes.\n

@@ -19,16 +19,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The string names of these three fields are used as dependency sources in the attribute
-        /// lists below, so renaming a field means updating every matching string in the same
-        /// change.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
-        public EDDEnumerated8DataObject AIPA_TargetMode_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the attributes for the tag description text parameter. A new array is returned on

@@ -16,9 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDStringASCIIDataObject Tag;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		 private static DataObjectDecoratorAttributeBase[] DOPA_FailSafeTime_1_Attrs()
 		{

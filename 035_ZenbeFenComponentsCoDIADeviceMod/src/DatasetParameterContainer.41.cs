@@ -29,12 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// string-name coupling applies, so a rename must be mirrored in those attribute arguments.
         /// </summary>
         public EDDEnumerated8DataObject DOPA_TargetMode_2;
-        /// <summary>
-        /// Most parameters here declare a dependency on this field by its name as a string.
-        /// Renaming the field without updating those strings silently detaches them from the
-        /// locking state.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

@@ -14,17 +14,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDStringASCIIDataObject Tag;
         
         /// <summary>
         /// Created for DOPA_TargetMode_3 (U8) = 0x15
         /// </summary>
         public EDDEnumerated8DataObject DOPA_TargetMode_3;
         
-        /// <summary>
-        /// Created for STD_LockingState_1 (EnumB16)
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Created for DOPA_RCASOutStatus_2 (U8) = 0x8F

@@ -18,10 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	{
 		#region DataObjects 
 		#region STD_LockingState_3
-		/// <summary>
-		///BitEnumerated16DataObject for state of the Locking State parameter.
-		///</summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 
 		#region DOPA_InChannel_3

@@ -58,11 +58,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 					
 		#region "DataObject STD_LockingState_1"
 		    
-		/// <summary>
-		/// This bit-enumerated locking state is named as the dependency source by every writable
-		/// parameter in this container. A change to it re-evaluates their GlobalDep dependencies.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		#endregion //DataObject STD_LockingState_1
 					
@@ -217,11 +212,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 					
 		#region "DataObject Tag"
 		    
-		/// <summary>
-		/// This is an ASCII string data object holding the tag. No decorator method for it appears
-		/// in this part of the class.
-		/// </summary>
-		public EDDStringASCIIDataObject Tag;
 		
 		#endregion //DataObject Tag
 					

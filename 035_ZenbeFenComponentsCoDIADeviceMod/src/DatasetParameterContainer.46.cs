@@ -417,12 +417,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		/// </summary>
 		public EDDEnumerated8DataObject DOPA_TargetMode_4;
 		
-		/// <summary>
-		/// Most parameters in this block name this field in their DependencyAttribute. The link is
-		/// a plain string, so renaming the field means updating every "STD_LockingState_1" literal
-		/// as well.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		#endregion // Data Objects
 

@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
 
         /// <summary>
         /// The state of comparison between display and device is refreshed together with the other
@@ -41,15 +40,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_4;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         public EDDEnumerated16DataObject STD_UserLevel_1;
 
-        /// <summary>
-        /// Locking state is a bit-enumerated value. Most writable parameters name it in their
-        /// DependencyAttribute, so a change to it re-evaluates their access.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// RCAS out status is read from slot 18, index 143. It is shown and edited in hex ("#x")
@@ -59,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         private static DataObjectDecoratorAttributeBase[] DOPA_RCASOutStatus_4_Attrs()
         { return new DataObjectDecoratorAttributeBase[]
         {
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
             new CommunicationConfigPROFIBUSSlotAttribute((Byte)18, (Byte)143, true),
             new ConstantHelpLinkAttribute(@"DOPA_RCASOutStatus_4_1.html"),
             new ConstantEDDEditFormatAttribute(@"#x"),
@@ -77,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         { return new DataObjectDecoratorAttributeBase[]
         {
             new NotPersistentAttribute(),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
             new CommunicationConfigPROFIBUSSlotAttribute((Byte)18, (Byte)124),
             new ConstantHelpLinkAttribute(@"DOPA_PermittedMode_4_1.html"),
             new ConstantU8DefaultAttribute((Byte)186),

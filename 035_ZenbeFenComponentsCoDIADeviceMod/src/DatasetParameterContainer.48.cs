@@ -18,15 +18,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	/// Defines the content of a dataset from a device.
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
-		public EDDEnumerated16DataObject DISP_IsBacklightAvailable_1;
 
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 
 		public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		private static DataObjectDecoratorAttributeBase[] SILLockBackLight_1_Local_Attrs()
 		{

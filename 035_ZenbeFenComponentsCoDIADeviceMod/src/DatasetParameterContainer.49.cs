@@ -22,22 +22,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// </summary>
         public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
 
-        /// <summary>
-        /// This field is an input to almost every display dependency below. Renaming it means
-        /// editing every dependency list that names it.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
-        /// <summary>
-        /// This field is an input only to the value 4 display selector's dependency.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        /// <summary>
-        /// Clone and restore availability depend on the locking state alone. The other writable
-        /// display settings depend on both this and module availability.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each _Attrs method returns the full decorator set for the member of the same name. The

@@ -17,21 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// This field is read by the AIPA_Channel_2 dependency through the "LocalUserLevel" string.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// This field is read only by the AIPA_Channel_2 dependency, through the
-		/// "SB_MeasurementMode_1" string.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		/// <summary>
-		/// The field names LocalUserLevel, SB_MeasurementMode_1 and STD_LockingState_1 are passed
-		/// as strings to the DependencyAttribute entries below. Renaming any of these fields
-		/// without updating those strings breaks the link between the parameter and its dependency.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		//
 		//	Method for data object AIPA_LinType_1

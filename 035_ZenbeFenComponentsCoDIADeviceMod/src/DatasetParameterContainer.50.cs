@@ -17,28 +17,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Every field here is named again as a string in the dependency and refresh lists below,
-        /// and LocalUserLevel is named by ECT_SampleDataType_1. A rename has to be repeated in
-        /// those strings, because the compiler does not check them against the field names.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
 
         public EDDEnumerated16DataObject DISP_LockingState_1;
 
-        public EDDU8DataObject DISP_IsRestoreAvailable_1;
 
-        public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
 
-        public EDDU8DataObject DISP_IsCloneAvailable_1;
 
-        public EDDEnumerated16DataObject DISP_BackupAction_1;
 
-        public EDDU8DataObject MDI_ModuleAvailable_4;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         
         /// <summary>

@@ -42,17 +42,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
         public EDDFloatDataObject LE_CT_SelectedYpoint_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        /// <summary>
-        /// Locking state. Nearly every attribute set here lists it as a dependency, so a change to
-        /// it reevaluates all of those parameters.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
         public EDDFloatDataObject SU_CustomVolumeScale_1;
 

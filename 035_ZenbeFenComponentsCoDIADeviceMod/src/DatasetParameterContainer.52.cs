@@ -33,35 +33,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         public EDDEnumerated16DataObject LE_SimulatMode_1;
         #endregion
         #region  LE_CstLinType_1
-        public EDDEnumerated16DataObject LE_CstLinType_1;
         #endregion
         #region  LE_CustomUnit_1
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
         #endregion
         #region  LE_ErrorMode_1
         public EDDEnumerated16DataObject LE_ErrorMode_1;
         #endregion
         #region  SB_MeasurementMode_1
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         #endregion
         #region  LE_ScndMaxLev_Val_1
         #endregion
         #region  STD_LockingState_1
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
         #region  SU_DecimalPlacesLength_1
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion
         #region  SU_CustomVolumeScale_1
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
         #endregion
         #region  SU_LevelWithConversion_1
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
         #endregion
         #region  LE_ScndBinInSel2_1
         #endregion
         #region  SU_CustomVolumeOffset_1
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
         #endregion
         #region  LE_OutputMode_1
         #endregion

@@ -31,31 +31,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDFloatDataObject LE_CstFullValue_1;
 
-        public EDDFloatDataObject LE_CstEmptyValue_1;
 
         public EDDFloatDataObject LE_PrimCstOut_Val_1;
 
-        public EDDEnumerated16DataObject LE_CstLinType_1;
 
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
 
         public EDDFloatDataObject LE_ScndCstOut_Val_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
         /// <summary>
         /// This method defines and gets the PA_11_1558_0101 application model device DataObject attributes for the LE_Diameter_1 parameter.
         /// </summary>

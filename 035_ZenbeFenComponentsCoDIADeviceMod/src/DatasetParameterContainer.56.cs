@@ -13,29 +13,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    /// <summary>
-    /// These fields are the dependency sources named by string in the attribute lists below, so
-    /// each field name must match those strings exactly.
-    /// </summary>
-    public EDDEnumerated16DataObject LE_CT_ActTable_1;
     public EDDEnumerated16DataObject LE_PrimBinInSel2_1;
-    public EDDEnumerated16DataObject LE_CstLinType_1;
     public EDDEnumerated16DataObject LE_PrimBinInSel1_1;
-    public EDDEnumerated16DataObject LE_CustomUnit_1;
     public EDDEnumerated16DataObject LE_ResetDragInd_1;
-    public EDDEnumerated16DataObject LE_ErrorMode_1;
-    public EDDEnumerated16DataObject SB_MeasurementMode_1;
-    /// <summary>
-    /// This is the only bit-enumerated field. Most dependencies list it as an input.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-    /// <summary>
-    /// The custom volume scale and offset are floats. LE_CT_SelectedYpoint_1 depends on both.
-    /// </summary>
-    public EDDFloatDataObject SU_CustomVolumeScale_1;
-    public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-    public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
     /// <summary>
     /// Slot 44, index 83. The trailing true also appears on the other float speed entries and the

@@ -21,22 +21,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
   {
     #region [fields]
 
-    /// <summary>
-    /// These public fields are looked up by name in the string lists of the DependencyAttribute
-    /// entries below. Renaming a field without changing those strings would cut the link to its
-    /// dependents without any compile error.
-    /// </summary>
-    public EDDFloatDataObject LE_CstFullValue_1;
 
-    public EDDFloatDataObject LE_CstEmptyValue_1;
 
-    /// <summary>
-    /// LE_CstLinType_1 is one of nine inputs to LE_UpPhCstOut_Val_1_GlobalDep. A change to this
-    /// field's kind of value reaches that dependency class too.
-    /// </summary>
-    public EDDEnumerated16DataObject LE_CstLinType_1;
 
-    public EDDEnumerated16DataObject LE_CustomUnit_1;
 
     public EDDEnumerated16DataObject Local_RecordMapping_1;
 
@@ -44,13 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
     public EDDEnumerated16DataObject Local_TankEmpty_1;
 
-    /// <summary>
-    /// SB_MeasurementMode_1 and STD_LockingState_1 are watched by most dependencies in this file.
-    /// Their values gate many of the settings below at once.
-    /// </summary>
-    public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-    public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
 
     public EDDEnumerated16DataObject SB_MediumType_1;
 
@@ -60,21 +41,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
     public EDDEnumerated16DataObject SB_AntennaProbeType_1;
 
-    /// <summary>
-    /// STD_LockingState_1 is the only bit-enumerated field here. Dependencies that list it react to
-    /// changes in its bit set.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-    public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-    public EDDEnumerated16DataObject SU_Length_1;
 
-    public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-    public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
-    public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
     #endregion
 

@@ -43,31 +43,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         /// </summary>
         public EDDEnumerated16DataObject Local_ProbeLengthModified_1;
         
-        public EDDEnumerated16DataObject Local_RecordMapping_1;
         
-        public EDDEnumerated16DataObject Local_DistanceCorrect_1;
         
-        public EDDEnumerated16DataObject Local_TankEmpty_1;
         
         public EDDEnumerated16DataObject SB_ProbeLengthSelection_1;
         
         public EDDU16DataObject STD_ResetWriteProtection_1;
         
-        public EDDEnumerated16DataObject STD_UserLevel_1;
         
-        /// <summary>
-        /// STD_LockingState_1 is a bit-enumerated value. Almost every parameter here lists it as a
-        /// global dependency trigger, so any change to it re-evaluates all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// SU_DecimalPlacesLength_1 and SU_Length_1 drive the Dynamic default, range, format and
-        /// unit attributes of the length parameters.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         
-        public EDDEnumerated16DataObject SU_Length_1;
         
         /// <summary>
         /// Attribute set for Local_TypeOfMedium_1. Its default must be a member of

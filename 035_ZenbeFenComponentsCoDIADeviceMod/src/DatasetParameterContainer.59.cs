@@ -8,12 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         #region DataObjectContainerBase Members
 
         /// <summary>
-        /// The dependency attributes below refer to this field by the string "Tag" nowhere, but
-        /// other entries bind to fields by name, so renaming any field here means updating every
-        /// matching string argument.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
-        /// <summary>
         /// Entries of module 1 name this field as "MDI_ModuleAvailable_1" in their
         /// DependencyAttribute. The string must match the field name exactly, or the dependency is
         /// not bound to it.
@@ -24,11 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// a dependency, so the two modules are evaluated independently.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2;
-        /// <summary>
-        /// Nearly every editable entry lists "STD_LockingState_1" as a dependency, so a rename
-        /// breaks the dependency wiring of the whole container, not just one parameter.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attributes for Strategy: a 16-bit value at PROFIBUS slot 21, index 4, read from and

@@ -292,11 +292,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// </summary>
         public EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_2;
         
-        /// <summary>
-        /// Locking state drives the dependency class of most writable settings in this block; each
-        /// one names it through nameof, so it must stay a member of this partial class.
-        /// </summary>
-        public EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
     #endregion Data objects
   }
 }

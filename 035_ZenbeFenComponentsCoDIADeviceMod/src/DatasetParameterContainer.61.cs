@@ -2,18 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Several dependency attributes below refer to this field by the literal name
-        /// "MDI_ModuleAvailable_4". Renaming it without updating those strings breaks the link
-        /// silently, because the compiler does not check names inside strings.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
-        /// <summary>
-        /// Dependency attributes refer to this field by the literal name "STD_LockingState_1", so a
-        /// rename must also update each of those strings. It is the one field the serial number,
-        /// hardware revision, alert key, target mode and manufacturer ID entries all depend on.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Decorators for the module firmware revision, which is read over the bus at slot 34,

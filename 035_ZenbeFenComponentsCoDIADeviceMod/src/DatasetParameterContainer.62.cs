@@ -23,7 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// because the compiler will not catch a mismatch.
         /// </summary>
         public EDDU8DataObject PHYS_IsStateWaitPrm_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
 
         /// <summary>

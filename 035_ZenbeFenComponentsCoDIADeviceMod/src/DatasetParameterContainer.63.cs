@@ -13,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Lock dependencies elsewhere in this class name this field by the string
-		/// "STD_LockingState_1", so renaming it breaks those dependencies unless the strings are
-		/// changed with it.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#region PHYS_HwWriteProtection_1 properties
 

@@ -39,14 +39,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDI32DataObject LocalUserLevel;
 		public EDDU32DataObject PulseFrequencyState_ActInstance;
 		public EDDFloatDataObject PFS_FrequencyMinValue_1;
 		public EDDEnumerated16DataObject PFS_FrequencyFailsafeMode_1;
 		public EDDEnumerated16DataObject PFS_OperatingMode_1;
 		public EDDFloatDataObject PFS_FrequencyMaxValue_1;
 		public EDDU8DataObject STD_FactoryDataValid_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	
 		// Attribute placeholders for parameter 'PHYS_FactoryReset_1'
 		private static DataObjectDecoratorAttributeBase[] PHYS_FactoryReset_1_Attrs()

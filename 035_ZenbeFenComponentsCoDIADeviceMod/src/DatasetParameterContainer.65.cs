@@ -21,10 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		/// <summary>
-		/// The PFS S2050 : Actual instance.
-		/// </summary>
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
 
 		/// <summary>
 		/// The PFS S2050 : Output unit.
@@ -51,10 +47,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		/// </summary>
 		public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
 
-		/// <summary>
-		/// The PFS S2050 : Operating mode (P/F/S).
-		/// </summary>
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
 
 		/// <summary>
 		/// The PFS S2050 : Switch output function.
@@ -76,35 +68,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		/// </summary>
 		public EDDFloatDataObject PFS_StateSwitchOnValue_1;
 
-		/// <summary>
-		/// The PA S2050 : Sensor measurement mode.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-		/// <summary>
-		/// The standard S2050 : Physical block configuration locking.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		/// <summary>
-		/// The standard S2050 : Length unit.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 
-		/// <summary>
-		/// The standard S2050 : Custom volume scale.
-		/// </summary>
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
 
 		/// <summary>
 		/// The standard S2050 : Temperature unit.
 		/// </summary>
 		public EDDEnumerated16DataObject SU_Temperature_1;
 
-		/// <summary>
-		/// The standard S2050 : Custom volume offset.
-		/// </summary>
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 		/// <summary>
 		/// Builds the decorator set for the output-inversion setting: a No/Yes enumeration at slot

@@ -19,23 +19,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	{
 
 		#region declarations
-		public EDDI32DataObject LocalUserLevel;
 
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
 
-		public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 
-		public EDDFloatDataObject LE_FullScale_1;
 
-		public EDDFloatDataObject LE_EmptyScale_1;
 
-		public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
 
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
 
-		public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
 
-		public EDDEnumerated16DataObject PFS_StateMode_1;
 
 		public EDDFloatDataObject PFS_PulseValue_1;
 
@@ -43,17 +34,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
 		public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
 
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
 		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
 
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
 
 		public EDDFloatDataObject SB_UpperMediumFixDC_1;
 
 		public EDDEnumerated16DataObject SB_InterfaceMeasuringMode_1;
 
-		public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
 
 		public EDDFloatDataObject SB_UpperMediumDCValueDrag_1;
 
@@ -63,15 +51,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
 		public EDDEnumerated16DataObject SB_ResetDistFilterCtrl_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDEnumerated16DataObject SU_Length_1;
 
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 		#endregion
 

@@ -44,7 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		}
 		#endregion
 
-		public EDDEnumerated16DataObject							SB_MeasurementMode_1;
 		#region attributes for field SB_CapacityPhaseAngle_1
 		/// <summary>
 		/// This and the other fields built with DeviceReadableWritableAttribute(true, false) use
@@ -69,7 +68,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		}
 		#endregion
 
-		public EDDFloatDataObject									SB_PresentProbeLengthDrag_1;
 		#region attributes for field SB_EmptyCurveMatchingWindow_1
 		/// <summary>
 		/// The default, range, display format and unit are all Dynamic, and the dependency lists
@@ -144,11 +142,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		}
 		#endregion
 
-		/// <summary>
-		/// Listed as a dependency input by most editable parameters here, so a change to it reaches
-		/// all of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject							STD_LockingState_1;
 		#region attributes for field SB_FillingVelocity_1
 		/// <summary>
 		/// The range float.MinValue to float.MaxValue puts no practical bound on the value. Any
@@ -174,12 +167,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		}
 		#endregion
 
-		public EDDEnumerated16DataObject							SU_DecimalPlacesLength_1;
-		/// <summary>
-		/// Named with SU_DecimalPlacesLength_1 by every parameter that has a dynamic length unit or
-		/// format.
-		/// </summary>
-		public EDDEnumerated16DataObject							SU_Length_1;
 		#region attributes for field SB_MaxAssociationCountTrack_1
 		/// <summary>
 		/// U16MinMaxRule checks the range 0 to 100 with default 2. The (ushort) casts make the
@@ -201,7 +188,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		}
 		#endregion
 
-		public EDDEnumerated16DataObject							SU_Temperature_1;
 		#region attributes for field SB_PresentCalibrationFactor_1
 		/// <summary>
 		/// The format "6.4f" gives four decimals, so the default 1 shows as 1.0000. Visibility and

@@ -29,28 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		 /// </summary>
 		 public CoDiaEDDDataObject.DataObjects.EDDFloatDataObject Local_PresentProbeLengthDrag_1;
 		 /// <summary>
-		 /// Listed as a dependency of SB_IsolatedProbeDiameter_1 and SB_TbrEopOn_1 only.
-		 /// </summary>
-		 public CoDiaEDDDataObject.DataObjects.EDDEnumerated16DataObject SB_MeasurementMode_1;
-		 /// <summary>
-		 /// STD_LockingState_1 appears in every dependency list in this file. Each configurable
-		 /// entry here is therefore re-evaluated when the locking state changes.
-		 /// </summary>
-		 public CoDiaEDDDataObject.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		 /// <summary>
-		 /// Drives the display format of the length entries that use a DynamicEDDEditDisplayFormat.
-		 /// </summary>
-		 public CoDiaEDDDataObject.DataObjects.EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		 /// <summary>
-		 /// Every length entry with a Dynamic unit, range and default lists SU_Length_1. Those
-		 /// values follow the selected length unit rather than a fixed one.
-		 /// </summary>
-		 public CoDiaEDDDataObject.DataObjects.EDDEnumerated16DataObject SU_Length_1;
-		 /// <summary>
-		 /// Only SB_MaxSensorModuleTemperature_1 depends on this field.
-		 /// </summary>
-		 public CoDiaEDDDataObject.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-		 /// <summary>
 		 /// The unit is fixed at mV, so the range and default are Constant and do not follow
 		 /// SU_Length_1. The only dependency is the locking state. This entry carries no label
 		 /// attribute, unlike the others in this file.

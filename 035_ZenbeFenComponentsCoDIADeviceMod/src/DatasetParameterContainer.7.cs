@@ -17,14 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-        /// <summary>
-        /// These fields are named in dependency attributes by their field names,
-        /// "AIPA_TargetMode_2" and "STD_LockingState_1". Renaming a field breaks those string
-        /// references without a compile error.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
-        public EDDEnumerated8DataObject AIPA_TargetMode_2;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
         #region [AIPA_LoLim_2]

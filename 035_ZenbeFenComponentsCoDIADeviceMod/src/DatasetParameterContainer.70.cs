@@ -28,22 +28,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
 		#region Fields
-		public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
 		public EDDEnumerated16DataObject SB_TrackingMode_1;
 		public EDDFloatDataObject SB_EopRangeUpperArea_1;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDEnumerated16DataObject SB_TbrEopOn_1;
-		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
 		public EDDFloatDataObject SB_FixFactFromHighestEcho_1;
-		public EDDEnumerated16DataObject SB_MediumType_1;
-		public EDDFloatDataObject SB_MapEndX_1;
-		public EDDEnumerated16DataObject SB_TankType_1;
-		public EDDEnumerated16DataObject SB_ResetDistFilterCtrl_1;
-		public EDDEnumerated16DataObject SB_AntennaProbeType_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 		#endregion
 		
 		#region Functions

@@ -15,22 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		#region Device Parameters
-		/// <summary>
-		/// Fields declared here are the targets named by the dependency lists below; each list's
-		/// strings must match one of these field names exactly, so renaming a field needs the same
-		/// change in every list that mentions it.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
 		public EDDEnumerated16DataObject SB_InSafetyDistance_1;
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
-		public EDDEnumerated16DataObject SB_TankType_1;
-		public EDDEnumerated16DataObject SB_ResetDistFilterCtrl_1;
-		public EDDEnumerated16DataObject SB_AntennaProbeType_1;
-		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 		#endregion //Device Parameters
 
 		#region Device Parameter Attributes

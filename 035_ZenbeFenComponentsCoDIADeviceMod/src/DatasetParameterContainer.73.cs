@@ -33,31 +33,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		#endregion
 
 		#region SB_MeasurementMode_1
-		/// <summary>
-		/// Measurement mode
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 		#endregion
 
 		#region SB_TbrEopOn_1
-		/// <summary>
-		/// Tbr Eop active
-		/// </summary>
-		public EDDEnumerated16DataObject SB_TbrEopOn_1;
 		#endregion
 
 		#region SB_ResetHistoryCtrl_1
-		/// <summary>
-		/// Reset history control
-		/// </summary>
-		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
 		#endregion
 
 		#region SB_EchoHoldOn_1
-		/// <summary>
-		/// Echo Hold on
-		/// </summary>
-		public EDDEnumerated16DataObject SB_EchoHoldOn_1;
 		#endregion
 
 		#region SB_AnalogPathTestStart_1
@@ -68,10 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		#endregion
 
 		#region SB_MediumType_1
-		/// <summary>
-		/// Medium type
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MediumType_1;
 		#endregion
 
 		#region SB_MaxAssociationCountUnknownTrack_1
@@ -82,10 +62,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		#endregion
 
 		#region SB_UpperMediumDCValueDrag_1
-		/// <summary>
-		/// Upper medium dielectric constant drag value
-		/// </summary>
-		public EDDFloatDataObject SB_UpperMediumDCValueDrag_1;
 		#endregion
 
 		#region SB_AnalogPathTestResult_1
@@ -117,24 +93,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		#endregion
 
 		#region STD_LockingState_1
-		/// <summary>
-		/// Lock state
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 
 		#region SU_DecimalPlacesLength_1
-		/// <summary>
-		/// Length decimal places
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		#endregion
 
 		#region SU_Length_1
-		/// <summary>
-		/// Length unit
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 		#endregion
 
 		#endregion

@@ -27,53 +27,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependencies of the interface amplitude, conductivity and interface mode parameters
-        /// name this field as a string, so a rename has to be repeated in each of those string
-        /// arrays.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        /// <summary>
-        /// SB_FixFactFromHighestEcho_1 names this field as a string in its dependency list.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_FirstEchoMode_1;
 
-        /// <summary>
-        /// The alarm acknowledge parameter names this field as a string in its dependency list.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_InSafetyDistance_1;
 
-        /// <summary>
-        /// SB_InterfaceMeasuringMode_1 names this field as a string in its dependency list.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MediumType_1;
 
-        /// <summary>
-        /// SB_ApplicationParameterChanged_1 names this field as its only dependency source.
-        /// </summary>
-        public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
 
-        /// <summary>
-        /// The dependency declarations below refer to this field by the string
-        /// "STD_LockingState_1", not by a compile-time reference. If the field is renamed and those
-        /// strings are left unchanged, the link is lost and the compiler gives no error.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// The echo threshold attenuation parameter names this field and SU_Length_1 as strings to
-        /// drive its dynamic bounds and format.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        /// <summary>
-        /// SB_MinSensorModuleTemperature_1 names this field as a string to drive its dynamic unit
-        /// and range.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// The default of 4 lies within the constant range of 0 to 100 percent. The format "6.1f"

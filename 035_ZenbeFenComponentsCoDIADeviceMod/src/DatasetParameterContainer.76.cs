@@ -15,18 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_TbrEopOn_1;
         public EDDFloatDataObject SB_EmptyCapacity_1;
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
-        public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
-        public EDDFloatDataObject SB_MapEndX_1;
-        public EDDEnumerated16DataObject SB_UpperMediumFixDCRange_1;
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Every float parameter in this file uses FloatMinMaxRule with a tolerance of 0.00001, so

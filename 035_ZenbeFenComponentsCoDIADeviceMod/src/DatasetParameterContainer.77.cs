@@ -12,17 +12,11 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 		
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 		
-		public EDDEnumerated16DataObject SB_EchoHoldOn_1;
 		
-		public EDDFloatDataObject SB_UpperMediumFixDC_1;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 		/// <summary>
 		/// Builds the attribute set for the left bound of the coupling-echo search window. The

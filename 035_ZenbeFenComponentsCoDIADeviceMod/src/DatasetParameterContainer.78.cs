@@ -27,7 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
 
     #region SB_MeasurementMode_1
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_MeasurementMode_1 = null;
     #endregion /* SB_MeasurementMode_1 */
 
     #region SB_PresentProbeLengthDrag_1
@@ -53,7 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     #endregion /* SB_SimulationDistanceOn_1  */
 
     #region STD_LockingState_1
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1 = null;
     #endregion /* STD_LockingState_1 */
 
     #region SU_DecimalPlacesLength_1

@@ -301,18 +301,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		}
 		#endregion
 
-		/// <summary>
-		/// This field is referenced by name only from Channel's dependency list.
-		/// </summary>
-		public	EDDI32DataObject		LocalUserLevel;
-		/// <summary>
-		/// This field is referenced by name only from Channel's dependency list.
-		/// </summary>
-		public	EDDEnumerated16DataObject	SB_MeasurementMode_1;
-		/// <summary>
-		/// Every DependencyAttribute in this class names this field by string, and the compiler
-		/// does not check those names. Renaming it means editing each of those strings by hand.
-		/// </summary>
-		public	EDDBitEnumerated16DataObject		STD_LockingState_1;
 	}
 }

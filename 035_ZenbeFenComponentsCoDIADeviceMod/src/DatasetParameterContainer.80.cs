@@ -13,26 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are named by string in the dependency lists below, so renaming one means
-        /// updating every string that refers to it, or the dependency no longer matches a field.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_EchoHoldOn_1;
         public EDDEnumerated16DataObject SB_ICInstallationCheck_1;
-        public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-        public EDDEnumerated8DataObject STD_FieldbusType_1;
-        /// <summary>
-        /// Every parameter below lists this locking state as a dependency, so a change in locking
-        /// state re-evaluates all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Together with SU_Length_1, this drives the dynamic range, default, format and unit of
-        /// the length parameters.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         #region SB_SignalFar_1
 

@@ -30,13 +30,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
         public EDDFloatDataObject SB_EopReflectionFactorNear_1;
 
-        public EDDFloatDataObject SB_EopRangeUpperArea_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         public EDDEnumerated16DataObject SB_EopEvaluation_1;
 
-        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
 
         public EDDFloatDataObject SB_EopReflectionAttenuation_1;
 
@@ -44,27 +41,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
         public EDDEnumerated16DataObject SB_EopSearchMode_1;
 
-        public EDDEnumerated16DataObject SB_InterfaceMeasuringMode_1;
 
-        public EDDEnumerated16DataObject SB_MediumType_1;
 
         public EDDFloatDataObject SB_EopReflectionFactorFar_1;
 
         public EDDStringASCIIDataObject SB_DebugShortName_1;
 
-        public EDDEnumerated16DataObject SB_EchoThresholdRecalcCtrl_1;
 
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
 
-        /// <summary>
-        /// Nearly every parameter in this file lists STD_LockingState_1 as a dependency, so
-        /// renaming this field breaks those dependency lookups by name.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
         #endregion
 
         /// <summary>

@@ -24,32 +24,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Referenced by name in the RefreshParametersAttribute on SB_ProbeLengthSelection_1, so
-		/// renaming this field breaks that string reference without any compile error.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
 
-		/// <summary>
-		/// Its name also appears in its own refresh list, so the string there must stay in step
-		/// with this field name.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_ProbeLengthSelection_1;
 
-		/// <summary>
-		/// Nearly every setting in this part lists "STD_LockingState_1" as a dependency input. The
-		/// strings have to match this field name exactly, because the compiler does not check them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		/// <summary>
-		/// Together with SU_Length_1, this is a dependency input for the length-valued settings.
-		/// Those settings use the Dynamic format, range and unit attributes, so their dependency
-		/// classes can adjust them.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>
 		/// Found echoes has a PROFIBUS slot but no lock dependency and no dataset affinity, so it

@@ -19,10 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// SB_MeasurementMode
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
         /// <summary>
         /// Listed by SIL_WrongSafetyCode for re-reading after its write.
@@ -203,10 +199,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             };
         }
 
-        /// <summary>
-        /// STD_LockingState
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// SIL confirmation

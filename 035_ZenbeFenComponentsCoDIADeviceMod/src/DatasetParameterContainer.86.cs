@@ -56,14 +56,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// The DependencyAttribute entries below name these four fields by string, so renaming a
-        /// field here breaks those dependencies without a compile error.
-        /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        /// <summary>
         /// This and the other SIL confirmations have no DeviceReadableWritableAttribute and use
         /// UserLevelAttribute, while the read-back values use UserLevelValidityAttribute. Keep that
         /// split when adding another confirmation.

@@ -25,15 +25,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
 
-        public EDDFloatDataObject SB_PresentProbeLengthDrag_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDEnumerated16DataObject SU_Length_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         private static DataObjectDecoratorAttributeBase[] SBS_DebugValue_1_Attrs()
         {

@@ -28,8 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Data
-        public EDDEnumerated8DataObject AIPA_TargetMode_3;// Target mode
-        public EDDBitEnumerated16DataObject STD_LockingState_1;// Access read-only
         #endregion Data
 
         #region Attribute methods

@@ -18,11 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// This field is named as text in the order-code dependency. Keep the field name and that
-        /// string identical.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         private static DataObjectDecoratorAttributeBase[] STD_UDLRevision_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];

@@ -59,10 +59,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		/// </summary>
 		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local_MI;
 		
-		/// <summary>
-		/// STD_LockingState_1
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// SPV_DiagListItem1Union_1

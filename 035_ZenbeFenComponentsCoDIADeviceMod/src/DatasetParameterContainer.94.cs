@@ -27,15 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Fields read by the dependency rules of the parameters below. Renaming one breaks the
-        /// matching name strings in their DependencyAttribute lists, which refer to these fields by
-        /// name rather than by reference.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDEnumerated16DataObject HB_TrendClear_1;
 
 		/// <summary>

@@ -50,7 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 		
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject UpDownloadDatasetParameter;
 		
@@ -75,11 +74,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 			return attributes;
 		}
 		
-		/// <summary>
-		/// Path of the parameter that selects which dataset is transferred; every
-		/// DatasetAffinityAttribute here refers to it.
-		/// </summary>
-		private static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
 		
 		/// <summary>
 		/// Path of the parameter holding the current user level; every UserLevelAttribute here

@@ -18,20 +18,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Dependency attributes below name these fields by string, so renaming a field means
-		/// changing the matching strings too; the compiler will not catch a mismatch.
-		/// </summary>
-		public EDDStringASCIIDataObject	Tag;
-		public EDDEnumerated16DataObject	UpDownloadDatasetParameter;
 		public EDDEnumerated16DataObject	OfflineConfiguration_DeviceName_Local;
 		public EDDEnumerated16DataObject	OfflineConfiguration_SelectionOk_Local;
 		public EDDEnumerated16DataObject	SB_MeasurementMode_1_Local;
-		public EDDEnumerated16DataObject	SB_MediumType_1;
 		public EDDEnumerated16DataObject	SB_AntennaProbeType_1_Local;
 		public EDDU16DataObject	STD_AccessCode_1;
-		public EDDEnumerated16DataObject	STD_UserLevel_1;
-		public EDDBitEnumerated16DataObject	STD_LockingState_1;
 		public EDDStringASCIIDataObject	SPV_DiagItem5Timestamp_1;
 		public EDDEnumerated8DataObject	SPV_DiagItem5EventCategory_1;
 		public EDDEnumerated32DataObject	SPV_DiagListItem5Union_1;

@@ -27,21 +27,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// updating those strings breaks the link silently, since the compiler does not check them.
         /// </summary>
         public EDDEnumerated16DataObject SB_BlockDistanceMeasMode_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         public EDDEnumerated16DataObject SB_ResetDragIndicators_1;
-        public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
         public EDDFloatDataObject SB_HighBlockDistance_1;
-        public EDDEnumerated16DataObject SB_SimulationDistanceOn_1;
-        /// <summary>
-        /// Locking state is watched by most entries below. This is the only bit-enumerated field in
-        /// this group.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Read together with SU_Length_1 by every entry that uses dynamic length formatting below.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
         
         /// <summary>
         /// DataObjectDecoratorAttribute to define the attribute aggregation for "SB_RelativeInterfaceAmplitude_1"

@@ -16,16 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     {
         #region Datasets
 
-        /// <summary>
-        /// Source fields read by the diagnostic list entries below. Each list item has its Union
-        /// value, its event category and its timestamp, and the dependency attributes refer to
-        /// these fields by name. Renaming a field means updating those strings as well.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
         public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
         #endregion
 

@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Writable parameters in this container refer to this field by the string
-        /// "STD_LockingState_1" in their DependencyAttribute. The compiler does not check those
-        /// strings, so renaming the field means updating every one of them to the same text.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		// Ref: AIR.003_CO_SET_PNT.xdd WriteDataItem AI_SP_WRITE_USER_SP_1 (item 6)
 		// Dep: itemId=0x86 subIndex=0 len=1 transportId=3

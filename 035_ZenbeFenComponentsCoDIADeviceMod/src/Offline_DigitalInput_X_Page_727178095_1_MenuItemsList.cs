@@ -123,19 +123,4 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return (menuListItems);
         }
     }
-    /// <summary>
-    /// Output sub-record for digital input 4.
-    /// </summary>
-    class Offline_Record_Out_223843612_1807046164_4_MenuItemsList : IEDDMenuItemsListProvider
-    {
-        public MenuListItem[] GetList()
-        {
-            MenuListItem[] menuListItems =
-            {
-                new ParameterMenuListItem("DIPA_OutValueDigital_4"),
-                new ParameterMenuListItem("DIPA_OutStatus_4")
-            };
-            return (menuListItems);
-        }
-    }
 }

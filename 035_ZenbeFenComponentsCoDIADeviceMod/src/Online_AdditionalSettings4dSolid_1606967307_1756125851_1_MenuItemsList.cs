@@ -28,11 +28,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             {
             	new ParameterMenuListItem("Local_DeactivateAllSimulation_1"),
             	new ColumnbreakMenuListItem(),
-            	new ImageMenuListItem(0, MenuListItemAttribute.None, new CoDIA.BasicDataTypes.DataObjectReferenceValue("AdditionalSettings4dSolid_1606967307_1756125851_1_DeactivateAllSimulation_Instance_1_No_Image"), false),
-            	new ImageMenuListItem(0, MenuListItemAttribute.None, new CoDIA.BasicDataTypes.DataObjectReferenceValue("AdditionalSettings4dSolid_1606967307_1756125851_1_DeactivateAllSimulation_Instance_1_Yes_Image"), false),
+            	new ImageMenuListItem(0, MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AdditionalSettings4dSolid_1606967307_1756125851_1_DeactivateAllSimulation_Instance_1_No_Image"), false),
+            	new ImageMenuListItem(0, MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AdditionalSettings4dSolid_1606967307_1756125851_1_DeactivateAllSimulation_Instance_1_Yes_Image"), false),
             	new ColumnbreakMenuListItem(),
-            	new StringMenuListItem(0,new LocalizedString("DeviceModelResources","DeactivateAllSimulation","3d656d2f-b08a-332d-6d4b-6f879c959a8a", "Deactivate all simulation?", "Wizard help text"),new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, Color.Black, Color.Empty), true, new string[]{"Parameters.Local_DeactivateAllSimulation_1"}),
-            	new StringMenuListItem(0,new LocalizedString("DeviceModelResources","DeactivateAllSimulation_OH","0b4c4020-7d28-0d42-3950-2b4244bb06ef", "A simulation is currently active. Thus the output value does not correspond to the measured value. In order to terminate the simulation: Select 'Yes'.", "Wizard help text"),new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, Color.Black, Color.Empty), true, new string[]{"Parameters.Local_DeactivateAllSimulation_1"}),
+            	new StringMenuListItem(0,new LocalizedString("DeviceModelResources","DeactivateAllSimulation","3d656d2f-b08a-332d-6d4b-6f879c959a8a", "Deactivate all simulation?", "Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100, Color.Black, Color.Empty), true, new string[]{"Parameters.Local_DeactivateAllSimulation_1"}),
+            	new StringMenuListItem(0,new LocalizedString("DeviceModelResources","DeactivateAllSimulation_OH","0b4c4020-7d28-0d42-3950-2b4244bb06ef", "A simulation is currently active. Thus the output value does not correspond to the measured value. In order to terminate the simulation: Select 'Yes'.", "Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100, Color.Black, Color.Empty), true, new string[]{"Parameters.Local_DeactivateAllSimulation_1"}),
             };
         }
 

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             	new ParameterMenuListItem("AIPA_LoLoAlmValue_3"),
             	new ParameterMenuListItem("AIPA_LoLoAlmState_3"),
             	new ColumnbreakMenuListItem(),
-            	new ImageMenuListItem(0, MenuListItemAttribute.None, new CoDIA.BasicDataTypes.DataObjectReferenceValue("AnalogInput_X_Page4_1637684044_157928353_3_Image"), false),
+            	new ImageMenuListItem(0, MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AnalogInput_X_Page4_1637684044_157928353_3_Image"), false),
             };
         }
 

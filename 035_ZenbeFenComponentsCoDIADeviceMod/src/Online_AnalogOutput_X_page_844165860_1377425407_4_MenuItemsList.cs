@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	using CoDIA = global::CoDIA;
 
 	//Menu list provider for Online page Online_AnalogOutput_X_page_844165860_1377425407_4
-	class Online_AnalogOutput_X_page_844165860_1377425407_4_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	class Online_AnalogOutput_X_page_844165860_1377425407_4_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 	
 		#region IEDDMenuItemsListProvider Members
@@ -17,13 +17,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		/// <summary>
 		/// Analog output block 4: output record as a sub-menu, followed by its status parameter.
 		/// </summary>
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[2];
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[2];
 						// Sub-menu name must end in the same block index as this page so block 4
 						// shows record 4.
-						items[ 0 ] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem( "Online_Record_Out_1393836673_844165860_4" );
-				items[ 1 ] = new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"AOPA_OutStatusEnumGoUnBa_4");
+						items[ 0 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem( "Online_Record_Out_1393836673_844165860_4" );
+				items[ 1 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"AOPA_OutStatusEnumGoUnBa_4");
 			return items;
 		}
 		

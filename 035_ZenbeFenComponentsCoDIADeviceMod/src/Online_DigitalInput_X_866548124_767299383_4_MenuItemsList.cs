@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	using CoDIA = global::CoDIA;
 
 	//Menu list provider for Online page Online_DigitalInput_X_866548124_767299383_4
-	class Online_DigitalInput_X_866548124_767299383_4_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	class Online_DigitalInput_X_866548124_767299383_4_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 	
 		#region IEDDMenuItemsListProvider Members
@@ -17,12 +17,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		/// <summary>
 		/// Digital input block 4 is split into two sub-pages, listed in display order.
 		/// </summary>
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Both sub-page names end in suffix 4 so they refer to block 4 only.
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[2];
-						items[ 0 ] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem( "Online_DigitalInputPage1_2034162620_866548124_4" );
-				items[ 1 ] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem( "Online_DigitalInputPage2_1052964028_866548124_4" );
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[2];
+						items[ 0 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem( "Online_DigitalInputPage1_2034162620_866548124_4" );
+				items[ 1 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem( "Online_DigitalInputPage2_1052964028_866548124_4" );
 			return items;
 		}
 		

@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	using CoDIA = global::CoDIA;
 
 	//Menu list provider for Online page Online_LinearizationPage_Pyramid_837503998_1392883189_1
-	class Online_LinearizationPage_Pyramid_837503998_1392883189_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	class Online_LinearizationPage_Pyramid_837503998_1392883189_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 	
 		#region IEDDMenuItemsListProvider Members
@@ -17,14 +17,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		/// <summary>
 		/// Pyramid linearization page: two parameters, then an image in a second column.
 		/// </summary>
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[4];
-						items[ 0 ] = new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"LE_MaximumScale_1");
-				items[ 1 ] = new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"LE_IntMedHeight_1");
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[4];
+						items[ 0 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"LE_MaximumScale_1");
+				items[ 1 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"LE_IntMedHeight_1");
 				// Column break places the image beside the parameters rather than beneath them.
-				items[ 2 ] = new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem((int)0);
-				items[ 3 ] = new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem((int)0, (CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)64, new CoDIA.BasicDataTypes.DataObjectReferenceValue( "LinearizationPage_Pyramid_837503998_1392883189_1_Image" ), false);
+				items[ 2 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem((int)0);
+				items[ 3 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem((int)0, (global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute)64, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue( "LinearizationPage_Pyramid_837503998_1392883189_1_Image" ), false);
 			return items;
 		}
 		

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             	new ParameterMenuListItem("PHYS_AdjustBaseCurrentIOModule_1"),
             	new ParameterMenuListItem("SPV_ClampingVoltage_1"),
             	new ColumnbreakMenuListItem(),
-            	new ImageMenuListItem(0, MenuListItemAttribute.None, new CoDIA.BasicDataTypes.DataObjectReferenceValue("PBInfoPage_1625588588_688453310_1_Image"), false),
+            	new ImageMenuListItem(0, MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("PBInfoPage_1625588588_688453310_1_Image"), false),
             };
         }
 

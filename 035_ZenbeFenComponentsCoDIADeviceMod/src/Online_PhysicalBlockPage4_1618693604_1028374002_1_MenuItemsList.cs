@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             	new MenuMenuListItem("Online_Record_Feature_528958400_1618693604_1"),
             	new ParameterMenuListItem("PHYS_CondStatusDiag_1"),
             	new ColumnbreakMenuListItem(),
-            	new ImageMenuListItem(0, MenuListItemAttribute.None, new CoDIA.BasicDataTypes.DataObjectReferenceValue("PhysicalBlockPage4_1618693604_1028374002_1_Image"), false),
+            	new ImageMenuListItem(0, MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("PhysicalBlockPage4_1618693604_1028374002_1_Image"), false),
             };
         }
 

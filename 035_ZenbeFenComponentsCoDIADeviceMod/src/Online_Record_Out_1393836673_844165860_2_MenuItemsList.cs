@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	using CoDIA = global::CoDIA;
 
 	//Menu list provider for Online page Online_Record_Out_1393836673_844165860_2
-	class Online_Record_Out_1393836673_844165860_2_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	class Online_Record_Out_1393836673_844165860_2_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 	
 		#region IEDDMenuItemsListProvider Members
@@ -17,12 +17,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		/// <summary>
 		/// Output record of analog output block 2: value first, then status.
 		/// </summary>
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Both parameter names carry suffix 2 and must stay matched to this record.
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[2];
-						items[ 0 ] = new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"AOPA_OutValue_2");
-				items[ 1 ] = new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"AOPA_OutStatus_2");
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[2];
+						items[ 0 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"AOPA_OutValue_2");
+				items[ 1 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"AOPA_OutStatus_2");
 			return items;
 		}
 		

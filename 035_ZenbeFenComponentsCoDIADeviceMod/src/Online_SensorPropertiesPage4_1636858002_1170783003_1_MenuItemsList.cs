@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             	new ParameterMenuListItem("SB_ReferenceEchoPosition_1"),
             	new ParameterMenuListItem("SB_EnvelopeOffset_1"),
             	new ColumnbreakMenuListItem(),
-            	new ImageMenuListItem(0, MenuListItemAttribute.None, new CoDIA.BasicDataTypes.DataObjectReferenceValue("SensorPropertiesPage4_1636858002_1170783003_1_Image"), false),
+            	new ImageMenuListItem(0, MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SensorPropertiesPage4_1636858002_1170783003_1_Image"), false),
             };
         }
 

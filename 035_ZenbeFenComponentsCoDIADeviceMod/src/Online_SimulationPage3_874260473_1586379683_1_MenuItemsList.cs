@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	using CoDIA = global::CoDIA;
 
 	//Menu list provider for Online page Online_SimulationPage3_874260473_1586379683_1
-	class Online_SimulationPage3_874260473_1586379683_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	class Online_SimulationPage3_874260473_1586379683_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
 	
 		#region IEDDMenuItemsListProvider Members
@@ -17,11 +17,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		/// <summary>
 		/// Simulation page that shows only the failsafe mode parameter.
 		/// </summary>
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Array size one matches the single entry set below.
-			CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[1];
-						items[ 0 ] = new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"SPV_SimulationFailsafeMode_1");
+			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[1];
+						items[ 0 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"SPV_SimulationFailsafeMode_1");
 			return items;
 		}
 		

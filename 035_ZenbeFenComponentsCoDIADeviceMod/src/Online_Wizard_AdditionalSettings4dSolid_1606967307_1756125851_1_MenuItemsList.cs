@@ -24,8 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new MenuListItem[]
             {
-            	new ImageMenuListItem(0, MenuListItemAttribute.None, new CoDIA.BasicDataTypes.DataObjectReferenceValue("AdditionalSettings4dSolid_1606967307_1756125851_1_Progress_Image"), false),
-            	new StringMenuListItem(0,new LocalizedString("DeviceModelResources","CheckOutputSignal","1504d602-0d2c-0828-ded6-c7fb83b1d2cf", "Check output / signal", "Wizard help text"),new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,200, Color.FromArgb(0,89,122), Color.Empty)),
+            	new ImageMenuListItem(0, MenuListItemAttribute.None, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AdditionalSettings4dSolid_1606967307_1756125851_1_Progress_Image"), false),
+            	new StringMenuListItem(0,new LocalizedString("DeviceModelResources","CheckOutputSignal","1504d602-0d2c-0828-ded6-c7fb83b1d2cf", "Check output / signal", "Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,false,200, Color.FromArgb(0,89,122), Color.Empty)),
             	new RowbreakMenuListItem(),
             	new MenuMenuListItem("Online_AdditionalSettings4dSolid_1606967307_1756125851_1")
             };

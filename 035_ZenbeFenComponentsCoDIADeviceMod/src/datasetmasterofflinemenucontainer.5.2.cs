@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 							new DynamicEDDMenuValueListAttribute(typeof(Offline_GasPhaseCompensation_466010330_1667704006_1_MenuItemsList),new bool[]{false},new bool[]{false}),
 							new DependencyAttribute(typeof(Offline_GasPhaseCompensation_466010330_1667704006_1_MenuItemsList_GlobalDep), new string[]{"Parameters.SB_MeasurementMode_1"}),
 							new ConstantLabelAttribute("DeviceModelResources","GasPhaseCompensation", "f1220695-5430-01fb-101f-1b454b771adb", "Gas phase compensation", "no description available"),
-							new UserLevelValidityAttribute((CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
+							new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 							new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
 							new ConstantEDDMenuValueListAttribute(typeof(Offline_EnvelopeCurvePage1_470650749_788206421_1_MenuItemsList)),
 							new ConstantLabelAttribute("DeviceModelResources","EnvelopeCurveX_1", "e81d0dc7-4d22-f2f6-98d1-d6ddc1f6a9b5", "Envelope curve 1", "Tooling Page #63.1"),
-							new UserLevelValidityAttribute((CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Maintenance, _String_Parameters_LocalUserLevel)
+							new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Maintenance, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 							new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
 							new ConstantEDDMenuValueListAttribute(typeof(Offline_LinearizationPage_Table_471519740_1075354982_1_MenuItemsList)),
 							new ConstantLabelAttribute("DeviceModelResources","Table", "3f40446a-e2c5-90a2-8897-99b7b0d3b7d0", "Table", "Tooling Page #11c"),
-							new UserLevelValidityAttribute((CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Service, _String_Parameters_LocalUserLevel)
+							new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Service, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 							new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
 							new ConstantEDDMenuValueListAttribute(typeof(Offline_PhysicalBlockPage2_473239589_1028374002_1_MenuItemsList)),
 							new ConstantLabelAttribute("DeviceModelResources","PhysicalBlock", "00e011c0-4230-7f9e-b2b3-c8fcc3f3a4a6", "Physical block", "Tooling Page #84.2"),
-							new UserLevelValidityAttribute((CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
+							new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 							new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
 							new ConstantEDDMenuValueListAttribute(typeof(Offline_LinearizationPage_Pyramid_484950525_1075354982_1_MenuItemsList)),
 							new ConstantLabelAttribute("DeviceModelResources","ConicalPyramid", "154b5707-7521-f7f6-0209-f621210dadde", "Conical/pyramid bottom", "no description available"),
-							new UserLevelValidityAttribute((CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
+							new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 							new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
 							new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page2_492230029_157928353_1_MenuItemsList)),
 							new ConstantLabelAttribute("DeviceModelResources","AnalogInputXY_LangNeutral_1__2", "6a628120-a385-12d8-2302-30265b2a4408", "Analog input 1-2", "Tooling Page #85.2"),
-							new UserLevelValidityAttribute((CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
+							new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 							new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
 							new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page2_492230029_157928353_2_MenuItemsList)),
 							new ConstantLabelAttribute("DeviceModelResources","AnalogInputXY_LangNeutral_2__2", "6a628121-a385-12d8-2302-30265b2a4408", "Analog input 2-2", "Tooling Page #85.2"),
-							new UserLevelValidityAttribute((CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
+							new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
@@ -314,7 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 							new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
 							new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page2_492230029_157928353_3_MenuItemsList)),
 							new ConstantLabelAttribute("DeviceModelResources","AnalogInputXY_LangNeutral_3__2", "6a628122-a385-12d8-2302-30265b2a4408", "Analog input 3-2", "Tooling Page #85.2"),
-							new UserLevelValidityAttribute((CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
+							new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)UserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 		/// <summary>
