@@ -29,3 +29,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public enum UserLevelType { Operator = 1, Basic = 1, Maintenance = 2, Advanced = 3, Replace = 4 }
     public enum UserLevels { Operator = 1, Service = 4, Administrator = 5 }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
+{
+    /// <summary>The framework scale the part casts its level numbers to.</summary>
+    public enum CoDIAUserLevel { Operator = 1, Maintenance = 2, Specialist = 3, Service = 4 }
+}
