@@ -50,6 +50,7 @@ namespace CoDIA.Extension.DataTypes.HistoricType { }
 namespace CoDIA.Extension.DataTypes.IdentNumberManagement { }
 namespace CoDIA.Extension.DataTypes.Key { }
 namespace CoDIA.Extension.DataTypes.LogicalTypes { }
+namespace CoDIA.Extension.DataTypes.Methods { }
 namespace CoDIA.Extension.DataTypes.NumericalDataTypes { }
 namespace CoDIA.Extension.DataTypes.ProtocolSpecificDataTypes { }
 namespace CoDIA.Extension.DataTypes.StateSchemes { }
@@ -63,6 +64,7 @@ namespace CoDIA.Extension.Datatypes.Specialized { }
 namespace CoDIA.Extension.EDDDataObjects.Implementation { }
 namespace CoDIA.Extension.EDDDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.B3 { }
+namespace CoDIA.Extension.EDDDataTypes.Constants.BuildInTypes { }
 namespace CoDIA.Extension.EDDDataTypes.DeviceApplicationParameterAttributes { }
 namespace CoDIA.Extension.EDDDataTypes.EDDAttributes { }
 namespace CoDIA.Extension.EDDDataTypes.EDDAttributes.BaseAttributes { }
@@ -112,11 +114,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.CommDataSources { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Communications { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Communications.CommunicationObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ComplexTypeSupport { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Constants { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Constraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Conversion { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Converters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataIO { }
-namespace CoDIA.Extension.Frameworks.DataObjects.DataObject { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.CompoundDataObject { }
@@ -124,7 +126,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Discovery { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Enums { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.Attributes { }
-namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Mappings { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Objects.CommonObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Objects.CommonObjects.Attributes { }
@@ -137,6 +138,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataProperties.Enum { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataReference { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataReference.DataReferenceImplementation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataTypes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.DataTypesTools { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DatasetMethods { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Decorations { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Default.ServicesProvider { }
@@ -156,6 +158,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Exceptions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ExtendedDataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Factories { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Favorites.Attributes { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Favorites.Keywords { }
 namespace CoDIA.Extension.Frameworks.DataObjects.FileFormats { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Frames { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Frames.Actions { }
@@ -175,8 +178,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Conversion { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Core { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Core.Diagram { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Core.EventArguments { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBlocks { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBlocks.Rule { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Dataproxy { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DeviceModel { }
@@ -243,6 +246,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Rules.String { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies { }
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ValueCorrelation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Services { }
+namespace CoDIA.Extension.Frameworks.DataObjects.SiteObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.StandardResource.DataObjectLabels { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Support { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Transaction { }
@@ -255,6 +259,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Contracts { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Framework { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Specialized { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DataObjects.DeviceApplicationModules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.UIModule { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.UX.DeviceApplicationModules { }
@@ -276,6 +281,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Constants { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataClassGroup { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectEnums { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ConditionalMenus { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.UserLevel { }
@@ -288,6 +294,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDObjecttypes {
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Engineering { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Gui { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menu { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuStyles { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.HART.ConnectivityMatrices.CommandValues { }
@@ -302,6 +309,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Device.Interfaces { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DeviceCommunications { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DeviceResponseCodeHandling { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DynamicImports { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DynamicImports.Keywords { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDD.ItemAttributes.Interfaces { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypes.Attributes { }
@@ -355,6 +363,7 @@ namespace CoDIA.Extension.Frameworks.UtilityAdapters.Calculation { }
 namespace CoDIA.Extension.Frameworks.UtilityAdapters.IndexPath { }
 namespace CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService { }
 namespace CoDIA.Framework.Extensions { }
+namespace CoDIA.Framework.Reflectors { }
 namespace CoDIA.Frameworks { }
 namespace CoDIA.Frameworks.BaseDataObject.DataObjects.ProtocolSpecific.HART.EDD.Binaries { }
 namespace CoDIA.Frameworks.BasicDataTypes { }
@@ -362,6 +371,7 @@ namespace CoDIA.Frameworks.DataObjects { }
 namespace CoDIA.Frameworks.DataObjects.Factories { }
 namespace CoDIA.Frameworks.DataObjects.Modules { }
 namespace CoDIA.Frameworks.DataObjects.Modules.MetaInformation { }
+namespace CoDIA.Frameworks.DeviceApplicationModule { }
 namespace CoDIA.Frameworks.DeviceApplicationModules { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.DataObjects { }
@@ -397,13 +407,17 @@ namespace CoDIA.Infrastructure.DeviceCommunication { }
 namespace CoDIA.Infrastructure.Events { }
 namespace CoDIA.Infrastructure.Exceptions { }
 namespace CoDIA.Infrastructure.Framework.Services { }
+namespace CoDIA.Infrastructure.Frameworks { }
 namespace CoDIA.Infrastructure.Helper { }
 namespace CoDIA.Infrastructure.Internal { }
 namespace CoDIA.Infrastructure.Localization { }
 namespace CoDIA.Infrastructure.Logging { }
+namespace CoDIA.Infrastructure.Refresh { }
 namespace CoDIA.Infrastructure.ReportGeneration { }
 namespace CoDIA.Infrastructure.Resource { }
 namespace CoDIA.Infrastructure.TaskManagement { }
+namespace CoDIA.Infrastructure.Transfer { }
+namespace CoDIA.Infrastructure.Transfer.ProtocolSpecific.HART { }
 namespace CoDIA.Infrastructure.Translation.TranslatorContract { }
 namespace CoDIA.Infrastructure.UnitSystemUtility { }
 namespace CoDIA.Infrastructure.WellKnownGuids { }
@@ -524,6 +538,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CommonPE { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DataObjects { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B.Commands { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B.DiagnosisDataObjectContainer { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B.Enums { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B.Events { }
 namespace ZenbeFen.Components.CoDIA.Extensibility { }
@@ -609,6 +624,7 @@ namespace ZenbeFen.Components.CoDIA.Framework.Consumer.Bus { }
 namespace ZenbeFen.Components.CoDIA.Framework.Consumer.Commands { }
 namespace ZenbeFen.Components.CoDIA.Framework.Consumer.Communications.CommParameters { }
 namespace ZenbeFen.Components.CoDIA.Framework.Consumer.Local_Operations { }
+namespace ZenbeFen.Components.CoDIA.Framework.Consumer.Local_Operations.FigureOfCommunication { }
 namespace ZenbeFen.Components.CoDIA.Framework.Consumer.PreambleNegotiation { }
 namespace ZenbeFen.Components.CoDIA.Framework.Consumer.Transactions { }
 namespace ZenbeFen.Components.CoDIA.Framework.Extensions { }

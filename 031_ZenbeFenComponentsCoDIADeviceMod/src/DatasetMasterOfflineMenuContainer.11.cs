@@ -2,7 +2,7 @@
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 {
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DeviceModel;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolBased.HART;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;

@@ -235,10 +235,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // both start all false. If an item is added to or removed from
             // Offline_Output_330558_337489_1_MenuItemsList, both arrays must grow or shrink to
             // match.
-            decorators[3] = new DynamicEDDMenuValueListAttribute(typeof(Offline_Output_330558_337489_1_MenuItemsList), new Boolean[] {
+            decorators[3] = new DynamicEDDMenuValueListAttribute(typeof(Offline_Output_330558_337489_1_MenuItemsList), new System.Boolean[] {
                     false,
                     false,
-                    false}, new Boolean[] {
+                    false}, new System.Boolean[] {
                     false,
                     false,
                     false});

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableViewer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_MediumTemperature_330715_330603_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_MediumTemperature_330715_330603_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "MediumTemperature", "0c020f30-2ae3-e5d2-f014-bfb7c59780dc", "Medium temperature", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_AdditionalPFSPage_330687_330598_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_AdditionalPFSPage_330687_330598_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "AdditionalSettings", "1a261120-1c41-b9c4-cbfb-cfb4b8936ece", "Additional settings", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableViewer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_CarrierTemperature_330717_330603_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_CarrierTemperature_330717_330603_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "CarrierPipeTemperature", "f017f2f9-393f-3761-5081-39c7aaca94c6", "Carrier pipe temperature", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableViewer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_OscillationFrequency_330710_330603_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_OscillationFrequency_330710_330603_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OscillationFrequency", "160ceb03-0c2c-2a2f-4e69-51c0e1b7d5f9", "Oscillation frequency", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableViewer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_OscillationAmplitude_330711_330603_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_OscillationAmplitude_330711_330603_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OscillationAmplitude", "160ce6fd-1727-1939-6065-31cfe8b8c1f9", "Oscillation amplitude", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableViewer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_OscillationDamping_330712_330603_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_OscillationDamping_330712_330603_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OscillationDamping", "e70213fd-3f45-2ecc-dd0e-cebee2bb8ad2", "Oscillation damping", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableViewer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_SignalAsymmetry_330713_330603_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_SignalAsymmetry_330713_330603_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SignalAsymmetry", "20a9c7d3-dbf4-d5e8-ba1e-d1939d8c97c8", "Signal asymmetry", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VariableViewer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_ExecutionTimes_330716_330603_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_ExecutionTimes_330716_330603_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ExecutionTime", "dab7e8c4-bef7-f0d6-e9fe-8081a990126d", "Execution time", "no description available"),
                 new UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel),
             };
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_ArbitraryUnitsPage_331044_330733_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_ArbitraryUnitsPage_331044_330733_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "UserSpecificUnits", "0df61507-3050-ebe1-ecd4-caadceba81d5", "User specific units", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_CalculatedValuesPage_330798_330670_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_CalculatedValuesPage_330798_330670_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "CorrectedVolumeFlowCalc", "fc0d1202-1005-1624-5b80-22f9263bacfd", "Corrected volume flow calculation", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_ReferenceValuesPage_330799_330669_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_ReferenceValuesPage_330799_330669_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ReferenceValues", "011410f1-0ad9-cde2-d20a-bbb8cebea8c0", "Reference values ", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_ProcessAdjustmentPage_330800_330671_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessAdjustmentPage_330800_330671_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ProcessVariableAdjustment", "af22dee6-0a32-191d-2973-4c3b30412254", "Process variable adjustment", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_CalibrationSelection_333871_333543_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_CalibrationSelection_333871_333543_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Recalibration", "210718fd-aaba-c1bf-d8f9-bdc3c7cdc8e7", "Recalibration", "no description available"),
                 new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
             };
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_CalibrationHistoryPage_330812_330674_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_CalibrationHistoryPage_330812_330674_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Logbook", "dec9a88d-a6bd-8ea5-d9f1-d7bcd0bbb8f9", "Logbook", "no description available"),
                 new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
             };
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_EmptyPipeDetPage_331025_330729_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_EmptyPipeDetPage_331025_330729_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "PartiallyFilledPipeDetection", "ee102110-1d56-3c27-3e6a-2e32e30cfde1", "Partially filled pipe detection", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_LowFlowCutoffPage_330826_330676_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutoffPage_330826_330676_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "13b77ac5-c7f7-ecb4-c302-d794d7ae67c7", "Low flow cut off", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_CarrierTemperaturePage_330956_330717_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_CarrierTemperaturePage_330956_330717_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "CarrierPipeTemperature", "2244f8ee-f826-1322-2d5b-313c422e1d08", "Carrier pipe temperature", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -329,7 +329,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Display),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_ExecutionTimesPage_330957_330716_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_ExecutionTimesPage_330957_330716_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ExecutionTime", "190fa195-bac7-f4d2-ddf6-ceb5e0c269d6", "Execution time", "no description available"),
                 new UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel),
             };

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             attributes[0] = new CommunicationConfigHARTAttribute((global::System.Int16)(461));
             // Uses the same 0 to 9999 range as the access-code entry, so any defined code can also
             // be entered there.
-            attributes[1] = new ConstantRangeAttribute((@global::System.UInt16)(0), (@global::System.UInt16)(9999));
+            attributes[1] = new ConstantRangeAttribute((global::System.UInt16)(0), (global::System.UInt16)(9999));
             attributes[2] = new ConstraintAttribute(typeof(U16MinMaxRule));
             attributes[3] = new DependencyAttribute(typeof(DISP_PrivateCode_1_GlobalDep), System.String.Intern(@"STD_LockingState_1"));
             // Changing the defined code can change the user levels, so they are refreshed after a

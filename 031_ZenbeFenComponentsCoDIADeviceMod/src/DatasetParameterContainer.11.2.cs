@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             attributes[0] = new CommunicationConfigHARTAttribute((global::System.Int16)(478));
             attributes[1] = new NotVisibleAttribute();
             // The default 33161 must be defined in ResultOfComparison_ENUM16.
-            attributes[2] = new ConstantU16DefaultAttribute((@global::System.UInt16)(33161));
+            attributes[2] = new ConstantU16DefaultAttribute((global::System.UInt16)(33161));
             attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(ResultOfComparison_ENUM16));
             attributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             // Valid only while the display module is present. It is refreshed through the backup

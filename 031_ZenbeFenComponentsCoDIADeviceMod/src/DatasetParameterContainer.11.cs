@@ -3,18 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B {
     
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
-        /// <summary>
-        /// This is the locking-state bit enumeration that every TestSim entry lists as its
-        /// dependency. Renaming the field breaks those dependency strings, which refer to it by
-        /// name.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// This is the enumerated temperature selection that the electronics temperature lists as
-        /// its dependency, again by field name.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
         #region GetListOfAllDecoratorAttributes methods
         /// <summary>

@@ -17,25 +17,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
     {
         #region DataObjects definition
         // Registration of EDDI32DataObject:
-        public EDDI32DataObject LocalUserLevel;
 
         // Registration of EDDFloatDataObject:
-        public EDDFloatDataObject CFM_ZeroPoint_1;
 
         // Registration of EDDEnumerated16DataObject:
-        public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
 
         // Registration of EDDEnumerated16DataObject:
-        public EDDEnumerated16DataObject CFM_DensityAdjustControl_1;
 
         // Registration of EDDFloatDataObject:
-        public EDDFloatDataObject CFM_DensityAdjustProgress_1;
 
         // Registration of EDDU8DataObject:
-        public EDDU8DataObject CFM_ZeroPointAdjustProgress_1;
 
         // Registration of EDDEnumerated16DataObject:
-        public EDDEnumerated16DataObject CFM_ZeroPointAdjustControl_1;
 
         // Registration of EDDEnumerated16DataObject:
         public EDDEnumerated16DataObject CFM_DensityAdjustState_1;
@@ -44,19 +37,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         public EDDEnumerated16DataObject CFM_DensityAdjustMode_1;
 
         // Registration of EDDEnumerated16DataObject:
-        public EDDEnumerated16DataObject CFM_ZeroPointAdjustState_1;
 
         // Registration of EDDFloatDataObject:
-        public EDDFloatDataObject CFM_DensityFactor_1;
 
         // Registration of EDDFloatDataObject:
         public EDDFloatDataObject CFM_DensityOffset_1;
 
         // Registration of EDDBitEnumerated16DataObject:
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         // Registration of EDDEnumerated16DataObject:
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         // Registration of EDDFloatDataObject:
         private static DataObjectDecoratorAttributeBase[] CFM_RawMassFlow_1_Attrs()
@@ -319,13 +308,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         }
 
         // Registration of EDDFloatDataObject:
-        public EDDFloatDataObject SU_UserDensityOffset_1;
 
         // Registration of EDDFloatDataObject:
-        public EDDFloatDataObject SU_UserDensityFactor_1;
 
         // Registration of EDDEnumerated16DataObject:
-        public EDDEnumerated16DataObject SU_Density_1;
         #endregion
     }
 }

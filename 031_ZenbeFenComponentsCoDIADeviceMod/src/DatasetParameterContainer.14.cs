@@ -25,11 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
     /// Read by the sensor emergency mode dependency, which names this field as one of its inputs.
     /// </summary>
     public EDDEnumerated16DataObject CFM_EmergencyModeValidity_1;
-    /// <summary>
-    /// Locking state that every parameter here except the emergency mode validity lists as a
-    /// dependency input, so a change to it re-evaluates those parameters.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Each *_Attrs method builds a fresh array of decorator attributes for one parameter. The HART

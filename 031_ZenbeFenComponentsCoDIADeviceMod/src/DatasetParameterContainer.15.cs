@@ -17,23 +17,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B {
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 		
-		public EDDEnumerated16DataObject CO_MeasuringMode_1;
 		
-		public EDDEnumerated16DataObject CO_OperatingMode_1;
 		
-		public EDDEnumerated16DataObject CO_InputSelector_1;
 		
-		public EDDFloatDataObject CO_Input04mA_1;
 		
-		public EDDFloatDataObject CO_Input20mA_1;
 		
-		public EDDEnumerated16DataObject CO_MeasuringMode_2;
 		
-		public EDDEnumerated16DataObject Dev_MapMeasuringModeCO1_1;
 		
-		public EDDEnumerated16DataObject Dev_MapMeasuringModeCO2_1;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// C2 through C5 are density calibration factors held as strings of at most 16 characters,

@@ -30,19 +30,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         public EDDEnumerated16DataObject CO_OperatingMode_1;
         public EDDEnumerated16DataObject CO_SimulationMode_1;
         public EDDFloatDataObject CO_SimulationValue_1;
-        public EDDEnumerated16DataObject CO_InputSelector_1;
-        public EDDFloatDataObject CO_TauDamping_1;
         public EDDFloatDataObject CO_Input04mA_1;
         public EDDFloatDataObject CO_Input20mA_1;
-        public EDDFloatDataObject CO_OverallSignalDamping_1;
         public EDDU8DataObject CO_InputSelOffVisible_1;
         public EDDEnumerated16DataObject CO_AdjustMode_1;
         public EDDFloatDataObject CO_TauDamping_2;
         public EDDFloatDataObject CO_OverallSignalDamping_2;
-        public EDDFloatDataObject Dev_MapDampingCO1_1;
         public EDDFloatDataObject Dev_MapDampingCO2_1;
         public EDDEnumerated16DataObject HO_PVSelector_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attribute set for the current range. Changing it can change what the adjust mode offers,

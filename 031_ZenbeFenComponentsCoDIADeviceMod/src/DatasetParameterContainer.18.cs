@@ -12,15 +12,12 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
-    public EDDU32DataObject CurrentOutput_ActInstance;
     public EDDEnumerated16DataObject CO_MeasuringMode_1;
-    public EDDEnumerated16DataObject CO_OperatingMode_1;
     public EDDEnumerated16DataObject CO_PowerOnMode_1;
     public EDDFloatDataObject CO_PulsatingFlowMemory_1;
     public EDDU16DataObject CO_PulsatingFlowTimeoutMemory_1;
     public EDDU16DataObject CO_PulsatingFlowTimeoutZeroFlow_1;
     public EDDEnumerated16DataObject CO_MeasuringMode_2;
-    public EDDEnumerated16DataObject CO_OperatingMode_2;
     public EDDEnumerated16DataObject CO_SimulationMode_2;
     public EDDFloatDataObject CO_SimulationValue_2;
     public EDDEnumerated16DataObject CO_InputSelector_2;
@@ -29,7 +26,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     public EDDEnumerated16DataObject CO_AdjustMode_2;
     public EDDEnumerated16DataObject Dev_MapMeasuringModeCO1_1;
     public EDDEnumerated16DataObject Dev_MapMeasuringModeCO2_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Attribute set for the start-up current; the default sits at the bottom of the range, so a

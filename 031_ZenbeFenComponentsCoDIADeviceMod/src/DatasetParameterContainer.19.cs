@@ -35,13 +35,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // fields showing limits from the previous zoom state.
             return new DataObjectDecoratorAttributeBase[] { 
                 new NotPrintableAttribute(), 
-                new CommunicationConfigHARTAttribute(REQ_ID: 422, COMMAND_PARAMETER_MASK: 1), 
+                new CommunicationConfigHARTAttribute(422, 1), 
                 new NotVisibleAttribute(), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantU16DefaultAttribute(33006), 
                 new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)), 
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
-                new DependencyAttribute(typeof(CO_ZoomMode_2_GlobalDep), "CurrentOutput_ActInstance", "CO_OperatingMode_2", "STD_LockingState_1"), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_ZoomMode_2_GlobalDep), "CurrentOutput_ActInstance", "CO_OperatingMode_2", "STD_LockingState_1"), 
                 new RefreshParametersAttribute("CO_Input04mA_2", "CO_Input20mA_2"), 
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
                 new ConstantLabelAttribute("DeviceModelResources", "TurnDown", "4a543666-6187-5957-488a-847410e21323", "Turn down", " On  activates zoom ( Stromlupe )"), 
@@ -59,11 +59,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // offer. The enumerated list is dynamic, and CO_InputSelOffVisible_2 is among its
             // dependencies.
             return new DataObjectDecoratorAttributeBase[] { 
-                new CommunicationConfigHARTAttribute(REQ_ID: 414, COMMAND_PARAMETER_MASK: 1), 
+                new CommunicationConfigHARTAttribute(414, 1), 
                 new ConstantU16DefaultAttribute(32961), 
                 new DynamicEDDEnumeratedListAttribute(typeof(CurrentInputSelector_ENUM16)), 
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
-                new DependencyAttribute(typeof(CO_InputSelector_2_GlobalDep), "CurrentOutput_ActInstance", "CO_InputSelOffVisible_2", "STD_LockingState_1"), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_InputSelector_2_GlobalDep), "CurrentOutput_ActInstance", "CO_InputSelOffVisible_2", "STD_LockingState_1"), 
                 new RefreshParametersAttribute("CO_Input04mA_2", "CO_Input20mA_2", "CO_InputSelector_1", "HO_PVSelector_1"), 
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter), 
                 new ConstantLabelAttribute("DeviceModelResources", "AssignCurrentOutputX", "c6ccd9e0-eaf8-9590-d7bb-f4eed9716567", "Assign current output ", "Select an input quantity for CurrentOutput block"), 
@@ -83,12 +83,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // quality with the value.
             return new DataObjectDecoratorAttributeBase[] { 
                 new DeviceReadableWritableAttribute(true, false), 
-                new CommunicationConfigHARTAttribute(REQ_ID: 407, COMMAND_PARAMETER_MASK: 1, SIGNAL_QUALITY_RELEVANT: true), 
+                new CommunicationConfigHARTAttribute(407, 1, true), 
                 new ConstantFloatDefaultAttribute(3.59f), 
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"), 
                 new ConstantUnitAttribute("DeviceModelResources", "mA", "4d346a83-41f5-f2f8-f336-12ec04021924", "mA", "UNIT"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
-                new DependencyAttribute(typeof(CO_OutValue_2_GlobalDep), "CurrentOutput_ActInstance"), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_OutValue_2_GlobalDep), "CurrentOutput_ActInstance"), 
                 new ConstantLabelAttribute("DeviceModelResources", "OutputCurrentX_2", "beac9598-5c87-5b59-7984-56806b6975a2", "Output current 2", "Most recent output current (prior to adjustment)"), 
                 new UserLevelValidityAttribute(1)};
         }
@@ -104,14 +104,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // just this one, because those values are read back as a result of this setting. The
             // list includes CO_TauDamping_2 itself so the value is re-read after writing.
             return new DataObjectDecoratorAttributeBase[] { 
-                new CommunicationConfigHARTAttribute(REQ_ID: 410, COMMAND_PARAMETER_MASK: 1), 
+                new CommunicationConfigHARTAttribute(410, 1), 
                 new NotVisibleAttribute(), 
                 new ConstantFloatDefaultAttribute(1f), 
                 new ConstantRangeAttribute(0f, 999.9f), 
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"), 
                 new ConstantUnitAttribute("DeviceModelResources", "s", "5c696a48-5f69-f2f8-f822-13da04031428", "s", "UNIT"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
-                new DependencyAttribute(typeof(CO_TauDamping_2_GlobalDep), "CurrentOutput_ActInstance", "CO_InputSelector_2", "CO_OperatingMode_2", "STD_LockingState_1"), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_TauDamping_2_GlobalDep), "CurrentOutput_ActInstance", "CO_InputSelector_2", "CO_OperatingMode_2", "STD_LockingState_1"), 
                 new RefreshParametersAttribute("CO_OverallSignalDamping_1", "CO_OverallSignalDamping_2", "Dev_MapDampingCO1_1", "CO_TauDamping_1", "Dev_MapDampingCO2_1", "CO_TauDamping_2"), 
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter), 
                 new ConstantLabelAttribute("DeviceModelResources", "Damping", "4e636b66-3f71-2b4a-7185-687a4ef6112f", "Damping", "Time constant [sec] for damping input value"), 
@@ -127,12 +127,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // Failure mode is hidden and shown through its dependency on source, operating mode
             // and locking state. Its values come from the fixed CurrentFailSafeMode_ENUM16 list.
             return new DataObjectDecoratorAttributeBase[] { 
-                new CommunicationConfigHARTAttribute(REQ_ID: 411, COMMAND_PARAMETER_MASK: 1), 
+                new CommunicationConfigHARTAttribute(411, 1), 
                 new NotVisibleAttribute(), 
                 new ConstantU16DefaultAttribute(32962), 
                 new ConstantEDDEnumeratedListAttribute(typeof(CurrentFailSafeMode_ENUM16)), 
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
-                new DependencyAttribute(typeof(CO_FailsafeMode_2_GlobalDep), "CurrentOutput_ActInstance", "CO_InputSelector_2", "CO_OperatingMode_2", "STD_LockingState_1"), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_FailsafeMode_2_GlobalDep), "CurrentOutput_ActInstance", "CO_InputSelector_2", "CO_OperatingMode_2", "STD_LockingState_1"), 
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter), 
                 new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "b9a6d86b-7271-1948-4a68-686c847b6a72", "Failure mode", "Failsafe mode (min, max, actual, hold, custom value)"), 
                 new ConstantHelpAttribute("DeviceModelResources", "FailureModeCurrentOutput_TT", "e622b5ec-d19a-b7ad-c0da-e8ecf8d1cbf2", "Select alarm condition for current output value", "Failsafe mode (min, max, actual, hold, custom value)"), 
@@ -152,14 +152,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // CO_InputSelector_2 selects. Any new selectable quantity needs its unit parameters
             // added here and in CO_Input20mA_2.
             return new DataObjectDecoratorAttributeBase[] { 
-                new CommunicationConfigHARTAttribute(REQ_ID: 426, COMMAND_PARAMETER_MASK: 1), 
+                new CommunicationConfigHARTAttribute(426, 1), 
                 new NotVisibleAttribute(), 
                 new DynamicFloatDefaultAttribute(0f), 
                 new DynamicRangeAttribute(float.MinValue, float.MaxValue), 
                 new ConstantEDDEditDisplayFormatAttribute("6.3f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "4d77797f-741c-322a-3a55-edea10d603f0", "unit", "UNIT"), 
-                new DependencyAttribute(typeof(CO_Input04mA_2_GlobalDep), "CurrentOutput_ActInstance", "SU_CorrVolumeFlow_1", "SU_Density_1", "CO_InputSelector_2", "SU_MassFlow_1", "CO_OperatingMode_2", "SU_RefDensity_1", "STD_LockingState_1", "SU_UserDensityFactor_1", "SU_UserDensityOffset_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerDayOffset_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerHourOffset_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerMinuteOffset_1", "SU_UserVolumeFlowPerSecondFactor_1", "SU_UserVolumeFlowPerSecondOffset_1", "SU_Temperature_1", "SU_VolumeFlow_1", "CO_ZoomMode_2"), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_Input04mA_2_GlobalDep), "CurrentOutput_ActInstance", "SU_CorrVolumeFlow_1", "SU_Density_1", "CO_InputSelector_2", "SU_MassFlow_1", "CO_OperatingMode_2", "SU_RefDensity_1", "STD_LockingState_1", "SU_UserDensityFactor_1", "SU_UserDensityOffset_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerDayOffset_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerHourOffset_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerMinuteOffset_1", "SU_UserVolumeFlowPerSecondFactor_1", "SU_UserVolumeFlowPerSecondOffset_1", "SU_Temperature_1", "SU_VolumeFlow_1", "CO_ZoomMode_2"), 
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
                 new ConstantLabelAttribute("DeviceModelResources", "4mAValue", "52366339-6c46-542a-5a6b-787c7d0ad3f2", "4 mA value", "Input value that yields either 0mA (4-wire only) or 4mA output current"), 
                 new ConstantHelpAttribute("DeviceModelResources", "4mAValue_TT", "22584071-3463-344f-4f9b-8371761a2c2c", "Enter 4 mA value", "Input value that yields either 0mA (4-wire only) or 4mA output current"), 
@@ -176,14 +176,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // re-evaluate on the same triggers, including CO_ZoomMode_2, or one end of the span
             // could show a stale unit or range.
             return new DataObjectDecoratorAttributeBase[] { 
-                new CommunicationConfigHARTAttribute(REQ_ID: 427, COMMAND_PARAMETER_MASK: 1), 
+                new CommunicationConfigHARTAttribute(427, 1), 
                 new NotVisibleAttribute(), 
                 new DynamicFloatDefaultAttribute(0f), 
                 new DynamicRangeAttribute(float.MinValue, float.MaxValue), 
                 new ConstantEDDEditDisplayFormatAttribute("6.3f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "4d77797f-741c-322a-3a55-efe610d603f0", "unit", "UNIT"), 
-                new DependencyAttribute(typeof(CO_Input20mA_2_GlobalDep), "CurrentOutput_ActInstance", "SU_CorrVolumeFlow_1", "SU_Density_1", "CO_InputSelector_2", "SU_MassFlow_1", "CO_OperatingMode_2", "SU_RefDensity_1", "STD_LockingState_1", "SU_UserDensityFactor_1", "SU_UserDensityOffset_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerDayOffset_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerHourOffset_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerMinuteOffset_1", "SU_UserVolumeFlowPerSecondFactor_1", "SU_UserVolumeFlowPerSecondOffset_1", "SU_Temperature_1", "SU_VolumeFlow_1", "CO_ZoomMode_2"), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_Input20mA_2_GlobalDep), "CurrentOutput_ActInstance", "SU_CorrVolumeFlow_1", "SU_Density_1", "CO_InputSelector_2", "SU_MassFlow_1", "CO_OperatingMode_2", "SU_RefDensity_1", "STD_LockingState_1", "SU_UserDensityFactor_1", "SU_UserDensityOffset_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerDayOffset_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerHourOffset_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerMinuteOffset_1", "SU_UserVolumeFlowPerSecondFactor_1", "SU_UserVolumeFlowPerSecondOffset_1", "SU_Temperature_1", "SU_VolumeFlow_1", "CO_ZoomMode_2"), 
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
                 new ConstantLabelAttribute("DeviceModelResources", "20mAValue", "52366339-6c44-1756-4560-6d738d6fd5ee", "20 mA value", "Input value that yields 20mA output current"), 
                 new ConstantHelpAttribute("DeviceModelResources", "20mAValue_TT", "22584071-3226-603a-4490-7a817c272880", "Enter 20 mA value", "Input value that yields 20mA output current"), 
@@ -201,12 +201,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // those affect the resulting damping.
             return new DataObjectDecoratorAttributeBase[] { 
                 new DeviceReadableWritableAttribute(true, false), 
-                new CommunicationConfigHARTAttribute(REQ_ID: 436, COMMAND_PARAMETER_MASK: 1), 
+                new CommunicationConfigHARTAttribute(436, 1), 
                 new NotVisibleAttribute(), 
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
                 new ConstantUnitAttribute("DeviceModelResources", "s", "57697977-6c3a-5466-64a0-717063346f85", "s", "UNIT"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
-                new DependencyAttribute(typeof(CO_OverallSignalDamping_2_GlobalDep), "CurrentOutput_ActInstance", "CO_InputSelector_2", "CO_OperatingMode_2"), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_OverallSignalDamping_2_GlobalDep), "CurrentOutput_ActInstance", "CO_InputSelector_2", "CO_OperatingMode_2"), 
                 new ConstantLabelAttribute("DeviceModelResources", "ResponseTime", "8ac3dee5-ddec-9eaf-c5e9-eacf7c56428a", "Response time", "no description available"), 
                 new UserLevelValidityAttribute(1)};
         }
@@ -221,10 +221,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // downloaded with the dataset. CO_InputSelector_2 lists it as a dependency.
             return new DataObjectDecoratorAttributeBase[] { 
                 new DeviceReadableWritableAttribute(true, false), 
-                new CommunicationConfigHARTAttribute(REQ_ID: 423, COMMAND_PARAMETER_MASK: 1), 
+                new CommunicationConfigHARTAttribute(423, 1), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstraintAttribute(typeof(U8MinMaxRule)), 
-                new DependencyAttribute(typeof(CO_InputSelOffVisible_2_GlobalDep), "CurrentOutput_ActInstance"), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(CO_InputSelOffVisible_2_GlobalDep), "CurrentOutput_ActInstance"), 
                 new UserLevelValidityAttribute(1)};
         }
     }

@@ -6,10 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B {
     /// </summary>
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
-        /// <summary>
-        /// MapSumModeTIC1_1 - Map TIC operation mode_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_MapSumModeTIC1_1;
         
         /// <summary>
         /// MapSumModeTIC2_1 - Map TIC operation mode_2.
@@ -21,10 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B {
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_MapSumModeTIC3_1;
         
-        /// <summary>
-        /// STD_LockingState_1 - Device locking_State_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// SU_UserVolumeFactor_1 - User Volume Factor.

@@ -19,10 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         /// </summary> 
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject CurrentOutput_ActInstance;
 
-        /// <summary>
-        /// The operating mode of output 1 is an input to the damping mapping of output 1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CO_OperatingMode_1;
 
         /// <summary>
         /// Input selector (output 1) : Input selector
@@ -86,10 +82,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         /// </summary> 
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitHours_1;
 
-        /// <summary>
-        /// Locking state : Locking state
-        /// </summary> 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// TIC1 : TIC1

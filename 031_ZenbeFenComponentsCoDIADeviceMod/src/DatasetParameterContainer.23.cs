@@ -140,11 +140,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject Dev_SelectedLogValue_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject Dev_SelectedLogTimestamp_1;
-		/// <summary>
-		/// Several write dependencies above depend on this locking state. It must stay a member of
-		/// the container for those dependencies to resolve.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion -- public --
 		#endregion -- vars & props --
 	}

@@ -252,7 +252,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         /// those string references, and nothing catches it at compile time.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
     }
 }

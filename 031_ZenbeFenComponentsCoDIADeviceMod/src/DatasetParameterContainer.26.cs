@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             attributes[0] = new CommunicationConfigHARTAttribute((global::System.Int16)(460));
             attributes[1] = new ConstantHelpLinkAttribute(@"");
             // Accepted codes run from 0 to 9999, so a four-digit entry fits and 10000 is refused.
-            attributes[2] = new ConstantRangeAttribute((@global::System.UInt16)(0), (@global::System.UInt16)(9999));
+            attributes[2] = new ConstantRangeAttribute((global::System.UInt16)(0), (global::System.UInt16)(9999));
             // U16MinMaxRule enforces the range given above. Removing the rule leaves the range
             // declared but not checked.
             attributes[3] = new ConstraintAttribute(typeof(U16MinMaxRule));

@@ -18,12 +18,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         /// names. Renaming a field breaks those string references without any compile error.
         /// </summary>
         public EDDFloatDataObject CO_OverallSignalDamping_1;
-        public EDDFloatDataObject CO_OverallSignalDamping_2;
         public EDDFloatDataObject FLOW_MaxDensityValue_1;
         public EDDFloatDataObject FLOW_MinDensityValue_1;
-        public EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1;
         public EDDFloatDataObject PFS_OverallSignalDamping_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDFloatDataObject SU_UserDensityOffset_1;
         public EDDFloatDataObject SU_UserDensityFactor_1;
         public EDDEnumerated16DataObject SU_RefDensity_1;

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             attributes[0] = new CommunicationConfigHARTAttribute((global::System.Int16)(483));
             attributes[1] = new NotVisibleAttribute();
             // The default is 0 and has to lie inside the range set on the next line.
-            attributes[2] = new DynamicFloatDefaultAttribute((@global::System.Single)(0f));
+            attributes[2] = new DynamicFloatDefaultAttribute((global::System.Single)(0f));
             // The range is dynamic and starts at the full float span, so its real limits come at
             // run time.
             attributes[3] = new DynamicRangeAttribute(float.MinValue, float.MaxValue);
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             attributes[4] = new ConstantEDDEditDisplayFormatAttribute(@"6.4f");
             // FloatMinMaxRule is given a tolerance of 0.00001, so a value just past a limit by
             // less than that is still accepted.
-            attributes[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), (@global::System.Single)(0.00001f));
+            attributes[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), (global::System.Single)(0.00001f));
             // The unit is dynamic because it follows the process variable chosen for this display
             // input.
             attributes[6] = new DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"80859084-7468-3665-8f94-373c22e51444", @"unit", @"UNIT");

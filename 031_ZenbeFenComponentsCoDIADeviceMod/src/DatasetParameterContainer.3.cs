@@ -30,14 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         /// check those strings, so renaming a field means updating every list that names it.
         /// </summary>
         public EDDStringASCIIDataObject Tag;
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
-        public EDDU16DataObject STD_AccessCode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject STD_UDLOperationCode_1;
-        public EDDEnumerated16DataObject STD_UserLevel_1;
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
         #region Dataset Parameter
         #region WaveguideDiagnosisListItem5Union

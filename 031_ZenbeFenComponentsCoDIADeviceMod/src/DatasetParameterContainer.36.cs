@@ -17,16 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
     /// <summary>
-    /// Other parameters refer to these fields by name in the string arrays of DependencyAttribute.
-    /// A rename compiles fine but breaks those dependencies.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-    public EDDEnumerated16DataObject CFM_GasType_1;
-    public EDDEnumerated16DataObject CFM_FluidSelection_1;
-    public EDDEnumerated16DataObject SIL_Prepare_1;
-    public EDDEnumerated8DataObject SIL_SILState_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    /// <summary>
     /// This is the only confirm parameter here that is not hidden. It depends only on the locking
     /// state, not on the SIL preparation or SIL state.
     /// </summary>

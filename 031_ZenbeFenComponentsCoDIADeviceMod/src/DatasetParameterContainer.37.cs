@@ -18,17 +18,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         /// </summary>
         public EDDEnumerated16DataObject CFM_PressureMode_1;
 
-        public EDDEnumerated16DataObject CFM_GasType_1;
 
-        public EDDEnumerated16DataObject CFM_FluidSelection_1;
 
-        public EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1;
 
-        public EDDEnumerated16DataObject SIL_Prepare_1;
 
-        public EDDEnumerated8DataObject SIL_SILState_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Builds the attribute set for the hidden yes/no confirmation of the reference sound
         /// velocity.

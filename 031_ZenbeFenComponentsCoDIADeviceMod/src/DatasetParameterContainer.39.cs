@@ -96,23 +96,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
     {
         #region Variable Declarations
 
-        public EDDI32DataObject LocalUserLevel;
 
         public EDDEnumerated16DataObject DISP_UserLevel_1;
 
         public EDDU16DataObject DISP_PrivateCode_1;
 
-        public EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1;
 
-        public EDDEnumerated16DataObject SIL_Prepare_1;
 
-        public EDDEnumerated8DataObject SIL_SILState_1;
 
         public EDDU8DataObject STD_CustomizedData_1;
 
         public EDDU16DataObject STD_AccessCode_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDEnumerated16DataObject STD_FBusUserLevel_1;
 
@@ -145,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                     new ConstantStringValidationRegexAttribute("^.{0,20}$"),
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(20),
-                    new DependencyAttribute(typeof(SIL_ReadBackCOTauDamping_1_GlobalDep), new string[]{"SIL_Prepare_1", "SIL_SILState_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ReadBackCOTauDamping_1_GlobalDep), new string[]{"SIL_Prepare_1", "SIL_SILState_1"}),
                     new ConstantLabelAttribute("DeviceModelResources","Damping","a7a4a8c3-d1dc-da8e-528d-606572614551","Damping","Read back the string representation of the parameter CO_TauDamping"),
                     new UserLevelValidityAttribute(1),};
             return SIL_ReadBackCOTauDamping_1Attrs;
@@ -168,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                     new ConstantU16DefaultAttribute(32979),
                     new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(typeof(SIL_ConfirmMeasVarMonSelector_1_GlobalDep), new string[]{"SIL_Prepare_1", "SIL_SILState_1", "STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ConfirmMeasVarMonSelector_1_GlobalDep), new string[]{"SIL_Prepare_1", "SIL_SILState_1", "STD_LockingState_1"}),
                     new ConstantLabelAttribute("DeviceModelResources","SILConfirmation","28264537-20c7-ab9e-8ad2-bec7dcd1e402","SIL confirmation","Confirm the value of Flow_MeasVarMonitoringSelector"),
                     new UserLevelAttribute(1),};
             return SIL_ConfirmMeasVarMonSelector_1Attrs;
@@ -188,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                     new ConstantU16DefaultAttribute(32979),
                     new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(typeof(SIL_ConfirmMinMeasVarValue_1_GlobalDep), new string[]{"FLOW_DensityMonitoringSelector_1", "SIL_Prepare_1", "SIL_SILState_1", "STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ConfirmMinMeasVarValue_1_GlobalDep), new string[]{"FLOW_DensityMonitoringSelector_1", "SIL_Prepare_1", "SIL_SILState_1", "STD_LockingState_1"}),
                     new ConstantLabelAttribute("DeviceModelResources","SILConfirmation","21e1ccc8-a3c3-9bc5-b5e7-bccedfc9f600","SIL confirmation","Confirm the value of Flow_MinMeasVarValue"),
                     new UserLevelAttribute(1),};
             return SIL_ConfirmMinMeasVarValue_1Attrs;
@@ -207,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                     new ConstantU16DefaultAttribute(32979),
                     new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(typeof(SIL_ConfirmMaxMeasVarValue_1_GlobalDep), new string[]{"FLOW_DensityMonitoringSelector_1", "SIL_Prepare_1", "SIL_SILState_1", "STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ConfirmMaxMeasVarValue_1_GlobalDep), new string[]{"FLOW_DensityMonitoringSelector_1", "SIL_Prepare_1", "SIL_SILState_1", "STD_LockingState_1"}),
                     new ConstantLabelAttribute("DeviceModelResources","SILConfirmation","21e1c4d2-a3c3-9bc5-b5e7-bccedfc9f600","SIL confirmation","Confirm the value of Flow_MaxMeasVarValue"),
                     new UserLevelAttribute(1),};
             return SIL_ConfirmMaxMeasVarValue_1Attrs;
@@ -227,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                     new ConstantU16DefaultAttribute(1089),
                     new DynamicEDDEnumeratedListAttribute(typeof(SILMeasVarMonSelector_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(typeof(SIL_ReadBackMeasVarMonSelector_1_GlobalDep), new string[]{"LocalUserLevel", "SIL_Prepare_1", "SIL_SILState_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ReadBackMeasVarMonSelector_1_GlobalDep), new string[]{"LocalUserLevel", "SIL_Prepare_1", "SIL_SILState_1"}),
                     new ConstantLabelAttribute("DeviceModelResources","PartiallyFilledPipeDetection","5bad9b4b-331b-fcfd-3545-18392d312273","Partially filled pipe detection","Read back the string representation of the parameter FLOW_MeasVarMonitoringSelector"),
                     new UserLevelValidityAttribute(1),};
             return SIL_ReadBackMeasVarMonSelector_1Attrs;
@@ -248,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                     new ConstantStringValidationRegexAttribute("^.{0,32}$"),
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(32),
-                    new DependencyAttribute(typeof(SIL_ReadBackMinMeasVarValue_1_GlobalDep), new string[]{"FLOW_DensityMonitoringSelector_1", "SIL_Prepare_1", "SIL_SILState_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ReadBackMinMeasVarValue_1_GlobalDep), new string[]{"FLOW_DensityMonitoringSelector_1", "SIL_Prepare_1", "SIL_SILState_1"}),
                     new ConstantLabelAttribute("DeviceModelResources","LowValuePartialFilledPipeDetection","7c84637f-a0a9-4000-2a33-304410012a7e","Low value partial filled pipe detection","Read back the string representation of the parameter FLOW_MinMeasVarValue"),
                     new UserLevelValidityAttribute(1),};
             return SIL_ReadBackMinMeasVarValue_1Attrs;
@@ -268,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                     new ConstantStringValidationRegexAttribute("^.{0,32}$"),
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(32),
-                    new DependencyAttribute(typeof(SIL_ReadBackMaxMeasVarValue_1_GlobalDep), new string[]{"FLOW_DensityMonitoringSelector_1", "SIL_Prepare_1", "SIL_SILState_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SIL_ReadBackMaxMeasVarValue_1_GlobalDep), new string[]{"FLOW_DensityMonitoringSelector_1", "SIL_Prepare_1", "SIL_SILState_1"}),
                     new ConstantLabelAttribute("DeviceModelResources","HighValuePartialFilledPipeDetection","968e47a8-7da1-9e19-203c-0e4d3011f76d","High value partial filled pipe detection","Read back the string representation of the parameter FLOW_MaxMeasVarValue"),
                     new UserLevelValidityAttribute(1),};
             return SIL_ReadBackMaxMeasVarValue_1Attrs;
@@ -305,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                     new ConstantU16DefaultAttribute(32979),
                     new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                    new DependencyAttribute(typeof(STD_DeleteCustomizedData_1_GlobalDep), new string[]{"STD_CustomizedData_1", "STD_LockingState_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(STD_DeleteCustomizedData_1_GlobalDep), new string[]{"STD_CustomizedData_1", "STD_LockingState_1"}),
                     new RefreshParametersAttribute(new string[]{"STD_CustomizedData_1"}),
                     new ConstantLabelAttribute("DeviceModelResources","ResetOrderedConfiguration","ed264464-5455-2444-2258-98c2e79fe6c3","Reset ordered configuration","Triggerzelle, die das Rücksetzen der im Kundenauftrag voreingestellten Parameter startet."),
                     new UserLevelAttribute(3),};
@@ -340,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                     new CommunicationConfigHARTAttribute(91),
                     new ConstantRangeAttribute((ushort)0, (ushort)9999),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
-                    new DependencyAttribute(typeof(STD_AccessCode_1_Refresh), new string[]{"STD_CDIUserLevel_1", "STD_FBusUserLevel_1", "DISP_PrivateCode_1", "DISP_UserLevel_1", "STD_UserLevel_1"}),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(STD_AccessCode_1_Refresh), new string[]{"STD_CDIUserLevel_1", "STD_FBusUserLevel_1", "DISP_PrivateCode_1", "DISP_UserLevel_1", "STD_UserLevel_1"}),
                     new RefreshParametersAttribute(new string[]{"STD_AccessCode_1", "STD_CDIUserLevel_1", "STD_FBusUserLevel_1", "DISP_PrivateCode_1", "DISP_UserLevel_1", "STD_UserLevel_1"}),
                     new ConstantLabelAttribute("DeviceModelResources","EnterAccessCode","9bd7abdb-d0a8-5633-5794-446c475e7a97","Enter access code","Eingabeparameter für Entriegelungscode für den FB-/CDI-Kanal"),
                     new UserLevelAttribute(1,2),};

@@ -38,7 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         public EDDStringASCIIDataObject SIL_ReadBackMinMeasVarValue_1;
         public EDDStringASCIIDataObject SIL_ReadBackMaxMeasVarValue_1;
         public EDDU16DataObject STD_SetWriteProtection_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         public EDDU16DataObject STD_ResetWriteProtection_1;
         public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;

@@ -12,12 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Lock-state object that the order code, alarm delay, simulation alarm and filter option
-		/// dependencies name by the string "STD_LockingState_1"; renaming this field without
-		/// updating those strings detaches them from the lock.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Read-only from the device, since the readable/writable flags are true and false. The

@@ -30,11 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         /// </summary>
         public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
 
-        /// <summary>
-        /// Named in the dependency list of every event level entry in this file, so a change to it
-        /// reevaluates all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Event category of diagnostic item 2, a one-byte value restricted to the

@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             attributes[4] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             // The fixed size of 14 has to agree with the {0,14} limit above. Changing one without
             // the other lets values through that the device field cannot hold.
-            attributes[5] = new EDDStringSizeAttribute((@global::System.UInt32)(14));
+            attributes[5] = new EDDStringSizeAttribute((global::System.UInt32)(14));
             // Valid only while the display module is present, the same as the other backup values.
             attributes[6] = new DependencyAttribute(typeof(DISP_DeviceDateTimestamp_1_GlobalDep), System.String.Intern(@"MDI_ModuleAvailable_4"));
             attributes[7] = new ConstantLabelAttribute(@"DeviceModelResources", @"LastBackup", @"a985c6ee-e6a8-b2b3-c8f9-e13c757c6c53", @"Last backup", @"no description available");

@@ -23,12 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region all members
-		/// <summary> class member of type <see cref="EDDBitEnumerated16DataObject"/>
-		/// Locking state
-		/// </summary>
-		/// <value><key>name</key><c>STD_LockingState_1</c>
-		/// </value>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 		#region all attributes

@@ -9,50 +9,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_MapSumModeTIC1_1;
 
-        /// <summary>
-        /// Map-Summenzähler Modus TIC2
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_MapSumModeTIC2_1;
 
-        /// <summary>
-        /// Map-SummenZähler Modus TIC3
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_MapSumModeTIC3_1;
 
-        /// <summary>
-        /// STD_LockingState_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// SU_UserVolumeFactor_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFactor_1;
 
-        /// <summary>
-        /// SU_UserVolumeOffset_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeOffset_1;
 
-        /// <summary>
-        /// SU_UserMassFactor_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFactor_1;
 
-        /// <summary>
-        /// SU_UserMassOffset_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassOffset_1;
 
-        /// <summary>
-        /// TIC_SumMode_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_SumMode_1;
 
-        /// <summary>
-        /// TIC SumMode 2
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_SumMode_2;
 
         /// <summary>
         /// Channel 2
@@ -79,10 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LoLoLimit_3;
 
-        /// <summary>
-        /// SumZaehlerModus - Auswahl des Summenzaehlermodus
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_SumMode_3;
 
         /// <summary>
         /// SummenZaehlerAuswahlWert - Auswahl Messgeraeteeingang

@@ -29,12 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 
-		/// <summary>
-		/// Both trend parameters list this field and STD_SWOptionActiveOverview_1 as dependencies,
-		/// so their GlobalDep rules are re-evaluated whenever either of them changes.
-		/// </summary>
-		public EDDBitEnumerated16DataObject  STD_LockingState_1;
-		public EDDBitEnumerated32DataObject  STD_SWOptionActiveOverview_1;
 		public EDDEnumerated16DataObject  HB_TrendClear_1;
 
 		/// <summary>
@@ -53,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 				new ConstantHelpLinkAttribute(""), 
 				new ConstantU16DefaultAttribute((ushort)32823), 
 				new ConstantEDDEnumeratedListAttribute(typeof(DeleteData_ENUM16)), 
-				new ConstraintAttribute(typeof(CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)), 
+				new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)), 
 				new DependencyAttribute(typeof(HB_TrendClear_1_GlobalDep), 
 					"STD_LockingState_1", "STD_SWOptionActiveOverview_1"),
 				new RefreshParametersAttribute("HB_TrendClear_1"),

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             attributes[1] = new CommunicationConfigHARTAttribute((global::System.Int16)(479));
             attributes[2] = new ConstantHelpLinkAttribute(@"");
             // The default 32979 must be one of the NoYes_ENUM16 values.
-            attributes[3] = new ConstantU16DefaultAttribute((@global::System.UInt16)(32979));
+            attributes[3] = new ConstantU16DefaultAttribute((global::System.UInt16)(32979));
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             // Uses a validity attribute instead of UserLevelAttribute, as the locking state does.

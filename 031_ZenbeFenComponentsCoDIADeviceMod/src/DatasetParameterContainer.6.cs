@@ -14,11 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         private static DataObjectDecoratorAttributeBase[] CFM_MaxV24_1_Attrs()
         {

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             attributes[1] = new ConstantHelpLinkAttribute(@"");
             // Limited to 0 or 1 and stored as a byte. U8MinMaxRule enforces this, so a value of 2
             // is rejected.
-            attributes[2] = new ConstantRangeAttribute((@global::System.Byte)(0), (@global::System.Byte)(1));
+            attributes[2] = new ConstantRangeAttribute((global::System.Byte)(0), (global::System.Byte)(1));
             attributes[3] = new ConstraintAttribute(typeof(U8MinMaxRule));
             // Re-evaluated when STD_LockingState_1 changes. It is also listed in the backup
             // action's dependency and refresh sets, so the two stay in step.

@@ -17,21 +17,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// LocalUserLevel is an input to the dependency that builds the density adjust control
-		/// list.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		
 		/// <summary>
 		/// The zero point is one of the values polled during zero-point adjustment.
 		/// </summary>
 		public EDDFloatDataObject CFM_ZeroPoint_1;
 		
-		///<summary>Set the pressure compensation for the measured density.</summary>
-		public EDDEnumerated16DataObject CFM_PressureMode_1;
 		
-		public EDDEnumerated16DataObject CFM_ZeroPointAdjustControl_1;
 		
 		///<summary>Progress of Field Density Adjust measurement.</summary>
 		public EDDFloatDataObject CFM_DensityAdjustProgress_1;
@@ -39,14 +31,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 		///<summary>Progress of Zeropoint Adjust.</summary>
 		public EDDU8DataObject CFM_ZeroPointAdjustProgress_1;
 		
-		public EDDEnumerated16DataObject CFM_ZeroPointAdjustState_1;
 		
-		public EDDEnumerated16DataObject CFM_DensityAdjustMode_1;
 
 		///<summary>Control parameter for Field Density Adjust.</summary>
 		public EDDEnumerated16DataObject CFM_DensityAdjustControl_1;
 		
-		public EDDEnumerated16DataObject CFM_DensityAdjustState_1;
 		
 		/// <summary>
 		/// The density factor and offset are reread while density adjustment runs, because the
@@ -54,19 +43,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 		/// </summary>
 		public EDDFloatDataObject CFM_DensityFactor_1;
 		
-		public EDDFloatDataObject CFM_DensityOffset_1;
 		
-		/// <summary>
-		/// The locking state is a bit-enumerated value. Nearly every parameter here lists it as a
-		/// dependency, so a change to it re-evaluates all of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDFloatDataObject SU_UserDensityOffset_1;
 		
-		public EDDFloatDataObject SU_UserDensityFactor_1;
 		
-		public EDDEnumerated16DataObject SU_Density_1;
 		
 		public EDDEnumerated16DataObject SU_Pressure_1;
 		

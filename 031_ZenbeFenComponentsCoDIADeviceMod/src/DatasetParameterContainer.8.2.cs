@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             attributes[0] = new CommunicationConfigHARTAttribute((global::System.Int16)(482));
             attributes[1] = new ConstantHelpLinkAttribute(@"");
             // Only 0 and 1 pass the byte range check.
-            attributes[2] = new ConstantRangeAttribute((@global::System.Byte)(0), (@global::System.Byte)(1));
+            attributes[2] = new ConstantRangeAttribute((global::System.Byte)(0), (global::System.Byte)(1));
             attributes[3] = new ConstraintAttribute(typeof(U8MinMaxRule));
             // Tracks the locking state, and the backup action depends on this value in turn.
             attributes[4] = new DependencyAttribute(typeof(DISP_IsRestoreAvailable_1_GlobalDep), System.String.Intern(@"STD_LockingState_1"));

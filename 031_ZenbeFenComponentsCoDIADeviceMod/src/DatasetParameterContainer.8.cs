@@ -18,13 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDI32DataObject LocalUserLevel;
-		public EDDFloatDataObject CFM_ZeroPoint_1;
-		public EDDU8DataObject CFM_ZeroPointAdjustProgress_1;
 		public EDDEnumerated16DataObject CFM_ZeroPointAdjustControl_1;
-		public EDDEnumerated16DataObject CFM_FluidSelection_1;
 		public EDDEnumerated16DataObject CFM_ZeroPointAdjustState_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDEnumerated16DataObject SU_Length_1;
 
 		/// <summary>

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             attributes[1] = new CommunicationConfigHARTAttribute((global::System.Int16)(487));
             attributes[2] = new ConstantHelpLinkAttribute(@"");
             // The default 32989 must be defined in SDILockingStates_ENUM16.
-            attributes[3] = new ConstantU16DefaultAttribute((@global::System.UInt16)(32989));
+            attributes[3] = new ConstantU16DefaultAttribute((global::System.UInt16)(32989));
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(SDILockingStates_ENUM16));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             attributes[6] = new ConstantLabelAttribute(@"DeviceModelResources", @"LockingStatus", @"baafcbdc-e2fb-c042-2970-495275647896", @"Locking status", @"no description available");

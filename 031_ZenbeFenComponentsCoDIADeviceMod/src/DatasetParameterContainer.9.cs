@@ -46,11 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
     /// </summary>
     public EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1;
     /// <summary>
-    /// Bit-enumerated locking state; every attribute set below names it as a dependency input, so
-    /// each parameter here is re-evaluated when it changes.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    /// <summary>
     /// Temperature unit selector that the three carrier and electronics temperature parameters
     /// depend on; their unit, range and default are declared dynamic, so they follow this value
     /// rather than fixed constants.

@@ -32,7 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 
         public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         /// <summary>
         /// Item 2's entry value. Both the state view and the remedy view of item 2 point at this
@@ -42,7 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 
         public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
         /// <summary>
         /// Item 2's event category. It is the second name in each item 2 dependency list.
@@ -51,7 +49,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 
         public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
         /// <summary>
         /// Builds the decorators for the remedy view of diagnostic list item 2 in the Check state.
@@ -69,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // The dependency lists the timestamp, the event category and this union field itself.
             // The names are plain strings that the compiler does not check, so renaming any of
             // those fields needs the matching string changed here as well.
-            attrs[2] = new DependencyAttribute(typeof(C.Check_DiagListItem2Union_Local_MI_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_MI_DiagnosisDep), new String[] {
                         "SPV_DiagItem2Timestamp_1",
                         "SPV_DiagItem2EventCategory_1",
                         "SPV_DiagListItem2Union_1"});
@@ -102,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep), new String[] {
                         "SPV_DiagItem2Timestamp_1",
                         "SPV_DiagItem2EventCategory_1",
                         "SPV_DiagListItem2Union_1"});
@@ -126,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             // All views of one list item share one help page, named after that item's union field.
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep), new String[] {
                         "SPV_DiagItem2Timestamp_1",
                         "SPV_DiagItem2EventCategory_1",
                         "SPV_DiagListItem2Union_1"});
@@ -147,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Failure_DiagListItem3Union_Local_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Failure_DiagListItem3Union_Local_DiagnosisDep), new String[] {
                         "SPV_DiagItem3Timestamp_1",
                         "SPV_DiagItem3EventCategory_1",
                         "SPV_DiagListItem3Union_1"});
@@ -167,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Failure_DiagListItem3Union_Local_MI_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Failure_DiagListItem3Union_Local_MI_DiagnosisDep), new String[] {
                         "SPV_DiagItem3Timestamp_1",
                         "SPV_DiagItem3EventCategory_1",
                         "SPV_DiagListItem3Union_1"});
@@ -187,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Maintenance_DiagListItem3Union_Local_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_DiagnosisDep), new String[] {
                         "SPV_DiagItem3Timestamp_1",
                         "SPV_DiagItem3EventCategory_1",
                         "SPV_DiagListItem3Union_1"});
@@ -207,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep), new String[] {
                         "SPV_DiagItem3Timestamp_1",
                         "SPV_DiagItem3EventCategory_1",
                         "SPV_DiagListItem3Union_1"});
@@ -227,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Check_DiagListItem3Union_Local_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_DiagnosisDep), new String[] {
                         "SPV_DiagItem3Timestamp_1",
                         "SPV_DiagItem3EventCategory_1",
                         "SPV_DiagListItem3Union_1"});
@@ -247,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Check_DiagListItem3Union_Local_MI_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_MI_DiagnosisDep), new String[] {
                         "SPV_DiagItem3Timestamp_1",
                         "SPV_DiagItem3EventCategory_1",
                         "SPV_DiagListItem3Union_1"});
@@ -267,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Out_Of_Specification_DiagListItem3Union_Local_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem3Union_Local_DiagnosisDep), new String[] {
                         "SPV_DiagItem3Timestamp_1",
                         "SPV_DiagItem3EventCategory_1",
                         "SPV_DiagListItem3Union_1"});
@@ -287,7 +284,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Out_Of_Specification_DiagListItem3Union_Local_MI_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem3Union_Local_MI_DiagnosisDep), new String[] {
                         "SPV_DiagItem3Timestamp_1",
                         "SPV_DiagItem3EventCategory_1",
                         "SPV_DiagListItem3Union_1"});
@@ -308,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Failure_DiagListItem4Union_Local_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Failure_DiagListItem4Union_Local_DiagnosisDep), new String[] {
                         "SPV_DiagItem4Timestamp_1",
                         "SPV_DiagItem4EventCategory_1",
                         "SPV_DiagListItem4Union_1"});
@@ -329,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(C.Failure_DiagListItem4Union_Local_MI_DiagnosisDep), new String[] {
+            attrs[2] = new DependencyAttribute(typeof(Failure_DiagListItem4Union_Local_MI_DiagnosisDep), new String[] {
                         "SPV_DiagItem4Timestamp_1",
                         "SPV_DiagItem4EventCategory_1",
                         "SPV_DiagListItem4Union_1"});

@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
         
         public EDDFloatDataObject IC_Value_1;
         
@@ -23,15 +22,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         
         public EDDU8DataObject MDI_ModuleAvailable_1;
         
-        public EDDU8DataObject MDI_ModuleAvailable_2;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public EDDStringASCIIDataObject SU_UserMassText_1;
         
-        public EDDFloatDataObject SU_UserMassFactor_1;
         
-        public EDDFloatDataObject SU_UserMassOffset_1;
         
         private static DataObjectDecoratorAttributeBase[] IC_Channel_1_Attrs()
         {

@@ -1,5 +1,5 @@
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders;
+using static CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B;
 
@@ -9,5 +9,5 @@ public class OnlineDeviceModelDatasetSession : DatasetOnlineMenuContainer
     /// Created once per session and never reassigned; values change inside this container, not the
     /// reference.
     /// </summary>
-    public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(NoAttribute.Instance);
+    public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(NoAttribute);
 }

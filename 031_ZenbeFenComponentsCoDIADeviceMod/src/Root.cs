@@ -11,7 +11,7 @@ using CoDIA.Extension.EDDDataTypes.PostEditActions;
 using CoDIA.Extension.EDDDataTypes.PreEditActions;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attribute;
-using CoDIA.Extension.Frameworks.DataObjects.DataObject;
+using static CoDIA.Extension.Frameworks.DataObjects.DataObject;
 using CoDIA.Extension.Frameworks.DataObjects.Descriptor;
 using CoDIA.Extension.Frameworks.DataObjects.DeviceData;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                         new ConstantHelpAttribute("DeviceModelResources","OffValueLowFlowCutoff_TT","2efd4f51-3e18-aebd-e6cf-c9d4c27ed409","Enter off value for low flow cut off","no description available"),
 
                         // Define the user levels to determine whether this is visible by the standard user
-                        new UserLevelAttribute((CoDIA.BasicDataTypes.UserLevel)1,(CoDIA.BasicDataTypes.UserLevel)2)
+                        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,(global::CoDIA.Extension.EDDDataTypes.UserLevel)2)
                     };
         }
 
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                         new ConstantHelpAttribute("DeviceModelResources","OnValueLowFlowCutoff_TT","a4b4eec5-d5dc-c65d-d0e3-c7c2e1a7d9e7","Enter on value for low flow cut off","no description available"),
 
                         // Define the user levels to determine whether this is visible by the standard user
-                        new UserLevelAttribute((CoDIA.BasicDataTypes.UserLevel)1,(CoDIA.BasicDataTypes.UserLevel)2)
+                        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,(global::CoDIA.Extension.EDDDataTypes.UserLevel)2)
                     };
         }
 
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                         new ConstantLabelAttribute("DeviceModelResources","ValueProcessVariable","21cebde8-eacb-b0c5-dcd3-bd8dd4badc04","Value process variable","no description available"),
 
                         // Define the user levels to determine whether this is visible by the standard user
-                        new UserLevelAttribute((CoDIA.BasicDataTypes.UserLevel)1,(CoDIA.BasicDataTypes.UserLevel)2)
+                        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,(global::CoDIA.Extension.EDDDataTypes.UserLevel)2)
                     };
         }
 
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                         new ConstantHelpAttribute("DeviceModelResources","SquareExpansionCoefficient_TT","c834554f-3648-2207-4842-363b461be4c3","For media with a non-linear expansion pattern: enter the quadratic, medium-specific expansion coefficient for calculating the reference density","no description available"),
 
                         // Define the user levels to determine whether this is visible by the standard user
-                        new UserLevelAttribute((CoDIA.BasicDataTypes.UserLevel)1,(CoDIA.BasicDataTypes.UserLevel)2)
+                        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,(global::CoDIA.Extension.EDDDataTypes.UserLevel)2)
                     };
         }
 
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                         new ConstantHelpAttribute("DeviceModelResources","FixedReferenceDensity_TT","0d3c2610-20cc-d5b7-defc-a87bd9ade505","Enter fixed value for reference density","no description available"),
 
                         // Define the user levels to determine whether this is visible by the standard user
-                        new UserLevelAttribute((CoDIA.BasicDataTypes.UserLevel)1,(CoDIA.BasicDataTypes.UserLevel)2)
+                        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,(global::CoDIA.Extension.EDDDataTypes.UserLevel)2)
                     };
         }
 
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                         new ConstantHelpAttribute("DeviceModelResources","LinearExpansionCoefficient_TT","c82d4d48-3a37-2f07-4842-2f333f1fd3d0","Enter linear, medium-specific expansion coefficient for calculating the reference density","no description available"),
 
                         // Define the user levels to determine whether this is visible by the standard user
-                        new UserLevelAttribute((CoDIA.BasicDataTypes.UserLevel)1,(CoDIA.BasicDataTypes.UserLevel)2)
+                        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,(global::CoDIA.Extension.EDDDataTypes.UserLevel)2)
                     };
         }
 
@@ -380,7 +380,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                         // ConstantLabelAttribute defines the label for this data object.
                         // The used keys are the keys to the resources which are used by the browser plugin and RPI to display the label.
                         new ConstantLabelAttribute("DeviceModelResources","AssignDensity","69b9b1df-e3ef-c0c6-7ce2-d9c6e3ee0c92","Assign density","no description available"),
-                        new UserLevelAttribute((CoDIA.BasicDataTypes.UserLevel)1,(CoDIA.BasicDataTypes.UserLevel)2)
+                        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,(global::CoDIA.Extension.EDDDataTypes.UserLevel)2)
                     };
         }
 
@@ -415,7 +415,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                         // ConstantLabelAttribute defines the label for this data object.
                         // The used keys are the keys to the resources which are used by the browser plugin and RPI to display the label.
                         new ConstantLabelAttribute("DeviceModelResources","AssignFlow","abcdd9d3-decc-c5c7-b184-6c5770377874","Assign flow","no description available"),
-                        new UserLevelAttribute((CoDIA.BasicDataTypes.UserLevel)1,(CoDIA.BasicDataTypes.UserLevel)2)
+                        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,(global::CoDIA.Extension.EDDDataTypes.UserLevel)2)
                     };
         }
 
@@ -452,7 +452,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                         // ConstantLabelAttribute defines the label for this data object.
                         // The used keys are the keys to the resources which are used by the browser plugin and RPI to display the label.
                         new ConstantLabelAttribute("DeviceModelResources","AssignTemperature","133f3740-1758-00cb-bbe6-d1becadde718","Assign temperature","no description available"),
-                        new UserLevelAttribute((CoDIA.BasicDataTypes.UserLevel)3)
+                        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)3)
                     };
         }
 
@@ -496,7 +496,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                         new ConstantHelpAttribute("DeviceModelResources","ReferenceTemperature_TT","10234e3f-3038-1a11-d1e6-b8d6e8d0dac7","Enter reference temperature for calculating the reference density","no description available"),
 
                         // Define the user levels to determine whether this is visible by the standard user
-                        new UserLevelAttribute((CoDIA.BasicDataTypes.UserLevel)1,(CoDIA.BasicDataTypes.UserLevel)2)
+                        new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,(global::CoDIA.Extension.EDDDataTypes.UserLevel)2)
                     };
         }
     }

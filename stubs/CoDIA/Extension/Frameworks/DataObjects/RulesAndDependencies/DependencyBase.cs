@@ -7,11 +7,10 @@ using CoDIA.Infrastructure.Logging;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
-    public abstract class DependencyBase : Dependency, ISyncSubscriber, IDisposable
+    public abstract class DependencyBase : RuleBase, ISyncSubscriber, IDisposable
     {
         private bool _running;
         private bool _forced = true;
-        protected object[] _arguments = new object[0];
         /// <summary>The calculation info of the last (or, before any, the coming) run.</summary>
         protected CalcInfo _calcInfo;
 

@@ -35,7 +35,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
             get
             {
                 if (_items == null && ItemsProvider != null)
-                    _items = ((IEDDMenuItemsListProvider)Activator.CreateInstance(ItemsProvider, true)).GetList();
+                    _items = global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnParentMenuListItem.Flatten(((IEDDMenuItemsListProvider)Activator.CreateInstance(ItemsProvider, true)).GetList());
                 return _items ?? new MenuListItem[0];
             }
         }

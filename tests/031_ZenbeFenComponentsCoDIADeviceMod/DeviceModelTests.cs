@@ -1,0 +1,96 @@
+// Part 031 (HART device model HA_11_54_0202_8E2B): each job as the host runs it (Host.DeviceModelCommands loads the
+// part's [Dataset] class and opens its online model on the device stand-in), then the rules the part's written classes
+// add (the locking state's write protection, the second current output's instance count, the root menus' item rules).
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel031
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("031"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name)
+        {
+            return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Name == name)
+                ?? DeviceModelPortCommands.UpDownloadSession().Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name);
+        }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var span = P("CO_OperatingMode_1");
+            Assert.Equal("Current span = 4...20 mA NAMUR (32780) at HART index 417", span.Label + " = " + span.ValueText + " at " + span.ReadAddress);
+            var code = P("DISP_AccessCode_1");
+            Assert.Equal("Enter access code [0..9999] at HART index 460", code.Label + " [" + code.RangeMin + ".." + code.RangeMax + "] at " + code.ReadAddress);
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            var confirm = P("SIL_ConfirmGasType_1");
+            Assert.False(confirm.IsVisible);
+            P("CFM_FluidSelection_1").SetObjectValue("184");
+            P("SIL_Prepare_1").SetObjectValue("274");
+            P("SIL_SILState_1").SetObjectValue("1");
+            Assert.True(confirm.IsVisible);
+            var e = Assert.Throws<ConstraintViolationException>(() => P("DISP_AccessCode_1").SetObjectValue("10000"));
+            Assert.Contains("out of range 0 .. 9999", e.Message);
+        }
+
+        [Fact]
+        public void Menus_RootDown_UpDownloadLists_IdentificationArea()
+        {
+            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("OfflineDeviceMenu: RootPageWithDeviceImage, Offline_DisplayOperation_337488_0_1, Offline_Setup_337494_0_1, Offline_Diagnostics_337493_0_1, Offline_Expert_337489_0_1",
+                root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            var setup = Menu("Offline_Setup_337494_0_1");
+            Assert.Equal("Setup", setup.Label.ToString());
+            Assert.Equal("Offline_AdvancedSetup_334094_337494_1", setup.Items.Last().Reference);
+            Assert.Contains("CurrentOutput_Menu_Instance_2", Menu("Upload_Root").Items.Select(i => i.Reference));
+            Assert.Equal(new[] { "Download_Dataset_Restore", "Download_Dataset_Clone", "Download_Dataset_Setup" }, Menu("Download_Root").Items.Select(i => i.Reference));
+            Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
+                Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference));
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtHartIndexes()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Write("CO_OperatingMode_1", "32904");   // fixed current
+            Assert.Equal(32904, System.Convert.ToInt32(DeviceModelCommands.Device.Values["HART index 417"]));
+            DeviceModelCommands.Device.Values["HART index 460"] = (ushort)1234;
+            DeviceModelCommands.Read("DISP_AccessCode_1");
+            Assert.Equal("1234", P("DISP_AccessCode_1").ValueText);
+        }
+
+        [Fact]
+        public void LockingState_ProtectsWriting_Online()
+        {
+            DeviceModelCommands.OpenOnline();
+            var damping = P("FLOW_DensityDampingTime_1");
+            Assert.True(damping.IsWritable);
+            DeviceModelCommands.Device.Values[P("STD_LockingState_1").ReadAddress] = (ushort)0x0200;   // temporarily locked
+            DeviceModelCommands.Read("STD_LockingState_1");
+            Assert.False(damping.IsWritable);
+        }
+
+        [Fact]
+        public void SecondOutputAndPulseOutput_FollowTheirInstanceCounts()
+        {
+            var status = P("CO_OutStatus_2");
+            Assert.False(status.IsNotApplicable);
+            P("CurrentOutput_ActInstance").SetObjectValue("1");
+            Assert.True(status.IsNotApplicable);
+            var setup = Menu("Offline_Setup_337494_0_1");
+            Assert.True(setup.IsItemValid(3));
+            P("PulseFrequencyState_ActInstance").SetObjectValue("0");
+            Assert.False(setup.IsItemValid(3));
+        }
+    }
+}
