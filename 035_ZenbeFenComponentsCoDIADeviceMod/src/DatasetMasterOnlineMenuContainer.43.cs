@@ -22,11 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Key of the user-level parameter whose state decides whether the print tool is offered;
-        /// it must match that parameter's path exactly.
-        /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel = "Parameters.LocalUserLevel";
 
         #region Unique attributes definitions
         #region DigitalOutput - DigitalOutput_Menu

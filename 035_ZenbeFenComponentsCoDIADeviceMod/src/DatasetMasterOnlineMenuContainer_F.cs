@@ -9,17 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 	{
 		#region private constant members
 		
-		/// <summary>
-		/// Visibility rule shared by every user-level-gated menu in this class. The three role
-		/// tests are joined with "|", so a menu shows when any one of them holds. For example,
-		/// service level 2 with administrator level 0 and operator level 0 still passes. Each role
-		/// has its own threshold (administrator 3, service 2, operator 1). Editing this string
-		/// changes the visibility of all pages that pass it below, not just one.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel =
-@"((Device_Root_Menu_Variable_666206422_463423585.ParameterAdministratorUserLevel >= 3) | 
-(Device_Root_Menu_Variable_666206422_463423585.ParameterServiceUserLevel >= 2) | 
-(Device_Root_Menu_Variable_666206422_463423585.ParameterOperatorUserLevel >= 1))";
 
 		#endregion // private constant members
 		

@@ -19,11 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     {
         #region Attributes and DataObjects
 
-        /// <summary>
-        /// Device tag as an ASCII string object; only the declaration is given here, so its slot,
-        /// size and rules come from decorators that are not part of this file.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
 
 
         /// <summary>

@@ -18,45 +18,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// DiagItem5Timestamp_1
-		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
-		/// <summary>
-		/// DiagItem5EventCategory_1
-		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
-		/// <summary>
-		/// DiagListItem5Union_1
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 
-		/// <summary>
-		/// DiagListItem4Union_1
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
-		/// <summary>
-		/// DiagItem4EventCategory_1
-		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
-		/// <summary>
-		/// DiagItem3Timestamp_1
-		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
-		/// <summary>
-		/// DiagListItem3Union_1
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
-		/// <summary>
-		/// DiagItem3EventCategory_1
-		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
 		/// <summary>
 		/// DiagItem4Timestamp_1

@@ -6,19 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// The out status dependency names this field by the string "AOPA_TargetMode_3", so a
-        /// rename must also change that string.
-        /// </summary>
-        public EDDEnumerated8DataObject AOPA_TargetMode_3;
         
-        /// <summary>
-        /// The dependency entries on fail safe value, simulate value, strategy, PV lower range,
-        /// batch phase, set point value, simulate enable and fail safe type name this field by the
-        /// string "STD_LockingState_1". Renaming the field without changing those strings breaks
-        /// the link, and the compiler will not flag it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// The range -3.4E+38 to 3.4E+38 sits just inside the float limits, which are about

@@ -9,44 +9,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        /// <summary>
-        /// The pulse, frequency and state settings below name this value in their dependency lists
-        /// through the path "$.Parameters.PulseFrequencyState_ActInstance", not by its bare field
-        /// name. Renaming the field or moving it out of that path breaks every one of those lists
-        /// at once.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject PulseFrequencyState_ActInstance;
         
-        /// <summary>
-        /// This selector is a dependency of the measuring value at minimum frequency only. A change
-        /// to it re-evaluates that one setting, and no other setting shown here.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
         
-        /// <summary>
-        /// This selector is a dependency of the switch-off delay only. A change to it re-evaluates
-        /// that setting alone.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
         
-        /// <summary>
-        /// Every setting in this file lists the operating mode as a dependency. A change to it
-        /// re-evaluates all of them.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_OperatingMode_1;
         
-        /// <summary>
-        /// Only the switch-off delay and the status assignment list this mode as a dependency. The
-        /// pulse and frequency settings do not react to it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_StateMode_1;
         
-        /// <summary>
-        /// Every setting in this file lists the locking state as a dependency, so a change to it
-        /// re-evaluates all of them. It is bit-enumerated rather than plainly enumerated, so one
-        /// value can carry several flags at once.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the attributes of the switch-off delay setting. Each call returns a fresh array,

@@ -53,32 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
 				new UserLevelAttribute(3)
 			};
 		}
-		/// <summary>
-		/// These fields are looked up by the name strings in the DependencyAttribute and
-		/// RefreshParametersAttribute lists below. Renaming a field without updating those strings
-		/// breaks the link, and the compiler will not report it.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-		public EDDEnumerated16DataObject SB_TbrEopOn_1;
-		public EDDEnumerated16DataObject SB_EchoHoldOn_1;
-		public EDDFloatDataObject SB_UpperMediumFixDC_1;
-		public EDDEnumerated16DataObject SB_MediumType_1;
-		public EDDFloatDataObject SB_UpperMediumFixDCExpert_1;
-		public EDDEnumerated16DataObject SB_TankType_1;
 		public EDDEnumerated16DataObject SB_BinType_1;
-		public EDDEnumerated16DataObject SB_EchoThresholdRecalcCtrl_1;
-		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-		/// <summary>
-		/// STD_LockingState_1 appears in almost every dependency list here. A change to the locking
-		/// state is expected to re-evaluate most of these parameters.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// SU_DecimalPlacesLength_1 and SU_Length_1 drive every parameter here that uses Dynamic
-		/// display format, unit or range attributes. They must stay in each such dependency list.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 		/// <summary>
 		/// The Refresh list and the offline dependency both name SB_UpperMediumFixDC_1, so changing
 		/// this range re-reads that value and also feeds it back into this parameter's offline
