@@ -21,6 +21,7 @@ namespace CoDIA.DataObjects.Definitions { }
 namespace CoDIA.DataObjects.PropertyEditors { }
 namespace CoDIA.DataObjectsInterfaces { }
 namespace CoDIA.DataTypes.Printer { }
+namespace CoDIA.DataTypes.ROConstants { }
 namespace CoDIA.DeviceCommInfrastructure { }
 namespace CoDIA.Exceptions { }
 namespace CoDIA.Extension { }
@@ -37,9 +38,12 @@ namespace CoDIA.Extension.DataObjects.Framework { }
 namespace CoDIA.Extension.DataTypes { }
 namespace CoDIA.Extension.DataTypes.Attributes { }
 namespace CoDIA.Extension.DataTypes.BasicDataTypes { }
+namespace CoDIA.Extension.DataTypes.BasicDataTypes.ROConstants { }
 namespace CoDIA.Extension.DataTypes.Constraints { }
 namespace CoDIA.Extension.DataTypes.Framework { }
+namespace CoDIA.Extension.DataTypes.GlobalDictionaryTypes { }
 namespace CoDIA.Extension.DataTypes.Infrastructure.DataTypes { }
+namespace CoDIA.Extension.DataTypes.ROConstants.ROFormulaConstants { }
 namespace CoDIA.Extension.DataTypes.RuntimeEntities { }
 namespace CoDIA.Extension.DataTypes.Services.RulesAndDependencies.InputOutput { }
 namespace CoDIA.Extension.DataTypes.Services.RulesAndDependencies.Visibility { }
@@ -53,11 +57,13 @@ namespace CoDIA.Extension.EDDDataObjects.DataObjects.Constraints.Validity { }
 namespace CoDIA.Extension.EDDDataObjects.DataObjects.Menus { }
 namespace CoDIA.Extension.EDDDataObjects.Language { }
 namespace CoDIA.Extension.EDDDataTypes { }
+namespace CoDIA.Extension.EDDDataTypes.BaseDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.BasicDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.DataElement { }
 namespace CoDIA.Extension.EDDDataTypes.DataObjects { }
 namespace CoDIA.Extension.EDDDataTypes.DataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.DataTypes.Enumerations { }
+namespace CoDIA.Extension.EDDDataTypes.DynamicElements { }
 namespace CoDIA.Extension.EDDDataTypes.EDDNotification { }
 namespace CoDIA.Extension.EDDDataTypes.Enums { }
 namespace CoDIA.Extension.EDDDataTypes.Frameworks { }
@@ -67,6 +73,7 @@ namespace CoDIA.Extension.EDDDataTypes.HART { }
 namespace CoDIA.Extension.EDDDataTypes.List { }
 namespace CoDIA.Extension.EDDDataTypes.ListItem { }
 namespace CoDIA.Extension.EDDDataTypes.Loops { }
+namespace CoDIA.Extension.EDDDataTypes.ROConstants { }
 namespace CoDIA.Extension.EDDDataTypes.ScopeTypeDefinitions { }
 namespace CoDIA.Extension.EDDDataTypes.SemanticInformation { }
 namespace CoDIA.Extension.EDDDataTypes.Stream { }
@@ -103,7 +110,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.DeviceApplication.UserSessionData { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework { }
-namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.ProtocolSpecific.HART { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.ProtocolSpecific.HART.Submodules { }
 namespace CoDIA.Extension.Frameworks.DataObjects.DataSanityChecking { }
@@ -118,13 +124,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Expressions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Builders { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributeValues { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.Attributes { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.Attributes.BaseAttributes { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.Attributes.BaseAttributes.EDD { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.Attributes.BaseAttributes.EDD.CoDIADeviceModel { }
-namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.Attributes.BaseAttributes.EDD.CoDIADeviceModel.CoDIAProtocolExtensions { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Menu { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Tables { }
@@ -262,6 +261,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.WirelessHAR
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.WirelessHART.WirelessHartProperties { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ReferenceValueDataObjects { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Operations.LogHelper { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.SemanticInformation { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Special { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.SyntaxTree { }
@@ -269,6 +269,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Types { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Variables { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.XML { }
 namespace CoDIA.Extension.Frameworks.EDDRuleAndDependencyObjects { }
+namespace CoDIA.Extension.Frameworks.FrameworkFactory { }
 namespace CoDIA.Extension.Frameworks.Frontends.Parameterization.GUI { }
 namespace CoDIA.Extension.Frameworks.Frontends.Parameterization.GUI.ColorLightDarkLogic { }
 namespace CoDIA.Extension.Frameworks.Frontends.Parameterization.GUI.ColorMapping { }
@@ -307,6 +308,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DTMObjectGenerators.FromEDDDataObjectStructures { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeclarationProperties { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeclarationProperties.DataObjectProperties { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceProfileServices { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceProfileServices.DeviceIdentity { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Framework { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.OfflineDeviceApplicationModule.Interfaces { }
@@ -321,6 +323,7 @@ namespace CoDIA.Infrastructure.Data { }
 namespace CoDIA.Infrastructure.DataSerialization { }
 namespace CoDIA.Infrastructure.Device { }
 namespace CoDIA.Infrastructure.Localization { }
+namespace CoDIA.Infrastructure.Logging { }
 namespace CoDIA.Infrastructure.Logging.Facilities { }
 namespace CoDIA.Infrastructure.Properties { }
 namespace CoDIA.Infrastructure.Services { }
@@ -328,6 +331,7 @@ namespace CoDIA.Infrastructure.Services.DataAccess { }
 namespace CoDIA.Infrastructure.Utilities { }
 namespace CoDIA.Infrastructure.Validation { }
 namespace CoDIA.Miscellaneous { }
+namespace CoDIA.Resources.DeviceModel { }
 namespace CoDIA.Services { }
 namespace CoDIA.Services.Application.DataAccess.BaseSubscriptionService { }
 namespace CoDIA.Services.Application.DataAccess.DataAccessService { }
@@ -379,6 +383,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.standardBlock
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.systemUnits { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.variables { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.InterferenceDependencies { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.Resources { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.melnoTra.standardDatatypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.List { }

@@ -1,5 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B {
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributeValues;

@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B {
                                 false,
                                 false,
                                 false}),
-                    new DependencyAttribute(typeof(Online_Output_1527585532_2144664700_1_MenuItemsList_GlobalDep), new string[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_Output_1527585532_2144664700_1_MenuItemsList_GlobalDep), new string[] {
                                 "Parameters.CurrentOutput_ActInstance",
                                 "Parameters.PulseFrequencyState_ActInstance"}),
                     new ConstantLabelAttribute("DeviceModelResources", "OutputX", "b49c4564-6366-263b-2c48-735a73677ba2", "Output", "no description available"),

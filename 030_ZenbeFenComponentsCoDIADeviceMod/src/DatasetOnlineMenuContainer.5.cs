@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 				new ConstantEDDMenuStyleAttribute( EnumMenuStyle.RECMenu ) ,
 				new ConstantEDDMenuAccessAttribute( EnumMenuMethodAccess.ReadOnly ) ,
 				new DynamicEDDMenuValueListAttribute( typeof(Online_ProcessParameters_1142674156_1828870972_1_MenuItemsList) , new bool[]{true, true, false, false} , new bool[]{true, true, false, false} ) ,
-				new DependencyAttribute( typeof(Online_ProcessParameters_1142674156_1828870972_1_MenuItemsList_GlobalDep) , new string[]{"Parameters.MID_EPDElectrodeAvailable_1", "Parameters.STD_SWOptionActiveOverview_1"} ) ,
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof(Online_ProcessParameters_1142674156_1828870972_1_MenuItemsList_GlobalDep) , new string[]{"Parameters.MID_EPDElectrodeAvailable_1", "Parameters.STD_SWOptionActiveOverview_1"} ) ,
 				new ConstantLabelAttribute("DeviceModelResources" , "ProcessParameters" , "f612223d-3267-2adb-ddef-d5aa9c65a3eb" , "Process parameters" , "no description available") ,
 				new UserLevelValidityAttribute( 1 , _String_Parameters_LocalUserLevel)
 			};

@@ -30,18 +30,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         public EDDU32DataObject Dev_CalHistoryCounter_1;
         public EDDU8DataObject Dev_CalHiLimitHours_1;
         public EDDU8DataObject Dev_CalLoLimitHours_1;
-        public EDDU8DataObject Dev_CalTimeDay_1;
-        public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
         public EDDU8DataObject Dev_CalTimeHour_1;
-        public EDDStringASCIIDataObject Dev_CalTimeString_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
-        public EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
         public EDDEnumerated16DataObject Dev_DateTimeFormat_1;
         public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1;
-        public EDDFloatDataObject MID_CalibrationFactor_1;
         public EDDFloatDataObject TIC_Value_1;
-        public EDDFloatDataObject TIC_Value_2;
         public EDDFloatDataObject TIC_Value_3;
 
         #region Attribute definitions for data objects.

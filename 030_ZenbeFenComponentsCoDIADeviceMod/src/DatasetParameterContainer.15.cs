@@ -281,7 +281,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 
 		public EDDU8DataObject MDI_ModuleAvailable_4 = new EDDU8DataObject ();
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject ();
 
 		public EDDEnumerated16DataObject SU_MassFlow_1 = new EDDEnumerated16DataObject ();
 

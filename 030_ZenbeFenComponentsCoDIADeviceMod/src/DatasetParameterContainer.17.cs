@@ -18,25 +18,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         /// </summary>
         public EDDStringASCIIDataObject Tag;
 
-        /// <summary>
-        /// Selector that the pressure shock suppression and low flow cutoff dependencies both list.
-        /// A change to it can therefore re-evaluate both parameters.
-        /// </summary>
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
 
-        /// <summary>
-        /// Lock state that every parameter dependency in this container lists. Each parameter's
-        /// dependency class is re-evaluated against it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Volume flow unit selector. Only the low flow cutoff lists it, alongside the mass flow
-        /// selector, because that parameter's unit is declared dynamic.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        public EDDEnumerated16DataObject SU_MassFlow_1;
 
             /// <summary>
             /// Builds the attribute set for the pressure shock suppression time. The array length

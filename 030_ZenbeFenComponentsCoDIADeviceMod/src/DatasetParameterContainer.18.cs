@@ -13,7 +13,6 @@ using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B {
 
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        public EDDStringASCIIDataObject Tag;
         
         /// <summary>
         /// The selector fields are referenced by name in the dependency attributes, so the field
@@ -27,29 +26,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B {
         
         public EDDEnumerated16DataObject HO_TVSelector_1;
         
-        /// <summary>
-        /// The locking state is the dependency source for every editable parameter here: tag,
-        /// message, preambles, burst mode and burst codes. A change to it re-evaluates their
-        /// dependency rules.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// The flow, conductivity and totalizer unit selections below are only listed as
-        /// dependencies of the PV, SV, TV and QV values. Renaming one of these fields breaks the
-        /// string names used in those dependency attributes.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_MassFlow_1;
         
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         
-        public EDDEnumerated16DataObject TIC_TotUnit_1;
         
-        public EDDEnumerated16DataObject TIC_TotUnit_2;
         
-        public EDDEnumerated16DataObject TIC_TotUnit_3;
         
         /// <summary>
         /// The QV value is a process value. It is the only kind here whose HART config passes true

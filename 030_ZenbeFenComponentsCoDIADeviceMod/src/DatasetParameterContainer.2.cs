@@ -378,11 +378,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         #region Public members
 
         #region SPV_DiagListItem2Union_1
-        /// <summary>
-        /// Union value of diagnostic list item 2 as a 32-bit enumerated object. Every item 2 helper
-        /// lists this name as the last path of its dependency.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
         #endregion
         #region SPV_DiagItem4EventCategory_1
         /// <summary>
@@ -399,10 +394,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         #endregion
         #region SPV_DiagItem3EventCategory_1
-        /// <summary>
-        /// Event category of item 3. It is named in the dependency paths of all item 3 helpers.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         #endregion
         #region SPV_DiagListItem4Union_1
         /// <summary>
@@ -424,10 +415,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
         #endregion
         #region SPV_DiagListItem3Union_1
-        /// <summary>
-        /// Union value of item 3, named last in the item 3 dependency paths.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
         #endregion
         #region SPV_DiagItem4Timestamp_1
         /// <summary>

@@ -42,23 +42,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 		/// </summary>
 		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-		/// <summary>
-		/// Shared input for every GlobalDep dependency in this file. Changing how it is declared
-		/// affects coil current, ADC scan phase, calibration factor, test point B, binomial filter,
-		/// ECC cycle and both temperature maxima at once.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		/// <summary>
-		/// Unit source for both temperature maxima, which use a DynamicUnitAttribute instead of a
-		/// constant unit.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
-		/// <summary>
-		/// Unit source for MID_ConductivityValue_1 through its GlobalDep.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 
 		/// <summary>
 		/// Uses the same DeviceReadableWritableAttribute(true,false) flag pair as the conductivity

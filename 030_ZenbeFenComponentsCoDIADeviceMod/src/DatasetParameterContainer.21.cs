@@ -3,11 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// Dependency and refresh attributes below name this field by its exact string. Renaming
-        /// it, or any field in this block, breaks those lookups without a compile error.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        /// <summary>
         /// Listed in the refresh set of MID_ResetMinMaxRecords_1, together with the other three
         /// min/max fields. Renaming any of them means editing that string list too.
         /// </summary>
@@ -16,11 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_ResetMinMaxRecords_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject MID_MediumTemperatureMin_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject MID_ElecTempMin_1;
-        /// <summary>
-        /// Every parameter with a dependency lists "STD_LockingState_1", so this field must stay
-        /// declared under exactly this name.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// MID_MaxElectronicsTemp_1 names this field as a second dependency next to the locking
         /// state. It is the only parameter here that depends on it, and it also carries a dynamic

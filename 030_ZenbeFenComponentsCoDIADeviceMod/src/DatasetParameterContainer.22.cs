@@ -25,17 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         /// means changing every string that names it too.
         /// </summary>
         public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;                
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;                
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;                
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;                
         public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;                   
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;                
-        public EDDBitEnumerated16DataObject STD_LockingState_1;                
-        /// <summary>
-        /// Several parameters below list this field as a dependency, so the field must stay in the
-        /// class whenever they do.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// The default of 3 lies within the range 0 to 255, which is the full range of a byte. The

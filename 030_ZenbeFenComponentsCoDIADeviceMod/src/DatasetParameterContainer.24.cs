@@ -21,11 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         #region DataObjects 
 
         /// <summary>
-        /// Referenced by name in the dependency of MID_EPDEmptyAdjustValue_1, so the empty pipe
-        /// adjust value also reacts to this selector.
-        /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        /// <summary>
         /// This field and the adjust state and full adjust value are listed by name in the refresh
         /// list of MID_EPDEmptyAdjustValue_1. The names must stay in step with those strings.
         /// </summary>
@@ -35,23 +30,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         /// is written.
         /// </summary>
         public EDDFloatDataObject MID_EPDFullAdjustValue_1;
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
         /// <summary>
         /// Refreshed after a write to the empty adjust value, so the displayed adjust state follows
         /// the adjustment.
         /// </summary>
         public EDDEnumerated16DataObject MID_EPDAdjustState_1;
-        /// <summary>
-        /// The dependency attributes of all writable parameters below name this field by the string
-        /// "STD_LockingState_1". Renaming the field without updating those strings breaks the link
-        /// between the locking state and each parameter.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Referenced by name in the dependency of MID_MinElectronicsTemp_1, whose unit, default
-        /// and range are dynamic.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         #endregion
 

@@ -21,19 +21,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
         
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
         
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
         
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
         
-        public EDDU8DataObject MDI_ModuleAvailable_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         private static DataObjectDecoratorAttributeBase[] MID_EPDAmplitude_1_Attrs()
         {

@@ -22,14 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
     /// </summary>
     public EDDU32DataObject ModuleInfo_ActInstance;
     public EDDU8DataObject MDI_ModuleAvailable_3;
-    public EDDU8DataObject MDI_ModuleAvailable_4;
-    public EDDU8DataObject MDI_ModuleAvailable_5;
-    /// <summary>
-    /// The string parameters (serial number, hardware revision, module name) depend on this locking
-    /// state. The numeric revision and build number parameters do not, and they are declared
-    /// read-only toward the device.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     #endregion
     #region Child DataObject Definitions
     /// <summary>

@@ -20,31 +20,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         /// </summary>
         public EDDEnumerated16DataObject Dev_MapMeasuringModePulse_1;
         
-        public EDDU16DataObject PFS_PulseSimulationValue_1;
         
-        public EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
         
-        public EDDFloatDataObject PFS_FrequencySimulationValue_1;
         
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
         
-        public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
         
         public EDDEnumerated16DataObject PFS_PulseMeasuringMode_1;
         
-        public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
         
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
         
-        /// <summary>
-        /// Nearly every dependency list below includes the locking state, so editability is
-        /// re-evaluated when it changes. Only the output frequency readback omits it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public EDDFloatDataObject PFS_PulseValue_1;
         
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
         
         /// <summary>
         /// The three SU_ unit selectors appear only in the dependency list of the measuring value
@@ -53,9 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         /// </summary>
         public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_MassFlow_1;
         
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         
         /// <summary>
         /// Pulse width in milliseconds, HART command number 440. The default of 100 ms lies inside

@@ -52,10 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
         
-        /// <summary>
-        /// Named in the item 4 dependency lists together with the item 4 timestamp and list value.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         
         /// <summary>
         /// Holds the 32-bit value of diagnostic list item 5; the _Attrs methods read it both as a
@@ -63,11 +59,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         /// </summary>
         public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
         
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
         
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         
         /// <summary>
         /// Builds the decorator attributes for the state view of diagnostic list item 4 in the

@@ -23,23 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 		/// </summary>
 		public EDDEnumerated16DataObject PFS_OperatingMode_1;
 		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-		public EDDEnumerated16DataObject PFS_StateMode_2;
-		public EDDU16DataObject PFS_PulseSimulationValue_2;
-		public EDDEnumerated16DataObject PFS_PulseSimulationMode_2;
-		public EDDFloatDataObject PFS_FrequencySimulationValue_2;
 		public EDDEnumerated16DataObject PFS_PulseInputSelector_2;
-		public EDDEnumerated16DataObject PFS_StateSimulationMode_2;
-		public EDDEnumerated16DataObject PFS_FrequencySimulationMode_2;
-		public EDDEnumerated16DataObject PFS_OperatingMode_2;
-		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
-		/// <summary>
-		/// The locking state appears in every dependency list in this file. The dependency classes
-		/// use it to gate editing of each output parameter.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-		public EDDEnumerated16DataObject SU_MassFlow_1;
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 
 		private static DataObjectDecoratorAttributeBase[] PFS_FrequencyMaxFrequency_1_Attrs()
 		{

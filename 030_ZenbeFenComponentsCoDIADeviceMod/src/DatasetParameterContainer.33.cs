@@ -15,31 +15,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDU16DataObject PFS_PulseSimulationValue_2;
 
-        public EDDEnumerated16DataObject PFS_PulseSimulationMode_2;
 
-        public EDDFloatDataObject PFS_FrequencySimulationValue_2;
 
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_2;
 
-        public EDDEnumerated16DataObject PFS_StateSimulationMode_2;
 
-        public EDDEnumerated16DataObject PFS_FrequencySimulationMode_2;
 
-        public EDDEnumerated16DataObject PFS_OperatingMode_2;
 
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
 
         public EDDFloatDataObject PFS_PulseValue_2;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-        public EDDEnumerated16DataObject SU_MassFlow_1;
 
-        public EDDEnumerated16DataObject SU_Conductivity_1;
 
         // Properties of parameter PFS_PulseWidth_2
 

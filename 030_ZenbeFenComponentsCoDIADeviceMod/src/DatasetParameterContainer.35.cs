@@ -19,14 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
     {
 
         #region Public Fields
-        public EDDEnumerated16DataObject PFS_OperatingMode_2;
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_2;
-        /// <summary>
-        /// The three public fields are also named as strings in the DependencyAttribute lists
-        /// below. Renaming a field without changing those strings would leave the dependency
-        /// pointing at a name that no longer exists, and the compiler would not catch it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region Attribute Methods

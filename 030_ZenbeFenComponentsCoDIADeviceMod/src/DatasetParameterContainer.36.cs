@@ -26,16 +26,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         public EDDEnumerated16DataObject DISP_UserLevel_1;
         public EDDBitEnumerated8DataObject PFS_OperationModesAllowed_1;
         public EDDBitEnumerated8DataObject PFS_OperationModesAllowed_2;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject STD_FBusUserLevel_1;
         public EDDEnumerated16DataObject STD_CDIUserLevel_1;
         public EDDU8DataObject STD_CustomizedData_1;
         public EDDU16DataObject STD_ResetWriteProtection_1;
         public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
         public EDDU16DataObject STD_SetWriteProtection_1;
-        public EDDU16DataObject STD_AccessCode_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject STD_UserLevel_1;
 
         /// <summary>
         /// Reset write protection code, on slot 97 next to the set code on 96. Both refresh the

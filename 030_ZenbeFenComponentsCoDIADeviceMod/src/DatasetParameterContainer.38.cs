@@ -36,20 +36,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 		public EDDEnumerated32DataObject Check_DiagListItem2Union_Local_MI;
 		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local;
 		public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI;
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// Locking state is named as an input by most dependencies in this file, so a change to
-		/// this field's name has to be mirrored in every DependencyAttribute string array that
-		/// lists "STD_LockingState_1".
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDEnumerated16DataObject SI_SimulationMode_1;
 		public EDDEnumerated16DataObject SI_InputValue_1;
 		public EDDEnumerated16DataObject SI_SimulationValue_1;
 		public EDDEnumerated16DataObject SPV_ClearEventList_1;
-		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		#endregion
 
 		/// <summary>

@@ -12,11 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
     /// <summary>
-    /// The fields named in dependency strings below must keep these exact names, because they are
-    /// looked up by text and not by reference.
-    /// </summary>
-    public EDDStringASCIIDataObject Tag;
-    /// <summary>
     /// The enumerated type is 16-bit, and so is the U16 default in its attributes.
     /// </summary>
     public EDDEnumerated16DataObject UpDownloadDatasetParameter;
@@ -24,11 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
     public EDDEnumerated16DataObject STD_UDLOperationCode_1;
     public EDDU16DataObject STD_AccessCode_1;
     public EDDEnumerated16DataObject STD_UserLevel_1;
-    public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-    /// <summary>
-    /// The field is 32-bit, and the default and enumerated list in its attributes are 32-bit too.
-    /// </summary>
-    public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
     public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
     /// <summary>

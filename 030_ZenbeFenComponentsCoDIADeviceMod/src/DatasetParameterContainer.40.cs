@@ -41,18 +41,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 		/// </summary>
 		public EDDU32DataObject PulseFrequencyState_ActInstance;
 
-		/// <summary>
-		/// Named in the dependency of every editable event and filter entry, so renaming it breaks
-		/// all of those links.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		/// <summary>
-		/// Refreshed whenever SPV_DiagItem2Timestamp_1 is read.
-		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
 		#endregion
 		#region Methods

@@ -64,11 +64,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local_MI;
 
-        /// <summary>
-        /// Locking state that the simulation event and the event-class assignments pass to their
-        /// dependencies by name. Renaming it breaks those string references.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Event category of diagnostic entry 3. SPV_DiagItem3Timestamp_1 lists it for refresh by
@@ -82,11 +77,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
-        /// <summary>
-        /// Temperature value named in the dependency of SPV_TemperaturPointerAverage_1. The
-        /// averaged temperature's dynamic unit is resolved against it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Event category of diagnostic entry 3. It is read from the device at address 584,

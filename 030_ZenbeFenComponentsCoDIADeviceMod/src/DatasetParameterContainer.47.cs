@@ -26,17 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
             
-        /// <summary>
-        /// STD_LockingState
-        /// 
-        /// Current Write Protection State of the Device
-        /// ENUMERATED
-        /// (True / False)
-        ///
-        /// Important Note, STD_LockingState is stored in a different Dataset and is refreshed in background after modification of this parameter. 
-        ///
-        /// </summary>
-        public  EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
         /// <summary>

@@ -10,7 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // Global parameter for the device
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Read together with STD_LockingState_1 by every *_GlobalDep dependency below, so renaming

@@ -10,16 +10,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         // ******************************************************************************
     
         // Datasetparameter "LocalUserLevel"
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
     
         // Datasetparameter "CDIIP_DHCPClientOnOff_1"
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
     
         // Datasetparameter "CDIIP_WebserverAccess_1"
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject CDIIP_WebserverAccess_1;
     
         // Datasetparameter "STD_LockingState_1"
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
     
         // Datasetparameter "STD_LanguagesSupported_1"
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_LanguagesSupported_1;

@@ -15,8 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 public partial class DatasetParameterContainer
 : DataObjectContainerBase
 {
-	public EDDI32DataObject LocalUserLevel;
-	public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 	public DatasetParameterContainer(DataObjectContainerBase.AttributesProvider myAttributes)
 		: base(myAttributes)
 	{

@@ -54,7 +54,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 		
 		public EDDEnumerated16DataObject CO_AdjustMode_1;
 		
-		public EDDEnumerated16DataObject CO_InputSelector_1;
 		
 		public EDDEnumerated16DataObject CO_SimulationMode_1;
 		
@@ -66,7 +65,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 		
 		public EDDFloatDataObject CO_TauDamping_1;
 		
-		public EDDU32DataObject Dev_CalHistoryCounter_1;
 		
 		public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
 		
@@ -82,11 +80,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 		
 		public EDDFloatDataObject MID_CalibrationFactor_1;
 		
-		/// <summary>
-		/// Locking state appears in every dependency list in this file. Any parameter with a
-		/// dependency handler is re-evaluated when the lock changes.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
         #endregion
 

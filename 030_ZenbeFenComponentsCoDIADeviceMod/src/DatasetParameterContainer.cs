@@ -22,13 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B {
         /// </summary>
         public EddTypes.EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
         public EddTypes.EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-        /// <summary>
-        /// Item-2 counterparts of the item-1 timestamp and category; the dependency arrays refer to
-        /// them by name, so the strings must match these field names exactly.
-        /// </summary>
-        public EddTypes.EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         public EddTypes.EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-        public EddTypes.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
         /// <summary>
         /// Attribute set for the first event's state list under the failure category. Every set in

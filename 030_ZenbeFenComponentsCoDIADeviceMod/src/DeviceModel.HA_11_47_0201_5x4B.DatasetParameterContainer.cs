@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDU32DataObject ModuleInfo_ActInstance;
         
         public EDDU8DataObject MDI_ModuleAvailable_5;
         
@@ -34,17 +33,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B {
         
         public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
         
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
         
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_MassFlow_1;
         
-        public EDDEnumerated16DataObject SU_Conductivity_1;
         
         /// <summary>
         /// Builds the attribute set for the module firmware revision; the array is sized to exactly
