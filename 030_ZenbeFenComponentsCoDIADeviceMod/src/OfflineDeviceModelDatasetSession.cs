@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B {
 	using global::CoDIA.Extension.EDDDataTypes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.DeviceApplication.UserSessionData;
-	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders;
+	using static global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjects.Menu;
 	using DeviceApplicationModules.BaseModules.DataSet.WrappedEntities;
 	
