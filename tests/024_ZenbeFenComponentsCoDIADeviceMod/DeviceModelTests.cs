@@ -1,0 +1,103 @@
+// Part 024 (HART device model HA_11_28_0301_FMR5x): each job as the host runs it (Host.DeviceModelCommands loads the
+// part's [Dataset] class and opens its online model on the device stand-in), then the part's rules the jobs rest on
+// (lengths in the selected unit, the smoothing/weighting modes, the second current output, the write lock).
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel024
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name)   // the upload/download menus stand in the session the host creates for them
+        {
+            return DeviceModelCommands.Model.Descendants().Concat(DeviceModelPortCommands.UpDownloadSession().Descendants()).OfType<EDDMenuDataObject>().First(m => m.Name == name);
+        }
+        private static string Shown(DataObjectBase d) { return d.ValueText + " " + d.Unit + " [" + d.RangeMin + ".." + d.RangeMax + "]"; }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var damping = P("CO_TauDamping_1");
+            Assert.Equal("Damping output = 0 s [0..999.9] at HART index 177", damping.Label + " = " + Shown(damping) + " at " + damping.ReadAddress);
+            Assert.Equal("4 m [0..200]", Shown(P("SB_EmptyDistance_1")));
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            P("SU_Length_1").SetObjectValue("1018");   // ft
+            Assert.Equal("4 ft [0..656.168]", Shown(P("SB_EmptyDistance_1")));
+            Assert.Equal("-3280.84..3280.84", P("SB_MappingStartPointCtrl_1").RangeMin + ".." + P("SB_MappingStartPointCtrl_1").RangeMax);
+            var e = Assert.Throws<ConstraintViolationException>(() => P("CO_TauDamping_1").SetObjectValue("1500"));
+            Assert.Contains("out of range 0 .. 999.9", e.Message);
+            Assert.Equal(0f, P("CO_TauDamping_1").ObjectValue);
+            Assert.Throws<ConstraintViolationException>(() => P("SB_EmptyDistance_1").SetObjectValue("700"));
+        }
+
+        [Fact]
+        public void Menus_RootDown_UploadDownloadLists_IdentificationArea()
+        {
+            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("OfflineDeviceMenu: RootOfflineConfigPageWithDeviceImage, Offline_Setup_1852772994_0_1, Offline_Diagnostics_1010250155_0_1, Offline_Expert_962678328_0_1",
+                root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.False(root.IsItemValid(1));   // Setup opens once the offline configuration is confirmed
+            P("OfflineConfiguration_SelectionOk_Local").SetObjectValue("33138");
+            Assert.True(root.IsItemValid(1));
+            Assert.Equal("Setup > Offline_BasicSetupPage_1798169544_1852772994_1", Menu("Offline_Setup_1852772994_0_1").Label + " > " + Menu("Offline_Setup_1852772994_0_1").Items[0].Reference);
+            Assert.Equal("CurrentOutput_Menu_Instance_2", Menu("Upload_Root").Items[6].Reference);
+            Assert.Contains("Download_Dataset_Setup", Menu("Download_Root").Items.Select(i => i.Reference));
+            Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
+                Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference));
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtTheHartAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 177"] = 3.5f;
+            DeviceModelCommands.Read("CO_TauDamping_1");
+            Assert.Equal(3.5f, P("CO_TauDamping_1").ObjectValue);
+            DeviceModelCommands.Write("CO_TauDamping_1", "7");
+            Assert.Equal(7f, DeviceModelCommands.Device.Values["HART index 177"]);
+            DeviceModelCommands.Write("CO_TauDamping_1", "1500");   // refused: range 0 .. 999.9
+            Assert.Equal(7f, DeviceModelCommands.Device.Values["HART index 177"]);
+            Assert.Equal("Setup", Menu("Online_Setup_1852772994_0_1").Label.ToString());
+        }
+
+        [Fact]
+        public void SmoothingAndWeightingModes_ShowTheirOwnSettings()
+        {
+            Assert.True(P("SB_EcSymSmoothingWindowSize_1").IsVisible);   // symmetric smoothing (33098)
+            Assert.False(P("SB_EcAsymDelayDistNearDown_1").IsVisible);
+            P("SB_EcSmoothingMode_1").SetObjectValue("32808");               // asymmetric
+            Assert.False(P("SB_EcSymSmoothingWindowSize_1").IsVisible);
+            Assert.True(P("SB_EcAsymDelayDistNearDown_1").IsVisible);
+            Assert.Equal("FMC rising (32912)", P("SB_EwcMode_1").ValueText);   // the application settings keep it
+            Assert.True(P("SB_EwcFmcOffset_1").IsVisible);
+            Assert.False(P("SB_EwcFacOffset_1").IsVisible);
+            Assert.False(P("SB_EwcIecOffset_1").IsVisible);
+        }
+
+        [Fact]
+        public void SecondCurrentOutput_ApplicableFromTwoOutputs_AndLengthsWriteProtectedByTheLock()
+        {
+            P("CurrentOutput_ActInstance").SetObjectValue("1");
+            Assert.True(P("CO_OperatingMode_2").IsNotApplicable);
+            P("CurrentOutput_ActInstance").SetObjectValue("2");
+            Assert.False(P("CO_OperatingMode_2").IsNotApplicable);
+            Assert.True(P("CO_OperatingMode_2").IsDeviceWritable);
+            Assert.True(P("SB_EmptyDistance_1").IsDeviceWritable);
+            P("STD_LockingState_1").SetObjectValue("1024");   // SIL locked
+            Assert.False(P("CO_OperatingMode_2").IsDeviceWritable);
+            Assert.False(P("SB_EmptyDistance_1").IsDeviceWritable);
+            Assert.False(P("SILLockPollingAddress_1_Local").IsDeviceWritable);
+        }
+    }
+}
