@@ -1,0 +1,85 @@
+// Part 029 (HART device model HA_11_47_0101_5x4B): each job as the host runs it (Host.DeviceModelCommands loads the
+// part's [Dataset] class and opens its online model on the device stand-in), then the rules of the part's written
+// dependencies (locking state, totalizer channel, neighbouring limits) and user types its jobs rest on.
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel029
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("029"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var preambles = P("HO_MinNrPreambleResp_1");
+            Assert.Equal("No. of preambles = 5 [2..20] at HART index 357",
+                preambles.Label + " = " + preambles.ValueText + " [" + preambles.RangeMin + ".." + preambles.RangeMax + "] at " + preambles.ReadAddress);
+            Assert.Equal("HART index 482 instance 1", P("TIC_PresetQuantity_2").ReadAddress.ToString());
+            Assert.Equal("Volume flow (33122)", P("TIC_Channel_1").ValueText);
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            Assert.True(P("FLOW_LowFlowHysteresis_1").IsVisible);
+            P("FLOW_FlowMonitoringSelector_1").SetObjectValue("33004");   // off
+            Assert.False(P("FLOW_LowFlowHysteresis_1").IsVisible);
+            var e = Assert.Throws<ConstraintViolationException>(() => P("HO_MinNrPreambleResp_1").SetObjectValue("25"));
+            Assert.Contains("out of range 2 .. 20", e.Message);
+            Assert.False(P("HO_MinNrPreambleResp_1").IsWritable);
+            P("LocalUserLevel").SetObjectValue("2");   // the expert user type writes the HART output parameters
+            Assert.True(P("HO_MinNrPreambleResp_1").IsWritable);
+        }
+
+        [Fact]
+        public void Menus_RootDown_UpDownloadLists_IdentificationArea()
+        {
+            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("OfflineDeviceMenu: RootPageWithDeviceImage, Offline_DisplayOperation_1654082446_0_1, Offline_Setup_1121424190_0_1, Offline_Diagnostics_862378087_0_1, Offline_Expert_2144664700_0_1",
+                root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.Contains("TotalInventoryCounter_Menu_Instance_3", Menu("Upload_Root").Items.Select(i => i.Reference));
+            Assert.Equal(new[] { "Download_Dataset_Restore", "Download_Dataset_Clone" }, Menu("Download_Root").Items.Select(i => i.Reference));
+            Assert.False(Menu("Download_Root").IsItemValid(1));
+            Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
+                Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference));
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtHartIndexes()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 357"] = (byte)9;
+            DeviceModelCommands.Read("HO_MinNrPreambleResp_1");
+            Assert.Equal("9", P("HO_MinNrPreambleResp_1").ValueText);
+            DeviceModelCommands.Write("TIC_PresetQuantity_2", "5.5");
+            Assert.Equal(5.5f, System.Convert.ToSingle(DeviceModelCommands.Device.Values["HART index 482 instance 1"]));
+        }
+
+        [Fact]
+        public void WrittenRules_TotalizerChannelLimitsAndLockingState()
+        {
+            Assert.True(P("TIC_Value_2").IsVisible);
+            P("TIC_Channel_2").SetObjectValue("33004");   // totalizer 2 off
+            Assert.False(P("TIC_Value_2").IsVisible);
+
+            Assert.Throws<ConstraintViolationException>(() => P("TIC_HiHiLimit_2").SetObjectValue("100"));   // below the Hi limit (1.4E+21)
+            P("TIC_HiLimit_2").SetObjectValue("50");
+            P("TIC_HiHiLimit_2").SetObjectValue("100");
+            Assert.Equal("100", P("TIC_HiLimit_2").RangeMax.ToString());   // a limit lies below its higher neighbour
+            Assert.Throws<ConstraintViolationException>(() => P("TIC_HiLimit_2").SetObjectValue("150"));
+
+            Assert.True(P("MID_NominalDiameter_1").IsDeviceWritable);
+            P("STD_LockingState_1").SetObjectValue("2048");   // read only (0x0800)
+            Assert.False(P("MID_NominalDiameter_1").IsDeviceWritable);
+        }
+    }
+}
