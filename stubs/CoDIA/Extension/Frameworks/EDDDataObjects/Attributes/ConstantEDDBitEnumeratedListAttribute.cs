@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
     public class ConstantEDDBitEnumeratedListAttribute : EnumeratedListAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static ConstantEDDBitEnumeratedListAttribute Create(global::System.Type provider) { return new ConstantEDDBitEnumeratedListAttribute(provider); }
         public ConstantEDDBitEnumeratedListAttribute(global::System.Type provider) : base(provider) { }
         protected override bool IsBit { get { return true; } }
         /// <summary>The items given as a list built beforehand.</summary>

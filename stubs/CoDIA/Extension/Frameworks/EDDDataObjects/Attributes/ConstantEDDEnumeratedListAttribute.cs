@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
     public class ConstantEDDEnumeratedListAttribute : EnumeratedListAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static ConstantEDDEnumeratedListAttribute Create(global::System.Type provider) { return new ConstantEDDEnumeratedListAttribute(provider); }
         public ConstantEDDEnumeratedListAttribute(global::System.Type provider) : base(provider) { }
         /// <summary>The items given as a list built beforehand.</summary>
         public ConstantEDDEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList items) : base(null) { Items = items; }

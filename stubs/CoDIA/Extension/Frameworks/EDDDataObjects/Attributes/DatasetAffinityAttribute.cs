@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
     public class DatasetAffinityAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static DatasetAffinityAttribute Create(int affinity, string selectorPath) { return new DatasetAffinityAttribute(affinity, selectorPath); }
         public DatasetAffinityAttribute(int affinity, string selectorPath) { Affinity = affinity; SelectorPath = selectorPath; }
         public DatasetAffinityAttribute(uint affinity, string selectorPath) : this((int)affinity, selectorPath) { }
         public DatasetAffinityAttribute(int affinity) : this(affinity, (string)null) { }

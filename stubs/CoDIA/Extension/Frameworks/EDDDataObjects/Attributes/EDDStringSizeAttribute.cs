@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
     public class EDDStringSizeAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static EDDStringSizeAttribute Create(int size) { return new EDDStringSizeAttribute(size); }
         public EDDStringSizeAttribute(int size) { Size = size; }
         public EDDStringSizeAttribute(uint size) : this((int)size) { }
         public EDDStringSizeAttribute(ulong size) : this((int)size) { }

@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
     public class UserLevelAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static UserLevelAttribute Create(long readLevel, long writeLevel) { return new UserLevelAttribute(readLevel, writeLevel); }
         public UserLevelAttribute(long level, string userLevelPath = null) { Level = level; Path = userLevelPath; }
         public UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel level) : this((long)level) { }
         public UserLevelAttribute(UserLevelOfDictionaryEntryEnum level) : this((int)level) { }
@@ -30,6 +32,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         }
         public static class UserLevelEnum { public const int OPERATE = 1, MAINTENANCE = 2, Normal = 1, Firstcommissioning = 2; }
         public static class UserLevelType { public const int Normal = 1, NormalRange = 1; }
+        /// <summary>The levels by access level (on the UserLevel scale).</summary>
+        public enum AccessLevel { MaintenanceSpecialist = 4 }
         public long ReadLevel { get; private set; }
         public long Level { get; private set; }
         public string Path { get; private set; }

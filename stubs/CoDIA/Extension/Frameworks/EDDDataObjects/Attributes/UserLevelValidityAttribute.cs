@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
     public class UserLevelValidityAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static UserLevelValidityAttribute Create(long level) { return new UserLevelValidityAttribute(level); }
         public UserLevelValidityAttribute(long level, string userLevelPath = null) { Level = level; Path = userLevelPath; }
         public UserLevelValidityAttribute(ulong level, string userLevelPath = null) : this((long)level, userLevelPath) { }
         public UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel level, string userLevelPath = null) : this((long)level, userLevelPath) { }
@@ -22,5 +24,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public enum UserRight { Operator = 1, Maintenance = 2, Service = 4 }
         /// <summary>The levels by the device states some device models name (on the UserLevel scale).</summary>
         public enum UserLevelValidity { Normal = 1, Firstcommissioning = 2, Simulation = 4 }
+        /// <summary>The levels by the user names some device models give (on the UserLevel scale; Supplier: the manufacturer's, 5).</summary>
+        public enum UserLevel { Operator = 1, Maintenance = 2, Service = 4, Supplier = 5 }
+        /// <summary>The levels by the user roles some device models name (on the UserLevel scale).</summary>
+        public enum eUserLevel { eOperator = 1, eFieldTechnician = 2, eExpert = 3, eCalibrationServices = 4 }
+        /// <summary>The levels by access level (on the UserLevel scale).</summary>
+        public enum AccessLevel { Operator = 1, Service = 3 }
     }
 }
