@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		results[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly); //Menu-Access
 		// Both printability and visibility are recomputed from Parameters.IOM_SlotNumber_1, the
 		// same parameter that supplies the label below.
-		results[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Offline_IOModule1_986566549_2006750475_1_MenuItemsList_GlobalDep)
+		results[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_IOModule1_986566549_2006750475_1_MenuItemsList_GlobalDep)
 				,"Parameters.IOM_SlotNumber_1"
 				); //Printable/visibility dependencies.
 		results[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Offline_IOModule1_986566549_2006750475_1_MenuItemsList));

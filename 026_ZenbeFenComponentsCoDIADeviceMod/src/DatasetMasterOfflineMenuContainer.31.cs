@@ -355,7 +355,7 @@ public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension
 			,
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 			,
-			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Offline_IOModule2Diagnostic_1549072012_489138242_1_MenuItemsList_GlobalDep), new string[]{@"Parameters.IOM_SlotNumber_2"})
+			new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Offline_IOModule2Diagnostic_1549072012_489138242_1_MenuItemsList_GlobalDep), new string[]{@"Parameters.IOM_SlotNumber_2"})
 			,
 			new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Offline_IOModule2Diagnostic_1549072012_489138242_1_MenuItemsList))
 			,

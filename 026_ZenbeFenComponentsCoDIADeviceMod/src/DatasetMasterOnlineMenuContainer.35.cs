@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // CIF_Protocol_1 is routed through the _GlobalDep type named here. The paths are plain
             // strings, so renaming one of these parameters will not fail at compile time and must
             // be updated here by hand.
-            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Online_CICommonExpert_1053077620_953711255_1_MenuItemsList_GlobalDep), new string[] {
+            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Online_CICommonExpert_1053077620_953711255_1_MenuItemsList_GlobalDep), new string[] {
                         "Parameters.CIF_MenuName_1",
                         "Parameters.CIF_Protocol_1"});
             // The label is read at run time from Parameters.CIF_MenuName_1 instead of from the
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                         true});
             // This menu depends on CIF_MenuName_2 and CIF_Protocol_2 only. It must not list the _1
             // parameters, or the second menu would refresh on changes to the first.
-            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Online_CICommonExpert_1053077620_953711255_2_MenuItemsList_GlobalDep), new string[] {
+            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Online_CICommonExpert_1053077620_953711255_2_MenuItemsList_GlobalDep), new string[] {
                         "Parameters.CIF_MenuName_2",
                         "Parameters.CIF_Protocol_2"});
             // The label comes from Parameters.CIF_MenuName_2, which is also listed in the
@@ -290,7 +290,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // are two AIP block enables, two AIO block enables, eight DIO block enables (1 to 8)
             // and STDEXT_TGDeviceType_1. Adding another block's enable parameter means adding its
             // path here, or the menu will not re-evaluate when that block is toggled.
-            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Online_InputOutputExpert_1056328637_499414461_1_MenuItemsList_GlobalDep), new string[] {
+            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Online_InputOutputExpert_1056328637_499414461_1_MenuItemsList_GlobalDep), new string[] {
                         "Parameters.AIP_BlockEnable_1",
                         "Parameters.AIP_BlockEnable_2",
                         "Parameters.AIO_BlockEnable_1",

@@ -457,7 +457,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             int dependencySlot = 2;
             // The dependency type is named with typeof, so renaming that class breaks the build
             // here.
-            System.Type dependencyType = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.AnalogIO_431675313_2008156479_1_Image_GlobalDep);
+            System.Type dependencyType = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.AnalogIO_431675313_2008156479_1_Image_GlobalDep);
             string[] parameterNames = new string[1];
             // Only the analog I/O operating mode feeds this dependency.
             parameterNames[0] = "Parameters.AIO_OperatingMode_1";

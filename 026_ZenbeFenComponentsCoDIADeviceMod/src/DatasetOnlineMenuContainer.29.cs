@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             // The dependency ties this menu's item list to Parameters.IOM_SlotNumber_2, the same
             // path the dynamic label reads below. If one path is renamed, change the other too, or
             // the label and the item list will follow different parameters.
-            result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Online_IOModule2Diagnostic_1549072012_489138242_1_MenuItemsList_GlobalDep), new string[] {
+            result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.Online_IOModule2Diagnostic_1549072012_489138242_1_MenuItemsList_GlobalDep), new string[] {
                         "Parameters.IOM_SlotNumber_2"});
             result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.Online_IOModule2Diagnostic_1549072012_489138242_1_MenuItemsList));
             // The label text comes from the slot-number parameter at run time rather than from the

@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new DynamicEDDEditDisplayFormat(typeof(TB1L_EmptyRefHeight_1), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB1L_EmptyRefHeight_1_MINMAX_DELTAVAL, TB1L_EmptyRefHeight_1_MINMAX_RELATION),
                 new DynamicUnitAttribute(typeof(TB1L_EmptyRefHeight_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_EmptyRefHeight_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.TB1L_EmptyRefHeight_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "TB1L_MaxRefHeight_1", "STD_LockingState_1", "STDEXT_TGDeviceType_1"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB1L_EmptyRefHeight_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "TB1L_MaxRefHeight_1", "STD_LockingState_1", "STDEXT_TGDeviceType_1"),
                 new RefreshParametersAttribute((Int32)RefreshParameterCommands.DataChanged,"SMR_DipTableActivate_1"),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"137_EmptyRefHeight", @"f8c7c4aa-d8d1-97a2-a9ad-51972c758b76", @"Empty (137)", @"User configured value for the height of the level gauge on the tank"), // String, ID_, GUID_, LINEID, LINECONTENT
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new DynamicEDDEditDisplayFormat(typeof(TB1L_SetLevel_1), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB1L_SetLevel_1_MINMAX_DELTAVAL, TB1L_SetLevel_1_MINMAX_RELATION),
                 new DynamicUnitAttribute(typeof(TB1L_SetLevel_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_SetLevel_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.TB1L_SetLevel_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "TB1L_MaxRefHeight_1", "STD_LockingState_1", "STDEXT_TGDeviceType_1"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB1L_SetLevel_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "TB1L_MaxRefHeight_1", "STD_LockingState_1", "STDEXT_TGDeviceType_1"),
                 new RefreshParametersAttribute("TB1L_EmptyRefHeight_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"SetLevel", @"4b6b4b41-9059-6260-6d76-f1240b082119", @"Set level", @"User configured value to adjust measured level to a manual level"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new ConstantHelpAttribute(@"DeviceModelResources", @"SetLevel_TT", @"6c544b3f-8385-6761-8341-5f89f5131ef5", @"If the level measured by the device does not match the actual level obtained by a manual dip, enter the correct level into this parameter.", @"User configured value to adjust measured level to a manual level"), // String, ID_, GUID_, LINEID, LINECONTENT
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new DynamicEDDEditDisplayFormat(typeof(TB1L_MaxRefHeight_1), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB1L_MaxRefHeight_1_MINMAX_DELTAVAL, TB1L_MaxRefHeight_1_MINMAX_RELATION),
                 new DynamicUnitAttribute(typeof(TB1L_MaxRefHeight_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_MaxRefHeight_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.TB1L_MaxRefHeight_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB1L_MaxRefHeight_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"MaxRefHeight", @"e9e86c3b-4d6c-4a45-7c60-5d8a4350838a", @"Maximum reference height", @"Upper limit for EmptyRefHeight, TankRefHeight and SetLevel. Used because NMR supports only measurement till 100 meters and NMS - more."), // String, ID_, GUID_, LINEID, LINECONTENT
                 new UserLevelAttribute(UserLevelEnum.Technician, UserLevelEnum.Diagnostics, UserLevelEnum.Operator, UserLevelEnum.Engineer, UserLevelEnum.Service)
             };
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new DynamicEDDEditDisplayFormat(typeof(TB1L_TankRefHeight_1), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB1L_TankRefHeight_1_MINMAX_DELTAVAL, TB1L_TankRefHeight_1_MINMAX_RELATION),
                 new DynamicUnitAttribute(typeof(TB1L_TankRefHeight_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_TankRefHeight_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.TB1L_TankRefHeight_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "TB1L_MaxRefHeight_1", "STD_LockingState_1"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB1L_TankRefHeight_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "TB1L_MaxRefHeight_1", "STD_LockingState_1"),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"138_TBTankRefHeight", @"eec5c5b6-c3a3-c583-9fb0-70653c5d5e8d", @"Tank reference height  (138)", @"User configured value for the height of the dipping reference point on the tank"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new ConstantHelpAttribute(@"DeviceModelResources", @"TankRefHeight_TT", @"dbd1ce89-bcd3-4659-7f6c-4a895d378997", @"Defines the distance from the dipping reference point to the zero position (tank bottom or datum plate).", @"User configured value for the height of the dipping reference point on the tank"), // String, ID_, GUID_, LINEID, LINECONTENT
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantU16DefaultAttribute(TBInputSelectorLevel_ENUM16._Measured),
                 new DynamicEDDEnumeratedListAttribute(typeof(TBInputSelectorLevel_ENUM16), TBInputSelectorLevel_ENUM16.Analog_Input_Block_1__AI_Block_1_, typeof(TB1L_LevelInputSelector_1)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.TB1L_LevelInputSelector_1_GlobalDep), "AIO_AI_ValueUnitGroup_1", "AIO_AI_ValueUnitGroup_2", "LocalUserLevel", "AIO_OperatingMode_1", "AIO_OperatingMode_2", "AIP_OperatingMode_1", "AIP_OperatingMode_2", "HD_OutputSelectorLevel_1", "HD_OutputSelectorLevel_2", "HD_OutputSelectorLevel_3", "HD_OutputSelectorLevel_4", "HD_OutputSelectorLevel_5", "HD_OutputSelectorLevel_6", "HD_OutputSelectorLevel_7", "HD_OutputSelectorLevel_8", "HD_OutputSelectorLevel_9", "HD_OutputSelectorLevel_10", "HD_OutputSelectorLevel_11", "HD_OutputSelectorLevel_12", "HD_OutputSelectorLevel_13", "HD_OutputSelectorLevel_14", "HD_OutputSelectorLevel_15", "STD_LockingState_1", "STDEXT_TGDeviceType_1", "AIP_ValueUnitGroup_1", "AIP_ValueUnitGroup_2"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB1L_LevelInputSelector_1_GlobalDep), "AIO_AI_ValueUnitGroup_1", "AIO_AI_ValueUnitGroup_2", "LocalUserLevel", "AIO_OperatingMode_1", "AIO_OperatingMode_2", "AIP_OperatingMode_1", "AIP_OperatingMode_2", "HD_OutputSelectorLevel_1", "HD_OutputSelectorLevel_2", "HD_OutputSelectorLevel_3", "HD_OutputSelectorLevel_4", "HD_OutputSelectorLevel_5", "HD_OutputSelectorLevel_6", "HD_OutputSelectorLevel_7", "HD_OutputSelectorLevel_8", "HD_OutputSelectorLevel_9", "HD_OutputSelectorLevel_10", "HD_OutputSelectorLevel_11", "HD_OutputSelectorLevel_12", "HD_OutputSelectorLevel_13", "HD_OutputSelectorLevel_14", "HD_OutputSelectorLevel_15", "STD_LockingState_1", "STDEXT_TGDeviceType_1", "AIP_ValueUnitGroup_1", "AIP_ValueUnitGroup_2"),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"LevelInputSelector", @"faa8cbb8-f6e4-c4b7-e6d0-9ffe99e89b94", @"Level source", @"Defines the source of the measured level. (if undefined then 0.00m will be output)"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new ConstantHelpAttribute(@"DeviceModelResources", @"LevelInputSelector_TT", @"a9d4c2a5-0fe7-beda-dd8f-e5c3d6ecedf9", @"Defines the source of the level value.", @"Defines the source of the measured level. (if undefined then 0.00m will be output)"), // String, ID_, GUID_, LINEID, LINECONTENT
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantU16DefaultAttribute(EnableDisable_ENUM16._Level),
                 new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.TB2_VolumeMode_1_GlobalDep), "STD_LockingState_1"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB2_VolumeMode_1_GlobalDep), "STD_LockingState_1"),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"VolumeMode", @"793d5732-8c8c-6973-7458-82884712191f", @"Volume mode", @"Selects the source of the tank volume"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new UserLevelAttribute(UserLevelEnum.Technician)
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new DynamicEDDEditDisplayFormat(typeof(TB2_DensityInputValue_1), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB2_DensityInputValue_1_MINMAX_DELTAVAL, TB2_DensityInputValue_1_MINMAX_RELATION),
                 new DynamicUnitAttribute(typeof(TB2_DensityInputValue_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB2_DensityInputValue_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.TB2_DensityInputValue_1_GlobalDep), "SU_DecimalPlacesDensity_1", "SU_Density_1"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB2_DensityInputValue_1_GlobalDep), "SU_DecimalPlacesDensity_1", "SU_Density_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"ObservedDensity", @"f4e492a2-f709-b0cf-bb68-5e95815195a0", @"Observed density", @"This parameter (read only) is used to visualise the port value within the menu and to make it accessible to CDI"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new ConstantHelpAttribute(@"DeviceModelResources", @"DensityInputValue_TT", @"cac5b7ad-34c0-c3a2-eaa8-defaa17ea3b3", @"Shows the measured or calculated density.", @"This parameter (read only) is used to visualise the port value within the menu and to make it accessible to CDI"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new UserLevelValidityAttribute(UserLevelEnum.Technician)
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new DynamicEDDEditDisplayFormat(typeof(TB2_ObsDensityValue_1), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB2_ObsDensityValue_1_MINMAX_DELTAVAL, TB2_ObsDensityValue_1_MINMAX_RELATION),
                 new DynamicUnitAttribute(typeof(TB2_ObsDensityValue_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB2_ObsDensityValue_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.TB2_ObsDensityValue_1_GlobalDep), "SU_DecimalPlacesDensity_1", "SU_Density_1"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB2_ObsDensityValue_1_GlobalDep), "SU_DecimalPlacesDensity_1", "SU_Density_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"ObservedDensity", @"b4d2d2c4-ebf3-9758-653c-7e927a828e97", @"Observed density", @"This parameter (read only) is used to visualise the port value within the menu and to make it accessible to CDI"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new ConstantHelpAttribute(@"DeviceModelResources", @"ObsDensityValue_TT", @"e7c3bc9d-1fa6-bead-9d6e-5897688ea18f", @"Calculated density of the product.", @"This parameter (read only) is used to visualise the port value within the menu and to make it accessible to CDI"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new UserLevelValidityAttribute(UserLevelEnum.Technician)
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantU16DefaultAttribute(TB2DensityMode_ENUM16._Manual),
                 new DynamicEDDEnumeratedListAttribute(typeof(TB2DensityMode_ENUM16), TB2DensityMode_ENUM16.BASIC_FOR_ALL_DEVICES, typeof(TB2_DensityMode_1)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.TB2_DensityMode_1_GlobalDep), "TB2L_OperationModeSelector_1", "STD_LockingState_1", "STDEXT_TGDeviceType_1"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB2_DensityMode_1_GlobalDep), "TB2L_OperationModeSelector_1", "STD_LockingState_1", "STDEXT_TGDeviceType_1"),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"140_DensityMode", @"eecf8e3b-4e54-125b-556e-7da677649d6b", @"Observed density source (140)", @"Selects the source of the observed density"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new ConstantHelpAttribute(@"DeviceModelResources", @"DensityMode_TT", @"c0324510-af73-766e-8a78-67a7427b827e", @"Determines how the density is obtained.", @"Selects the source of the observed density"), // String, ID_, GUID_, LINEID, LINECONTENT
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantU16DefaultAttribute(EnableDisable_ENUM16._Level),
                 new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.TB2_FlowMode_1_GlobalDep), "STD_LockingState_1"),
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB2_FlowMode_1_GlobalDep), "STD_LockingState_1"),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"TBFlowMode", @"79603a22-898f-5b50-8171-582ef80814ea", @"Flow mode", @"Selects the source of the flow rate"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new UserLevelAttribute(UserLevelEnum.Technician)

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "2d232526-8046-edec-02cb-05340c1930e8", "unit", "UNIT");
       // Dependencies are named by string. Renaming any listed parameter without updating this list
       // silently stops HD_ValuePV_6_GlobalDep from being re-evaluated when that parameter changes.
-      array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.HD_ValuePV_6_GlobalDep), new string[]
+      array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.HD_ValuePV_6_GlobalDep), new string[]
       {
         "HD_DeviceType_6",
         "HD_ValuePVName_1",
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "72623b65-d594-5b70-3026-2b511f44513b", "unit", "UNIT");
       // The output selector is listed because it decides which temperature this value reflects.
       // Unit and decimal places follow the site temperature settings.
-      array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.HD_ValueTemperature_6_GlobalDep), new string[]
+      array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.HD_ValueTemperature_6_GlobalDep), new string[]
       {
         "SU_DecimalPlacesTemperature_1",
         "HD_OutputSelectorTemperature_6",
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule));
       // HD_NMTConfigureDevice_6 and STD_LockingState_1 appear in every NMT configuration
       // parameter's dependency list. Keep them in step when adding a new NMT parameter.
-      array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.HD_NMTTotalNoElement_6_GlobalDep), new string[]
+      array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.HD_NMTTotalNoElement_6_GlobalDep), new string[]
       {
         "HD_DeviceType_6",
         "HD_NMTConfigureDevice_6",
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // Both the display unit and the decimal places follow the site settings SU_Temperature_1 and
       // SU_DecimalPlacesTemperature_1. The lock state and device type are listed too, so changing
       // any of these five re-evaluates the dependency.
-      array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.HD_NMTTempElemShort_6_GlobalDep), new string[]
+      array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.HD_NMTTempElemShort_6_GlobalDep), new string[]
       {
         "SU_DecimalPlacesTemperature_1",
         "HD_DeviceType_6",
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // Unlike the temperature parameters, this one follows the length unit and length decimal
       // places. HD_NMTIntervalKind_6 is listed because the interval only applies when the interval
       // kind is even.
-      array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.HD_NMTElementInterval_6_GlobalDep), new string[]
+      array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.HD_NMTElementInterval_6_GlobalDep), new string[]
       {
         "SU_DecimalPlacesLength_1",
         "HD_DeviceType_6",
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
       // This is the only dependency here keyed on "LocalUserLevel" rather than on a device
       // parameter, so the rule re-runs when the local user level changes.
-      array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.HD_ValueSVunit_6_GlobalDep), new string[]
+      array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.HD_ValueSVunit_6_GlobalDep), new string[]
       {
         "LocalUserLevel"
       });
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       // the value against that list.
       array[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.NMTIntervalKind_ENUM16));
       array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
-      array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.HD_NMTIntervalKind_6_GlobalDep), new string[]
+      array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.HD_NMTIntervalKind_6_GlobalDep), new string[]
       {
         "HD_DeviceType_6",
         "HD_NMTConfigureDevice_6",
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
       array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
       // Unlike its NMT siblings, this one does not list HD_DeviceType_6, so a change of device
       // type does not re-evaluate it.
-      array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.HD_NMTOutputAtError_6_GlobalDep), new string[]
+      array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.HD_NMTOutputAtError_6_GlobalDep), new string[]
       {
         "HD_NMTConfigureDevice_6",
         "STD_LockingState_1"

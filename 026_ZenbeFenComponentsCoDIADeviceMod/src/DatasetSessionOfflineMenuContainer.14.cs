@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_SensorStatus_622893732_1541528655_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "SensorStatus", "edf6f5d6-f0b9-a185-a2a5-9f6a5e3f8558", "Sensor status", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Service, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Service, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_CommissioningCheck_P2_630419517_1668907923_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "CommissioningCheck", "2a241715-310f-f90b-1537-abcdf2cec4b2", "Commissioning check", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_SysUnits_631364359_741355607_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "SysUnits", "bfba403b-8266-2f23-4462-29ac9380936c", "System units", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceNetIOMDiagnositcs2_634322892_756345141_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "XDiagnostics_IOM", "040b07e8-4e3b-f0cf-e826-abe0e8d9b0e5", "IOM diagnostics", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Service, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Service, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_NMTElementTempOperation_638604877_593748825_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "Page1", "c19aaba9-f5b8-9b88-b295-9b02f0c37647", "Page 1", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_CIDiagnosticsExpert_645494060_421335490_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "Page1", "bdb0abab-f1f9-caaf-b479-495a5056544a", "Page 1", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Expert, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Specialist, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_CIDiagnosticsExpert_645494060_421335490_2_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "Page1", "bdb0abab-f1f9-caaf-b479-495a5056544a", "Page 1", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Expert, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Specialist, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationAIO1Expert_646888472_608057844_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "Page2B", "b78b908b-b2d5-c1c4-c9d4-9cd24e5b5343", "Page 2-B", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_DigitalB34_648173977_1889322133_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "DigitalX_B3_4", "b1e6a1ac-ddc9-6e49-8e5c-1d6c77675d3e", "Digital B3-4", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new DependencyAttribute(typeof(Offline_DeviceCheckExpert_653658160_230610508_1_MenuItemsList_GlobalDep),
                          new String[1] { "Parameters.STDEXT_TGDeviceType_1" }),
                      new ConstantLabelAttribute("DeviceModelResources", "DeviceCheck", "a7b6b3c4-230d-d4bb-bd7b-85bdb5964a3e", "Device check", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_PlaceDisplacer_654494098_154770770_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "ReferenceCalibration", "47434841-32f5-9888-996b-7cc69bb9c7d4", "Reference calibration", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_PlaceDisplacer_654494098_1358477317_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "ReferenceCalibration", "413b4143-9303-8f91-988e-5bc29ebcb8bd", "Reference calibration", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_WaitFor4mACalStartExpert_677757136_285262496_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "Start4mACalibrationSeq", "f4cfe808-4341-f015-0112-2a5f5b613416", "Start 4 mA calibration", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -341,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_WaitFor4mACalStartExpert_677757136_285262496_2_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "Start4mACalibrationSeq", "f4cfe808-4341-f015-0112-2a5f5b613416", "Start 4 mA calibration", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -363,7 +363,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_ConfirmMovement_679808607_1449453625_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "MoveDisplacer", "bfd7c9dc-320b-9c7d-aaa2-8cc3c1bca745", "Move displacer", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -386,7 +386,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_CalValue1Expert_684854538_285262496_1_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "CalibrationValue1mA", "1e004e1b-2908-ca76-a19a-78caabc1bc80", "Low current value", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 
@@ -408,7 +408,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                      new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read),
                      new ConstantEDDMenuValueListAttribute(typeof(Offline_CalValue1Expert_684854538_285262496_2_MenuItemsList)),
                      new ConstantLabelAttribute("DeviceModelResources", "CalibrationValue1mA", "1e004e1b-2908-ca76-a19a-78caabc1bc80", "Low current value", "no description available"),
-                     new UserLevelValidityAttribute((int) EnumLocalUserLevel.Operator, _String_Parameters_LocalUserLevel)
+                     new UserLevelValidityAttribute((int) CoDIAUserLevel.Operator, _String_Parameters_LocalUserLevel)
                 };
 		}
 

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 			result[1]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5);
 			result[2]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[3]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_8_MenuItemsList));
+Offline_NMTElementSetup_945981290_582606267_8_MenuItemsList));
 			result[4]=new ConstantLabelAttribute("DeviceModelResources","NMTElementSetup","e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9","Element setup","no description available");
 			// The menu is visible from user level 1, checked against the local user level
 			// parameter.
@@ -47,7 +47,7 @@ DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_8
 			result[1]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5);
 			result[2]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[3]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_9_MenuItemsList));
+Offline_NMTElementSetup_945981290_582606267_9_MenuItemsList));
 			result[4]=new ConstantLabelAttribute("DeviceModelResources","NMTElementSetup","e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9","Element setup","no description available");
 			result[5]=new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			return result;
@@ -59,7 +59,7 @@ DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_9
 			result[1]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5);
 			result[2]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[3]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_10_MenuItemsList));
+Offline_NMTElementSetup_945981290_582606267_10_MenuItemsList));
 			result[4]=new ConstantLabelAttribute("DeviceModelResources","NMTElementSetup","e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9","Element setup","no description available");
 			result[5]=new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			return result;
@@ -71,7 +71,7 @@ DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_1
 			result[1]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5);
 			result[2]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[3]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_11_MenuItemsList));
+Offline_NMTElementSetup_945981290_582606267_11_MenuItemsList));
 			result[4]=new ConstantLabelAttribute("DeviceModelResources","NMTElementSetup","e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9","Element setup","no description available");
 			result[5]=new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			return result;
@@ -83,7 +83,7 @@ DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_1
 			result[1]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5);
 			result[2]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[3]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_12_MenuItemsList));
+Offline_NMTElementSetup_945981290_582606267_12_MenuItemsList));
 			result[4]=new ConstantLabelAttribute("DeviceModelResources","NMTElementSetup","e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9","Element setup","no description available");
 			result[5]=new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			return result;
@@ -95,7 +95,7 @@ DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_1
 			result[1]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5);
 			result[2]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[3]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_13_MenuItemsList));
+Offline_NMTElementSetup_945981290_582606267_13_MenuItemsList));
 			result[4]=new ConstantLabelAttribute("DeviceModelResources","NMTElementSetup","e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9","Element setup","no description available");
 			result[5]=new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			return result;
@@ -107,7 +107,7 @@ DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_1
 			result[1]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5);
 			result[2]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[3]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_14_MenuItemsList));
+Offline_NMTElementSetup_945981290_582606267_14_MenuItemsList));
 			result[4]=new ConstantLabelAttribute("DeviceModelResources","NMTElementSetup","e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9","Element setup","no description available");
 			result[5]=new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			return result;
@@ -119,7 +119,7 @@ DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_1
 			result[1]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5);
 			result[2]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[3]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_15_MenuItemsList));
+Offline_NMTElementSetup_945981290_582606267_15_MenuItemsList));
 			result[4]=new ConstantLabelAttribute("DeviceModelResources","NMTElementSetup","e7b4c1d0-080e-bd90-7e84-70b4b7cac2b9","Element setup","no description available");
 			result[5]=new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			return result;
@@ -134,7 +134,7 @@ DatasetSessionOfflineMenuContainer.Offline_NMTElementSetup_945981290_582606267_1
 			result[1]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)5);
 			result[2]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[3]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_SysUnits_952434192_955145056_1_MenuItemsList));
+Offline_SysUnits_952434192_955145056_1_MenuItemsList));
 			result[4]=new ConstantLabelAttribute("DeviceModelResources","SysUnits","c1bb4439-8166-2928-4362-29ac9380936c","System units","no description available");
 			result[5]=new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			return result;
@@ -146,7 +146,7 @@ DatasetSessionOfflineMenuContainer.Offline_SysUnits_952434192_955145056_1_MenuIt
 			result[1]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)2);
 			result[2]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[3]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_IOModule2Page_953251322_756345141_1_MenuItemsList));
+Offline_IOModule2Page_953251322_756345141_1_MenuItemsList));
 			// "Page1" is also used as the label key by the diagnostics page, each with its own id.
 			// Keep the ids distinct so each page's translation can differ.
 			result[4]=new ConstantLabelAttribute("DeviceModelResources","Page1","c5dbdb9e-ac68-2e1f-1611-255a60547626","Page 1","no description available");
@@ -167,11 +167,11 @@ DatasetSessionOfflineMenuContainer.Offline_IOModule2Page_953251322_756345141_1_M
 			// The two flag arrays have three entries each, and only the third is set in either
 			// one. Keep both arrays the same length as each other if items are added to the list.
 			result[3]=new DynamicEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_CommunicationExpert_953711255_499414461_1_MenuItemsList),new bool[]{false, false, true},new bool[]{false, false, true});
+Offline_CommunicationExpert_953711255_499414461_1_MenuItemsList),new bool[]{false, false, true},new bool[]{false, false, true});
 			// The item list is worked out again whenever either protocol parameter changes, so the
 			// entries shown follow the protocol settings of both interfaces.
 			result[4]=new DependencyAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_CommunicationExpert_953711255_499414461_1_MenuItemsList_GlobalDep),new string[]{"Parameters.CIF_Protocol_1","Parameters.CIF_Protocol_2"});
+Offline_CommunicationExpert_953711255_499414461_1_MenuItemsList_GlobalDep),new string[]{"Parameters.CIF_Protocol_1","Parameters.CIF_Protocol_2"});
 			result[5]=new ConstantLabelAttribute("DeviceModelResources","Communication","2c1fb4a7-f1ec-d8b5-e2e6-bbd7c1babd9f","Communication","no description available");
 			result[6]=new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			return result;
@@ -190,11 +190,11 @@ DatasetSessionOfflineMenuContainer.Offline_CommunicationExpert_953711255_4994144
 			// Keep the two lists in step, so a parameter that drives the sequence also refreshes
 			// the printable state.
 			result[3]=new SequenceDependencyAttribute("Sequence_MoveDisplacer2Service_962066574_992269667_1_Container",typeof(
-DatasetSessionOfflineMenuContainer.Offline_MoveDisplacer2Service_962066574_992269667_1_SequenceDep),new string[]{"Parameters.SMS_MoveDisplacer2_1","Parameters.SensorModuleServo_ActInstance","Parameters.SMS_CalMoveDistance_1","Parameters.SMS_MotorStatus_1","Parameters.SMS_MoveDisplacerDirection_1","Parameters.SMS_NetDistance_1"});
+Offline_MoveDisplacer2Service_962066574_992269667_1_SequenceDep),new string[]{"Parameters.SMS_MoveDisplacer2_1","Parameters.SensorModuleServo_ActInstance","Parameters.SMS_CalMoveDistance_1","Parameters.SMS_MotorStatus_1","Parameters.SMS_MoveDisplacerDirection_1","Parameters.SMS_NetDistance_1"});
 			result[4]=new DependencyAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_MoveDisplacer2Service_962066574_992269667_1_PrintableDep),new string[]{"Parameters.SMS_MoveDisplacer2_1","Parameters.SensorModuleServo_ActInstance","Parameters.SMS_CalMoveDistance_1","Parameters.SMS_MotorStatus_1","Parameters.SMS_MoveDisplacerDirection_1","Parameters.SMS_NetDistance_1"});
+Offline_MoveDisplacer2Service_962066574_992269667_1_PrintableDep),new string[]{"Parameters.SMS_MoveDisplacer2_1","Parameters.SensorModuleServo_ActInstance","Parameters.SMS_CalMoveDistance_1","Parameters.SMS_MotorStatus_1","Parameters.SMS_MoveDisplacerDirection_1","Parameters.SMS_NetDistance_1"});
 			result[5]=new DynamicEDDMenuValueListAttribute("Sequence_MoveDisplacer2Service_962066574_992269667_1_Container",typeof(
-DatasetSessionOfflineMenuContainer.Offline_MoveDisplacer2Service_962066574_992269667_1_MenuItemsList));
+Offline_MoveDisplacer2Service_962066574_992269667_1_MenuItemsList));
 			result[6]=new ConstantLabelAttribute("DeviceModelResources","MoveDisplacer","09101323-b5bb-bdac-e8e5-aeb2e8d6cbae","Move displacer","no description available");
 			// This menu needs user level 2, while the confirm step it leads to needs only level 1.
 			result[7]=new UserLevelValidityAttribute(2,_String_Parameters_LocalUserLevel);
@@ -212,7 +212,7 @@ DatasetSessionOfflineMenuContainer.Offline_MoveDisplacer2Service_962066574_99226
 			result[2]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)7);
 			result[3]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[4]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_ConfirmMovementService_964411188_962066574_1_MenuItemsList));
+Offline_ConfirmMovementService_964411188_962066574_1_MenuItemsList));
 			// This has the same resource key as the displacer menu above but a different id, so
 			// the two labels can be translated on their own.
 			result[5]=new ConstantLabelAttribute("DeviceModelResources","MoveDisplacer","290a1609-63dc-80a7-c2e3-c6f6d2ecabb9","Move displacer","no description available");
@@ -230,7 +230,7 @@ DatasetSessionOfflineMenuContainer.Offline_ConfirmMovementService_964411188_9620
 			result[1]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)2);
 			result[2]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[3]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_DeviceNetIOMDiagnostics1Page_965520797_1011556780_1_MenuItemsList));
+Offline_DeviceNetIOMDiagnostics1Page_965520797_1011556780_1_MenuItemsList));
 			result[4]=new ConstantLabelAttribute("DeviceModelResources","Page1","203127dc-e7c2-9183-9dae-94c8b7a8a7b8","Page 1","no description available");
 			result[5]=new UserLevelValidityAttribute(3,_String_Parameters_LocalUserLevel);
 			return result;
@@ -245,7 +245,7 @@ DatasetSessionOfflineMenuContainer.Offline_DeviceNetIOMDiagnostics1Page_96552079
 			result[2]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)7);
 			result[3]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[4]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_AIPWaitForCalStoreExpert_976356357_1446138721_1_MenuItemsList));
+Offline_AIPWaitForCalStoreExpert_976356357_1446138721_1_MenuItemsList));
 			result[5]=new ConstantLabelAttribute("DeviceModelResources","WaitForCalMode","27fce70c-3e26-10ee-d956-afede607e0b8","Wait for cal mode","no description available");
 			result[6]=new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			return result;
@@ -258,7 +258,7 @@ DatasetSessionOfflineMenuContainer.Offline_AIPWaitForCalStoreExpert_976356357_14
 			result[2]=new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)7);
 			result[3]=new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)1);
 			result[4]=new ConstantEDDMenuValueListAttribute(typeof(
-DatasetSessionOfflineMenuContainer.Offline_AIPWaitForCalStoreExpert_976356357_1446138721_2_MenuItemsList));
+Offline_AIPWaitForCalStoreExpert_976356357_1446138721_2_MenuItemsList));
 			result[5]=new ConstantLabelAttribute("DeviceModelResources","WaitForCalMode","27fce70c-3e26-10ee-d956-afede607e0b8","Wait for cal mode","no description available");
 			result[6]=new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			return result;

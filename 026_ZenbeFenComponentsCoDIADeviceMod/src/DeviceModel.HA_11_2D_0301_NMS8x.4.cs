@@ -308,7 +308,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
                                         attr[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(0));
 
-                                    attr[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.SensorModuleRadar_Menu_Instance_1_MenuItemsList));
+                                    attr[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.SensorModuleRadar_Menu_Instance_1_MenuItemsList));
 
                     return attr;
         }

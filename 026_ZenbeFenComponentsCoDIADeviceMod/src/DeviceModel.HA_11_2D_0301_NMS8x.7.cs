@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new DynamicEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_9_MenuItemsList), new bool[]
+					new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_9_MenuItemsList), new bool[]
 						{
 							true,
 							false
@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 							true,
 							false
 						}),
-					new DependencyAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_9_MenuItemsList_GlobalDep), new string[]
+					new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_9_MenuItemsList_GlobalDep), new string[]
 						{
 							"Parameters.HD_NMTConfigureDevice_9",
 							"Parameters.HD_DeviceType_9"
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new DynamicEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_10_MenuItemsList), new bool[]
+					new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_10_MenuItemsList), new bool[]
 						{
 							true,
 							false
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 							true,
 							false
 						}),
-					new DependencyAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_10_MenuItemsList_GlobalDep), new string[]
+					new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_10_MenuItemsList_GlobalDep), new string[]
 						{
 							"Parameters.HD_NMTConfigureDevice_10",
 							"Parameters.HD_DeviceType_10"
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new DynamicEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_11_MenuItemsList), new bool[]
+					new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_11_MenuItemsList), new bool[]
 						{
 							true,
 							false
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 							true,
 							false
 						}),
-					new DependencyAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_11_MenuItemsList_GlobalDep), new string[]
+					new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_11_MenuItemsList_GlobalDep), new string[]
 						{
 							"Parameters.HD_NMTConfigureDevice_11",
 							"Parameters.HD_DeviceType_11"
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new DynamicEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_12_MenuItemsList), new bool[]
+					new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_12_MenuItemsList), new bool[]
 						{
 							true,
 							false
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 							true,
 							false
 						}),
-					new DependencyAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_12_MenuItemsList_GlobalDep), new string[]
+					new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_12_MenuItemsList_GlobalDep), new string[]
 						{
 							"Parameters.HD_NMTConfigureDevice_12",
 							"Parameters.HD_DeviceType_12"
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new DynamicEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_13_MenuItemsList), new bool[]
+					new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_13_MenuItemsList), new bool[]
 						{
 							true,
 							false
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 							true,
 							false
 						}),
-					new DependencyAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_13_MenuItemsList_GlobalDep), new string[]
+					new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_13_MenuItemsList_GlobalDep), new string[]
 						{
 							"Parameters.HD_NMTConfigureDevice_13",
 							"Parameters.HD_DeviceType_13"
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new DynamicEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_14_MenuItemsList), new bool[]
+					new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_14_MenuItemsList), new bool[]
 						{
 							true,
 							false
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 							true,
 							false
 						}),
-					new DependencyAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_14_MenuItemsList_GlobalDep), new string[]
+					new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_14_MenuItemsList_GlobalDep), new string[]
 						{
 							"Parameters.HD_NMTConfigureDevice_14",
 							"Parameters.HD_DeviceType_14"
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new DynamicEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_15_MenuItemsList), new bool[]
+					new DynamicEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_15_MenuItemsList), new bool[]
 						{
 							true,
 							false
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 							true,
 							false
 						}),
-					new DependencyAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTDeviceConfig_582606267_1919768670_15_MenuItemsList_GlobalDep), new string[]
+					new DependencyAttribute(typeof(Online_NMTDeviceConfig_582606267_1919768670_15_MenuItemsList_GlobalDep), new string[]
 						{
 							"Parameters.HD_NMTConfigureDevice_15",
 							"Parameters.HD_DeviceType_15"
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new DynamicEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_SensorModuleDiagnostic_583281020_1967273462_1_MenuItemsList), new bool[]
+					new DynamicEDDMenuValueListAttribute(typeof(Online_SensorModuleDiagnostic_583281020_1967273462_1_MenuItemsList), new bool[]
 						{
 							false,
 							false,
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 							false,
 							false
 						}),
-					new DependencyAttribute(typeof(DatasetOnlineMenuContainer.Online_SensorModuleDiagnostic_583281020_1967273462_1_MenuItemsList_GlobalDep), new string[]
+					new DependencyAttribute(typeof(Online_SensorModuleDiagnostic_583281020_1967273462_1_MenuItemsList_GlobalDep), new string[]
 						{
 							"Parameters.STDEXT_TGDeviceType_1"
 						}),
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Dialog),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_DigitalA34_583701733_1964550233_1_MenuItemsList)),
+					new ConstantEDDMenuValueListAttribute(typeof(Online_DigitalA34_583701733_1964550233_1_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "Page1", "4b4f4740-7942-3830-2a25-598a603b3b53", "Page 1", "no description available"),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new NotPrintableAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Wizard),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_SILReenterCode_587439812_2132258767_1_MenuItemsList)),
+					new ConstantEDDMenuValueListAttribute(typeof(Online_SILReenterCode_587439812_2132258767_1_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "SILWHGConfirmation", "41c6cdb3-bd90-8a83-7881-a8e0c9b1dcc8", "SIL/WHG confirmation", "no description available"),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Dialog),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_CICommon_589087942_290119959_1_MenuItemsList)),
+					new ConstantEDDMenuValueListAttribute(typeof(Online_CICommon_589087942_290119959_1_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "Page1", "4a474245-7d41-2139-4d4c-6da25d00d3fb", "Page 1", "no description available"),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Dialog),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_CICommon_589087942_290119959_2_MenuItemsList)),
+					new ConstantEDDMenuValueListAttribute(typeof(Online_CICommon_589087942_290119959_2_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "Page1", "4a474245-7d41-2139-4d4c-6da25d00d3fb", "Page 1", "no description available"),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Dialog),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTElementTempExpert_591373409_938653975_1_MenuItemsList)),
+					new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementTempExpert_591373409_938653975_1_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "Page1", "b8bab6b0-0de8-b8c2-7849-376e5b454b4a", "Page 1", "no description available"),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 				};
@@ -310,7 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 					new EDDMenuConstraintAttribute(),
 					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Undefined),
-					new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_NMTElementTempOperation_593748825_1281763461_1_MenuItemsList)),
+					new ConstantEDDMenuValueListAttribute(typeof(Online_NMTElementTempOperation_593748825_1281763461_1_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "NMTTempElem", "1d20258e-e8b2-8fab-95a0-c1fde7adb894", "Element temperature", "no description available"),
 					new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 				};

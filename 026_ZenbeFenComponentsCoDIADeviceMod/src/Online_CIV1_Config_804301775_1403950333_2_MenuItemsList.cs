@@ -16,14 +16,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	using CoDIA.Extension.Frameworks.EDDDataObjects;
 	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using CoDIA.Extension;
-	using CoDIA.Extension.Frameworks.DeviceApplicationModules.DevAppModsUtilities;
+	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DevAppModsUtilities;
 	using CoDIA.Extension.EDDDataTypes.EDDImages;
 	using CoDIA.Infrastructure.Services;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
 	using CoDIA.Extension.EDDDataTypes.ListItem;
 	using CoDIA.Extension.Frameworks.DevApMods.RuleEvaluators;
 	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Infrastructure.Localization;
 	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	
 	

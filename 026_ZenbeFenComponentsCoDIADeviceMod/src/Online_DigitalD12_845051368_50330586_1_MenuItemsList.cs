@@ -20,11 +20,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	using CoDIA.Extension.EDDDataTypes.EDDImages;
 	using CoDIA.Infrastructure.Services;
 	using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
 	using CoDIA.Extension.Frameworks.DevApMods.RuleEvaluators;
 	using CoDIA.Extension.EDDDataTypes;
 	using CoDIA.Infrastructure.Localization;
-	using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 	
 	
 	#line 1 "Online_DigitalD12_845051368_50330586_1_MenuItemsList.cs"

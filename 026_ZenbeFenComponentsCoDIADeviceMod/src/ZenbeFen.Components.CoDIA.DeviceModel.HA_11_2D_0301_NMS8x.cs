@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             // Every page in this file is declared with ReadOnly menu access.
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SafetySettings_476950017_1705800339_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SafetySettings_476950017_1705800339_1_MenuItemsList));
 
             // The arguments are the resource file, the resource key, the GUID, the fallback text
             // and the description. The fallback text is what is shown if the key cannot be
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_HARTConfig_478457031_1555507498_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HARTConfig_478457031_1555507498_1_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "Configuration", "b2c0b8a2-edaa-868b-1bf8-677f93786f8b", "Configuration", "no description available");
 
@@ -79,12 +79,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
             // The two bool arrays have five entries each, one per module-type parameter listed in
             // the dependency below. If a module type is added or removed, change both lengths and
             // the parameter list together so they keep the same count.
-            attributes[3] = new DynamicEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_IO_ModuleXDiagnostic_489138242_1967273462_1_MenuItemsList), new bool[5], new bool[5]);
+            attributes[3] = new DynamicEDDMenuValueListAttribute(typeof(Online_IO_ModuleXDiagnostic_489138242_1967273462_1_MenuItemsList), new bool[5], new bool[5]);
 
             // The global dependency class is re-evaluated when any of the five IOM_ModuleType
             // parameters changes. Because the menu items of this page come from a dynamic value
             // list, changing a module type can change which entries are shown.
-            attributes[4] = new DependencyAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_IO_ModuleXDiagnostic_489138242_1967273462_1_MenuItemsList_GlobalDep), new string[] { "Parameters.IOM_ModuleType_1", "Parameters.IOM_ModuleType_2", "Parameters.IOM_ModuleType_3", "Parameters.IOM_ModuleType_4", "Parameters.IOM_ModuleType_5" });
+            attributes[4] = new DependencyAttribute(typeof(Online_IO_ModuleXDiagnostic_489138242_1967273462_1_MenuItemsList_GlobalDep), new string[] { "Parameters.IOM_ModuleType_1", "Parameters.IOM_ModuleType_2", "Parameters.IOM_ModuleType_3", "Parameters.IOM_ModuleType_4", "Parameters.IOM_ModuleType_5" });
 
             attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "IOModule", "b6abaeac-13ce-b1ac-adb0-a3e8c53d2c3e", "I/O module", "no description available");
 
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_PressureValuesExpert_492326428_801959107_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_PressureValuesExpert_492326428_801959107_1_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "Pressure", "c0abbbb0-0dfb-dbe1-e8c5-b8d554303868", "Pressure", "no description available");
 
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DetectorModuleDiagnostic_511026503_583281020_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DetectorModuleDiagnostic_511026503_583281020_1_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "DetectorModule", "102413f6-4a06-9bd8-a6b9-f50cf6c1b5d1", "Detector module", "no description available");
 
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_SpotDensityServo_512651763_454045803_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SpotDensityServo_512651763_454045803_1_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "SpotDensity", "c0ebf2f6-f7e0-b1ae-9f66-ab71693a499b", "Spot density", "no description available");
 
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DigitalInputsX_513026194_115939439_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DigitalInputsX_513026194_115939439_1_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "f5ee9a6b-753e-3d37-2a2b-2e6d406e6299", "Page 1", "no description available");
 
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DigitalA34Expert_514087543_42612086_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DigitalA34Expert_514087543_42612086_1_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "f3eddbaf-b86c-3c30-2d23-2c6a370a3558", "Page 1", "no description available");
 
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_CommissioningCheckParameter_524811582_653658160_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_CommissioningCheckParameter_524811582_653658160_1_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "CommissioningParameter", "cd27f217-4e0e-20ec-e2ea-3f536957576d", "Commissioning parameter", "no description available");
 
@@ -243,9 +243,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             // The visible content of this page is tied only to IOM_SlotNumber_3, so a change to
             // that parameter makes the dependency class re-evaluate the page.
-            attributes[3] = new DependencyAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_IOModule3_526123732_2006750475_1_MenuItemsList_GlobalDep), new string[] { "Parameters.IOM_SlotNumber_3" });
+            attributes[3] = new DependencyAttribute(typeof(Online_IOModule3_526123732_2006750475_1_MenuItemsList_GlobalDep), new string[] { "Parameters.IOM_SlotNumber_3" });
 
-            attributes[4] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_IOModule3_526123732_2006750475_1_MenuItemsList));
+            attributes[4] = new ConstantEDDMenuValueListAttribute(typeof(Online_IOModule3_526123732_2006750475_1_MenuItemsList));
 
             // The label is read from IOM_SlotNumber_3 at runtime instead of from the resource
             // file, so the page title follows the configured slot number. This attribute takes the
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DigitalB34Expert_527789942_1056328637_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DigitalB34Expert_527789942_1056328637_1_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "DigitalX_B3_4", "f1cadfe5-22e0-9a9a-8487-6f9f973e093f", "Digital B3-4", "no description available");
 
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_DigitalB12_535599449_1889322133_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DigitalB12_535599449_1889322133_1_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "DigitalX_B1_2", "acbaa1a4-b970-9961-2a25-597e69393d96", "Digital B1-2", "no description available");
 
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_HartDeviceInfo_538684451_715691549_1_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HartDeviceInfo_538684451_715691549_1_MenuItemsList));
 
             // The label GUID here is shared by the HART device info pages _1 to _5. Other pages
             // also use the "Page1" key but each has its own GUID, so changing the text for this
@@ -336,7 +336,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_HartDeviceInfo_538684451_715691549_2_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HartDeviceInfo_538684451_715691549_2_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "efe1b16b-7b42-353f-3bf2-33786063576d", "Page 1", "no description available");
 
@@ -357,7 +357,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_HartDeviceInfo_538684451_715691549_3_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HartDeviceInfo_538684451_715691549_3_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "efe1b16b-7b42-353f-3bf2-33786063576d", "Page 1", "no description available");
 
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_HartDeviceInfo_538684451_715691549_4_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HartDeviceInfo_538684451_715691549_4_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "efe1b16b-7b42-353f-3bf2-33786063576d", "Page 1", "no description available");
 
@@ -399,7 +399,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x {
 
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
 
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOnlineMenuContainer.Online_HartDeviceInfo_538684451_715691549_5_MenuItemsList));
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HartDeviceInfo_538684451_715691549_5_MenuItemsList));
 
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "Page1", "efe1b16b-7b42-353f-3bf2-33786063576d", "Page 1", "no description available");
 
