@@ -29,6 +29,7 @@ namespace CoDIA.BasicDataTypes.Design { }
 namespace CoDIA.BasicDataTypes.Framework { }
 namespace CoDIA.BasicDataTypes.Frameworks.Informations.Common { }
 namespace CoDIA.BasicDataTypes.Helper { }
+namespace CoDIA.BasicDataTypes.InteractibleBlueDIANumericConversionServices.NumericConversionServices { }
 namespace CoDIA.BasicDataTypes.Interfaces { }
 namespace CoDIA.BasicDataTypes.Interfaces.Collections { }
 namespace CoDIA.BasicDataTypes.LocalizationManagement { }
@@ -61,6 +62,7 @@ namespace CoDIA.EDD.DevTypeMgr { }
 namespace CoDIA.EDD.EDDDataIs.EDD.EDDItemElements { }
 namespace CoDIA.EDD.EDDDataIs.EDD.EDDUnitSystem { }
 namespace CoDIA.EDD.EDDDataIs.EDDItems { }
+namespace CoDIA.EDD.EDDDataIs.EDDItems.ENumManifestClasses { }
 namespace CoDIA.EDD.Internal { }
 namespace CoDIA.EDD.Metadata { }
 namespace CoDIA.EDDDataTypes.DataObjects { }
@@ -97,6 +99,7 @@ namespace CoDIA.Extension.DataTypes.Dates { }
 namespace CoDIA.Extension.DataTypes.DeviceDescription { }
 namespace CoDIA.Extension.DataTypes.DevicePackages.EDDData.DataTypes.Profinet { }
 namespace CoDIA.Extension.DataTypes.EDD { }
+namespace CoDIA.Extension.DataTypes.EDD.DataTypes.EddDataType { }
 namespace CoDIA.Extension.DataTypes.EDD.Enums { }
 namespace CoDIA.Extension.DataTypes.EDDBasicDataTypes { }
 namespace CoDIA.Extension.DataTypes.EDDDataTypes { }
@@ -145,6 +148,7 @@ namespace CoDIA.Extension.EDDDataTypes.CommunicationServices { }
 namespace CoDIA.Extension.EDDDataTypes.Condition { }
 namespace CoDIA.Extension.EDDDataTypes.ConditionalOutput { }
 namespace CoDIA.Extension.EDDDataTypes.Conditions { }
+namespace CoDIA.Extension.EDDDataTypes.Constants { }
 namespace CoDIA.Extension.EDDDataTypes.Constraints { }
 namespace CoDIA.Extension.EDDDataTypes.Content { }
 namespace CoDIA.Extension.EDDDataTypes.Core { }
@@ -163,6 +167,8 @@ namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.DataTypes.Generic { }
 namespace CoDIA.Extension.EDDDataTypes.EDDDataTypes.Factories { }
 namespace CoDIA.Extension.EDDDataTypes.EDDGraphicTypes { }
 namespace CoDIA.Extension.EDDDataTypes.EDDPrimitiveDataTypes { }
+namespace CoDIA.Extension.EDDDataTypes.ENUM16 { }
+namespace CoDIA.Extension.EDDDataTypes.ENUM32 { }
 namespace CoDIA.Extension.EDDDataTypes.Editors { }
 namespace CoDIA.Extension.EDDDataTypes.EmptyEnum { }
 namespace CoDIA.Extension.EDDDataTypes.Enums { }
@@ -231,6 +237,9 @@ namespace CoDIA.Extension.Frameworks.DataObjectGenerator.Framework { }
 namespace CoDIA.Extension.Frameworks.DataObjects { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Ad { }
 namespace CoDIA.Extension.Frameworks.DataObjects.AlarmAndEvent { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationUnits { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationUnits.Helpers { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ApplicationUnits.Methods { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Arrays { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes.Constraints { }
@@ -348,6 +357,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.EDDDataClasses { }
 namespace CoDIA.Extension.Frameworks.DataObjects.EDDDataTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.EDDDataTypes.StaticConstraints { }
 namespace CoDIA.Extension.Frameworks.DataObjects.EditingInformationParts { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Elements { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Elements.Profibus { }
 namespace CoDIA.Extension.Frameworks.DataObjects.EnumTypes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.EnumerationProvider { }
@@ -368,6 +378,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Filter { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Form { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Foundation { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Attribute { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes.EditMode { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes.NonGeneric { }
@@ -382,6 +393,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DDL.Extension { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DDL.Helper { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DDL.Update { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataAccess { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectCommunicationDeclaration { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainers.AdvancedContainers { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDeclarations { }
@@ -447,6 +459,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.PageBoxes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.PageRows { }
 namespace CoDIA.Extension.Frameworks.DataObjects.PageRows.PageBoxProgressTable { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Parameter { }
+namespace CoDIA.Extension.Frameworks.DataObjects.ParameterDataType.Constants.AdditionalConstants.EnumConstants { }
 namespace CoDIA.Extension.Frameworks.DataObjects.PatternFactory { }
 namespace CoDIA.Extension.Frameworks.DataObjects.Point { }
 namespace CoDIA.Extension.Frameworks.DataObjects.PresentationTemplates.Attributes { }
@@ -586,6 +599,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Conver
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DevicePages { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.OnlineAccess { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.PropertyApplicability { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Resources { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Scoping { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Statistic { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.SystemCommands { }
@@ -596,7 +610,9 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationM
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Profibus.BaseModules { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.SoftwareApplicationTemplates { }
 namespace CoDIA.Extension.Frameworks.Diagnosis.Attributes.DataObjects { }
+namespace CoDIA.Extension.Frameworks.Diagnosis.Attributes.DataObjects.SignalAttribute { }
 namespace CoDIA.Extension.Frameworks.Diagnosis.Enums { }
+namespace CoDIA.Extension.Frameworks.Diagnosis.Enums.Validity { }
 namespace CoDIA.Extension.Frameworks.Diagnosis.Vocabulary { }
 namespace CoDIA.Extension.Frameworks.Diagnosis.Vocabulary.VocabularyItems { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects { }
@@ -641,6 +657,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataExchange { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectAccessors { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectValues { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ApplicationUnits { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ApplicationUnits.Helpers { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ApplicationUnits.Methods { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.Info { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes.UIDesign { }
@@ -657,6 +676,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constants { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Constants { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.UnitRelations { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Construction { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Construction.Extension { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataObjectsCollections { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypes.CapabilityTypes.CapabilityScopeTypes { }
@@ -679,6 +700,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Logic { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MENUClasses { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MENUClasses.AbstractTypes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MENUClasses.DDStructureTypes { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuItemsList { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ModelCommunication { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Mutators { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.PROFIBUSClasses.DDStructureTypes { }
@@ -708,6 +730,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataParts { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataPropertyReader { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataSets { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.Attributes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.ManufacturerSpecific { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.ProtocolSpecific.HART { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.ProtocolSpecific.Profibus { }
@@ -755,7 +778,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Menus { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.MethodGeneration { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Methods { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Multiplexing { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.PredefinedEDDItems.GenericCommonSettings { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.PredefinedEDDItems.SymbolicCommands { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.PredefinedLabels { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Hart { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Hart.Attributes { }
@@ -875,6 +900,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.FunctionalTests { }
 namespace CoDIA.Extension.Interfaces.Handler { }
 namespace CoDIA.Extension.Interfaces.Helpers { }
 namespace CoDIA.Extension.Interfaces.ManufacturerSpecific { }
+namespace CoDIA.Extension.Interfaces.MethodButtonLayout { }
 namespace CoDIA.Extension.Interfaces.Profibus { }
 namespace CoDIA.Extension.Interfaces.Protocols.Fieldbus.Fieldbus { }
 namespace CoDIA.Extension.Interfaces.Protocols.Fieldbus.Profibus { }
@@ -886,6 +912,7 @@ namespace CoDIA.Extension.Interfaces.UserInterface { }
 namespace CoDIA.Extension.Interfaces.Variables { }
 namespace CoDIA.Extension.Interfaces.Visualization { }
 namespace CoDIA.Extension.Services { }
+namespace CoDIA.Extension.Services.Binary { }
 namespace CoDIA.Extension.Services.CSIOServices { }
 namespace CoDIA.Extension.Services.CSIOServices.ProtocolInformation { }
 namespace CoDIA.Extension.Services.Configuration { }
@@ -932,6 +959,7 @@ namespace CoDIA.Frameworks.Common.Infrastructure.Interfaces { }
 namespace CoDIA.Frameworks.DataObjects.Constraints { }
 namespace CoDIA.Frameworks.DeviceApplicationModules { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModuleBaseMenuCategory { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.MCMethodUI { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.BaseModules.MethodUI { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder { }
@@ -941,6 +969,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ApplicationModule { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Callbacks { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.CoDIAExtensions.CsEddDataObjectLibEx { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceApplicationModuleBuilder { }
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceApplicationModuleManager { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Framework { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.StandardAM { }
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.TypeLibraries { }
@@ -1037,11 +1068,15 @@ namespace CoDIA.Services.EventHandler { }
 namespace CoDIA.Services.ExceptionManagement { }
 namespace CoDIA.Services.Exceptions { }
 namespace CoDIA.Services.FieldbusMessageService { }
+namespace CoDIA.Services.InteractibleBlueDIAServices.CommunicationServices.PeerTechnologiesCommunicationServices { }
+namespace CoDIA.Services.InteractibleBlueDIAServices.CommunicationServices.PeerTechnologiesCommunicationServices.DataFormats { }
 namespace CoDIA.Services.InteractibleBlueDIAServices.CommunicationServices.PeerTechnologiesCommunicationServices.UniversalCommandServices { }
 namespace CoDIA.Services.InteractibleBlueDIAServices.SystemServices.BasicServices { }
 namespace CoDIA.Services.InteractibleBlueDIAServices.SystemServices.BasicServices.CommunicationServices { }
 namespace CoDIA.Services.InteractibleBlueDIAServices.SystemServices.BasicServices.FileServices { }
 namespace CoDIA.Services.InteractibleBlueDIAServices.SystemServices.DIAFunctionalityServices.DescribedIODataAccessService { }
+namespace CoDIA.Services.InteractibleBlueDIAServices.SystemServices.DIAFunctionalityServices.DescribedIODataAccessService.Backups { }
+namespace CoDIA.Services.InteractibleBlueDIAServices.SystemServices.DIAFunctionalityServices.DescribedIODataAccessService.Devices { }
 namespace CoDIA.Services.InteractibleBlueDIAServices.SystemServices.DIAFunctionalityServices.DescribedIODataAccessService.EDD { }
 namespace CoDIA.Services.Interfaces { }
 namespace CoDIA.Services.Locking { }
@@ -1111,6 +1146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Management { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.DataObjectContainers { }
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Dataobjects.Offline.Datasets.OfflineDeviceModelDataset { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Datasets { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Default_DerivedConstraints { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.EddMenus_Architectures { }

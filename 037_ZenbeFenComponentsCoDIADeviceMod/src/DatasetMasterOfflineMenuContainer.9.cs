@@ -41,12 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 
 	public partial class DatasetMasterOfflineMenuContainer : ProfibusOfflineDeviceModelBase
     {
-		/// <summary>
-		/// Passed as the second argument to every UserLevelValidityAttribute in this class, so all
-		/// pages share one user-level source. The string is opaque here and is not interpreted;
-		/// changing it moves every page's visibility check at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel = "o4wiSDh2MU+Z1J5/p6HKgQ==";
         
           /// <summary>
           /// Each method builds a fresh attribute array for one menu on every call; callers may

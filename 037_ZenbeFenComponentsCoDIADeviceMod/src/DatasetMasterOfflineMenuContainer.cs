@@ -28,11 +28,6 @@ public partial class
 DatasetMasterOfflineMenuContainer :
 	ProfibusOfflineDeviceModelBase
 {
-	/// <summary>
-	/// This one path key is shared by every UserLevelValidityAttribute in this class. Changing it
-	/// moves the local user-level check for all pages at once.
-	/// </summary>
-	private static readonly string _String_Parameters_LocalUserLevel = "{Parameters.LocalUserLevel}";
 
 	private static DataObjectDecoratorAttributeBase[] OfflineIdentificationAreaMenu_Attrs()
 	{

@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase
 	{
 		#region Collections for Transfering Dependency Constants to Attributes
-		/// <summary>
-		/// This single field is passed to every UserLevelValidityAttribute in this file. Every page
-		/// therefore checks its level against the same parameter, and a change here affects the
-		/// visibility of all pages at once.
-		/// </summary>
-		private static readonly string _String_Parameters_LocalUserLevel;
 
     #endregion Collections for Transfering Dependency Constants to Attributes
 

@@ -16,7 +16,7 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attribute
 using CoDIA.Extension.Interfaces.Profibus;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
-    public partial class DatasetMasterOnlineMenuContainer : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOnlineDeviceModelBase
+    public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOnlineDeviceModelBase
     {
         /// <summary>
         /// Rcas out D  - 

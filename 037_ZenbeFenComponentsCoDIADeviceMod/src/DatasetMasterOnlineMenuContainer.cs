@@ -16,12 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
     public partial class  DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase
     {
-        /// <summary>
-        /// Every user-level gated menu below reads this same path, so renaming the local setting
-        /// means changing it only here. Pages without a UserLevelValidityAttribute stay visible
-        /// whatever this value holds.
-        /// </summary>
-        static readonly String _String_Parameters_LocalUserLevel =  "$.LocalSettings._LocalUserLevel";
         
         /// <summary>
         /// The OK image takes a constant path and no dependency, so it never re-evaluates when the

@@ -154,9 +154,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // assembly and type names must match the deployed plugin or the panel cannot be created.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new ConstantEDDMenuValueListAttribute(typeof(Empty_List)),
-           new DynamicEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EDDMenuStyle.PLUGIN(
+           new DynamicEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EDDMenuStyle.PLUGIN(
                 "GROUP",
                 @"PelnoLor.GenericUI.Plugin.dll",
                 @"PelnoLor.GenericUI.Plugin.Dashboard.Control.GuiDashboardProcessVariablesPanelControl",
@@ -172,10 +172,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // so it is where navigation starts; its items come from the root online item list.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+           new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
            new ConstantEDDMenuValueListAttribute(typeof(RootOnlineMenuItemsList)),
            new ConstantEDDMenuEntryRootAttribute(),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new ConstantLabelAttribute(@"DeviceModelResources",@"Micropilot5x_Online",@"3a0807d7-462b-e609-f6f4-103f2e0c2429",@"Micropilot 5x",@"Online menu")
         };
 
@@ -191,8 +191,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // must stay the same length as that list.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new DynamicEDDMenuValueListAttribute(
                    typeof(Online_AnalogInputsExpert_23103618_199076882_1_MenuItemsList), new bool[6], new bool[6]
                 ),
@@ -212,8 +212,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // device image, and limited by the same user level check as the other setup pages.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new ConstantEDDMenuValueListAttribute(typeof(Online_LinPage_BaseExpert_8877110_2127960746_1_MenuItemsList)),
            new ConstantLabelAttribute(@"DeviceModelResources",@"Linearization",@"12d0f710-dda3-c5c1-c8c6-e2f3a49bc8b2",@"Linearization",@"Tooling Page #10"),
            new UserLevelValidityAttribute((UInt16) 1, _String_Parameters_LocalUserLevel)
@@ -229,8 +229,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // longer name.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new ConstantEDDMenuValueListAttribute(typeof(Online_PulseFrequencyStatusOutput_33990350_702931765_1_MenuItemsList)),
            new ConstantLabelAttribute(@"DeviceModelResources",@"SwitchOutput",@"444a4424-3931-0e02-17f0-c0dccbb3c313",@"Switch output",@"no description available"),
            new UserLevelValidityAttribute((UInt16) 1, _String_Parameters_LocalUserLevel)
@@ -245,8 +245,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // linearization pages.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new ConstantEDDMenuValueListAttribute(typeof(Online_Setup_33101320_0_1_MenuItemsList)),
            new ConstantLabelAttribute(@"DeviceModelResources",@"SetupX",@"64425c6b-b998-4605-f9ec-0539251014e4",@"Setup",@"no description available"),
            new UserLevelValidityAttribute((UInt16) 1, _String_Parameters_LocalUserLevel)
@@ -311,8 +311,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // be made to all.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 3),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 3),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPageContent_Check_MenuItemsList)),
            new ConstantLabelAttribute(@"DeviceModelResources",@"FunctionCheck",@"b9cec0bf-1dd1-9062-6b54-509977849776",@"Function check (C)",@"Failure")
         };
@@ -325,8 +325,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // Diagnostic page for the failure category.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 3),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 3),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPageContent_Failure_MenuItemsList)),
            new ConstantLabelAttribute(@"DeviceModelResources",@"Failure",@"b2cadd5d-b787-3a44-6b65-799670786f7b",@"Failure (F)",@"Failure")
         };
@@ -339,8 +339,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // Diagnostic page for the maintenance required category.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 3),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 3),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPageContent_Maintenance_MenuItemsList)),
            new ConstantLabelAttribute(@"DeviceModelResources",@"MaintenanceRequired",@"01171cc5-1aea-aac4-ebcc-ebccf9f10bd1",@"Maintenance required (M)",@"Failure")
         };
@@ -353,8 +353,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // Diagnostic page for the out-of-specification category.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 3),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 3),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPageContent_OutOfSpec_MenuItemsList)),
            new ConstantLabelAttribute(@"DeviceModelResources",@"EventOutOfSpecification",@"231d401e-6846-0f40-4a0e-2736704a585d",@"Out of specification (S)",@"Failure")
         };
@@ -368,8 +368,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // pages.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 3),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 3),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPageOk_MenuItemsList)),
            new ConstantLabelAttribute(@"DeviceModelResources",@"OK_UpperCase",@"9ac2e1c1-26d4-8fde-cc5c-698f73726c49",@"OK",@"Failure")
         };
@@ -384,8 +384,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         // while remaining separate entries.
         DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[] {
            new EDDMenuConstraintAttribute(),
-           new ConstantEDDMenuStyleAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
-           new ConstantEDDMenuAccessAttribute((CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+           new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
+           new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
            new ConstantEDDMenuValueListAttribute(typeof(Root_PageWithImage_MenuItemsList)),
            new ConstantLabelAttribute(@"DeviceModelResources",@"Micropilot5x_Online",@"2a0807d7-462b-e609-f6f4-103f2e0f2022",@"Micropilot 5x",@"Online menu")
         };

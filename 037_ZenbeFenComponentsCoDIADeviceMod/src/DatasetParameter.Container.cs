@@ -7,7 +7,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
-    public class DatasetParameterContainer : DataObjectContainerBase {
+    public partial class DatasetParameterContainer : DataObjectContainerBase {
 
         /// <summary>
         /// Builds the attribute set that describes STD_ResetLevel_1, the parameter that selects

@@ -21,7 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
 
 	public partial class DatasetParameterContainer:DataObjectContainerBase { 
 
-		public EDDStringASCIIDataObject Tag;
 
 	    /// <summary>
 	    /// The FailSafeValue dependency names this field by the string "AIPA_FailSafeType_2", so
@@ -29,12 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
 	    /// </summary>
 	    public EDDEnumerated8DataObject AIPA_FailSafeType_2;
 
-	    /// <summary>
-	    /// The DependencyAttribute entries below name this field by the string
-	    /// "STD_LockingState_1". Renaming the field means changing every one of those strings, or
-	    /// they will no longer match it.
-	    /// </summary>
-	    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 	/// <summary>
 	/// Each call builds a new array, so a caller that changes the returned array affects no other

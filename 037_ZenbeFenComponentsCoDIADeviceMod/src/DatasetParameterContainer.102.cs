@@ -24,8 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     public partial class DatasetParameterContainer:DataObjectContainerBase
     {
         /// This dataset parameter refers to the group dataset UpDownloadDatasetParameter
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// This dataset parameter refers to the group dataset UpDownloadDatasetParameter
         public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
         /// This dataset parameter refers to the group dataset UpDownloadDatasetParameter
         public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;

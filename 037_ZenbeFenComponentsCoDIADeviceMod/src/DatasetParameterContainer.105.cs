@@ -5,11 +5,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// Only the channel selectors list this field as a dependency. Renaming it breaks their
-        /// string-keyed DependencyAttribute references.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// Every dependency in this container names this field by string. The name must therefore
@@ -17,11 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
         /// </summary>
         public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        /// <summary>
-        /// The writable trend parameters name this field by string in their dependencies, while the
-        /// read-only ones do not.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// This field is backed by HB_TrendClear_1_Attrs. The RefreshParametersAttribute there

@@ -28,13 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     {
         #region Dataobject field definitions of current dataset
 
-        /// <summary>
-        /// These fields are the data objects that the dependency lists in this part of the class
-        /// refer to by name.
-        /// </summary>
-        public EDDI32DataObject                         LocalUserLevel;
-        public EDDEnumerated8DataObject                 AIPA_TargetMode_2;
-        public EDDBitEnumerated16DataObject             STD_LockingState_1;
 
         #endregion
         #region Dataset container constructor

@@ -24,11 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         public EDDEnumerated8DataObject AIPA_TargetMode_3;
 
         /// <summary>
-        /// Locking state of the write-access-control of the device.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
         /// Each *_Attrs method returns the attribute set that describes one parameter of slot 0x3;
         /// the second slot argument is the index within that slot and must be unique across the
         /// container. Parameters listing STD_LockingState_1 are re-evaluated whenever the device

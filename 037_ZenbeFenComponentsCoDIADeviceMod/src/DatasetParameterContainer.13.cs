@@ -20,16 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-        /// <summary> 
-        /// DataObject "Tag" (Type = EDDString.ASCII) 
-        /// </summary> 
-        public EDDStringASCIIDataObject Tag;
-
-        /// <summary> 
-        /// DataObject "STD_LockingState_1" (Type = EDDBitEnumerated16) 
-        /// </summary> 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
         /// <summary>
         /// Initialize the attributes of the element AIPA_PVUpperRangeValue_3
         /// </summary>

@@ -31,25 +31,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// </summary>
 		#region DD/DDL Specific attribute declarations
 
-		/// <summary>
-        /// LocalUserLevel
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// AIPA_FailSafeType_3
         /// </summary>
         public EDDEnumerated8DataObject AIPA_FailSafeType_3;
 
-        /// <summary>
-        /// AIPA_TargetMode_3
-        /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_3;
 
-        /// <summary>
-        /// STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 

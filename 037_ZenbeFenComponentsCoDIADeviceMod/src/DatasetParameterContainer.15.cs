@@ -23,11 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     /// </summary>
     public EDDEnumerated8DataObject AIPA_TargetMode_4;
 
-    /// <summary>
-    /// Most editable parameters refer to this field by the string "STD_LockingState_1" in their
-    /// dependency attributes. A rename must be matched in every one of those strings.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// Hi Lim defaults to 3.4E+38, the upper end of its own range. This places the high limit
 		/// effectively out of reach until it is set.

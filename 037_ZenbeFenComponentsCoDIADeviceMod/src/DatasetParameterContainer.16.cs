@@ -14,17 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		/// <summary>
-		/// Device tag as an ASCII string object. No attribute set for it is shown in this file.
-		/// </summary>
-		public EDDStringASCIIDataObject Tag;
 		
-		/// <summary>
-		/// Every parameter that declares a DependencyAttribute names this field by the string
-		/// "STD_LockingState_1". Renaming the field breaks those links without any compile error.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
 	/// <summary>
 	/// Alert key, slot 4 index 0x14. The range 0x00..0xFF covers every byte value, so the
 	/// U8MinMaxRule cannot reject any value a byte can hold.

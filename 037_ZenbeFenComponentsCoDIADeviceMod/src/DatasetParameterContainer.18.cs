@@ -18,18 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Channel's dependency names this field through nameof, so the attribute carries the field
-		/// name as a string. A rename updates that string with it, but any lookup of a data object
-		/// by that name must then match the new name.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// Every dependency in this region except the read-only ones names this field. Channel
-		/// additionally names LocalUserLevel, so a change to either field's name or type reaches
-		/// all of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		#region Attribute init methods
 		/// <summary>

@@ -89,13 +89,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         }
         #endregion
 
-        #region STD_LockingState_1
-        /// <summary>
-        /// Locking state
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        #endregion
-
         #region AIPA_OutValue_5
         /// <summary>
         /// decorator attribute array

@@ -336,20 +336,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		}
 
 		/// <summary>
-		/// Tag
-		/// </summary>
-		public EDDStringASCIIDataObject Tag;
-		/// <summary>
 		/// AIPA_FailSafeType_5
 		/// </summary>
 		public EDDEnumerated8DataObject AIPA_FailSafeType_5;
-		/// <summary>
-		/// AIPA_TargetMode_5
-		/// </summary>
-		public EDDEnumerated8DataObject AIPA_TargetMode_5;
-		/// <summary>
-		/// STD_LockingState_1
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	}
 }

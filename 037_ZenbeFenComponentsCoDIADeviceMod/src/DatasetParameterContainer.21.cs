@@ -14,18 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Its field name is passed as the string "LocalUserLevel" to AIPA_Channel_6's
-        /// DependencyAttribute, so renaming this field without updating that string breaks the
-        /// dependency lookup.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Every DependencyAttribute in this file refers to this field by the string
-        /// "STD_LockingState_1". A rename has to change all of those strings too, because the
-        /// compiler does not check them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method returns a new array on every call. The size in brackets must equal

@@ -38,7 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         public EDDEnumerated8DataObject AIPA_TargetMode_6;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
         #region DataObject Attribute constructors

@@ -26,13 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     {
         #region Members definition
 
-        public EDDStringASCIIDataObject Tag;
-
         public EDDEnumerated8DataObject AIPA_FailSafeType_6;
-
-        public EDDEnumerated8DataObject AIPA_TargetMode_6;
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion Member definition
 

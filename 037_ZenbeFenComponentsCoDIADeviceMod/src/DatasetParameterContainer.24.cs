@@ -24,19 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         public EDDEnumerated8DataObject AOPA_FailSafeType_1;
 
         /// <summary>
-        /// The out status dependency refers to this field by the literal string
-        /// "AOPA_TargetMode_1". The field name and that string must stay identical.
-        /// </summary>
-        public EDDEnumerated8DataObject AOPA_TargetMode_1;
-
-        /// <summary>
-        /// Almost every parameter in this part names this field as a dependency, so renaming it
-        /// means updating each DependencyAttribute string list, or those dependencies lose their
-        /// source.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
         /// AIPA_BatchRUP_6: Batch Recipe Unit Procedure
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] AIPA_BatchRUP_6_Attrs()

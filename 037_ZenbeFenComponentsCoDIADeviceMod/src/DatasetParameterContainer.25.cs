@@ -35,17 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// All parameters in this part use PROFIBUS slot 11; only the index differs, and each index
-		/// must stay unique within the slot.
-		/// </summary>
-		public EDDStringASCIIDataObject Tag;
-		/// <summary>
-		/// Every writable parameter below names this field by the string "STD_LockingState_1" in
-		/// its DependencyAttribute. Renaming the field without updating those strings would detach
-		/// them from the write locking.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// The read-only parameters (DeviceReadableWritable(true, false)) use

@@ -15,12 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	{
 		#region Public data members
 
-		/// <summary>
-		/// Locking state every dependency in this part names by its string "STD_LockingState_1";
-		/// renaming this field without changing those strings breaks the link between a parameter
-		/// and the device lock.
-		/// </summary>
-		public CoDiaDOBasEDD.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 

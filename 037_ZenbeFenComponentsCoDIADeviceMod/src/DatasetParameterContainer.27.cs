@@ -20,7 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDStringASCIIDataObject Tag;
         
         /// <summary>
         /// Named as "AOPA_FailSafeType_2" in the fail-safe value dependency. Keep that string in
@@ -28,25 +27,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AOPA_FailSafeType_2;
         
-        /// <summary>
-        /// Named as "AOPA_TargetMode_2" only in the out status HEX dependency. Keep that string in
-        /// step with this field name.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AOPA_TargetMode_2;
         
-        /// <summary>
-        /// Named as "STD_LockingState_1" in most DependencyAttribute lists below. Those strings
-        /// must stay equal to this field name, or a rename leaves them unmatched.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// Shared dataset name for the DatasetAffinityAttribute entries below. Group 7 holds
-        /// fail-safe value and type, strategy, PV lower range and batch phase; tag description uses
-        /// group 5. Entries flagged true in their slot attribute carry no affinity, and neither do
-        /// the simulate and setpoint values.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "UpDownloadDatasetParameter";
         
         /// <summary>
         /// Each *_Attrs method builds a new array on every call, so changing one returned array

@@ -40,12 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     /// out value's behaviour follows the block mode rather than the locking state.
     /// </summary>
     public EDDEnumerated8DataObject AOPA_TargetMode_2;
-    /// <summary>
-    /// Every writable dataset parameter below names this locking state as its dependency source;
-    /// removing or renaming it breaks each of those dependency declarations, because they refer to
-    /// it by string.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     
     #region instantiation helpers
 

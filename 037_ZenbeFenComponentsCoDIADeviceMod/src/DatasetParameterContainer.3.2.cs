@@ -13,6 +13,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		
 		public EDDEnumerated8DataObject DIPA_FailSafeType_2;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	}
 }

@@ -17,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
         public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
         public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         /// <summary>
         /// The dependency names the three fields of list item 3 by string, so renaming a field

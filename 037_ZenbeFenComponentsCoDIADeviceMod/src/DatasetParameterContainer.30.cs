@@ -41,8 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	        };
         }
 
-    	public EDDEnumerated8DataObject AOPA_TargetMode_3;
-
         /// <summary>
 	    /// Mode block actual
         /// </summary>
@@ -63,8 +61,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             new UserLevelValidityAttribute(UserLevelAttribute.UserLevel.Operator)
 	        };
         }
-
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
 	    /// Alarm summary

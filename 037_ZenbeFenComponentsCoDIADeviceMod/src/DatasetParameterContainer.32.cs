@@ -27,8 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         #region public attributes
 
         public EDDEnumerated8DataObject AOPA_FailSafeType_4;
-        public EDDEnumerated8DataObject AOPA_TargetMode_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region AOPA_RCASOutStatus_4
 

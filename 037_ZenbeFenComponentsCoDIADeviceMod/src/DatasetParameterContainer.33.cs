@@ -17,19 +17,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Tag has no attribute builder in this part of the class.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
-        /// <summary>
         /// OutValue's dependency names this field by the string "AOPA_TargetMode_4", so the field
         /// name and that string must stay identical.
         /// </summary>
         public EDDEnumerated8DataObject AOPA_TargetMode_4;
-        /// <summary>
-        /// Most dependencies below name this field by the string "STD_LockingState_1". Renaming the
-        /// field without updating those strings breaks the lookup.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Every analog output parameter here lives in PROFIBUS slot 14, and the second argument is
         /// its index. Strategy is index 19. Two entries must never share an index. The full

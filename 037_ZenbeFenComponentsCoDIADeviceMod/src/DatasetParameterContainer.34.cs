@@ -12,12 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
     using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        /// <summary>
-        /// Each parameter's DependencyAttribute refers to this field by the literal string
-        /// "STD_LockingState_1", not through nameof. Renaming the field without also editing those
-        /// strings leaves the dependencies pointing at a name that no longer exists.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] AOPA_OutUnit_4_Attrs() {
             // The array length must equal the number of slots filled below. Adding an attribute

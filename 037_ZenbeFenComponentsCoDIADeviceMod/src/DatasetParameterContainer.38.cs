@@ -37,8 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DIPA_TargetMode_1;
         /// <summary>Fail safe type<br />Defines the behavior of the AI FUNCTION BLOCK when a fault condition is detected.</summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DIPA_FailSafeType_1;
-        /// <summary>Locking state<br />Gives information on the locking status of the device. The device is locked if the locking state has a value other than zero. <br />0: Unlocked <br />1: device locked by FB <br />2: temporarily locked <br />4: device locked by FOUNDATION fieldbus link <br />8: device locked by local operation (SD2) <br />32: device locked by MIBs</summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         #region Attribute methods
         /// <summary>
         /// Batch ID accepts the whole uint range 0..4294967295, so U32MinMaxRule rejects only what

@@ -15,21 +15,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Tag is a 32-character ASCII field from the same block; DIPA_TagDesc_2 below declares the
-        /// same 32-character size and a default of 32 spaces.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
-        /// <summary>
         /// TargetMode appears both as a field and as the dependency source for OutValueDigital.
         /// Renaming it breaks the "DIPA_TargetMode_3" string in that DependencyAttribute, which is
         /// not checked at compile time.
         /// </summary>
         public EDDEnumerated8DataObject DIPA_TargetMode_3;
-        /// <summary>
-        /// Every other dependent parameter in this block names "STD_LockingState_1" by string.
-        /// Renaming this field means updating each of those DependencyAttribute arrays as well.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Build attribute list for dataobject "DIPA_BatchPhase_2".

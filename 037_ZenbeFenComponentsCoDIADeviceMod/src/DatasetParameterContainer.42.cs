@@ -16,18 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Target mode of the digital input block; DIPA_OutValueDigital_4 depends on this field by
-		/// name, so renaming it breaks that dependency.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DIPA_TargetMode_4;
-		
-		/// <summary>
-		/// Locking state that every writable parameter here except the out value names as its
-		/// dependency source; the name string in each DependencyAttribute must match this field
-		/// exactly.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// Each *_Attrs method builds the decorator set for one parameter: slot and index, help

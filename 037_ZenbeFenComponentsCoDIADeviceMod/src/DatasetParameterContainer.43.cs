@@ -22,10 +22,6 @@ using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
-        /// <summary>
-        /// Not named by any DependencyAttribute in this container.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag = null;
 
         /// <summary>
         /// Referenced by name as "DIPA_TargetMode_4" in the dependency of DIPA_OutStatus_4. Keep
@@ -39,11 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
         /// </summary>
         public EDDEnumerated8DataObject DIPA_FailSafeType_4 = null;
 
-        /// <summary>
-        /// Every DependencyAttribute in this container names this field as a string,
-        /// "STD_LockingState_1". Renaming the field means updating each of those lists.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 
         /// <summary>
         /// Read-only summary, marked readable but not writable. It uses UserLevelValidityAttribute

@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// here has to be made in them by hand.
         /// </summary>
         public EDDEnumerated8DataObject DOPA_TargetMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region "Up- und Downloaddataset"
 

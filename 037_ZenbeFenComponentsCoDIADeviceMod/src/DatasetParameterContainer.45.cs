@@ -34,12 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
       /// </summary>
       public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DOPA_FailSafeType_1;
 
-      /// <summary>
-      /// Most writable parameters in this container list "STD_LockingState_1" by name as a
-      /// dependency input. Renaming this field without updating every one of those strings breaks
-      /// them silently.
-      /// </summary>
-      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Builds the decorators for the RCAS out value. The array length must equal the number of

@@ -14,10 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Plain ASCII string with no attribute method shown in this part of the class.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
         /// <summary>
         /// Dependency target for DOPA_OutStatus_2 and DOPA_OutValueDigital_2. They reference it by
@@ -25,13 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// name must stay in step with those strings.
         /// </summary>
         public EDDEnumerated8DataObject DOPA_TargetMode_2;
-
-        /// <summary>
-        /// Dependency target for most parameters below. They name it by the string
-        /// "STD_LockingState_1", so renaming this field breaks those dependency lookups unless
-        /// every string is changed too.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Read-side status value shown and edited as hex. No range or default is given, so

@@ -25,11 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     {
         #region DataObject STD_LockingState_1 property declaration
 
-        /// <summary>
-        /// Value of STD_LockingState_1.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
         #endregion
 
         #region Constant DataObject attribute declaration

@@ -22,20 +22,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	{
 
 		// EDDStringASCIIDataObject class for fielddevice profibus channel
-		public EDDStringASCIIDataObject Tag;
 
 		// EDDEnumerated8DataObject class for fielddevice profibus channel
 		public EDDEnumerated8DataObject DOPA_FailSafeType_2;
 
 		// EDDBitEnumerated16DataObject class for fielddevice profibus channel
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		/// <summary>
-		/// Shared dataset name for the DatasetAffinityAttribute entries below; every parameter that
-		/// joins a dataset points at this one field, so they all land in the same upload/download
-		/// set.
-		/// </summary>
-		private static readonly string _String_UpDownloadDatasetParameter;
 
 
 		#region DataObjectDecoratorAttribute declarations

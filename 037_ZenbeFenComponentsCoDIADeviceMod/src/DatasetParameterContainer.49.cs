@@ -22,13 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DOPA_TargetMode_3;
 		
 		/// <summary>
-		/// Named by the DependencyAttribute entries of every parameter here except out status, out
-		/// value and the entries with no dependency. The string must keep matching this field's
-		/// name.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		/// <summary>
 		/// Each *_Attrs method builds the attribute set for one parameter. The array length must
 		/// equal the number of slots filled: an extra index throws IndexOutOfRangeException, and a
 		/// slot left unfilled stays null.

@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// STD_LockingState_1, along with this field, is named in the DependencyAttribute string
-        /// arrays below. Renaming either field breaks those dependencies unless the strings change
-        /// with it.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
         /// Unlike the other parameters, this one gives separate read and write slot attributes,
         /// both at slot 29 and index 35 with the same mask bytes. Both must be edited together, or
         /// reads and writes reach different places. The default of 6 goes through the U32 default
@@ -346,11 +340,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             new UserLevelValidityAttribute(
               (EDDUserLevel)1)};
         }
-        /// <summary>
-        /// The string "STD_LockingState_1" appears in almost every DependencyAttribute here, so
-        /// renaming this field silently detaches all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// A default of 2 must be a member of FailSafeMode_ENUM8 to pass EDDEnumValidationRule.
         /// </summary>

@@ -26,12 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         public EDDEnumerated8DataObject DOPA_FailSafeType_3;
 
         /// <summary>
-        /// Every editable parameter in this block lists this as a dependency, so a change to it
-        /// re-runs each of their global dependency classes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        /// <summary>
         /// The range 0 to uint.MaxValue covers every U32 value, so U32MinMaxRule never narrows it;
         /// the user level pair 0x1, 0x2 matches the other editable entries.
         /// </summary>

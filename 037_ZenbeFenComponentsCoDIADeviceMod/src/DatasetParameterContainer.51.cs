@@ -23,13 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
         public EDDEnumerated8DataObject DOPA_TargetMode_4;
-        /// <summary>
-        /// This field is the name referenced by most DependencyAttribute entries below, as
-        /// "STD_LockingState_1". Renaming it breaks those lock-state dependencies.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] DOPA_TagDesc_3_Attrs()
         {

@@ -16,15 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDStringASCIIDataObject Tag;
 		public EDDEnumerated8DataObject DOPA_FailSafeType_4;
-		public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
-		public EDDU8DataObject DISP_IsRestoreAvailable_1;
-		public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-		public EDDU8DataObject DISP_IsCloneAvailable_1;
-		public EDDEnumerated16DataObject DISP_BackupAction_1;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#region "DOPA_SimulateStatus_4"
 

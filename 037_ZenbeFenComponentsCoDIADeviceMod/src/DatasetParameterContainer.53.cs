@@ -11,20 +11,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	{
 		public EDDEnumerated16DataObject DISP_UserLevel_1;
 		
-		/// <summary>
-		/// Module available
-		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 		
 		/// <summary>
 		/// Module identifier
 		/// </summary>
 		public EDDU16DataObject MDI_ModuleID_4;
 		
-		/// <summary>
-		/// Write protection parameter
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
 		

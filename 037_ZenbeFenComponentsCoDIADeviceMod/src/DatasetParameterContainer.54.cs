@@ -35,11 +35,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		/// </summary>
 		public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
 		
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 		
 		public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		private static DataObjectDecoratorAttributeBase[] DISP_StateOfCompDisplayAndDevice_1_Attrs()
 		{

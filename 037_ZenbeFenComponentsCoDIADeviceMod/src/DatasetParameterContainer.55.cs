@@ -22,12 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         #region Declarations
         
         /// <summary>
-        /// LocalUserLevel is named by string in the dependency of ECT_SampleDataType_1, so a rename
-        /// must also update that string.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
         /// DISP_BackupAction_1 lists this as a dependency and also re-reads it in its refresh list.
         /// Both places name it by string.
         /// </summary>
@@ -66,12 +60,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// three.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_4;
-        
-        /// <summary>
-        /// The dependencies of DISP_IsCloneAvailable_1, DISP_BackupAction_1 and DISP_Keylock_1 all
-        /// name this field by string.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         #endregion
         

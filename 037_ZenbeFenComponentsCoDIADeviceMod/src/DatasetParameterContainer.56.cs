@@ -195,7 +195,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         public EDDFloatDataObject LE_EmptyScale_1;
 
         // Attributes for LE_CstLinType_1
-        public EDDEnumerated16DataObject LE_CstLinType_1;
 
         // Attributes for LE_CstOutputUnit_1
         private static DataObjectDecoratorAttributeBase[] LE_CstOutputUnit_1_Attrs()
@@ -224,7 +223,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         }
 
         // Attributes for LE_CustomUnit_1
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
 
         // Attributes for LE_PrimMaxLev_Val_1
         private static DataObjectDecoratorAttributeBase[] LE_PrimMaxLev_Val_1_Attrs()
@@ -310,7 +308,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         }
 
         // Attributes for STD_LockingState_1
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         // Attributes for PFS_StateSwitchOnValue_1
         public EDDFloatDataObject PFS_StateSwitchOnValue_1;
@@ -319,19 +316,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         public EDDFloatDataObject PFS_StateSwitchOffValue_1;
 
         // Attributes for SU_Length_1
-        public EDDEnumerated16DataObject SU_Length_1;
 
         // Attributes for SU_DecimalPlacesLength_1
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
         // Attributes for SU_CustomVolumeScale_1
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
         // Attributes for SU_CustomVolumeOffset_1
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
         // Attributes for SU_LevelWithConversion_1
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
         // Attributes for LE_CustomUnitText_1
         public EDDStringASCIIDataObject LE_CustomUnitText_1;

@@ -18,37 +18,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     {
         
         /// <summary>
-        /// Access of the X-Axis Unit (selector)
-        /// </summary>
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-        
-        /// <summary>
         /// Access of the X value (Level) of selected point in the user table
         /// </summary>
         public EDDFloatDataObject LE_CT_SelectedXpoint_1;
-        
-        /// <summary>
-        /// Access of the status of the selected activate table
-        /// </summary>
-        public EDDEnumerated16DataObject LE_CT_ActTable_1;
-        
-        /// <summary>
-        /// Mode of editing  Profile / Level points
-        /// </summary>
-        public EDDEnumerated16DataObject LE_CT_EditMode_1;
-        
-        /// <summary>
-        /// Access kind of linearisation mode. 
-        ///  - not active 
-        ///  - fixed values that can be entered via f.i.e. handheld 
-        ///  - user defined table or formula
-        /// </summary>
-        public EDDEnumerated16DataObject LE_CstLinType_1;
-        
-        /// <summary>
-        /// Access about the the preset Liquid Units
-        /// </summary>
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
         
         /// <summary>
         /// Access of the function level control via binary input 2 on head left 
@@ -61,40 +33,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         public EDDEnumerated16DataObject LE_PrimBinInToDo2_1;
         
         /// <summary>
-        /// Access of the Y-Axis value (output) of the selected point in the user table. 
-        /// 
-        ///  Decimal places from "Decimal places level" 
-        ///  Units of measurement from "Standard level units", 
-        ///  "Installation length unit" ,  "Device specific unit"  or  "Custom measurement unit"
-        /// </summary>
-        public EDDFloatDataObject LE_CT_SelectedYpoint_1;
-        
-        /// <summary>
-        /// To lock the operation of the device via keys or PACTware/FDT/DTM (write protection)
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// Setting the correct count of decimal places used for all level values. If a more suitable unit exists it can be changed separately.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        
-        /// <summary>
-        /// Set the display unit for installation length. Technically the length is used for the calculation of the full scale value (where the 4 mA will be). Only available when 'Standard Level Unit' is active.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
-        
-        /// <summary>
         /// Scale factor of the customisable level unit, per the formula on SU_CustomVolumeOffset_1:
         /// level customisable = (level secondary unit + offset) * scale. LE_FullScale_1 and
         /// LE_CstFullValue_1 list it as a dependency, so changing it re-evaluates both.
         /// </summary>
         public EDDFloatDataObject SU_CustomVolumeScale_1;
-        
-        /// <summary>
-        /// Access the status of the measured value (after tank shape, linearization table).
-        /// </summary>
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
         
         /// <summary>
         /// Access of the Calibration offset parameter of the level custumizable unit setting 

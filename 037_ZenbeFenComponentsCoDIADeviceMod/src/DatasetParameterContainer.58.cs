@@ -22,7 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // generated with VariableType=DatasetParameter, IdentityKeyStructType=DatasetParameterContainer: declarations of DataObject members
-        public EDDFloatDataObject LE_CT_SelectedXpoint_1;
         /// <summary>
         /// Listed in the RefreshParametersAttribute of LE_CT_SelPoint_1, together with
         /// LE_CT_SelectedXpoint_1 and LE_CT_SelectedYpoint_1. Selecting another point re-reads all
@@ -49,41 +48,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// feeds its dependency rule along with the decimal places, level unit and locking state.
         /// </summary>
         public EDDEnumerated16DataObject LE_LimiterMode_1;
-        /// <summary>
-        /// This field is a dependency of LE_PrimBinInValue1_1, the hidden fixed value for binary
-        /// input 1. That value's label text ties it to this input being set, so a change here
-        /// triggers LE_PrimBinInValue1_1_GlobalDep.
-        /// </summary>
-        public EDDEnumerated16DataObject LE_PrimBinInToDo1_1;
-        /// <summary>
-        /// Refreshed, together with LE_CT_ActTable_1 and LE_CT_SelectedXpoint_1, whenever
-        /// LE_CT_SelPoint_1 changes, because it is listed in that RefreshParametersAttribute.
-        /// </summary>
-        public EDDFloatDataObject LE_CT_SelectedYpoint_1;
-        /// <summary>
-        /// Bit-enumerated rather than plain enumerated, so it holds a set of flags and not a single
-        /// choice. Almost every value shown lists it as a dependency: LE_PrimBinInValue1_1,
-        /// LE_PrimVmaxFill_1, SILLockPrimVmaxFill_1, SILStatusPrimVmaxFill_1, LE_LimitLo_1,
-        /// LE_ScndBinInToDo1_1, LE_IntMedHeight_1, LE_Full_1 and LE_LevCorrOffs_1. A change to it
-        /// therefore re-evaluates all of them. Of those shown, only LE_SemiautomaticXValue_1 and
-        /// LE_CT_SelPoint_1 omit it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Every value shown with a DynamicEDDEditDisplayFormatAttribute names this field in its
-        /// DependencyAttribute. The "6.0f" given there is only the initial format, and this field
-        /// drives it at run time. Values with a ConstantEDDEditDisplayFormatAttribute, such as the
-        /// "6.4f" speed values, do not depend on it.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        /// <summary>
-        /// LE_IntMedHeight_1 and LE_Full_1 depend on this field instead of
-        /// SU_LevelWithConversion_1. Both carry dynamic ranges, defaults and units, so the limits
-        /// written into their attributes (for example 0.00328083989 to 328.0840 for LE_Full_1) are
-        /// starting values and not fixed bounds. Those written limits differ from the Min and Max
-        /// in the generated comments beside them, so go by the attribute arguments.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
         /// <summary>
         /// LE_PrimBinInValue1_1, LE_SemiautomaticXValue_1, LE_LimitLo_1 and LE_LevCorrOffs_1 depend
         /// on this field. Each of them has a DynamicUnitAttribute with the placeholder text "unit"

@@ -24,20 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// below. The compiler does not check those strings, so renaming a field silently unhooks
         /// every list that names it.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-        public EDDFloatDataObject LE_CstFullValue_1;
         public EDDFloatDataObject LE_SimulatValue_1;
-        public EDDFloatDataObject LE_CstEmptyValue_1;
         public EDDEnumerated16DataObject LE_SimulatMode_1;
-        public EDDEnumerated16DataObject LE_CstLinType_1;
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
-        public EDDEnumerated16DataObject LE_ErrorMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
         
         /// <summary>
         /// Builds the attributes for the local lock-copy of the level correction offset. It carries

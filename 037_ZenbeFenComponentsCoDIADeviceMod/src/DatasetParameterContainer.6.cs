@@ -26,12 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		/// name "AIPA_TargetMode_1".
 		/// </summary>
 		public EDDEnumerated8DataObject AIPA_TargetMode_1;
-		/// <summary>
-		/// The locking state is the parameter that most writable parameters here depend on; those
-		/// dependencies refer to it by the string "STD_LockingState_1", so renaming this field
-		/// means changing those strings too.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#region Attributes factory methods
 

@@ -27,38 +27,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         #region -- Data fields --
         /// <summary>The custom output unit.It displays a drop down menu with a list of units to be used to calibrate the sensor.</summary>
         public EDDEnumerated16DataObject LE_CstOutputUnit_1;
-        /// <summary>Table coordinates of actually selected curve point.</summary>
-        public EDDFloatDataObject LE_CT_SelectedXpoint_1;
         /// <summary>Full Value of linearization in primary custom value</summary>
         public EDDFloatDataObject LE_CstFullValue_1;
-        /// <summary>Selection of displayed table.</summary>
-        public EDDEnumerated16DataObject LE_CT_ActTable_1;
         /// <summary>Empty Value of linearization in primary custom value</summary>
         public EDDFloatDataObject LE_CstEmptyValue_1;
-        /// <summary>The select the linearized type. It shows the list of preinstalled linearization curves.</summary>
-        public EDDEnumerated16DataObject LE_CstLinType_1;
         /// <summary>The custom level unit. It displays a drop down menu with a list of possible custom unit.</summary>
         public EDDEnumerated16DataObject LE_CustomUnit_1;
         /// <summary>Select error mode. FMR5x always use min/max Value. If level &lt; empty level, instead of measured level min value will be used. If level &gt; full level, Max value will be used instead of level.</summary>
         public EDDEnumerated16DataObject LE_ErrorMode_1;
-        /// <summary>Table coordinates of actually selected curve point.</summary>
-        public EDDFloatDataObject LE_CT_SelectedYpoint_1;
-        /// <summary>Measurement type</summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
         /// <summary>Distance between membrane and the bottom of the vessel.</summary>
         public EDDFloatDataObject SB_EmptyDistance_1;
-        /// <summary>Device locking status. Display the locking status of the device and the source of write protection. On devices with locking switch, more detailed information can be viewed.</summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>The decimal places length.</summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        /// <summary>The length unit. It displays a drop down menu with a list of possible length output units.</summary>
-        public EDDEnumerated16DataObject SU_Length_1;
-        /// <summary>The custom level scale.</summary>
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
-        /// <summary>Level unit for output and display purpose. Custom unit is selectable.</summary>
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
-        /// <summary>The custom level offset.</summary>
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
         #endregion
 
         #region -- Attributes --

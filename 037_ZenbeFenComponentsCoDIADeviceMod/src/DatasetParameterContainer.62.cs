@@ -46,11 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Referenced by name from the dependency list of LE_ResetDragInd_1, so a rename here must
-		/// also be made in that string.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		
 		/// <summary>
 		/// Each call builds a new decorator array and nothing is cached. Names in
@@ -78,26 +73,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		public EDDEnumerated16DataObject LE_PrimBinInSel2_1;
 		
 		/// <summary>
-		/// Named as a dependency of LE_ErrorMode_1 and its SIL lock and status companions.
-		/// </summary>
-		public EDDEnumerated16DataObject LE_CstLinType_1;
-		
-		/// <summary>
 		/// Listed, with the next field, in the refresh list of LE_ErrorMode_1.
 		/// </summary>
 		public EDDEnumerated8DataObject PHYS_AdjEventDEchoLostAlarm_1;
 		
 		public EDDEnumerated8DataObject PHYS_AdjEventSEchoLostAlarm_1;
-		
-		/// <summary>
-		/// Every enumerated parameter below names this one in its dependency list, so a rename
-		/// touches all of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 		/// <summary>
 		/// This is the lock companion of LE_LimiterMode_1. It uses the same enum type and

@@ -21,37 +21,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     {
   	#region Variables
 
-        /// <summary>
-        /// Helper fields referenced by name in the Dependency and RefreshParameters attributes
-        /// below. Renaming one breaks those string references without any compile error.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
 
         public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
 
-        public EDDEnumerated16DataObject LE_CT_ActTable_1;
 
-        public EDDEnumerated16DataObject LE_CstLinType_1;
 
         public EDDEnumerated16DataObject LE_PrimBinInSel1_1;
 
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
 
         public EDDEnumerated16DataObject Local_BuildUpDetectionActive_1;
 
         public EDDEnumerated16DataObject PFS_OutSignalInvert_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 
-        public EDDFloatDataObject SU_CustomVolumeScale_1;
 
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
 
-        public EDDFloatDataObject SU_CustomVolumeOffset_1;
   
   
         /// <summary>

@@ -297,25 +297,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			};
 		}
 		
-		/// <summary>
-		/// The fields below are the sources named by the dependency strings above. Their names must
-		/// match those strings.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		
-		public EDDEnumerated16DataObject SU_Length_1;
-		
 		public EDDEnumerated16DataObject SU_Temperature_1;
 		
 		public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
 		
 		public EDDEnumerated16DataObject SB_TankType_1;
-		
-		public EDDFloatDataObject SB_EmptyDistance_1;
-		
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
 		
 		public EDDEnumerated16DataObject SB_LiquidDrainingSpeedRange_1;
 		

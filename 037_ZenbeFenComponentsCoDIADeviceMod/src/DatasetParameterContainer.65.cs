@@ -17,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Several dependency attributes below name this field by the string "LocalUserLevel".
-        /// Renaming the field without updating those strings would leave the dependencies pointing
-        /// at a name that no longer matches.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// The foam wizard's switch-output dependency names this field by the string
@@ -30,19 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// </summary>
         public EDDU32DataObject PulseFrequencyState_ActInstance;
 
-        /// <summary>
-        /// The record-mapping far-value dependency names this field as a string together with
-        /// Local_TankEmpty_1. A rename must be repeated in that string array.
-        /// </summary>
-        public EDDEnumerated16DataObject Local_DistanceCorrect_1;
 
-        public EDDEnumerated16DataObject Local_TankEmpty_1;
 
-        /// <summary>
-        /// Both the record-mapping and the medium-type global dependencies name this field by the
-        /// string "STD_LockingState_1". Those strings must follow any rename.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
         /// <summary>

@@ -25,11 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// any compile error, so the strings must be changed along with it.
         /// </summary>
         public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
         public EDDEnumerated16DataObject Local_FoamDetectionActive_1;
-        public EDDEnumerated16DataObject Local_RecordMapping_1;
-        public EDDEnumerated16DataObject Local_TankEmpty_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Construction...
         /// <summary>

@@ -19,27 +19,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     {
         #region " Local_RecordMapping_1 "
 
-        public EDDEnumerated16DataObject Local_RecordMapping_1;
         #endregion //' Local_RecordMapping_1
 
         #region " STD_ResetWriteProtection_1 "
 
-        public EDDU16DataObject STD_ResetWriteProtection_1;
         #endregion //' STD_ResetWriteProtection_1
 
         #region " STD_LockingState_1 "
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion //' STD_LockingState_1
 
         #region " SU_DecimalPlacesLength_1 "
 
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
         #endregion //' SU_DecimalPlacesLength_1
 
         #region " SU_Length_1 "
 
-        public EDDEnumerated16DataObject SU_Length_1;
         #endregion //' SU_Length_1
 
         #region "訳 Local_SensorModuleVoltageVerification_1_Attrs "

@@ -25,37 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	{
 
 		/// <summary>
-		/// The dependency attributes below name these fields by string, such as "LocalUserLevel"
-		/// and "STD_LockingState_1". Renaming a field without changing every such string breaks
-		/// that link, and the compiler will not report it.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-
-		public EDDEnumerated16DataObject Local_RecordMapping_1;
-
-		public EDDEnumerated16DataObject Local_UserLevel_1;
-
-		public EDDEnumerated16DataObject Local_DistanceCorrect_1;
-
-		public EDDEnumerated16DataObject Local_TankEmpty_1;
-
-		public EDDEnumerated16DataObject PFS_OutSignalInvert_1;
-
-		public EDDU16DataObject STD_AccessCode_1;
-
-		public EDDEnumerated16DataObject STD_UserLevel_1;
-
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-		public EDDEnumerated16DataObject SU_Length_1;
-
-		public EDDEnumerated16DataObject SU_Temperature_1;
-
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
-
-		/// <summary>
 		/// Each *_Attrs method returns a fixed-size array that is filled by index. The declared
 		/// length must equal the number of assignments. A length that is too large leaves null
 		/// entries, and one that is too small throws IndexOutOfRangeException.

@@ -601,16 +601,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 
       #region Parameter
 
-      /// <summary>
-      /// These fields are the data objects that the dependency names in this file refer to, such as
-      /// "MDI_ModuleAvailable_1", "STD_LockingState_1" and "SU_Length_1". Renaming a field requires
-      /// updating those strings too.
-      /// </summary>
-      public EDDStringASCIIDataObject Tag;
-      public EDDU8DataObject MDI_ModuleAvailable_1;
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
-      public EDDEnumerated16DataObject SU_Length_1;
-
       #endregion
    }
 }

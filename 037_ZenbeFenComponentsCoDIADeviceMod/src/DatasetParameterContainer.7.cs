@@ -40,7 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
 
         /// <summary>
         /// Lower limit of the analog input, addressed at slot 1, index 0x29, and displayed in
@@ -80,7 +79,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 
 
 
-        public EDDEnumerated8DataObject AIPA_TargetMode_1;
 
 
 
@@ -108,12 +106,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         }
 
 
-        /// <summary>
-        /// Most dependency lists below name this field by the string "STD_LockingState_1". The
-        /// compiler does not check those strings, so renaming this field will not fail the build.
-        /// Any DependencyAttribute still using the old text would no longer match it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
 

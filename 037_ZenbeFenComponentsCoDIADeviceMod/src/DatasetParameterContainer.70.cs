@@ -24,14 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 
         public EDDU8DataObject MDI_ModuleAvailable_2;
 
-        public EDDU8DataObject MDI_ModuleAvailable_3;
-
-        /// <summary>
-        /// The module name, serial number and hardware revision parameters list this field as a
-        /// dependency by its string name.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
         /// <summary>
         /// Build number for module 1. It is addressed with 0x1F, the first byte that module 1 uses
         /// for all its parameters. The second byte, 0x23, is the build-number index, and modules 2

@@ -97,11 +97,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		}
 
 		/// <summary>
-		/// This is an EDIT U8 type DataObject.
-		/// It is mapped to the following variable : MDI_ModuleAvailable_4
-		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_4 ; 
-		/// <summary>
 		/// The availability entry has no NotVisibleAttribute and no DependencyAttribute, unlike the
 		/// other module entries. Many entries depend on it, so it must stay evaluable at user level
 		/// 1, as its own description demands.
@@ -356,10 +351,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			return ret;
 		}
 
-		/// <summary>
-		/// This is an EDIT EDDBitEnumerated16 type DataObject.
-		/// It is mapped to the following variable : STD_LockingState_1
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 ; 
 	}
 }

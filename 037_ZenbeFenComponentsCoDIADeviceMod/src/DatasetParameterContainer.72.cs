@@ -27,9 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region Public declarations
-		public EDDU8DataObject MDI_ModuleAvailable_5;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 
 		#region Private declarations

@@ -41,9 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
 		/// Changes the default text to another one (esp. needed for Iceland)</summary>
 		public EDDStringASCIIDataObject PHYS_OEMIdentNumSelTxtFMRManufacturer_1 = new EDDStringASCIIDataObject();
 		
-		///<summary>Locking State
-		/// No description available</summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
 		
 		///<summary>DeviceModelResources:UserDefinedDeviceTag
 		/// No description available</summary>

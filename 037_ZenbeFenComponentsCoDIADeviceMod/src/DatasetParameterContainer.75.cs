@@ -22,28 +22,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		/// These fields are targets of the dependency and refresh lists below, which refer to them
 		/// by name as strings. Renaming a field without updating those strings breaks the link.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
 		public EDDEnumerated16DataObject PFS_StateMode_1;
 		public EDDU8DataObject STD_FactoryDataValid_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 		public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 		public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
-		public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-		public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-		public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 		public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
 		public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
 		/// <summary>

@@ -16,60 +16,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	{
 		#region Local Data Elements
 		
-		/// <summary>
-		/// The fields in this region are the inputs named in the dependency lists below. A field's
-		/// name must match the string used there exactly, or the dependency cannot resolve it.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		
-		/// <summary>
-		/// This selects which pulse/frequency/state instance the switch output dependencies act on.
-		/// </summary>
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
 		
-		public EDDEnumerated16DataObject LE_CstOutputUnit_1;
 		
-		public EDDFloatDataObject LE_FullScale_1;
 		
 		public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
 		
 		public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
 		
-		public EDDEnumerated16DataObject PFS_StateMode_1;
 		
-		public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
 		
-		public EDDEnumerated16DataObject SB_EndMappingSelector_1;
 		
-		public EDDFloatDataObject SB_MappingStartPointCtrl_1;
 		
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
 		
-		public EDDEnumerated16DataObject SB_EwcMode_1;
 		
-		public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
 		
-		public EDDFloatDataObject SB_MappingEndPointCtrl_1;
 		
-		public EDDEnumerated16DataObject SB_InitMappingOn_1;
 		
-		public EDDFloatDataObject SB_EmptyDistance_1;
 		
-		/// <summary>
-		/// Locking state appears in almost every dependency list, so a change here re-evaluates
-		/// nearly all of the parameters in this container.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		
-		public EDDEnumerated16DataObject SU_Length_1;
 		
-		public EDDFloatDataObject SU_CustomVolumeScale_1;
 		
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		
-		public EDDFloatDataObject SU_CustomVolumeOffset_1;
 
 		#endregion  // Local Data Elements
 		

@@ -35,15 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// </summary>
         public EDDFloatDataObject SB_FillingVelocity_1;
 
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-
-        public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
-
         public EDDEnumerated16DataObject SB_EcStatisticOn_1;
-
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
-
-        public EDDEnumerated16DataObject SB_MediumType_1;
 
         public EDDEnumerated16DataObject SB_SolidDrainingSpeedRange_1;
 
@@ -52,16 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
 
         public EDDFloatDataObject SB_MedianFilterDelayTime_1;
-
-        /// <summary>
-        /// The locking state is a dependency of most parameters in this container. Changing it
-        /// re-evaluates each of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// Excluded from persistence, so its value comes only from the device at slot 42, index

@@ -14,18 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        /// AIPA_Channel_2 names this field by the string "LocalUserLevel" in its dependency list,
-        /// so the name must stay in step with that string.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
-        /// <summary>
-        /// Every dependency in this file names this field by the string "STD_LockingState_1".
-        /// Renaming the field without updating those strings breaks the link between the lock state
-        /// and each parameter.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] AIPA_BatchRUP_1_Attrs()
         {

@@ -32,25 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// </summary>
         public EDDEnumerated16DataObject SB_ResetDragIndicators_1;
         
-        /// <summary>
-        /// Almost every parameter's DependencyAttribute lists STD_LockingState_1, so changing this
-        /// field's name or type reaches nearly every parameter in this block.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        
-        public EDDEnumerated16DataObject SU_Length_1;
-        
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        
-        /// <summary>
-        /// Every DatasetAffinityAttribute in this container takes this key, so it is looked up once
-        /// from the UpDownloadDatasetParameter type. A static readonly field is used because its
-        /// initializer must run before any of the attribute builders below read it.
-        /// </summary>
-        private static readonly String _String_UpDownloadDatasetParameter = DataObjectContainerHelper.SubTypeKeyLookup(typeof(UpDownloadDatasetParameter));
-        
         #region Attribute definitions for SB_AmplitudeGateWindowSize_1
         
         /// <summary>

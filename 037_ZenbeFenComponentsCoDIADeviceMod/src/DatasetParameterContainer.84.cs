@@ -21,24 +21,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     {
         public EDDFloatDataObject SB_EwcFacWindowSize_1;
         public EDDFloatDataObject SB_PositionGateWindowSize_1;
-        public EDDEnumerated16DataObject SB_EcSmoothingMode_1;
-        public EDDEnumerated16DataObject SB_FirstEchoMode_1;
         public EDDEnumerated16DataObject SB_InSafetyDistance_1;
         public EDDFloatDataObject SB_EcAsymDelayDistNearUp_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
         public EDDFloatDataObject SB_MappingOffset_1;
-        public EDDEnumerated16DataObject SB_EwcMode_1;
         public EDDFloatDataObject SB_EwcFmcWindowSize_1;
         public EDDFloatDataObject SB_EcAsymDelayDistNearDown_1;
         public EDDFloatDataObject SB_EcSymSmoothingWindowSize_1;
         public EDDEnumerated16DataObject SB_SensorModuleTypeEE_1;
         public EDDFloatDataObject SB_EcAsymDelayDistFarDown_1;
-        public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
         public EDDFloatDataObject SB_RefineMaximaParabolicFitWindow_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         #region
 

@@ -31,15 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		/// </remarks>
 		public EDDEnumerated16DataObject SB_EndMappingSelector_1;
 
-		/// <summary>Measurement mode</summary>
-		/// <remarks>
-		/// "Measurement mode"[MeasurementMode_ENUM16]
-		/// Select the measurement mode
-		/// Default= LEVEL
-		/// Access="Read-Write"
-		/// </remarks>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
-
 		/// <summary>Two-range blocking (TBR)</summary>
 		/// <remarks>
 		/// "Activate TBR / EOP"[TbrEopOn_ENUM16]
@@ -48,15 +39,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		/// Access="Read-Write"
 		/// </remarks>
 		public EDDEnumerated16DataObject SB_TbrEopOn_1;
-
-		/// <summary>Envelope curve smoothing</summary>
-		/// <remarks>
-		/// "Envelope curve smoothing"[EcSmoothingMode_ENUM16]
-		/// Smoothing of the received echo
-		/// Default= MANUAL
-		/// Access="Read-Write"
-		/// </remarks>
-		public EDDEnumerated16DataObject SB_EcSmoothingMode_1;
 
 		/// <summary>Reset history</summary>
 		/// <remarks>
@@ -127,32 +109,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		/// Access="Read-Write"
 		/// </remarks>
 		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-
-		/// <summary>Locking-Status</summary>
-		/// <remarks>
-		/// "Locking state"[EDDBitEnumerated16]Write-protection mode
-		/// Status of device write-protection: Indicates if device parameters are locked for writing and gives the source of write-protection.
-		/// Access="Read-Write"
-		/// </remarks>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-		/// <summary>Dec. places</summary>
-		/// <remarks>
-		/// "Displayed decimal places"[DecimalPlacesLength_ENUM16]Displayed decimal places
-		/// Number of displayed decimal places
-		/// Default= STANDARD
-		/// Access="Read-Write"
-		/// </remarks>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-		/// <summary>Length unit</summary>
-		/// <remarks>
-		/// "Length unit"[Length_ENUM16]Length unit
-		/// Length unit
-		/// Default= METER
-		/// Access="Read-Write"
-		/// </remarks>
-		public EDDEnumerated16DataObject SU_Length_1;
 
 		#region *** Attribute Helpers for SB_NoOfEnvelopePoints_1 ***
 		#region *** SIL_Lock, Additional number of envelope points ***

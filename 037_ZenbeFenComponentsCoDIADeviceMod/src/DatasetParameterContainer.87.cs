@@ -32,19 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		/// </summary>
 		public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
 		public EDDEnumerated16DataObject SB_ReferenceEnvelopeSave_1;
-		public EDDEnumerated16DataObject SB_TargetingMode_1;
-		public EDDEnumerated16DataObject SB_MediumType_1;
-		public EDDFloatDataObject SB_AdaptFilterConstantMin_1;
 		public EDDFloatDataObject SB_DrainingVelocity_1;
-		public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
-		public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
-		public EDDEnumerated16DataObject SB_LiquidFillingSpeedRange_1;
-		public EDDFloatDataObject SB_MedianFilterDelayTime_1;
-		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-		public EDDEnumerated16DataObject SU_Length_1;
 		
 		// Private Methods
 		#region Attribute Property Getter

@@ -18,44 +18,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// Listed in SB_TankType_1's dependency attribute by name, so the tank type list is
         /// re-evaluated when the local user level changes.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        public EDDFloatDataObject SB_FillingVelocity_1;
         public EDDU16DataObject SB_EcStatisticDownOutOfEchoWindow_1;
-        public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
-        public EDDEnumerated16DataObject SB_EcSmoothingMode_1;
-        public EDDEnumerated16DataObject SB_FirstEchoMode_1;
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
         public EDDFloatDataObject SB_StatisticWindow_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
-        public EDDFloatDataObject SB_AdaptFilterConstantMin_1;
-        public EDDEnumerated16DataObject SB_LiquidDrainingSpeedRange_1;
-        public EDDFloatDataObject SB_DrainingVelocity_1;
-        public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
         public EDDFloatDataObject SB_FirstLevelRecognitionArea_1;
         public EDDFloatDataObject SB_TbrThreshold_1;
         public EDDU16DataObject SB_EcStatisticDown_1;
-        public EDDEnumerated16DataObject SB_LiquidFillingSpeedRange_1;
         public EDDU16DataObject SB_EcStatisticUpOutOfEchoWindow_1;
         public EDDFloatDataObject SB_DynFactAt0dBEchoAmpl_1;
         public EDDEnumerated16DataObject SB_AntennaProbeType_1;
-        public EDDFloatDataObject SB_MedianFilterDelayTime_1;
-        public EDDFloatDataObject SB_EmptyDistance_1;
         public EDDU16DataObject SB_EcStatisticUp_1;
-        /// <summary>
-        /// Named as a dependency of most writable parameters in this file, so changing the locking
-        /// state re-evaluates them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Together with SU_Length_1, this drives the display format and unit of the distance
-        /// parameters SB_MapEndX_1 and SB_ZeroDistanceElectronicModule_1.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        /// <summary>
-        /// Length unit that SB_MapEndX_1, SB_ZeroDistanceElectronicModule_1 and SB_TankType_1's
-        /// offline dependency all follow.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// The 14-space default, the {0,14} regex bound and EDDStringSize(14) describe the same

@@ -351,11 +351,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		public EDDEnumerated8DataObject AIPA_TargetMode_2;
 		
 
-		/// <summary>
-		/// Every DependencyAttribute except the out value one names "STD_LockingState_1" as a
-		/// string, so any rename must be made in those strings as well.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 	}

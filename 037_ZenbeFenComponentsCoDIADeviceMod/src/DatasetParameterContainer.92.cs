@@ -14,16 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-    	public EDDEnumerated16DataObject SB_MeasurementMode_1;
-    	public EDDEnumerated16DataObject SB_TbrEopOn_1;
-    	public EDDEnumerated16DataObject SB_EchoHoldOn_1;
-    	public EDDFloatDataObject SB_EwcFacOffset_1;
-    	public EDDFloatDataObject SB_EwcFmcOffset_1;
-    	public EDDFloatDataObject SB_EwcIecOffset_1;
-    	public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
-    	public EDDBitEnumerated16DataObject STD_LockingState_1;
-    	public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-    	public EDDEnumerated16DataObject SU_Length_1;
     	
     	private static DataObjectDecoratorAttributeBase[] SILStatusAdditionalMeasurementRange_1_Local_Attrs()
     	{

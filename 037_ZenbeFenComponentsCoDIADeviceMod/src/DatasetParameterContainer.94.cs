@@ -23,21 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase  
     {
         public EDDEnumerated16DataObject SB_BlockDistanceMeasMode_1;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_EcStatisticOn_1;
-        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
         public EDDFloatDataObject SB_EmptyExtentionLength_1;
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
-        public EDDEnumerated16DataObject SB_EwcMode_1;
-        public EDDFloatDataObject SB_EwcFmcWindowSize_1;
-        public EDDFloatDataObject SB_FirstLevelRecognitionArea_1;
-        public EDDEnumerated16DataObject SB_TankType_1;
-        public EDDEnumerated16DataObject SB_BinType_1;
-        public EDDEnumerated8DataObject STD_FieldbusType_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-        public EDDEnumerated16DataObject SU_Length_1;
 
         /// <summary>
         /// <para>TankTraceState</para>

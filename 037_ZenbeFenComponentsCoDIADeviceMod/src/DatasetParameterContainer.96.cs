@@ -17,12 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// changing each literal too. RefreshParametersAttribute uses nameof, so it follows a
         /// rename by itself.
         /// </summary>
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDEnumerated16DataObject SB_MediumType_1;
-        public EDDEnumerated16DataObject SB_SensorModuleTypeEE_1;
         public EDDEnumerated16DataObject SIL_Commissioning_1;
         public EDDEnumerated8DataObject SIL_SILState_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The enumeration read-backs use DynamicEDDEnumeratedListAttribute, where the

@@ -22,13 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
-		public EDDFloatDataObject SB_EmptyDistance_1;
-
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
-
-		public EDDEnumerated16DataObject SU_Length_1;
-
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
         private static DataObjectDecoratorAttributeBase[] SBS_FilteredDistance_1_Attrs()
         {

@@ -30,23 +30,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 
         public EDDEnumerated16DataObject LE_OutputMode_1;
 
-        public EDDEnumerated16DataObject LE_SimulatMode_1;
 
-        public EDDEnumerated16DataObject LE_CstLinType_1;
 
-        public EDDEnumerated16DataObject LE_LimiterMode_1;
 
-        public EDDEnumerated16DataObject LE_PrimBinInToDo2_1;
 
-        public EDDEnumerated16DataObject LE_ErrorMode_1;
 
-        public EDDEnumerated16DataObject LE_PrimBinInToDo1_1;
 
         public EDDEnumerated16DataObject SB_VelocityFilterOn_1;
 
         public EDDFloatDataObject SB_DistanceHysteresis_1;
 
-        public EDDEnumerated16DataObject SB_EchoHoldOn_1;
 
         public EDDEnumerated16DataObject SB_ApplicationParameterChanged_1;
 
@@ -58,11 +51,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 
         public EDDFloatDataObject SB_AdditionalMeasurementRange_1;
 
-        public EDDEnumerated16DataObject SIL_Commissioning_1;
 
         public EDDEnumerated16DataObject SIL_SilParameterChanged_1;
 
-        public EDDEnumerated8DataObject SIL_SILState_1;
 
         /// <summary>
         ///     <para>VariableType: Unsigned16</para>
@@ -72,15 +63,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// </summary>
         public EDDU16DataObject STD_ResetWriteProtection_1;
 
-        public EDDU16DataObject STD_AccessCode_1;
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-        public EDDEnumerated16DataObject STD_UserLevel_1;
 
         public EDDU16DataObject STD_SetWriteProtection_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDEnumerated32DataObject SPV_SimulateDiagCode_1;
 

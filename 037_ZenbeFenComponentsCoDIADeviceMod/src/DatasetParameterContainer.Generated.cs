@@ -10,11 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// Every DependencyAttribute below lists this field by name as a string, so renaming it
-        /// means updating each of those string arrays too; the compiler will not catch a mismatch.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Attribute set for the normal-mode parameter at slot 18, index 125. It is read-only

@@ -19,10 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     {
     #region Data Object declarations
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1; // STD_SWOptionActiveOverview_1
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1; // SPV_DiagListItem1Union_1
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1; // SPV_DiagItem1EventCategory_1
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1; // SPV_DiagItem1Timestamp_1
 
     #endregion
 

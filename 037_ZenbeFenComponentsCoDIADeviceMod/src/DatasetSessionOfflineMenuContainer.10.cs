@@ -13,11 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOfflineSessionBase
 	{
 		/// <summary>
-		/// Every page that has a user-level rule names this one field as the parameter it checks.
-		/// Changing it moves the visibility rule for all those pages at once.
-		/// </summary>
-		static readonly string _String_Parameters_LocalUserLevel;
-		/// <summary>
 		/// Each *_Attrs method builds a new array on every call. The entries follow the same order
 		/// in every method: menu constraint, style, read-only access, item list type, label, then
 		/// user level.

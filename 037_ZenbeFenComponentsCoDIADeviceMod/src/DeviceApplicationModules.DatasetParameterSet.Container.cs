@@ -51,12 +51,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             }
             #endregion AOPA_TargetMode_1
 
-        /// <summary>
-        /// Locking state that nearly every parameter in this block names as its dependency source.
-        /// Renaming this field breaks each DependencyAttribute that refers to it by the string
-        /// "STD_LockingState_1".
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region AOPA_OutValue_1

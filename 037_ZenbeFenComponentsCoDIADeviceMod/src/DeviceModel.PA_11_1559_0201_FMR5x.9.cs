@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			// The heading uses a 200 size value against 100 for body text, is bold, and is drawn
 			// in the RGB colour (0x00, 0x59, 0x7A). Color.Empty sets no background colour. The
 			// same style is repeated in every wizard heading below.
-			retVal[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpDetectionIncoupling", "120308ea-8c5d-f02e-02ea-e73e2299bdca", "Build-up detection - area of incoupling", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, Color.FromArgb(0x0, 0x59, 0x7a), Color.Empty));
+			retVal[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpDetectionIncoupling", "120308ea-8c5d-f02e-02ea-e73e2299bdca", "Build-up detection - area of incoupling", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, Color.FromArgb(0x0, 0x59, 0x7a), Color.Empty));
 			// Without this row break the embedded page would continue on the heading's line and
 			// not start on a new one.
 			retVal[2] = new RowbreakMenuListItem(0);
@@ -92,18 +92,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			retVal[7] = new ImageMenuListItem(0, MenuListItemAttribute.AppendThisItemToThePreviousItemsLine, new DataObjectReferenceValue("BuildUpDetectionPage3_273897226_1051111846_1_StateFailsafeMode_Instance_1_SwitchOpen_Image"), false);
 			// The second column break opens the third column, which holds all the help text.
 			retVal[8] = new ColumnbreakMenuListItem(0);
-			retVal[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpDetectionPage3_OH", "a9b49b60-e301-9fd7-94e1-0ec2bcc1df55", "This page is used to define the behavior of the switch output.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
+			retVal[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpDetectionPage3_OH", "a9b49b60-e301-9fd7-94e1-0ec2bcc1df55", "This page is used to define the behavior of the switch output.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
 			// A single space acts as a blank line. A string that is really empty would not make
 			// the spacing reliable.
-			retVal[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " "), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
+			retVal[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
 			// The trailing true together with the "Parameters." path links this text to one
 			// parameter. The heading style is bold with the third flag set, while plain help text
 			// uses false, false, false.
-			retVal[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "61_FailureMode", "51636f3b-b382-45c3-00c7-cf240b192b12", "Failure mode (61)", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, "Parameters.PFS_StateFailsafeMode_1");
-			retVal[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "StateFailsafeMode_OH", "e1c4c3bf-23f1-a2be-c0d6-afecfcd10abb", "Defines the state of the switch output in case of an error.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, "Parameters.PFS_StateFailsafeMode_1");
-			retVal[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpOutSignalInvert", "2b667e41-ad85-4e25-6c1d-82a4968e8b16", "Switch behavior in case of det. build up", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, "Parameters.Local_BuildUpOutSignalInvert_1");
+			retVal[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "61_FailureMode", "51636f3b-b382-45c3-00c7-cf240b192b12", "Failure mode (61)", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, "Parameters.PFS_StateFailsafeMode_1");
+			retVal[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "StateFailsafeMode_OH", "e1c4c3bf-23f1-a2be-c0d6-afecfcd10abb", "Defines the state of the switch output in case of an error.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, "Parameters.PFS_StateFailsafeMode_1");
+			retVal[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpOutSignalInvert", "2b667e41-ad85-4e25-6c1d-82a4968e8b16", "Switch behavior in case of det. build up", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, "Parameters.Local_BuildUpOutSignalInvert_1");
 			// The "\n\n" pairs put a blank line between the option names and their explanations.
-			retVal[14] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpOutSignalInvert_OH", "0a3aee4b-9a49-0929-4b02-28c4fb01faea", "Determines how the presence of build-up is indicated by the switch output.\n\n'Opened'\nBuild-up is indicated by the switch being opened.\n\n'Closed'\nBuild-up is indicated by the switch being closed.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, "Parameters.Local_BuildUpOutSignalInvert_1");
+			retVal[14] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpOutSignalInvert_OH", "0a3aee4b-9a49-0929-4b02-28c4fb01faea", "Determines how the presence of build-up is indicated by the switch output.\n\n'Opened'\nBuild-up is indicated by the switch being opened.\n\n'Closed'\nBuild-up is indicated by the switch being closed.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, "Parameters.Local_BuildUpOutSignalInvert_1");
 			return retVal;
 		}
 	}
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			MenuListItem[] retVal = new MenuListItem[4];
 
 			retVal[0] = new ImageMenuListItem(0, MenuListItemAttribute.AppendThisItemToThePreviousItemsLine, new DataObjectReferenceValue("BuildUpDetectionPage3_273897226_1051111846_1_Progress_Image"), false);
-			retVal[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpDetectionSwitchOutput", "120308f4-9563-f71c-f9cd-f3442b0f32ca", "Build-up detection - switch output", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, Color.FromArgb(0x0, 0x59, 0x7a), Color.Empty));
+			retVal[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpDetectionSwitchOutput", "120308f4-9563-f71c-f9cd-f3442b0f32ca", "Build-up detection - switch output", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, Color.FromArgb(0x0, 0x59, 0x7a), Color.Empty));
 			retVal[2] = new RowbreakMenuListItem(0);
 			retVal[3] = new MenuMenuListItem("Online_BuildUpDetectionPage3_273897226_1051111846_1");
 			return retVal;
@@ -150,16 +150,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			retVal[4] = new ColumnbreakMenuListItem(0);
 			// This text states that the device is locked, whatever the actual state is. The page
 			// is only meaningful in that case.
-			retVal[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceInformationLocking_OH", "88bdc09a-e3ee-e9f0-ddd2-c9e9accca63f", "The device is locked and must be unlocked before it can be commissioned.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
-			retVal[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " "), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
-			retVal[7] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LockingStatus", "2f656b62-b991-dfc3-00dd-0e283021300d", "Locking status", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, "Parameters.STD_LockingState_1");
+			retVal[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceInformationLocking_OH", "88bdc09a-e3ee-e9f0-ddd2-c9e9accca63f", "The device is locked and must be unlocked before it can be commissioned.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
+			retVal[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty));
+			retVal[7] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LockingStatus", "2f656b62-b991-dfc3-00dd-0e283021300d", "Locking status", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, "Parameters.STD_LockingState_1");
 			// The doubled spaces inside this text are part of the resource default, and
 			// translations are looked up by key and id, not by this wording.
-			retVal[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LockingStatePA_OH", "c1c6dbcb-f7d9-8da6-a171-617c9d899462", "Indicates the type of locking.\n\n'Hardware locked' (HW)\nThe device is locked by the 'WP' switch on the main electronics module.  To unlock, set the switch into the OFF position.\n\n'WHG locked' (SW)\nUnlock the device by entering the appropriate access code in 'Reset write protection'.\n\n'Temporarily locked' (SW)\nThe device is temporarily locked by processes in the device (e.g.  data upload/download, reset). The device will automatically be unlocked after completion of these processes.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, "Parameters.STD_LockingState_1");
-			retVal[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetWriteProtectionCode", "aa656f3e-b68d-5429-6358-6da7986f887c", "Reset write protection", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, "Parameters.Local_ResetWriteProtection_1");
+			retVal[8] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "LockingStatePA_OH", "c1c6dbcb-f7d9-8da6-a171-617c9d899462", "Indicates the type of locking.\n\n'Hardware locked' (HW)\nThe device is locked by the 'WP' switch on the main electronics module.  To unlock, set the switch into the OFF position.\n\n'WHG locked' (SW)\nUnlock the device by entering the appropriate access code in 'Reset write protection'.\n\n'Temporarily locked' (SW)\nThe device is temporarily locked by processes in the device (e.g.  data upload/download, reset). The device will automatically be unlocked after completion of these processes.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, "Parameters.STD_LockingState_1");
+			retVal[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetWriteProtectionCode", "aa656f3e-b68d-5429-6358-6da7986f887c", "Reset write protection", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100d, Color.Black, Color.Empty), true, "Parameters.Local_ResetWriteProtection_1");
 			// The text points to the code parameter named two items above, so both refer to the
 			// same field.
-			retVal[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetWriteProtectionCodeHART_OH", "fc3f603a-633b-1236-3e0e-0452625e43dc", "Enter SIL or WHG locking code in order to unlock the device.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, "Parameters.Local_ResetWriteProtection_1");
+			retVal[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetWriteProtectionCodeHART_OH", "fc3f603a-633b-1236-3e0e-0452625e43dc", "Enter SIL or WHG locking code in order to unlock the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100d, Color.Black, Color.Empty), true, "Parameters.Local_ResetWriteProtection_1");
 			return retVal;
 		}
 	}
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			MenuListItem[] retVal = new MenuListItem[4];
 
 			retVal[0] = new ImageMenuListItem(0, MenuListItemAttribute.AppendThisItemToThePreviousItemsLine, new DataObjectReferenceValue("DeviceInformation1_280455512_453421363_1_Progress_Image"), false);
-			retVal[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceInformationX", "2cd4c382-13a5-869e-87ac-a4c8cca9e4db", "Device information", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, Color.FromArgb(0x0, 0x59, 0x7a), Color.Empty));
+			retVal[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DeviceInformationX", "2cd4c382-13a5-869e-87ac-a4c8cca9e4db", "Device information", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200d, Color.FromArgb(0x0, 0x59, 0x7a), Color.Empty));
 			retVal[2] = new RowbreakMenuListItem(0);
 			retVal[3] = new MenuMenuListItem("Online_DeviceInformation1_280455512_453421363_1");
 			return retVal;

@@ -50,7 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         #endregion
 
 		// Declaration of the shared local variables.
-		public EDDI32DataObject LocalUserLevel;
 		/// <summary>
 		/// These fields are declared without initializers, so they hold null until the framework or
 		/// a caller assigns them.

@@ -45,8 +45,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ColumnbreakMenuListItem(), //##5
                     new ImageMenuListItem( //
                         0, //
-                        CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.WebMultipleItemsSame, //
-                        new CoDIA.BasicDataTypes.DataObjectReferenceValue( //
+                        global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.WebMultipleItemsSame, //
+                        new global::CoDIA.BasicDataTypes.DataObjectReferenceValue( //
                             "AdvancedDiagnosticsPage1_561450460_405209695_2_Image" //
                         ), //
                         false //

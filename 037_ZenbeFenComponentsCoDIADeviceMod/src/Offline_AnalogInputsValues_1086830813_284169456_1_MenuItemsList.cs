@@ -14,20 +14,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	/// <summary>
 	/// Menu listing the value pages of the analog inputs, one entry per input instance.
 	/// </summary>
-	internal class  Offline_AnalogInputsValues_1086830813_284169456_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class  Offline_AnalogInputsValues_1086830813_284169456_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Six slots, one for each instance suffix 1 to 6; a further instance needs a larger
 			// array and another entry.
 			MenuListItem[] menuItems = new MenuListItem[6];
 			// Only the trailing suffix differs between entries, selecting the input instance.
-			menuItems[0] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_1");
-			menuItems[1] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_2");
-			menuItems[2] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_3");
-			menuItems[3] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_4");
-			menuItems[4] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_5");
-			menuItems[5] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_6");
+			menuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_1");
+			menuItems[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_2");
+			menuItems[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_3");
+			menuItems[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_4");
+			menuItems[4] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_5");
+			menuItems[5] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_AnalogInput_X_Values_1414345795_1086830813_6");
 			return menuItems;
 		}
 	}

@@ -14,15 +14,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	/// <summary>
 	/// Device information menu made only of submenus, shown in array order.
 	/// </summary>
-	internal class  Offline_DeviceInfo_1003199969_284169456_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class  Offline_DeviceInfo_1003199969_284169456_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Two entries, each naming another offline menu that must exist under exactly that
 			// identifier.
 			MenuListItem[] menuItems = new MenuListItem[2];
-			menuItems[0] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_DeviceInfoPage1_187316632_1003199969_1");
-			menuItems[1] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_PBDeviceInfoPage2_1867799008_1003199969_1");
+			menuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_DeviceInfoPage1_187316632_1003199969_1");
+			menuItems[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_PBDeviceInfoPage2_1867799008_1003199969_1");
 			return menuItems;
 		}
 	}

@@ -14,13 +14,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	/// <summary>
 	/// Expert diagnostic list menu forwarding to a single page.
 	/// </summary>
-	internal class  Offline_DiagnosticListExpert_1058115230_1270675639_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class  Offline_DiagnosticListExpert_1058115230_1270675639_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// One slot for the only submenu.
 			MenuListItem[] menuItems = new MenuListItem[1];
-			menuItems[0] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_DiagnosticListExpertPage_1319184116_1058115230_1");
+			menuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_DiagnosticListExpertPage_1319184116_1058115230_1");
 			return menuItems;
 		}
 	}

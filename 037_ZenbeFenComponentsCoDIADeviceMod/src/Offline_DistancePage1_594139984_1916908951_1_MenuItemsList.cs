@@ -47,8 +47,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ColumnbreakMenuListItem(), //##5
                     new ImageMenuListItem( //
                         0, //
-                        CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.WebMultipleItemsSame, //
-                        new CoDIA.BasicDataTypes.DataObjectReferenceValue( //
+                        global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.WebMultipleItemsSame, //
+                        new global::CoDIA.BasicDataTypes.DataObjectReferenceValue( //
                             "DistancePage1_594139984_1916908951_1_Image" //
                         ), //
                         false //
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Distance (9)", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_FilteredDistance_1" //
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Distance between lower edge of flange or thread and medium surface.", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_FilteredDistance_1" //

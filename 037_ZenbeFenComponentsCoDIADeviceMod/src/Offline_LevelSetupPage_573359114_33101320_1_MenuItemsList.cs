@@ -68,8 +68,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ColumnbreakMenuListItem(), //##13
                     new ImageMenuListItem( //
                         0, //
-                        CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.WebMultipleItemsSame, //
-                        new CoDIA.BasicDataTypes.DataObjectReferenceValue( //
+                        global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.WebMultipleItemsSame, //
+                        new global::CoDIA.BasicDataTypes.DataObjectReferenceValue( //
                             "LevelSetupPage_573359114_33101320_1_Image" //
                         ), //
                         false //
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Tank type", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_TankType_1" //
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Optimizes the signal filters for the respective tank type.\n\nNote:\n'Workbench test' deactivates all filters. This option should exclusively be used for tests.", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_TankType_1" //
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Tube diameter (14)", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_TubeDiameter_1" //
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Inner diameter of the stilling well or bypass pipe.", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_TubeDiameter_1" //
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Bin type", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_BinType_1" //
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Optimizes the signal filters for the respective bin type.\n\nNote:\n'Workbench test' deactivates all filters. This option should exclusively be used for tests.", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_BinType_1" //
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Max. filling speed solid", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_SolidFillingSpeedRange_1" //
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "By selecting the maximum expected filling and draining speed the signal evaluation is automatically optimized for the process.\n\nNote:\nThe filling and draining speeds can be set separately as the filling and draining procedures may be different.\n\nNote:\nWith the ‘No filter / test’ option all signal evaluation filters are deactivated. This option should exclusively be used for tests.", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_SolidFillingSpeedRange_1" //
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Max. draining speed solid", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_SolidDrainingSpeedRange_1" //
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "By selecting the maximum expected filling and draining speed the signal evaluation is automatically optimized for the process.\n\nNote:\nThe filling and draining speeds can be set separately as the filling and draining procedures may be different.\n\nNote:\nWith the ‘No filter / test’ option all signal evaluation filters are deactivated. This option should exclusively be used for tests.", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_SolidDrainingSpeedRange_1" //
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Medium group", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_MediumGroup_1" //
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Rough specification of the dielectric constant (DC).\n\nThis parameter presets the 'Medium property' parameter as follows:\n\n'Others'\n->'Medium property' = 'Unknown'\n\n'Water based (DC >= 4)'\n-> 'Medium property' = 'DC 4 ... 7'\n\nNote:\nIf 'Medium property' is changed afterwards, 'Medium group' retains its value. Only 'Medium property' is relevant for the signal evaluation.\n\nNote:\nThe measuring range may be reduced for small dielectric constants. For details refer to the Technical Information (TI) of the respective device.", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_MediumGroup_1" //
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Empty calibration (3)", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.LE_Empty_1" //
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Distance between process connection and minimum level (0%).", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.LE_Empty_1" //
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Full calibration (4)", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.LE_Full_1" //
@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Distance between minimum level (0%) and maximum level (100%).", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.LE_Full_1" //
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Level (7)", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.LE_PrimLevOut_Val_1" //
@@ -339,7 +339,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Currently measured level", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.LE_PrimLevOut_Val_1" //
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Distance (9)", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_FilteredDistance_1" //
@@ -369,7 +369,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "Distance between lower edge of flange or thread and medium surface.", //
                             "Wizard help text" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_FilteredDistance_1" //
@@ -384,7 +384,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "DCCompendium", //
                             "DCCompendium" //
                         ), //
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.FromArgb(0,102,204), Color.Empty), //
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.FromArgb(0,102,204), Color.Empty), //
                         true, //
                         new string[] { //
                                         "Parameters.SB_MediumGroup_1" //

@@ -15,16 +15,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	/// Offline layout of the expert linear linearization page: one parameter, a column break and a
 	/// fixed picture.
 	/// </summary>
-	internal class  Offline_LinPage_LinearExpert_1135644652_2127960746_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class  Offline_LinPage_LinearExpert_1135644652_2127960746_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Three slots, indices 0 to 2.
 			MenuListItem[] menuItems = new MenuListItem[3];
-			menuItems[0] = new CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("LE_MaximumScale_1");
+			menuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("LE_MaximumScale_1");
 			// Places the picture in a second column next to the parameter.
-			menuItems[1] = new CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
-			menuItems[2] = new CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, MenuListItemAttribute.FixedPicture, new DataObjectReferenceValue("LinPage_LinearExpert_1135644652_2127960746_1_Image"), false);
+			menuItems[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(0);
+			menuItems[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ImageMenuListItem(0, MenuListItemAttribute.FixedPicture, new DataObjectReferenceValue("LinPage_LinearExpert_1135644652_2127960746_1_Image"), false);
 			return menuItems;
 		}
 	}

@@ -14,22 +14,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	/// <summary>
 	/// Linearization menu with one submenu per tank shape or linearization type.
 	/// </summary>
-	internal class  Offline_Linearization_1075354982_702931765_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class  Offline_Linearization_1075354982_702931765_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// Seven slots, one per listed page; the order here is the order in which the pages are
 			// offered.
 			MenuListItem[] menuItems = new MenuListItem[7];
 			// Each identifier must match an existing offline menu name exactly, or the entry has
 			// nothing to open.
-			menuItems[0] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Base_1497001406_1075354982_1");
-			menuItems[1] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Sphere_463972796_1075354982_1");
-			menuItems[2] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_AngledBottom_1267161091_1075354982_1");
-			menuItems[3] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Cylindrical_2135639196_1075354982_1");
-			menuItems[4] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Pyramid_484950525_1075354982_1");
-			menuItems[5] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Table_471519740_1075354982_1");
-			menuItems[6] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Linear_897824520_1075354982_1");
+			menuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Base_1497001406_1075354982_1");
+			menuItems[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Sphere_463972796_1075354982_1");
+			menuItems[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_AngledBottom_1267161091_1075354982_1");
+			menuItems[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Cylindrical_2135639196_1075354982_1");
+			menuItems[4] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Pyramid_484950525_1075354982_1");
+			menuItems[5] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Table_471519740_1075354982_1");
+			menuItems[6] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_LinearizationPage_Linear_897824520_1075354982_1");
 			return menuItems;
 		}
 	}

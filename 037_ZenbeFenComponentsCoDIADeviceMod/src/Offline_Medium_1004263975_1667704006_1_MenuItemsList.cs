@@ -14,13 +14,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 	/// <summary>
 	/// Medium menu holding a single submenu entry.
 	/// </summary>
-	internal class  Offline_Medium_1004263975_1667704006_1_MenuItemsList : CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	internal class  Offline_Medium_1004263975_1667704006_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
 	{
-		public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			// One slot only; the menu just forwards to the medium page.
 			MenuListItem[] menuItems = new MenuListItem[1];
-			menuItems[0] = new CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_MediumPage_391020784_1004263975_1");
+			menuItems[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem("Offline_MediumPage_391020784_1004263975_1");
 			return menuItems;
 		}
 	}

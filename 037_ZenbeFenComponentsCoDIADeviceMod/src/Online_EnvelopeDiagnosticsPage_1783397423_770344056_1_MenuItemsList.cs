@@ -28,8 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			items[4] = new ColumnbreakMenuListItem(0);
 			// Help heading and body are tied to Parameters.SB_ReferenceEnvelopeSave_1, the same
 			// parameter shown in items[0].
-			items[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SaveReferenceCurve", "41636f5c-a783-2339-725b-653b2a0a270c", "Save reference curve", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { @"Parameters.SB_ReferenceEnvelopeSave_1" });
-			items[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ReferenceEnvelopeSave_OH", "1424301f-676a-041b-25d6-b3eaf3e40aec", "Saves the envelope curve of the setup  to be used as a reference for diagnostic purposes  later in the process.\n\nNote:\nThe reference curve is stored in the device.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { @"Parameters.SB_ReferenceEnvelopeSave_1" });
+			items[5] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SaveReferenceCurve", "41636f5c-a783-2339-725b-653b2a0a270c", "Save reference curve", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { @"Parameters.SB_ReferenceEnvelopeSave_1" });
+			items[6] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ReferenceEnvelopeSave_OH", "1424301f-676a-041b-25d6-b3eaf3e40aec", "Saves the envelope curve of the setup  to be used as a reference for diagnostic purposes  later in the process.\n\nNote:\nThe reference curve is stored in the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] { @"Parameters.SB_ReferenceEnvelopeSave_1" });
 
 			return items;
 		}

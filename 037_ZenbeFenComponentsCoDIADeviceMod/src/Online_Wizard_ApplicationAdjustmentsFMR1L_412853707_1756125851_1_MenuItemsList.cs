@@ -20,11 +20,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         public MenuListItem[] GetList()
         {
             return new MenuListItem[] {
-                    new ImageMenuListItem((uint)0, ((MenuListItemAttribute)(64)), new CoDIA.BasicDataTypes.DataObjectReferenceValue("ApplicationAdjustmentsFMR1L_412853707_1756125851_1_Progress_Image")),
+                    new ImageMenuListItem((uint)0, ((MenuListItemAttribute)(64)), new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("ApplicationAdjustmentsFMR1L_412853707_1756125851_1_Progress_Image")),
                     new StringMenuListItem(
                         0,
-                        new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ApplicationAdjustments", "2402fd07-2436-fc1d-1511-393b451e21b7", "Application adjustments", "Wizard help text"),
-                        new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 20.0d, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), System.Drawing.Color.Empty)),
+                        new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ApplicationAdjustments", "2402fd07-2436-fc1d-1511-393b451e21b7", "Application adjustments", "Wizard help text"),
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 20.0d, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), System.Drawing.Color.Empty)),
                     new RowbreakMenuListItem(),
                     new MenuMenuListItem("Online_ApplicationAdjustmentsFMR1L_412853707_1756125851_1")};
         }

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			items[0] = new ImageMenuListItem(0, MenuListItemAttribute.ImageProgress, new DataObjectReferenceValue("ResetMinMaxValues_1805924205_453421363_1_Progress_Image"), false);
 			// Title uses RGB (0, 89, 122) at size 200, larger than the size 100 help text on the
 			// page below it.
-			items[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "edb9e19a-e8c7-7482-ae91-205c5b556886", "Reset min./max.", "Wizard help text"), new CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
+			items[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "edb9e19a-e8c7-7482-ae91-205c5b556886", "Reset min./max.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
 			items[2] = new RowbreakMenuListItem(0);
 			items[3] = new MenuMenuListItem(@"Online_ResetMinMaxValues_1805924205_453421363_1");
 

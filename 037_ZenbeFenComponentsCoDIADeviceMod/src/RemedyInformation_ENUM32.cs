@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
    /// index with a status code and a localized text. The class holds no state, so any instance
    /// returns an equivalent list.
    /// </summary>
-   public class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
+   public partial class RemedyInformation_ENUM32 : IEDDEnumerationListProvider
    {
       /// <summary>
       /// Builds a new list on every call, so callers may change the returned list without affecting

@@ -18,21 +18,12 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 {
     #region dataobjects
   
-    public EDDStringASCIIDataObject Tag;
-
     /// <summary>
     /// AOPA_OutValue_3 is the only parameter here that depends on this field rather than on
     /// STD_LockingState_1. Renaming it means updating the "AOPA_TargetMode_3" string there.
     /// </summary>
     public EDDEnumerated8DataObject AOPA_TargetMode_3;
 
-    /// <summary>
-    /// Most attribute sets below name this field by string in their DependencyAttribute. If it is
-    /// renamed, those strings must change with it, because the compiler will not catch the
-    /// mismatch.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-	
 		#endregion dataobjects
 
     /// <summary>

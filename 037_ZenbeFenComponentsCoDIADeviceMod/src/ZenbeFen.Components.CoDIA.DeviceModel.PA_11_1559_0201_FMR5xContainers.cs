@@ -15,25 +15,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Shown here alongside the dependency sources, but no dependency in this file names this
-        /// field.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
-        /// <summary>
-        /// DIPA_OutStatus_3 names this field as a string in its DependencyAttribute, so renaming it
-        /// also means updating that string.
-        /// </summary>
-        public EDDEnumerated8DataObject DIPA_TargetMode_3;
-        /// <summary>
         /// DIPA_FailSafeValue_3 names this field as a string in its DependencyAttribute, so
         /// renaming it also means updating that string.
         /// </summary>
         public EDDEnumerated8DataObject DIPA_FailSafeType_3;
-        /// <summary>
-        /// Most parameters below list this field by name as a dependency source, so a rename has to
-        /// be matched in every one of those strings.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Both the range and the U16MinMaxRule span the whole ushort, 0 to 65535, so the
