@@ -34,15 +34,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
             EDDEnumerated16DataObject param0007TESTPOINT = _arguments[6] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject _undefinedVariable00002586 = _arguments[7] as EDDBitEnumerated16DataObject;
             EDDEnumerated16DataObject param0008TESTPOINT = _arguments[8] as EDDEnumerated16DataObject;
-            EDDDataObjectBase _undefinedVariable00002581 = _arguments[9];
-            EDDDataObjectBase _undefinedVariable00002582 = _arguments[10];
-            EDDDataObjectBase _undefinedVariable00002583 = _arguments[11];
-            EDDDataObjectBase _undefinedVariable00002584 = _arguments[12];
+            object _undefinedVariable00002581 = _arguments[9];
+            object _undefinedVariable00002582 = _arguments[10];
+            object _undefinedVariable00002583 = _arguments[11];
+            object _undefinedVariable00002584 = _arguments[12];
             EDDStringDataObject _undefinedVariable00002580 = _arguments[13] as EDDStringDataObject;
             EDDStringDataObject _undefinedVariable00002579 = _arguments[14] as EDDStringDataObject;
             EDDStringDataObject _undefinedVariable00002578 = _arguments[15] as EDDStringDataObject;
             EDDStringDataObject _undefinedVariable00002577 = _arguments[16] as EDDStringDataObject;
-            EDDDataObjectBase _undefinedVariable00002587 = _arguments[17];
+            object _undefinedVariable00002587 = _arguments[17];
             EDDEnumerated16DataObject param0003TESTPOINT = _arguments[18] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject param0002TESTPOINT = _arguments[19] as EDDEnumerated16DataObject;
 
@@ -255,15 +255,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
             EDDEnumerated16DataObject param0007TESTPOINT = _arguments[6] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject _undefinedVariable00002586 = _arguments[7] as EDDBitEnumerated16DataObject;
             EDDEnumerated16DataObject param0008TESTPOINT = _arguments[8] as EDDEnumerated16DataObject;
-            EDDDataObjectBase _undefinedVariable00002581 = _arguments[9];
-            EDDDataObjectBase _undefinedVariable00002582 = _arguments[10];
-            EDDDataObjectBase _undefinedVariable00002583 = _arguments[11];
-            EDDDataObjectBase _undefinedVariable00002584 = _arguments[12];
+            object _undefinedVariable00002581 = _arguments[9];
+            object _undefinedVariable00002582 = _arguments[10];
+            object _undefinedVariable00002583 = _arguments[11];
+            object _undefinedVariable00002584 = _arguments[12];
             EDDStringDataObject _undefinedVariable00002580 = _arguments[13] as EDDStringDataObject;
             EDDStringDataObject _undefinedVariable00002579 = _arguments[14] as EDDStringDataObject;
             EDDStringDataObject _undefinedVariable00002578 = _arguments[15] as EDDStringDataObject;
             EDDStringDataObject _undefinedVariable00002577 = _arguments[16] as EDDStringDataObject;
-            EDDDataObjectBase _undefinedVariable00002587 = _arguments[17];
+            object _undefinedVariable00002587 = _arguments[17];
             EDDEnumerated16DataObject param0003TESTPOINT = _arguments[18] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject param0002TESTPOINT = _arguments[19] as EDDEnumerated16DataObject;
 

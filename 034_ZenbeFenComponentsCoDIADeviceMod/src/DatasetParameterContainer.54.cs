@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 // Drop the path and the GlobalDep class loses that link.
                 dataObjectDecoratorAttributeBases[8] = new DependencyAttribute(typeof(C4W_Kra_1_GlobalDep),"$.Parameters.STD_LockingState_1");
                 dataObjectDecoratorAttributeBases[9] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_Kra_Array", "0b1e3b65-535d-8bdf-c4d9-a3bfe2d1d4d5", "Kra {0}", "Amplitude controller coefficient.", DynamicLabelAttribute.Placeholder.NthLumpName);
-                dataObjectDecoratorAttributeBases[10] = new UserLevelAttribute((int)LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                dataObjectDecoratorAttributeBases[10] = new UserLevelAttribute((int)global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
               return dataObjectDecoratorAttributeBases;
             }
             #endregion
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 dataObjectDecoratorAttributeBases[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
                 dataObjectDecoratorAttributeBases[7] = new DependencyAttribute(typeof(C4W_ReservedFloat_1_GlobalDep));
                 dataObjectDecoratorAttributeBases[8] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_ReservedFloat_Array", "8faabaa8-b6d4-afb9-7e64-971250604a65", "ReservedFloat {0}", "no description available", DynamicLabelAttribute.Placeholder.NthLumpName);
-                dataObjectDecoratorAttributeBases[9] = new UserLevelAttribute((int)LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                dataObjectDecoratorAttributeBases[9] = new UserLevelAttribute((int)global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
               return dataObjectDecoratorAttributeBases;
             }
             #endregion
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 dataObjectDecoratorAttributeBases[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
                 dataObjectDecoratorAttributeBases[7] = new DependencyAttribute(typeof(C4W_xStartLow_1_GlobalDep));
                 dataObjectDecoratorAttributeBases[8] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_xStartLow_Array", "8986da64-6324-5d27-4a40-fa5240513784", "xStartLow {0}", "Xset relative threshold to activate frequency sweep", DynamicLabelAttribute.Placeholder.NthLumpName);
-                dataObjectDecoratorAttributeBases[9] = new UserLevelAttribute((int)LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                dataObjectDecoratorAttributeBases[9] = new UserLevelAttribute((int)global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
               return dataObjectDecoratorAttributeBases;
             }
             #endregion
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 dataObjectDecoratorAttributeBases[5] = new ConstraintAttribute(typeof(U8MinMaxRule));
                 dataObjectDecoratorAttributeBases[6] = new DependencyAttribute(typeof(C4W_FreqControlDisable_1_GlobalDep));
                 dataObjectDecoratorAttributeBases[7] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_FreqControlDisable_Array", "d3073f1e-52eb-beac-8c74-a28a9b81b17e", "FreqControlDisable {0}", "Frequency control disable (0:enable, 1:disable)", DynamicLabelAttribute.Placeholder.NthLumpName);
-                dataObjectDecoratorAttributeBases[8] = new UserLevelAttribute((int)LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                dataObjectDecoratorAttributeBases[8] = new UserLevelAttribute((int)global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
               return dataObjectDecoratorAttributeBases;
             }
             #endregion
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 dataObjectDecoratorAttributeBases[5] = new ConstraintAttribute(typeof(U8MinMaxRule));
                 dataObjectDecoratorAttributeBases[6] = new DependencyAttribute(typeof(C4W_AmplControlDisable_1_GlobalDep));
                 dataObjectDecoratorAttributeBases[7] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_AmplControlDisable_Array", "ce073f1e-52eb-beac-8c74-a2859687a789", "AmplControlDisable {0}", "Sensor elongation ( Xsen ) control disable (0:enable, 1:disable)", DynamicLabelAttribute.Placeholder.NthLumpName);
-                dataObjectDecoratorAttributeBases[8] = new UserLevelAttribute((int)LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                dataObjectDecoratorAttributeBases[8] = new UserLevelAttribute((int)global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
               return dataObjectDecoratorAttributeBases;
             }
             #endregion
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 dataObjectDecoratorAttributeBases[6] = new ConstraintAttribute(typeof(U16MinMaxRule));
                 dataObjectDecoratorAttributeBases[7] = new DependencyAttribute(typeof(C4W_StateCounterHysteresisAmpl_1_GlobalDep));
                 dataObjectDecoratorAttributeBases[8] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_StateCounterHysteresisAmpl_Array", "3d1bbeaf-c010-2fcc-151f-f0bf2e2a6623", "StateCounterHysteresisAmpl {0}", "State counter hysteresis for amplitude control lock status", DynamicLabelAttribute.Placeholder.NthLumpName);
-                dataObjectDecoratorAttributeBases[9] = new UserLevelAttribute((int)LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                dataObjectDecoratorAttributeBases[9] = new UserLevelAttribute((int)global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
               return dataObjectDecoratorAttributeBases;
             }
             #endregion
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 // level rather than Engineer.
                 dataObjectDecoratorAttributeBases[8] = new DependencyAttribute(typeof(C4W_DemoModeSensor0Amplitude_1_GlobalDep),"$.Parameters.STD_LockingState_1");
                 dataObjectDecoratorAttributeBases[9] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_DemoModeSensor0Amplitude_Array", "9cd3eeea-052c-3d1b-1ead-cedfea2f6302", "DemoModeSensor0Amplitude {0}", "Sensorsignal voltage of sensor 0 which is simulated in demo mode.", DynamicLabelAttribute.Placeholder.NthLumpName);
-                dataObjectDecoratorAttributeBases[10] = new UserLevelAttribute((int)LocalUserLevel.SenseForceTestUser, DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                dataObjectDecoratorAttributeBases[10] = new UserLevelAttribute((int)global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.LocalUserLevel.SenseForceTestUser, DatasetParameterContainer._String_Parameters_LocalUserLevel);
               return dataObjectDecoratorAttributeBases;
             }
             #endregion
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 dataObjectDecoratorAttributeBases[8] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_SpvASens2_Array", "7aa8de1f-3e41-5f07-2b31-1d3118531765", "SpvASens2 {0}", "no description available", DynamicLabelAttribute.Placeholder.NthLumpName);
                 // This entry uses UserLevelValidityAttribute rather than UserLevelAttribute, with
                 // the same Engineer level and level parameter string as the others.
-                dataObjectDecoratorAttributeBases[9] = new UserLevelValidityAttribute((int)LocalUserLevel.Engineer,DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                dataObjectDecoratorAttributeBases[9] = new UserLevelValidityAttribute((int)global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.LocalUserLevel.Engineer,DatasetParameterContainer._String_Parameters_LocalUserLevel);
               return dataObjectDecoratorAttributeBases;
             }
             #endregion
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 dataObjectDecoratorAttributeBases[8] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
                 dataObjectDecoratorAttributeBases[9] = new DependencyAttribute(typeof(C4W_MaxExciterCurrent_1_GlobalDep));
                 dataObjectDecoratorAttributeBases[10] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_MaxExciterCurrent_Array", "240029c9-ddbb-bace-89aa-a2977d817aae", "MaxExciterCurrent {0}", "Maximum excitation current [A rms]", DynamicLabelAttribute.Placeholder.NthLumpName);
-                dataObjectDecoratorAttributeBases[11] = new UserLevelAttribute((int)LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
+                dataObjectDecoratorAttributeBases[11] = new UserLevelAttribute((int)global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.LocalUserLevel.Engineer, DatasetParameterContainer._String_Parameters_LocalUserLevel);
               return dataObjectDecoratorAttributeBases;
             }
             #endregion

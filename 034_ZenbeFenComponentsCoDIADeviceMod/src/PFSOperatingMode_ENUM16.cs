@@ -45,46 +45,46 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new IEnumListItem[]
                 {
                 new 
-                    EnumListItem(enumItemIndex: (byte)PFSOperatingMode_ENUM16_List.PFSOperatingMode_Off, 
-                     enumItemValue: (uint)PFSOperatingMode_ENUM16_List.PFSOperatingMode_Off, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Off", standardText: "Off", objectId: "b9cef2d8-08fc-8c8e-a17a-535872688328")
+                    EnumListItem((byte)PFSOperatingMode_ENUM16_List.PFSOperatingMode_Off, 
+                     (uint)PFSOperatingMode_ENUM16_List.PFSOperatingMode_Off, 
+                     new LocalizedString(
+                         null, "Off", "b9cef2d8-08fc-8c8e-a17a-535872688328", "Off")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 1, 
-                     enumItemValue: (uint)PFSOperatingMode_ENUM16_List.PFSOperatingMode_Pulse, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Pulse", standardText: "Pulse", objectId: "c8d407ee-01e6-02fa-15df-535872688329")
+                    EnumListItem(1, 
+                     (uint)PFSOperatingMode_ENUM16_List.PFSOperatingMode_Pulse, 
+                     new LocalizedString(
+                         null, "Pulse", "c8d407ee-01e6-02fa-15df-535872688329", "Pulse")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "-"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 2, 
-                     enumItemValue: (uint)PFSOperatingMode_ENUM16_List.PFSOperatingMode_PulseAuto, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "AutomaticPulse", standardText: "Automatic pulse", objectId: "32385764-4f7f-66fd-01bb-c8cce1d5e49d")
+                    EnumListItem(2, 
+                     (uint)PFSOperatingMode_ENUM16_List.PFSOperatingMode_PulseAuto, 
+                     new LocalizedString(
+                         null, "AutomaticPulse", "32385764-4f7f-66fd-01bb-c8cce1d5e49d", "Automatic pulse")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 3, 
-                     enumItemValue: (uint)PFSOperatingMode_ENUM16_List.PFSOperatingMode_Frequency, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Frequency", standardText: "Frequency", objectId: "294705fe-0705-ef08-01c0-c5bde3dde88d")
+                    EnumListItem(3, 
+                     (uint)PFSOperatingMode_ENUM16_List.PFSOperatingMode_Frequency, 
+                     new LocalizedString(
+                         null, "Frequency", "294705fe-0705-ef08-01c0-c5bde3dde88d", "Frequency")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "-"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 4, 
-                     enumItemValue: (uint)PFSOperatingMode_ENUM16_List.PFSOperatingMode_State, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Switch", standardText: "Switch", objectId: "c7c908ee-01e9-04f7-16dd-bb587268832c")
+                    EnumListItem(4, 
+                     (uint)PFSOperatingMode_ENUM16_List.PFSOperatingMode_State, 
+                     new LocalizedString(
+                         null, "Switch", "c7c908ee-01e9-04f7-16dd-bb587268832c", "Switch")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "-"
                     }

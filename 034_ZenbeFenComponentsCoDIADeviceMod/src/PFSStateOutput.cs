@@ -30,19 +30,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
             new IEnumListItem[]
             {
                 new 
-                    EnumListItem(enumItemIndex: 0, 
-                     enumItemValue: (uint)PFSStateOutput_ENUM16_List.PFSStateOutput_SwitchOpen, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Open", standardText: "Open", objectId: "c7cf00d4-1400-d5f9-f6f3-e0cb6d569b42")
+                    EnumListItem(0, 
+                     (uint)PFSStateOutput_ENUM16_List.PFSStateOutput_SwitchOpen, 
+                     new LocalizedString(
+                         null, "Open", "c7cf00d4-1400-d5f9-f6f3-e0cb6d569b42", "Open")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "-"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 1, 
-                     enumItemValue: (uint)PFSStateOutput_ENUM16_List.PFSStateOutput_SwitchClosed, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Closed", standardText: "Closed", objectId: "c7cf00c8-100a-da00-0ce2-bec9dcc901a6")
+                    EnumListItem(1, 
+                     (uint)PFSStateOutput_ENUM16_List.PFSStateOutput_SwitchClosed, 
+                     new LocalizedString(
+                         null, "Closed", "c7cf00c8-100a-da00-0ce2-bec9dcc901a6", "Closed")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "-"
                     }

@@ -37,37 +37,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
             new IEnumListItem[]
             {
                 new 
-                    EnumListItem(enumItemIndex: (byte)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Off, 
-                     enumItemValue: (uint)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Off, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Off", standardText: "Off", objectId: "e1faeccb-10fd-03d3-f7ed-dcbdd1bbef6c")
+                    EnumListItem((byte)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Off, 
+                     (uint)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Off, 
+                     new LocalizedString(
+                         null, "Off", "e1faeccb-10fd-03d3-f7ed-dcbdd1bbef6c", "Off")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant0Degree, 
-                     enumItemValue: (uint)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant0Degree, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Redundant0Degree", standardText: "Redundant 0°", objectId: "c49f6175-dcd7-da9e-bf3f-403866284f3c")
+                    EnumListItem((byte)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant0Degree, 
+                     (uint)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant0Degree, 
+                     new LocalizedString(
+                         null, "Redundant0Degree", "c49f6175-dcd7-da9e-bf3f-403866284f3c", "Redundant 0°")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant90Degree, 
-                     enumItemValue: (uint)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant90Degree, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Redundant90Degree", standardText: "Redundant 90°", objectId: "b7a29149-a5a9-daa0-d2b1-9239552f593f")
+                    EnumListItem((byte)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant90Degree, 
+                     (uint)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant90Degree, 
+                     new LocalizedString(
+                         null, "Redundant90Degree", "b7a29149-a5a9-daa0-d2b1-9239552f593f", "Redundant 90°")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant180Degree, 
-                     enumItemValue: (uint)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant180Degree, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Redundant180Degree", standardText: "Redundant 180°", objectId: "ba8d9370-859b-9a8a-c5b9-ac8bbb1e6049")
+                    EnumListItem((byte)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant180Degree, 
+                     (uint)PulseFreqOutputRedundancy_ENUM16_List.PulseFreqOutputRedundancy_Redundant180Degree, 
+                     new LocalizedString(
+                         null, "Redundant180Degree", "ba8d9370-859b-9a8a-c5b9-ac8bbb1e6049", "Redundant 180°")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }

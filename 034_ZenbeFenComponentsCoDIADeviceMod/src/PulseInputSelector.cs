@@ -34,28 +34,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
             new IEnumListItem[]
             {
                 new 
-                    EnumListItem(enumItemIndex: (byte)PulseInputSelector_ENUM16_List.PulseInputSelector_Off, 
-                     enumItemValue: (uint)PulseInputSelector_ENUM16_List.PulseInputSelector_Off, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Off", standardText: "Off", objectId: "cbdbeed3-fcf4-f300-8678-724e7177937a")
+                    EnumListItem((byte)PulseInputSelector_ENUM16_List.PulseInputSelector_Off, 
+                     (uint)PulseInputSelector_ENUM16_List.PulseInputSelector_Off, 
+                     new LocalizedString(
+                         null, "Off", "cbdbeed3-fcf4-f300-8678-724e7177937a", "Off")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)PulseInputSelector_ENUM16_List.PulseInputSelector_MassFlow, 
-                     enumItemValue: (uint)PulseInputSelector_ENUM16_List.PulseInputSelector_MassFlow, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "MassFlow", standardText: "Mass flow", objectId: "3b51e9e0-11eb-f909-fdd7-bfafe4ead9e6")
+                    EnumListItem((byte)PulseInputSelector_ENUM16_List.PulseInputSelector_MassFlow, 
+                     (uint)PulseInputSelector_ENUM16_List.PulseInputSelector_MassFlow, 
+                     new LocalizedString(
+                         null, "MassFlow", "3b51e9e0-11eb-f909-fdd7-bfafe4ead9e6", "Mass flow")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)PulseInputSelector_ENUM16_List.PulseInputSelector_VolumeFlow, 
-                     enumItemValue: (uint)PulseInputSelector_ENUM16_List.PulseInputSelector_VolumeFlow, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "VolumeFlow", standardText: "Volume flow", objectId: "39483e46-828a-f2df-f2e7-e9adc7e600ef")
+                    EnumListItem((byte)PulseInputSelector_ENUM16_List.PulseInputSelector_VolumeFlow, 
+                     (uint)PulseInputSelector_ENUM16_List.PulseInputSelector_VolumeFlow, 
+                     new LocalizedString(
+                         null, "VolumeFlow", "39483e46-828a-f2df-f2e7-e9adc7e600ef", "Volume flow")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }

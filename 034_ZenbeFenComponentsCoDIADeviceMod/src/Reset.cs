@@ -29,19 +29,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
             new IEnumListItem[]
             {
                 new 
-                    EnumListItem(enumItemIndex: (byte)Reset_ENUM16_List.Reset_Cancel, 
-                     enumItemValue: (uint)Reset_ENUM16_List.Reset_Cancel, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Cancel", standardText: "Cancel", objectId: "df7e9783-7296-8688-987f-652c6f71895d")
+                    EnumListItem((byte)Reset_ENUM16_List.Reset_Cancel, 
+                     (uint)Reset_ENUM16_List.Reset_Cancel, 
+                     new LocalizedString(
+                         null, "Cancel", "df7e9783-7296-8688-987f-652c6f71895d", "Cancel")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)Reset_ENUM16_List.Reset_ResetAndTotalize, 
-                     enumItemValue: (uint)Reset_ENUM16_List.Reset_ResetAndTotalize, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "ResetAndTotalize", standardText: "Reset + totalize", objectId: "41547b63-46ec-f0fd-0dc8-b5bbc6c60acd")
+                    EnumListItem((byte)Reset_ENUM16_List.Reset_ResetAndTotalize, 
+                     (uint)Reset_ENUM16_List.Reset_ResetAndTotalize, 
+                     new LocalizedString(
+                         null, "ResetAndTotalize", "41547b63-46ec-f0fd-0dc8-b5bbc6c60acd", "Reset + totalize")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "Resets the totalizer and immediatly starts new totalization."
                     }

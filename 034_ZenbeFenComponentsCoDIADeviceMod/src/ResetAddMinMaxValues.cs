@@ -32,19 +32,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
             new IEnumListItem[]
             {
                 new 
-                    EnumListItem(enumItemIndex: (byte)ResetAddMinMaxValues_ENUM16_List.ResetAddMinMaxValues_Cancel, 
-                     enumItemValue: (uint)ResetAddMinMaxValues_ENUM16_List.ResetAddMinMaxValues_Cancel, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Cancel", standardText: "Cancel", objectId: "d8f1f6a8-f408-c8f3-0ebf-aac2d2c7f7d9")
+                    EnumListItem((byte)ResetAddMinMaxValues_ENUM16_List.ResetAddMinMaxValues_Cancel, 
+                     (uint)ResetAddMinMaxValues_ENUM16_List.ResetAddMinMaxValues_Cancel, 
+                     new LocalizedString(
+                         null, "Cancel", "d8f1f6a8-f408-c8f3-0ebf-aac2d2c7f7d9", "Cancel")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 1, 
-                     enumItemValue: (uint)ResetAddMinMaxValues_ENUM16_List.ResetAddMinMaxValues_MeasuredTempPointer, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "MediumTemperature", standardText: "Medium temperature", objectId: "b8c0d788-d2e2-aab6-792a-352b3726682b")
+                    EnumListItem(1, 
+                     (uint)ResetAddMinMaxValues_ENUM16_List.ResetAddMinMaxValues_MeasuredTempPointer, 
+                     new LocalizedString(
+                         null, "MediumTemperature", "b8c0d788-d2e2-aab6-792a-352b3726682b", "Medium temperature")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }

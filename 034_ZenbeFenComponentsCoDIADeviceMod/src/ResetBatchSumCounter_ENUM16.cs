@@ -32,19 +32,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new IEnumListItem[]
                 {
                 new 
-                    EnumListItem(enumItemIndex: 0, 
-                     enumItemValue: (uint)ResetBatchSumCounter_ENUM16_List.ResetBatchSumCounter_Reset, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Reset", standardText: "Reset", objectId: "d8f0f6b8-f51d-e002-e5da-d89fe2ec946c")
+                    EnumListItem(0, 
+                     (uint)ResetBatchSumCounter_ENUM16_List.ResetBatchSumCounter_Reset, 
+                     new LocalizedString(
+                         null, "Reset", "d8f0f6b8-f51d-e002-e5da-d89fe2ec946c", "Reset")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "-"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 1, 
-                     enumItemValue: (uint)ResetBatchSumCounter_ENUM16_List.ResetBatchSumCounter_Cancel, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Cancel", standardText: "Cancel", objectId: "d8f0f6a9-f118-def2-f2e7-b68debdbf9d8")
+                    EnumListItem(1, 
+                     (uint)ResetBatchSumCounter_ENUM16_List.ResetBatchSumCounter_Cancel, 
+                     new LocalizedString(
+                         null, "Cancel", "d8f0f6a9-f118-def2-f2e7-b68debdbf9d8", "Cancel")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }

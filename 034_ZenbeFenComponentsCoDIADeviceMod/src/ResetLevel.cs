@@ -60,127 +60,127 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
             new IEnumListItem[]
             {
                 new 
-                    EnumListItem(enumItemIndex: (byte)ResetLevel_ENUM16_List.ResetLevel_Cancel, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_Cancel, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Cancel", standardText: "Cancel", objectId: "b6df06d3-f918-7d91-9256-675771689257")
+                    EnumListItem((byte)ResetLevel_ENUM16_List.ResetLevel_Cancel, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_Cancel, 
+                     new LocalizedString(
+                         null, "Cancel", "b6df06d3-f918-7d91-9256-675771689257", "Cancel")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 1, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_ToSWDefaults, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "ToSWDefaults", standardText: "To SW-defaults", objectId: "496704e4-080b-d101-e5be-b9a1cba801ca")
+                    EnumListItem(1, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_ToSWDefaults, 
+                     new LocalizedString(
+                         null, "ToSWDefaults", "496704e4-080b-d101-e5be-b9a1cba801ca", "To SW-defaults")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)ResetLevel_ENUM16_List.ResetLevel_ToDeliveryState, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_ToDeliveryState, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "ToDeliverySettings", standardText: "To delivery settings", objectId: "3e638a17-6e81-6660-6023-5871d8dbf8e4")
+                    EnumListItem((byte)ResetLevel_ENUM16_List.ResetLevel_ToDeliveryState, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_ToDeliveryState, 
+                     new LocalizedString(
+                         null, "ToDeliverySettings", "3e638a17-6e81-6660-6023-5871d8dbf8e4", "To delivery settings")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 3, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_Warmstart, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "RestartDevice", standardText: "Restart device", objectId: "e5f2f6c2-f91f-f1f2-05de-abc0f1dffdbe")
+                    EnumListItem(3, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_Warmstart, 
+                     new LocalizedString(
+                         null, "RestartDevice", "e5f2f6c2-f91f-f1f2-05de-abc0f1dffdbe", "Restart device")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)ResetLevel_ENUM16_List.ResetLevel_ProductionRst, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_ProductionRst, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "ProductionReset", standardText: "Production reset", objectId: "4b406b36-6d94-dce1-05d2-dccdd5ecf2db")
+                    EnumListItem((byte)ResetLevel_ENUM16_List.ResetLevel_ProductionRst, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_ProductionRst, 
+                     new LocalizedString(
+                         null, "ProductionReset", "4b406b36-6d94-dce1-05d2-dccdd5ecf2db", "Production reset")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 5, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_DefaultPlantData, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "DefaultPlantData", standardText: "Default plant data", objectId: "383b6540-7764-2367-6818-afb4d5d908d8")
+                    EnumListItem(5, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_DefaultPlantData, 
+                     new LocalizedString(
+                         null, "DefaultPlantData", "383b6540-7764-2367-6818-afb4d5d908d8", "Default plant data")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 6, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_DefaultPCBData, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "DefaultPCBData", standardText: "Default PCB data", objectId: "07041e16-6a81-def0-d6bc-d1b0e4e407bc")
+                    EnumListItem(6, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_DefaultPCBData, 
+                     new LocalizedString(
+                         null, "DefaultPCBData", "07041e16-6a81-def0-d6bc-d1b0e4e407bc", "Default PCB data")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 7, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_DefaultSensorData, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "DefaultSensorData", standardText: "Default sensor data", objectId: "33585949-7291-3165-4b1a-3ff4d4def3e1")
+                    EnumListItem(7, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_DefaultSensorData, 
+                     new LocalizedString(
+                         null, "DefaultSensorData", "33585949-7291-3165-4b1a-3ff4d4def3e1", "Default sensor data")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 8, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_DefaultSystemData, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "DefaultSystemData", standardText: "Default system data", objectId: "336c5e5e-6d8d-2760-4b1a-3ff4d4def3e1")
+                    EnumListItem(8, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_DefaultSystemData, 
+                     new LocalizedString(
+                         null, "DefaultSystemData", "336c5e5e-6d8d-2760-4b1a-3ff4d4def3e1", "Default system data")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 9, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_DeletePowerfailArea, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "DeletePowerfailStorage", standardText: "Delete powerfail storage", objectId: "a9d1c733-6a84-4c70-3a2b-3a2326306027")
+                    EnumListItem(9, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_DeletePowerfailArea, 
+                     new LocalizedString(
+                         null, "DeletePowerfailStorage", "a9d1c733-6a84-4c70-3a2b-3a2326306027", "Delete powerfail storage")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 10, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_DeleteAmpEeprom, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "DeleteAmplifierStorage", standardText: "Delete Amplifier storage", objectId: "4e5f493f-6b87-5271-4510-40343a53567a")
+                    EnumListItem(10, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_DeleteAmpEeprom, 
+                     new LocalizedString(
+                         null, "DeleteAmplifierStorage", "4e5f493f-6b87-5271-4510-40343a53567a", "Delete Amplifier storage")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 11, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_DeleteDat, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "DeleteDat", standardText: "Delete DAT", objectId: "d4f2f6b4-f918-e206-f79b-ccc973778b3c")
+                    EnumListItem(11, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_DeleteDat, 
+                     new LocalizedString(
+                         null, "DeleteDat", "d4f2f6b4-f918-e206-f79b-ccc973778b3c", "Delete DAT")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 12, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_RstErrHistory, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "HistoryReset", standardText: "History reset", objectId: "505780df-0725-dcd9-fbd8-edccc5eeeaa5")
+                    EnumListItem(12, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_RstErrHistory, 
+                     new LocalizedString(
+                         null, "HistoryReset", "505780df-0725-dcd9-fbd8-edccc5eeeaa5", "History reset")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 13, 
-                     enumItemValue: (uint)ResetLevel_ENUM16_List.ResetLevel_AckDefaultized, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "AcknowledgeDefaultedParameters", standardText: "Confirm defaulted parameter", objectId: "bab7e583-e6ea-4366-402c-3a2712416b20")
+                    EnumListItem(13, 
+                     (uint)ResetLevel_ENUM16_List.ResetLevel_AckDefaultized, 
+                     new LocalizedString(
+                         null, "AcknowledgeDefaultedParameters", "bab7e583-e6ea-4366-402c-3a2712416b20", "Confirm defaulted parameter")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }

@@ -34,28 +34,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
             new IEnumListItem[]
             {
                 new 
-                    EnumListItem(enumItemIndex: (byte)SFailsafeMode_ENUM16_List.SFailsafeMode_ActualStatus, 
-                     enumItemValue: (uint)SFailsafeMode_ENUM16_List.SFailsafeMode_ActualStatus, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "ActualStatus", standardText: "Actual status", objectId: "37505781-6510-f2e5-02b8-cebcc4c708a1")
+                    EnumListItem((byte)SFailsafeMode_ENUM16_List.SFailsafeMode_ActualStatus, 
+                     (uint)SFailsafeMode_ENUM16_List.SFailsafeMode_ActualStatus, 
+                     new LocalizedString(
+                         null, "ActualStatus", "37505781-6510-f2e5-02b8-cebcc4c708a1", "Actual status")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchOpen, 
-                     enumItemValue: (uint)SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchOpen, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Open", standardText: "Open", objectId: "c4eade08-f50a-dcc1-13dc-d948617a904d")
+                    EnumListItem((byte)SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchOpen, 
+                     (uint)SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchOpen, 
+                     new LocalizedString(
+                         null, "Open", "c4eade08-f50a-dcc1-13dc-d948617a904d", "Open")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "-"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchClosed, 
-                     enumItemValue: (uint)SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchClosed, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Closed", standardText: "Closed", objectId: "c4ead204-000f-e2d6-02ba-d7b7d4dff44d")
+                    EnumListItem((byte)SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchClosed, 
+                     (uint)SFailsafeMode_ENUM16_List.SFailsafeMode_SwitchClosed, 
+                     new LocalizedString(
+                         null, "Closed", "c4ead204-000f-e2d6-02ba-d7b7d4dff44d", "Closed")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "-"
                     }

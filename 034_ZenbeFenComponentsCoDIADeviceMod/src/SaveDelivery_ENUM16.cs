@@ -35,37 +35,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new IEnumListItem[]
                 {
                     new
-                        EnumListItem(enumItemIndex: 0,
-                         enumItemValue: (uint)SaveDelivery_ENUM16_List.SaveDelivery_Restore,
-                         enumItemString: new LocalizedString(
-                             resourceKey: "Restore", standardText: "Restore", objectId: "e8e3c6db-0112-03f9-18f1-653b73769b63")
+                        EnumListItem(0,
+                         (uint)SaveDelivery_ENUM16_List.SaveDelivery_Restore,
+                         new LocalizedString(
+                             null, "Restore", "e8e3c6db-0112-03f9-18f1-653b73769b63", "Restore")
                         {
                             ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                         }
                         ),
                     new
-                        EnumListItem(enumItemIndex: 1,
-                         enumItemValue: (uint)SaveDelivery_ENUM16_List.SaveDelivery_Cancel,
-                         enumItemString: new LocalizedString(
-                             resourceKey: "Cancel", standardText: "Cancel", objectId: "e2ddaaea-0a02-f3f6-a58c-652c6f718a59")
+                        EnumListItem(1,
+                         (uint)SaveDelivery_ENUM16_List.SaveDelivery_Cancel,
+                         new LocalizedString(
+                             null, "Cancel", "e2ddaaea-0a02-f3f6-a58c-652c6f718a59", "Cancel")
                         {
                             ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                         }
                         ),
                     new
-                        EnumListItem(enumItemIndex: (byte)SaveDelivery_ENUM16_List.SaveDelivery_Error,
-                         enumItemValue: (uint)SaveDelivery_ENUM16_List.SaveDelivery_Error,
-                         enumItemString: new LocalizedString(
-                             resourceKey: "Alarm", standardText: "Alarm", objectId: "d5bfd3ea-0e0c-8e8a-a58c-652e80759666")
+                        EnumListItem((byte)SaveDelivery_ENUM16_List.SaveDelivery_Error,
+                         (uint)SaveDelivery_ENUM16_List.SaveDelivery_Error,
+                         new LocalizedString(
+                             null, "Alarm", "d5bfd3ea-0e0c-8e8a-a58c-652e80759666", "Alarm")
                         {
                             ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                         }
                         ),
                     new
-                        EnumListItem(enumItemIndex: 3,
-                         enumItemValue: (uint)SaveDelivery_ENUM16_List.SaveDelivery_Start,
-                         enumItemString: new LocalizedString(
-                             resourceKey: "Start", standardText: "Start", objectId: "d5d1dbea-0e13-8e8a-a58c-653c82649968")
+                        EnumListItem(3,
+                         (uint)SaveDelivery_ENUM16_List.SaveDelivery_Start,
+                         new LocalizedString(
+                             null, "Start", "d5d1dbea-0e13-8e8a-a58c-653c82649968", "Start")
                         {
                             ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                         }

@@ -38,46 +38,46 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
             new IEnumListItem[]
             {
                 new 
-                    EnumListItem(enumItemIndex: (byte)SimulationSelector_ENUM16_List.SimulationSelector_Off, 
-                     enumItemValue: (uint)SimulationSelector_ENUM16_List.SimulationSelector_Off, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Off", standardText: "Off", objectId: "ccddf5eb-03ed-edf9-8678-724e7177966e")
+                    EnumListItem((byte)SimulationSelector_ENUM16_List.SimulationSelector_Off, 
+                     (uint)SimulationSelector_ENUM16_List.SimulationSelector_Off, 
+                     new LocalizedString(
+                         null, "Off", "ccddf5eb-03ed-edf9-8678-724e7177966e", "Off")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)SimulationSelector_ENUM16_List.SimulationSelector_MassFlow, 
-                     enumItemValue: (uint)SimulationSelector_ENUM16_List.SimulationSelector_MassFlow, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "MassFlow", standardText: "Mass flow", objectId: "3c53f0f8-17e4-f303-fdd7-bfafe4eadcda")
+                    EnumListItem((byte)SimulationSelector_ENUM16_List.SimulationSelector_MassFlow, 
+                     (uint)SimulationSelector_ENUM16_List.SimulationSelector_MassFlow, 
+                     new LocalizedString(
+                         null, "MassFlow", "3c53f0f8-17e4-f303-fdd7-bfafe4eadcda", "Mass flow")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: (byte)SimulationSelector_ENUM16_List.SimulationSelector_VolumeFlow, 
-                     enumItemValue: (uint)SimulationSelector_ENUM16_List.SimulationSelector_VolumeFlow, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "VolumeFlow", standardText: "Volume flow", objectId: "3a4a455e-8883-ecd9-f2e7-e9adc7e603e3")
+                    EnumListItem((byte)SimulationSelector_ENUM16_List.SimulationSelector_VolumeFlow, 
+                     (uint)SimulationSelector_ENUM16_List.SimulationSelector_VolumeFlow, 
+                     new LocalizedString(
+                         null, "VolumeFlow", "3a4a455e-8883-ecd9-f2e7-e9adc7e603e3", "Volume flow")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 3, 
-                     enumItemValue: (uint)SimulationSelector_ENUM16_List.SimulationSelector_Density, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Density", standardText: "Density", objectId: "ccd2f4f3-1708-fb0d-e5bc-d7bce4e00be7")
+                    EnumListItem(3, 
+                     (uint)SimulationSelector_ENUM16_List.SimulationSelector_Density, 
+                     new LocalizedString(
+                         null, "Density", "ccd2f4f3-1708-fb0d-e5bc-d7bce4e00be7", "Density")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                     }
                     ),
                 new 
-                    EnumListItem(enumItemIndex: 4, 
-                     enumItemValue: (uint)SimulationSelector_ENUM16_List.SimulationSelector_Temperature, 
-                     enumItemString: new LocalizedString(
-                         resourceKey: "Temperature", standardText: "Temperature", objectId: "3d486754-8879-6c5a-faed-e4b3d0cbfbdb")
+                    EnumListItem(4, 
+                     (uint)SimulationSelector_ENUM16_List.SimulationSelector_Temperature, 
+                     new LocalizedString(
+                         null, "Temperature", "3d486754-8879-6c5a-faed-e4b3d0cbfbdb", "Temperature")
                     {
                         ResourceFileName = "DeviceModelResources", TextDescription = "-"
                     }

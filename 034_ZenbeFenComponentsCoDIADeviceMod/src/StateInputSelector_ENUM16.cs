@@ -45,66 +45,66 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new IEnumListItem[]
                     {
                         new EnumListItem(
-                            enumItemIndex: (byte)StateInputSelector_ENUM16_List.StateInputSelector_Off,
-                            enumItemValue: (uint)StateInputSelector_ENUM16_List.StateInputSelector_Off,
-                            enumItemString: new LocalizedString(
-                                resourceKey: "Off", standardText: "Off", objectId: "c0dceed3-fcf4-f300-8678-724e71779679")
+                            (byte)StateInputSelector_ENUM16_List.StateInputSelector_Off,
+                            (uint)StateInputSelector_ENUM16_List.StateInputSelector_Off,
+                            new LocalizedString(
+                                null, "Off", "c0dceed3-fcf4-f300-8678-724e71779679", "Off")
                             {
                                 ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                             }),
                         new EnumListItem(
-                            enumItemIndex: 1,
-                            enumItemValue: (uint)StateInputSelector_ENUM16_List.StateInputSelector_BatchStart,
-                            enumItemString: new LocalizedString(
-                                resourceKey: "StartBatch", standardText: "Start batch", objectId: "35124b56-6476-e00e-e7ea-e6adc4ebf7eb")
+                            1,
+                            (uint)StateInputSelector_ENUM16_List.StateInputSelector_BatchStart,
+                            new LocalizedString(
+                                null, "StartBatch", "35124b56-6476-e00e-e7ea-e6adc4ebf7eb", "Start batch")
                             {
                                 ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                             }),
                         new EnumListItem(
-                            enumItemIndex: 2,
-                            enumItemValue: (uint)StateInputSelector_ENUM16_List.StateInputSelector_BatchStartStop,
-                            enumItemString: new LocalizedString(
-                                resourceKey: "StartAndStopBatch", standardText: "Start & stop batch", objectId: "7c444b54-754f-4f72-3b5f-561228487b3c")
+                            2,
+                            (uint)StateInputSelector_ENUM16_List.StateInputSelector_BatchStartStop,
+                            new LocalizedString(
+                                null, "StartAndStopBatch", "7c444b54-754f-4f72-3b5f-561228487b3c", "Start & stop batch")
                             {
                                 ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                             }),
                         new EnumListItem(
-                            enumItemIndex: (byte)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer1,
-                            enumItemValue: (uint)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer1,
-                            enumItemString: new LocalizedString(
-                                resourceKey: "ResetTotalizerX_1", standardText: "Reset totalizer 1", objectId: "7f635354-688e-3678-6f3b-4b2166427b03")
+                            (byte)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer1,
+                            (uint)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer1,
+                            new LocalizedString(
+                                null, "ResetTotalizerX_1", "7f635354-688e-3678-6f3b-4b2166427b03", "Reset totalizer 1")
                             {
                                 ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                             }),
                         new EnumListItem(
-                            enumItemIndex: (byte)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer2,
-                            enumItemValue: (uint)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer2,
-                            enumItemString: new LocalizedString(
-                                resourceKey: "ResetTotalizerX_2", standardText: "Reset totalizer 2", objectId: "7f645354-688e-3678-6f3b-4b2166427b04")
+                            (byte)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer2,
+                            (uint)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer2,
+                            new LocalizedString(
+                                null, "ResetTotalizerX_2", "7f645354-688e-3678-6f3b-4b2166427b04", "Reset totalizer 2")
                             {
                                 ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                             }),
                         new EnumListItem(
-                            enumItemIndex: (byte)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer3,
-                            enumItemValue: (uint)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer3,
-                            enumItemString: new LocalizedString(
-                                resourceKey: "ResetTotalizerX_3", standardText: "Reset totalizer 3", objectId: "7f655354-688e-3678-6f3b-4b2166427b05")
+                            (byte)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer3,
+                            (uint)StateInputSelector_ENUM16_List.StateInputSelector_ResetTotalizer3,
+                            new LocalizedString(
+                                null, "ResetTotalizerX_3", "7f655354-688e-3678-6f3b-4b2166427b05", "Reset totalizer 3")
                             {
                                 ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                             }),
                         new EnumListItem(
-                            enumItemIndex: 6,
-                            enumItemValue: (uint)StateInputSelector_ENUM16_List.StateInputSelector_ResetAllTotalizer,
-                            enumItemString: new LocalizedString(
-                                resourceKey: "ResetAllTotalizers", standardText: "Reset all totalizers", objectId: "8fccb2a5-db8d-347a-3439-4e1742586160")
+                            6,
+                            (uint)StateInputSelector_ENUM16_List.StateInputSelector_ResetAllTotalizer,
+                            new LocalizedString(
+                                null, "ResetAllTotalizers", "8fccb2a5-db8d-347a-3439-4e1742586160", "Reset all totalizers")
                             {
                                 ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                             }),
                         new EnumListItem(
-                            enumItemIndex: 7,
-                            enumItemValue: (uint)StateInputSelector_ENUM16_List.StateInputSelector_PositiveZeroReturn,
-                            enumItemString: new LocalizedString(
-                                resourceKey: "FlowOverride", standardText: "Flow override", objectId: "36506640-4d86-6687-3b49-3d3353336053")
+                            7,
+                            (uint)StateInputSelector_ENUM16_List.StateInputSelector_PositiveZeroReturn,
+                            new LocalizedString(
+                                null, "FlowOverride", "36506640-4d86-6687-3b49-3d3353336053", "Flow override")
                             {
                                 ResourceFileName = "DeviceModelResources", TextDescription = "no description available"
                             }),
