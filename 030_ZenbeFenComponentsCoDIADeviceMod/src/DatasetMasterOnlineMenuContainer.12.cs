@@ -1,12 +1,12 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B {
     using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributeValues;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.Attributes.BaseAttributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.Attributes.BaseAttributes.EDD;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.Attributes.BaseAttributes.EDD.CoDIADeviceModel;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.Attributes.BaseAttributes.EDD.CoDIADeviceModel.CoDIAProtocolExtensions;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(),
-                new DeviceReadableWritableAttribute(isReadAccessible: true, isWriteAccessible: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
                 new CommunicationConfigHARTAttribute(766),
                 new ConstantHelpLinkAttribute(""),
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(),
-                new DeviceReadableWritableAttribute(isReadAccessible: true, isWriteAccessible: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
                 new CommunicationConfigHARTAttribute(877),
                 new ConstantHelpLinkAttribute(""),

@@ -48,7 +48,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefa
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,16}$"),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleSerialNumber_1_GlobalDep), new string[]{"MDI_ModuleAvailable_1","STD_LockingState_1"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleSerialNumber_1_GlobalDep), new string[]{"MDI_ModuleAvailable_1","STD_LockingState_1"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"SerialNumber", @"9dec00f1-fae0-95b8-bbe7-c278663c6f77", @"Serial number", @"no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4),
             };
@@ -68,7 +68,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribu
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleBootloaderRevision_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleBootloaderRevision_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"BootloaderRevision", @"fb695c41-6247-11a9-c5fe-accce1d9f5df", @"Bootloader revision", @"no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3),
             };
@@ -91,7 +91,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefa
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,16}$"),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleHardwareRevision_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2","STD_LockingState_1"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleHardwareRevision_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2","STD_LockingState_1"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"HardwareRevision", @"f51864d3-06f9-a8b2-9ff7-c6c1dfeae806", @"Hardware revision", @"no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4),
             };
@@ -112,7 +112,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefa
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,16}$"),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleName_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2","STD_LockingState_1"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleName_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2","STD_LockingState_1"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"ModuleName", @"9876918c-8c58-3123-5b84-60726c597191", @"Module name", @"no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4),
             };
@@ -151,7 +151,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribu
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleFirmwareBuildNumber_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleFirmwareBuildNumber_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"BuildNumberSoftware", @"0037785a-4b5e-e723-fc02-b8c0e0c6e7f6", @"Build no. software", @"This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3),
             };
@@ -170,7 +170,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribu
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleFirmwareRevision_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleFirmwareRevision_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"SoftwareRevision", @"f32064e7-14ed-b8b2-9ff7-c6c1dfeae806", @"Software revision", @"Main *10000 + Major *100 + Minor"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3),
             };
@@ -192,7 +192,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefa
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,16}$"),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleSerialNumber_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2","STD_LockingState_1"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleSerialNumber_2_GlobalDep), new string[]{"MDI_ModuleAvailable_2","STD_LockingState_1"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"SerialNumber", @"9dec00f1-fae0-95b8-bbe7-c278663d6f77", @"Serial number", @"no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4),
             };
@@ -211,7 +211,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribu
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleBootloaderRevision_3_GlobalDep), new string[]{"MDI_ModuleAvailable_3"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleBootloaderRevision_3_GlobalDep), new string[]{"MDI_ModuleAvailable_3"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"BootloaderRevision", @"fb695c42-6247-11a9-c5fe-accce1d9f5df", @"Bootloader revision", @"no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3),
             };
@@ -232,7 +232,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefa
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,16}$"),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleHardwareRevision_3_GlobalDep), new string[]{"MDI_ModuleAvailable_3","STD_LockingState_1"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleHardwareRevision_3_GlobalDep), new string[]{"MDI_ModuleAvailable_3","STD_LockingState_1"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"HardwareRevision", @"f51964d3-06f9-a8b2-9ff7-c6c1dfeae806", @"Hardware revision", @"no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4),
             };
@@ -252,7 +252,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefa
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,16}$"),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleName_3_GlobalDep), new string[]{"MDI_ModuleAvailable_3","STD_LockingState_1"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleName_3_GlobalDep), new string[]{"MDI_ModuleAvailable_3","STD_LockingState_1"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"ModuleName", @"9876918c-8c59-3123-5b84-60726c597191", @"Module name", @"no description available"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3, 4),
             };
@@ -288,7 +288,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribu
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleFirmwareBuildNumber_3_GlobalDep), new string[]{"MDI_ModuleAvailable_3"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleFirmwareBuildNumber_3_GlobalDep), new string[]{"MDI_ModuleAvailable_3"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"BuildNumberSoftware", @"0037785a-4c5e-e723-fc02-b8c0e0c6e7f6", @"Build no. software", @"This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3),
             };
@@ -307,7 +307,7 @@ new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribu
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
-new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.MDI_ModuleFirmwareRevision_3_GlobalDep), new string[]{"MDI_ModuleAvailable_3"}),
+new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleFirmwareRevision_3_GlobalDep), new string[]{"MDI_ModuleAvailable_3"}),
 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"SoftwareRevision", @"f32164e7-14ed-b8b2-9ff7-c6c1dfeae806", @"Software revision", @"Main *10000 + Major *100 + Minor"),
 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3),
             };

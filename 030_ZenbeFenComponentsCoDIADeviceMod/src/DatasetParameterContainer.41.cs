@@ -92,7 +92,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantU8DefaultAttribute( (byte)0 ),
                 new ConstantEDDEnumeratedListAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.EventCategory_ENUM8) ),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule ) ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_DiagItem3EventCategory_1_GlobalDep)),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SPV_DiagItem3EventCategory_1_GlobalDep)),
                 new ConstantLabelAttribute( "DeviceModelResources", "EventCategoryX_3", "0213e9b1-1af0-b4ca-7fe2-cacad2dbd126", "Event category 3", "no description available" ),
                 new UserLevelValidityAttribute( 1 )
             };
@@ -113,7 +113,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantU32DefaultAttribute( 0 ),
                 new ConstantEDDEnumeratedListAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.DeviceStates_ENUM32) ),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule ) ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_DiagListItem4Union_1_DiagnosisDep),new System.String[] {
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_DiagListItem4Union_1_DiagnosisDep),new System.String[] {
                                                                                                     "Failure_DiagListItem4Union_Local",
                                                                                                     "Check_DiagListItem4Union_Local",
                                                                                                     "Maintenance_DiagListItem4Union_Local",
@@ -141,7 +141,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantU32DefaultAttribute( 65533 ),
                 new ConstantRangeAttribute( (uint)0, (uint)4294967295 ),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule ) ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_SimulationEvent_1_GlobalDep),new System.String[] {
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SPV_SimulationEvent_1_GlobalDep),new System.String[] {
                                                                                                     "STD_LockingState_1"}), 
                 new ConstantLabelAttribute( "DeviceModelResources", "SimulationDiagnosticEvent", "0b566d6d-560b-81b9-cee6-90ced6e8e6f8", "Simulation diagnostic event", "no description available" ),
                 new UserLevelAttribute( 3 )
@@ -161,7 +161,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute( (uint)0, (uint)4294967295 ),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule ) ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_PowerOnCounter_1_GlobalDep)), 
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SPV_PowerOnCounter_1_GlobalDep)), 
                 new ConstantLabelAttribute( "DeviceModelResources", "PowerOn", "a2c6939c-9b9a-3d54-5851-4d5689727b80", "Power on", "no description available" ),
                 new UserLevelAttribute( 5 )
             };
@@ -180,7 +180,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantU8DefaultAttribute( (byte)0 ),
                 new ConstantEDDEnumeratedListAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.EventCategory_ENUM8) ),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule ) ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_PreviousEventCategory_1_GlobalDep)),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SPV_PreviousEventCategory_1_GlobalDep)),
                 new ConstantLabelAttribute( "DeviceModelResources", "EventCategoryX", "8be7ae14-f703-c068-bb09-b8d7e6f000e5", "Event category", "no description available" ),
                 new UserLevelValidityAttribute( 1 )
             };
@@ -202,7 +202,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantStringValidationRegexAttribute( "^.{0,14}$" ),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule ) ),
                 new EDDStringSizeAttribute( 14 ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_DiagItem3Timestamp_1_GlobalDep)),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SPV_DiagItem3Timestamp_1_GlobalDep)),
                 new RefreshParametersAttribute( new System.String[] { "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1" } ), 
                 new ConstantLabelAttribute( "DeviceModelResources", "TimestampX", "b3efbcee-0bf4-aac5-c581-4f70632e4c87", "Timestamp", "no description available" ),
                 new UserLevelValidityAttribute( 1 )
@@ -220,7 +220,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new CommunicationConfigHARTAttribute( 522 ),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule ) ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_EventListStatus_1_GlobalDep)), 
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SPV_EventListStatus_1_GlobalDep)), 
                 new ConstantLabelAttribute( "DeviceModelResources", "PrepareState", "affafdcd-16e8-c0bc-6c7f-146c58767d7b", "Prepare state", "Mit Hilfe des Parameters kann der aktuelle Status der Übertragung gelesen werden." ),
                 new UserLevelValidityAttribute( 1 )
             };
@@ -239,7 +239,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantU16DefaultAttribute( 33297 ),
                 new ConstantEDDEnumeratedListAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.EventClass_ENUM16) ),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule ) ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_EventClassRangeCurrentOut_1_GlobalDep),new System.String[] {
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_EventClassRangeCurrentOut_1_GlobalDep),new System.String[] {
                                                                                                     "STD_LockingState_1"}), 
                 new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute( "DeviceModelResources", "AssignLevelOfEventNoX_441", "0d3b723f-274c-f531-203c-184dfa032edb", "Assign behavior of diagnostic no. 441", "no description available" ),
@@ -260,7 +260,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantU8DefaultAttribute( (byte)0 ),
                 new ConstantEDDEnumeratedListAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.EventCategory_ENUM8) ),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule ) ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_CurrentEventCategory_1_GlobalDep)),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SPV_CurrentEventCategory_1_GlobalDep)),
                 new ConstantLabelAttribute( "DeviceModelResources", "StatusSignal", "b8ad0fed-1010-8e96-d6ec-b6dcf381685e", "Status signal", "no description available" ),
                 new UserLevelValidityAttribute( 1 )
             };
@@ -278,7 +278,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantU16DefaultAttribute( 33299 ),
                 new ConstantEDDEnumeratedListAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.EventClass_ENUM16) ),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule ) ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_EventClassElectrodeVoltage_1_GlobalDep),new System.String[] {
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SPV_EventClassElectrodeVoltage_1_GlobalDep),new System.String[] {
                                                                                                     "STD_LockingState_1"}), 
                 new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute( "DeviceModelResources", "AssignLevelOfEventNoX_861", "2b444e66-173a-02f4-5554-2b313bde2316", "Assign behavior of diagnostic no. 861", "no description available" ),
@@ -298,7 +298,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantU16DefaultAttribute( 33297 ),
                 new ConstantEDDEnumeratedListAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.EventClass_ENUM16) ),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule ) ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_EventClass_ElectronicDrift_1_GlobalDep),new System.String[] {
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SPV_EventClass_ElectronicDrift_1_GlobalDep),new System.String[] {
                                                                                                     "STD_LockingState_1"}), 
                 new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
                 new ConstantLabelAttribute( "DeviceModelResources", "AssignLevelOfEventNoX_322", "294c4d75-3113-09f6-4456-2e3c44ec13ee", "Assign behavior of diagnostic no. 322", "no description available" ),
@@ -321,7 +321,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantU8DefaultAttribute( (byte)16 ),
                 new ConstantEDDEnumeratedListAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.EventCategory_ENUM8) ),
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule ) ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_CurrentEventCategorySeparated_1_GlobalDep)),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.SPV_CurrentEventCategorySeparated_1_GlobalDep)),
                 new ConstantLabelAttribute( "DeviceModelResources", "StatusSignal", "1d25745c-716c-7fa2-9ee4-9befe8f5d106", "Status signal", "es wurde für ProTof entschieden im Header AMS, PDM, DTM den Timestamp für die CurrentCategory zu entfernen. Dieser neuer Parameter ersetzt SPV_Current Timestamp  und  SPV_CurrentEventCategory" ),
                 new UserLevelValidityAttribute( 1 )
             }; 
@@ -343,7 +343,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new ConstantEDDEditDisplayFormatAttribute( "6.1f" ), 
                 new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule ), 0.00001f ),
                 new DynamicUnitAttribute( "DeviceModelResources", "_unit", "d2f9031f-a5ad-4b95-98b8-915f7c6a476e", "unit", "UNIT" ),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.SPV_TemperaturPointerAverage_1_GlobalDep),new System.String[] {
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_TemperaturPointerAverage_1_GlobalDep),new System.String[] {
                                                                                                      "SU_Temperature_1"}), 
                 new ConstantLabelAttribute( "DeviceModelResources", "AverageValue", "13eef8ca-dcd6-b7b5-dfe6-cba2dccce708", "Average value", "Schleppzeiger Temperatur (IO-Module)" ),
                 new UserLevelValidityAttribute( 1 )

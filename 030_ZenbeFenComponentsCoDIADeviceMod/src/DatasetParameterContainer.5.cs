@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<ConstraintAttribute>
             array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             // DataObjectDecorator<DependencyAttribute>
-            array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_PTPClockAccuracy_1_GlobalDep),new System.String[] {
+            array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_PTPClockAccuracy_1_GlobalDep),new System.String[] {
             "LocalUserLevel"});
             // DataObjectDecorator<LabelAttribute>
             array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources",@"PTPClockAccuracy",@"a5d4cafe-ddec-968c-c1ce-c6e1b37ecc52","PTP Clock Acc.",@"no description available");
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<ConstraintAttribute>
             array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             // DataObjectDecorator<DependencyAttribute>
-            array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_AutoIPActiv_1_GlobalDep));
+            array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_AutoIPActiv_1_GlobalDep));
             // DataObjectDecorator<LabelAttribute>
             array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources",@"AutoIPActiv",@"6fc8d9f3-188f-3e35-1d69-2f6b587a617e","Auto IP Active",@"no description available");
             // DataObjectDecorator<UserlevelAttribute>
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<EDDStringSize>
             array[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(48);
             // DataObjectDecorator<DependencyAttribute>
-            array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_DomainName_1_GlobalDep),new System.String[] {
+            array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_DomainName_1_GlobalDep),new System.String[] {
             "STD_LockingState_1"});
             // DataObjectDecorator<DatasetAffinityAttribute>
             array[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter);
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<ConstraintAttribute>
             array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             // DataObjectDecorator<DependencyAttribute>
-            array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_DHCPClientOnOff_1_GlobalDep),new System.String[] {
+            array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_DHCPClientOnOff_1_GlobalDep),new System.String[] {
             "STD_LockingState_1"});
             // DataObjectDecorator<DatasetAffinityAttribute>
             array[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter);
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<ConstraintAttribute>
             array[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule));
             // DataObjectDecorator<DependencyAttribute>
-            array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_FirstNameServer_1_GlobalDep),new System.String[] {
+            array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_FirstNameServer_1_GlobalDep),new System.String[] {
             "STD_LockingState_1"});
             // DataObjectDecorator<DatasetAffinityAttribute>
             array[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter);
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<EDDStringSize>
             array[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(15);
             // DataObjectDecorator<DependencyAttribute>
-            array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_CalibrationIPAddress_1_GlobalDep),new System.String[] {
+            array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_CalibrationIPAddress_1_GlobalDep),new System.String[] {
             "STD_LockingState_1"});
             // DataObjectDecorator<LabelAttribute>
             array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources",@"CalibrationIPAddress",@"e71d4951-5d75-1381-aeac-c6c3c7cacceb","Calibration IP Address",@"no description available");
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<ConstraintAttribute>
             array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             // DataObjectDecorator<DependencyAttribute>
-            array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_WebserverLanguage_1_GlobalDep),new System.String[] {
+            array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_WebserverLanguage_1_GlobalDep),new System.String[] {
             "STD_LanguagesSupported_1",
             "STD_LockingState_1",
             "CDIIP_WebserverAccess_1"});
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<ConstraintAttribute>
             array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule));
             // DataObjectDecorator<DependencyAttribute>
-            array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_ActualSubnetMask_1_GlobalDep));
+            array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_ActualSubnetMask_1_GlobalDep));
             // DataObjectDecorator<LabelAttribute>
             array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources",@"ActualSubnetMask",@"a9f5ecfd-fbe7-a2ac-a7d0-d5aea49de275","Act. SubnetMask",@"no description available");
             // DataObjectDecorator<UserlevelAttribute>
@@ -325,7 +325,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<EDDStringSize>
             array[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(15);
             // DataObjectDecorator<DependencyAttribute>
-            array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_DeviceSubnetMask_1_GlobalDep),new System.String[] {
+            array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_DeviceSubnetMask_1_GlobalDep),new System.String[] {
             "CDIIP_DHCPClientOnOff_1",
             "STD_LockingState_1"});
             // DataObjectDecorator<DatasetAffinityAttribute>
@@ -358,7 +358,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<ConstraintAttribute>
             array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule));
             // DataObjectDecorator<DependencyAttribute>
-            array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_WebserverAccess_1_GlobalDep));
+            array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_WebserverAccess_1_GlobalDep));
             // DataObjectDecorator<LabelAttribute>
             array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources",@"UniversalFiller_WebserverAccess",@"16716571-892e-0ac0-1e4d-332e11b9b206","WebserverAccess",@"no description available");
             // DataObjectDecorator<UserlevelAttribute>
@@ -385,7 +385,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<EDDStringSize>
             array[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(15);
             // DataObjectDecorator<DependencyAttribute>
-            array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_DeviceStandardGateway_1_GlobalDep),new System.String[] {
+            array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_DeviceStandardGateway_1_GlobalDep),new System.String[] {
             "CDIIP_DHCPClientOnOff_1",
             "STD_LockingState_1"});
             // DataObjectDecorator<DatasetAffinityAttribute>
@@ -417,7 +417,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<ConstraintAttribute>
             array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             // DataObjectDecorator<DependencyAttribute>
-            array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_WebserverOnOff_1_GlobalDep),new System.String[] {
+            array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_WebserverOnOff_1_GlobalDep),new System.String[] {
             "STD_LockingState_1"});
             // DataObjectDecorator<DatasetAffinityAttribute>
             array[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter);
@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // DataObjectDecorator<ConstraintAttribute>
             array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule));
             // DataObjectDecorator<DependencyAttribute>
-            array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B.CDIIP_ActualIPAddress_1_GlobalDep));
+            array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_ActualIPAddress_1_GlobalDep));
             // DataObjectDecorator<LabelAttribute>
             array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources",@"ActualIPAddress",@"baf6cee3-b7da-6dac-b5ef-c6c888585997","Actual IP Address",@"no description available");
             // DataObjectDecorator<UserlevelAttribute>

@@ -30,9 +30,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(283),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(1),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.CDIIP_1.PreciseTimePortState_ENUM8)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PreciseTimePortState_ENUM8)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.CDIIP_1.CDIIP_PTPPortState_1_GlobalDep),new string[]{"LocalUserLevel"}),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_PTPPortState_1_GlobalDep),new string[]{"LocalUserLevel"}),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","PTPPortState","c6fbebee-03fb-a13b-4b3b-4d46473a447e","PTP Port State","no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4)
 			};
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(285),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.CDIIP_1.CDIIP_PTPOffset_1_GlobalDep)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_PTPOffset_1_GlobalDep)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","PTPOffset","bf7b978c-a185-f835-3c5e-3e4559506773","PTP Offset","no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4)
 			};
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B{
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 				new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((System.UInt16)0,(System.UInt16)65535),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.CDIIP_1.CDIIP_CalibrationPortAddress_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_CalibrationPortAddress_1_GlobalDep),new string[]{"STD_LockingState_1"}),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","PortAddress","bafae4cc-f5e5-a598-cfbd-c69bbcc0f501","Port address","no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4)
 			};
@@ -86,9 +86,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(270),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.CDIIP_1.StopStart_ENUM8)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.StopStart_ENUM8)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.CDIIP_1.CDIIP_CalibrationStartStop_1_GlobalDep),new string[]{"LocalUserLevel","STD_LockingState_1"}),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_CalibrationStartStop_1_GlobalDep),new string[]{"LocalUserLevel","STD_LockingState_1"}),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","CalibrationStartStop","082b5932-6c71-108b-d2cc-d4d3a8d9d20d","Calib Start/Stop","no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4)
 			};
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B{
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,17}$"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(17),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.CDIIP_1.CDIIP_MACAddressString_1_GlobalDep)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CDIIP_MACAddressString_1_GlobalDep)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MACAddress","8abcd7f0-050c-80bd-d173-5c5d4f08464d","MAC address","no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)
 			};
@@ -128,9 +128,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B{
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("CO_MeasuringMode_1_1.html"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(33106),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(HART.CurrentMeasuringMode_ENUM16)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CurrentMeasuringMode_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.HA_11_47_0201_CoreFunctionality.CO_MeasuringMode_1_GlobalDep),new string[]{"CO_Input04mA_1","CO_Input20mA_1","CO_InputSelector_1","CO_OperatingMode_1","STD_LockingState_1"}),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CO_MeasuringMode_1_GlobalDep),new string[]{"CO_Input04mA_1","CO_Input20mA_1","CO_InputSelector_1","CO_OperatingMode_1","STD_LockingState_1"}),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"Dev_MapMeasuringModeCO1_1","CO_MeasuringMode_1"}),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","MeasuringMode","c1e3be06-f5f0-2712-615b-685989808891","Measuring mode","Measuring mode (standard, symmetry, pulsating flow, inverse)"),
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B{
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32979),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.HA_11_47_0201_CoreFunctionality.CO_PulsatingFlowMemoryReset_1_GlobalDep)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.CO_PulsatingFlowMemoryReset_1_GlobalDep)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"CO_PulsatingFlowMemory_1","CO_PulsatingFlowTimeoutMemory_1","CO_PulsatingFlowTimeoutZeroFlow_1"}),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Reset","c7db9bf2-ee03-88ab-e380-857c685c8b8d","Reset","Reset overflow buffer and associated timeout counters for PulsatingFlow"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B{
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32972),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(PowerOnMode_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.HA_11_47_0201_CoreFunctionality.CO_PowerOnMode_1_GlobalDep),new string[]{"CO_OperatingMode_1","STD_LockingState_1"}),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.CO_PowerOnMode_1_GlobalDep),new string[]{"CO_OperatingMode_1","STD_LockingState_1"}),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","StartUpMode","96e9888c-8c57-2734-7672-7f825d78409c","Start-up mode","Output current during power-on (min, max, custom)"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B{
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(33004),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(CurrentAdjustMode_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.HA_11_47_0201_CoreFunctionality.CO_AdjustMode_1_GlobalDep),new string[]{"STD_LockingState_1"}),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.CO_AdjustMode_1_GlobalDep),new string[]{"STD_LockingState_1"}),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"CO_AdjustMode_1","CO_SimulationMode_1","CO_SimulationValue_1","CO_TrimValueHi_1","CO_TrimValueLo_1"}),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Trim","54798986-5e85-1c53-6b6f-02011809180c","Trim","Adjust mode for process-specific re-calibration"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(3)
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B{
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),1E-05F),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","1f81a0a4-8981-0e2a-2845-14182f0b091e","unit","UNIT"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.HA_11_47_0201_CoreFunctionality.CO_FixedValue_1_GlobalDep),new string[]{"CO_OperatingMode_1","STD_LockingState_1"}),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.CO_FixedValue_1_GlobalDep),new string[]{"CO_OperatingMode_1","STD_LockingState_1"}),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","FixedCurrent","bffe8986-5e85-0e4a-7a6c-6b527d6c6c85","Fixed current","Value of fixed output current"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1,2)
@@ -267,9 +267,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B{
 				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(180),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("CO_InputSelector_1_1.html"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(33122),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(HART.CurrentInputSelector_ENUM16)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CurrentInputSelector_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.Base.HA_11_47_0201_CoreFunctionality.CO_InputSelector_1_GlobalDep),new string[]{"CO_InputSelOffVisible_1","STD_LockingState_1"}),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.CO_InputSelector_1_GlobalDep),new string[]{"CO_InputSelOffVisible_1","STD_LockingState_1"}),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"CO_Input04mA_1","CO_Input20mA_1","CO_InputSelector_1","HO_PVSelector_1"}),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","AssignCurrentOutputX","c6ecf901-0b0d-7687-d5bb-f4eed9716567","Assign current output","Select an input quantity for CurrentOutput block"),

@@ -14,6 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B {
 		/// Created once per session and readonly, so every caller shares the same parameter
 		/// container instance.
 		/// </summary>
-		public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(NoAttribute.Default);
+		public readonly DatasetParameterContainer Parameters = new DatasetParameterContainer(NoAttribute);
 	}
 }
