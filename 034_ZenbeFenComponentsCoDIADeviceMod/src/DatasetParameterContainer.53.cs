@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.2f"),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(@"DeviceModelResources", @"microMeter_µm", @"52299128-3520-16f7-1802-0deefa1924f0", @"µm",@"UNIT"),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.DatasetParameterContainer.C4W_xSet_1_GlobalDep), @"$.Parameters.STD_LockingState_1"),
+							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.C4W_xSet_1_GlobalDep), @"$.Parameters.STD_LockingState_1"),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", @"UniversalFillerWithDimension_xSet_Array", @"e91c4a63-395a-7348-47c9-d3c3c1e405fc", @"xSet {0}", @"Nominal physical excitation amplitude.",Placeholder.FillerVariablesWithDimension),
 						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
 						new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)0, (byte)255),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.DatasetParameterContainer.C4W_RANFZDisable_1_GlobalDep)),
+							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.C4W_RANFZDisable_1_GlobalDep)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", @"UniversalFillerWithDimension_RANFZDisable_Array", @"72a5cf91-a2e6-d57f-53fe-f82bec174d5b", @"RANFZDisable {0}", @"Recursive Adaptive Noise Filter Disable for Phase  (0:enable, 1:disable)",Placeholder.FillerVariablesWithDimension),
 						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(@""),
 						new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)0, (byte)255),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.DatasetParameterContainer.C4W_NotchFilterEnable_1_GlobalDep)),
+							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.C4W_NotchFilterEnable_1_GlobalDep)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", @"UniversalFillerWithDimension_NotchFilterEnable_Array", @"f6e221d0-dfdd-b99a-7496-9d877d8b94bc", @"NotchFilterEnable {0}", @"Notch enable (0:off 1:enable)",Placeholder.FillerVariablesWithDimension),
 						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 						new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((float)-3E+38F , (float) 3E+38F),
 						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.12f"),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.DatasetParameterContainer.C4W_kmXn_1_GlobalDep)),
+							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.C4W_kmXn_1_GlobalDep)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", @"UniversalFillerWithDimension_kmn_Array", @"04253545-6a5a-6260-cdc9-d3b6dbd7feef", @"kmn {0}", @"no description available",Placeholder.FillerVariablesWithDimension),
 						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute(@"6.6f"),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(@"DeviceModelResources", @"A_A", @"5c7d899a-7895-886a-7d70-566435497e23", @"A",@"UNIT"),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
-							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.DatasetParameterContainer.C4W_MinExciterCurrent_1_GlobalDep)),
+							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.C4W_MinExciterCurrent_1_GlobalDep)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", @"UniversalFillerWithDimension_MinExciterCurrent_Array", @"240029c9-ddbb-bace-89aa-a297857f70ae", @"MinExciterCurrent {0}", @"Minimum (negative) excitation current [A rms]",Placeholder.FillerVariablesWithDimension),
 						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4,DatasetParameterContainer._String_Parameters_LocalUserLevel),
                 };
