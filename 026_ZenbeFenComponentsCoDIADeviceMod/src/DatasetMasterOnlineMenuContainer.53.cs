@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // Seven attributes here, six in the Window and Page menus further down: the extra
             // NotPrintableAttribute keeps this Form menu out of printed output. Dropping it would
             // let the form appear in printouts.
-            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_EnterSimValueExpert_1960229628_285262496_1_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "EnterCalSimulateValue", new Guid("2a261b20-8454-5a57-9583-90bfc69aaacf"), "Enter calibration simulation value", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_EnterSimValueExpert_1960229628_285262496_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "EnterCalSimulateValue", new Guid("2a261b20-8454-5a57-9583-90bfc69aaacf"), "Enter calibration simulation value", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_EnterSimValueExpert_1960229628_285262496_2_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_EnterSimValueExpert_1960229628_285262496_2_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "EnterCalSimulateValue", new Guid("2a261b20-8454-5a57-9583-90bfc69aaacf"), "Enter calibration simulation value", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_EnterSimValueExpert_1960229628_285262496_2_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "EnterCalSimulateValue", new Guid("2a261b20-8454-5a57-9583-90bfc69aaacf"), "Enter calibration simulation value", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_ApplyHighCurrentSourceExpert_1961664763_977792285_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_ApplyHighCurrentSourceExpert_1961664763_977792285_1_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "IsInputConnectedHighSource", new Guid("c4cc9967-c268-2614-0207-e0402f56fa81"), "High source connected?", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_ApplyHighCurrentSourceExpert_1961664763_977792285_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "IsInputConnectedHighSource", new Guid("c4cc9967-c268-2614-0207-e0402f56fa81"), "High source connected?", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_ApplyHighCurrentSourceExpert_1961664763_977792285_2_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_ApplyHighCurrentSourceExpert_1961664763_977792285_2_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "IsInputConnectedHighSource", new Guid("c4cc9967-c268-2614-0207-e0402f56fa81"), "High source connected?", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_ApplyHighCurrentSourceExpert_1961664763_977792285_2_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "IsInputConnectedHighSource", new Guid("c4cc9967-c268-2614-0207-e0402f56fa81"), "High source connected?", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             // Only a single variant exists for this menu, so its label Guid appears nowhere else
             // in this file.
-            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_TankCalculation_1964021029_386597327_1_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "TankCalculationMenu", new Guid("5e63ebbd-05bc-9bb0-9a5b-a5d6c2bbbadd"), "Tank calculation", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_TankCalculation_1964021029_386597327_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "TankCalculationMenu", new Guid("5e63ebbd-05bc-9bb0-9a5b-a5d6c2bbbadd"), "Tank calculation", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_DigitalA34_1964550233_1889322133_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_DigitalA34_1964550233_1889322133_1_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "DigitalX_A3_4", new Guid("acbaa1a4-b872-9963-2a25-597e683b3f96"), "Digital A3-4", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_DigitalA34_1964550233_1889322133_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DigitalX_A3_4", new Guid("acbaa1a4-b872-9963-2a25-597e683b3f96"), "Digital A3-4", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -86,12 +86,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_CIModbusGPValuesExpert_1965633919_1053077620_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusGPValuesExpert_1965633919_1053077620_1_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "GPValues", new Guid("abb9bda7-e981-bf9b-b2aa-d00fd77d9a4c"), "GP values", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusGPValuesExpert_1965633919_1053077620_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "GPValues", new Guid("abb9bda7-e981-bf9b-b2aa-d00fd77d9a4c"), "GP values", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         private static DataObjectDecoratorAttributeBase[] Online_CIModbusGPValuesExpert_1965633919_1053077620_2_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusGPValuesExpert_1965633919_1053077620_2_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "GPValues", new Guid("abb9bda7-e981-bf9b-b2aa-d00fd77d9a4c"), "GP values", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CIModbusGPValuesExpert_1965633919_1053077620_2_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "GPValues", new Guid("abb9bda7-e981-bf9b-b2aa-d00fd77d9a4c"), "GP values", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_ProfileDensityX_1969443775_1779362236_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_ProfileDensityX_1969443775_1779362236_1_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "ProfileDensity", new Guid("d3fcf9ca-0db6-ad81-9288-aecea8b24695"), "Profile density", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_ProfileDensityX_1969443775_1779362236_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "ProfileDensity", new Guid("d3fcf9ca-0db6-ad81-9288-aecea8b24695"), "Profile density", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -108,12 +108,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_CIV1InputSelectorExpert_1969488259_1053077620_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CIV1InputSelectorExpert_1969488259_1053077620_1_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "V1InputSelector", new Guid("1f18111b-5e20-cfc4-855d-c22103bb99b0"), "V1 input selector", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CIV1InputSelectorExpert_1969488259_1053077620_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "V1InputSelector", new Guid("1f18111b-5e20-cfc4-855d-c22103bb99b0"), "V1 input selector", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         private static DataObjectDecoratorAttributeBase[] Online_CIV1InputSelectorExpert_1969488259_1053077620_2_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CIV1InputSelectorExpert_1969488259_1053077620_2_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "V1InputSelector", new Guid("1f18111b-5e20-cfc4-855d-c22103bb99b0"), "V1 input selector", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CIV1InputSelectorExpert_1969488259_1053077620_2_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "V1InputSelector", new Guid("1f18111b-5e20-cfc4-855d-c22103bb99b0"), "V1 input selector", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_CalSequenceErrorExpert_1972712888_285262496_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CalSequenceErrorExpert_1972712888_285262496_1_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "CalSeqError", new Guid("08bab7b4-ecb0-bbd4-b2a8-e3149ab9acc9"), "Calibration sequence error", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CalSequenceErrorExpert_1972712888_285262496_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "CalSeqError", new Guid("08bab7b4-ecb0-bbd4-b2a8-e3149ab9acc9"), "Calibration sequence error", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_CalSequenceErrorExpert_1972712888_285262496_2_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CalSequenceErrorExpert_1972712888_285262496_2_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "CalSeqError", new Guid("08bab7b4-ecb0-bbd4-b2a8-e3149ab9acc9"), "Calibration sequence error", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[7] { new EDDMenuConstraintAttribute(), new NotPrintableAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Form), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_CalSequenceErrorExpert_1972712888_285262496_2_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "CalSeqError", new Guid("08bab7b4-ecb0-bbd4-b2a8-e3149ab9acc9"), "Calibration sequence error", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -141,12 +141,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         {
             // UserLevelValidityAttribute ties visibility to _String_Parameters_LocalUserLevel at
             // InteractionLevel.Interactive, as in every menu in this file.
-            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogIP_1979990258_2031710911_1_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "Page1", new Guid("4d47483d-7443-3e29-593d-617e7331d3f2"), "Page 1", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogIP_1979990258_2031710911_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Page1", new Guid("4d47483d-7443-3e29-593d-617e7331d3f2"), "Page 1", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         private static DataObjectDecoratorAttributeBase[] Online_AnalogIP_1979990258_2031710911_2_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogIP_1979990258_2031710911_2_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "Page1", new Guid("4d47483d-7443-3e29-593d-617e7331d3f2"), "Page 1", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogIP_1979990258_2031710911_2_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Page1", new Guid("4d47483d-7443-3e29-593d-617e7331d3f2"), "Page 1", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_1_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_1982185270_582606267_1_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "Page1", new Guid("e9e3dfa4-a34c-241d-0813-4569573d4482"), "Page 1", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_1982185270_582606267_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Page1", new Guid("e9e3dfa4-a34c-241d-0813-4569573d4482"), "Page 1", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_NMTDeviceConfig_1982185270_582606267_2_Attrs()
         {
-            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_1982185270_582606267_2_MenuItemsList)), new ConstantLabelAttribute(typeof(Resources), "Page1", new Guid("e9e3dfa4-a34c-241d-0813-4569573d4482"), "Page 1", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
+            return new DataObjectDecoratorAttributeBase[6] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DisplayValue), new ConstantEDDMenuValueListAttribute(typeof(Online_NMTDeviceConfig_1982185270_582606267_2_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Page1", new Guid("e9e3dfa4-a34c-241d-0813-4569573d4482"), "Page 1", "no description available"), new UserLevelValidityAttribute(InteractionLevel.Interactive, _String_Parameters_LocalUserLevel) };
         }
     }
 }

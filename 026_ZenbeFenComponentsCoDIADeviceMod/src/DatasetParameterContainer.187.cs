@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		/// The default is NotCategorized, so an unread item still shows a valid EventCategory_ENUM8
 		/// member.
 		/// </summary>
-		private static DataObjectDecoratorAttributeBase[] SPV_DiagItem2EventCategory_1_Attrs(){ return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute((short)617), new ConstantHelpLinkAttribute(""),  new ConstantU8DefaultAttribute((byte)EventCategory_ENUM8.NotCategorized), new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+		private static DataObjectDecoratorAttributeBase[] SPV_DiagItem2EventCategory_1_Attrs(){ return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute((short)617), new ConstantHelpLinkAttribute(""),  new ConstantU8DefaultAttribute((byte)EventCategory_ENUM8.EventCategory_ENUM8_List.EventCategory_EventNotCategorized), new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
 		new ConstantLabelAttribute("DeviceModelResources", "EventCategoryX_2", "07d6d3d2-c7e2-caca-d2db-d326b1a07844", "Event category 2", "no description available"), 
 		new UserLevelValidityAttribute(1)};} 
 
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		new ConstantHelpAttribute("DeviceModelResources", "DiagItemTimestamp_TT", "dfd2bbcd-19d7-eacb-9cab-ceecb3955ca2", "Timestamp of the diagnostic message.", "no description available"), 
 		new UserLevelValidityAttribute(1)};} 
 
-		private static DataObjectDecoratorAttributeBase[] SPV_DiagItem5EventCategory_1_Attrs(){ return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute((short)645), new ConstantHelpLinkAttribute(""),  new ConstantU8DefaultAttribute((byte)EventCategory_ENUM8.NotCategorized), new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+		private static DataObjectDecoratorAttributeBase[] SPV_DiagItem5EventCategory_1_Attrs(){ return new DataObjectDecoratorAttributeBase[]{new DeviceReadableWritableAttribute(true, false), new CommunicationConfigHARTAttribute((short)645), new ConstantHelpLinkAttribute(""),  new ConstantU8DefaultAttribute((byte)EventCategory_ENUM8.EventCategory_ENUM8_List.EventCategory_EventNotCategorized), new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
 		new ConstantLabelAttribute("DeviceModelResources", "EventCategoryX_5", "07d6d3d2-c7e2-caca-d2db-d326b1a07e44", "Event category 5", "no description available"), 
 		new UserLevelValidityAttribute(1)};} 
 
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		/// The default is Yes. The hidden day and hour fields take a dependency on this flag, so
 		/// its value controls how those clock fields behave.
 		/// </summary>
-		private static DataObjectDecoratorAttributeBase[] SPV_NewDateAndTimeConfigActive_1_Attrs(){ return new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(), new CommunicationConfigHARTAttribute((short)824), new ConstantHelpLinkAttribute(""),  new ConstantU8DefaultAttribute((byte)NoYes_ENUM8.Yes), new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM8)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new UserLevelAttribute(1, 2)};} 
+		private static DataObjectDecoratorAttributeBase[] SPV_NewDateAndTimeConfigActive_1_Attrs(){ return new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(), new CommunicationConfigHARTAttribute((short)824), new ConstantHelpLinkAttribute(""),  new ConstantU8DefaultAttribute((byte)NoYes_ENUM8.NoYes_ENUM8_List.NoYes_Yes), new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM8)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new UserLevelAttribute(1, 2)};} 
 
 		/// <summary>
 		/// The refresh list includes this trigger and SPV_NewDateAndTimeConfigActive_1 as well as
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		/// and the active flag along with the clock values. The default is Nooperation, so a fresh
 		/// object does not ask for a clock update.
 		/// </summary>
-		private static DataObjectDecoratorAttributeBase[] SPV_NewDateAndTimeTrigger_1_Attrs(){ return new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(), new CommunicationConfigHARTAttribute((short)826), new ConstantHelpLinkAttribute("SPV_NewDateAndTimeTrigger_1_1.html"),  new ConstantU8DefaultAttribute((byte)DateAndTimeConfigUpdate_ENUM8.Nooperation), new ConstantEDDEnumeratedListAttribute(typeof(DateAndTimeConfigUpdate_ENUM8)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
+		private static DataObjectDecoratorAttributeBase[] SPV_NewDateAndTimeTrigger_1_Attrs(){ return new DataObjectDecoratorAttributeBase[]{new NotPersistentAttribute(), new CommunicationConfigHARTAttribute((short)826), new ConstantHelpLinkAttribute("SPV_NewDateAndTimeTrigger_1_1.html"),  new ConstantU8DefaultAttribute((byte)DateAndTimeConfigUpdate_ENUM8.DateAndTimeConfigUpdate_ENUM8_List.DateAndTimeConfigUpdate_DateAndTimeConfigSelection), new ConstantEDDEnumeratedListAttribute(typeof(DateAndTimeConfigUpdate_ENUM8)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
 		new RefreshParametersAttribute(new string[]{"SPV_NewDateAndTimeTrigger_1", "SPV_DateDay_1", "SPV_DateMonth_1", "SPV_DateYear_1", 
 			"SPV_TimeHour_1", "SPV_TimeMinute_1", "SPV_NewDateAndTimeConfigActive_1"}), 
 		new ConstantLabelAttribute("DeviceModelResources", "SetDate", "e2b9c5c3-fa92-5563-813f-79922b437683", "Set date", "Trigger parameter for the reconifugration of the real time clock"), 

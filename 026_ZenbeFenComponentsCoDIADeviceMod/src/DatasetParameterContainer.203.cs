@@ -64,11 +64,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new CommunicationConfigHARTAttribute(2818),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(PathManager.ConstructFilePath(@"DataObjects/ParameterLinks/TB1L_EmptyRefHeight_1/_TB1L_EmptyRefHeight_1_1.html")),
-                new DynamicFloatDefaultAttribute(typeof(TB1L_EmptyRefHeight_1)),
-                new DynamicRangeAttribute(typeof(TB1L_EmptyRefHeight_1), 0f, (float.MaxValue - 1f)),
-                new DynamicEDDEditDisplayFormat(typeof(TB1L_EmptyRefHeight_1), EditDisplayFormat._6_0F),
+                new DynamicFloatDefaultAttribute(typeof(float)),
+                new DynamicRangeAttribute(typeof(float), 0f, (float.MaxValue - 1f)),
+                new DynamicEDDEditDisplayFormat(typeof(float), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB1L_EmptyRefHeight_1_MINMAX_DELTAVAL, TB1L_EmptyRefHeight_1_MINMAX_RELATION),
-                new DynamicUnitAttribute(typeof(TB1L_EmptyRefHeight_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_EmptyRefHeight_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
+                new DynamicUnitAttribute(typeof(float), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_EmptyRefHeight_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
                 new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB1L_EmptyRefHeight_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "TB1L_MaxRefHeight_1", "STD_LockingState_1", "STDEXT_TGDeviceType_1"),
                 new RefreshParametersAttribute((Int32)RefreshParameterCommands.DataChanged,"SMR_DipTableActivate_1"),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
@@ -94,11 +94,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new CommunicationConfigHARTAttribute(2821),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(PathManager.ConstructFilePath(@"DataObjects/ParameterLinks/TB1L_SetLevel_1/_TB1L_SetLevel_1_1.html")),
-                new DynamicFloatDefaultAttribute(typeof(TB1L_SetLevel_1)),
-                new DynamicRangeAttribute(typeof(TB1L_SetLevel_1), 0f, (float.MaxValue - 1f)),
-                new DynamicEDDEditDisplayFormat(typeof(TB1L_SetLevel_1), EditDisplayFormat._6_0F),
+                new DynamicFloatDefaultAttribute(typeof(float)),
+                new DynamicRangeAttribute(typeof(float), 0f, (float.MaxValue - 1f)),
+                new DynamicEDDEditDisplayFormat(typeof(float), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB1L_SetLevel_1_MINMAX_DELTAVAL, TB1L_SetLevel_1_MINMAX_RELATION),
-                new DynamicUnitAttribute(typeof(TB1L_SetLevel_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_SetLevel_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
+                new DynamicUnitAttribute(typeof(float), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_SetLevel_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
                 new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB1L_SetLevel_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "TB1L_MaxRefHeight_1", "STD_LockingState_1", "STDEXT_TGDeviceType_1"),
                 new RefreshParametersAttribute("TB1L_EmptyRefHeight_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"SetLevel", @"4b6b4b41-9059-6260-6d76-f1240b082119", @"Set level", @"User configured value to adjust measured level to a manual level"), // String, ID_, GUID_, LINEID, LINECONTENT
@@ -122,11 +122,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigHARTAttribute(297),
                 new ConstantHelpLinkAttribute(""),
-                new DynamicFloatDefaultAttribute(typeof(TB1L_MaxRefHeight_1)),
-                new DynamicRangeAttribute(typeof(TB1L_MaxRefHeight_1), 0f, 1000000f),
-                new DynamicEDDEditDisplayFormat(typeof(TB1L_MaxRefHeight_1), EditDisplayFormat._6_0F),
+                new DynamicFloatDefaultAttribute(typeof(float)),
+                new DynamicRangeAttribute(typeof(float), 0f, 1000000f),
+                new DynamicEDDEditDisplayFormat(typeof(float), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB1L_MaxRefHeight_1_MINMAX_DELTAVAL, TB1L_MaxRefHeight_1_MINMAX_RELATION),
-                new DynamicUnitAttribute(typeof(TB1L_MaxRefHeight_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_MaxRefHeight_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
+                new DynamicUnitAttribute(typeof(float), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_MaxRefHeight_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
                 new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB1L_MaxRefHeight_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"MaxRefHeight", @"e9e86c3b-4d6c-4a45-7c60-5d8a4350838a", @"Maximum reference height", @"Upper limit for EmptyRefHeight, TankRefHeight and SetLevel. Used because NMR supports only measurement till 100 meters and NMS - more."), // String, ID_, GUID_, LINEID, LINECONTENT
                 new UserLevelAttribute(UserLevelEnum.Technician, UserLevelEnum.Diagnostics, UserLevelEnum.Operator, UserLevelEnum.Engineer, UserLevelEnum.Service)
@@ -146,11 +146,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigHARTAttribute(2819),
                 new ConstantHelpLinkAttribute(PathManager.ConstructFilePath(@"DataObjects/ParameterLinks/TB1L_TankRefHeight_1/_TB1L_TankRefHeight_1_1.html")),
-                new DynamicFloatDefaultAttribute(typeof(TB1L_TankRefHeight_1)),
-                new DynamicRangeAttribute(typeof(TB1L_TankRefHeight_1), 0f, (float.MaxValue - 1f)),
-                new DynamicEDDEditDisplayFormat(typeof(TB1L_TankRefHeight_1), EditDisplayFormat._6_0F),
+                new DynamicFloatDefaultAttribute(typeof(float)),
+                new DynamicRangeAttribute(typeof(float), 0f, (float.MaxValue - 1f)),
+                new DynamicEDDEditDisplayFormat(typeof(float), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB1L_TankRefHeight_1_MINMAX_DELTAVAL, TB1L_TankRefHeight_1_MINMAX_RELATION),
-                new DynamicUnitAttribute(typeof(TB1L_TankRefHeight_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_TankRefHeight_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
+                new DynamicUnitAttribute(typeof(float), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB1L_TankRefHeight_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
                 new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB1L_TankRefHeight_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_Length_1", "TB1L_MaxRefHeight_1", "STD_LockingState_1"),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"138_TBTankRefHeight", @"eec5c5b6-c3a3-c583-9fb0-70653c5d5e8d", @"Tank reference height  (138)", @"User configured value for the height of the dipping reference point on the tank"), // String, ID_, GUID_, LINEID, LINECONTENT
@@ -165,8 +165,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// <returns>DataObjectDecoratorAttributeBase[]</returns>
         private static DataObjectDecoratorAttributeBase[] TB1L_LevelInputSelector_1_Attrs()
         {
-            // The default is _Measured, but the list of choices is filtered at run time through
-            // TB1L_LevelInputSelector_1. Analog_Input_Block_1__AI_Block_1_ is passed as the enum
+            // The default is NoIPValue (1990), but the list of choices is filtered at run time through
+            // TB1L_LevelInputSelector_1. AIP1_Level (analog input block 1) is passed as the enum
             // argument of that filter. The long dependency list means that any change to the AI
             // unit groups, to the operating modes, to any of the fifteen HD output selectors, to
             // the local user level, to the locking state or to the device type re-evaluates which
@@ -177,8 +177,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new CommunicationConfigHARTAttribute(2816),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(PathManager.ConstructFilePath(@"DataObjects/ParameterLinks/TB1L_LevelInputSelector_1/_TB1L_LevelInputSelector_1_1.html")),
-                new ConstantU16DefaultAttribute(TBInputSelectorLevel_ENUM16._Measured),
-                new DynamicEDDEnumeratedListAttribute(typeof(TBInputSelectorLevel_ENUM16), TBInputSelectorLevel_ENUM16.Analog_Input_Block_1__AI_Block_1_, typeof(TB1L_LevelInputSelector_1)),
+                new ConstantU16DefaultAttribute((ushort)TBInputSelectorLevel_ENUM16.TBInputSelectorLevel_ENUM16_List.TBInputSelectorLevel_NoIPValue),
+                new DynamicEDDEnumeratedListAttribute(typeof(TBInputSelectorLevel_ENUM16), TBInputSelectorLevel_ENUM16.TBInputSelectorLevel_ENUM16_List.TBInputSelectorLevel_AIP1_Level, typeof(ushort)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB1L_LevelInputSelector_1_GlobalDep), "AIO_AI_ValueUnitGroup_1", "AIO_AI_ValueUnitGroup_2", "LocalUserLevel", "AIO_OperatingMode_1", "AIO_OperatingMode_2", "AIP_OperatingMode_1", "AIP_OperatingMode_2", "HD_OutputSelectorLevel_1", "HD_OutputSelectorLevel_2", "HD_OutputSelectorLevel_3", "HD_OutputSelectorLevel_4", "HD_OutputSelectorLevel_5", "HD_OutputSelectorLevel_6", "HD_OutputSelectorLevel_7", "HD_OutputSelectorLevel_8", "HD_OutputSelectorLevel_9", "HD_OutputSelectorLevel_10", "HD_OutputSelectorLevel_11", "HD_OutputSelectorLevel_12", "HD_OutputSelectorLevel_13", "HD_OutputSelectorLevel_14", "HD_OutputSelectorLevel_15", "STD_LockingState_1", "STDEXT_TGDeviceType_1", "AIP_ValueUnitGroup_1", "AIP_ValueUnitGroup_2"),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
@@ -195,13 +195,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         private static DataObjectDecoratorAttributeBase[] TB2_VolumeMode_1_Attrs()
         {
             // The list is fixed at compile time, unlike the dynamically filtered selectors. The
-            // default is EnableDisable_ENUM16._Level, and only Technician may edit the mode. The
+            // default is Disable (0x8054), and only Technician may edit the mode. The
             // only dependency is the locking state. This entry matches TB2_FlowMode_1 in every
             // field except the command number and the label.
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigHARTAttribute(2574),
                 new ConstantHelpLinkAttribute(""),
-                new ConstantU16DefaultAttribute(EnableDisable_ENUM16._Level),
+                new ConstantU16DefaultAttribute((ushort)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Disable),
                 new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB2_VolumeMode_1_GlobalDep), "STD_LockingState_1"),
@@ -230,10 +230,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(2571, true),
                 new ConstantHelpLinkAttribute(PathManager.ConstructFilePath(@"DataObjects/ParameterLinks/TB2_DensityInputValue_1/_TB2_DensityInputValue_1_1.html")),
-                new DynamicFloatDefaultAttribute(typeof(TB2_DensityInputValue_1)),
-                new DynamicEDDEditDisplayFormat(typeof(TB2_DensityInputValue_1), EditDisplayFormat._6_0F),
+                new DynamicFloatDefaultAttribute(typeof(float)),
+                new DynamicEDDEditDisplayFormat(typeof(float), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB2_DensityInputValue_1_MINMAX_DELTAVAL, TB2_DensityInputValue_1_MINMAX_RELATION),
-                new DynamicUnitAttribute(typeof(TB2_DensityInputValue_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB2_DensityInputValue_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
+                new DynamicUnitAttribute(typeof(float), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB2_DensityInputValue_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
                 new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB2_DensityInputValue_1_GlobalDep), "SU_DecimalPlacesDensity_1", "SU_Density_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"ObservedDensity", @"f4e492a2-f709-b0cf-bb68-5e95815195a0", @"Observed density", @"This parameter (read only) is used to visualise the port value within the menu and to make it accessible to CDI"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new ConstantHelpAttribute(@"DeviceModelResources", @"DensityInputValue_TT", @"cac5b7ad-34c0-c3a2-eaa8-defaa17ea3b3", @"Shows the measured or calculated density.", @"This parameter (read only) is used to visualise the port value within the menu and to make it accessible to CDI"), // String, ID_, GUID_, LINEID, LINECONTENT
@@ -256,10 +256,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new DeviceReadableWritableAttribute(true, false),
                 new CommunicationConfigHARTAttribute(2577, true),
                 new ConstantHelpLinkAttribute(PathManager.ConstructFilePath(@"DataObjects/ParameterLinks/TB2_ObsDensityValue_1/_TB2_ObsDensityValue_1_1.html")),
-                new DynamicFloatDefaultAttribute(typeof(TB2_ObsDensityValue_1)),
-                new DynamicEDDEditDisplayFormat(typeof(TB2_ObsDensityValue_1), EditDisplayFormat._6_0F),
+                new DynamicFloatDefaultAttribute(typeof(float)),
+                new DynamicEDDEditDisplayFormat(typeof(float), EditDisplayFormat._6_0F),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), true, TB2_ObsDensityValue_1_MINMAX_DELTAVAL, TB2_ObsDensityValue_1_MINMAX_RELATION),
-                new DynamicUnitAttribute(typeof(TB2_ObsDensityValue_1), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB2_ObsDensityValue_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
+                new DynamicUnitAttribute(typeof(float), ZenbeFen.Components.CoDIA.Resource.ResourceService.ResourceManager.GetString("TB2_ObsDensityValue_1__unit", new System.Globalization.CultureInfo("en")), DEVICE_UNIT_MAPPINGS, TGUNITONLYMAPPINGS),
                 new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB2_ObsDensityValue_1_GlobalDep), "SU_DecimalPlacesDensity_1", "SU_Density_1"),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"ObservedDensity", @"b4d2d2c4-ebf3-9758-653c-7e927a828e97", @"Observed density", @"This parameter (read only) is used to visualise the port value within the menu and to make it accessible to CDI"), // String, ID_, GUID_, LINEID, LINECONTENT
                 new ConstantHelpAttribute(@"DeviceModelResources", @"ObsDensityValue_TT", @"e7c3bc9d-1fa6-bead-9d6e-5897688ea18f", @"Calculated density of the product.", @"This parameter (read only) is used to visualise the port value within the menu and to make it accessible to CDI"), // String, ID_, GUID_, LINEID, LINECONTENT
@@ -273,15 +273,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// <returns>DataObjectDecoratorAttributeBase[]</returns>
         private static DataObjectDecoratorAttributeBase[] TB2_DensityMode_1_Attrs()
         {
-            // The default is _Manual. The offered modes are filtered at run time, with
-            // BASIC_FOR_ALL_DEVICES passed as the enum argument. That filtering also depends on
+            // The default is TB_UpperDensity (1678). The offered modes are filtered at run time, with
+            // TB_UpperDensity passed as the enum argument. That filtering also depends on
             // TB2L_OperationModeSelector_1 and on the device type, so changing either of them can
             // change which density sources are listed.
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigHARTAttribute(2576),
                 new ConstantHelpLinkAttribute(PathManager.ConstructFilePath(@"DataObjects/ParameterLinks/TB2_DensityMode_1/_TB2_DensityMode_1_1.html")),
-                new ConstantU16DefaultAttribute(TB2DensityMode_ENUM16._Manual),
-                new DynamicEDDEnumeratedListAttribute(typeof(TB2DensityMode_ENUM16), TB2DensityMode_ENUM16.BASIC_FOR_ALL_DEVICES, typeof(TB2_DensityMode_1)),
+                new ConstantU16DefaultAttribute((ushort)TB2DensityMode_ENUM16.TB2DensityMode_ENUM16_List.TB2DensityMode_TB_UpperDensity),
+                new DynamicEDDEnumeratedListAttribute(typeof(TB2DensityMode_ENUM16), TB2DensityMode_ENUM16.TB2DensityMode_ENUM16_List.TB2DensityMode_TB_UpperDensity, typeof(ushort)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB2_DensityMode_1_GlobalDep), "TB2L_OperationModeSelector_1", "STD_LockingState_1", "STDEXT_TGDeviceType_1"),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
@@ -297,13 +297,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// <returns>DataObjectDecoratorAttributeBase[]</returns>
         private static DataObjectDecoratorAttributeBase[] TB2_FlowMode_1_Attrs()
         {
-            // This is configured like TB2_VolumeMode_1: it has the same enum, the same _Level
+            // This is configured like TB2_VolumeMode_1: it has the same enum, the same Disable
             // default, a Technician-only edit right and dataset affinity 1. Keep the two in step
             // if either one changes.
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigHARTAttribute(2575),
                 new ConstantHelpLinkAttribute(""),
-                new ConstantU16DefaultAttribute(EnableDisable_ENUM16._Level),
+                new ConstantU16DefaultAttribute((ushort)EnableDisable_ENUM16.EnableDisable_ENUM16_List.EnableDisable_Disable),
                 new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.TB2_FlowMode_1_GlobalDep), "STD_LockingState_1"),

@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			new  ConstantLabelAttribute("DeviceModelResources", "SequenceCounter", "eec4d5d2-0fec-c18d-675a-8095786b8860", "Sequence counter", "no description available"),
 
-			new  UserLevelValidityAttribute(global::CoDIA.Component.DeviceModelResources.UserLevelEnum.Service )
+			new  UserLevelValidityAttribute(global::CoDIA.Extension.Services.BaseServices.Enums.UserLevelEnum.Service )
 
 				{
 				}
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			new  ConstantLabelAttribute("DeviceModelResources", "Value", "7b786d4e-3b06-fcec-0402-1b24f3d31410", "Value", "Used to display and access the float value entering the unit"),
 
-			new  UserLevelValidityAttribute(global::CoDIA.Component.DeviceModelResources.UserLevelEnum.Service )
+			new  UserLevelValidityAttribute(global::CoDIA.Extension.Services.BaseServices.Enums.UserLevelEnum.Service )
 
 				{
 				}
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			new  ConstantLabelAttribute("DeviceModelResources", "StatusInv", "793e573c-af67-715f-8a40-88aa08eb2330", "Status (Inv)", "no description available"),
 
-			new  UserLevelValidityAttribute(global::CoDIA.Component.DeviceModelResources.UserLevelEnum.Service )
+			new  UserLevelValidityAttribute(global::CoDIA.Extension.Services.BaseServices.Enums.UserLevelEnum.Service )
 
 				{
 				}
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			new  ConstantLabelAttribute("DeviceModelResources", "ValueInv", "4c6b4e4a-a77b-6236-7278-1b24dd112b19", "Value (Inv)", "no description available"),
 
-			new  UserLevelValidityAttribute(global::CoDIA.Component.DeviceModelResources.UserLevelEnum.Service )
+			new  UserLevelValidityAttribute(global::CoDIA.Extension.Services.BaseServices.Enums.UserLevelEnum.Service )
 
 				{
 				}
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			new  ConstantLabelAttribute("DeviceModelResources", "Status", "6d80595d-b079-fce9-17f6-1a340802e619", "Status", "Used to display and access the status value entering the unit"),
 
-			new  UserLevelValidityAttribute(global::CoDIA.Component.DeviceModelResources.UserLevelEnum.Service )
+			new  UserLevelValidityAttribute(global::CoDIA.Extension.Services.BaseServices.Enums.UserLevelEnum.Service )
 
 				{
 				}
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			new  ConstantLabelAttribute("DeviceModelResources", "Unit", "8380f7e8-3b06-fceb-11fe-1a1ec6020a28", "Unit", "no description available"),
 
-			new  UserLevelValidityAttribute(global::CoDIA.Component.DeviceModelResources.UserLevelEnum.Service )
+			new  UserLevelValidityAttribute(global::CoDIA.Extension.Services.BaseServices.Enums.UserLevelEnum.Service )
 
 				{
 				}
@@ -375,7 +375,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			new  ConstantLabelAttribute("DeviceModelResources", "RealTimeClockTimestamp", "fadcc8c4-eea1-c9a0-e0cc-dfd4d77d7f70", "RTC timestamp", "no description available"),
 
-			new  UserLevelValidityAttribute(global::CoDIA.Component.DeviceModelResources.UserLevelEnum.Service )
+			new  UserLevelValidityAttribute(global::CoDIA.Extension.Services.BaseServices.Enums.UserLevelEnum.Service )
 
 				{
 				}
@@ -414,7 +414,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			new  ConstantLabelAttribute("DeviceModelResources", "LPKSignature", "02e35d48-6d65-4933-3e34-628f6a728aa3", "LPK signature", "no description available"),
 
-			new  UserLevelValidityAttribute(global::CoDIA.Component.DeviceModelResources.UserLevelEnum.Service )
+			new  UserLevelValidityAttribute(global::CoDIA.Extension.Services.BaseServices.Enums.UserLevelEnum.Service )
 
 				{
 				}
@@ -457,7 +457,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			new  ConstantLabelAttribute("DeviceModelResources", "TimestampInv", "d1f06e48-6d65-5154-7968-7ea66a719273", "Timestamp (Inv)", "no description available"),
 
-			new  UserLevelValidityAttribute(global::CoDIA.Component.DeviceModelResources.UserLevelEnum.Service )
+			new  UserLevelValidityAttribute(global::CoDIA.Extension.Services.BaseServices.Enums.UserLevelEnum.Service )
 
 				{
 				}
@@ -501,7 +501,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
 			new  ConstantLabelAttribute("DeviceModelResources", "TimestampX", "793e573d-a473-625e-8064-78a26104222a", "Timestamp", "Used to display and access the timestamp entering the unit"),
 
-			new  UserLevelValidityAttribute(global::CoDIA.Component.DeviceModelResources.UserLevelEnum.Service )
+			new  UserLevelValidityAttribute(global::CoDIA.Extension.Services.BaseServices.Enums.UserLevelEnum.Service )
 
 				{
 				}

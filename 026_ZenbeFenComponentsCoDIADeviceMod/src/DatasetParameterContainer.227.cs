@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     , "6d80595d-b079-fce9-17f6-1a340802ec19"          
                     , "Status"          
                     , "Used to display and access the status value entering the unit"           
-                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM.EDDUserLevelEnum.Service           
+                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Service           
                     ),
                 };
         }
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     , "8380f7e8-3b06-fceb-11fe-1a1ecc020a28"          
                     , "Unit"          
                     , "no description available"           
-                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM.EDDUserLevelEnum.Service           
+                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Service           
                     ),
                 };
         }
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     , "fadcc8c4-eea7-c9a0-e0cc-dfd4d77d7f70"          
                     , "RTC timestamp"          
                     , "no description available"           
-                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM.EDDUserLevelEnum.Service           
+                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Service           
                     ),
                 };
         }
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     , "02e35d48-7365-4933-3e34-628f6a728aa3"          
                     , "LPK signature"          
                     , "no description available"           
-                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM.EDDUserLevelEnum.Service           
+                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Service           
                     ),
                 };
         }
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     , "d1f06e48-7365-5154-7968-7ea66a719273"          
                     , "Timestamp (Inv)"          
                     , "no description available"           
-                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM.EDDUserLevelEnum.Service           
+                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Service           
                     ),
                 };
         }
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     , "7944573d-a473-625e-8064-78a26104222a"          
                     , "Timestamp"          
                     , "Used to display and access the timestamp entering the unit"           
-                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM.EDDUserLevelEnum.Service           
+                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Service           
                     ),
                 };
         }
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     , "e0f4d6cd-f23e-5c29-7f76-90a73b6d8d84"          
                     , "Input Source"          
                     , "Selector to determine which FB output will be connected to this output block"           
-                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM.EDDUserLevelEnum.Service           
+                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Service           
                     ),
                 };
         }
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     , "eec4d5d2-0fec-c194-675a-8095786b8860"          
                     , "Sequence counter"          
                     , "no description available"           
-                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM.EDDUserLevelEnum.Service           
+                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Service           
                     ),
                 };
         }
@@ -347,7 +347,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     , "7b786d4e-3b06-fcec-0402-1b24f3da1410"          
                     , "Value"          
                     , "Used to display and access the float value entering the unit"           
-                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM.EDDUserLevelEnum.Service           
+                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Service           
                     ),
                 };
         }
@@ -376,7 +376,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     , false),               new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute(          0x01AE       
                     ),               new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(          ""           
                     ),               new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(          typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)           
-                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.ENUM.EDDUserLevelEnum.Operator           
+                    ),              new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(          global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Operator           
                     ),
                 };
         }

@@ -612,7 +612,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                                           "HD_DeviceClass_13", "HD_DeviceType_13",
                                           "STD_LockingState_1"),
       new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (
-          (int)CoDIA.CompositionRoot.Services.Implementation.DatasetManagementService.DownloadFlags.FlagParameter, _String_UpDownloadDatasetParameter),
+          (int)global::CoDIA.CompositionRoot.Services.Implementation.DatasetManagementService.DownloadFlags.FlagParameter, _String_UpDownloadDatasetParameter),
       new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute ("DeviceModelResources",
           "LevelInputSelector", "06e5ab8c-25e4-c3d3-b1d2-e7ba97bfde02", "Level source",
           "no description available"),

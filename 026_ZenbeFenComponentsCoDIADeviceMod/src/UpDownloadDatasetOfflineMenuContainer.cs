@@ -1221,7 +1221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 //Standard Menu Access Constraint - for usage by EDD Server Only, not by any HostApp.
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
                 //Standard Static Menu Value List Constraint
-                new ConstantEDDMenuValueListAttribute(typeof(SMR_LineMappingX_ArrayElement_1_1_Menu_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(SMR_LineMappingX_ArrayElement_1_1_MenuItemsList)),
                 
             };
         }
@@ -1241,7 +1241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 //Standard Menu Access Constraint - for usage by EDD Server Only, not by any HostApp.
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
                 //Standard Static Menu Value List Constraint
-                new ConstantEDDMenuValueListAttribute(typeof(SMR_LineMappingY_ArrayElement_1_1_Menu_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(SMR_LineMappingY_ArrayElement_1_1_MenuItemsList)),
                 
             };
         }
