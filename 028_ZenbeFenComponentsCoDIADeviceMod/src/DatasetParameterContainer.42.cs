@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             {
                 new CommunicationConfigHARTAttribute((ushort)HARTCodes.CorrVolumeFlowUnit),
                 new ConstantHelpLinkAttribute("SU_CorrVolumeFlow_1_1.html"),
-                new ConstantU16DefaultAttribute((ushort)StdVolumeFlow_ENUM16.m3PM),
+                new ConstantU16DefaultAttribute((ushort)StdVolumeFlow_ENUM16.StdVolumeFlow_ENUM16_List.StdVolumeFlow_NormalcubicMeterPerMinute),
                 new DynamicEDDEnumeratedListAttribute(typeof(StdVolumeFlow_ENUM16)),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SU_CorrVolumeFlow_1_GlobalDep),
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute(""),
-                new ConstantU16DefaultAttribute((ushort)StdVolumeFlow_ENUM16.m3PM),
+                new ConstantU16DefaultAttribute((ushort)StdVolumeFlow_ENUM16.StdVolumeFlow_ENUM16_List.StdVolumeFlow_NormalcubicMeterPerMinute),
                 new DynamicEDDEnumeratedListAttribute(typeof(StdVolumeFlow_ENUM16)),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))
             };
@@ -329,7 +329,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             {
                 new CommunicationConfigHARTAttribute((ushort)HARTCodes.VolumeFlowUnit),
                 new ConstantHelpLinkAttribute("SU_VolumeFlow_1_1.html"),
-                new ConstantU16DefaultAttribute((ushort)VolumeFlow_ENUM16.m3PPM),
+                new ConstantU16DefaultAttribute((ushort)VolumeFlow_ENUM16.VolumeFlow_ENUM16_List.VolumeFlow_cubicMeterPerMinute),
                 new DynamicEDDEnumeratedListAttribute(typeof(VolumeFlow_ENUM16)),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SU_VolumeFlow_1_GlobalDep),
@@ -423,7 +423,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute(""),
-                new ConstantU16DefaultAttribute((ushort)VolumeFlow_ENUM16.m3PPM),
+                new ConstantU16DefaultAttribute((ushort)VolumeFlow_ENUM16.VolumeFlow_ENUM16_List.VolumeFlow_cubicMeterPerMinute),
                 new DynamicEDDEnumeratedListAttribute(typeof(VolumeFlow_ENUM16)),
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))
             };
