@@ -48,7 +48,8 @@ def part_namespaces(folder):
         for line in read(path):
             code = held + line.split("//")[0]
             held = ""
-            if code.strip() == "using" or re.match(r"^\s*using\s+\w+\s*=\s*$", code):   # a using directive written over two lines
+            if code.strip() == "using" or re.match(r"^\s*using\s+\w+\s*=\s*$", code) \
+                    or re.match(r"^\s*using\s+(global::)?[\w.]+\.\s*$", code):   # a using directive written over two lines
                 held = code.rstrip() + " "
                 continue
             m = NAMESPACE.match(code)

@@ -56,40 +56,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         new ConstantLabelAttribute("DeviceModelResources","Tag","2b2e67a5-5c9b-7823-5002-504c94902f4f", "Tag", "no description available")
       }
     };
-    /// <summary>
-    /// Target mode defaults to 0 and is validated through its own constraint class when it is
-    /// written. The out value's editability depends on it.
-    /// </summary>
-    public  EDDEnumerated8DataObject AOPA_TargetMode_4 = new EDDEnumerated8DataObject()
-    {
-      Attributes = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
-      {
-        new ProtocolValueMappingAttribute(typeof(PA_11_1558_0101_FMP5x.AOPA_TargetMode_4_VM)),
-        new CommunicationConfigPROFIBUSSlotAttribute(CommunicationConfigPROFIBUSSlotAttribute.AccessTypes.RW, attributeValue:new CommunicationConfigPROFIBUSSlotAttribute.AttributeValue(declareIntegral:true)),
-        new ConstantHelpLinkAttribute("AOPA_TargetMode_4_1.html"),
-        new ConstantU8DefaultAttribute((byte)0),
-        new EDDStandardFunctionAttribute(EDDStandardFunctionAttribute.StandardFunctions.OPERATING_MODE_BLOCK1),
-        new ConstantLabelAttribute("DeviceModelResources","TargetMode","8c9a1c99-b6c3-99a9-a6e4-beef4fd66f35", "Target mode", "no description available"),
-        new ConstraintAttribute(typeof(PA_11_1558_0101_FMP5x.AOPA_TargetMode_4_CR), AOPA_TargetMode_4_CRData.ValidateAtWrite)
-      }
-    };
-    /// <summary>
-    /// Locking state is the dependency source for almost every parameter below, so renaming it
-    /// means changing each of those dependency strings too, since they are bound by name and not
-    /// checked at compile time.
-    /// </summary>
-    public  EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject()
-    {
-      Attributes = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
-      {
-        new ProtocolValueMappingAttribute(typeof(PA_11_1558_0101_FMP5x.STD_LockingState_1_VM)),
-        new CommunicationConfigPROFIBUSSlotAttribute(CommunicationConfigPROFIBUSSlotAttribute.AccessTypes.RW, attributeValue:new CommunicationConfigPROFIBUSSlotAttribute.AttributeValue(declareIntegral:true)),
-        new ConstantHelpLinkAttribute("STD_LockingState_1_1.html"),
-        new EDDStandardFunctionAttribute(EDDStandardFunctionAttribute.StandardFunctions.ACTUAL_LOCKING_VALUE),
-        new ConstantLabelAttribute("DeviceModelResources","LockingState","89c9d6be-e2cd-93ab-e5d8-c0d135aa37b7", "Locking state", "no description available"),
-        new ConstraintAttribute(typeof(PA_11_1558_0101_FMP5x.STD_LockingState_1_CR), STD_LockingState_1_CRData.ValidateAtWrite)
-      }
-    };
+    // AOPA_TargetMode_4 is built in DatasetParameterContainer.30.cs (with its provider AOPA_TargetMode_4_Attrs, as every
+    // sibling), STD_LockingState_1 in DatasetParameterContainer.24.cs: their repeats here named a value mapping and
+    // constraint classes that stand nowhere and no slot or index.
 
     /// <summary>
     /// Declares the set point value: a float with no upper or lower limit beyond about

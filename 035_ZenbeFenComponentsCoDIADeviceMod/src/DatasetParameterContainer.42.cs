@@ -26,14 +26,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         #region DataObject Definitions
 
         #region Header
-        /// <summary>
-        /// Every writable parameter in this container names this field through nameof in its
-        /// DependencyAttribute. Renaming or removing it changes what all of those dependencies
-        /// resolve to, and nameof keeps the rename checked at compile time. The read-only entries
-        /// do not refer to it.
-        /// </summary>
-        [DOPA_STD_LockingState_1_Attrs]
-        public EDDObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
+        // STD_LockingState_1, which every writable parameter in this container names through nameof, is built in
+        // DatasetParameterContainer.24.cs (its repeat here was marked with DOPA_STD_LockingState_1_Attrs, which stands nowhere).
         #endregion 
 
         #region Define/Set Point Value Parameter Set

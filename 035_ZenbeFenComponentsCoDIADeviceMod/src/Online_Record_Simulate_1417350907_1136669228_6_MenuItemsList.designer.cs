@@ -6,7 +6,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ActionCaller;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.DataObject;
+using static CoDIA.Extension.Frameworks.DataObjects.DataObject;
 using CoDIA.Frameworks.DataObjects.DataObject;
 using CoDIA.Frameworks.DataObjects.Validators;
 using CoDIA.Infrastructure;
