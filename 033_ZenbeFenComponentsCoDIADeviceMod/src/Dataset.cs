@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
     /// The attribute marks this class for the module builder to pick up as the device's dataset.
     /// </summary>
     [DatasetAttribute]
-    public class Dataset : DataObjectContainerDatasetBase
+    public partial class Dataset : DataObjectContainerDatasetBase
 	{
         public Dataset()
             : base(new OfflineDeviceModelDataset(), 0)

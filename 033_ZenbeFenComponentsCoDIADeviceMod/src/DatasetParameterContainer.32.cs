@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				#endregion DisplayFormat
 				#region Rule FloatMinMaxRule
-				new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 				#endregion
 				#region Label
 				new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Coating P", "e6dacee6-bef1-8bab-a5ee-eec1e085c657", "Coating P", "Testpoint for coating detection"),
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "efbfb9f8-e56d-2f0e-268e-787877896477", "V", "UNIT"),
 				#endregion Unit
 				#region Rule FloatMinMaxRule
-				new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 				#endregion
 				#region Label
 				new ConstantLabelAttribute("DeviceModelResources", "CurrentElectrodeXPotential_Pipe GND", "a3c3a186-707b-4e42-061f-6c3e20514e39", "Current potential electrode Pipe GND", "Potential of the pipe GND electrode"),
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 					#endregion DisplayFormat
 					#region Rule FloatMinMaxRule
-					new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
+					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 					#endregion
 					#region Dependency _3
 					new DependencyAttribute(typeof(MID_GainLowElectrode1_1_GlobalDep), new String[] { "STD_LockingState_1"}),
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 					#endregion DisplayFormat
 					#region Rule FloatMinMaxRule
-					new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
+					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 					#endregion
 					#region Label
 					new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Optimizer Iterations", "0fc2bcf8-acfa-3c3f-9abd-c053a299addb", "Optimizer Iterations", "Testpoint for conductivity analysis function"),
@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "766a6496-9a9a-5a29-077e-53756517fe16", "Ohm", "UNIT"),
 				#endregion Unit
 				#region Rule FloatMinMaxRule
-				new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 				#endregion
 				#region Dependency _3
 				new DependencyAttribute(typeof(MID_CoatingZEmpty_1_GlobalDep)),
@@ -362,7 +362,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 					#endregion DisplayFormat
 					#region Rule FloatMinMaxRule
-					new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
+					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 					#endregion
 					#region Dependency _3
 					new DependencyAttribute(typeof(MID_GainHighElectrode2_1_GlobalDep), new String[] { "STD_LockingState_1"}),
@@ -402,7 +402,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					new ConstantUnitAttribute("DeviceModelResources", "Meter_m", "78718c8e-9e8b-5329-077e-770c050808eb", "m", "UNIT"),
 					#endregion Unit
 					#region Rule FloatMinMaxRule
-					new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
+					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 					#endregion
 					#region Dependency
 					new DependencyAttribute(typeof(MID_InnerDiameter_1_GlobalDep), new String[] { "STD_LockingState_1"}),
@@ -435,7 +435,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 					new ConstantUnitAttribute("DeviceModelResources", "Meter_per_Second_m/s", "8389758a-969b-4629-077e-84327612f811", "m/s", "UNIT"),
 					#endregion Unit
 					#region Rule FloatMinMaxRule
-					new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
+					new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 					#endregion
 					#region Label
 					new ConstantLabelAttribute("DeviceModelResources", "FlowVelocity", "dde7fadb-e514-e133-3a35-7f3a687e7c61", "Flow velocity", "Measured flow velocity"),
@@ -470,7 +470,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "e3be8393-9f99-5520-378b-7b533a1a6a63", "Ohm", "UNIT"),
 				#endregion Unit
 				#region Rule FloatMinMaxRule
-				new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 				#endregion
 				#region Dependency _3
 				new DependencyAttribute(typeof(MID_EPDFullAdjustValue_1_GlobalDep), new String[] { "FLOW_MeasVarMonitoringSelector_1", "STD_LockingState_1"}),
@@ -512,7 +512,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new ConstantUnitAttribute("DeviceModelResources", "milliSecond_ms", "e28aec0b-038d-532b-4a88-73815d7e687b", "ms", "UNIT"),
 				#endregion Unit
 				#region Rule FloatMinMaxRule
-				new ConstraintAttribute(typeof(FloatMinMaxRule), @FloatMaxDelta:0.00001F),
+				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 				#endregion
 				#region Label
 				new ConstantLabelAttribute("DeviceModelResources", "CurrentIntegrationTime", "553c0159-427c-211c-0f4c-fd99e8ddd6e1", "Current integration time", "no description available"),

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             @as[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             DataObjectDecoratorAttributeBase[] @do = @as;
             int fc = 6;
-            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_StateSimulationMode_1_GlobalDep);
+            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_StateSimulationMode_1_GlobalDep);
             string[] by = new string[2];
             by[0] = "PFS_OperatingMode_1";
             by[1] = "STD_LockingState_1";
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             @as[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             DataObjectDecoratorAttributeBase[] @do = @as;
             int fc = 6;
-            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_PulseMeasuringMode_1_GlobalDep);
+            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_PulseMeasuringMode_1_GlobalDep);
             string[] by = new string[3];
             by[0] = "PFS_OperatingMode_1";
             by[1] = "PFS_PulseInputSelector_1";
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             @as[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             DataObjectDecoratorAttributeBase[] @do = @as;
             int fc = 6;
-            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_FrequencySimulationMode_1_GlobalDep);
+            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_FrequencySimulationMode_1_GlobalDep);
             string[] by = new string[2];
             by[0] = "PFS_OperatingMode_1";
             by[1] = "STD_LockingState_1";
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             // The dependency slot is 5 here rather than 6 because there is no NotVisibleAttribute;
             // the index must follow the actual count of the attributes set before it.
             int fc = 5;
-            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_OutSignalInvert_1_GlobalDep);
+            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_OutSignalInvert_1_GlobalDep);
             string[] by = new string[1];
             by[0] = "STD_LockingState_1";
             // Only the locking state drives this parameter, so it does not depend on the operating
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             @as[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             DataObjectDecoratorAttributeBase[] @do = @as;
             int fc = 5;
-            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_OperatingMode_1_GlobalDep);
+            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_OperatingMode_1_GlobalDep);
             string[] by = new string[2];
             by[0] = "PFS_OperationModesAllowed_1";
             by[1] = "STD_LockingState_1";
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             @as[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             DataObjectDecoratorAttributeBase[] @do = @as;
             int fc = 6;
-            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_StateFailsafeMode_1_GlobalDep);
+            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_StateFailsafeMode_1_GlobalDep);
             string[] by = new string[3];
             by[0] = "PFS_OperatingMode_1";
             by[1] = "PFS_StateMode_1";
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             @as[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "977fa5af-a0a7-736a-5893-5750837a737f", "unit", "UNIT");
             DataObjectDecoratorAttributeBase[] @do = @as;
             int fc = 8;
-            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_StateSwitchOffValue_1_GlobalDep);
+            System.Type fd = typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_StateSwitchOffValue_1_GlobalDep);
             // There are 31 sources: the measured quantities, the limit check selector, the mode
             // parameters, all user-defined unit factors and offsets and the three totalizer units.
             // Any of them can change the unit or the range of this value. The array size must

@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)33004),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.StateMode_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_StateMode_2_GlobalDep), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_StateMode_2_GlobalDep), 
                     new System.String[]{
                     "PFS_OperatingMode_2",
                     "STD_LockingState_1"
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("PFS_PulseSimulationValue_2_1.html"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, (ushort)65535),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_PulseSimulationValue_2_GlobalDep), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_PulseSimulationValue_2_GlobalDep), 
                     new System.String[]{
                     "PFS_OperatingMode_2",
                     "PFS_PulseSimulationMode_2",
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)33268),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFailsafeMode_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_PulseFailsafeMode_2_GlobalDep), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_PulseFailsafeMode_2_GlobalDep), 
                     new System.String[]{
                     "PFS_OperatingMode_2",
                     "PFS_PulseInputSelector_2",
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)33004),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PulseSimulationMode_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_PulseSimulationMode_2_GlobalDep), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_PulseSimulationMode_2_GlobalDep), 
                     new System.String[]{
                     "PFS_OperatingMode_2",
                     "STD_LockingState_1"
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"), 
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)0.00001),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "989e95aa-b69b-3f52-2990-ab716e7a2f15", "unit", "UNIT"),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_FrequencyMinValue_2_GlobalDep), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_FrequencyMinValue_2_GlobalDep), 
                     new System.String[]{
                     "SU_Conductivity_1",
                     "PFS_FrequencyInputSelector_2",
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"), 
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Second_s", "f979938c-9275-4a2d-2984-807371762d5a", "s", "UNIT"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)0.00001),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_StateSwitchOffDelay_2_GlobalDep), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_StateSwitchOffDelay_2_GlobalDep), 
                     new System.String[]{
                     "PFS_OperatingMode_2",
                     "PFS_StateMode_2",
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)33268),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.FFailsafeMode_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_FrequencyFailsafeMode_2_GlobalDep), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_FrequencyFailsafeMode_2_GlobalDep), 
                     new System.String[]{
                     "PFS_FrequencyInputSelector_2",
                     "PFS_OperatingMode_2",
@@ -310,7 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)33122),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.LimitCheckSelector_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_LimitCheckSelector_2_GlobalDep), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_LimitCheckSelector_2_GlobalDep), 
                     new System.String[]{
                     "PFS_OperatingMode_2",
                     "PFS_StateMode_2",

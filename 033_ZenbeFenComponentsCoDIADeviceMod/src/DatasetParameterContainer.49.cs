@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				new CommunicationConfigHARTAttribute((short)114),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute((ushort)(33114)),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.UDLOperationCode_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.UDLOperationCode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(STD_UDLOperationCode_1_GlobalDep),new string[]{"STD_LockingState_1"}),
 				new ConstantLabelAttribute("DeviceModelResources","UDLOperation","c0c8e3fb-f604-d580-c4d6-85520c4e3a5c","UDL operation","no description available"),

@@ -91,7 +91,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
             // order are passed as given to SPV_DiagListItem2Union_1_DiagnosisDep, so adding or
             // reordering names needs a matching change there. The digit 2 must match this list
             // slot.
-            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.SPV_DiagListItem2Union_1_DiagnosisDep), "Failure_DiagListItem2Union_Local", "Check_DiagListItem2Union_Local", "Maintenance_DiagListItem2Union_Local", "Out_Of_Specification_DiagListItem2Union_Local", "Failure_DiagListItem2Union_Local_MI", "Check_DiagListItem2Union_Local_MI", "Maintenance_DiagListItem2Union_Local_MI", "Out_Of_Specification_DiagListItem2Union_Local_MI", "NotCategorized_DiagListItem2Union_Local", "NotCategorized_DiagListItem2Union_Local_MI");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_DiagListItem2Union_1_DiagnosisDep), "Failure_DiagListItem2Union_Local", "Check_DiagListItem2Union_Local", "Maintenance_DiagListItem2Union_Local", "Out_Of_Specification_DiagListItem2Union_Local", "Failure_DiagListItem2Union_Local_MI", "Check_DiagListItem2Union_Local_MI", "Maintenance_DiagListItem2Union_Local_MI", "Out_Of_Specification_DiagListItem2Union_Local_MI", "NotCategorized_DiagListItem2Union_Local", "NotCategorized_DiagListItem2Union_Local_MI");
             attributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "bce3e7d2-fd08-d37a-a0e7-fca9cd952e53", "Diagnostics 2", "no description available");
             attributes[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
             return attributes;
@@ -150,7 +150,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
             // The global dependency is driven by SU_Temperature_1, so a change to that parameter
             // can update this one's unit, range or default at run time. The parameter name is a
             // string key and must match the declared parameter exactly.
-            attributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.SPV_TemperaturePointerMin_1_GlobalDep), "SU_Temperature_1");
+            attributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_TemperaturePointerMin_1_GlobalDep), "SU_Temperature_1");
             attributes[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinimumValueX", "e099e5e4-f607-acb0-c0f1-eab8dad2d4d3", "Minimum value", "Schleppzeiger Temperatur (IO-Module)");
             // This parameter uses UserLevelAttribute with two levels, 1 and 5, whereas the
             // read-only list entries use UserLevelValidityAttribute with a single level. Changing
@@ -263,7 +263,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
             // The dependency on STD_LockingState_1 lets the device's locking state change this
             // parameter's behaviour at run time, for example whether it can be edited. The string
             // must match the locking parameter's name.
-            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.SPV_AlarmDelay_1_GlobalDep), "STD_LockingState_1");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_AlarmDelay_1_GlobalDep), "STD_LockingState_1");
             // Dataset affinity 3, together with the shared up/download dataset name, places this
             // parameter in the set of values moved in bulk. Parameters without this attribute,
             // such as the timestamps and counters, are left out of that transfer.
@@ -287,7 +287,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
             // The same ten-name pattern as diagnostics entry 2, with every name switched to slot
             // 5. A name left at a different slot number would link this entry to the wrong
             // diagnostics.
-            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.SPV_DiagListItem5Union_1_DiagnosisDep), "Failure_DiagListItem5Union_Local", "Check_DiagListItem5Union_Local", "Maintenance_DiagListItem5Union_Local", "Out_Of_Specification_DiagListItem5Union_Local", "Failure_DiagListItem5Union_Local_MI", "Check_DiagListItem5Union_Local_MI", "Maintenance_DiagListItem5Union_Local_MI", "Out_Of_Specification_DiagListItem5Union_Local_MI", "NotCategorized_DiagListItem5Union_Local", "NotCategorized_DiagListItem5Union_Local_MI");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_DiagListItem5Union_1_DiagnosisDep), "Failure_DiagListItem5Union_Local", "Check_DiagListItem5Union_Local", "Maintenance_DiagListItem5Union_Local", "Out_Of_Specification_DiagListItem5Union_Local", "Failure_DiagListItem5Union_Local_MI", "Check_DiagListItem5Union_Local_MI", "Maintenance_DiagListItem5Union_Local_MI", "Out_Of_Specification_DiagListItem5Union_Local_MI", "NotCategorized_DiagListItem5Union_Local", "NotCategorized_DiagListItem5Union_Local_MI");
             attributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "bce3e7d2-fd08-d37d-a0e7-fca9cd982e53", "Diagnostics 5", "no description available");
             attributes[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
             return attributes;
@@ -309,7 +309,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
             attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), float.Parse("0.00001", System.Globalization.CultureInfo.InvariantCulture));
             // The dependency is given no parameter names, so it has no declared driving parameter
             // of its own here. Any run-time update comes from the dependency class alone.
-            attributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.SPV_ClampingVoltagePointerMax_1_GlobalDep));
+            attributes[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_ClampingVoltagePointerMax_1_GlobalDep));
             attributes[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaximumValueX", "57384049-e9d0-c682-aaf3-d9bde1dfcdde", "Maximum value", "Schleppzeiger der Klemmenspannung");
             attributes[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 5);
             return attributes;

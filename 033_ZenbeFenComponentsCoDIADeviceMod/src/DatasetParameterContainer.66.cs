@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				var attrs = new DataObjectDecoratorAttributeBase[9];
 				attrs[0] = new DeviceReadableWritableAttribute(true, false);
 				attrs[1] = new Attributes.NotPrintableAttribute();
-				attrs[2] = new CommunicationConfigHARTAttribute(751, Placeholder.For(1));
+				attrs[2] = new CommunicationConfigHARTAttribute(751, (Placeholder)1);
 				attrs[3] = new Attributes.ConstantHelpLinkAttribute("");
 				// Keep this default consistent with the FloatMinMaxRule value at index 6, so that
 				// a fresh value passes its own constraint.
@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 				attrs[6] = new ConstraintAttribute(typeof(Rules.FloatMinMaxRule), 0.00001f);
 				attrs[7] = new Attributes.DynamicLabelAttribute("DeviceModelResources",
 					"UniversalFillerWithDimension_Testpoint_Array", "a0aad462-343c-1d01-2e45-442f504e1b6a", "Testpoint {0}",
-					"variableTestpoint selected by TestpointSelector object.", Placeholder.For(7));
+					"variableTestpoint selected by TestpointSelector object.", (Placeholder)7);
 				attrs[8] = new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
 				return attrs;
 			}

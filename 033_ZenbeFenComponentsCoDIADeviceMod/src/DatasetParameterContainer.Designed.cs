@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             // given as strings that the compiler does not check. Renaming a field without changing
             // this list leaves the dependency pointing at a name that no longer exists in this
             // container.
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Failure_DiagListItem1Union_Local_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Failure_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                         "SPV_DiagItem1Timestamp_1",
                         "SPV_DiagItem1EventCategory_1",
                         "SPV_DiagListItem1Union_1"});
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             // The MI variant depends on the same three item-1 fields as the plain variant. Only
             // the dependency type differs, so both members of a category pair watch identical
             // inputs.
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Failure_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Failure_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                         "SPV_DiagItem1Timestamp_1",
                         "SPV_DiagItem1EventCategory_1",
                         "SPV_DiagListItem1Union_1"});
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Maintenance_DiagListItem1Union_Local_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Maintenance_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                         "SPV_DiagItem1Timestamp_1",
                         "SPV_DiagItem1EventCategory_1",
                         "SPV_DiagListItem1Union_1"});
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Maintenance_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Maintenance_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                         "SPV_DiagItem1Timestamp_1",
                         "SPV_DiagItem1EventCategory_1",
                         "SPV_DiagListItem1Union_1"});
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Check_DiagListItem1Union_Local_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Check_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                         "SPV_DiagItem1Timestamp_1",
                         "SPV_DiagItem1EventCategory_1",
                         "SPV_DiagListItem1Union_1"});
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Check_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Check_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                         "SPV_DiagItem1Timestamp_1",
                         "SPV_DiagItem1EventCategory_1",
                         "SPV_DiagListItem1Union_1"});
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Out_Of_Specification_DiagListItem1Union_Local_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Out_Of_Specification_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                         "SPV_DiagItem1Timestamp_1",
                         "SPV_DiagItem1EventCategory_1",
                         "SPV_DiagListItem1Union_1"});
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Out_Of_Specification_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Out_Of_Specification_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                         "SPV_DiagItem1Timestamp_1",
                         "SPV_DiagItem1EventCategory_1",
                         "SPV_DiagListItem1Union_1"});
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.NotCategorized_DiagListItem1Union_Local_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C.NotCategorized_DiagListItem1Union_Local_DiagnosisDep), new string[] {
                         "SPV_DiagItem1Timestamp_1",
                         "SPV_DiagItem1EventCategory_1",
                         "SPV_DiagListItem1Union_1"});
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem1Union_1_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.NotCategorized_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C.NotCategorized_DiagListItem1Union_Local_MI_DiagnosisDep), new string[] {
                         "SPV_DiagItem1Timestamp_1",
                         "SPV_DiagItem1EventCategory_1",
                         "SPV_DiagListItem1Union_1"});
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             // Item 2 repeats the item-1 pattern, but every name in this list carries the "2"
             // index. Copying an item-1 factory without changing all three names would tie list
             // item 2 to the timestamp and category of item 1.
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Failure_DiagListItem2Union_Local_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Failure_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                         "SPV_DiagItem2Timestamp_1",
                         "SPV_DiagItem2EventCategory_1",
                         "SPV_DiagListItem2Union_1"});
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Failure_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Failure_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                         "SPV_DiagItem2Timestamp_1",
                         "SPV_DiagItem2EventCategory_1",
                         "SPV_DiagListItem2Union_1"});
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
             attrs[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html");
             attrs[1] = new DeviceReadableWritableAttribute(true, false);
-            attrs[2] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Maintenance_DiagListItem2Union_Local_DiagnosisDep), new string[] {
+            attrs[2] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.Maintenance_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                         "SPV_DiagItem2Timestamp_1",
                         "SPV_DiagItem2EventCategory_1",
                         "SPV_DiagListItem2Union_1"});

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return new DataObjectDecoratorAttributeBase[]
                   {
                       new NoConstraintsAttribute(),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.OfflineIdentificationAreaMenuItemsList))
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.OfflineIdentificationAreaMenuItemsList))
                   };
         }
 
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return new DataObjectDecoratorAttributeBase[]
                   {
                       new NoConstraintsAttribute(),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.OfflineIdentificationAreaParameterItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.OfflineIdentificationAreaParameterItemsList)),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.IDENTIFICATION_AREA_PARAMETERS)
                   };
         }
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return new DataObjectDecoratorAttributeBase[]
                   {
                       new NoConstraintsAttribute(),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.IdentificationAreaMenuImageLeftItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.IdentificationAreaMenuImageLeftItemsList)),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.IDENTIFICATION_AREA_LEFT_IMAGE)
                   };
         }
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return new DataObjectDecoratorAttributeBase[]
                   {
                       new NoConstraintsAttribute(),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.IdentificationAreaMenuImageRightItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.IdentificationAreaMenuImageRightItemsList)),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.IDENTIFICATION_AREA_RIGHT_IMAGE)
                   };
         }
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                       new EDDMenuConstraintAttribute(),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FOLDER_IMAGE),
                       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Root_PageWithImage_MenuItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Root_PageWithImage_MenuItemsList)),
                       new ConstantLabelAttribute("DeviceModelResources", "Promag400_Offline", "0f0a1726-2230-02e5-f42c-3c06e8c3c7ca", "Promag 400", "Offline menu")
                   };
         }
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                   {
                       new EDDMenuConstraintAttribute(),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU_DEVICE),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.RootOfflineMenuItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.RootOfflineMenuItemsList)),
                       new ConstantEDDMenuEntryRootAttribute(),
                       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
                       new ConstantLabelAttribute("DeviceModelResources", "Promag400_Offline", "0f0a1726-2230-02e5-f42c-3c06e5c7ceda", "Promag 400", "Offline menu")
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                       new EDDMenuConstraintAttribute(),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU_TYPE_GROUP),
                       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
-                      new DynamicEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Offline_Trend_21974520_862378087_1_MenuItemsList), new[] { false }, new[] { false }),
+                      new DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Offline_Trend_21974520_862378087_1_MenuItemsList), new[] { false }, new[] { false }),
                       new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Offline_Trend_21974520_862378087_1_MenuItemsList_GlobalDep), new[] { "Parameters.STD_SWOptionActiveOverview_1" }),
                       new ConstantLabelAttribute("DeviceModelResources", "DataLogging", "c5f7c5bc-a0ce-9824-305a-685838676952", "Data logging", "no description available"),
                       new UserLevelValidityAttribute(EnumUserLevel.INDUSTRY_SPECIFIC, _String_Parameters_LocalUserLevel)
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                       new EDDMenuConstraintAttribute(),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
                       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Offline_DisplayPage_35783678_1153713834_1_MenuItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Offline_DisplayPage_35783678_1153713834_1_MenuItemsList)),
                       new ConstantLabelAttribute("DeviceModelResources", "DisplayX", "b4befeb3-cf08-cfb7-92cc-be2c1b2e362b", "Display", "no description available"),
                       new UserLevelValidityAttribute(EnumUserLevel.INDUSTRY_SPECIFIC, _String_Parameters_LocalUserLevel)
                   };
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                       new EDDMenuConstraintAttribute(),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
                       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Offline_HARTDeviceInfoPage2_63136101_1961183064_1_MenuItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Offline_HARTDeviceInfoPage2_63136101_1961183064_1_MenuItemsList)),
                       new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX_2", "ef114120-093d-e3eb-112f-500d0d10af99", "Device information 2", "Tooling Page #36.2      >HART<"),
                       new UserLevelValidityAttribute(EnumUserLevel.INDUSTRY_SPECIFIC, _String_Parameters_LocalUserLevel)
                   };
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                       new EDDMenuConstraintAttribute(),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MENU_TYPE_GROUP),
                       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Offline_TotalizersExpert_82923521_470353988_1_MenuItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Offline_TotalizersExpert_82923521_470353988_1_MenuItemsList)),
                       new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "0dc7d3bd-afd8-9eb8-dffb-05d9bcb1a086", "Totalizer", "no description available"),
                       new UserLevelValidityAttribute(EnumUserLevel.INDUSTRY_SPECIFIC, _String_Parameters_LocalUserLevel)
                   };
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                       new EDDMenuConstraintAttribute(),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
                       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Offline_ExpertPage_112223848_2144664700_1_MenuItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Offline_ExpertPage_112223848_2144664700_1_MenuItemsList)),
                       new ConstantLabelAttribute("DeviceModelResources", "Expert", "b7fcbbf8-dcf7-cb92-3156-652f1b403718", "Expert", "no description available"),
                       new UserLevelValidityAttribute(EnumUserLevel.INDUSTRY_SPECIFIC, _String_Parameters_LocalUserLevel)
                   };
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                       new EDDMenuConstraintAttribute(),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
                       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Offline_HARTInfoPage_112462337_257645326_1_MenuItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Offline_HARTInfoPage_112462337_257645326_1_MenuItemsList)),
                       new ConstantLabelAttribute("DeviceModelResources", "HARTInfo", "90cdebd6-96e0-b59a-cdba-d5301e09170a", "HART info", "Tooling Page #80"),
                       new UserLevelValidityAttribute(EnumUserLevel.INDUSTRY_SPECIFIC, _String_Parameters_LocalUserLevel)
                   };
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                       new EDDMenuConstraintAttribute(),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
                       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Offline_TotalizersExpertPage_113843373_82923521_1_MenuItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Offline_TotalizersExpertPage_113843373_82923521_1_MenuItemsList)),
                       new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "5b304516-a9d3-7496-a1e6-f7dcb8c5d7b2", "Totalizer", "no description available"),
                       new UserLevelValidityAttribute(EnumUserLevel.INDUSTRY_SPECIFIC, _String_Parameters_LocalUserLevel)
                   };
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                       new EDDMenuConstraintAttribute(),
                       new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
                       new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.OFFLINE),
-                      new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.Offline_CalibrationPage_122689261_588563044_1_MenuItemsList)),
+                      new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.Offline_CalibrationPage_122689261_588563044_1_MenuItemsList)),
                       new ConstantLabelAttribute("DeviceModelResources", "Calibration", "1cceb7c7-a2fb-ab9d-cdf2-f8ca79a19d90", "Calibration", "no description available"),
                       new UserLevelValidityAttribute(EnumUserLevel.INDUSTRY_SPECIFIC, _String_Parameters_LocalUserLevel)
                   };
