@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			// string arguments. This image is tied to the locking state and the option overview
 			// parameters rather than to one selected value, so both paths have to stay listed
 			// here.
-			ret[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetOnlineMenuContainer.SILSequencePreparation_2110974763_632295780_1_Image_GlobalDep),
+			ret[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILSequencePreparation_2110974763_632295780_1_Image_GlobalDep),
 				@"Parameters.STD_LockingState_1","Parameters.STD_SWOptionEnabledOverview_1");
 			return ret;
 		} 

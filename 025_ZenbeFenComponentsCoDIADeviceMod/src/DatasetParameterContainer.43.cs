@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x {
             attrs[1] = new Attributes.ConstantHelpLinkAttribute("");
             // The range bounds are cast to ushort so they match the U16 rule type. Widening them
             // past 65535 would not compile as ushort.
-            attrs[2] = new DataObjects.Attributes.ConstantRangeAttribute(((ushort)(0)), ((ushort)(250)));
+            attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(((ushort)(0)), ((ushort)(250)));
             attrs[3] = new RulesAndDependencies.ConstraintAttribute(typeof(Rules.U16MinMaxRule));
             CoDiaFramework.DataObjectDecoratorAttributeBase[] target = attrs;
             int index = 4;

@@ -87,7 +87,7 @@ public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerat
 				new ConstantU16DefaultAttribute((ushort)33004),	//set ConstantUDefault attribute to 33004
 				#endregion ConstantUDefaultAttribute set
 			
-				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DataTypes.ENUM16.OffOn_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
 				#region attribute Constratint applying rule EDDEnumValidationRule
 				new ConstraintAttribute( typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(SMR_MovingTrackOn_1_GlobalDep), new[]{"STD_LockingState_1"}),
@@ -177,7 +177,7 @@ public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerat
 				new ConstantU16DefaultAttribute((ushort)33020),	//set ConstantUDefault attribute to 33020
 				#endregion ConstantUDefaultAttribute set
 			
-				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DataTypes.ENUM16.RefineMaximaMode_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(RefineMaximaMode_ENUM16)),
 				#region attribute Constratint applying rule EDDEnumValidationRule
 				new ConstraintAttribute( typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(SMR_RefineMode_1_GlobalDep), new[]{"STD_LockingState_1"}),
@@ -592,7 +592,7 @@ public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerat
 				new ConstantU16DefaultAttribute((ushort)33117),	//set ConstantUDefault attribute to 33117
 				#endregion ConstantUDefaultAttribute set
 			
-				new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DataTypes.ENUM16.EchoState_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(EchoState_ENUM16)),
 				#region attribute Constratint applying rule EDDEnumValidationRule
 				new ConstraintAttribute( typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(SMR_ICRingingEchoInBlockZoneDrag_1_GlobalDep), new[]{"SMR_ICInstallationCheckResultDrag_1","STD_LockingState_1"}),

@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             // the simulated level for "above". The names must match existing parameter names
             // exactly.
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILProof_ReadOutputCurrentAbove_1_GlobalDep ),
+                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILProof_ReadOutputCurrentAbove_1_GlobalDep ),
                         new global::System.String[] {
                             "SILProof_ApproachedLevelLimitAbove_1", "SILProof_SelectTestProcedure_1", "SILProof_SimulationLevelValueAbove_1"
                         } );
@@ -191,12 +191,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             // The test procedure selection is shared with the "above" and "3" sets, while the
             // level parameters are specific to "below".
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILProof_ReadOutputCurrentBelow_1_GlobalDep ),
+                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILProof_ReadOutputCurrentBelow_1_GlobalDep ),
                         new global::System.String[] {
                             "SILProof_ApproachedLevelLimitBelow_1", "SILProof_SelectTestProcedure_1", "SILProof_SimulationLevelValueBelow_1"
                         } );
             attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILProof_ReadOutputCurrentBelow_1_FarValueDep ),
+                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILProof_ReadOutputCurrentBelow_1_FarValueDep ),
                         new global::System.String[] {
                             "SILProof_MaxToleratedDeviationBelow_1", "SILProof_SetPointBelow_1"
                         } );
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             // The question depends only on LocalUserLevel, unlike the reading fields, which depend
             // on the test parameters.
             attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILProof_SealingFunctionChecked_1_GlobalDep ),
+                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILProof_SealingFunctionChecked_1_GlobalDep ),
                         new global::System.String[] {
                             "LocalUserLevel"
                         } );
@@ -271,12 +271,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                         new global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRuleParameters(
                             true, true, new global::CoDIA.BasicDataTypes.EDD.Float32.FloatSpecification( 25f ), 0.00001f));
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILProof_ReadOutputCurrent3_1_GlobalDep ),
+                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILProof_ReadOutputCurrent3_1_GlobalDep ),
                         new global::System.String[] {
                             "SILProof_ApproachedLevel3_1", "SILProof_SelectTestProcedure_1", "SILProof_SimulationLevel3_1"
                         } );
             attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILProof_ReadOutputCurrent3_1_FarValueDep ),
+                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILProof_ReadOutputCurrent3_1_FarValueDep ),
                         new global::System.String[] {
                             "SILProof_MaxToleratedDeviation3_1", "SILProof_SetPoint3_1"
                         } );
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             // The setpoint is driven by the same three parameters as reading 3 and deviation 3, so
             // all three update together.
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILProof_SetPoint3_1_GlobalDep ),
+                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILProof_SetPoint3_1_GlobalDep ),
                         new global::System.String[] {
                             "SILProof_ApproachedLevel3_1", "SILProof_SelectTestProcedure_1", "SILProof_SimulationLevel3_1"
                         } );
@@ -377,7 +377,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumValidationRuleParameters(
                             global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Yes_BIT_ENUM8.OtherValue));
             attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILProof_CorrectlyWired_1_GlobalDep ),
+                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILProof_CorrectlyWired_1_GlobalDep ),
                         new global::System.String[] {
                             "LocalUserLevel"
                         } );
@@ -412,7 +412,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumValidationRuleParameters(
                             global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Yes_BIT_ENUM8.OtherValue));
             attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILProof_FunctionTriggeredAbove_1_GlobalDep ),
+                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILProof_FunctionTriggeredAbove_1_GlobalDep ),
                         new global::System.String[] {
                             "SILProof_ApproachedLevelLimitAbove_1", "LocalUserLevel", "SILProof_SelectTestProcedure_1", "SILProof_SimulationLevelValueAbove_1"
                         } );
@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRuleParameters(
                             global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.PassedFailedUnknown_ENUM16.OtherValue));
             attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILProof_MaxToleratedDeviation3_1_GlobalDep ),
+                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILProof_MaxToleratedDeviation3_1_GlobalDep ),
                         new global::System.String[] {
                             "SILProof_ApproachedLevel3_1", "SILProof_SelectTestProcedure_1", "SILProof_SimulationLevel3_1"
                         } );
@@ -483,7 +483,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumValidationRuleParameters(
                             global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.Yes_BIT_ENUM8.OtherValue));
             attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
-                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILProof_FunctionTriggeredBelow_1_GlobalDep ),
+                        typeof( global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILProof_FunctionTriggeredBelow_1_GlobalDep ),
                         new global::System.String[] {
                             "SILProof_ApproachedLevelLimitBelow_1", "LocalUserLevel", "SILProof_SelectTestProcedure_1", "SILProof_SimulationLevelValueBelow_1"
                         } );

@@ -101,9 +101,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 new ConstantU32DefaultAttribute(0x00000000),
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SPV_DiagListItem1Union_1_FarValueDep),new string[]{
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SPV_DiagListItem1Union_1_FarValueDep),new string[]{
                     "Local_CurrentOutputTestResult_1","SPV_DiagListItem2Union_1","SPV_DiagListItem3Union_1","SPV_DiagListItem4Union_1","SPV_DiagListItem5Union_1","Local_LogicalProgramRunControlTest_1","Local_TemperatureCheckTest_1","Local_CheckSumRAMIOModule_1","Local_CheckSumRAMMainBoard_1","Local_CheckSumRAMSensorModule_1"}),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SPV_DiagListItem1Union_1_DiagnosisDep),new string[]{
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_DiagListItem1Union_1_DiagnosisDep),new string[]{
                     "Failure_DiagListItem1Union_Local","Check_DiagListItem1Union_Local","Maintenance_DiagListItem1Union_Local","Out_Of_Specification_DiagListItem1Union_Local","Failure_DiagListItem1Union_Local_MI","Check_DiagListItem1Union_Local_MI","Maintenance_DiagListItem1Union_Local_MI","Out_Of_Specification_DiagListItem1Union_Local_MI","NotCategorized_DiagListItem1Union_Local","NotCategorized_DiagListItem1Union_Local_MI"}),
                 new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_1","e6ec9ba6-13fc-a9cd-942e-4e6c7178659c","Diagnostics 1","no description available"),
                 new ConstantHelpAttribute("DeviceModelResources","DiagListItem1Union_TT","e5a591d0-19e1-a6ac-a9aa-bf0ac5abd393","Displays the currently active diagnostic message with the highest priority.","no description available"),
@@ -158,9 +158,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 new ConstantU32DefaultAttribute(0x00000000),
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SPV_DiagListItem4Union_1_FarValueDep),new string[]{
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SPV_DiagListItem4Union_1_FarValueDep),new string[]{
                     "Local_CurrentOutputTestResult_1","SPV_DiagListItem1Union_1","SPV_DiagListItem2Union_1","SPV_DiagListItem3Union_1","SPV_DiagListItem5Union_1","Local_LogicalProgramRunControlTest_1","Local_TemperatureCheckTest_1","Local_CheckSumRAMIOModule_1","Local_CheckSumRAMMainBoard_1","Local_CheckSumRAMSensorModule_1"}),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SPV_DiagListItem4Union_1_DiagnosisDep),new string[]{
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_DiagListItem4Union_1_DiagnosisDep),new string[]{
                     "Failure_DiagListItem4Union_Local","Check_DiagListItem4Union_Local","Maintenance_DiagListItem4Union_Local","Out_Of_Specification_DiagListItem4Union_Local","Failure_DiagListItem4Union_Local_MI","Check_DiagListItem4Union_Local_MI","Maintenance_DiagListItem4Union_Local_MI","Out_Of_Specification_DiagListItem4Union_Local_MI","NotCategorized_DiagListItem4Union_Local","NotCategorized_DiagListItem4Union_Local_MI"}),
                 new ConstantLabelAttribute("DeviceModelResources","DiagnosticsX_4","e6ec9ea6-13fc-a9cd-972e-4e6c7178659c","Diagnostics 4","no description available"),
                 new ConstantHelpAttribute("DeviceModelResources","DiagListItem4Union_TT","e5a891d0-19e1-a9ac-a9aa-bf0ac5abd393","Shows the currently active diagnostic message with the fourth highest priority.","no description available"),
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 new ConstantU32DefaultAttribute(0x0000fffd),
                 new ConstantRangeAttribute(0x00000000,0xffffffff),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SPV_SimulationEvent_1_GlobalDep),new string[]{
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_SimulationEvent_1_GlobalDep),new string[]{
                     "STD_LockingState_1"}),
                 new ConstantLabelAttribute("DeviceModelResources","SimulationDiagnosticEvent","3bf09fbf-17e6-90ce-d6e8-e5f8bae3fd00","Diagnostic event simulation","no description available"),
                 new ConstantHelpAttribute("DeviceModelResources","SimulationDiagnosticEventService_TT","3d0f3d3a-7a17-3b2a-4a2d-dce4d1ef05ed","Enter service ID of diagnostic event to simulate this event","no description available"),
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 new ConstantRangeAttribute(0x00000000,0xffffffff),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
                 new ConstantHelpAttribute("DeviceModelResources","SimulationDiagnosticEventService_TT","3d0f3d3a-7a17-3b2a-4a2d-dce4d1ef05ed","Enter service ID of diagnostic event to simulate this event","no description available"),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SILLockSimulationEvent_1_Local_GlobalDep),new string[]{
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SILLockSimulationEvent_1_Local_GlobalDep),new string[]{
                     "STD_LockingState_1"}),
                 new UserLevelAttribute(3),
             };

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupMenu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-                new ConstantEDDMenuValueListAttribute(typeof(DatasetSessionOfflineMenuContainer.Offline_NE107Configuration_1917783226_56926409_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_NE107Configuration_1917783226_56926409_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticConfiguration", "f6edebdc-3505-b4c7-93b9-318b7d9773b5", "Diagnostic configuration", "NE107 Menu"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };

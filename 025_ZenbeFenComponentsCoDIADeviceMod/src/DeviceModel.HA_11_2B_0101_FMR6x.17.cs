@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute.Create(32),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(272, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DataObjectDependencyContainer.HA_11_2B_0101_FMR6x.Tag_GlobalDep), new string[] {"STD_LockingState_1"}),
+				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(Tag_GlobalDep), new string[] {"STD_LockingState_1"}),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2),
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(275, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DataObjectDependencyContainer.HA_11_2B_0101_FMR6x.DIAG_Unit_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(DIAG_Unit_1_GlobalDep), new string[] {"STD_LockingState_1"}),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(276, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DataObjectDependencyContainer.HA_11_2B_0101_FMR6x.DIAG_Unit_2_GlobalDep), new string[] {"STD_LockingState_1"}),
+				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(DIAG_Unit_2_GlobalDep), new string[] {"STD_LockingState_1"}),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(277, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DataObjectDependencyContainer.HA_11_2B_0101_FMR6x.DIAG_Unit_3_GlobalDep), new string[] {"STD_LockingState_1"}),
+				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(DIAG_Unit_3_GlobalDep), new string[] {"STD_LockingState_1"}),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(278, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DataObjectDependencyContainer.HA_11_2B_0101_FMR6x.DIAG_Unit_4_GlobalDep), new string[] {"STD_LockingState_1"}),
+				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(DIAG_Unit_4_GlobalDep), new string[] {"STD_LockingState_1"}),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(292, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DataObjectDependencyContainer.HA_11_2B_0101_FMR6x.HO_QVSelector_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(HO_QVSelector_1_GlobalDep), new string[] {"STD_LockingState_1"}),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(303, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DataObjectDependencyContainer.HA_11_2B_0101_FMR6x.HO_TVSelector_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(HO_TVSelector_1_GlobalDep), new string[] {"STD_LockingState_1"}),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.Rules.FloatMinMaxRuleSD), 9.9999999747524271E-07f),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(273, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DataObjectDependencyContainer.HA_11_2B_0101_FMR6x.SMR_EmptyDistance_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(SMR_EmptyDistance_1_GlobalDep), new string[] {"STD_LockingState_1"}),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumValidationRule)),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(9, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DataObjectDependencyContainer.HA_11_2B_0101_FMR6x.STD_LockingState_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(STD_LockingState_1_GlobalDep), new string[] {"STD_LockingState_1"}),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProcessVariableSourceAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.ProcessVariableSource.NONE),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
@@ -257,12 +257,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Frameworks.DataObjects.ID.DataObjectIDFrameworkResourceGuidData.Create("5cd35aa5","c9a7","2e34","SU_Length_1"),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute.Create("SU_Length_1_1.html"),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Label.DataObjectLabelFrameworkResourceStringData.Create("DeviceModelResources","_unit_LENGTH","0740b6b1-59d6-bf58-3483-983e78fc829d", true,"_unit_length", true,"unit")),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute.Create(1334),
+				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute.Create(1010),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDConstantEnumeratedListAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.LengthUnits_LENGTH_ENUM16)),
 				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(287, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DataObjectDependencyContainer.HA_11_2B_0101_FMR6x.SU_Length_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(SU_Length_1_GlobalDep), new string[] {"STD_LockingState_1"}),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
 				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(279, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DataObjectDependencyContainer.HA_11_2B_0101_FMR6x.SU_Temperature_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(SU_Temperature_1_GlobalDep), new string[] {"STD_LockingState_1"}),
 				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));

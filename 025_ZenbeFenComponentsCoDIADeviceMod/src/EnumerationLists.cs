@@ -763,7 +763,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         }
     }
 
-    public class Yes_BIT_ENUM8 : IEDDBitEnumerationListProvider
+    public partial class Yes_BIT_ENUM8 : IEDDBitEnumerationListProvider
     {
         #region Enum
 

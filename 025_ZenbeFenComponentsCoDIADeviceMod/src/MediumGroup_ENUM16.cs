@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 	/// <summary>
 	/// Every item here also carries an icon from ImageResources, shown next to its label.
 	/// </summary>
-	public class PassedFailedUnknown_ENUM16 : IEDDEnumerationListProvider
+	public partial class PassedFailedUnknown_ENUM16 : IEDDEnumerationListProvider
 		{
 		#region IEDDEnumerationListProvider Members
 

@@ -23,20 +23,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         /// </summary>
         protected override void OnParameterRead(global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase parameter, global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.EButtonType buttonType, bool success)
         {
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument = base._arguments[0];
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument = base._arguments[0] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject = base._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject eDDU16DataObject = base._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject2 = base._arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument2 = base._arguments[4];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument3 = base._arguments[5];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument4 = base._arguments[6];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument5 = base._arguments[7];
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument2 = base._arguments[4] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument3 = base._arguments[5] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument4 = base._arguments[6] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument5 = base._arguments[7] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject3 = base._arguments[8] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject4 = base._arguments[9] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject5 = base._arguments[10] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument6 = base._arguments[11];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument7 = base._arguments[12];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument8 = base._arguments[13];
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument6 = base._arguments[11] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument7 = base._arguments[12] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument8 = base._arguments[13] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject6 = base._arguments[14] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject7 = base._arguments[15] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject8 = base._arguments[16] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
@@ -45,32 +45,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject11 = base._arguments[19] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject12 = base._arguments[20] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject13 = base._arguments[21] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument9 = base._arguments[22];
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument9 = base._arguments[22] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject14 = base._arguments[23] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject15 = base._arguments[24] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject16 = base._arguments[25] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject eDDFloatDataObject17 = base._arguments[26] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument10 = base._arguments[27];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument11 = base._arguments[28];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument12 = base._arguments[29];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument13 = base._arguments[30];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument14 = base._arguments[31];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument15 = base._arguments[32];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument16 = base._arguments[33];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument17 = base._arguments[34];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument18 = base._arguments[35];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument19 = base._arguments[36];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument20 = base._arguments[37];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument21 = base._arguments[38];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument22 = base._arguments[39];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument23 = base._arguments[40];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument24 = base._arguments[41];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument25 = base._arguments[42];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument26 = base._arguments[43];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument27 = base._arguments[44];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument28 = base._arguments[45];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument29 = base._arguments[46];
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument30 = base._arguments[47];
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument10 = base._arguments[27] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument11 = base._arguments[28] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument12 = base._arguments[29] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument13 = base._arguments[30] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument14 = base._arguments[31] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument15 = base._arguments[32] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument16 = base._arguments[33] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument17 = base._arguments[34] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument18 = base._arguments[35] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument19 = base._arguments[36] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument20 = base._arguments[37] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument21 = base._arguments[38] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument22 = base._arguments[39] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument23 = base._arguments[40] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument24 = base._arguments[41] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument25 = base._arguments[42] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument26 = base._arguments[43] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument27 = base._arguments[44] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument28 = base._arguments[45] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument29 = base._arguments[46] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument30 = base._arguments[47] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
             // Only pages 4 and 6 react to reads. On every other page the call only forwards to the
             // base and advances counter.
             switch (base.CurrentPage)
@@ -387,7 +387,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject eDDU8DataObject = base._arguments[29] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject eDDEnumerated16DataObject6 = base._arguments[30] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject eDDStringASCIIDataObject = base._arguments[31] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject;
-            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument = base._arguments[32];
+            global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument iDependencyArgument = base._arguments[32] as global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Arguments.IDependencyArgument;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject eDDU32DataObject = base._arguments[33] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject eDDEnumerated16DataObject7 = base._arguments[34] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject eDDEnumerated16DataObject8 = base._arguments[35] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
@@ -432,14 +432,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             // Next only for the opposite set. The two lists must stay identical.
             if (((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)eDDBitEnumerated16DataObject).Value == 256 || ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)eDDBitEnumerated16DataObject).Value == 1024 || ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)eDDBitEnumerated16DataObject).Value == 4096 || ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)eDDBitEnumerated16DataObject).Value == 1280 || ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)eDDBitEnumerated16DataObject).Value == 4352 || ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)eDDBitEnumerated16DataObject).Value == 5120 || ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)eDDBitEnumerated16DataObject).Value == 5376 || ((global::CoDIA.Extension.Frameworks.DataObjects.U16DataObject)eDDBitEnumerated16DataObject).Value == 512)
             {
-                base.SetItemValidity(1, visibility: true);
+                base.SetItemValidity(1, true);
             }
             else
             {
-                base.SetItemValidity(1, visibility: false);
+                base.SetItemValidity(1, false);
             }
             // The argument passed is true on every page except page 0.
-            this.Abort.Enable(page: true ^ (base.CurrentPage == 0));
+            this.Abort.Enable(true ^ (base.CurrentPage == 0));
             switch (base.CurrentPage)
             {
                 default:
@@ -512,7 +512,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                                     {
                                         this._preventRecursion = true;
                                         string value = "";
-                                        ((global::CoDIA.Extension.Frameworks.DataObjects.StringDataObject)eDDStringOctetDataObject).Value = value;
+                                        ((global::CoDIA.Extension.Frameworks.DataObjects.StringDataObject)(object)eDDStringOctetDataObject).Value = value;
                                         this._preventRecursion = false;
                                     }
                                     // The two writes happen only while argument 7 is 0. For any

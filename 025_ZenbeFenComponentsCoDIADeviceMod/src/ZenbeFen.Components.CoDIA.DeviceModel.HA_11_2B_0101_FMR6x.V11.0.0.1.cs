@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             // The array order is the display order: three column groups separated by
             // ColumnbreakMenuListItem, with the five wizard parameters first, then the images,
             // then a heading and a help text for each parameter.
-            MenuListItem[] items = new[]
+            MenuListItem[] items = new MenuListItem[]
             {
 				new ParameterMenuListItem("Local_RecordMapping_1"),
 				new ParameterMenuListItem("Local_TankEmpty_1"),
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         {
             // The RowbreakMenuListItem keeps the progress image and the title on their own row, so
             // the embedded menu starts below them.
-            MenuListItem[] items = new[]
+            MenuListItem[] items = new MenuListItem[]
             {
 				new ImageMenuListItem(0,MenuListItemAttribute.ReadOnly,new DataObjectReferenceValue("B2_MeasurementAdjustmentsLiquid_2112602707_632295780_1_Progress_Image")), 
 				new StringMenuListItem(0,new LocalizedString("DeviceModelResources", "TestProcedureX_B", "10052313-6343-14e9-b8b9-ec20b3d6a492", "Test procedure B", "Wizard help text"),new Font(true, false, false, 200, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         {
             // LE_MaximumScale_1 is listed before LE_IntMedHeight_1, and this order is kept on
             // screen.
-            MenuListItem[] items = new[]
+            MenuListItem[] items = new MenuListItem[]
             {
 				new ParameterMenuListItem("LE_MaximumScale_1"),
 				new ParameterMenuListItem("LE_IntMedHeight_1"),
