@@ -417,5 +417,13 @@ namespace CoDIA.Extension.EDDDataTypes
         AllLevels, AllMethodsIntegrated, AllowAll, Any, AsynchronousRealtime, BOTH, BYRANGES, CNT_UI_MethodAccessNone, ContextMenu, DROP_METHOD, DisplayMethodAccess, DisplayValue, DoLabel, EDDMenuDisplay, EDD_METHOD_ACCESS_READ, EDD_READ_ONLY, ERead, EditDisplayAccess, Enum1, EnumMenuMethodAccessRead, FullCommunication, IgnoreAccessState__, Inaccessible, Input, M, MENU_METHOD_ACCESS_READ, METHDDARF, METHOD_MENU_READ_ACCESS, Manual, ManufacturerSpecific, MenuAccessOffline, MenuAccessRead, MenuMethodAccessStartStopMethod, OpenMenu, Parameterize, Parent, PushButtonActions, READ_AND_WRITE, ReadAllowedWriteAllowed, ReadOnlyAllowed, ReadWriteOnly, Read_Only, Recursive, SELECT_ACCESS, Settings, ShowDisplayEditSend, Standard, UndefinedAccess, UserOffline, Write_Mode, _ACCESS_CALLONLY, _Read, _displayonly, defaultView, eMenuMethodAccessRead, eNoMethodAllowed, eReadData, eReadWrite, ediumda_Read, enumMenuMethodWrite, reference, unconditionalWritable,
         // Named by part 033.
         DOCUMENT, EDD_MENU_READ_WRITE, FULL, IDMETHOD_ACCESS_OFFLINE, MENU_METHOD_DISPATCHER, MENU_VIEW, METHODACCESS_NONE, MethodDisabled, MethodOffline, NOT_SELECTABLE, Refresh_Allowed, ShowAccess, Tree, notSpecified, ro, same, write,
+        // Named by part 034.
+        Keep_Access, NotSpecified, Read_And_Write, WAO, eMenuMethodAccessNone, kReadWrite,
+        // Named by part 030.
+        Data, FULL_ACCESS, Individual, MenuMethodAccessUnused, MethodAccessFull, NEW_OBJECT, PRE_READ_ON_WINDOW_OPEN, READWRITEMETHODACCESS, Ro, Subindex, Write_Online, method, variable,
+        // Named by part 035.
+        ALL, AccessFree, AllDataInMenu, AllUserLevels, BROWSE_METHOD, DisplayEdit, Display_Only, DynamicEDD, Easy, EddMenuMethodAccessNone, Editable, Extern, GetAdjustSet, Inherited, Light, MENU_READ_WRITE, METHOD_ACCESS_NoProtection, MenuAllowsOperate, Modifiable, No_Access, Normal_1, NotThreadSafe, OnlineView, PERMITTED, PermittedForUpload, RECALL_WITH_LOCAL_USER_LEVEL, ReadNo, Symmetrical, Update, Useful, UserInterface, eMenuMethodAccess_Undef, eNone, e_Online, maaRead, menu_access_Online_Offline,
+        // Named by part 037.
+        ACCESS_NO, Alert, AlwaysEnabled, EnumMenuMethodAccessDynamicReference, Execution, FullControl, General, Guided, INHERITED, InParallel, MenuMethodAccessNone, MethodReadAccess, NoToolMethodAccess, NotDisplayable, PublicMethod, ReadAndWriteAccess, ReadEquals_1_RO_r__ReadWriteEquals_2_RW_rw, ReadSendEvent, ReadWriteAvailable, Read_0, Runtime, VISIBLE, Vary_Value, View_Edit, VisualizationOnly, WrSvcAccess, afterDownload, auto, eMenuStandardAccess, eMethod_Standard,
     }
 }

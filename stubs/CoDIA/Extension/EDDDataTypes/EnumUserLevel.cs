@@ -22,6 +22,12 @@ namespace CoDIA.Extension.EDDDataTypes
         // Named by part 031 (its local levels: 3 service, calibration work on the service step).
         Technician = 3, Calibration = 3,
         // Named by part 026.
+        // Named by part 033 (its menus the siblings give at the operator level).
+        Local = 1, INDUSTRY_SPECIFIC = 1,
         EOperator = 1, EMaintenance = 2, EService = 4, UNVERIFIED = 1, User = 1, eMaintenance = 2, eEngineer = 3, SVCtech = 4,
+        // Named by part 030 (device diagnosis: above service, 5 as its sibling model gives that page).
+        DeviceDiagnostic = 5,
+        // Named by part 034.
+        USER_LEVEL_MAINTENANCE = 2, USER_LEVEL_EXPERT = 3,
     }
 }

@@ -73,5 +73,7 @@ namespace CoDIA.Extension.EDDDataTypes
         OEM1 = 5, User2 = Maintenance, MaintenanceIntervention = Maintenance, USER_MAINTENANCE = Maintenance, USER_SERVICE = Service, UserLevel_Operator = Operator, UserLevel_Visible = Operator, UserLevel_MaintenanceSpecialist = Specialist,
         // Named by part 028 (Manufacturer: the manufacturer level, 5 as Fct; Productspecialist as Specialist).
         ExpertMode = Expert, Productspecialist = Specialist, Manufacturer = 5, Maintainance = Maintenance,
+        // Named by part 030 (Configuration: the service step, as its sibling model gives that page).
+        Configuration = Service,
     }
 }

@@ -20,7 +20,11 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
             // Named by part 029: a sequence under way, and one done without issues.
             Processing = Running, ProcessedWithoutIssues = Success,
             // Named by part 028: a port's step under way, and done.
-            StepRunning = Running, StepFinished = Finished, }
+            StepRunning = Running, StepFinished = Finished,
+            // Named by part 033: a port's sequence over.
+            Ended = Finished,
+            // Named by part 030: a port's sequence under way, and over.
+            State_Running = Running, State_Finished = Finished, }
 
         /// <summary>The position a sequence body starts at (its first case).</summary>
         public const int FIRST_SEQUENCE_POSITION = 0;

@@ -184,5 +184,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         Dep7 = 2800,
         // Named by part 033 (from 3300 on).
         For = 3300, MyDDI = 3301, Online = 3302, U32 = 3303, __CalculatedConfigSetDataset = 3304,
+        // Named by part 030 (Offset1: the index itself, as ArrayIndex; Offset7: counted from 1, as OneBased).
+        Offset1 = ArrayIndex, Offset7 = OneBased, OfflineUnit = 3000, Variable0 = 3001, Enumeration = 3002, FixedArray = 3003,
+        // Named by part 034 (from 3400 on).
+        FillerVariablesWithDimension = 3400, IndexedLabel = 3401, N = 3402, OnlineMethod = 3403, StandardUnitSelection = 3404, BATCHP_BatchUnit_2_Local = 3405,
     }
 }

@@ -9,6 +9,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>A variable that starts with <paramref name="value"/> (the flag's meaning is the framework's).</summary>
         public EDDEnumerated8DataObject(bool flag, uint value) { StoreValue((byte)value); }
         public EDDEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { }
+        /// <summary>A variable that starts with <paramref name="value"/> (part 030).</summary>
+        public EDDEnumerated8DataObject(int value) { StoreValue((byte)value); }
         /// <summary>The data object of the field <paramref name="name"/> (its decorators are those of the owner's name_Attrs).</summary>
         public EDDEnumerated8DataObject(string name) { Name = name; }
         /// <summary>With the decorators given as an array (built by the caller).</summary>

@@ -6,5 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
         public EDDMenuConstraintAttribute() { }
         /// <summary>With the names of the rules (none, where the parts give an empty list).</summary>
         public EDDMenuConstraintAttribute(string[] rules) { }
+        /// <summary>With the rule set given by its number (part 030; none modelled).</summary>
+        public EDDMenuConstraintAttribute(int rules) { }
     }
 }
