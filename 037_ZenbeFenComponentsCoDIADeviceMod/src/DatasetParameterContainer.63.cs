@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         [ConstantHelpLink("")]
         [DynamicFloatDefault(0f)]
         [DynamicRange(-9999999f, 9999999f)]
-        [DynamicEDDEditDisplayFormat("6.0f")]
+        [DynamicEDDEditDisplayFormatAttribute("6.0f")]
         [Constraint(typeof(FloatMinMaxRule), 0.00001f)]
         [DynamicUnit("DeviceModelResources", "_unit", "165d866b-a076-021f-0d17-354a51043105", "unit", "UNIT")]
         [Dependency(typeof(LE_EldeNoLo_1_GlobalDep), "SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1", "STD_LockingState_1")]
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// dynamic rather than constant list, so the selectable entries can change at runtime.
         /// </summary>
         [ConstantHelpLink("")]
-        [DeviceReadableWritable(readable: true, writable: false)]
+        [DeviceReadableWritable(true, false)]
         [ConstantU16Default(33004)]
         [DynamicEDDEnumeratedList(typeof (BinInToDoProp_ENUM16))]
         [Constraint(typeof(EDDEnumValidationRule))]
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         public EDDEnumerated16DataObject SILLockPrimBinInToDo1_1_Local;
   
 
-        [DeviceReadableWritable(readable: true, writable: false)]
+        [DeviceReadableWritable(true, false)]
         [ConstantU16Default(3029)]
         [ConstantEDDEnumeratedList(typeof (EqualNotEqual_ENUM16))]
         [Constraint(typeof(EDDEnumValidationRule))]
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         [ConstantHelpLink("LE_CT_SelectedYpoint_1_1.html")]
         [DynamicFloatDefault(0f)]
         [DynamicRange(-3E+38f, 3E+38f)]
-        [DynamicEDDEditDisplayFormat("6.0f")]
+        [DynamicEDDEditDisplayFormatAttribute("6.0f")]
         [Constraint(typeof(FloatMinMaxRule), 0.00001f)]
         [DynamicUnit("DeviceModelResources", "_unit", "5e8ea086-a576-3423-536c-79939c4c472a", "unit", "UNIT")]
         [RefreshParameters("LE_CT_ActTable_1")]
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// UserLevelValidity is used here in place of UserLevel, so level 2 governs validity rather
         /// than edit access.
         /// </summary>
-        [DeviceReadableWritable(readable: true, writable: false)]
+        [DeviceReadableWritable(true, false)]
         [ConstantHelpLink("")]
         [ConstantU16Default(1427)]
         [ConstantEDDEnumeratedList(typeof (PassedFailedUnknown_ENUM16))]
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// <summary>
         /// Same pattern as the clock verification, but validity is tied to level 1.
         /// </summary>
-        [DeviceReadableWritable(readable: true, writable: false)]
+        [DeviceReadableWritable(true, false)]
         [ConstantHelpLink("Local_CheckSumRAMMainBoard_1_1.html")]
         [ConstantU16Default(1427)]
         [ConstantEDDEnumeratedList(typeof (PassedFailedUnknown_ENUM16))]

@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         /// refers to. Renaming that global parameter requires changing this string, or dataset
         /// selection loses its reference.
         /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
+        private const string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
         #endregion
 
 		// Declaration of the shared local variables.

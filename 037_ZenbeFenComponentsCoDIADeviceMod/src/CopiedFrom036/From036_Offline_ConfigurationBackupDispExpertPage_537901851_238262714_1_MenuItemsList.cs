@@ -1,0 +1,26 @@
+// Copied from part 036 (Offline_ConfigurationBackupDispExpertPage_537901851_238262714_1_MenuItemsList.cs): classes that are internal there, which part 037 names; no reference can serve them.
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Resources;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
+
+    [DebuggerNonUserCodeAttribute()]
+    [GeneratedCodeAttribute("CoDIA", "7.9.4103.0")]
+    class Offline_ConfigurationBackupDispExpertPage_537901851_238262714_1_MenuItemsList : IEDDMenuItemsListProvider {
+        
+        public MenuListItem[] GetList() {
+            return new MenuListItem[] {
+                    new ParameterMenuListItem("SPV_OperationHours_1"),
+                    new ParameterMenuListItem("DISP_DeviceDateTimestamp_1"),
+                    new ParameterMenuListItem("DISP_BackupStatus_1"),
+                    new ParameterMenuListItem("DISP_StateOfCompDisplayAndDevice_1"),
+                    new ColumnbreakMenuListItem(0),
+                    new ImageMenuListItem(0, ((MenuListItemAttribute)(64)), new global::CoDIA.BasicDataTypes.DataObjectReferenceValue(
+                                "ConfigurationBackupDispExpertPage_537901851_238262714_1_Image"), false)};
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Copied from part 036 (Offline_Record_ModeBlk_191019738_1962429489_2_MenuItemsList.cs): classes that are internal there, which part 037 names; no reference can serve them.
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ScaleProviders;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ScaleProviders.PropertyScaleProviders;
+  using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+  using global::CoDIA.Extension.EDDDataTypes.ItemReference;
+  using global::CoDIA.Extension.EDDDataTypes.ListItem;
+  using global::CoDIA.Extension.EDDDataTypes.PropertyScaleProvider;
+  using global::CoDIA.Extension.EDDDataTypes.ValueConverter;
+  using global::CoDIA.BasicDataTypes;
+  using global::CoDIA.Infrastructure.Localization;
+  /// <summary>
+  /// Mode record submenu for analog output block 2, opened from the page 2 layout.
+  /// </summary>
+  internal class Offline_Record_ModeBlk_191019738_1962429489_2_MenuItemsList : IEDDMenuItemsListProvider {
+    public MenuListItem[] GetList() {
+      // The order here sets the display order: actual, permitted, then normal mode, all with
+      // suffix "_2".
+      return new MenuListItem[] {new ParameterMenuListItem("AOPA_ActualMode_2"), new ParameterMenuListItem("AOPA_PermittedMode_2"), new ParameterMenuListItem("AOPA_NormalMode_2")};
+    }
+  }
+}

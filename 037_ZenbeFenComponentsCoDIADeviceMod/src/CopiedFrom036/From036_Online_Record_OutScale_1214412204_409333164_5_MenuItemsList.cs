@@ -1,0 +1,30 @@
+// Copied from part 036 (Online_Record_OutScale_1214412204_409333164_5_MenuItemsList.cs): classes that are internal there, which part 037 names; no reference can serve them.
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
+{
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    /// <summary>
+    /// Output scale sub-menu for block _5. Its name must match the menu reference at index 5 of the
+    /// _5 overview page.
+    /// </summary>
+    internal class Online_Record_OutScale_1214412204_409333164_5_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        public MenuListItem[] GetList()
+        {
+            // The order is lower range, upper range, unit, then decimal point.
+            var menuItemsList = new MenuListItem[]
+            {
+            	/*00*/new ParameterMenuListItem("AIPA_OutLowerRangeValue_5"),
+            	/*01*/new ParameterMenuListItem("AIPA_OutUpperRangeValue_5"),
+            	/*02*/new ParameterMenuListItem("AIPA_OutUnit_5"),
+            	/*03*/new ParameterMenuListItem("AIPA_OutDecimalPoint_5")
+            };
+
+            return menuItemsList;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,24 @@
+// Copied from part 036 (Online_Record_PVScale_786284527_1356618865_2_MenuItemsList.cs): classes that are internal there, which part 037 names; no reference can serve them.
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.BasicDataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
+{
+
+	internal class Online_Record_PVScale_786284527_1356618865_2_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		/// <summary>
+		/// Scaling record for block 2, with the lower range value before the upper one.
+		/// </summary>
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] items = new MenuListItem[2];
+			items[0] = new ParameterMenuListItem("AOPA_PVLowerRangeValue_2");
+			items[1] = new ParameterMenuListItem("AOPA_PVUpperRangeValue_2");
+			return items;
+		}
+	}
+}

@@ -1,0 +1,27 @@
+// Copied from part 036 (Online_Record_RCASIn_1706326672_794190916_1_MenuItemsList.cs): classes that are internal there, which part 037 names; no reference can serve them.
+using System.Resources;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
+{
+
+    /// <summary>
+    /// RCASIn record for instance 1, with the value before the status.
+    /// </summary>
+    internal class Online_Record_RCASIn_1706326672_794190916_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region Methods
+        public MenuListItem[] GetList()
+        {
+            // Two slots, matching the two parameters that follow.
+            MenuListItem[] menuItems = new MenuListItem[2];
+            menuItems[0] = new ParameterMenuListItem("DOPA_RCASInValueDigital_1");
+            menuItems[1] = new ParameterMenuListItem("DOPA_RCASInStatus_1");
+            return menuItems;
+        }
+        #endregion
+    }
+}
