@@ -5,6 +5,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 {
     public class ImageMenuListItem : MenuListItem
     {
+        /// <summary>With the image's centering.</summary>
+        public ImageMenuListItem(int index, ImageCentering centering, string image) : base(image) { }
         public ImageMenuListItem(int index, MenuListItemAttribute qualifier, DataObjectReferenceValue image) : base(image.Reference, qualifier) { }
         public ImageMenuListItem(int index, MenuListItemAttribute qualifier, DataObjectReferenceValue image, bool withLabel, ConditionalVisibilityInfo visibility = null) : base(image.Reference, qualifier) { }
         /// <summary>An image placed by an attribute or a relevance.</summary>

@@ -5,6 +5,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 {
     public class StringMenuListItem : MenuListItem
     {
+        /// <summary>With a link to a document.</summary>
+        public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues, string[] parameters, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.EDDDocumentationLink document) : this(index, text, font, showsValues, parameters, document?.Path) { }
         public StringMenuListItem(int index, LocalizedString text) : base(null, MenuListItemAttribute.None, text) { }
         public StringMenuListItem(MenuListItemAttribute qualifier, LocalizedString text) : base(null, qualifier, text) { }
         public StringMenuListItem(Placement placement, LocalizedString text) : base(null, MenuListItemAttribute.None, text) { }

@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
 {
     public class DeviceReadableWritableAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static DeviceReadableWritableAttribute Create(bool deviceReadable, bool deviceWritable) { return new DeviceReadableWritableAttribute(deviceReadable, deviceWritable); }
         public DeviceReadableWritableAttribute(bool deviceReadable, bool deviceWritable) { Readable = deviceReadable; Writable = deviceWritable; }
         /// <summary>One flag for both: the device lets the variable be read and written, or neither.</summary>
         public DeviceReadableWritableAttribute(bool deviceReadableWritable) : this(deviceReadableWritable, deviceReadableWritable) { }

@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
     public class ConstantFloatDefaultAttribute : DefaultAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static ConstantFloatDefaultAttribute Create(float value) { return new ConstantFloatDefaultAttribute(value); }
         public ConstantFloatDefaultAttribute(float value) : base(value) { }
     }
 }

@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
     public class ConstantStringDefaultAttribute : DefaultAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static ConstantStringDefaultAttribute Create(string value) { return new ConstantStringDefaultAttribute(value); }
         public ConstantStringDefaultAttribute(string value) : base(value) { }
         public ConstantStringDefaultAttribute(byte[] value) : base(value) { }
         /// <summary>With a second text (the parts pass null): the start text is the first.</summary>

@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
     public class DynamicUnitAttribute : ConstantUnitAttribute
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static new DynamicUnitAttribute Create(Unit.DataObjectUnitFrameworkResourceStringData unit) { return new DynamicUnitAttribute(unit.ResourceBase, unit.Key, unit.Guid, unit.DefaultText); }
         /// <summary>The unit is set by the data object's dependencies alone.</summary>
         public DynamicUnitAttribute() : base(null, null, null, null, null) { }
         /// <summary>The selection method that selects the unit instead (null selected: this unit).</summary>
@@ -10,6 +12,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { base.Apply(target); target.Unit = SelectionMethod.Run(DefaultSelectionMethod, target) as global::CoDIA.Infrastructure.Localization.LocalizedString ?? target.Unit; }
         /// <summary>A unit given by a formula over other parameters (the dependencies compute it; no unit at first).</summary>
         public DynamicUnitAttribute(string formula) : this() { }
+        /// <summary>A unit of values of <paramref name="valueType"/>, starting as <paramref name="unit"/>, with the unit lists it maps device codes by.</summary>
+        public DynamicUnitAttribute(System.Type valueType, string unit, object deviceUnits, object unitsOnly) : this(null, unit, null, unit, null) { }
         public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid, string constantUnit, string useNumberFormat) : base(unitID, unitLocalID, unitLocalGuid, constantUnit, useNumberFormat) { }
         /// <summary>Without a unit text: the dependencies give it.</summary>
         public DynamicUnitAttribute(string unitID, string unitLocalID, string unitLocalGuid) : this(unitID, unitLocalID, unitLocalGuid, null, null) { }

@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
     public class NotPersistentAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static NotPersistentAttribute Create() { return new NotPersistentAttribute(); }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.IsPersistent = false; }
     }
 }

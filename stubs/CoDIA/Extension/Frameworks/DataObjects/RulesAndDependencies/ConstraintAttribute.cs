@@ -6,6 +6,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
     public class ConstraintAttribute : DataObjectDecoratorAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static ConstraintAttribute Create(Type ruleType, params object[] arguments) { return new ConstraintAttribute(ruleType, arguments); }
         private ConstraintRuleBase _rule;
         public Type RuleType { get; private set; }
         public object[] Arguments { get; private set; }

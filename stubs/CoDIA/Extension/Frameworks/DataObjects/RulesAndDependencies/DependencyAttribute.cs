@@ -8,8 +8,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 {
     public class DependencyAttribute : DataObjectDecoratorAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static DependencyAttribute Create(Type dependencyType, string[] paths) { return new DependencyAttribute(dependencyType, paths); }
         public Type DependencyType { get; private set; }
         public string[] Paths { get; private set; }
+        /// <summary>The path of the object whose access ("X:Access") the target's access follows (kept with the dependency).</summary>
+        public string AccessLinkPathName { get; set; }
+        /// <summary>The argument paths given by name after the dependency type (part 037).</summary>
+        public string[] ExistingReferringNames { get { return Paths; } set { Paths = value ?? new string[0]; } }
 
         public DependencyAttribute(Type dependencyType, params string[] paths) { DependencyType = dependencyType; Paths = paths ?? new string[0]; }
         /// <summary>Argument paths given as objects (strings).</summary>

@@ -19,6 +19,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public enum EnumDatasets { DatasetParameter = 3 }
         /// <summary>The dataset precedence levels (level 3: the upload/download set, as DatasetParameter).</summary>
         public enum DatasetPrecedence { DatasetPriorityLevel3 = 3 }
+        /// <summary>The affinities by kind (DatasetReference: the upload/download set, 3).</summary>
+        public enum DatasetAffinityTypes { DatasetReference = 3 }
         /// <summary>The affinity written as a real number (integral).</summary>
         public DatasetAffinityAttribute(double affinity, string selectorPath) : this((int)affinity, selectorPath) { }
         /// <summary>The selector path first, then the affinity.</summary>

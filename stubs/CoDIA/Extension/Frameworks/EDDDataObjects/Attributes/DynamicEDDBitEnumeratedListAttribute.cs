@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
     public class DynamicEDDBitEnumeratedListAttribute : ConstantEDDBitEnumeratedListAttribute
     {
+        /// <summary>With the clipping of the list (kept).</summary>
+        public DynamicEDDBitEnumeratedListAttribute(global::System.Type provider, global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDBitEnumClippingRuleParameters clipping) : base(provider) { }
         public DynamicEDDBitEnumeratedListAttribute(global::System.Type provider) : base(provider) { }
         public DynamicEDDBitEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.List.BitEnumItemsList items) : base(items) { }
     }

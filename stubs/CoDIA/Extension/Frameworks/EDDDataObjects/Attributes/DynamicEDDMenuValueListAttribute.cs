@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
     public class DynamicEDDMenuValueListAttribute : EDDMenuValueListAttributeBase
     {
+        /// <summary>With four flags of the list (kept as given; the items' validity comes from the dependencies).</summary>
+        public DynamicEDDMenuValueListAttribute(global::System.Type provider, bool flag1, bool flag2, bool flag3, bool flag4) : base(provider) { }
         public DynamicEDDMenuValueListAttribute(global::System.Type provider) : base(provider) { }
         public DynamicEDDMenuValueListAttribute(global::System.Type provider, bool validity, bool printability) : base(provider) { }
         public DynamicEDDMenuValueListAttribute(string container, global::System.Type provider) : base(provider) { }

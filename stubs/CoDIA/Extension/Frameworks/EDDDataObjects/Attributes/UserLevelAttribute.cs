@@ -3,6 +3,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
     public class UserLevelAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
+        /// <summary>The user levels by name (the framework's scale).</summary>
+        public enum UserLevels { Operator = 1, Maintenance = 2, Specialist = 3, Service = 4 }
+        public UserLevelAttribute(long readLevel, System.Enum writeLevel, string userLevelPath) : this(readLevel, System.Convert.ToInt64(writeLevel), userLevelPath) { }
         /// <summary>The decorator in its factory form (part 025).</summary>
         public static UserLevelAttribute Create(long readLevel, long writeLevel) { return new UserLevelAttribute(readLevel, writeLevel); }
         public UserLevelAttribute(long level, string userLevelPath = null) { Level = level; Path = userLevelPath; }
@@ -22,6 +25,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel, System.Enum thirdLevel) : this(readLevel, writeLevel) { }
         /// <summary>Without levels: no restriction (the device level).</summary>
         public UserLevelAttribute() : this(0L) { }
+        /// <summary>More levels after the third (the first two count here).</summary>
+        public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel, System.Enum thirdLevel, params System.Enum[] moreLevels) : this(readLevel, writeLevel, thirdLevel) { }
         /// <summary>The levels by the names some device models give them.</summary>
         public static class UserLevel
         {

@@ -5,6 +5,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
     public class EDDEnumerated16DataObject : U16DataObject, IEDDDataObject, IEDDEnumeratedDataObject, global::CoDIA.Extension.Frameworks.DataObjects.ParameterValues.EnumerationValueObject
     {
+        /// <summary>The factory form (part 025): its identity and its decorators.</summary>
+        public EDDEnumerated16DataObject(global::CoDIA.Frameworks.DataObjects.ID.DataObjectIDFrameworkResourceGuidData id, params DataObjectDecoratorAttributeBase[] attributes) : this(attributes) { }
         public EDDEnumerated16DataObject() { }
         /// <summary>Its default and its PROFIBUS slot and index (as the address the device stand-in keys it by).</summary>
         public EDDEnumerated16DataObject(ushort defaultValue, byte slot, byte index) { ApplyDefault(defaultValue); ReadAddress = WriteAddress = "PROFIBUS " + slot + "/" + index; }
@@ -33,5 +35,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public uint ValueAsUnsignedInt { get { return Value; } }
         /// <summary>Its range and its items given as values of an enumeration type (texts: the members' names), with its decorators.</summary>
         public EDDEnumerated16DataObject(ushort min, ushort max, System.Array items, DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { SetEnumItems(global::CoDIA.Extension.EDDDataTypes.List.EnumTypeItems.Of(items, false), null); }
+        /// <summary>The data object <paramref name="name"/> of <paramref name="owner"/> with its decorators (none given: the owner's
+        /// name_Attrs), its default and the framework's handling flags (kept out of the stand-in).</summary>
+        public EDDEnumerated16DataObject(System.Type owner, string name, DataObjectDecoratorAttributeBase[] attributes, object defaultValue, params bool[] flags)
+            : base(AttributesOf(owner, name, attributes.Length > 0 ? attributes : null)) { Name = name; if (defaultValue != null) ApplyDefault(defaultValue); }
     }
 }

@@ -3,6 +3,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attribute
 {
     public class CommunicationConfigHARTAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static CommunicationConfigHARTAttribute Create(int hartIndex, bool flag = false) { return new CommunicationConfigHARTAttribute(hartIndex, flag); }
         public CommunicationConfigHARTAttribute(int hartIndex, byte commandInstance, long mask, byte size) : this(hartIndex, (int)commandInstance) { }
         public CommunicationConfigHARTAttribute(int hartIndex) : this(hartIndex, 0) { }
         /// <summary>The flag's meaning is the framework's; the stand-in keeps it.</summary>
