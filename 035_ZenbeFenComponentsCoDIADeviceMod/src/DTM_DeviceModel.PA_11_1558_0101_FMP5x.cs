@@ -100,14 +100,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // resource key and id, and "Reset min./max." is the text given alongside them.
             menuItems[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "4a3e6966-9c1e-dfc3-00e3-03382a2c0f0f", 
                             "Reset min./max.", "Wizard help text"), 
-                        new EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, 
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, 
                         new string[] {
                                 "Parameters.LE_ResetDragInd_1"});
             // Body text bound to the same reset parameter as the heading above. If that parameter
             // is renamed, update the string here, the one above, and item 6.
             menuItems[11] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "70d1ebaf-f0fe-a2bc-d2c6-bfc49e789088", 
                             "Resets the drag indicator of the selected process variable.", "Wizard help text"), 
-                        new EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, 
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, 
                         new string[] {
                                 "Parameters.LE_ResetDragInd_1"});
             return menuItems;

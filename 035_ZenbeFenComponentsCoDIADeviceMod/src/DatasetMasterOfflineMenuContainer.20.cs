@@ -32,34 +32,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // LongParameter is the style for an entry that stands as a single long item rather
             // than a page or record. This list and the data logging and distance entries use it.
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.LongParameter
+                EnumMenuStyle.LongParameter
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             // The items are given by type, not by instance. The referenced MenuItemsList class
             // must exist in this partial class, or this line will not compile.
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_DiagnosticList_1819780194_284169456_1_MenuItemsList)
+                typeof(Offline_DiagnosticList_1819780194_284169456_1_MenuItemsList)
             );
 
             // The resource identifier picks the localized text from DeviceModelResources. The
             // default label and description apply only when no resource entry is found.
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "DiagnosticsList",
-                virtualStringTableItemIdentifier: "0b2124a0-e5da-b6db-e5d0-9ebebca7ad9f",
-                defaultItemLabel: "Diagnostic list",
-                defaultItemDescription: "no description available"
+                "DeviceModelResources",
+                "DiagnosticsList",
+                "0b2124a0-e5da-b6db-e5d0-9ebebca7ad9f",
+                "Diagnostic list",
+                "no description available"
             );
 
             // Visibility is checked against the value held in the field named by
             // _String_Parameters_LocalUserLevel. Here level 1 is required.
             _result[5] = new UserLevelValidityAttribute(
-                userLevelValue: 1,
-                userLevelFieldName: _String_Parameters_LocalUserLevel
+                1,
+                _String_Parameters_LocalUserLevel
             );
 
             return _result;
@@ -78,28 +78,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Page
+                EnumMenuStyle.Page
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_MinMaxValuesPage2_1826917783_181881717_1_MenuItemsList)
+                typeof(Offline_MinMaxValuesPage2_1826917783_181881717_1_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "MinMaxValuesX_2",
-                virtualStringTableItemIdentifier: "24f80bd3-44f3-be9e-cdd7-abaef6a783aa",
-                defaultItemLabel: "Min/max values 2",
-                defaultItemDescription: "Tooling Page #101.2"
+                "DeviceModelResources",
+                "MinMaxValuesX_2",
+                "24f80bd3-44f3-be9e-cdd7-abaef6a783aa",
+                "Min/max values 2",
+                "Tooling Page #101.2"
             );
 
             _result[5] = new UserLevelValidityAttribute(
-                userLevelValue: 1,
-                userLevelFieldName: _String_Parameters_LocalUserLevel
+                1,
+                _String_Parameters_LocalUserLevel
             );
 
             return _result;
@@ -119,30 +119,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.LongParameter
+                EnumMenuStyle.LongParameter
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_Trend_1832543119_284169456_1_MenuItemsList)
+                typeof(Offline_Trend_1832543119_284169456_1_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "DataLogging",
-                virtualStringTableItemIdentifier: "cc9ea475-ddc2-2535-3838-5866898b6c5c",
-                defaultItemLabel: "Data logging",
-                defaultItemDescription: "no description available"
+                "DeviceModelResources",
+                "DataLogging",
+                "cc9ea475-ddc2-2535-3838-5866898b6c5c",
+                "Data logging",
+                "no description available"
             );
 
             // Data logging needs user level 2, a higher level than the level 1 on most entries in
             // this file. Lowering it shows the entry to level 1 users.
             _result[5] = new UserLevelValidityAttribute(
-                userLevelValue: 2,
-                userLevelFieldName: _String_Parameters_LocalUserLevel
+                2,
+                _String_Parameters_LocalUserLevel
             );
 
             return _result;
@@ -157,33 +157,33 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Page
+                EnumMenuStyle.Page
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_TrendPage_1876151741_1649316619_1_MenuItemsList)
+                typeof(Offline_TrendPage_1876151741_1649316619_1_MenuItemsList)
             );
 
             // Same resource text as the data logging entry above, but a different virtual string
             // table identifier. Sharing one identifier would merge the two items in the string
             // table.
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "DataLogging",
-                virtualStringTableItemIdentifier: "92c7e09e-e9c5-899c-a5a3-91585e48446f",
-                defaultItemLabel: "Data logging",
-                defaultItemDescription: "Tooling Page #43 + #100"
+                "DeviceModelResources",
+                "DataLogging",
+                "92c7e09e-e9c5-899c-a5a3-91585e48446f",
+                "Data logging",
+                "Tooling Page #43 + #100"
             );
 
             // The trend page is visible at level 1, while the data logging entry that shares its
             // label needs level 2.
             _result[5] = new UserLevelValidityAttribute(
-                userLevelValue: 1,
-                userLevelFieldName: _String_Parameters_LocalUserLevel
+                1,
+                _String_Parameters_LocalUserLevel
             );
 
             return _result;
@@ -202,28 +202,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.LongParameter
+                EnumMenuStyle.LongParameter
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_Distance_1916908951_1667704006_1_MenuItemsList)
+                typeof(Offline_Distance_1916908951_1667704006_1_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "DistanceX",
-                virtualStringTableItemIdentifier: "d5dbde98-ddbe-8790-3a32-2d424f5b7051",
-                defaultItemLabel: "Distance",
-                defaultItemDescription: "no description available"
+                "DeviceModelResources",
+                "DistanceX",
+                "d5dbde98-ddbe-8790-3a32-2d424f5b7051",
+                "Distance",
+                "no description available"
             );
 
             _result[5] = new UserLevelValidityAttribute(
-                userLevelValue: 1,
-                userLevelFieldName: _String_Parameters_LocalUserLevel
+                1,
+                _String_Parameters_LocalUserLevel
             );
 
             return _result;
@@ -245,30 +245,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Page
+                EnumMenuStyle.Page
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_DigitalOutputPage1_1944144368_1029273860_1_MenuItemsList)
+                typeof(Offline_DigitalOutputPage1_1944144368_1029273860_1_MenuItemsList)
             );
 
             // The label resource carries the output number as a suffix (_1 to _4). It is the
             // suffix, not the method name, that gives each page its distinct text.
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "DigitalOutputX_LangNeutral_1",
-                virtualStringTableItemIdentifier: "53816754-8c42-ef05-fe09-384608520e31",
-                defaultItemLabel: "Digital output 1",
-                defaultItemDescription: "Tooling Page #88.1"
+                "DeviceModelResources",
+                "DigitalOutputX_LangNeutral_1",
+                "53816754-8c42-ef05-fe09-384608520e31",
+                "Digital output 1",
+                "Tooling Page #88.1"
             );
 
             _result[5] = new UserLevelValidityAttribute(
-                userLevelValue: 1,
-                userLevelFieldName: _String_Parameters_LocalUserLevel
+                1,
+                _String_Parameters_LocalUserLevel
             );
 
             return _result;
@@ -291,26 +291,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // Record style groups the values of one structured parameter rather than laying out a
             // page.
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Record
+                EnumMenuStyle.Record
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_Record_SetPoint_859667443_1944144368_1_MenuItemsList)
+                typeof(Offline_Record_SetPoint_859667443_1944144368_1_MenuItemsList)
             );
 
             // All four Set point records share resourceIdentifier "SetPoint_LangNeutral" and so
             // show the same text. Only the virtual string table identifier and the item-list type
             // tell them apart.
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "SetPoint_LangNeutral",
-                virtualStringTableItemIdentifier: "a6cde39b-daf2-8cb9-c68f-6c8198a07161",
-                defaultItemLabel: "Set point",
-                defaultItemDescription: "Record"
+                "DeviceModelResources",
+                "SetPoint_LangNeutral",
+                "a6cde39b-daf2-8cb9-c68f-6c8198a07161",
+                "Set point",
+                "Record"
             );
 
             return _result;
@@ -329,25 +329,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Record
+                EnumMenuStyle.Record
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_Record_Out_386263663_1944144368_1_MenuItemsList)
+                typeof(Offline_Record_Out_386263663_1944144368_1_MenuItemsList)
             );
 
             // Shared by all four Output Discrete records. Their virtual string table identifiers
             // differ only in the final character, one per output.
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "OutDLabel",
-                virtualStringTableItemIdentifier: "3b407d62-886a-2644-563f-fc143a2c21d6",
-                defaultItemLabel: "Output Discrete",
-                defaultItemDescription: "Record"
+                "DeviceModelResources",
+                "OutDLabel",
+                "3b407d62-886a-2644-563f-fc143a2c21d6",
+                "Output Discrete",
+                "Record"
             );
 
             return _result;
@@ -366,28 +366,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Page
+                EnumMenuStyle.Page
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_DigitalOutputPage1_1944144368_1029273860_2_MenuItemsList)
+                typeof(Offline_DigitalOutputPage1_1944144368_1029273860_2_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "DigitalOutputX_LangNeutral_2",
-                virtualStringTableItemIdentifier: "53816754-8d42-ef05-fe09-384608520e31",
-                defaultItemLabel: "Digital output 2",
-                defaultItemDescription: "Tooling Page #88.1"
+                "DeviceModelResources",
+                "DigitalOutputX_LangNeutral_2",
+                "53816754-8d42-ef05-fe09-384608520e31",
+                "Digital output 2",
+                "Tooling Page #88.1"
             );
 
             _result[5] = new UserLevelValidityAttribute(
-                userLevelValue: 1,
-                userLevelFieldName: _String_Parameters_LocalUserLevel
+                1,
+                _String_Parameters_LocalUserLevel
             );
 
             return _result;
@@ -406,23 +406,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Record
+                EnumMenuStyle.Record
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_Record_SetPoint_859667443_1944144368_2_MenuItemsList)
+                typeof(Offline_Record_SetPoint_859667443_1944144368_2_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "SetPoint_LangNeutral",
-                virtualStringTableItemIdentifier: "a6cde39b-dbf2-8cb9-c68f-6c8198a07161",
-                defaultItemLabel: "Set point",
-                defaultItemDescription: "Record"
+                "DeviceModelResources",
+                "SetPoint_LangNeutral",
+                "a6cde39b-dbf2-8cb9-c68f-6c8198a07161",
+                "Set point",
+                "Record"
             );
 
             return _result;
@@ -440,23 +440,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Record
+                EnumMenuStyle.Record
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_Record_Out_386263663_1944144368_2_MenuItemsList)
+                typeof(Offline_Record_Out_386263663_1944144368_2_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "OutDLabel",
-                virtualStringTableItemIdentifier: "3b407d62-886a-2644-563f-fc143a2c21d7",
-                defaultItemLabel: "Output Discrete",
-                defaultItemDescription: "Record"
+                "DeviceModelResources",
+                "OutDLabel",
+                "3b407d62-886a-2644-563f-fc143a2c21d7",
+                "Output Discrete",
+                "Record"
             );
 
             return _result;
@@ -474,28 +474,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Page
+                EnumMenuStyle.Page
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_DigitalOutputPage1_1944144368_1029273860_3_MenuItemsList)
+                typeof(Offline_DigitalOutputPage1_1944144368_1029273860_3_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "DigitalOutputX_LangNeutral_3",
-                virtualStringTableItemIdentifier: "53816754-8e42-ef05-fe09-384608520e31",
-                defaultItemLabel: "Digital output 3",
-                defaultItemDescription: "Tooling Page #88.1"
+                "DeviceModelResources",
+                "DigitalOutputX_LangNeutral_3",
+                "53816754-8e42-ef05-fe09-384608520e31",
+                "Digital output 3",
+                "Tooling Page #88.1"
             );
 
             _result[5] = new UserLevelValidityAttribute(
-                userLevelValue: 1,
-                userLevelFieldName: _String_Parameters_LocalUserLevel
+                1,
+                _String_Parameters_LocalUserLevel
             );
 
             return _result;
@@ -513,23 +513,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Record
+                EnumMenuStyle.Record
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_Record_SetPoint_859667443_1944144368_3_MenuItemsList)
+                typeof(Offline_Record_SetPoint_859667443_1944144368_3_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "SetPoint_LangNeutral",
-                virtualStringTableItemIdentifier: "a6cde39b-dcf2-8cb9-c68f-6c8198a07161",
-                defaultItemLabel: "Set point",
-                defaultItemDescription: "Record"
+                "DeviceModelResources",
+                "SetPoint_LangNeutral",
+                "a6cde39b-dcf2-8cb9-c68f-6c8198a07161",
+                "Set point",
+                "Record"
             );
 
             return _result;
@@ -547,23 +547,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Record
+                EnumMenuStyle.Record
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_Record_Out_386263663_1944144368_3_MenuItemsList)
+                typeof(Offline_Record_Out_386263663_1944144368_3_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "OutDLabel",
-                virtualStringTableItemIdentifier: "3b407d62-886a-2644-563f-fc143a2c21d8",
-                defaultItemLabel: "Output Discrete",
-                defaultItemDescription: "Record"
+                "DeviceModelResources",
+                "OutDLabel",
+                "3b407d62-886a-2644-563f-fc143a2c21d8",
+                "Output Discrete",
+                "Record"
             );
 
             return _result;
@@ -581,28 +581,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Page
+                EnumMenuStyle.Page
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_DigitalOutputPage1_1944144368_1029273860_4_MenuItemsList)
+                typeof(Offline_DigitalOutputPage1_1944144368_1029273860_4_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "DigitalOutputX_LangNeutral_4",
-                virtualStringTableItemIdentifier: "53816754-8f42-ef05-fe09-384608520e31",
-                defaultItemLabel: "Digital output 4",
-                defaultItemDescription: "Tooling Page #88.1"
+                "DeviceModelResources",
+                "DigitalOutputX_LangNeutral_4",
+                "53816754-8f42-ef05-fe09-384608520e31",
+                "Digital output 4",
+                "Tooling Page #88.1"
             );
 
             _result[5] = new UserLevelValidityAttribute(
-                userLevelValue: 1,
-                userLevelFieldName: _String_Parameters_LocalUserLevel
+                1,
+                _String_Parameters_LocalUserLevel
             );
 
             return _result;
@@ -620,23 +620,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Record
+                EnumMenuStyle.Record
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_Record_SetPoint_859667443_1944144368_4_MenuItemsList)
+                typeof(Offline_Record_SetPoint_859667443_1944144368_4_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "SetPoint_LangNeutral",
-                virtualStringTableItemIdentifier: "a6cde39b-ddf2-8cb9-c68f-6c8198a07161",
-                defaultItemLabel: "Set point",
-                defaultItemDescription: "Record"
+                "DeviceModelResources",
+                "SetPoint_LangNeutral",
+                "a6cde39b-ddf2-8cb9-c68f-6c8198a07161",
+                "Set point",
+                "Record"
             );
 
             return _result;
@@ -654,23 +654,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Record
+                EnumMenuStyle.Record
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_Record_Out_386263663_1944144368_4_MenuItemsList)
+                typeof(Offline_Record_Out_386263663_1944144368_4_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "OutDLabel",
-                virtualStringTableItemIdentifier: "3b407d62-886a-2644-563f-fc143a2c21d9",
-                defaultItemLabel: "Output Discrete",
-                defaultItemDescription: "Record"
+                "DeviceModelResources",
+                "OutDLabel",
+                "3b407d62-886a-2644-563f-fc143a2c21d9",
+                "Output Discrete",
+                "Record"
             );
 
             return _result;
@@ -688,28 +688,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Page
+                EnumMenuStyle.Page
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_SafetySettingsExpertPage2_1945436369_1431820332_1_MenuItemsList)
+                typeof(Offline_SafetySettingsExpertPage2_1945436369_1431820332_1_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "SafetySettingsX_2",
-                virtualStringTableItemIdentifier: "5e2136e3-8639-e101-1cf3-0d301731012f",
-                defaultItemLabel: "Safety settings 2",
-                defaultItemDescription: "Tooling Page #62.2"
+                "DeviceModelResources",
+                "SafetySettingsX_2",
+                "5e2136e3-8639-e101-1cf3-0d301731012f",
+                "Safety settings 2",
+                "Tooling Page #62.2"
             );
 
             _result[5] = new UserLevelValidityAttribute(
-                userLevelValue: 1,
-                userLevelFieldName: _String_Parameters_LocalUserLevel
+                1,
+                _String_Parameters_LocalUserLevel
             );
 
             return _result;
@@ -728,30 +728,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             );
 
             _result[1] = new ConstantEDDMenuStyleAttribute(
-                menuStyle: EnumMenuStyle.Page
+                EnumMenuStyle.Page
             );
 
             _result[2] = new ConstantEDDMenuAccessAttribute(
-                menuAccess: EnumMenuMethodAccess.Read
+                EnumMenuMethodAccess.Read
             );
 
             _result[3] = new ConstantEDDMenuValueListAttribute(
-                value: typeof(Offline_LinearizationPage_AngledBottom_1959038584_1392883189_1_MenuItemsList)
+                typeof(Offline_LinearizationPage_AngledBottom_1959038584_1392883189_1_MenuItemsList)
             );
 
             _result[4] = new ConstantLabelAttribute(
-                resourceBaseName: "DeviceModelResources",
-                resourceIdentifier: "AngledBottom",
-                virtualStringTableItemIdentifier: "7d051cb4-8144-3e46-2d28-f5f427081d1c",
-                defaultItemLabel: "Angled bottom",
-                defaultItemDescription: "Tooling Page #11b"
+                "DeviceModelResources",
+                "AngledBottom",
+                "7d051cb4-8144-3e46-2d28-f5f427081d1c",
+                "Angled bottom",
+                "Tooling Page #11b"
             );
 
             // Level 2 is required here, unlike the level 1 on the other linearization-independent
             // pages in this file.
             _result[5] = new UserLevelValidityAttribute(
-                userLevelValue: 2,
-                userLevelFieldName: _String_Parameters_LocalUserLevel
+                2,
+                _String_Parameters_LocalUserLevel
             );
 
             return _result;

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 157),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 157),
                 new ConstantHelpLinkAttribute("AOPA_OutStatusEnumGoUnBa_1_1.html"),
                 new ConstantU8DefaultAttribute(128),
                 new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.StatusQualityGoUnBa_ENUM8)),
@@ -48,11 +48,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // out-of-type input.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 19),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 19),
                 new ConstantHelpLinkAttribute("AOPA_Strategy_1_1.html"),
                 new ConstantRangeAttribute((UInt16) 0, (UInt16) 65535),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_Strategy_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_Strategy_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "Strategy", "4158814d-757d-1556-6334-717da0a3231a", "Strategy", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 50),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 50),
                 new ConstantHelpLinkAttribute("AOPA_CheckBackMask_1_1.html"),
                 new ConstantStringDefaultAttribute(new byte[] { 0x00, 0x00, 0x00 }),
                 new EDDStringSizeAttribute(3),
@@ -81,12 +81,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 137),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 137),
                 new ConstantHelpLinkAttribute("AOPA_PVLowerRangeValue_1_1.html"),
                 new ConstantRangeAttribute(-3.4000000e+38F, 3.4000000e+38F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.0000100000F),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_PVLowerRangeValue_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_PVLowerRangeValue_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "PVScaleLowerRange", "97b6bdb0-1fea-73a7-c9a4-e4ccdba3f7d2", "PV scale lower range", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -96,11 +96,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 133),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 133),
                 new ConstantHelpLinkAttribute("AOPA_BatchPhase_1_1.html"),
                 new ConstantRangeAttribute((UInt16) 0, (UInt16) 65535),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_BatchPhase_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_BatchPhase_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BatchPhase", "9fbe6961-a97d-f241-3334-716a8e7c8d6f", "Batch phase", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -114,12 +114,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 134, Writeable: true),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 134),
                 new ConstantHelpLinkAttribute("AOPA_SetPointValue_1_1.html"),
                 new ConstantRangeAttribute(-3.4000000e+38F, 3.4000000e+38F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.0000100000F),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_SetPointValue_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_SetPointValue_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
                 new ConstantLabelAttribute("DeviceModelResources", "SetPointValue", "aecdf09a-07f6-acac-5004-5c6b8fa06284", "Set point value", "no description available"),
                 new UserLevelAttribute(1, 2)
             };
@@ -132,12 +132,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 158),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 158),
                 new ConstantHelpLinkAttribute("AOPA_SimulateEnableEnum_1_1.html"),
                 new ConstantU8DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.EnableDisable_ENUM8)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_SimulateEnableEnum_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_SimulateEnableEnum_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
                 new ConstantLabelAttribute("DeviceModelResources", "SimulateEnabled", "90cedaa8-1fe0-98b3-9b86-ccef08e9cc71", "Simulate enabled", "no description available"),
                 new UserLevelAttribute(1, 2)
             };
@@ -150,12 +150,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 40),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 40),
                 new ConstantHelpLinkAttribute("AOPA_FailSafeType_1_1.html"),
                 new ConstantU8DefaultAttribute(1),
                 new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.FailSafeMode_ENUM8)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_FailSafeType_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_FailSafeType_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailSafeType", "a3bcc1bb-2ef3-2741-2232-436c8f8d815a", "Fail safe type", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -171,13 +171,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 18),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 18),
                 new ConstantHelpLinkAttribute("AOPA_TagDesc_1_1.html"),
                 new ConstantStringDefaultAttribute("                                "),
                 new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,32}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute(32),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_TagDesc_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_TagDesc_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "TagDescription", "b8c3d51f-a372-2349-3538-707c9888767f", "Tag description", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -192,12 +192,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 39),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 39),
                 new ConstantHelpLinkAttribute("AOPA_FailSafeTime_1_1.html"),
                 new ConstantRangeAttribute(0.0000000e+00F, 999.0000000e+00F),
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.0000100000F),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_FailSafeTime_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_FailSafeTime_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailSafeTime", "a3bcc1ab-1bf0-2741-2232-436c8f8d815a", "Fail safe time", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -207,11 +207,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 131),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 131),
                 new ConstantHelpLinkAttribute("AOPA_BatchRUP_1_1.html"),
                 new ConstantRangeAttribute((UInt16) 0, (UInt16) 65535),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_BatchRUP_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_BatchRUP_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BatchRecipeUnitProcedure", "939bc6b6-e9cd-76b2-c89b-c9cefdf48e7e", "Batch Recipe Unit Procedure", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -225,11 +225,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 52),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 52),
                 new ConstantHelpLinkAttribute("AOPA_IncreaseClose_1_1.html"),
                 new ConstantRangeAttribute((byte)0, (byte)255),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_IncreaseClose_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_IncreaseClose_1_GlobalDep), new String[]{ "STD_LockingState_1"}),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "IncreaseClose", "9ed7d274-1dfc-a8ac-5004-5c57a17ea670", "Increase close", "no description available"),
                 new UserLevelAttribute(1, 2)
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 17),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 17),
                 new ConstantHelpLinkAttribute("AOPA_StRev_1_1.html"),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "StaticRevision", "a9226741-b87f-364b-5425-628ea27d908b", "Static revision", "no description available"),
@@ -262,12 +262,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(Index: 11, Subindex: 151, Writeable: true),
+                new CommunicationConfigPROFIBUSSlotAttribute(11, 151),
                 new ConstantHelpLinkAttribute("AOPA_OutValue_1_1.html"),
                 new ConstantRangeAttribute(-3.4000000e+38F, 3.4000000e+38F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.0000100000F),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_OutValue_1_GlobalDep), new String[]{ "AOPA_TargetMode_1"}),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_OutValue_1_GlobalDep), new String[]{ "AOPA_TargetMode_1"}),
                 new ConstantLabelAttribute("DeviceModelResources", "OutValue", "48666d4d-757d-1157-6529-5e80af911807", "Out value", "no description available"),
                 new UserLevelAttribute(1)
             };

@@ -253,7 +253,7 @@ private static DataObjectDecoratorAttributeBase[] AOPA_PermittedMode_1_Attrs()
 return new DataObjectDecoratorAttributeBase[]
 {
 // Readable Writable attribute
- new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+ new DeviceReadableWritableAttribute(true, false),
 // Communication config attribute
 new CommunicationConfigPROFIBUSSlotAttribute(11,124),
 // Help link attribute
@@ -483,7 +483,7 @@ private static DataObjectDecoratorAttributeBase[] AOPA_NormalMode_1_Attrs()
 return new DataObjectDecoratorAttributeBase[]
 {
 // Readable Writable attribute
- new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+ new DeviceReadableWritableAttribute(true, false),
 // Communication config attribute
 new CommunicationConfigPROFIBUSSlotAttribute(11,125),
 // Help link attribute

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 // The dependency type is handed the locking state as its only input. Every
                 // writable parameter in this block carries the same pairing, so they all respond
                 // to the same lock.
-                datasetAttributes[6] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_SimulateStatus_3_GlobalDep), new string[] { "STD_LockingState_1" });
+                datasetAttributes[6] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_SimulateStatus_3_GlobalDep), new string[] { "STD_LockingState_1" });
                 datasetAttributes[7] = new ConstantLabelAttribute("DeviceModelResources", "SimulateStatus", "a9c6e1a6-0cf3-97cb-d9a5-3077818ea487", "Simulate status", "no description available");
                 datasetAttributes[8] = new UserLevelAttribute(1, 2);
         return datasetAttributes;
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 datasetAttributes[3] = new ConstantEDDEditFormatAttribute("#x");
                 datasetAttributes[4] = new ConstantEDDDisplayFormatAttribute("#x");
                 datasetAttributes[5] = new ConstraintAttribute(typeof(U8MinMaxRule));
-                datasetAttributes[6] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_SetPointStatus_3_GlobalDep), new string[] { "STD_LockingState_1" });
+                datasetAttributes[6] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_SetPointStatus_3_GlobalDep), new string[] { "STD_LockingState_1" });
                 datasetAttributes[7] = new ConstantLabelAttribute("DeviceModelResources", "SetPointStatus", "b4c8eab5-0cf3-97cb-d9a5-30777d918665", "Set point status", "DS 102");
                 datasetAttributes[8] = new UserLevelAttribute(1, 2);
         return datasetAttributes;
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 datasetAttributes[2] = new ConstantU16DefaultAttribute(((ushort)32989));
                 datasetAttributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(AnalogOutputOutSelector_ENUM16));
                 datasetAttributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-                datasetAttributes[5] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_OutChannel_3_GlobalDep), new string[] { "STD_LockingState_1" });
+                datasetAttributes[5] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_OutChannel_3_GlobalDep), new string[] { "STD_LockingState_1" });
                 // Affinity to dataset 3 groups this parameter with the others that are uploaded
                 // and downloaded together under _String_UpDownloadDatasetParameter.
                 datasetAttributes[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 datasetAttributes[2] = new ConstantU8DefaultAttribute(((byte)8));
                 datasetAttributes[3] = new ConstantEDDEnumeratedListAttribute(typeof(AOModeParameter_ENUM8));
                 datasetAttributes[4] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-                datasetAttributes[5] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_TargetMode_3_GlobalDep), new string[] { "STD_LockingState_1" });
+                datasetAttributes[5] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_TargetMode_3_GlobalDep), new string[] { "STD_LockingState_1" });
                 datasetAttributes[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
                 datasetAttributes[7] = new ConstantLabelAttribute("DeviceModelResources", "TargetMode", "b4a37752-a97d-f441-4534-6f808b9e767a", "Target mode", "no description available");
                 datasetAttributes[8] = new UserLevelAttribute(1, 2);
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 // The range spans the full ushort domain, 0 to 65535.
                 datasetAttributes[2] = new ConstantRangeAttribute(((ushort)0), ((ushort)65535));
                 datasetAttributes[3] = new ConstraintAttribute(typeof(U16MinMaxRule));
-                datasetAttributes[4] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_BatchOperation_3_GlobalDep), new string[] { "STD_LockingState_1" });
+                datasetAttributes[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_BatchOperation_3_GlobalDep), new string[] { "STD_LockingState_1" });
                 datasetAttributes[5] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
                 datasetAttributes[6] = new ConstantLabelAttribute("DeviceModelResources", "BatchOperation", "93b0ddc5-18f3-9fba-cea0-3066688d9971", "Batch operation", "no description available");
                 datasetAttributes[7] = new UserLevelAttribute(1, 2);
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 datasetAttributes[1] = new ConstantHelpLinkAttribute("AOPA_AlertKey_3_1.html");
                 datasetAttributes[2] = new ConstantRangeAttribute((byte)0x00, (byte)0xff);
                 datasetAttributes[3] = new ConstraintAttribute(typeof(U8MinMaxRule));
-                datasetAttributes[4] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_AlertKey_3_GlobalDep), new string[] { "STD_LockingState_1" });
+                datasetAttributes[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_AlertKey_3_GlobalDep), new string[] { "STD_LockingState_1" });
                 datasetAttributes[5] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
                 datasetAttributes[6] = new ConstantLabelAttribute("DeviceModelResources", "AlertKey", "2756814d-777d-034e-5645-71519696341a", "Alert key", "no description available");
                 datasetAttributes[7] = new UserLevelAttribute(1, 2);
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 datasetAttributes[2] = new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F);
                 datasetAttributes[3] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
                 datasetAttributes[4] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F);
-                datasetAttributes[5] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_OutLowerRangeValue_3_GlobalDep), new string[] { "STD_LockingState_1" });
+                datasetAttributes[5] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_OutLowerRangeValue_3_GlobalDep), new string[] { "STD_LockingState_1" });
                 datasetAttributes[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
                 datasetAttributes[7] = new ConstantLabelAttribute("DeviceModelResources", "OutScaleLowerRange", "0a31ee93-09ed-95ac-93a3-e0ee12dda2e2", "Out scale lower range", "no description available");
                 datasetAttributes[8] = new UserLevelAttribute(1, 2);
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 datasetAttributes[3] = new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F);
                 datasetAttributes[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
                 datasetAttributes[5] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F);
-                datasetAttributes[6] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_PVUpperRangeValue_4_GlobalDep), new string[] { "STD_LockingState_1" });
+                datasetAttributes[6] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_PVUpperRangeValue_4_GlobalDep), new string[] { "STD_LockingState_1" });
                 // Dataset 3 also takes slot 14 parameters, so the dataset grouping is independent
                 // of the bus slot.
                 datasetAttributes[7] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 datasetAttributes[2] = new ConstantU16DefaultAttribute(((ushort)1997));
                 datasetAttributes[3] = new ConstantRangeAttribute(((ushort)0), ((ushort)65535));
                 datasetAttributes[4] = new ConstraintAttribute(typeof(U16MinMaxRule));
-                datasetAttributes[5] = new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AOPA_PVUnit_4_GlobalDep), new string[] { "STD_LockingState_1" });
+                datasetAttributes[5] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_PVUnit_4_GlobalDep), new string[] { "STD_LockingState_1" });
                 datasetAttributes[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
                 datasetAttributes[7] = new ConstantLabelAttribute("DeviceModelResources", "PVScaleUnit", "50503c4d-9474-1545-523f-626a8976a40f", "PV unit", "no description available");
                 // This entry passes a single argument to UserLevelAttribute, while the other

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new ConstantU16DefaultAttribute(32989),
                         new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DigitalInputSelector_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIPA_Channel_3_GlobalDep), "STD_LockingState_1"),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DIPA_Channel_3_GlobalDep), "STD_LockingState_1"),
                         new DatasetAffinityAttribute(7, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "Channel", "415d6721-a361-2d3d-5f41-62742d193014", "Channel", "no description available"),
                         new UserLevelAttribute(1, 2)};
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new ConstantHelpLinkAttribute(""),
                         new ConstantRangeAttribute((byte)0, (byte)255),
                         new ConstraintAttribute(typeof(U8MinMaxRule)),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIPA_SimulateEnabled_3_GlobalDep), "STD_LockingState_1"),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DIPA_SimulateEnabled_3_GlobalDep), "STD_LockingState_1"),
                         new DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "SimulateEnabled", "b2d1cea7-18c4-95a9-b8a3-c1af8d78a07f", "Simulate enabled", "no description available"),
                         new UserLevelAttribute(1, 2)};
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new ConstantHelpLinkAttribute("DIPA_OutValueDigital_3_1.html"),
                         new ConstantRangeAttribute((byte)0, (byte)255),
                         new ConstraintAttribute(typeof(U8MinMaxRule)),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIPA_OutValueDigital_3_GlobalDep), "DIPA_TargetMode_3"),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DIPA_OutValueDigital_3_GlobalDep), "DIPA_TargetMode_3"),
                         new ConstantLabelAttribute("DeviceModelResources", "OutValue", "9ec7d9a7-1385-2e50-523f-5c47997b8d7b", "Out value", "no description available"),
                         new UserLevelAttribute(1)};
         }
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new ConstantEDDEditFormatAttribute("#x"),
                         new ConstantEDDDisplayFormatAttribute("#x"),
                         new ConstraintAttribute(typeof(U8MinMaxRule)),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIPA_SimulateStatus_3_GlobalDep), "STD_LockingState_1"),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DIPA_SimulateStatus_3_GlobalDep), "STD_LockingState_1"),
                         new DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "SimulateStatus", "a9c6e1a6-0cf3-9ac5-d9a5-3077818ea487", "Simulate status", "no description available"),
                         new UserLevelAttribute(1, 2)};
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new ConstantU8DefaultAttribute(8),
                         new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIModeParameter_ENUM8)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIPA_TargetMode_3_GlobalDep), "STD_LockingState_1"),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DIPA_TargetMode_3_GlobalDep), "STD_LockingState_1"),
                         new DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "TargetMode", "b4a37752-a97d-f73b-4534-6f808b9e767a", "Target mode", "no description available"),
                         new UserLevelAttribute(1, 2)};
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new ConstantHelpLinkAttribute("DIPA_BatchOperation_3_1.html"),
                         new ConstantRangeAttribute((ushort)0, (ushort)65535),
                         new ConstraintAttribute(typeof(U16MinMaxRule)),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIPA_BatchOperation_3_GlobalDep), "STD_LockingState_1"),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DIPA_BatchOperation_3_GlobalDep), "STD_LockingState_1"),
                         new DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "BatchOperation", "93b0ddc5-18f3-a2b4-cea0-3066688d9971", "Batch operation", "no description available"),
                         new UserLevelAttribute(1, 2)};
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new ConstantHelpLinkAttribute("DIPA_AlertKey_3_1.html"),
                         new ConstantRangeAttribute((byte)0, (byte)255),
                         new ConstraintAttribute(typeof(U8MinMaxRule)),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIPA_AlertKey_3_GlobalDep), "STD_LockingState_1"),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DIPA_AlertKey_3_GlobalDep), "STD_LockingState_1"),
                         new DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "AlertKey", "2756814d-777d-0648-5645-71519696341a", "Alert key", "no description available"),
                         new UserLevelAttribute(1, 2)};
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new CommunicationConfigPROFIBUSSlotAttribute(9, 126, true),
                         new ConstantHelpLinkAttribute("DIPA_CurrentStateAlarmSum_3_1.html"),
                         new ConstantU16DefaultAttribute(0),
-                        new ConstantEDDBitEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.AlarmSumStructure_BIT_ENUM16)),
+                        new ConstantEDDBitEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AlarmSumStructure_BIT_ENUM16)),
                         new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
                         new ConstantLabelAttribute("DeviceModelResources", "AlarmSummary", "7dc49cce-0705-9770-d2a1-dcd60019a16a", "Alarm summary", "no description available"),
                         new UserLevelValidityAttribute(1)};
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new ConstantHelpLinkAttribute("DIPA_FailSafeValue_3_1.html"),
                         new ConstantRangeAttribute((byte)0, (byte)255),
                         new ConstraintAttribute(typeof(U8MinMaxRule)),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIPA_FailSafeValue_3_GlobalDep), "STD_LockingState_1"),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DIPA_FailSafeValue_3_GlobalDep), "STD_LockingState_1"),
                         new DatasetAffinityAttribute(7, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "FailSafeValue", "9ebdd29a-07f6-afa6-5006-5c51878a9a4c", "Fail safe value", "no description available"),
                         new UserLevelAttribute(1, 2)};
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new ConstantEDDEditFormatAttribute("#x"),
                         new ConstantEDDDisplayFormatAttribute("#x"),
                         new ConstraintAttribute(typeof(U8MinMaxRule)),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIPA_OutStatus_3_GlobalDep), "DIPA_TargetMode_3"),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DIPA_OutStatus_3_GlobalDep), "DIPA_TargetMode_3"),
                         new ConstantLabelAttribute("DeviceModelResources", "OutStatusHEX", "85aad561-a351-242b-6647-50889ba08a8d", "Out status HEX", "no description available"),
                         new UserLevelAttribute(1)};
         }
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new ConstantHelpLinkAttribute("DIPA_SimulateValueDigital_3_1.html"),
                         new ConstantRangeAttribute((byte)0, (byte)255),
                         new ConstraintAttribute(typeof(U8MinMaxRule)),
-                        new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIPA_SimulateValueDigital_3_GlobalDep), "STD_LockingState_1"),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DIPA_SimulateValueDigital_3_GlobalDep), "STD_LockingState_1"),
                         new DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "SimulateValue", "70c4c0ad-1300-a6a2-a9a1-bae20ffb0971", "Simulate value", "no description available"),
                         new UserLevelAttribute(1, 2)};

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // Changing one without the other leaves the two checks in disagreement.
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 134, isCyclical: true),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 134, true),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_SetPointValueDigital_2_1.html"),
                 new DataObjectsAttrs.ConstantRangeAttribute((byte) 0, (byte) 255),
                 new RulesFrw.ConstraintAttribute(typeof(Rules.U8MinMaxRule)),
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 130),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 130),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_BatchID_2_1.html"),
                 new DataObjectsAttrs.ConstantRangeAttribute(UInt32.MinValue, UInt32.MaxValue),
                 new RulesFrw.ConstraintAttribute(typeof(Rules.U32MinMaxRule)),
@@ -102,8 +102,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
                 new DataObjectAttributes.NotPersistentAttribute(),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 17),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 17),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_StRev_2_1.html"),
                 new RulesFrw.ConstraintAttribute(typeof(Rules.U16MinMaxRule)),
                 new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources", "StaticRevision", "a9236741-b87f-394b-5425-628ea27d908b", "Static revision", "no description available"),
@@ -126,8 +126,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 139, isCyclical: true),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 139, true),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_ReadbackStatus_2_1.html"),
                 new EDDObjectAttributes.ConstantEDDEditFormatAttribute(@"#x"),
                 new EDDObjectAttributes.ConstantEDDDisplayFormatAttribute(@"#x"),
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 145),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 145),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_SimulateValueDigital_2_1.html"),
                 new DataObjectsAttrs.ConstantRangeAttribute((byte) 0, (byte) 255),
                 new RulesFrw.ConstraintAttribute(typeof(Rules.U8MinMaxRule)),
@@ -179,8 +179,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 147),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 147),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_OutStatusEnumGoUnBa_2_1.html"),
                 new DataObjectAttributes.ConstantU8DefaultAttribute(128),
                 new EDDObjectAttributes.ConstantEDDEnumeratedListAttribute(typeof(StatusQualityGoUnBa_ENUM8)),
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 19),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 19),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_Strategy_2_1.html"),
                 new DataObjectsAttrs.ConstantRangeAttribute((ushort) 0, (ushort) 65535),
                 new RulesFrw.ConstraintAttribute(typeof(Rules.U16MinMaxRule)),
@@ -232,8 +232,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 126, isCyclical: true),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 126, true),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_CurrentStateAlarmSum_2_1.html"),
                 new DataObjectAttributes.ConstantU16DefaultAttribute(256),
                 new EDDObjectAttributes.ConstantEDDBitEnumeratedListAttribute(typeof(AlarmSumStructure_BIT_ENUM16)),
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 35),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 35),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_FailSafeTime_2_1.html"),
                 new DataObjectsAttrs.ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
                 new EDDObjectAttributes.ConstantEDDEditDisplayFormatAttribute(@"6.0f"),
@@ -293,8 +293,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 50),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 50),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_CheckBackMask_2_1.html"),
                 new DataObjectAttributes.ConstantStringDefaultAttribute(new byte[3]),
                 new EDDObjectAttributes.EDDStringSizeAttribute(3),
@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 144),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 144),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_SimulateStatus_2_1.html"),
                 new DataObjectsAttrs.ConstantRangeAttribute((byte) 0, (byte) 255),
                 new EDDObjectAttributes.ConstantEDDEditFormatAttribute(@"#x"),
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 140, isCyclical: true),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 140, true),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_RCASInValueDigital_2_1.html"),
                 new DataObjectsAttrs.ConstantRangeAttribute((byte) 0, (byte) 255),
                 new RulesFrw.ConstraintAttribute(typeof(Rules.U8MinMaxRule)),
@@ -374,7 +374,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 131),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 131),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_BatchRUP_2_1.html"),
                 new DataObjectsAttrs.ConstantRangeAttribute((ushort) 0, (ushort) 65535),
                 new RulesFrw.ConstraintAttribute(typeof(Rules.U16MinMaxRule)),
@@ -401,8 +401,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 138, isCyclical: true),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 138, true),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_ReadbackValueDigital_2_1.html"),
                 new RulesFrw.ConstraintAttribute(typeof(Rules.U8MinMaxRule)),
                 new DataObjectAttributes.ConstantLabelAttribute("DeviceModelResources", "ReadbackValue", "6fb3c5a9-07ee-9ca8-98a7-bae10beff767", "Readback value", "no description available"),
@@ -426,7 +426,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             return new DataObjectsFrw.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(slotNumber: 16, objectindex: 37),
+                new PANetAttrs.CommunicationConfigPROFIBUSSlotAttribute(16, 37),
                 new DataObjectAttributes.ConstantHelpLinkAttribute(@"DOPA_FailSafeValue_2_1.html"),
                 new DataObjectsAttrs.ConstantRangeAttribute((byte) 0, (byte) 255),
                 new RulesFrw.ConstraintAttribute(typeof(Rules.U8MinMaxRule)),

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new ConstantU16DefaultAttribute(3029),
 				new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -64,8 +64,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
-				new CommunicationConfigPROFIBUSSlotAttribute(44, 112, deviceReadable: true),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute(44, 112, true),
 				new ConstantHelpLinkAttribute("LE_PrimCstOut_Val_1_1.html"),
 				new DynamicFloatDefaultAttribute(0.0f),
 				new DynamicEDDEditDisplayFormatAttribute("6.0f"),
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new CommunicationConfigPROFIBUSSlotAttribute(44, 100, deviceReadable: true),
+				new CommunicationConfigPROFIBUSSlotAttribute(44, 100, true),
 				new ConstantHelpLinkAttribute("LE_PrimMinLev_Val_1_1.html"),
 				new DynamicFloatDefaultAttribute(9999999.0f),
 				new DynamicRangeAttribute(float.MinValue, float.MaxValue),
@@ -129,8 +129,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
-				new CommunicationConfigPROFIBUSSlotAttribute(44, 108, deviceReadable: true),
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute(44, 108, true),
 				new ConstantHelpLinkAttribute("LE_PrimLevOut_Val_1_1.html"),
 				new DynamicFloatDefaultAttribute(0.0f),
 				new DynamicEDDEditDisplayFormatAttribute("6.0f"),
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 			return new DataObjectDecoratorAttributeBase[] 
 			{
 				new ConstantHelpLinkAttribute(""),
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new ConstantU16DefaultAttribute(32989),
 				new DynamicEDDEnumeratedListAttribute(typeof(CustomLinerizationType_ENUM16_WithLegend)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[] 
 			{
-				new DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
+				new DeviceReadableWritableAttribute(true, false),
 				new ConstantU16DefaultAttribute(3029),
 				new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),

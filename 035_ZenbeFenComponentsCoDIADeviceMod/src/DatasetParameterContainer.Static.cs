@@ -43,9 +43,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                     // Read support
-                    new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     // Profibus communication configuration
-                    new CommunicationConfigPROFIBUSSlotAttribute(absoluteIndex: 38, subIndex: 22, readRecordPossible: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(38, 22, true),
                     // Is not visible
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@"SB_RelativeInterfaceAmplitude_1_1.html"),
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                     // Profibus communication configuration
-                    new CommunicationConfigPROFIBUSSlotAttribute(absoluteIndex: 40, subIndex: 244),
+                    new CommunicationConfigPROFIBUSSlotAttribute(40, 244),
                     new ConstantHelpLinkAttribute(string.Empty),
                     // Default value
                     new ConstantFloatDefaultAttribute(value: 400),
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                     // Profibus communication configuration
-                    new CommunicationConfigPROFIBUSSlotAttribute(absoluteIndex: 40, subIndex: 206),
+                    new CommunicationConfigPROFIBUSSlotAttribute(40, 206),
                     new ConstantHelpLinkAttribute(string.Empty),
                     // Default value
                     new ConstantU16DefaultAttribute(value: 33006),
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                     // Profibus communication configuration
-                    new CommunicationConfigPROFIBUSSlotAttribute(absoluteIndex: 38, subIndex: 70),
+                    new CommunicationConfigPROFIBUSSlotAttribute(38, 70),
                     new ConstantHelpLinkAttribute(string.Empty),
                     // Default value
                     new DynamicFloatDefaultAttribute(value: 0),
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                     new ConstantHelpLinkAttribute(string.Empty),
-                    new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     // Default value
                     new DynamicFloatDefaultAttribute(value: 0),
                     new DynamicRangeAttribute(0f, 656.16797f),
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // EqualNotEqual_ENUM16, or EDDEnumValidationRule rejects it.
             return new DataObjectDecoratorAttributeBase[]
             {
-                    new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     new ConstantU16DefaultAttribute(value: 3029),
                     new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
                     // Constraint for the enumerated list
@@ -216,9 +216,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                     // Read support
-                    new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     // Profibus communication configuration
-                    new CommunicationConfigPROFIBUSSlotAttribute(absoluteIndex: 42, subIndex: 114, readRecordPossible: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(42, 114, true),
                     new ConstantHelpLinkAttribute(string.Empty),
                     new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                     // Unit
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                     // Profibus communication configuration
-                    new CommunicationConfigPROFIBUSSlotAttribute(absoluteIndex: 41, subIndex: 89),
+                    new CommunicationConfigPROFIBUSSlotAttribute(41, 89),
                     new ConstantHelpLinkAttribute(string.Empty),
                     // Default value
                     new ConstantU16DefaultAttribute(value: 33305),
@@ -270,9 +270,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                     // Read support
-                    new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+                    new DeviceReadableWritableAttribute(true, false),
                     // Profibus communication configuration
-                    new CommunicationConfigPROFIBUSSlotAttribute(absoluteIndex: 40, subIndex: 193, readRecordPossible: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(40, 193, true),
                     // Is not visible
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@"SB_ICFiducialAmplitudeTooBig_1_1.html"),
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                     // Profibus communication configuration
-                    new CommunicationConfigPROFIBUSSlotAttribute(absoluteIndex: 38, subIndex: 26),
+                    new CommunicationConfigPROFIBUSSlotAttribute(38, 26),
                     new ConstantHelpLinkAttribute(string.Empty),
                     // Default value
                     new ConstantU16DefaultAttribute(value: 32989),
@@ -330,7 +330,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                     // Profibus communication configuration
-                    new CommunicationConfigPROFIBUSSlotAttribute(absoluteIndex: 41, subIndex: 11),
+                    new CommunicationConfigPROFIBUSSlotAttribute(41, 11),
                     // Is not visible
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@"SB_TankFullnessProperty_1_1.html"),
@@ -365,7 +365,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new DataObjectDecoratorAttributeBase[]
             {
                     // Profibus communication configuration
-                    new CommunicationConfigPROFIBUSSlotAttribute(absoluteIndex: 41, subIndex: 71),
+                    new CommunicationConfigPROFIBUSSlotAttribute(41, 71),
                     // Is not visible
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute(@"SB_SimulationDistance_1_1.html"),

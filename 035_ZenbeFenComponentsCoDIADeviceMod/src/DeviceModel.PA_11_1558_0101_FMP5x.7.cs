@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("SB_InSafetyDistance_1"),
                 new ParameterMenuListItem("SB_AcknowledgeAlarm_1"),
                 new ColumnbreakMenuListItem(),
-                new ImageMenuListItem(drawStartX: 0, listItemAttribute: MenuListItemAttribute.ReadOnly , image: new DataObjectReferenceValue("SafetySettingsExpertPage2_1945436369_1431820332_1_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.ReadOnly , new DataObjectReferenceValue("SafetySettingsExpertPage2_1945436369_1431820332_1_Image")),
             };
             return (ret);
         }
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("LE_MaximumScale_1"),
                 new ParameterMenuListItem("LE_IntMedHeight_1"),
                 new ColumnbreakMenuListItem(),
-                new ImageMenuListItem(drawStartX: 0, listItemAttribute: MenuListItemAttribute.ReadOnly , image: new DataObjectReferenceValue("LinearizationPage_AngledBottom_1959038584_1392883189_1_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.ReadOnly , new DataObjectReferenceValue("LinearizationPage_AngledBottom_1959038584_1392883189_1_Image")),
             };
             return (ret);
         }
@@ -145,8 +145,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("SB_SimulationDistance_1"),
                 new ParameterMenuListItem("LE_PrimCstOut_Val_1"),
                 new ColumnbreakMenuListItem(),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "SILSequenceDistSim_OH", "80b2e875-d8f1-91aa-dbba-669170563b3d", "'Simulation distance'\nEnter a simulation value for the distance from the process connection to the product surface.\n\n'Level linearized'\nShows the linearized level according to the simulated or measured distance.", "Wizard help text"), font: new Font(@bold: false, @underline: false, @italic: false, size: 100, color: Color.Black, backgroundColor: Color.Empty)),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1129afa9b8c0", " ", " "), font: new Font(@bold: false, @underline: false, @italic: false, size: 100, color: Color.Black, backgroundColor: Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILSequenceDistSim_OH", "80b2e875-d8f1-91aa-dbba-669170563b3d", "'Simulation distance'\nEnter a simulation value for the distance from the process connection to the product surface.\n\n'Level linearized'\nShows the linearized level according to the simulated or measured distance.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1129afa9b8c0", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
             };
             return (ret);
         }
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("LE_PrimCstOut_Val_1"),
                 new ParameterMenuListItem("LE_ScndCstOut_Val_1"),
                 new ColumnbreakMenuListItem(),
-                new ImageMenuListItem(drawStartX: 0, listItemAttribute: MenuListItemAttribute.ReadOnly , image: new DataObjectReferenceValue("LinearizationPage_Base_1987377053_1392883189_1_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.ReadOnly , new DataObjectReferenceValue("LinearizationPage_Base_1987377053_1392883189_1_Image")),
             };
             return (ret);
         }
@@ -210,15 +210,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // are tied to that method and must change with it if it is renamed.
             MenuListItem[] ret = new MenuListItem[] {
                 new MethodMenuListItem("Parameters.Local_CreateDocu_1", imageWidth: 150, imageHeight: 20),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), font: new Font(@bold: false, @underline: false, @italic: false, size: 100, color: Color.Black, backgroundColor: Color.Empty)),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), font: new Font(@bold: false, @underline: false, @italic: false, size: 100, color: Color.Black, backgroundColor: Color.Empty)),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), font: new Font(@bold: false, @underline: false, @italic: false, size: 100, color: Color.Black, backgroundColor: Color.Empty)),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), font: new Font(@bold: false, @underline: false, @italic: false, size: 100, color: Color.Black, backgroundColor: Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
                 new ColumnbreakMenuListItem(),
-                new ImageMenuListItem(drawStartX: 0, listItemAttribute: MenuListItemAttribute.ReadOnly , image: new DataObjectReferenceValue("AdditionalSettings5d_1988642702_1756125851_1_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.ReadOnly , new DataObjectReferenceValue("AdditionalSettings5d_1988642702_1756125851_1_Image")),
                 new ColumnbreakMenuListItem(),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "CreateDocu", "4b547ded-441e-dfc3-00d4-102a262c27e9", "Create documentation", "Wizard help text"), font: new Font(@bold: true, @underline: false, @italic: true, size: 100, color: Color.Black, backgroundColor: Color.Empty), fullWidth: true, variableNames: new string[] { "Parameters.Local_CreateDocu_1"}),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "CreateDocu_OH", "a391c955-bb83-0c6a-7263-716d7b8c868f", "Creates a document containing all parameter settings.", "Wizard help text"), font: new Font(@bold: false, @underline: false, @italic: false, size: 100, color: Color.Black, backgroundColor: Color.Empty), fullWidth: true, variableNames: new string[] { "Parameters.Local_CreateDocu_1"}),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CreateDocu", "4b547ded-441e-dfc3-00d4-102a262c27e9", "Create documentation", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,  true,  false,  100,  Color.Black,  Color.Empty), true, new string[] { "Parameters.Local_CreateDocu_1"}),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CreateDocu_OH", "a391c955-bb83-0c6a-7263-716d7b8c868f", "Creates a document containing all parameter settings.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty), true, new string[] { "Parameters.Local_CreateDocu_1"}),
             };
             return (ret);
         }
@@ -237,8 +237,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         {
             // Header items come before the row break.
             MenuListItem[] ret = new MenuListItem[] {
-                new ImageMenuListItem(drawStartX: 0, listItemAttribute: MenuListItemAttribute.ReadOnly , image: new DataObjectReferenceValue("AdditionalSettings5d_1988642702_1756125851_1_Progress_Image")),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "DocumentMeasuringPoint", "092bf920-446b-2f14-afb1-83c796add6d0", "Document measuring point", "Wizard help text"), font: new Font(@bold: true, @underline: false, @italic: false, size: 200, color: Color.FromArgb(0, 89, 122), backgroundColor: Color.Empty)),
+                new ImageMenuListItem(0, MenuListItemAttribute.ReadOnly , new DataObjectReferenceValue("AdditionalSettings5d_1988642702_1756125851_1_Progress_Image")),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DocumentMeasuringPoint", "092bf920-446b-2f14-afb1-83c796add6d0", "Document measuring point", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,  false,  false,  200,  Color.FromArgb(0, 89, 122),  Color.Empty)),
                 new RowbreakMenuListItem(),
                 new MenuMenuListItem("Online_AdditionalSettings5d_1988642702_1756125851_1"),
             };
@@ -279,8 +279,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             MenuListItem[] ret = new MenuListItem[] {
                 new ParameterMenuListItem("SIL_CharacterTestString_1"),
                 new ColumnbreakMenuListItem(),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "SILSequenceCharCheck_OH", "9ab99774-e3d4-7dbc-aeb9-cfe0c0a67768", "The following character string is displayed:\n0123456789+-,.\n\nClick 'Confirm' if this string is rendered correctly.\n\nClick 'Cancel' if this string is not rendered correctly. SIL or WHG locking is not possible in this case.", "Wizard help text"), font: new Font(@bold: false, @underline: false, @italic: false, size: 100, color: Color.Black, backgroundColor: Color.Empty)),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1129afa9b8c0", " ", " "), font: new Font(@bold: false, @underline: false, @italic: false, size: 100, color: Color.Black, backgroundColor: Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILSequenceCharCheck_OH", "9ab99774-e3d4-7dbc-aeb9-cfe0c0a67768", "The following character string is displayed:\n0123456789+-,.\n\nClick 'Confirm' if this string is rendered correctly.\n\nClick 'Cancel' if this string is not rendered correctly. SIL or WHG locking is not possible in this case.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1129afa9b8c0", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
             };
             return (ret);
         }
@@ -300,8 +300,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             MenuListItem[] ret = new MenuListItem[] {
                 new ParameterMenuListItem("SIL_ReadBackLEEmpty_1"),
                 new ColumnbreakMenuListItem(),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "SILConfirm_OH", "317985f0-7eaa-6d6e-7172-755630081000", "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text"), font: new Font(@bold: false, @underline: false, @italic: false, size: 100, color: Color.Black, backgroundColor: Color.Empty)),
-                new StringMenuListItem(drawStartX: 0, lString: new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1129afa9b8c0", " ", " "), font: new Font(@bold: false, @underline: false, @italic: false, size: 100, color: Color.Black, backgroundColor: Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILConfirm_OH", "317985f0-7eaa-6d6e-7172-755630081000", "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1129afa9b8c0", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
             };
             return (ret);
         }

@@ -37,10 +37,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // The bold heading and the plain text after it form one help pair. Both point at
             // "Parameters.AIPA_Channel_3", and that entry must stay the same as the parameter
             // listed first in this method.
-            list[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel", "dbf008ed-441e-dfc5-00d4-062633262712",@"Channel",@"Wizard help text"),new Font(true,false,true,100.0,Color.Black,Color.Empty), true, new string[] {"Parameters.AIPA_Channel_3"});
+            list[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel", "dbf008ed-441e-dfc5-00d4-062633262712",@"Channel",@"Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100.0,Color.Black,Color.Empty), true, new string[] {"Parameters.AIPA_Channel_3"});
             // This resource key and id are the same in blocks 3 to 6, so all four pages show one
             // shared text; changing it here changes it for every block.
-            list[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.AIPA_Channel_3" });
+            list[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.AIPA_Channel_3" });
             return list;
         }
         #endregion
@@ -85,8 +85,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             list[8] = new ColumnbreakMenuListItem();
             // Differs from the block 3 heading only in the resource id and in its "_4" parameter
             // link; the key and default text are the same.
-            list[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel", "dbf008ed-441e-dfc6-00d4-062633262712",@"Channel",@"Wizard help text"),new Font(true,false,true,100.0,Color.Black,Color.Empty), true, new string[] {"Parameters.AIPA_Channel_4"});
-            list[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.AIPA_Channel_4" });
+            list[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel", "dbf008ed-441e-dfc6-00d4-062633262712",@"Channel",@"Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100.0,Color.Black,Color.Empty), true, new string[] {"Parameters.AIPA_Channel_4"});
+            list[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.AIPA_Channel_4" });
             return list;
         }
         #endregion
@@ -124,8 +124,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             list[6] = new ColumnbreakMenuListItem();
             list[7] = new ImageMenuListItem(0, MenuListItemAttribute.ImageDisplayProperties, new DataObjectReferenceValue("AnalogInput_X_Page_1739361552_313717868_5_Image"), false);
             list[8] = new ColumnbreakMenuListItem();
-            list[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel", "dbf008ed-441e-dfc7-00d4-062633262712",@"Channel",@"Wizard help text"),new Font(true,false,true,100.0,Color.Black,Color.Empty), true, new string[] {"Parameters.AIPA_Channel_5"});
-            list[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.AIPA_Channel_5" });
+            list[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel", "dbf008ed-441e-dfc7-00d4-062633262712",@"Channel",@"Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100.0,Color.Black,Color.Empty), true, new string[] {"Parameters.AIPA_Channel_5"});
+            list[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.AIPA_Channel_5" });
             return list;
         }
         #endregion
@@ -163,8 +163,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             list[6] = new ColumnbreakMenuListItem();
             list[7] = new ImageMenuListItem(0, MenuListItemAttribute.ImageDisplayProperties, new DataObjectReferenceValue("AnalogInput_X_Page_1739361552_313717868_6_Image"), false);
             list[8] = new ColumnbreakMenuListItem();
-            list[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel", "dbf008ed-441e-dfc8-00d4-062633262712",@"Channel",@"Wizard help text"),new Font(true,false,true,100.0,Color.Black,Color.Empty), true, new string[] {"Parameters.AIPA_Channel_6"});
-            list[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.AIPA_Channel_6" });
+            list[9] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel", "dbf008ed-441e-dfc8-00d4-062633262712",@"Channel",@"Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100.0,Color.Black,Color.Empty), true, new string[] {"Parameters.AIPA_Channel_6"});
+            list[10] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.AIPA_Channel_6" });
             return list;
         }
         #endregion
@@ -210,14 +210,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // The heading says "reference distance" while the parameter name uses
             // "CalibrationDistance". The link string must use the parameter name as listed above,
             // not the heading.
-            list[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","PresentReferenceDistance", "93566e53-b683-4e27-6526-799dac7e9e7d",@"Present reference distance",@"Wizard help text"),new Font(true,false,true,100.0,Color.Black,Color.Empty), true, new string[] {"Parameters.SB_PresentCalibrationDistance_1"});
+            list[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","PresentReferenceDistance", "93566e53-b683-4e27-6526-799dac7e9e7d",@"Present reference distance",@"Wizard help text"),new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100.0,Color.Black,Color.Empty), true, new string[] {"Parameters.SB_PresentCalibrationDistance_1"});
             // This text has no verbatim prefix, so its \n sequences are real line breaks in the
             // default text.
-            list[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "PresentCalibrationDistance_OH", "8a857e18-8c56-ea4b-1853-3f677b136350", "Indicates the currently measured distance of the reference signal.\nThis value changes according to the pressure of the gas phase.\n\nNote:\nThe reference signal is generated by the reference rod at the upper probe end.\n", @"Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.SB_PresentCalibrationDistance_1" });
+            list[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "PresentCalibrationDistance_OH", "8a857e18-8c56-ea4b-1853-3f677b136350", "Indicates the currently measured distance of the reference signal.\nThis value changes according to the pressure of the gas phase.\n\nNote:\nThe reference signal is generated by the reference rod at the upper probe end.\n", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.SB_PresentCalibrationDistance_1" });
             // The second help pair links to "SB_CalibrationDistance_1", not to the present value
             // linked by the pair above.
-            list[14] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ReferenceDistance", "3f564c57-b792-4132-6349-032b2a2a2714", @"Reference distance", @"Wizard help text"), new Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.SB_CalibrationDistance_1" });
-            list[15] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CalibrationDistance_OH", "16314f0d-70f3-81ca-efe4-a2dffcfdebb9", @"The value of the reference distance in the completely depressurized state.", @"Wizard help text"), new Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.SB_CalibrationDistance_1" });
+            list[14] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ReferenceDistance", "3f564c57-b792-4132-6349-032b2a2a2714", @"Reference distance", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.SB_CalibrationDistance_1" });
+            list[15] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CalibrationDistance_OH", "16314f0d-70f3-81ca-efe4-a2dffcfdebb9", @"The value of the reference distance in the completely depressurized state.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty), true, new string[] { "Parameters.SB_CalibrationDistance_1" });
             return list;
         }
         #endregion

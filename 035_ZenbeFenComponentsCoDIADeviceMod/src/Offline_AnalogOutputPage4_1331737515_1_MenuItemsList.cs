@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("AOPA_OutStatusEnumGoUnBa_1"),
                 new MenuMenuListItem("Offline_Record_OutScale_1412900382_1771202525_1"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage4_1771202525_1331737515_1_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage4_1771202525_1331737515_1_Image"), false)
             };
             return (menuListItems);
         }
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("AOPA_OutStatusEnumGoUnBa_2"),
                 new MenuMenuListItem("Offline_Record_OutScale_1412900382_1771202525_2"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage4_1771202525_1331737515_2_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage4_1771202525_1331737515_2_Image"), false)
             };
             return (menuListItems);
         }
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("AOPA_OutStatusEnumGoUnBa_3"),
                 new MenuMenuListItem("Offline_Record_OutScale_1412900382_1771202525_3"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage4_1771202525_1331737515_3_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage4_1771202525_1331737515_3_Image"), false)
             };
             return (menuListItems);
         }
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("AOPA_OutStatusEnumGoUnBa_4"),
                 new MenuMenuListItem("Offline_Record_OutScale_1412900382_1771202525_4"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage4_1771202525_1331737515_4_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage4_1771202525_1331737515_4_Image"), false)
             };
             return (menuListItems);
         }

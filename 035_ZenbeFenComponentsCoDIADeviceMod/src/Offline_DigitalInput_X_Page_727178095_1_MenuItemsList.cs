@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new MenuMenuListItem("Offline_Record_Out_223843612_1807046164_1"),
                 new ParameterMenuListItem("DIPA_OutStatusEnumGoUnBa_1"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new BasicDataTypes.DataObjectReferenceValue("DigitalInput_X_Page_1807046164_727178095_1_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("DigitalInput_X_Page_1807046164_727178095_1_Image"), false)
             };
             return (menuListItems);
         }
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new MenuMenuListItem("Offline_Record_Out_223843612_1807046164_2"),
                 new ParameterMenuListItem("DIPA_OutStatusEnumGoUnBa_2"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new BasicDataTypes.DataObjectReferenceValue("DigitalInput_X_Page_1807046164_727178095_2_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("DigitalInput_X_Page_1807046164_727178095_2_Image"), false)
             };
             return (menuListItems);
         }
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new MenuMenuListItem("Offline_Record_Out_223843612_1807046164_3"),
                 new ParameterMenuListItem("DIPA_OutStatusEnumGoUnBa_3"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new BasicDataTypes.DataObjectReferenceValue("DigitalInput_X_Page_1807046164_727178095_3_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("DigitalInput_X_Page_1807046164_727178095_3_Image"), false)
             };
             return (menuListItems);
         }
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new MenuMenuListItem("Offline_Record_Out_223843612_1807046164_4"),
                 new ParameterMenuListItem("DIPA_OutStatusEnumGoUnBa_4"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new BasicDataTypes.DataObjectReferenceValue("DigitalInput_X_Page_1807046164_727178095_4_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("DigitalInput_X_Page_1807046164_727178095_4_Image"), false)
             };
             return (menuListItems);
         }

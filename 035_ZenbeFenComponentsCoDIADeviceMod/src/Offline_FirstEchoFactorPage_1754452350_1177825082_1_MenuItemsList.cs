@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("SB_FixFactFromHighestEcho_1"),
                 new ParameterMenuListItem("SB_FixFactFromEwc_1"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new BasicDataTypes.DataObjectReferenceValue("FirstEchoFactorPage_1754452350_1177825082_1_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("FirstEchoFactorPage_1754452350_1177825082_1_Image"), false)
             };
             return (menuListItems);
         }

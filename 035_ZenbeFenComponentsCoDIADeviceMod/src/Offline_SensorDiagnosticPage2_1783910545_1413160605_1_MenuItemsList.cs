@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("SB_AnalogPathTestResult_1"),
                 new ParameterMenuListItem("SB_SignalNoise_1"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new BasicDataTypes.DataObjectReferenceValue("SensorDiagnosticPage2_1783910545_1413160605_1_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.Expand, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("SensorDiagnosticPage2_1783910545_1413160605_1_Image"), false)
             };
             return (menuListItems);
         }

@@ -35,19 +35,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 },
 new StringMenuListItem(MenuListItemAttribute.Standard
   , new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ")
-  , new Font(false, false, false, 100, Color.Black, Color.Empty)
+  , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
   , displayCondition: null)
   ,new StringMenuListItem(MenuListItemAttribute.Standard
   , new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ")
-  , new Font(false, false, false, 100, Color.Black, Color.Empty)
+  , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
   , displayCondition: null)
   ,new StringMenuListItem(MenuListItemAttribute.Standard
   , new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ")
-  , new Font(false, false, false, 100, Color.Black, Color.Empty)
+  , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
   , displayCondition: null)
   ,new StringMenuListItem(MenuListItemAttribute.Standard
   , new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " ")
-  , new Font(false, false, false, 100, Color.Black, Color.Empty)
+  , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
   , displayCondition: null)
   ,new ParameterMenuListItem("Local_DisplayBackup_1"
   )
@@ -58,11 +58,11 @@ new StringMenuListItem(MenuListItemAttribute.Standard
   ,new ColumnbreakMenuListItem()
   ,new StringMenuListItem(MenuListItemAttribute.Standard
   , new LocalizedString("DeviceModelResources", "AdditionalSettings5b_OH", "9a9eb96f-02bc-cfb2-e3c7-d9e0e38e8867", "Save device settings to computer:\nSaves a backup of the device configuration to the computer. Data can be used to restore the measuring point.\n\nBackup to device display?\nCreate a backup copy of the HistoROM data into the display module. These data can be used to restore the measuring point.\n\nNote: \nStoring a backup into the display may take some seconds.", "Wizard help text")
-  , new Font(false, false, false, 100, Color.Black, Color.Empty)
+  , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
   , displayCondition: null)
   ,new StringMenuListItem(MenuListItemAttribute.Standard
   , new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1129afa9b8c0", " ", " ")
-  , new Font(false, false, false, 100, Color.Black, Color.Empty)
+  , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty)
   , displayCondition: null)
   
 };

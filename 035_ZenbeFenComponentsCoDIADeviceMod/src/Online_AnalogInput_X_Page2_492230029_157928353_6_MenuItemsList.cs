@@ -28,9 +28,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             new MenuMenuListItem("Online_Record_OutScale_1214412204_492230029_6"),
             new ParameterMenuListItem("AIPA_LinType_6"),
             new ParameterMenuListItem("AIPA_Channel_6"),
-            new ColumnbreakMenuListItem(nRows: 0),
+            new ColumnbreakMenuListItem(0),
             new ImageMenuListItem(0, MenuListItemAttribute.Disabled, new DataObjectReferenceValue("AnalogInput_X_Page2_492230029_157928353_6_Image"), false),
-            new ColumnbreakMenuListItem(nRows: 0),
+            new ColumnbreakMenuListItem(0),
             new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc8-00d4-062633262712", "Channel", "Wizard help text"), new Font(true, false, true, 100d, Color.Black, Color.Empty), true, new[] { "Parameters." + "AIPA_Channel_6" }),
             new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3e518c687814", "Assigns a measured variable to the AI block.", "Wizard help text"), new Font(false, false, false, 100d, Color.Black, Color.Empty), true, new[] { "Parameters." + "AIPA_Channel_6" })
             };

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             new ParameterMenuListItem("MDI_ModuleName_4"),
             new ParameterMenuListItem("MDI_ModuleSerialNumber_4"),
             new ParameterMenuListItem("MDI_ModuleBootloaderRevision_4"),
-            new ColumnbreakMenuListItem(nRows: 0),
+            new ColumnbreakMenuListItem(0),
             new ImageMenuListItem(0, MenuListItemAttribute.Disabled, new DataObjectReferenceValue("DisplayInfoPage_516587248_1728549607_1_Image"), false)
             };
             return items;

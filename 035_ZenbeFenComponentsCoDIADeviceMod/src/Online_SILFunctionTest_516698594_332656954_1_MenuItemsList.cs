@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             MenuListItem[] items = new MenuListItem[]
             {
             new ParameterMenuListItem("SIL_ConfirmFunctionTest_1"),
-            new ColumnbreakMenuListItem(nRows: 0),
+            new ColumnbreakMenuListItem(0),
             new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILFunctionTest_OH", "c3a7bf1a-a1b0-5a5e-8478-735d22236c54", "Carry out function test:\n\nFor MIN monitoring, approach at least one level below the switch point. \n\nFor MAX monitoring, approach at least one level  above  the switch point. \n\nFor range monitoring, approach 5 distance values which cover the entire measuring range.\n\nCheck the correct behavior of the current output and select 'Yes' in the 'Confirm function test' parameter.", "Wizard help text"), new Font(false, false, false, 100d, Color.Black, Color.Empty)),
             new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1129afa9b8c0", " ", " "), new Font(false, false, false, 100d, Color.Black, Color.Empty))
             };

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
   , false)
   ,new StringMenuListItem(MenuListItemAttribute.Standard
   , new LocalizedString("DeviceModelResources", "DocumentMeasuringPoint", "092bf920-4469-2f14-afb1-83c796add6d0", "Document measuring point", "Wizard help text")
-  , new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)
+  , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)
   , displayCondition: null)
   ,new RowbreakMenuListItem()
   ,new MenuMenuListItem("Online_AdditionalSettings5b_170855821_1756125851_1"

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             return new MenuListItem[]{
                 new ImageMenuListItem(0,MenuListItemAttribute.ImageAlignBottomLeft | MenuListItemAttribute.ImageAlignRight,
                 	new DataObjectReferenceValue("ApplicationAdjustments2ICoax_1211618090_1756125851_1_Progress_Image"), false),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ApplicationAdjustments", "130cfa07-4e10-f916-d42a-018155345627", "Application adjustments", "Wizard help text"), new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ApplicationAdjustments", "130cfa07-4e10-f916-d42a-018155345627", "Application adjustments", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)),
                 new RowbreakMenuListItem(0),
                 new MenuMenuListItem("Online_ApplicationAdjustments2ICoax_1211618090_1756125851_1"),
             };

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
   , false)
   ,new StringMenuListItem(MenuListItemAttribute.Standard
   , new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "1dfd0702-153d-092c-062b-20687a2a30bb", "Measurement adjustments", "Wizard help text")
-  , new Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)
+  , new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, Color.FromArgb(0, 89, 122), Color.Empty)
   , displayCondition: null)
   ,new RowbreakMenuListItem()
   ,new MenuMenuListItem("Online_MeasurementAdjustments3bInt_176307534_1756125851_1"

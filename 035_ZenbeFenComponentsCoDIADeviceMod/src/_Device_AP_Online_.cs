@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("AOPA_TargetMode_3"),
                 new MenuMenuListItem("Online_Record_ModeBlk_191019738_419831004_3"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage1_419831004_1331737515_3_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage1_419831004_1331737515_3_Image"), false)
             };
         }
 
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("AOPA_TargetMode_4"),
                 new MenuMenuListItem("Online_Record_ModeBlk_191019738_419831004_4"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage1_419831004_1331737515_4_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AnalogOutputPage1_419831004_1331737515_4_Image"), false)
             };
         }
 
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("SPV_OperationHoursSinceReset_1"),
                 new ParameterMenuListItem("SPV_OperationHours_1"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new BasicDataTypes.DataObjectReferenceValue("DiagnosticsPage_425143234_149442540_1_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("DiagnosticsPage_425143234_149442540_1_Image"), false)
             };
         }
 
@@ -436,7 +436,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("LE_MaximumScale_1"),
                 new ParameterMenuListItem("LE_Diameter_1"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new BasicDataTypes.DataObjectReferenceValue("LinearizationPage_Sphere_463972796_1075354982_1_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LinearizationPage_Sphere_463972796_1075354982_1_Image"), false)
             };
         }
 
@@ -488,7 +488,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("SB_AdditionalNumberOfEnvelopePoints_1"),
                 new ParameterMenuListItem("SB_EnvelopeOffset_1"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new BasicDataTypes.DataObjectReferenceValue("EnvelopeCurvePage1_470650749_788206421_1_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("EnvelopeCurvePage1_470650749_788206421_1_Image"), false)
             };
         }
 
@@ -519,7 +519,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("LE_CT_SelectedYpoint_1"),
                 new ParameterMenuListItem("LE_CT_ActTable_1"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new BasicDataTypes.DataObjectReferenceValue("LinearizationPage_Table_471519740_1075354982_1_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LinearizationPage_Table_471519740_1075354982_1_Image"), false)
             };
         }
 
@@ -548,7 +548,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("PHYS_DeviceId_1"),
                 new ParameterMenuListItem("PHYS_DeviceSerNum_1"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new BasicDataTypes.DataObjectReferenceValue("PhysicalBlockPage2_473239589_1028374002_1_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("PhysicalBlockPage2_473239589_1028374002_1_Image"), false)
             };
         }
 
@@ -575,7 +575,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("LE_MaximumScale_1"),
                 new ParameterMenuListItem("LE_IntMedHeight_1"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new BasicDataTypes.DataObjectReferenceValue("LinearizationPage_Pyramid_484950525_1075354982_1_Image"), false)
+                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("LinearizationPage_Pyramid_484950525_1075354982_1_Image"), false)
             };
         }
 
@@ -613,10 +613,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ParameterMenuListItem("AIPA_LinType_1"),
                 new ParameterMenuListItem("AIPA_Channel_1"),
                 new ColumnbreakMenuListItem(0),
-                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new BasicDataTypes.DataObjectReferenceValue("AnalogInput_X_Page2_492230029_157928353_1_Image"), false),
+                new ImageMenuListItem(0, MenuListItemAttribute.NoAutomaticImage, new global::CoDIA.BasicDataTypes.DataObjectReferenceValue("AnalogInput_X_Page2_492230029_157928353_1_Image"), false),
                 new ColumnbreakMenuListItem(0),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc3-00d4-062633262712", "Channel", "Wizard help text", new object[0]), new EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.AIPA_Channel_1"}),
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3e518c687814", "Assigns a measured variable to the AI block.", "Wizard help text", new object[0]), new EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.AIPA_Channel_1"})
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Channel", "dbf008ed-441e-dfc3-00d4-062633262712", "Channel", "Wizard help text", new object[0]), new global::CoDIA.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.AIPA_Channel_1"}),
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7135-ae85-3766-726e-3e518c687814", "Assigns a measured variable to the AI block.", "Wizard help text", new object[0]), new global::CoDIA.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[]{"Parameters.AIPA_Channel_1"})
             };
         }
 
