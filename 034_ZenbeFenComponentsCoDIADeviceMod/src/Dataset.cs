@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 	/// <summary>
 	/// A Modbus dataset of a device.
 	/// </summary>
-	public class OfflineDeviceModelDataset : ModbusOfflineMasterBase
+	public class OfflineDeviceModelDataset : DatasetMasterOfflineMenuContainer
 	{
 		/// <summary>
 		/// Allows access to public dataset parameters for external tools.
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 	/// <summary>
 	/// A session of dataset
 	/// </summary>
-	public class OfflineDeviceModelDatasetSession : ModbusOfflineSessionBase
+	public class OfflineDeviceModelDatasetSession : DatasetSessionOfflineMenuContainer
 	{
 		/// <summary>
 		/// Allows access to public dataset parameters for external tools.

@@ -13,6 +13,9 @@ namespace CoDIA.Infrastructure.Localization
         /// <summary>The arguments the text was formatted with (null when none were given).</summary>
         public object[] StringArgs { get; private set; }
         public string ResourceNamespace { get { return ResourceBase; } }
+        /// <summary>The resource base and the description, as an object initializer sets them.</summary>
+        public string ResourceFileName { get { return ResourceBase; } set { ResourceBase = value; } }
+        public string TextDescription { get { return Description; } set { Description = value; } }
         public string Id { get { return Key; } }
 
         public LocalizedString(string resourceBase, string key, string guid, string defaultText = null, string description = null, params object[] arguments)
@@ -27,6 +30,8 @@ namespace CoDIA.Infrastructure.Localization
         public LocalizedString(string resourceBase, string key, System.Guid guid, string defaultText = null, string description = null, params object[] arguments) : this(resourceBase, key, guid.ToString(), defaultText, description, arguments) { }
         /// <summary>A text by resource base and key only (the key stands for the default text).</summary>
         public LocalizedString(string resourceBase, string key) : this(resourceBase, key, null) { }
+        /// <summary>By resource base and key, with a flag (not needed here) and a description (part 033).</summary>
+        public LocalizedString(string resourceBase, string key, bool flag, string description) : this(resourceBase, key, null, null, description) { }
         /// <summary>How a resource text is to be used (raw: as it stands).</summary>
         public static string PrepareBasicStringRawUsage() { return "raw"; }
         /// <summary>A text read from a resource (the text given).</summary>

@@ -9,9 +9,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attribu
         /// <summary>The flag's meaning is the framework's; the stand-in keeps it.</summary>
         public CommunicationConfigModbusReadInputRegistersAttribute(ushort register, bool flag) : this(register) { Flag = flag; }
         public CommunicationConfigModbusReadInputRegistersAttribute(ushort register, uint mask, bool flag = false) : this(register, flag) { Mask = mask; }
+        /// <summary>The register count (a variable one register long: the count is 1).</summary>
+        public CommunicationConfigModbusReadInputRegistersAttribute(ushort register, int length, bool flag = false) : this(register, flag) { Length = length; }
+        /// <summary>A register of an array element: the element's instance completes the address.</summary>
+        public CommunicationConfigModbusReadInputRegistersAttribute(ushort register, Placeholder instance, bool flag = false) : this(register, flag) { _instance = DataObjectBase.PlaceholderToken(instance); }
+        private readonly string _instance;
+        public int Length { get; private set; }
         public ushort Register { get; private set; }
         public uint Mask { get; private set; }
         public bool Flag { get; private set; }
-        public override void Apply(DataObjectBase target) { target.ReadAddress = ModbusAddress.Of(Register, Mask); }
+        public override void Apply(DataObjectBase target) { target.ReadAddress = ModbusAddress.Of(Register, Mask) + (_instance == null ? "" : " instance " + _instance); }
     }
 }
