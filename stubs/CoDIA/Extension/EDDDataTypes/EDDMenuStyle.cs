@@ -12,6 +12,9 @@ namespace CoDIA.Extension.EDDDataTypes
         public string Kind { get; private set; }
         /// <summary>A menu drawn by a plug-in: its kind, assembly, class and configuration.</summary>
         public static EDDMenuStyle PLUGIN(string kind, string assembly, string type, string configuration) { return new EDDMenuStyle("PLUGIN " + type) { Kind = kind }; }
+        /// <summary>The styles some device models name as members.</summary>
+        public static readonly EDDMenuStyle Menu = new EDDMenuStyle("MENU"), PublicMethodDialog = new EDDMenuStyle("PublicMethodDialog"),
+            MethodDialogWizard = new EDDMenuStyle("MethodDialogWizard"), DynamicMethodDialogWizard = new EDDMenuStyle("DynamicMethodDialogWizard");
         /// <summary>The menu style it is drawn as: its kind (or its text) as a style name.</summary>
         public static implicit operator EnumMenuStyle(EDDMenuStyle style)
         {

@@ -4,7 +4,14 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     public class ParameterMenuListItem : ComplexMenuListItem
     {
         public ParameterMenuListItem(string parameter) : base(parameter) { }
+        /// <summary>With its layout (kept by the menu; the item names the parameter all the same).</summary>
+        public ParameterMenuListItem(string parameter, LayoutType layout) : base(parameter) { Layout = layout; }
+        public LayoutType Layout { get; private set; }
+        /// <summary>The object-initializer form: the parameter is set by Name.</summary>
+        public ParameterMenuListItem() : base(null) { }
         public ParameterMenuListItem(string parameter, MenuListItemAttribute qualifier) : base(parameter, qualifier) { }
+        /// <summary>With its qualifier first.</summary>
+        public ParameterMenuListItem(MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
         /// <summary>With the references the item rests on.</summary>
         public ParameterMenuListItem(string parameter, string[] references) : base(parameter) { }
         /// <summary>With its qualifier and whether it shows a label.</summary>

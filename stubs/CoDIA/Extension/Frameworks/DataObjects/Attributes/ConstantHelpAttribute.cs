@@ -1,8 +1,10 @@
 // Stand-in for the CoDIA framework: the help text of a data object.
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
-    public class ConstantHelpAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    public class ConstantHelpAttribute : EDDHelpAttribute
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static ConstantHelpAttribute Create(Help.DataObjectHelpFrameworkResourceStringData help) { return new ConstantHelpAttribute(help.ResourceBase, help.Key, help.Guid, help.DefaultText, help.Description); }
         /// <summary>The description may be left out; further texts, where the default text is empty, give the default
         /// text and description (resource base, key, guid, "", "", text, description).</summary>
         /// <summary>The default text with the arguments it is formatted with.</summary>

@@ -1,8 +1,10 @@
 // Stand-in for the CoDIA framework: the label of a data object.
 namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
-    public class ConstantLabelAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    public class ConstantLabelAttribute : global::CoDIA.Extension.EDDDataTypes.Attributes.EDDLabelAttribute
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static ConstantLabelAttribute Create(Label.DataObjectLabelFrameworkResourceStringData label) { return new ConstantLabelAttribute(label.ResourceBase, label.Key, label.Guid, label.DefaultText, label.Description); }
         /// <summary>The description may be left out; further texts, where the default text is empty, give the default
         /// text and description (resource base, key, guid, "", "", text, description).</summary>
         /// <summary>The default text with the arguments it is formatted with.</summary>

@@ -1,7 +1,7 @@
 // Stand-in for the CoDIA framework: the edit format of a value.
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-    public class ConstantEDDEditDisplayFormatAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    public class ConstantEDDEditDisplayFormatAttribute : global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectDecoratorAttributeBase
     {
         /// <summary>The decorator in its factory form (part 025).</summary>
         public static ConstantEDDEditDisplayFormatAttribute Create(string format) { return new ConstantEDDEditDisplayFormatAttribute(format); }

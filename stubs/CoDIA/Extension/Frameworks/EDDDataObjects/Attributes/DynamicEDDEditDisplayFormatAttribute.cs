@@ -1,9 +1,13 @@
 // Stand-in for the CoDIA framework: the edit and display format of a variable, which dependencies may change.
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-    public class DynamicEDDEditDisplayFormatAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    public class DynamicEDDEditDisplayFormatAttribute : global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectDecoratorAttributeBase
     {
         public DynamicEDDEditDisplayFormatAttribute(string format) { Format = format; }
+        /// <summary>A format its dependencies set.</summary>
+        public DynamicEDDEditDisplayFormatAttribute() { }
+        /// <summary>A format for values of the type given, starting as <paramref name="format"/>.</summary>
+        public DynamicEDDEditDisplayFormatAttribute(System.Type valueType, string format) : this(format) { }
         public string Format { get; private set; }
         /// <summary>The selection method that selects the format instead (null selected: this format).</summary>
         public System.Type DefaultSelectionMethod { get; set; }

@@ -4,6 +4,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
     public class DynamicEDDEnumeratedListAttribute : EnumeratedListAttributeBase
     {
         public DynamicEDDEnumeratedListAttribute(global::System.Type provider) : base(provider) { }
+        /// <summary>The list of <paramref name="provider"/> offered from <paramref name="item"/> on (its dependencies filter it), for values of <paramref name="valueType"/>.</summary>
+        public DynamicEDDEnumeratedListAttribute(global::System.Type provider, object item, global::System.Type valueType) : base(provider) { }
         public DynamicEDDEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] items, bool[] validity) : base(null) { Items = items; Validity = validity; }
         public DynamicEDDEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList items) : this(items.GetCompleteList(), null) { }
         public global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] Items { get; private set; }

@@ -1,7 +1,7 @@
 // Stand-in for the CoDIA framework: names the provider of an enumeration's items (base of the list attributes).
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-    public abstract class EnumeratedListAttributeBase : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    public abstract class EnumeratedListAttributeBase : global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectDecoratorAttributeBase
     {
         protected EnumeratedListAttributeBase(global::System.Type provider) { Provider = provider; }
         public global::System.Type Provider { get; private set; }

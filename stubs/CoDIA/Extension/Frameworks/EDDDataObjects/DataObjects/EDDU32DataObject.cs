@@ -14,6 +14,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDU32DataObject(ushort itemId, ushort instance) { }
         public EDDU32DataObject(AttributesProvider attributes) : base(attributes) { }
         /// <summary>With the decorators given as an array (built by the caller).</summary>
-        public EDDU32DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
+        public EDDU32DataObject(params DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
     }
 }

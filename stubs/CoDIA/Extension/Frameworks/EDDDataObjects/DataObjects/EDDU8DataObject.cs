@@ -9,5 +9,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>Its default and its PROFIBUS slot and index (as the address the device stand-in keys it by).</summary>
         public EDDU8DataObject(byte defaultValue, byte slot, byte index) { ApplyDefault(defaultValue); ReadAddress = WriteAddress = "PROFIBUS " + slot + "/" + index; }
         public EDDU8DataObject(AttributesProvider attributes) : base(attributes) { }
+        /// <summary>With the decorators given as an array (built by the caller).</summary>
+        public EDDU8DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
     }
 }

@@ -1,8 +1,10 @@
 // Stand-in for the CoDIA framework: the range of a value.
 namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
 {
-    public class ConstantRangeAttribute : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase
+    public class ConstantRangeAttribute : RangeAttribute
     {
+        /// <summary>The decorator in its factory form (part 025).</summary>
+        public static ConstantRangeAttribute Create(object min, object max) { return new ConstantRangeAttribute(min, max); }
         public ConstantRangeAttribute(object min, object max) { Min = min; Max = max; }
         /// <summary>With the flag whether the bounds themselves belong to the range (they do here).</summary>
         public ConstantRangeAttribute(object min, object max, bool inclusive) : this(min, max) { }

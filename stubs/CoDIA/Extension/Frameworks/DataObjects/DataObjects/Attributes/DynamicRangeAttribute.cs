@@ -5,6 +5,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
     {
         public DynamicRangeAttribute(object min, object max) : base(min, max) { }
         public DynamicRangeAttribute() { }
+        /// <summary>The range of a value of the type given, its bounds as numbers or as invariant texts.</summary>
+        public DynamicRangeAttribute(System.Type valueType, float min, float max) : base(min, max) { }
+        public DynamicRangeAttribute(System.Type valueType, string min, string max) : this(min, max) { }
         /// <summary>Bounds given as formulas "value:factor:V(unit parameter)": the value, in the base unit, is the bound
         /// until the dependencies compute it in the unit chosen.</summary>
         public DynamicRangeAttribute(string min, string max) : base(Leading(min), Leading(max)) { }
@@ -14,5 +17,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes
         /// <summary>Bounds the bound dependency may change.</summary>
         public DynamicRangeAttribute(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.BaseBinding binding, float min, float max) : base(min, max) { }
         public DynamicRangeAttribute(float min, float max, System.Type dependency, string[] arguments) : base(min, max) { }
+        /// <summary>Bounds given as one-byte arrays (part 033): their byte.</summary>
+        public DynamicRangeAttribute(byte[] min, byte[] max) : base(min[0], max[0]) { }
     }
 }
