@@ -2,35 +2,6 @@
 // neither holds nor finds in its referenced parts 029/032/019 (the donor is not referenced: it would bring many names twice). Each class names its file.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 {
-    // From 003_ZenbeFenComponentsCoDIADeviceMod/src/Current_1.cs
-    // --- Calculation Rule/Dependency @791339652-2144664700-1 --- 
-        public class Offline_Input_791339652_2144664700_1_MenuItemsList_GlobalDep : AttributeDependency
-        {
-            /// <summary>
-            /// Offline twin of the Input rule, with identical logic and index. A change to one
-            /// should be made to the other.
-            /// </summary>
-            public override void DoCalculate(CalcInfo calcInfo)
-            {
-                EDDMenuDataObject Result = this.DataObject as EDDMenuDataObject;
-                EDDEnumerated8DataObject @_0 = _arguments[0] as EDDEnumerated8DataObject;
-                calcInfo.CheckArgument(@_0);
-                Log.Debug(this, "Dependency:IsStateInputAllowed started to change menu item visibility from Offline_Input_791339652_2144664700_1");
-                if (@_0.Value == 4)
-                {
-                    Result.SetItemValidity(0, true);
-                    Result.SetItemPrintability(0, true);
-                }
-                else
-                {
-                    Result.SetItemValidity(0, false);
-                    Result.SetItemPrintability(0, false);
-                }
-                calcInfo.CheckAttribute(Result, "MenuItems");
-                Log.Debug(this, "Menu Item Visibility Dependencies of menu Input");
-            }
-        }
-
     // From 003_ZenbeFenComponentsCoDIADeviceMod/src/CDI_11_0101_8BE_1_2_48_8832.cs
     /// <summary>
     /// Represents the ANONYMOUS EDD menu '' containing 24 lines with the following entries:
@@ -118,37 +89,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return items;
         }
     }
-
-    // From 003_ZenbeFenComponentsCoDIADeviceMod/src/Current_1.cs
-    // --- Calculation Rule/Dependency @791339652-2144664700-1 --- 
-        public class Online_Input_791339652_2144664700_1_MenuItemsList_GlobalDep : AttributeDependency
-        {
-            /// <summary>
-            /// Online Input menu. Item 0 is valid and printable only when the enumerated state
-            /// equals 4. Every other value, including 0, hides it.
-            /// </summary>
-            public override void DoCalculate(CalcInfo calcInfo)
-            {
-                EDDMenuDataObject Result = this.DataObject as EDDMenuDataObject;
-                EDDEnumerated8DataObject @_0 = _arguments[0] as EDDEnumerated8DataObject;
-                calcInfo.CheckArgument(@_0);
-                Log.Debug(this, "Dependency:IsStateInputAllowed started to change menu item visibility from Online_Input_791339652_2144664700_1");
-                // The equality is against exactly 4. A bit-style test would differ here, since
-                // this is an enumerated, not a bit-enumerated, argument.
-                if (@_0.Value == 4)
-                {
-                    Result.SetItemValidity(0, true);
-                    Result.SetItemPrintability(0, true);
-                }
-                else
-                {
-                    Result.SetItemValidity(0, false);
-                    Result.SetItemPrintability(0, false);
-                }
-                calcInfo.CheckAttribute(Result, "MenuItems");
-                Log.Debug(this, "Menu Item Visibility Dependencies of menu Input");
-            }
-        }
 
     // From 003_ZenbeFenComponentsCoDIADeviceMod/src/Online_PFSOutputPageExpert_476010285_1292735780_1_MenuItemsList.cs
 	/// <summary>

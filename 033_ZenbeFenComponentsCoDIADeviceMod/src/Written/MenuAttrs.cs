@@ -19,42 +19,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return _b3;
         }
 
-        // From 029:DatasetSessionOfflineMenuContainer.5.cs
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
-            Offline_ProcessParameters_1142674156_1828870972_1_Attrs()
+        // From 029:DatasetMasterOfflineMenuContainer.6.cs
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ProcessParameters_1142674156_1828870972_1_Attrs()
         {
-            // The two bool arrays each hold four entries, with the first two set and the last two
-            // cleared. Any change to the number of items in
-            // Offline_ProcessParameters_1142674156_1828870972_1_MenuItemsList should keep both
-            // arrays in step with it. The recalculation done by the _GlobalDep type starts from
-            // these values.
-            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
-            {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(
-                    global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List),
-                new ConstantEDDMenuAccessAttribute(
-                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
-                new DynamicEDDMenuValueListAttribute(
-                    typeof(Offline_ProcessParameters_1142674156_1828870972_1_MenuItemsList),
-                    new bool[] { 
-                                    true,
-                                    true,
-                                    false,
-                                    false},
-                    new bool[] { 
-                                    true,
-                                    true,
-                                    false,
-                                    false}),
-                new DependencyAttribute(
-                    typeof(Offline_ProcessParameters_1142674156_1828870972_1_MenuItemsList_GlobalDep), 
-                    "Parameters.MID_EPDElectrodeAvailable_1", 
-                    "Parameters.STD_SWOptionActiveOverview_1"),
-                new ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "14470a10-383a-f437-3d09-dac6caa38cac", "Process parameters", "no description available"),
-                new UserLevelValidityAttribute(
-                                Parameters.LocalUserLevel.Userlevel.Operator,_String_Parameters_LocalUserLevel)
-            };
+            // The array length must equal the number of attributes assigned below. An unassigned
+            // slot would stay null, and assigning one past the end throws at run time.
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attributes = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+            attributes[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+            attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU);
+            attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ);
+            // The dynamic list replaces the constant list used by every other entry. Both flag
+            // arrays have four entries, one position per entry in the item list. Only the first
+            // two positions start as true. If items are added to or removed from the list type,
+            // check both arrays at the same time.
+            attributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Offline_ProcessParameters_1142674156_1828870972_1_MenuItemsList), new System.Boolean[4] { true, true, false, false }, new System.Boolean[4] { true, true, false, false });
+            // The dependency names the two parameters whose values decide which items appear. A
+            // change to either parameter runs the dependency type again. A renamed parameter must
+            // be renamed in this string array too, because the names are matched as plain strings.
+            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_ProcessParameters_1142674156_1828870972_1_MenuItemsList_GlobalDep), new System.String[2] { "Parameters.MID_EPDElectrodeAvailable_1", "Parameters.STD_SWOptionActiveOverview_1" });
+            attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "14470a10-383a-f437-3d09-dac6caa38cac", "Process parameters", "no description available");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            return attributes;
         }
 
         // From 018:DatasetMasterOfflineMenuContainer.8.cs
@@ -232,42 +217,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return _b3;
         }
 
-        // From 029:DatasetSessionOfflineMenuContainer.5.cs
-        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
-            Offline_ProcessParameters_1142674156_1828870972_1_Attrs()
+        // From 029:DatasetMasterOfflineMenuContainer.6.cs
+        private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ProcessParameters_1142674156_1828870972_1_Attrs()
         {
-            // The two bool arrays each hold four entries, with the first two set and the last two
-            // cleared. Any change to the number of items in
-            // Offline_ProcessParameters_1142674156_1828870972_1_MenuItemsList should keep both
-            // arrays in step with it. The recalculation done by the _GlobalDep type starts from
-            // these values.
-            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
-            {
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuStyleAttribute(
-                    global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.List),
-                new ConstantEDDMenuAccessAttribute(
-                    global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
-                new DynamicEDDMenuValueListAttribute(
-                    typeof(Offline_ProcessParameters_1142674156_1828870972_1_MenuItemsList),
-                    new bool[] { 
-                                    true,
-                                    true,
-                                    false,
-                                    false},
-                    new bool[] { 
-                                    true,
-                                    true,
-                                    false,
-                                    false}),
-                new DependencyAttribute(
-                    typeof(Offline_ProcessParameters_1142674156_1828870972_1_MenuItemsList_GlobalDep), 
-                    "Parameters.MID_EPDElectrodeAvailable_1", 
-                    "Parameters.STD_SWOptionActiveOverview_1"),
-                new ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "14470a10-383a-f437-3d09-dac6caa38cac", "Process parameters", "no description available"),
-                new UserLevelValidityAttribute(
-                                Parameters.LocalUserLevel.Userlevel.Operator,_String_Parameters_LocalUserLevel)
-            };
+            // The array length must equal the number of attributes assigned below. An unassigned
+            // slot would stay null, and assigning one past the end throws at run time.
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attributes = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+            attributes[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
+            attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MENU);
+            attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ);
+            // The dynamic list replaces the constant list used by every other entry. Both flag
+            // arrays have four entries, one position per entry in the item list. Only the first
+            // two positions start as true. If items are added to or removed from the list type,
+            // check both arrays at the same time.
+            attributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Offline_ProcessParameters_1142674156_1828870972_1_MenuItemsList), new System.Boolean[4] { true, true, false, false }, new System.Boolean[4] { true, true, false, false });
+            // The dependency names the two parameters whose values decide which items appear. A
+            // change to either parameter runs the dependency type again. A renamed parameter must
+            // be renamed in this string array too, because the names are matched as plain strings.
+            attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_ProcessParameters_1142674156_1828870972_1_MenuItemsList_GlobalDep), new System.String[2] { "Parameters.MID_EPDElectrodeAvailable_1", "Parameters.STD_SWOptionActiveOverview_1" });
+            attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "14470a10-383a-f437-3d09-dac6caa38cac", "Process parameters", "no description available");
+            attributes[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
+            return attributes;
         }
 
         // From 018:DatasetMasterOfflineMenuContainer.8.cs
@@ -311,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 
         // From 032:MasterOnline.Menu.g.cs
         private static DataObjectDecoratorAttributeBase[] Online_Diagnostics_862378087_0_1_Attrs() {
-			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuExpert), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(Online_Diagnostics_862378087_0_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "9f467e8b-a86e-6f66-645f-79aa957d5d36", "Diagnostics ", "no description available"), new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)};
+			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuExpert), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(Online_Diagnostics_862378087_0_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "9f467e8b-a86e-6f66-645f-79aa957d5d36", "Diagnostics ", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
 		}
 
         // From 018:DatasetOnlineMenuContainer.26.cs

@@ -15,6 +15,8 @@ namespace CoDIA.BasicDataTypes
         public string Reference { get; private set; }
         public override string ToString() { return Reference; }
         /// <summary>A reference to <paramref name="reference"/>.</summary>
+        /// <summary>A name given where a reference is set (menu items' Name in object initializers).</summary>
+        public static implicit operator DataObjectReferenceValue(string reference) { return reference == null ? null : new DataObjectReferenceValue(reference); }
         public static DataObjectReferenceValue CreateValue(string reference) { return new DataObjectReferenceValue(reference); }
     }
 }

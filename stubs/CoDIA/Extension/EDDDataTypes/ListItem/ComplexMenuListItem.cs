@@ -7,7 +7,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
         protected ComplexMenuListItem(string reference, MenuListItemAttribute qualifier = MenuListItemAttribute.None) : base(reference, qualifier) { }
 
-        public DataObjectReferenceValue Name { get { return new DataObjectReferenceValue(Reference); } }
+        public DataObjectReferenceValue Name { get { return new DataObjectReferenceValue(Reference); } set { Reference = value?.Reference; } }
         public MenuListItemAttribute Attributes { get { return Qualifier; } }
     }
 }

@@ -14,6 +14,10 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public ParameterMenuListItem(MenuListItemAttribute qualifier, string parameter) : base(parameter, qualifier) { }
         /// <summary>With the references the item rests on.</summary>
         public ParameterMenuListItem(string parameter, string[] references) : base(parameter) { }
+        /// <summary>At its place, the parameter given as the first (only) reference (part 037).</summary>
+        public ParameterMenuListItem(int index, string[] references) : base(references != null && references.Length > 0 ? references[0] : null) { }
+        /// <summary>The parameter given as a reference (part 037).</summary>
+        public ParameterMenuListItem(global::CoDIA.BasicDataTypes.DataObjectReferenceValue parameter) : base(parameter.Reference) { }
         /// <summary>With its qualifier and whether it shows a label.</summary>
         public ParameterMenuListItem(string parameter, MenuListItemAttribute qualifier, bool withLabel) : base(parameter, qualifier) { }
         /// <summary>With the item's index after the parameter.</summary>
