@@ -10,6 +10,12 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
     public abstract class PortBase : IDisposable
     {
         public bool IsDisposed { get; private set; }
+        /// <summary>Told when the device connects or disconnects (the stand-in's device stays connected: never raised).</summary>
+        public delegate void ConnectedDisconnectedChangedDelegate();
+        public event ConnectedDisconnectedChangedDelegate ConnectedIndication;
+        public event ConnectedDisconnectedChangedDelegate DisconnectedIndication;
+        /// <summary>A timer that answers a sequence's DelayRequest once the delay has passed.</summary>
+        protected global::CoDIA.Extension.Services.Infrastructure.ModuleTimerService.IModuleTimerServer CreateTimer() { return new global::CoDIA.Extension.Services.Infrastructure.ModuleTimerService.ModuleTimer(); }
         /// <summary>The position the port's sequence bodies start at.</summary>
         protected const int FIRST_SEQUENCE_POSITION = global::CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.FIRST_SEQUENCE_POSITION;
         /// <summary>Set when the port answered InitializeServicesRequest.</summary>
