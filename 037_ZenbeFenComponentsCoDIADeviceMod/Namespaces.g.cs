@@ -106,6 +106,10 @@ namespace CoDIA.Extension.DataTypes.Constraints { }
 namespace CoDIA.Extension.DataTypes.DDObjectDataTypes { }
 namespace CoDIA.Extension.DataTypes.Data { }
 namespace CoDIA.Extension.DataTypes.DataClasses { }
+namespace CoDIA.Extension.DataTypes.DataFormats { }
+namespace CoDIA.Extension.DataTypes.DataFormats.FormatItems { }
+namespace CoDIA.Extension.DataTypes.DataFormats.StateTable { }
+namespace CoDIA.Extension.DataTypes.DataFormats.ValueAssigments { }
 namespace CoDIA.Extension.DataTypes.DataObjects { }
 namespace CoDIA.Extension.DataTypes.DataObjects.OperationStates { }
 namespace CoDIA.Extension.DataTypes.DataTypes { }
@@ -182,6 +186,7 @@ namespace CoDIA.Extension.EDDDataTypes.BaseTypes { }
 namespace CoDIA.Extension.EDDDataTypes.BaseTypes.TypeDefinitions { }
 namespace CoDIA.Extension.EDDDataTypes.BasicDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.Chart { }
+namespace CoDIA.Extension.EDDDataTypes.Collections { }
 namespace CoDIA.Extension.EDDDataTypes.ColorEx { }
 namespace CoDIA.Extension.EDDDataTypes.CommandResults { }
 namespace CoDIA.Extension.EDDDataTypes.CommandResults.SpecialResults { }
@@ -227,6 +232,7 @@ namespace CoDIA.Extension.EDDDataTypes.ExtendedDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.FieldBusAddress { }
 namespace CoDIA.Extension.EDDDataTypes.Graph { }
 namespace CoDIA.Extension.EDDDataTypes.HART { }
+namespace CoDIA.Extension.EDDDataTypes.HandHeldVisibility { }
 namespace CoDIA.Extension.EDDDataTypes.IDManagement { }
 namespace CoDIA.Extension.EDDDataTypes.IOPortLoopModel { }
 namespace CoDIA.Extension.EDDDataTypes.Identifier { }
@@ -258,6 +264,7 @@ namespace CoDIA.Extension.EDDDataTypes.ParameterDataTypes { }
 namespace CoDIA.Extension.EDDDataTypes.ParameterValues { }
 namespace CoDIA.Extension.EDDDataTypes.Presentation { }
 namespace CoDIA.Extension.EDDDataTypes.ProfiBus { }
+namespace CoDIA.Extension.EDDDataTypes.PropertyBasedTypes { }
 namespace CoDIA.Extension.EDDDataTypes.PropertyScaleProvider { }
 namespace CoDIA.Extension.EDDDataTypes.PropertyType { }
 namespace CoDIA.Extension.EDDDataTypes.PropertyValue { }
@@ -287,6 +294,7 @@ namespace CoDIA.Extension.EDDDataTypes.UserInterface { }
 namespace CoDIA.Extension.EDDDataTypes.Validation { }
 namespace CoDIA.Extension.EDDDataTypes.Value { }
 namespace CoDIA.Extension.EDDDataTypes.ValueConverter { }
+namespace CoDIA.Extension.EDDDataTypes.Variable { }
 namespace CoDIA.Extension.EDDDataTypes.Variables { }
 namespace CoDIA.Extension.EDDDataTypes.Visibility { }
 namespace CoDIA.Extension.EDDDataTypes.WizardResultClasses { }
@@ -664,6 +672,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Tree { }
 namespace CoDIA.Extension.Frameworks.DataObjects.TypeConverters { }
 namespace CoDIA.Extension.Frameworks.DataObjects.TypeProcessing { }
 namespace CoDIA.Extension.Frameworks.DataObjects.TypedDataObjects { }
+namespace CoDIA.Extension.Frameworks.DataObjects.Types { }
 namespace CoDIA.Extension.Frameworks.DataObjects.TypesAndConstants { }
 namespace CoDIA.Extension.Frameworks.DataObjects.UIAttributes { }
 namespace CoDIA.Extension.Frameworks.DataObjects.UITypeEditors { }
@@ -707,6 +716,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Resour
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Scoping { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Statistic { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.SystemCommands { }
+namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Collections { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.Common { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.CommunicationListener { }
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.DataTypes { }
@@ -940,6 +950,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Scopes { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Scopes.Layout { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Scopes.MethodUI { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Scopes.Validation.IsValid { }
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Serializer { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.ServiceExtensions { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Services { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Supported { }
@@ -1044,6 +1055,7 @@ namespace CoDIA.Extension.Interfaces.EDD { }
 namespace CoDIA.Extension.Interfaces.EDD.DataReferences { }
 namespace CoDIA.Extension.Interfaces.EDD.DataReferences.Collections { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDD.Instanciation.DataTypes { }
+namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects.DataObjects { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataSetProviders { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework { }
 namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.ImageProvider { }
@@ -1063,6 +1075,7 @@ namespace CoDIA.Extension.Interfaces.Frameworks.FunctionalTests { }
 namespace CoDIA.Extension.Interfaces.Handler { }
 namespace CoDIA.Extension.Interfaces.Helper { }
 namespace CoDIA.Extension.Interfaces.Helpers { }
+namespace CoDIA.Extension.Interfaces.Interfaces { }
 namespace CoDIA.Extension.Interfaces.Layout { }
 namespace CoDIA.Extension.Interfaces.ManufacturerSpecific { }
 namespace CoDIA.Extension.Interfaces.Manufacturing { }
@@ -1217,6 +1230,7 @@ namespace CoDIA.Infrastructure.GeCoS.Services.Persistece.Framework { }
 namespace CoDIA.Infrastructure.GeCoS.Services.SystemDataCache.Framework { }
 namespace CoDIA.Infrastructure.GeCoS.Services.Transaction.XMLSmartRollback { }
 namespace CoDIA.Infrastructure.Helpers { }
+namespace CoDIA.Infrastructure.Home { }
 namespace CoDIA.Infrastructure.Identifier { }
 namespace CoDIA.Infrastructure.Images { }
 namespace CoDIA.Infrastructure.Initialization { }
@@ -1226,9 +1240,11 @@ namespace CoDIA.Infrastructure.Internal.InternalDataStructures { }
 namespace CoDIA.Infrastructure.Internationalization { }
 namespace CoDIA.Infrastructure.Language { }
 namespace CoDIA.Infrastructure.Localization { }
+namespace CoDIA.Infrastructure.Logger { }
 namespace CoDIA.Infrastructure.Logging { }
 namespace CoDIA.Infrastructure.Messaging { }
 namespace CoDIA.Infrastructure.Model { }
+namespace CoDIA.Infrastructure.Modeling { }
 namespace CoDIA.Infrastructure.Platform.CascadeFactory { }
 namespace CoDIA.Infrastructure.Platform.DataObject { }
 namespace CoDIA.Infrastructure.ProcessContext { }
@@ -1373,6 +1389,7 @@ namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.EDDDataTypes { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.ListItem { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.ListItem.EDDAttributeExpressions { }
+namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.Variable { }
 namespace ZenbeFen.Components.CoDIA.Extension.EDDDataTypes.Variables { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks { }
 namespace ZenbeFen.Components.CoDIA.Extension.Frameworks.DataObjects { }
@@ -1444,14 +1461,19 @@ namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.DataObject.DORelationsh
 namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.DataObject.DORepresents.Base { }
 namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.DataObject.DORepresents.DORelationships.RecordObjects { }
 namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.DeviceApplication { }
+namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects.DataObjects { }
 namespace ZenbeFen.Components.CoDIA.Extension.Interfaces.Helpers { }
 namespace ZenbeFen.Components.CoDIA.Extension.Services { }
+namespace ZenbeFen.Components.CoDIA.Extension.Services.Configuration { }
 namespace ZenbeFen.Components.CoDIA.Frameworks.DataObjects.Constraints { }
 namespace ZenbeFen.Components.CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces { }
 namespace ZenbeFen.Components.CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.TypeLibraries { }
 namespace ZenbeFen.Components.CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.TypeLibraries.Sample { }
 namespace ZenbeFen.Components.CoDIA.Infrastructure { }
+namespace ZenbeFen.Components.CoDIA.Infrastructure.Extension { }
 namespace ZenbeFen.Components.CoDIA.Infrastructure.Localization { }
+namespace ZenbeFen.Components.CoDIA.Infrastructure.Logging { }
+namespace ZenbeFen.Components.CoDIA.Infrastructure.Modeling { }
 namespace ZenbeFen.Components.CoDIA.Services { }
 namespace ZenbeFen.Components.CoDIA.Services.Utility { }
 namespace ZenbeFen.Framework.Decorators { }

@@ -45,59 +45,59 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 						false),
 				new ColumnbreakMenuListItem(),
 				new StringMenuListItem(
-					elementNumber: 0,
-					staticText: new LocalizedString (resourceFileName: "DeviceModelResources", resKey: "7_LevelX", uid: "34f00aed-441e-dfc3-00c8-fd112a2e2712", fallback: "Level (7)", comment: "Wizard help text"),
-					font: new Font(
-						bold: true,
-						italic: false,
-						underline: true,
-						size: 100,
-						color: System.Drawing.Color.Black,
-						backgroundColor: System.Drawing.Color.Empty),
-					isInlineParameter: true,
-					referencedVariableInformationOrExpression: new string[] {"Parameters.LE_PrimLevOut_Val_1"}),
+					0,
+					new LocalizedString ("DeviceModelResources", "7_LevelX", "34f00aed-441e-dfc3-00c8-fd112a2e2712", "Level (7)", "Wizard help text"),
+					new Font(
+						true,
+						false,
+						true,
+						100,
+						System.Drawing.Color.Black,
+						System.Drawing.Color.Empty),
+					true,
+					new string[] {"Parameters.LE_PrimLevOut_Val_1"}),
 				new StringMenuListItem(
-					elementNumber: 0,
-					staticText: new LocalizedString (resourceFileName: "DeviceModelResources", resKey: "PrimLevOut_OH", uid: "bac3d8db-1ad2-6759-7961-4e87a08e7b57", fallback: "Currently measured level", comment: "Wizard help text"),
-					font: new Font(
-						bold: false,
-						italic: false,
-						underline: false,
-						size: 100,
-						color: System.Drawing.Color.Black,
-						backgroundColor: System.Drawing.Color.Empty),
-					isInlineParameter: true,
-					referencedVariableInformationOrExpression: new string[] {"Parameters.LE_PrimLevOut_Val_1"}),
+					0,
+					new LocalizedString ("DeviceModelResources", "PrimLevOut_OH", "bac3d8db-1ad2-6759-7961-4e87a08e7b57", "Currently measured level", "Wizard help text"),
+					new Font(
+						false,
+						false,
+						false,
+						100,
+						System.Drawing.Color.Black,
+						System.Drawing.Color.Empty),
+					true,
+					new string[] {"Parameters.LE_PrimLevOut_Val_1"}),
 				new StringMenuListItem(
-					elementNumber: 0,
-					staticText: new LocalizedString (resourceFileName: "DeviceModelResources", resKey: "161_TankSiloHeight", uid: "4744735a-b366-452d-672b-49f5240c2314", fallback: "Tank/silo height (161)", comment: "Wizard help text"),
-					font: new Font(
-						bold: true,
-						italic: false,
-						underline: true,
-						size: 100,
-						color: System.Drawing.Color.Black,
-						backgroundColor: System.Drawing.Color.Empty),
-					isInlineParameter: true,
-					referencedVariableInformationOrExpression: new string[] {"Parameters.SB_EmptyDistance_1"}),
+					0,
+					new LocalizedString ("DeviceModelResources", "161_TankSiloHeight", "4744735a-b366-452d-672b-49f5240c2314", "Tank/silo height (161)", "Wizard help text"),
+					new Font(
+						true,
+						false,
+						true,
+						100,
+						System.Drawing.Color.Black,
+						System.Drawing.Color.Empty),
+					true,
+					new string[] {"Parameters.SB_EmptyDistance_1"}),
 				new StringMenuListItem(
-					elementNumber: 0,
-					staticText: new LocalizedString (resourceFileName: "DeviceModelResources", resKey: "EmptyDistance_OH", uid: "96dbe8d4-0bf7-8bac-b447-6b7aa6a17a88", fallback: @"If the parametrized measuring range (Empty calibration) differs significantly from the tank or silo height, it is recommended to enter the tank or silo height in this parameter.
+					0,
+					new LocalizedString ("DeviceModelResources", "EmptyDistance_OH", "96dbe8d4-0bf7-8bac-b447-6b7aa6a17a88", @"If the parametrized measuring range (Empty calibration) differs significantly from the tank or silo height, it is recommended to enter the tank or silo height in this parameter.
 
 Example:
 Continuous level monitoring in the upper third of a tank or silo.
 
 Note:
-For tanks with conical outlet, this parameter should not be changed as in this type of applications 'Empty calibration' is usually not << the tank or silo height.", comment: "Wizard help text"),
-					font: new Font(
-						bold: false,
-						italic: false,
-						underline: false,
-						size: 100,
-						color: System.Drawing.Color.Black,
-						backgroundColor: System.Drawing.Color.Empty),
-					isInlineParameter: true,
-					referencedVariableInformationOrExpression: new string[] {"Parameters.SB_EmptyDistance_1"})
+For tanks with conical outlet, this parameter should not be changed as in this type of applications 'Empty calibration' is usually not << the tank or silo height.", "Wizard help text"),
+					new Font(
+						false,
+						false,
+						false,
+						100,
+						System.Drawing.Color.Black,
+						System.Drawing.Color.Empty),
+					true,
+					new string[] {"Parameters.SB_EmptyDistance_1"})
             };
 
             // Returned as built; nothing is filtered out at run time, so all items show on every
@@ -189,35 +189,35 @@ For tanks with conical outlet, this parameter should not be changed as in this t
 						false),
 				new ColumnbreakMenuListItem(),
 				new StringMenuListItem(
-					elementNumber: 0,
-					staticText: new LocalizedString (resourceFileName: "DeviceModelResources", resKey: "19_BlockingDistance", uid: "475a7855-8887-5338-6131-3b8907243109", fallback: "Blocking distance (19)", comment: "Wizard help text"),
-					font: new Font(
-						bold: true,
-						italic: false,
-						underline: true,
-						size: 100,
-						color: System.Drawing.Color.Black,
-						backgroundColor: System.Drawing.Color.Empty),
-					isInlineParameter: true,
-					referencedVariableInformationOrExpression: new string[] {"Parameters.SB_HighBlockDistance_1"}),
+					0,
+					new LocalizedString ("DeviceModelResources", "19_BlockingDistance", "475a7855-8887-5338-6131-3b8907243109", "Blocking distance (19)", "Wizard help text"),
+					new Font(
+						true,
+						false,
+						true,
+						100,
+						System.Drawing.Color.Black,
+						System.Drawing.Color.Empty),
+					true,
+					new string[] {"Parameters.SB_HighBlockDistance_1"}),
 				new StringMenuListItem(
-					elementNumber: 0,
-					staticText: new LocalizedString (resourceFileName: "DeviceModelResources", resKey: "HighBlockDistanceFMR_OH", uid: "060f3315-edf8-80d5-e1e4-c2e0f0ccd99c", fallback: @"The area at the upper end of the probe in which no signals are evaluated, e.g. to suppress condensation or build-up.
+					0,
+					new LocalizedString ("DeviceModelResources", "HighBlockDistanceFMR_OH", "060f3315-edf8-80d5-e1e4-c2e0f0ccd99c", @"The area at the upper end of the probe in which no signals are evaluated, e.g. to suppress condensation or build-up.
 
 Note:
 The preset value depends on 'Empty calibration' and 'Full calibration'.
 
 Note:
-The measuring range should not overlap with the blocking distance.", comment: "Wizard help text"),
-					font: new Font(
-						bold: false,
-						italic: false,
-						underline: false,
-						size: 100,
-						color: System.Drawing.Color.Black,
-						backgroundColor: System.Drawing.Color.Empty),
-					isInlineParameter: true,
-					referencedVariableInformationOrExpression: new string[] {"Parameters.SB_HighBlockDistance_1"})
+The measuring range should not overlap with the blocking distance.", "Wizard help text"),
+					new Font(
+						false,
+						false,
+						false,
+						100,
+						System.Drawing.Color.Black,
+						System.Drawing.Color.Empty),
+					true,
+					new string[] {"Parameters.SB_HighBlockDistance_1"})
             };
 
             // Returned without filtering.
@@ -254,29 +254,29 @@ The measuring range should not overlap with the blocking distance.", comment: "W
 						false),
 				new ColumnbreakMenuListItem(),
 				new StringMenuListItem(
-					elementNumber: 0,
-					staticText: new LocalizedString (resourceFileName: "DeviceModelResources", resKey: "9_DistanceX", uid: "4a546f46-441e-dfc3-00ca-fd092e2b3607", fallback: "Distance (9)", comment: "Wizard help text"),
-					font: new Font(
-						bold: true,
-						italic: false,
-						underline: true,
-						size: 100,
-						color: System.Drawing.Color.Black,
-						backgroundColor: System.Drawing.Color.Empty),
-					isInlineParameter: true,
-					referencedVariableInformationOrExpression: new string[] {"Parameters.SB_FilteredDistance_1"}),
+					0,
+					new LocalizedString ("DeviceModelResources", "9_DistanceX", "4a546f46-441e-dfc3-00ca-fd092e2b3607", "Distance (9)", "Wizard help text"),
+					new Font(
+						true,
+						false,
+						true,
+						100,
+						System.Drawing.Color.Black,
+						System.Drawing.Color.Empty),
+					true,
+					new string[] {"Parameters.SB_FilteredDistance_1"}),
 				new StringMenuListItem(
-					elementNumber: 0,
-					staticText: new LocalizedString (resourceFileName: "DeviceModelResources", resKey: "FilteredDistance_OH", uid: "b6d5dd9a-f301-b0cd-dcd3-c6cfd3dcea7f", fallback: "Distance between lower edge of flange or thread and medium surface.", comment: "Wizard help text"),
-					font: new Font(
-						bold: false,
-						italic: false,
-						underline: false,
-						size: 100,
-						color: System.Drawing.Color.Black,
-						backgroundColor: System.Drawing.Color.Empty),
-					isInlineParameter: true,
-					referencedVariableInformationOrExpression: new string[] {"Parameters.SB_FilteredDistance_1"})
+					0,
+					new LocalizedString ("DeviceModelResources", "FilteredDistance_OH", "b6d5dd9a-f301-b0cd-dcd3-c6cfd3dcea7f", "Distance between lower edge of flange or thread and medium surface.", "Wizard help text"),
+					new Font(
+						false,
+						false,
+						false,
+						100,
+						System.Drawing.Color.Black,
+						System.Drawing.Color.Empty),
+					true,
+					new string[] {"Parameters.SB_FilteredDistance_1"})
             };
 
             // Returned without filtering.
@@ -418,29 +418,29 @@ The measuring range should not overlap with the blocking distance.", comment: "W
 						false),
 				new ColumnbreakMenuListItem(),
 				new StringMenuListItem(
-					elementNumber: 0,
-					staticText: new LocalizedString (resourceFileName: "DeviceModelResources", resKey: "ResetMinMaxX", uid: "4a3e6b66-9c1e-dfc3-00e3-04382a2c0f0f", fallback: "Reset min./max.", comment: "Wizard help text"),
-					font: new Font(
-						bold: true,
-						italic: false,
-						underline: true,
-						size: 100,
-						color: System.Drawing.Color.Black,
-						backgroundColor: System.Drawing.Color.Empty),
-					isInlineParameter: true,
-					referencedVariableInformationOrExpression: new string[] {"Parameters.LE_ResetDragInd_1"}),
+					0,
+					new LocalizedString ("DeviceModelResources", "ResetMinMaxX", "4a3e6b66-9c1e-dfc3-00e3-04382a2c0f0f", "Reset min./max.", "Wizard help text"),
+					new Font(
+						true,
+						false,
+						true,
+						100,
+						System.Drawing.Color.Black,
+						System.Drawing.Color.Empty),
+					true,
+					new string[] {"Parameters.LE_ResetDragInd_1"}),
 				new StringMenuListItem(
-					elementNumber: 0,
-					staticText: new LocalizedString (resourceFileName: "DeviceModelResources", resKey: "ResetMinMaxValues_OH", uid: "70d1edaf-f0fe-a2bc-d2c6-c0c49e789088", fallback: "Resets the drag indicator of the selected process variable.", comment: "Wizard help text"),
-					font: new Font(
-						bold: false,
-						italic: false,
-						underline: false,
-						size: 100,
-						color: System.Drawing.Color.Black,
-						backgroundColor: System.Drawing.Color.Empty),
-					isInlineParameter: true,
-					referencedVariableInformationOrExpression: new string[] {"Parameters.LE_ResetDragInd_1"})
+					0,
+					new LocalizedString ("DeviceModelResources", "ResetMinMaxValues_OH", "70d1edaf-f0fe-a2bc-d2c6-c0c49e789088", "Resets the drag indicator of the selected process variable.", "Wizard help text"),
+					new Font(
+						false,
+						false,
+						false,
+						100,
+						System.Drawing.Color.Black,
+						System.Drawing.Color.Empty),
+					true,
+					new string[] {"Parameters.LE_ResetDragInd_1"})
             };
 
             // Returned without filtering.

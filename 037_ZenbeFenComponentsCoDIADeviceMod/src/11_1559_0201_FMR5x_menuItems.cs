@@ -69,8 +69,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ColumnbreakMenuListItem(), 
                 new ImageMenuListItem(0, 0x40, new DataObjectReferenceValue("MinMaxValuesPage4_617135331_1156743304_1_Image"), false), 
                 new ColumnbreakMenuListItem(), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp","4a3e6b66-9883-4d34-00e3-04382a2c0f0f","Reset min./max. temp.","Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.SB_ResetDragIndicators_1" }), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp_OH","d0e3dacd-dcfb-9bae-d1db-c6eb0a0fe5bb","Resets the drag indicator of the electronics temperature.","Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.SB_ResetDragIndicators_1" })
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp","4a3e6b66-9883-4d34-00e3-04382a2c0f0f","Reset min./max. temp.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.SB_ResetDragIndicators_1" }), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ResetMinMaxTemp_OH","d0e3dacd-dcfb-9bae-d1db-c6eb0a0fe5bb","Resets the drag indicator of the electronics temperature.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.SB_ResetDragIndicators_1" })
             };;
         }
     }
@@ -95,8 +95,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ColumnbreakMenuListItem(), 
                 new ImageMenuListItem(0, 0x40, new DataObjectReferenceValue("AnalogInput_X_SetupPage_617771931_1497092110_1_Image"), false), 
                 new ColumnbreakMenuListItem(), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc3-00d4-072633262712","Channel","Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_1" }), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_1" })
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc3-00d4-072633262712","Channel","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_1" }), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_1" })
             };;
         }
     }
@@ -116,8 +116,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ColumnbreakMenuListItem(), 
                 new ImageMenuListItem(0, 0x40, new DataObjectReferenceValue("AnalogInput_X_SetupPage_617771931_1497092110_2_Image"), false), 
                 new ColumnbreakMenuListItem(), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc4-00d4-072633262712","Channel","Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_2" }), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_2" })
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc4-00d4-072633262712","Channel","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_2" }), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_2" })
             };;
         }
     }
@@ -137,8 +137,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ColumnbreakMenuListItem(), 
                 new ImageMenuListItem(0, 0x40, new DataObjectReferenceValue("AnalogInput_X_SetupPage_617771931_1497092110_3_Image"), false), 
                 new ColumnbreakMenuListItem(), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc5-00d4-072633262712","Channel","Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_3" }), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_3" })
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc5-00d4-072633262712","Channel","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_3" }), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_3" })
             };;
         }
     }
@@ -159,8 +159,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ColumnbreakMenuListItem(), 
                 new ImageMenuListItem(0, 0x40, new DataObjectReferenceValue("AnalogInput_X_SetupPage_617771931_1497092110_4_Image"), false), 
                 new ColumnbreakMenuListItem(), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc6-00d4-072633262712","Channel","Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_4" }), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_4" })
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc6-00d4-072633262712","Channel","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_4" }), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_4" })
             };;
         }
     }
@@ -180,8 +180,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ColumnbreakMenuListItem(), 
                 new ImageMenuListItem(0, 0x40, new DataObjectReferenceValue("AnalogInput_X_SetupPage_617771931_1497092110_5_Image"), false), 
                 new ColumnbreakMenuListItem(), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc7-00d4-072633262712","Channel","Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_5" }), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_5" })
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc7-00d4-072633262712","Channel","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_5" }), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_5" })
             };;
         }
     }
@@ -201,8 +201,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ColumnbreakMenuListItem(), 
                 new ImageMenuListItem(0, 0x40, new DataObjectReferenceValue("AnalogInput_X_SetupPage_617771931_1497092110_6_Image"), false), 
                 new ColumnbreakMenuListItem(), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc8-00d4-072633262712","Channel","Wizard help text"), new Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_6" }), 
-                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_6" })
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","Channel","dbf00aed-441e-dfc8-00d4-072633262712","Channel","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_6" }), 
+                new StringMenuListItem(0, new LocalizedString("DeviceModelResources","ChannelAI_OH","446a7335-ae85-3766-726e-3f518c687814","Assigns a measured variable to the AI block.","Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, System.Drawing.Color.Black), true, new string[] { "Parameters.AIPA_Channel_6" })
             };
         }
     }

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             MenuListItem[] returnValue = new MenuListItem[]
         {
             new ImageMenuListItem(0, MenuListItemAttribute.None, new DataObjectReferenceValue("OutputSettings3_1244508794_1756125851_1_Progress_Image"), false),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "OutputSettings", "a8c39c88-e6d9-9aaf-919e-bc6a785d919c", "Output settings", "Wizard help text", new object[0]), new Font(bold: true, italic: false, underline: false, size: 200f, foreColor: Color.FromArgb(0, 89, 122), backColor: Color.Empty)),
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "OutputSettings", "a8c39c88-e6d9-9aaf-919e-bc6a785d919c", "Output settings", "Wizard help text", new object[0]), new Font(true, false, false, 200f, Color.FromArgb(0, 89, 122), Color.Empty)),
             new RowbreakMenuListItem(0),
             new MenuMenuListItem("Online_OutputSettings3_1244508794_1756125851_1")
         };
@@ -74,8 +74,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             new ImageMenuListItem(0, MenuListItemAttribute.None, new DataObjectReferenceValue("FoamDetectionPage3_1254013836_1015094731_1_ExtDiagAlarmEventClass_Instance_2_ClassRemark_Image"), false),
             new ImageMenuListItem(0, MenuListItemAttribute.None, new DataObjectReferenceValue("FoamDetectionPage3_1254013836_1015094731_1_ExtDiagAlarmEventClass_Instance_2_ClassWarning_Image"), false),
             new ColumnbreakMenuListItem(0),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FoamDetectionPage3_OH", "99b7b774-c602-b2aa-d6b4-936f6a5d581f", "This page is used to define the behavior in case of detected foam.\n\n'Assign status signal to AD event':\nAssigns a category according to NAMUR NE107 (F, M, C or S) to the event of detected foam.\n\n'Assign event behavior':\nDefines whether detected foam generates an alarm, a warning or a logbook entry only.\n\n'Alarm delay':\nDefines the time between the detection of foam and the corresponding reaction of the device.\n\n'Foam detection on switch output'\n(only for devices with switch output):\nIf this option is marked, the foam detection can be mapped to the switch output of the device on the next page.", "Wizard help text", new object[0]), new Font(bold: false, italic: false, underline: false, size: 100f, foreColor: Color.Black, backColor: Color.Empty)),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new Font(bold: false, italic: false, underline: false, size: 100f, foreColor: Color.Black, backColor: Color.Empty))
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FoamDetectionPage3_OH", "99b7b774-c602-b2aa-d6b4-936f6a5d581f", "This page is used to define the behavior in case of detected foam.\n\n'Assign status signal to AD event':\nAssigns a category according to NAMUR NE107 (F, M, C or S) to the event of detected foam.\n\n'Assign event behavior':\nDefines whether detected foam generates an alarm, a warning or a logbook entry only.\n\n'Alarm delay':\nDefines the time between the detection of foam and the corresponding reaction of the device.\n\n'Foam detection on switch output'\n(only for devices with switch output):\nIf this option is marked, the foam detection can be mapped to the switch output of the device on the next page.", "Wizard help text", new object[0]), new Font(false, false, false, 100f, Color.Black, Color.Empty)),
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new Font(false, false, false, 100f, Color.Black, Color.Empty))
         };
             return returnValue;
         }
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             MenuListItem[] returnValue = new MenuListItem[]
         {
             new ImageMenuListItem(0, MenuListItemAttribute.None, new DataObjectReferenceValue("FoamDetectionPage3_1254013836_1015094731_1_Progress_Image"), false),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FoamDetectionBehavior", "0e3c1e08-4fc2-689b-a7a3-a5dcbe84b9cc", "Foam detection - behavior", "Wizard help text", new object[0]), new Font(bold: true, italic: false, underline: false, size: 200f, foreColor: Color.FromArgb(0, 89, 122), backColor: Color.Empty)),
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FoamDetectionBehavior", "0e3c1e08-4fc2-689b-a7a3-a5dcbe84b9cc", "Foam detection - behavior", "Wizard help text", new object[0]), new Font(true, false, false, 200f, Color.FromArgb(0, 89, 122), Color.Empty)),
             new RowbreakMenuListItem(0),
             new MenuMenuListItem("Online_FoamDetectionPage3_1254013836_1015094731_1")
         };
@@ -215,11 +215,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             new ColumnbreakMenuListItem(0),
             new ImageMenuListItem(0, MenuListItemAttribute.None, new DataObjectReferenceValue("MinMaxValuesPage1_1276458978_1156743304_1_Image"), false),
             new ColumnbreakMenuListItem(0),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "4a3e6b66-9c1e-dfc3-00e3-04382a2c0f0f", "Reset min./max.", "Wizard help text", new object[0]), new Font(bold: true, italic: false, underline: true, size: 100f, foreColor: Color.Black, backColor: Color.Empty), true, new string[1]
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxX", "4a3e6b66-9c1e-dfc3-00e3-04382a2c0f0f", "Reset min./max.", "Wizard help text", new object[0]), new Font(true, false, true, 100f, Color.Black, Color.Empty), true, new string[1]
             {
                 "Parameters.LE_ResetDragInd_1"
             }),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "70d1edaf-f0fe-a2bc-d2c6-c0c49e789088", "Resets the drag indicator of the selected process variable.", "Wizard help text", new object[0]), new Font(bold: false, italic: false, underline: false, size: 100f, foreColor: Color.Black, backColor: Color.Empty), true, new string[1]
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ResetMinMaxValues_OH", "70d1edaf-f0fe-a2bc-d2c6-c0c49e789088", "Resets the drag indicator of the selected process variable.", "Wizard help text", new object[0]), new Font(false, false, false, 100f, Color.Black, Color.Empty), true, new string[1]
             {
                 "Parameters.LE_ResetDragInd_1"
             })
@@ -241,8 +241,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             new ColumnbreakMenuListItem(0),
             new ImageMenuListItem(0, MenuListItemAttribute.None, new DataObjectReferenceValue("AdditionalSettings1_1286539670_1756125851_1_Image"), false),
             new ColumnbreakMenuListItem(0),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AdditionalSettingsPage_OH", "9b9fc16c-00c0-cdb7-e2e2-d9e8f9a1d481", "The setup has been successfully completed. The device is now ready for the measuring task.\nClick 'End of sequence' to close the wizard.\n\nNote:\nTo check the signals, the safety settings and to document the measuring point: Click on 'Additional settings'.", "Wizard help text", new object[0]), new Font(bold: false, italic: false, underline: false, size: 100f, foreColor: Color.Black, backColor: Color.Empty)),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new Font(bold: false, italic: false, underline: false, size: 100f, foreColor: Color.Black, backColor: Color.Empty))
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AdditionalSettingsPage_OH", "9b9fc16c-00c0-cdb7-e2e2-d9e8f9a1d481", "The setup has been successfully completed. The device is now ready for the measuring task.\nClick 'End of sequence' to close the wizard.\n\nNote:\nTo check the signals, the safety settings and to document the measuring point: Click on 'Additional settings'.", "Wizard help text", new object[0]), new Font(false, false, false, 100f, Color.Black, Color.Empty)),
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new Font(false, false, false, 100f, Color.Black, Color.Empty))
         };
             return returnValue;
         }
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             MenuListItem[] returnValue = new MenuListItem[]
         {
             new ImageMenuListItem(0, MenuListItemAttribute.None, new DataObjectReferenceValue("AdditionalSettings1_1286539670_1756125851_1_Progress_Image"), false),
-            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "EndOfCommisioning", "3c0abec4-bced-68af-acab-9bd6a1acccc3", "End of commissioning", "Wizard help text", new object[0]), new Font(bold: true, italic: false, underline: false, size: 200f, foreColor: Color.FromArgb(0, 89, 122), backColor: Color.Empty)),
+            new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "EndOfCommisioning", "3c0abec4-bced-68af-acab-9bd6a1acccc3", "End of commissioning", "Wizard help text", new object[0]), new Font(true, false, false, 200f, Color.FromArgb(0, 89, 122), Color.Empty)),
             new RowbreakMenuListItem(0),
             new MenuMenuListItem("Online_AdditionalSettings1_1286539670_1756125851_1")
         };

@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   // the GlobalDep type is asked to rebuild the Output items. If the path is
                   // renamed elsewhere, it must be renamed here too, because the string is not
                   // checked by the compiler.
-                  o[4] =  new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Output_1268906581_199076882_1_MenuItemsList_GlobalDep), new string[]{ "Parameters.PulseFrequencyState_ActInstance" }) ;
+                  o[4] =  new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Output_1268906581_199076882_1_MenuItemsList_GlobalDep), new string[]{ "Parameters.PulseFrequencyState_ActInstance" }) ;
                   // Label arguments are the resource set, the resource key, an identifier, the
                   // fallback text and the help text. The identifier must stay unique across menus
                   // even where the key or text repeats.

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             ),
             new DependencyAttribute
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Simulation_1586379683_284169456_1_MenuItemsList_GlobalDep),
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Simulation_1586379683_284169456_1_MenuItemsList_GlobalDep),
                 new string[]{
                     "Parameters.PulseFrequencyState_ActInstance"
                 }

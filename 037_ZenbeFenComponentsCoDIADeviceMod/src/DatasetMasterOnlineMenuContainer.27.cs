@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			// "Parameters.STD_SWOptionActiveOverview_1". The path is a plain string with no
 			// compile-time check. Renaming that parameter without updating this text quietly
 			// breaks the link.
-			attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Trend_1832543119_284169456_1_MenuItemsList_GlobalDep),new string[] {"Parameters.STD_SWOptionActiveOverview_1"});
+			attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Trend_1832543119_284169456_1_MenuItemsList_GlobalDep),new string[] {"Parameters.STD_SWOptionActiveOverview_1"});
 			attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DataLogging","a48c9694-7d5c-233b-5932-739e7f50834e", @"Data logging","no description available");
 			// User level 2 is required here, which is higher than the discrete input pages at
 			// level 1. The level is checked against the value held in
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_HeartbeatTechnology_1878070516_284169456_1_MenuItemsList),new bool[] { false, false, false }, new bool[] { false, false, false });
 			// The heartbeat page depends on the same software-option parameter as the data logging
 			// page. Changing that parameter path affects both pages, so edit them together.
-			attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_HeartbeatTechnology_1878070516_284169456_1_MenuItemsList_GlobalDep),new string[] {"Parameters.STD_SWOptionActiveOverview_1"});
+			attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_HeartbeatTechnology_1878070516_284169456_1_MenuItemsList_GlobalDep),new string[] {"Parameters.STD_SWOptionActiveOverview_1"});
 			attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Heartbeat","97998490-dcc6-bbbc-cbb2-de14e3abb0c2", @"Heartbeat","no description available");
 			// The heartbeat page can be opened at user level 1, while data logging, which depends
 			// on the same option, needs level 2.

@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 				// The dependency names a nested type whose name is this method's name plus
 				// _GlobalDep. Keep the two names in step when renaming. The watched parameter ends
 				// in _1 to match picture 1.
-				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.DatasetMasterOnlineMenuContainer.AdvancedDiagnosticsPage3_1528926619_405209695_1_Image_GlobalDep),"Parameters.DIAG_PresentInstance_1");
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AdvancedDiagnosticsPage3_1528926619_405209695_1_Image_GlobalDep),"Parameters.DIAG_PresentInstance_1");
 				return attrs;
 			}
 			
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources","AD1_page3.gif");
 				// Pictures 1 and 2 share one base file. They differ only in their dependency type
 				// and in DIAG_PresentInstance_2 instead of _1.
-				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.DatasetMasterOnlineMenuContainer.AdvancedDiagnosticsPage3_1528926619_405209695_2_Image_GlobalDep),"Parameters.DIAG_PresentInstance_2");
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AdvancedDiagnosticsPage3_1528926619_405209695_2_Image_GlobalDep),"Parameters.DIAG_PresentInstance_2");
 				return attrs;
 			}
 			

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                   new   global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,20}$"),
                   new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                   new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(20),
-                  new  DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.STD_ENPDeviceOrderCodeAPS1_1_GlobalDep), "STD_LockingState_1"),
+                  new  DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.STD_ENPDeviceOrderCodeAPS1_1_GlobalDep), "STD_LockingState_1"),
   		          new  ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX_1", "e7f433e7-8756-cfc7-8cc5-acc7c8b0dfbf", "Extended order code 1", "no description available"),
  		          new  ConstantHelpAttribute("DeviceModelResources", "ExtendedOrderCode1_TT", "db1e0e15-6f31-0a7e-d49f-a1c8bdd5dbb1", "Shows the 1st part of the extended order code", "no description available"),
                   new  global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 3),
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                   new ConstantU8DefaultAttribute((byte)16),
                   new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
                   new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SPV_CurrentEventCategorySeparated_1_FarValueDep), "Local_CurrentEventCategorySeparated_1"),
+                  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SPV_CurrentEventCategorySeparated_1_FarValueDep), "Local_CurrentEventCategorySeparated_1"),
   		          new  ConstantLabelAttribute("DeviceModelResources", "StatusSignal", "14015a23-8864-7ba3-9cb5-9c1e0b18efec", "Status signal", "es wurde für ProTof entschieden im Header AMS, PDM, DTM den Timestamp für die CurrentCategory zu entfernen. Dieser neuer Parameter ersetzt SPV_Current Timestamp  und  SPV_CurrentEventCategory"),
                   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
             };
@@ -81,8 +81,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                   new ConstantU32DefaultAttribute(0),
                   new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                   new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SPV_DiagListItem2Union_1_FarValueDep),new string[] {"Local_CurrentOutputTestResult_1","SPV_DiagListItem1Union_1","SPV_DiagListItem3Union_1","SPV_DiagListItem4Union_1","SPV_DiagListItem5Union_1","Local_ReferencePulseTest_1","Local_QuarzSynchronisationTest_1","Local_LogicalProgramRunControlTest_1","Local_TemperatureCheckTest_1","Local_CheckSumRAMIOModule_1","Local_CheckSumRAMMainBoard_1","Local_CheckSumRAMSensorModule_1"}),
-                  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SPV_DiagListItem2Union_1_DiagnosisDep),new string[] {"Failure_DiagListItem2Union_Local","Check_DiagListItem2Union_Local","Maintenance_DiagListItem2Union_Local","Out_Of_Specification_DiagListItem2Union_Local","Failure_DiagListItem2Union_Local_MI","Check_DiagListItem2Union_Local_MI","Maintenance_DiagListItem2Union_Local_MI","Out_Of_Specification_DiagListItem2Union_Local_MI"}),
+                  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SPV_DiagListItem2Union_1_FarValueDep),new string[] {"Local_CurrentOutputTestResult_1","SPV_DiagListItem1Union_1","SPV_DiagListItem3Union_1","SPV_DiagListItem4Union_1","SPV_DiagListItem5Union_1","Local_ReferencePulseTest_1","Local_QuarzSynchronisationTest_1","Local_LogicalProgramRunControlTest_1","Local_TemperatureCheckTest_1","Local_CheckSumRAMIOModule_1","Local_CheckSumRAMMainBoard_1","Local_CheckSumRAMSensorModule_1"}),
+                  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_DiagListItem2Union_1_DiagnosisDep),new string[] {"Failure_DiagListItem2Union_Local","Check_DiagListItem2Union_Local","Maintenance_DiagListItem2Union_Local","Out_Of_Specification_DiagListItem2Union_Local","Failure_DiagListItem2Union_Local_MI","Check_DiagListItem2Union_Local_MI","Maintenance_DiagListItem2Union_Local_MI","Out_Of_Specification_DiagListItem2Union_Local_MI"}),
   		          new  ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "b8c6bad0-19fe-7aa1-c8cd-aafbb7506d53", "Diagnostics 2", "no description available"),
                   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
             };
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                   new ConstantU32DefaultAttribute(33004),
                   new DynamicEDDEnumeratedListAttribute(typeof(DiagCodeSimulation_ENUM32)),
                   new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                  new  DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SPV_SimulateDiagCode_1_GlobalDep), "STD_LockingState_1"),
+                  new  DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SPV_SimulateDiagCode_1_GlobalDep), "STD_LockingState_1"),
                   new DependencyAttribute(typeof(SimulationDiagnosisListDependency),new string[] { "$.Parameters.PulseFrequencyState_ActInstance"}),
   		          new  ConstantLabelAttribute("DeviceModelResources", "SimulationDiagnosticEvent", "29082631-7d69-8596-c4b7-b8cd01f30cdd", "Diagnostic event simulation", "no description available"),
  		          new  ConstantHelpAttribute("DeviceModelResources", "SimulationDiagnosticEventOperator_TT", "ee115732-8213-f41c-390d-1c7073614e47", "Select a diagnostic event to simulate this event", "no description available"),
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new DynamicEDDEnumeratedListAttribute(typeof(DiagCodeSimulation_ENUM32)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
  		            new  ConstantHelpAttribute("DeviceModelResources", "SimulationDiagnosticEventOperator_TT", "ee115732-8213-f41c-390d-1c7073614e47", "Select a diagnostic event to simulate this event", "no description available"),
-                   new  DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SILLockSimulateDiagCode_1_Local_GlobalDep), "STD_LockingState_1"),
+                   new  DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILLockSimulateDiagCode_1_Local_GlobalDep), "STD_LockingState_1"),
                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
         	};
         }
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ConstantU16DefaultAttribute(3029),
                     new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                   new  DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SILStatusSimulateDiagCode_1_Local_GlobalDep), "STD_LockingState_1"),
+                   new  DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SILStatusSimulateDiagCode_1_Local_GlobalDep), "STD_LockingState_1"),
                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
         	};
         }
@@ -228,8 +228,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                   new ConstantU32DefaultAttribute(0),
                   new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                   new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SPV_DiagListItem5Union_1_FarValueDep),new string[] {"Local_CurrentOutputTestResult_1","SPV_DiagListItem1Union_1","SPV_DiagListItem2Union_1","SPV_DiagListItem3Union_1","SPV_DiagListItem4Union_1","Local_ReferencePulseTest_1","Local_QuarzSynchronisationTest_1","Local_LogicalProgramRunControlTest_1","Local_TemperatureCheckTest_1","Local_CheckSumRAMIOModule_1","Local_CheckSumRAMMainBoard_1","Local_CheckSumRAMSensorModule_1"}),
-                  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SPV_DiagListItem5Union_1_DiagnosisDep),new string[] {"Failure_DiagListItem5Union_Local","Check_DiagListItem5Union_Local","Maintenance_DiagListItem5Union_Local","Out_Of_Specification_DiagListItem5Union_Local","Failure_DiagListItem5Union_Local_MI","Check_DiagListItem5Union_Local_MI","Maintenance_DiagListItem5Union_Local_MI","Out_Of_Specification_DiagListItem5Union_Local_MI"}),
+                  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SPV_DiagListItem5Union_1_FarValueDep),new string[] {"Local_CurrentOutputTestResult_1","SPV_DiagListItem1Union_1","SPV_DiagListItem2Union_1","SPV_DiagListItem3Union_1","SPV_DiagListItem4Union_1","Local_ReferencePulseTest_1","Local_QuarzSynchronisationTest_1","Local_LogicalProgramRunControlTest_1","Local_TemperatureCheckTest_1","Local_CheckSumRAMIOModule_1","Local_CheckSumRAMMainBoard_1","Local_CheckSumRAMSensorModule_1"}),
+                  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_DiagListItem5Union_1_DiagnosisDep),new string[] {"Failure_DiagListItem5Union_Local","Check_DiagListItem5Union_Local","Maintenance_DiagListItem5Union_Local","Out_Of_Specification_DiagListItem5Union_Local","Failure_DiagListItem5Union_Local_MI","Check_DiagListItem5Union_Local_MI","Maintenance_DiagListItem5Union_Local_MI","Out_Of_Specification_DiagListItem5Union_Local_MI"}),
   		          new  ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "b8c6bad0-19fe-7da1-c8cd-aafbba506d53", "Diagnostics 5", "no description available"),
                   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
             };

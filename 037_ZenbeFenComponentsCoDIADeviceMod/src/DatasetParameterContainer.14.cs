@@ -55,15 +55,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new DataObjectDecoratorAttributeBase[]
         {
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 3, indexNumber: 34),
+                    3, 34),
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_FailSafeValue_3_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4e38f, 3.4e38f),
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIPA_FailSafeValue_3_GlobalDep), nameof(AIPA_FailSafeType_3), nameof(STD_LockingState_1)),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(datasetNumber: 7, _String_UpDownloadDatasetParameter),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FailSafeValue", "9ebdd49a-07f6-aca6-5006-5d51878a9a4c", "Fail safe value", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(userLevelModeNotOSServiceTechnician: 1, userLevelModeOSProduction: 2),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
         };
 			// A new array is built on every call, so changing a returned array does not affect
 			// later calls or other parameters.
@@ -80,14 +80,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new DataObjectDecoratorAttributeBase[]
         {
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 3, indexNumber: 35),
+                    3, 35),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_AlarmHys_3_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4e38f, 3.4e38f),
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIPA_AlarmHys_3_GlobalDep), nameof(STD_LockingState_1)),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(datasetNumber: 3, _String_UpDownloadDatasetParameter),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AlarmHysteresis", "96cff0b6-ea7d-0348-5245-6b4eaa8ca878", "Alarm hysteresis", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(userLevelModeNotOSServiceTechnician: 1, userLevelModeOSProduction: 2),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
         };
 			return attributes;
 		}
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new DataObjectDecoratorAttributeBase[]
         {
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 3, indexNumber: 135, enableWriteAccess: true),
+                    3, 135, true),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_OutStatus_3_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0x80),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(byte.MinValue, byte.MaxValue),
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDDisplayFormatAttribute("#x"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(U8MinMaxRule)),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIPA_OutStatus_3_GlobalDep), nameof(AIPA_TargetMode_3)),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutStatusHEX", "85aad761-a351-212b-6647-51889ba08a8d", "Out status HEX", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(userLevelModeNotOSServiceTechnician: 1),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
         };
             return attributes;
         }
@@ -132,13 +132,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         {
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 3, indexNumber: 148, enableWriteAccess: true),
+                    3, 148, true),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_HiAlmState_3_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0x00),
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(AlarmStateHi_ENUM8)),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HiAlmState", "a3ca6b62-a97d-f43b-393c-3f799b4ca274", "Hi alarm state", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(userLevelModeNotOSServiceTechnician: 1),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
         };
             return attributes;
         }
@@ -156,12 +156,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         {
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 3, indexNumber: 151, enableWriteAccess: true),
+                    3, 151, true),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_HiAlmValue_3_1.html"),
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HiAlmValue", "a7b77663-a97d-f43b-393c-3f799b4f8f7f", "Hi alarm value", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(userLevelModeNotOSServiceTechnician: 1),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
         };
             return attributes;
         }
@@ -176,13 +176,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new DataObjectDecoratorAttributeBase[]
         {
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 3, indexNumber: 131),
+                    3, 131),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_BatchRUP_3_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(ushort.MinValue, ushort.MaxValue),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(U16MinMaxRule)),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIPA_BatchRUP_3_GlobalDep), nameof(STD_LockingState_1)),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(datasetNumber: 7, _String_UpDownloadDatasetParameter),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BatchRecipeUnitProcedure", "939bc8b6-ebcd-76ac-c89b-cacefdf48e7e", "Batch Recipe Unit Procedure", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(userLevelModeNotOSServiceTechnician: 1, userLevelModeOSProduction: 2),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
         };
             return attributes;
         }
@@ -199,15 +199,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new DataObjectDecoratorAttributeBase[]
         {
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 3, indexNumber: 138),
+                    3, 138),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_OutUpperRangeValue_3_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100.0f),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4e38f, 3.4e38f),
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIPA_OutUpperRangeValue_3_GlobalDep), nameof(STD_LockingState_1)),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(datasetNumber: 7, _String_UpDownloadDatasetParameter),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutScaleUpperRange", "0331f093-09ed-95a6-9ca4-daee12ddabe3", "Out scale upper range", "DS36: EU at 100%"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(userLevelModeNotOSServiceTechnician: 1, userLevelModeOSProduction: 2),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
         };
             return attributes;
         }
@@ -223,14 +223,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new DataObjectDecoratorAttributeBase[]
         {
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 3, indexNumber: 29),
+                    3, 29),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_LinType_3_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0x00),
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(OnlyOff_ENUM8)),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule)),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIPA_LinType_3_GlobalDep), nameof(STD_LockingState_1)),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(datasetNumber: 3, _String_UpDownloadDatasetParameter),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LinType", "4c566921-a36a-2b4a-454c-6e762e26161f", "Lin type", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(userLevelModeNotOSServiceTechnician: 1),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1),
         };
             return attributes;
         }
@@ -248,15 +248,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new DataObjectDecoratorAttributeBase[]
         {
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 4, indexNumber: 37),
+                    4, 37),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_HiHiLim_4_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(3.4e38f),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4e38f, 3.4e38f),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFormatStringAttribute("e"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIPA_HiHiLim_4_GlobalDep), nameof(STD_LockingState_1)),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(datasetNumber: 3, _String_UpDownloadDatasetParameter),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HiHiLim", "455e6922-a366-2b24-5a1f-677a2e002bf1", "Hi Hi Lim", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(userLevelModeNotOSServiceTechnician: 1, userLevelModeOSProduction: 2),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
         };
             return attributes;
         }
@@ -273,12 +273,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         {
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceReadable: true, deviceWritable: false),
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 4, indexNumber: 124),
+                    4, 124),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_PermittedMode_4_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0x98),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(U8MinMaxRule)),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModeBlockPermitted", "bcd4d2bd-e1f2-98ae-b97b-d1c7fd8e9451", "Mode block permitted", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(userLevelModeNotOSServiceTechnician: 1),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1),
         };
             return attributes;
         }
@@ -297,14 +297,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new DataObjectDecoratorAttributeBase[]
         {
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 4, indexNumber: 30),
+                    4, 30),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_Channel_4_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32949),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(AnalogInputSelector_ENUM16)),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(EDDEnumValidationRule)),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIPA_Channel_4_GlobalDep), nameof(LocalUserLevel), nameof(STD_LockingState_1)),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(datasetNumber: 7, _String_UpDownloadDatasetParameter),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Channel", "415d6922-a361-2a3d-5f41-63742d193014", "Channel", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(userLevelModeNotOSServiceTechnician: 1, userLevelModeOSProduction: 2),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
         };
             return attributes;
         }
@@ -319,13 +319,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new DataObjectDecoratorAttributeBase[]
         {
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 4, indexNumber: 19),
+                    4, 19),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_Strategy_4_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(ushort.MinValue, ushort.MaxValue),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(U16MinMaxRule)),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIPA_Strategy_4_GlobalDep), nameof(STD_LockingState_1)),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(datasetNumber: 7, _String_UpDownloadDatasetParameter),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Strategy", "4158834d-787d-1550-6334-727da0a3231a", "Strategy", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(userLevelModeNotOSServiceTechnician: 1, userLevelModeOSProduction: 2),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
         };
             return attributes;
 
@@ -343,14 +343,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new DataObjectDecoratorAttributeBase[]
         {
                 new	CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 4, indexNumber: 137),
+                    4, 137),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("AIPA_PVLowerRangeValue_4_1.html"),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4e38f, 3.4e38f),
                 new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(AIPA_PVLowerRangeValue_4_GlobalDep), nameof(STD_LockingState_1)),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(datasetNumber: 7, _String_UpDownloadDatasetParameter),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                 new	global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PVScaleLowerRange", "97b6bfb0-1fea-73a1-c9a4-e5ccdba6f7d2", "PV scale lower range", "no description available"),
-                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(userLevelModeNotOSServiceTechnician: 1, userLevelModeOSProduction: 2),
+                new	global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
         };
             return attributes;
         }

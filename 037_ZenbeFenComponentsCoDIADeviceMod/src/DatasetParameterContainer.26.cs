@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 															new CoDiaDO.DataObjects.Attributes.ConstantRangeAttribute((ushort)0,(ushort)65535), 
 															new CoDiaDO.RulesAndDependencies.ConstraintAttribute(typeof(CoDiaDO.Rules.U16MinMaxRule)), 
 															
-															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AOPA_BatchOperation_1_GlobalDep), "STD_LockingState_1" ) , 
+															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_BatchOperation_1_GlobalDep), "STD_LockingState_1" ) , 
 
 															new CoDiaDOBasEDD.Attributes.DatasetAffinityAttribute (7,_String_UpDownloadDatasetParameter), 
 															new CoDiaDO.Attributes.ConstantLabelAttribute("DeviceModelResources", "BatchOperation", "93b0dfc5-18f3-9fba-cea0-2f66688d9971", "Batch operation", "no description available"),
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 															new CoDiaDO.DataObjects.Attributes.ConstantRangeAttribute((byte)0,(byte)255), 
 															new CoDiaDO.RulesAndDependencies.ConstraintAttribute(typeof(CoDiaDO.Rules.U8MinMaxRule)), 
 															
-															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AOPA_AlertKey_1_GlobalDep), "STD_LockingState_1" ) , 
+															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_AlertKey_1_GlobalDep), "STD_LockingState_1" ) , 
 
 															new CoDiaDOBasEDD.Attributes.DatasetAffinityAttribute (7,_String_UpDownloadDatasetParameter), 
 															new CoDiaDO.Attributes.ConstantLabelAttribute("DeviceModelResources", "AlertKey", "2756834d-757d-034e-5645-72519696341a", "Alert key", "no description available"),
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 															new CoDiaDOBasEDD.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"), 
 															new CoDiaDO.RulesAndDependencies.ConstraintAttribute(typeof(CoDiaDO.Rules.FloatMinMaxRule), (float) 1e-5), 
 															
-															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AOPA_OutLowerRangeValue_1_GlobalDep), "STD_LockingState_1" ) , 
+															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_OutLowerRangeValue_1_GlobalDep), "STD_LockingState_1" ) , 
 
 															new CoDiaDOBasEDD.Attributes.DatasetAffinityAttribute (7,_String_UpDownloadDatasetParameter), 
 															new CoDiaDO.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutScaleLowerRange", "0a31f093-09ed-95ac-93a3-e1ee12dda0e2", "Out scale lower range", "no description available"),
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 															new CoDiaDOBasEDD.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"), 
 															new CoDiaDO.RulesAndDependencies.ConstraintAttribute(typeof(CoDiaDO.Rules.FloatMinMaxRule), (float) 1e-5), 
 															
-															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AOPA_PVUpperRangeValue_2_GlobalDep), "STD_LockingState_1" ) , 
+															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_PVUpperRangeValue_2_GlobalDep), "STD_LockingState_1" ) , 
 
 															new CoDiaDOBasEDD.Attributes.DatasetAffinityAttribute (7,_String_UpDownloadDatasetParameter), 
 															new CoDiaDO.Attributes.ConstantLabelAttribute("DeviceModelResources", "PVScaleUpperRange", "97b6bfb0-1fea-7ca8-c2a4-e5ccdbadf8cb", "PV scale upper range", "no description available"),
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 															new CoDiaDO.DataObjects.Attributes.ConstantRangeAttribute((ushort)0,(ushort)65535), 
 															new CoDiaDO.RulesAndDependencies.ConstraintAttribute(typeof(CoDiaDO.Rules.U16MinMaxRule)), 
 															
-															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AOPA_PVUnit_2_GlobalDep), "STD_LockingState_1" ) , 
+															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_PVUnit_2_GlobalDep), "STD_LockingState_1" ) , 
 
 															new CoDiaDOBasEDD.Attributes.DatasetAffinityAttribute (7,_String_UpDownloadDatasetParameter), 
 															new CoDiaDO.Attributes.ConstantLabelAttribute("DeviceModelResources", "PVScaleUnit", "50503c4d-9474-1545-523f-636a8976a40f", "PV unit", "no description available"),
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 															new CoDiaDOBasEDD.Attributes.ConstantEDDEnumeratedListAttribute(typeof(AnalogOutputInSelector_ENUM16)), 
 															new CoDiaDO.RulesAndDependencies.ConstraintAttribute(typeof(CoDiaDOBasEDD.RulesAndDependencies.EDDEnumValidationRule)), 
 															
-															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AOPA_InChannel_2_GlobalDep), "STD_LockingState_1" ) , 
+															new CoDiaDO.RulesAndDependencies.DependencyAttribute( typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AOPA_InChannel_2_GlobalDep), "STD_LockingState_1" ) , 
 
 															new CoDiaDOBasEDD.Attributes.DatasetAffinityAttribute (3,_String_UpDownloadDatasetParameter), 
 															new CoDiaDO.Attributes.ConstantLabelAttribute("DeviceModelResources", "InputChannel", "b8c4db5a-a350-212b-5f43-738276638b75", "Input channel", "no description available"),

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantHelpLinkAttribute("AOPA_Strategy_4_1.html") ,
                                                         new ConstantRangeAttribute((UInt16)(0) ,(UInt16)(65535)),
                                                         new ConstraintAttribute(typeof(U16MinMaxRule)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_Strategy_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_Strategy_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new DatasetAffinityAttribute((uint)7,_String_UpDownloadDatasetParameter),
                                                         new ConstantLabelAttribute("DeviceModelResources", "Strategy", "4158834d-787d-1556-6334-727da0a3231a", "Strategy", "no description available"),
                                                         new UserLevelAttribute(1, 2)
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantRangeAttribute((float)(-3.4E+38) ,(float)(3.4E+38)),
                                                         new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                                                         new ConstraintAttribute(typeof(FloatMinMaxRule),(float)(1.0E-05)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_PVLowerRangeValue_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_PVLowerRangeValue_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new DatasetAffinityAttribute((uint)7,_String_UpDownloadDatasetParameter),
                                                         new ConstantLabelAttribute("DeviceModelResources", "PVScaleLowerRange", "97b6bfb0-1fea-73a7-c9a4-e5ccdba6f7d2", "PV scale lower range", "no description available"),
                                                         new UserLevelAttribute(1, 2)
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantHelpLinkAttribute("AOPA_BatchPhase_4_1.html") ,
                                                         new ConstantRangeAttribute((UInt16)(0) ,(UInt16)(65535)),
                                                         new ConstraintAttribute(typeof(U16MinMaxRule)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_BatchPhase_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_BatchPhase_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new DatasetAffinityAttribute((uint)7,_String_UpDownloadDatasetParameter),
                                                         new ConstantLabelAttribute("DeviceModelResources", "BatchPhase", "9fbe6b61-a97d-f541-3334-726a8e7c8d6f", "Batch phase", "no description available"),
                                                         new UserLevelAttribute(1, 2)
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantRangeAttribute((float)(-3.4E+38) ,(float)(3.4E+38)),
                                                         new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                                                         new ConstraintAttribute(typeof(FloatMinMaxRule),(float)(1.0E-05)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_SetPointValue_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_SetPointValue_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new ConstantLabelAttribute("DeviceModelResources", "SetPointValue", "aecdf29a-07f6-acac-5007-5d6b8fa06284", "Set point value", "no description available"),
                                                         new UserLevelAttribute(1, 2)
                                                         };  }
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantU8DefaultAttribute((byte)(0)),
                                                         new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM8)),
                                                         new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_SimulateEnableEnum_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_SimulateEnableEnum_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new ConstantLabelAttribute("DeviceModelResources", "SimulateEnabled", "90cedca8-1fe0-98b3-9b86-cdef08e9cf71", "Simulate enabled", "no description available"),
                                                         new UserLevelAttribute(1, 2)
                                                         };  }
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantU8DefaultAttribute((byte)(1)),
                                                         new ConstantEDDEnumeratedListAttribute(typeof(FailSafeMode_ENUM8)),
                                                         new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_FailSafeType_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_FailSafeType_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new DatasetAffinityAttribute((uint)7,_String_UpDownloadDatasetParameter),
                                                         new ConstantLabelAttribute("DeviceModelResources", "FailSafeType", "a3bcc3bb-2ef3-2741-2532-446c8f8d815a", "Fail safe type", "no description available"),
                                                         new UserLevelAttribute(1, 2)
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
                                                         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                                                         new EDDStringSizeAttribute((uint)32),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_TagDesc_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_TagDesc_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new DatasetAffinityAttribute((uint)5,_String_UpDownloadDatasetParameter),
                                                         new ConstantLabelAttribute("DeviceModelResources", "TagDescription", "b8c3d722-a372-2349-3538-717c9888767f", "Tag description", "no description available"),
                                                         new UserLevelAttribute(1, 2)
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantRangeAttribute((float)(0) ,(float)(999)),
                                                         new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                                                         new ConstraintAttribute(typeof(FloatMinMaxRule),(float)(1.0E-05)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_FailSafeTime_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_FailSafeTime_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new DatasetAffinityAttribute((uint)7,_String_UpDownloadDatasetParameter),
                                                         new ConstantLabelAttribute("DeviceModelResources", "FailSafeTime", "a3bcc3ab-1bf0-2741-2532-446c8f8d815a", "Fail safe time", "no description available"),
                                                         new UserLevelAttribute(1, 2)
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantHelpLinkAttribute("AOPA_BatchRUP_4_1.html") ,
                                                         new ConstantRangeAttribute((UInt16)(0) ,(UInt16)(65535)),
                                                         new ConstraintAttribute(typeof(U16MinMaxRule)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_BatchRUP_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_BatchRUP_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new DatasetAffinityAttribute((uint)7,_String_UpDownloadDatasetParameter),
                                                         new ConstantLabelAttribute("DeviceModelResources", "BatchRecipeUnitProcedure", "939bc8b6-eccd-76b2-c89b-cacefdf48e7e", "Batch Recipe Unit Procedure", "no description available"),
                                                         new UserLevelAttribute(1, 2)
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantHelpLinkAttribute("AOPA_IncreaseClose_4_1.html") ,
                                                         new ConstantRangeAttribute((byte)(0) ,(byte)(255)),
                                                         new ConstraintAttribute(typeof(U8MinMaxRule)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_IncreaseClose_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_IncreaseClose_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new DatasetAffinityAttribute((uint)7,_String_UpDownloadDatasetParameter),
                                                         new ConstantLabelAttribute("DeviceModelResources", "IncreaseClose", "9ed7d474-1dfc-a8ac-5007-5d57a17ea670", "Increase close", "no description available"),
                                                         new UserLevelAttribute(1, 2)
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantRangeAttribute((float)(-3.4E+38) ,(float)(3.4E+38)),
                                                         new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                                                         new ConstraintAttribute(typeof(FloatMinMaxRule),(float)(1.0E-05)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_OutValue_4_GlobalDep), new String[] { "AOPA_TargetMode_4"}),
+                                                        new DependencyAttribute(typeof(AOPA_OutValue_4_GlobalDep), new String[] { "AOPA_TargetMode_4"}),
                                                         new ConstantLabelAttribute("DeviceModelResources", "OutValue", "48666f4d-787d-1157-6529-5f80af911807", "Out value", "no description available"),
                                                         new UserLevelAttribute(1)
                                                         };  }
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantHelpLinkAttribute("AOPA_BatchID_4_1.html") ,
                                                         new ConstantRangeAttribute((uint)(0) ,(uint)(4294967295)),
                                                         new ConstraintAttribute(typeof(U32MinMaxRule)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_BatchID_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_BatchID_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new DatasetAffinityAttribute((uint)7,_String_UpDownloadDatasetParameter),
                                                         new ConstantLabelAttribute("DeviceModelResources", "BatchID", "25356922-a360-2356-543b-474b262c250e", "Batch ID", "no description available"),
                                                         new UserLevelAttribute(1, 2)
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                                                         new ConstantRangeAttribute((float)(-3.4E+38) ,(float)(3.4E+38)),
                                                         new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                                                         new ConstraintAttribute(typeof(FloatMinMaxRule),(float)(1.0E-05)),
-                                                        new DependencyAttribute(typeof(DatasetParameterContainer.AOPA_OutUpperRangeValue_4_GlobalDep), new String[] { "STD_LockingState_1"}),
+                                                        new DependencyAttribute(typeof(AOPA_OutUpperRangeValue_4_GlobalDep), new String[] { "STD_LockingState_1"}),
                                                         new DatasetAffinityAttribute((uint)7,_String_UpDownloadDatasetParameter),
                                                         new ConstantLabelAttribute("DeviceModelResources", "OutScaleUpperRange", "0331f093-09ed-95ac-9ca4-daee12ddace3", "Out scale upper range", "DS36: EU at 100%"),
                                                         new UserLevelAttribute(1, 2)

@@ -24,16 +24,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             new DataObjectDecoratorAttributeBase[]
                 {
                     new NotPersistentAttribute(),
-                    new DeviceReadableWritableAttribute( deviceMaySetValue: true ),
-                    new CommunicationConfigPROFIBUSSlotAttribute( 54, 2, expertSlot: true ),
+                    new DeviceReadableWritableAttribute( true ),
+                    new CommunicationConfigPROFIBUSSlotAttribute( 54, 2, true ),
                     new ConstantHelpLinkAttribute( "DIAG_AnalogOutputValue_2_1.html" ),
                     new DynamicFloatDefaultAttribute( 0.0f ),
                     new ConstantEDDEditDisplayFormatAttribute( "6.4f" ),
                     new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule ), 0.00001f ),
                     new DynamicUnitAttribute(  "DeviceModelResources", "_unit", "79749289-ac65-4e26-6c76-747dae4c523b", "unit", "UNIT" ),
-                    new DependencyAttribute( typeof(DIAG_AnalogOutputValue_2_GlobalDep), new[] { DIAG_Unit_2 } ),
+                    new DependencyAttribute( typeof(DIAG_AnalogOutputValue_2_GlobalDep), new[] { "DIAG_Unit_2" } ),
                     new ConstantLabelAttribute(  "DeviceModelResources", "Value", "a4acf4c7-b493-3932-4345-736b924b8d6b", "Value", "Value of the analog output of the extended diagnostic block." ),
-                    new UserLevelValidityAttribute( userLevelPermissionMask: UserLevels.Observer )
+                    new UserLevelValidityAttribute( UserLevels.Observer )
                 };
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ConstantEDDEditDisplayFormatAttribute( "6.5f" ),
                     new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule ), 0.00001f ),
                     new DynamicUnitAttribute(  "DeviceModelResources", "_unit", "69749289-ac71-413d-546f-7f93ac405132", "unit", "UNIT" ),
-                    new DependencyAttribute( typeof(DIAG_MaxThresholdValue_2_GlobalDep), new[] { DIAG_CheckMode_2, DIAG_InputSelectorAnalogInput_2, STD_LockingState_1, DIAG_Unit_2  } ),
-                    new DatasetAffinityAttribute( visibleAt: EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
+                    new DependencyAttribute( typeof(DIAG_MaxThresholdValue_2_GlobalDep), new[] { "DIAG_CheckMode_2", "DIAG_InputSelectorAnalogInput_2", "STD_LockingState_1", "DIAG_Unit_2"  } ),
+                    new DatasetAffinityAttribute( EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
                     new ConstantLabelAttribute(  "DeviceModelResources", "77_UpperLimitX_2", "85b5d2c6-24ef-9b7e-acb2-dcebddc1a745", "Upper limit 2 (77)", "Maximum Thresold Value" ),
                     new UserLevelAttribute( UserLevels.Observer, UserLevels.Operator )
                 };
@@ -72,8 +72,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ConstantU16DefaultAttribute( 33297 ),
                     new ConstantEDDEnumeratedListAttribute( typeof(EventClass_ENUM16) ),
                     new ConstraintAttribute( typeof( EDDEnumValidationRule ) ),
-                    new DependencyAttribute( typeof(DIAG_ExtDiagAlarmEventClass_2_GlobalDep), new[] { DIAG_InputSelectorAnalogInput_2, DIAG_InputSelectorDigitalInput_2, STD_LockingState_1  } ),
-                    new DatasetAffinityAttribute( visibleAt: EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
+                    new DependencyAttribute( typeof(DIAG_ExtDiagAlarmEventClass_2_GlobalDep), new[] { "DIAG_InputSelectorAnalogInput_2", "DIAG_InputSelectorDigitalInput_2", "STD_LockingState_1"  } ),
+                    new DatasetAffinityAttribute( EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
                     new ConstantLabelAttribute(  "DeviceModelResources", "81_AssignEventBehaviourX_2", "1f2cbf1f-4623-08cb-3b27-483e4e10dde7", "Assign event behaviour 2 (81)", "Select the category of Extended Diagnostic event" ),
                     new UserLevelAttribute( UserLevels.Observer, UserLevels.Operator )
                 };
@@ -95,10 +95,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ConstantU16DefaultAttribute( 32989 ),
                     new DynamicEDDEnumeratedListAttribute( typeof(AnalogInSelection_ENUM16) ),
                     new ConstraintAttribute( typeof( EDDEnumValidationRule ) ),
-                    new DependencyAttribute( typeof(DIAG_InputSelectorAnalogInput_2_GlobalDep), new[] { LocalUserLevel, STD_LockingState_1  } ),
-                    new RefreshParametersAttribute( DIAG_Unit_2),
-                    new DependencyAttribute( typeof(DIAG_InputSelectorAnalogInput_2_FarValueDep), new[] { Local_BuildUpDetectionActive_1, Local_FoamDetectionActive_1  } ),
-                    new DatasetAffinityAttribute( visibleAt: EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
+                    new DependencyAttribute( typeof(DIAG_InputSelectorAnalogInput_2_GlobalDep), new[] { "LocalUserLevel", "STD_LockingState_1"  } ),
+                    new RefreshParametersAttribute( "DIAG_Unit_2"),
+                    new DependencyAttribute( typeof(DIAG_InputSelectorAnalogInput_2_FarValueDep), new[] { "Local_BuildUpDetectionActive_1", "Local_FoamDetectionActive_1"  } ),
+                    new DatasetAffinityAttribute( EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
                     new ConstantLabelAttribute(  "DeviceModelResources", "74_AssignDiagnosticSignalX_2", "685f5221-4965-dfeb-e5db-3c557a585b25", "Assign diagnostic signal 2 (74)", "Analog input selector" ),
                     new UserLevelAttribute( UserLevels.Observer, UserLevels.Operator )
                 };
@@ -116,9 +116,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ConstantU16DefaultAttribute( 32990 ),
                     new ConstantEDDEnumeratedListAttribute( typeof(CalculationModeSelection_ENUM16_WithLegend) ),
                     new ConstraintAttribute( typeof( EDDEnumValidationRule ) ),
-                    new DependencyAttribute( typeof(DIAG_CalculationMode_2_GlobalDep), new[] { DIAG_InputSelectorAnalogInput_2, STD_LockingState_1  } ),
-                    new RefreshParametersAttribute( DIAG_Unit_2),
-                    new DatasetAffinityAttribute( visibleAt: EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
+                    new DependencyAttribute( typeof(DIAG_CalculationMode_2_GlobalDep), new[] { "DIAG_InputSelectorAnalogInput_2", "STD_LockingState_1"  } ),
+                    new RefreshParametersAttribute( "DIAG_Unit_2"),
+                    new DatasetAffinityAttribute( EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
                     new ConstantLabelAttribute(  "DeviceModelResources", "64_CalculationTypeX_2", "eae5eaba-29f8-73bf-afad-cb8efecabed2", "Calculation type 2 (64)", "Calculation Mode Selection" ),
                     new UserLevelAttribute( UserLevels.Observer, UserLevels.Operator )
                 };
@@ -131,17 +131,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         private static DataObjectDecoratorAttributeBase[] DIAG_MinValue_2_Attrs() =>
             new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute( deviceMaySetValue: true ),
-                    new CommunicationConfigPROFIBUSSlotAttribute( 54, 13, expertSlot: true ),
+                    new DeviceReadableWritableAttribute( true ),
+                    new CommunicationConfigPROFIBUSSlotAttribute( 54, 13, true ),
                     new NotVisibleAttribute(),
                     new ConstantHelpLinkAttribute( "DIAG_MinValue_2_1.html" ),
                     new DynamicFloatDefaultAttribute( 0.0f ),
                     new ConstantEDDEditDisplayFormatAttribute( "6.5f" ),
                     new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule ), 0.00001f ),
                     new DynamicUnitAttribute(  "DeviceModelResources", "_unit", "5a6c7a71-572c-0a21-1713-2b3a2a17f305", "unit", "UNIT" ),
-                    new DependencyAttribute( typeof(DIAG_MinValue_2_GlobalDep), new[] { DIAG_InputSelectorAnalogInput_2, DIAG_Unit_2 } ),
+                    new DependencyAttribute( typeof(DIAG_MinValue_2_GlobalDep), new[] { "DIAG_InputSelectorAnalogInput_2", "DIAG_Unit_2" } ),
                     new ConstantLabelAttribute(  "DeviceModelResources", "MinimumValueX_2", "bdcbc7ac-a87d-1245-5042-6b879b7c7973", "Minimum value 2", "Minimum Value from the actual reading" ),
-                    new UserLevelValidityAttribute( userLevelPermissionMask: UserLevels.Observer )
+                    new UserLevelValidityAttribute( UserLevels.Observer )
                 };
 
         /// <summary>
@@ -157,8 +157,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ConstantU16DefaultAttribute( 32800 ),
                     new ConstantEDDEnumeratedListAttribute( typeof(LogicalBlockSelection_ENUM16) ),
                     new ConstraintAttribute( typeof( EDDEnumValidationRule ) ),
-                    new DependencyAttribute( typeof(DIAG_LogicalBlock_2_GlobalDep), new[] { DIAG_InputSelectorAnalogInput_2, DIAG_InputSelectorDigitalInput_2  } ),
-                    new DatasetAffinityAttribute( visibleAt: EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
+                    new DependencyAttribute( typeof(DIAG_LogicalBlock_2_GlobalDep), new[] { "DIAG_InputSelectorAnalogInput_2", "DIAG_InputSelectorDigitalInput_2"  } ),
+                    new DatasetAffinityAttribute( EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
                     new ConstantLabelAttribute(  "DeviceModelResources", "76_DigitalOutputXLogic_2", "0604adc6-03f6-a4ab-89ac-8d9303cafdd3", "Linking logic AD2 (76)", "Logical Block Selection" ),
                     new UserLevelAttribute( UserLevels.Observer, UserLevels.Operator )
                 };
@@ -177,8 +177,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute( 1, 3600 ),
                     new ConstantUnitAttribute( "DeviceModelResources", "Second_s", "486a765c-6962-3dd3-e7f0-f1282626051f", "s", "UNIT" ),
                     new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule ) ),
-                    new DependencyAttribute( typeof(DIAG_ScanCycle_2_GlobalDep), new[] { DIAG_InputSelectorAnalogInput_2, STD_LockingState_1  } ),
-                    new DatasetAffinityAttribute( visibleAt: EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
+                    new DependencyAttribute( typeof(DIAG_ScanCycle_2_GlobalDep), new[] { "DIAG_InputSelectorAnalogInput_2", "STD_LockingState_1"  } ),
+                    new DatasetAffinityAttribute( EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
                     new ConstantLabelAttribute(  "DeviceModelResources", "79_SampleTimeX_2", "a9bde3b8-fbaf-5613-1b38-517995899c4e", "Sample time 2 (79)", "Scaning Time in second for Statical Data Calculation" ),
                     new UserLevelAttribute( UserLevels.Observer, UserLevels.Operator )
                 };
@@ -200,11 +200,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ConstantU16DefaultAttribute( 1997 ),
                     new DynamicEDDEnumeratedListAttribute( typeof(EDUnits_ENUM16) ),
                     new ConstraintAttribute( typeof( EDDEnumValidationRule ) ),
-                    new DependencyAttribute( typeof(DIAG_Unit_2_GlobalDep), new[] { DIAG_CalculationMode_2, DIAG_InputSelectorAnalogInput_2, STD_LockingState_1  } ),
-                    new RefreshParametersAttribute( DIAG_MinValue_2, DIAG_AnalogOutputValue_2, DIAG_MaxThresholdValue_2, DIAG_Hysteresis_2, DIAG_MinThresholdValue_2, DIAG_MaxValue_2 ),
-                    new DatasetAffinityAttribute( visibleAt: EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
+                    new DependencyAttribute( typeof(DIAG_Unit_2_GlobalDep), new[] { "DIAG_CalculationMode_2", "DIAG_InputSelectorAnalogInput_2", "STD_LockingState_1"  } ),
+                    new RefreshParametersAttribute( "DIAG_MinValue_2", "DIAG_AnalogOutputValue_2", "DIAG_MaxThresholdValue_2", "DIAG_Hysteresis_2", "DIAG_MinThresholdValue_2", "DIAG_MaxValue_2" ),
+                    new DatasetAffinityAttribute( EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
                     new ConstantLabelAttribute(  "DeviceModelResources", "CalculationUnitX_2", "82a8ac81-b081-3a48-434d-6789a176a46e", "Calculation unit 2", "no description available" ),
-                    new UserLevelAttribute( userLevelPermissionMask: UserLevels.Observer )
+                    new UserLevelAttribute( UserLevels.Observer )
                 };
 
         /// <summary>
@@ -222,8 +222,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ConstantEDDEditDisplayFormatAttribute( "6.5f" ),
                     new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule ), 0.00001f ),
                     new DynamicUnitAttribute(  "DeviceModelResources", "_unit", "175d866b-a07b-1a26-3517-314a58213505", "unit", "UNIT" ),
-                    new DependencyAttribute( typeof(DIAG_Hysteresis_2_GlobalDep), new[] { DIAG_CheckMode_2, DIAG_InputSelectorAnalogInput_2, DIAG_Unit_2 } ),
-                    new DatasetAffinityAttribute( visibleAt: EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
+                    new DependencyAttribute( typeof(DIAG_Hysteresis_2_GlobalDep), new[] { "DIAG_CheckMode_2", "DIAG_InputSelectorAnalogInput_2", "DIAG_Unit_2" } ),
+                    new DatasetAffinityAttribute( EDDDatasets.Dataset_Download, _String_UpDownloadDatasetParameter ),
                     new ConstantLabelAttribute(  "DeviceModelResources", "70_HysteresisX_2", "c0bbf0c0-2bd5-566d-1909-5d55b79eaa70", "Hysteresis 2 (70)", "Hysteresis Value required for monitoring" ),
                     new UserLevelAttribute( UserLevels.Observer, UserLevels.Operator )
                 };
@@ -235,12 +235,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
         private static DataObjectDecoratorAttributeBase[] DIPA_StRev_1_Attrs() =>
             new DataObjectDecoratorAttributeBase[]
                 {
-                    new DeviceReadableWritableAttribute( deviceMaySetValue: true ),
+                    new DeviceReadableWritableAttribute( true ),
                     new CommunicationConfigPROFIBUSSlotAttribute( 7, 17 ),
                     new ConstantHelpLinkAttribute( "DIPA_StRev_1_1.html" ),
                     new ConstraintAttribute( typeof( global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule ) ),
                     new ConstantLabelAttribute(  "DeviceModelResources", "StaticRevision", "a9226941-b87f-3945-5425-638ea27d908b", "Static revision", "no description available" ),
-                    new UserLevelValidityAttribute( userLevelPermissionMask: UserLevels.Observer )
+                    new UserLevelValidityAttribute( UserLevels.Observer )
                 };
     }
 }

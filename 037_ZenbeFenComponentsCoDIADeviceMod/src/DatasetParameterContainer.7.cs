@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                               new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
                               new ConstantFormatStringAttribute("e"),
                               new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), new object[]{1e-5f}),
-                              new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_LoLim_1_GlobalDep), new string[]{"STD_LockingState_1"}),
+                              new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_LoLim_1_GlobalDep), new string[]{"STD_LockingState_1"}),
                             new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                             
                             
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                               new ConstantHelpLinkAttribute( "AIPA_BatchPhase_1_1.html"),
                               new ConstantRangeAttribute(System.UInt16.MinValue, System.UInt16.MaxValue),
                               new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
-                              new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_BatchPhase_1_GlobalDep), new string[]{"STD_LockingState_1"}),
+                              new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_BatchPhase_1_GlobalDep), new string[]{"STD_LockingState_1"}),
                             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                             
                             
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                               new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,32}$"),
                               new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                               new EDDStringSizeAttribute(32),
-                              new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_TagDesc_1_GlobalDep), new string[]{"STD_LockingState_1"}),
+                              new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_TagDesc_1_GlobalDep), new string[]{"STD_LockingState_1"}),
                             new DatasetAffinityAttribute(5, _String_UpDownloadDatasetParameter),
                             
                             
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                               new ConstantRangeAttribute((System.Single)0.0, 3.4e+38f),
                               new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                               new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), new object[]{1e-5f}),
-                              new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_PVFTime_1_GlobalDep), new string[]{"STD_LockingState_1"}),
+                              new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_PVFTime_1_GlobalDep), new string[]{"STD_LockingState_1"}),
                             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                             
                             
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                               new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
                               new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                               new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), new object[]{1e-5f}),
-                              new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_SimulateValue_1_GlobalDep), new string[]{"STD_LockingState_1"}),
+                              new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_SimulateValue_1_GlobalDep), new string[]{"STD_LockingState_1"}),
                             
                             
                             new ConstantLabelAttribute("DeviceModelResources","SimulateValue","9ed9d49a-07f6-aca6-5004-5d6b9792ac7e","Simulate value","no description available"),
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                               new ConstantU8DefaultAttribute((byte)0),
                               new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM8)),
                               new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                              new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_SimulateEnableEnum_1_GlobalDep), new string[]{"STD_LockingState_1"}),
+                              new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_SimulateEnableEnum_1_GlobalDep), new string[]{"STD_LockingState_1"}),
                             
                             
                             new ConstantLabelAttribute("DeviceModelResources","SimulateEnabled","90cedca8-1fe0-98ad-9b86-cdef08e9cc71","Simulate enabled","no description available"),
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                               new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
                               new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                               new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), new object[]{1e-5f}),
-                              new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_FailSafeValue_1_GlobalDep), new string[]{"AIPA_FailSafeType_1", "STD_LockingState_1"}),
+                              new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_FailSafeValue_1_GlobalDep), new string[]{"AIPA_FailSafeType_1", "STD_LockingState_1"}),
                             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                             
                             
@@ -329,7 +329,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                               new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
                               new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                               new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), new object[]{1e-5f}),
-                              new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_AlarmHys_1_GlobalDep), new string[]{"STD_LockingState_1"}),
+                              new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_AlarmHys_1_GlobalDep), new string[]{"STD_LockingState_1"}),
                             new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                             
                             
@@ -358,7 +358,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                               new ConstantEDDEditFormatAttribute("#x"),
                               new ConstantEDDDisplayFormatAttribute("#x"),
                               new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
-                              new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_OutStatus_1_GlobalDep), new string[]{"AIPA_TargetMode_1"}),
+                              new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_OutStatus_1_GlobalDep), new string[]{"AIPA_TargetMode_1"}),
                             
                             
                             new ConstantLabelAttribute("DeviceModelResources","OutStatusHEX","85aad761-a34f-212b-6647-51889ba08a8d","Out status HEX","no description available"),

@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "STD_LockingState_1"}),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", @"AmplitudeGateSize", @"f2f02bf5-26f3-97a7-e2ac-df12cbeb25e5", "Ampl. gate size", "gate amplitude window height"),
-                    new UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(3))};
+                    new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(3))};
         }
         #endregion
         
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "STD_LockingState_1",
                             "SU_Temperature_1"}),
                     new ConstantLabelAttribute("DeviceModelResources", @"MaxElectronicsTemperature", @"2f3f2030-2e58-fa0c-32fb-3b87567669fc", "Max. electronics temperature", "maximal sensor module temperature"),
-                    new UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(1), (global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(5))};
+                    new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1), (global::CoDIA.Extension.EDDDataTypes.UserLevel)(5))};
         }
         #endregion
         
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ConstantUnitAttribute("DeviceModelResources", @"deciBel_dB", @"6c6d813e-a482-2f5b-5669-7699905e956f", "dB", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new ConstantLabelAttribute("DeviceModelResources", @"AbsoluteTBAmplitude", @"f7fc52cd-f101-b8a6-bd89-b70a0aefd1ed", "Tank bottom echo amplitude", "absolute eop amplitude [mV]"),
-                    new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(1))};
+                    new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(1))};
         }
         #endregion
         
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "STD_LockingState_1"}),
                     new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantHelpAttribute("DeviceModelResources", @"DC_TT", @"84c9d591-7a68-245e-6b67-546f9636864e", "DC: Dielectric constant", "upper medium dielectric constant value"),
-                    new UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(3))};
+                    new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(3))};
         }
         #endregion
         
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "STD_LockingState_1"}),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", @"WindowSizeTracking", @"e6013133-18d9-acba-b7ba-00f0eb19f1d7", "Window size tracking", "gate position window size"),
-                    new UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(3))};
+                    new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(3))};
         }
         #endregion
         
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new DependencyAttribute(typeof(SB_ICRingingEchoInBlockZone_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}),
                     new ConstantLabelAttribute("DeviceModelResources", @"NearDistance", @"afb780b0-faf2-7eb5-86b0-c4eefaeefbe2", "Near distance", "ringing echo in block zone found by installation check"),
-                    new UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(3), (global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(5))};
+                    new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(3), (global::CoDIA.Extension.EDDDataTypes.UserLevel)(5))};
         }
         #endregion
         
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "STD_LockingState_1"}),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", @"EnvelopeCurveStatistic", @"b4a8e8c3-0af1-867a-c090-d90213ee097f", "Envelope curve statistic", "EcStatistic On/Off"),
-                    new UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(3))};
+                    new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(3))};
         }
         #endregion
         
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "STD_LockingState_1"}),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", @"HysteresisX", @"b4ade8d3-1ef6-afad-cb3f-7b976a787882", "Hysteresis", "hysteresis [mm] for filtered distance"),
-                    new UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(3))};
+                    new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(3))};
         }
         #endregion
         
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "SU_DecimalPlacesLength_1",
                             "SU_Length_1",
                             "STD_LockingState_1"}),
-                    new UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(3))};
+                    new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(3))};
         }
         #endregion
         
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                             "SU_DecimalPlacesLength_1",
                             "SU_Length_1",
                             "STD_LockingState_1"}),
-                    new UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(3))};
+                    new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(3))};
         }
         #endregion
         
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new ConstantUnitAttribute("DeviceModelResources", @"deciBel_dB", @"a9a7b665-a653-3062-5f60-799f9b828f3a", "dB", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new ConstantLabelAttribute("DeviceModelResources", @"ReferenceEchoAmplitude", @"dd260e20-8768-eb0d-deb3-d2e403f6fbb4", "Reference echo amplitude", "absolute reference echo amplitude [mVdB]"),
-                    new UserLevelValidityAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(3))};
+                    new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(3))};
         }
         #endregion
         
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                     new RefreshParametersAttribute(1000, new string[] {
                             "SB_ResetDragIndicators_1"}),
                     new ConstantLabelAttribute("DeviceModelResources", @"ResetMinMaxTemp", @"a2cbb8d0-f5f0-a583-d5cb-ca11f6cd656a", "Reset min./max. temp.", "reset drag indicators"),
-                    new UserLevelAttribute((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UserLevelEnum16)(3))};
+                    new UserLevelAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)(3))};
         }
         #endregion
     }

@@ -39,9 +39,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditFormatAttribute("#x"),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDDisplayFormatAttribute("#x"),
     new ConstraintAttribute(typeof(U8MinMaxRule)),
-    new DependencyAttribute(typeof (ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_SimulateStatus_2_GlobalDep), "STD_LockingState_1"),
+    new DependencyAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_SimulateStatus_2_GlobalDep), "STD_LockingState_1"),
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulateStatus", "a9c6e3a6-0cf3-97c5-d9a5-3077818ea487", "Simulate status", "no description available"),
-    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Fitter, 2)
+    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Fitter, 2)
 				};
 			}
 		#endregion
@@ -63,10 +63,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1997),
     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, (ushort)65535),
     new ConstraintAttribute(typeof(U16MinMaxRule)),
-    new DependencyAttribute(typeof (ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_OutUnit_2_GlobalDep), "STD_LockingState_1"),
+    new DependencyAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_OutUnit_2_GlobalDep), "STD_LockingState_1"),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutScaleUnit", "b9656920-a36d-3750-4436-5f809f81857d", "Out unit", "no description available"),
-    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Fitter)
+    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Fitter)
 				};
 			}
 		#endregion
@@ -199,10 +199,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)8),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(AIModeParameter_ENUM8)),
     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-    new DependencyAttribute(typeof (ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_TargetMode_2_GlobalDep), "STD_LockingState_1"),
+    new DependencyAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_TargetMode_2_GlobalDep), "STD_LockingState_1"),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TargetMode", "b4a37952-a97d-f33b-4534-70808b9e767a", "Target mode", "no description available"),
-    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Fitter, 2)
+    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Fitter, 2)
 				};
 			}
 		#endregion
@@ -223,9 +223,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((float)-3.4E+38, (float)3.4E+38),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
     new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
-    new DependencyAttribute(typeof (ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_OutValue_2_GlobalDep), "AIPA_TargetMode_2"),
+    new DependencyAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_OutValue_2_GlobalDep), "AIPA_TargetMode_2"),
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutValue", "48666f4d-767d-1151-6529-5f80af911807", "Out value", "no description available"),
-    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Fitter)
+    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Fitter)
 				};
 			}
 		#endregion
@@ -244,10 +244,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     new ConstantHelpLinkAttribute("AIPA_AlertKey_2_1.html"),
     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)0, (byte)255),
     new ConstraintAttribute(typeof(U8MinMaxRule)),
-    new DependencyAttribute(typeof (ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_AlertKey_2_GlobalDep), "STD_LockingState_1"),
+    new DependencyAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_AlertKey_2_GlobalDep), "STD_LockingState_1"),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AlertKey", "2756834d-767d-0348-5645-72519696341a", "Alert key", "no description available"),
-    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Fitter, 2)
+    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Fitter, 2)
 				};
 			}
 		#endregion
@@ -266,10 +266,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     new ConstantHelpLinkAttribute("AIPA_BatchOperation_2_1.html"),
     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, (ushort)65535),
     new ConstraintAttribute(typeof(U16MinMaxRule)),
-    new DependencyAttribute(typeof (ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_BatchOperation_2_GlobalDep), "STD_LockingState_1"),
+    new DependencyAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_BatchOperation_2_GlobalDep), "STD_LockingState_1"),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BatchOperation", "93b0dfc5-18f3-9fb4-cea0-3066688d9971", "Batch operation", "no description available"),
-    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Fitter, 2)
+    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Fitter, 2)
 				};
 			}
 		#endregion
@@ -286,10 +286,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$"),
     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16),
-    new DependencyAttribute(typeof (ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_OutUnitText_2_GlobalDep), "STD_LockingState_1"),
+    new DependencyAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_OutUnitText_2_GlobalDep), "STD_LockingState_1"),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutUnitText", "99cad6c7-bc92-210e-5022-73888f9a8088", "Out unit text", "no description available"),
-    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Fitter, 2)
+    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Fitter, 2)
 				};
 			}
 		#endregion
@@ -310,10 +310,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((float)-3.4E+38, (float)3.4E+38),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
     new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
-    new DependencyAttribute(typeof (ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_PVUpperRangeValue_2_GlobalDep), "STD_LockingState_1"),
+    new DependencyAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_PVUpperRangeValue_2_GlobalDep), "STD_LockingState_1"),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PVScaleUpperRange", "97b6bfb0-1fea-7ca2-c2a4-e5ccdbadf8cb", "PV scale upper range", "no description available"),
-    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Fitter, 2)
+    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Fitter, 2)
 				};
 			}
 		#endregion
@@ -335,10 +335,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((float)-3.4E+38, (float)3.4E+38),
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFormatStringAttribute("e"),
     new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
-    new DependencyAttribute(typeof (ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.AIPA_LoLoLim_2_GlobalDep), "STD_LockingState_1"),
+    new DependencyAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.AIPA_LoLoLim_2_GlobalDep), "STD_LockingState_1"),
     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LoLoLim", "455e6920-a36a-3128-601f-677e340431f1", "Lo Lo Lim", "no description available"),
-    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Fitter, 2)
+    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Fitter, 2)
 				};
 			}
 		#endregion

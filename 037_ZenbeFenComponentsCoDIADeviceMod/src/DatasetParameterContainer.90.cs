@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             // Service and Maintenance are passed as enum values, while some other parameters here
             // pass a plain number to UserLevelAttribute. Both constructor forms are in use in this
             // container.
-            myAttrs[10] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Service, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Maintenance);
+            myAttrs[10] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Service, global::CoDIA.Extension.EDDDataTypes.UserLevelType.Maintenance);
             return myAttrs;
         }
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILLockEchoHoldDelay_1_Local_Attrs() {
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             myAttrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Second_s", "29637d5e-b071-f351-59f4-07340d272e0a", "s", "UNIT");
             myAttrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), ((float)(0.00001)));
             myAttrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILLockEchoHoldDelay_1_Local_GlobalDep), "STD_LockingState_1");
-            myAttrs[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Service, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Maintenance);
+            myAttrs[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Service, global::CoDIA.Extension.EDDDataTypes.UserLevelType.Maintenance);
             return myAttrs;
         }
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SILStatusEchoHoldDelay_1_Local_Attrs() {
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             myAttrs[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16));
             myAttrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             myAttrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILStatusEchoHoldDelay_1_Local_GlobalDep), "STD_LockingState_1");
-            myAttrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Service, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Maintenance);
+            myAttrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Service, global::CoDIA.Extension.EDDDataTypes.UserLevelType.Maintenance);
             return myAttrs;
         }
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SB_CalibrationThreshold_1_Attrs() {
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             myAttrs[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_CalibrationThreshold_1_GlobalDep), "SB_CalibrationDistanceMode_1", "STD_LockingState_1");
             myAttrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter);
             myAttrs[10] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReferenceEchoThreshold", "08334831-7750-b49d-d882-d20602cdcdd8", "Reference echo threshold", "threshold for calibration echo.");
-            myAttrs[11] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Service, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Maintenance);
+            myAttrs[11] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Service, global::CoDIA.Extension.EDDDataTypes.UserLevelType.Maintenance);
             return myAttrs;
         }
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SB_CalculatedLevel_1_Attrs() {
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             myAttrs[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_LiquidFillingSpeedRange_1_OfflineDep), "SB_MediumType_1", "SB_LiquidDrainingSpeedRange_1", "SB_MedianFilterDelayTime_1", "SB_InnovationAtFilterConstantMin_1", "SB_AdaptFilterConstantMin_1", "SB_AdaptFilterConstantMax_1", "SB_TargetingMode_1", "SU_Length_1", "SB_FillingVelocity_1");
             myAttrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter);
             myAttrs[10] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LiquidFillingSpeedRange", "f7fe3b09-8049-fd1d-31ee-d5f408f8fbb8", "Max. filling speed liquid", "filling speed range for liquid");
-            myAttrs[11] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Service, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Maintenance);
+            myAttrs[11] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Service, global::CoDIA.Extension.EDDDataTypes.UserLevelType.Maintenance);
             return myAttrs;
         }
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SB_SaveHistoryValueOn_1_Attrs() {
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             // locking state.
             myAttrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SB_SaveHistoryValueOn_1_GlobalDep), "STD_FieldbusType_1", "STD_LockingState_1");
             myAttrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HistoryLearning", "c3d4ebd9-14cb-a5ab-d7a2-d709c25f7382", "History learning", "switch on or off saving history value");
-            myAttrs[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Service, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Maintenance);
+            myAttrs[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Service, global::CoDIA.Extension.EDDDataTypes.UserLevelType.Maintenance);
             return myAttrs;
         }
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SB_ICInstallationCheck_1_Attrs() {
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             // itself, so this parameter is read back along with its result parameters.
             myAttrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(5000, "SB_ICInstallationCheck_1", "SB_ICInstallationCheckResult_1", "SB_ICRingingEchoInBlockZone_1", "SB_ICTargetEchoInMeasZoneTooWeak_1");
             myAttrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "StartDeviceCheck", "bcbeddd6-f1f2-b881-cba5-88e1f7bf015a", "Start device check", "selfcheck of  installation");
-            myAttrs[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Service, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevelType.Maintenance);
+            myAttrs[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevelType.Service, global::CoDIA.Extension.EDDDataTypes.UserLevelType.Maintenance);
             return myAttrs;
         }
     }

@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             // test string) with the first argument 5000 passed along. A setting that the device
             // updates after a mode change has to be added to this list, or the tool keeps showing
             // its old value.
-            ret[6] = new RefreshParametersAttribute(5000, nameof(SIL_ConfirmFunctionTest_1), nameof(SIL_Prepare_1), nameof(SIL_ReadBackLEEmpty_1), nameof(SIL_ReadBackLEFull_1), nameof(SIL_ReadBackSBBinTypeEnum_1), nameof(SIL_ReadBackSBDrainingSpeedRangeEnum_1), nameof(SIL_ReadBackSBEmptyDistance_1), nameof(SIL_ReadBackSBFillingSpeedRangeEnum_1), nameof(SIL_ReadBackSBSpecProcConditionEnum_1), nameof(SIL_ReadBackSBTankTypeEnum_1), nameof(SIL_ReadBackSBTubeDiameter_1), nameof(SB_SimulationDistanceOn_1), nameof(SIL_SimulationOK_1), nameof(SIL_WrongSafetyCode_1), nameof(SIL_CharacterTestString_1));
+            ret[6] = new RefreshParametersAttribute(5000, "SIL_ConfirmFunctionTest_1", "SIL_Prepare_1", "SIL_ReadBackLEEmpty_1", "SIL_ReadBackLEFull_1", "SIL_ReadBackSBBinTypeEnum_1", "SIL_ReadBackSBDrainingSpeedRangeEnum_1", "SIL_ReadBackSBEmptyDistance_1", "SIL_ReadBackSBFillingSpeedRangeEnum_1", "SIL_ReadBackSBSpecProcConditionEnum_1", "SIL_ReadBackSBTankTypeEnum_1", "SIL_ReadBackSBTubeDiameter_1", "SB_SimulationDistanceOn_1", "SIL_SimulationOK_1", "SIL_WrongSafetyCode_1", "SIL_CharacterTestString_1");
             ret[7] = new ConstantLabelAttribute("DeviceModelResources", "Commissioning", "c2c3e8ca-17fa-a23b-1e50-25a39f92948c", "Commissioning", "Commissioning of SIL in the different modes");
             // This setting takes two user-level arguments (1, 2), while the confirmation settings
             // below take only 1.

@@ -37,9 +37,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstantU16DefaultAttribute(0x02ac),
                 new DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SILSpecialProcessCondition_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SIL_ReadBackSBSpecProcConditionEnum_1_GlobalDep), "SB_MeasurementMode_1", "SB_MediumType_1", "SB_SensorModuleTypeEE_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SIL_ReadBackSBSpecProcConditionEnum_1_GlobalDep), "SB_MeasurementMode_1", "SB_MediumType_1", "SB_SensorModuleTypeEE_1"),
                 new ConstantLabelAttribute("DeviceModelResources","AdvancedProcessConditions","8b9d9b72-c946-1718-1036-05301a5e4d36","Advanced process conditions","Read back the enum mapping of the parameter SB_SpecialProcessCondtion"),
-                new UserLevelValidityAttribute(userLevel: 1),
+                new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -55,9 +55,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstantU16DefaultAttribute(0x80d3),
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.NoYes_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SIL_ConfirmSBEmptyDistance_1_GlobalDep), "STD_LockingState_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SIL_ConfirmSBEmptyDistance_1_GlobalDep), "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources","SILConfirmation","18e3ab86-fada-8bc4-9fc0-be1b02ed03e6","SIL confirmation","Confirm the value of SB_EmptyDistance which was read back"),
-                new UserLevelAttribute(userLevel: 1),
+                new UserLevelAttribute(1),
             };
         }
         /// <summary>
@@ -74,9 +74,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstantU16DefaultAttribute(0x02f6),
                 new DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SILSpeedRange_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SIL_ReadBackSBFillingSpeedRangeEnum_1_GlobalDep), "SB_MediumType_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SIL_ReadBackSBFillingSpeedRangeEnum_1_GlobalDep), "SB_MediumType_1"),
                 new ConstantLabelAttribute("DeviceModelResources","FillingSpeedRange","fa2c33ea-6032-1422-1620-f74442ead5d7","Max. filling speed","Read back the enum mapping of the parameter SB_TankType"),
-                new UserLevelValidityAttribute(userLevel: 1),
+                new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.PrepareSIL_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources","WHGPreparation","b0be3b4d-9b66-1b2c-5f56-5f989c899781","WHG preparation","no description available"),
-                new UserLevelValidityAttribute(userLevel: 1),
+                new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -111,9 +111,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstantU16DefaultAttribute(0x80d3),
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.NoYes_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SIL_SilParameterChanged_1_GlobalDep), "STD_LockingState_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SIL_SilParameterChanged_1_GlobalDep), "STD_LockingState_1"),
                 new DatasetAffinityAttribute(3, ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.DatasetParameterContainer._String_UpDownloadDatasetParameter),
-                new UserLevelAttribute(userLevel: 4),
+                new UserLevelAttribute(4),
             };
         }
         private static DataObjectDecoratorAttributeBase[] SIL_ReadBackLEEmpty_1_Attrs()
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute(20),
                 new ConstantLabelAttribute("DeviceModelResources","EmptyCalibration","b89fb79f-f2ed-b6b1-dab9-91f76b89747b","Empty calibration","Read back the string representation of the parameter LE_Empty"),
-                new UserLevelValidityAttribute(userLevel: 1),
+                new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -142,9 +142,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstantU16DefaultAttribute(0x80d3),
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.NoYes_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SIL_ConfirmFunctionTest_1_GlobalDep), "STD_LockingState_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SIL_ConfirmFunctionTest_1_GlobalDep), "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources","ConfirmFunctionTest","f11a62c2-1105-aa91-d0b3-aa1c11eccacb","Confirm function test","no description available"),
-                new UserLevelAttribute(userLevel: 1, userLevel2: 2),
+                new UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -159,9 +159,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstantU16DefaultAttribute(0x80d3),
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.NoYes_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SIL_ConfirmSBSpecialProcessCondition_1_GlobalDep), "STD_LockingState_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SIL_ConfirmSBSpecialProcessCondition_1_GlobalDep), "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources","SILConfirmation","00f62a16-825f-1910-3235-014602d4d9d7","SIL confirmation","Confirm the value of SB_SpecialProcessCondition which was read back"),
-                new UserLevelAttribute(userLevel: 1),
+                new UserLevelAttribute(1),
             };
         }
         /// <summary>
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new RefreshParametersAttribute(500, nameof(SIL_SILState_1), nameof(SIL_Commissioning_1), nameof(STD_LockingState_1)),
                 new ConstantLabelAttribute("DeviceModelResources","CodeIncorrect","86c5d2d1-30d3-a8a3-c650-279677958d5e","Code incorrect","no description available"),
-                new UserLevelAttribute(userLevel: 1, userLevel2: 2),
+                new UserLevelAttribute(1, 2),
             };
         }
         /// <summary>
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                 new EDDStringSizeAttribute(20),
                 new ConstantLabelAttribute("DeviceModelResources","TankSiloHeight","0d308e8f-ddec-b2bb-b99e-c60de2e2dbd1","Tank/silo height","Read back the string representation of the parameter SB_EmptyDistance"),
-                new UserLevelValidityAttribute(userLevel: 1),
+                new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -217,9 +217,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstantU16DefaultAttribute(0x80d3),
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.NoYes_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SIL_ConfirmSBDrainingSpeedRange_1_GlobalDep), "SB_MediumType_1", "STD_LockingState_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SIL_ConfirmSBDrainingSpeedRange_1_GlobalDep), "SB_MediumType_1", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources","SILConfirmation","0e131c0e-854e-dca9-a9a8-95ca13f1f6e5","SIL confirmation","Confirm the value of SB_SolidDrainingSpeedRange which was read back"),
-                new UserLevelAttribute(userLevel: 1),
+                new UserLevelAttribute(1),
             };
         }
         /// <summary>
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SILState_ENUM8)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources","SILStatus","5056691f-a371-1d28-4065-5382867e3607","SIL status","no description available"),
-                new UserLevelValidityAttribute(userLevel: 1),
+                new UserLevelValidityAttribute(1),
             };
         }
         /// <summary>
@@ -252,9 +252,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                 new ConstantU16DefaultAttribute(0x80d3),
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.NoYes_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.SIL_ConfirmCharacterTest_1_GlobalDep), "STD_LockingState_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SIL_ConfirmCharacterTest_1_GlobalDep), "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources","ConfirmCharacterTest","1bcb4731-91e8-a9bd-95cb-970c08f5feae","Confirm Character Test","no description available"),
-                new UserLevelAttribute(userLevel: 1),
+                new UserLevelAttribute(1),
             };
         }
     }

@@ -56,10 +56,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			// Help texts sit in the third column, after the second column break; every
 			// StringMenuListItem from here to index 21 lands there, so moving a break shifts text
 			// into the image column.
-			menuListItems[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AdditionalSettings4c_OH", "8cb0ad60-d7f4-9cde-bada-d5d3018dd773", "The simulation can be used to check the configuration of the device and of connected evaluation units.\n\nNote:\nAfter checking the configuration, the simulation must be deactivated. No measurement is taking place as long as a simulation is active.\n", "Wizard help text", new object[0]), new Font(false, false, false, 100.0, Color.Black, Color.Empty));
+			menuListItems[12] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "AdditionalSettings4c_OH", "8cb0ad60-d7f4-9cde-bada-d5d3018dd773", "The simulation can be used to check the configuration of the device and of connected evaluation units.\n\nNote:\nAfter checking the configuration, the simulation must be deactivated. No measurement is taking place as long as a simulation is active.\n", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty));
 			// WizardEmptyLine holds a single space, so it renders as a blank spacer line between
 			// the page help and the per-parameter help.
-			menuListItems[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new Font(false, false, false, 100.0, Color.Black, Color.Empty));
+			menuListItems[13] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty));
 			MenuListItem[] menuListItems2 = menuListItems;
 			// From index 14 on, help entries come in pairs: a bold heading, then a plain
 			// description, both bound to the same parameter through propertyNames, so each pair
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			LocalizedString text = new LocalizedString("DeviceModelResources", "45_AssignMeasurementSimulation", "b8cbb8c7-0f01-c336-6533-39927a7e9e7c", "Assign measurement variable (45)", "Wizard help text", new object[0]);
 			// Headings use the first and third Font flags with size 100; plain descriptions below
 			// use all flags false. Keep this pattern so headings stay distinct from body text.
-			Font font = new Font(true, false, true, 100.0, Color.Black, Color.Empty);
+			global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty);
 			bool editable = true;
 			string[] propertyNames = new string[]
 			{
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			int num2 = 15;
 			int attributes2 = 0;
 			LocalizedString text2 = new LocalizedString("DeviceModelResources", "SimulatMode_OH", "a4d7c0b0-f289-284b-766f-73848f998481", "Defines the process variable to be simulated.", "Wizard help text", new object[0]);
-			Font font2 = new Font(false, false, false, 100.0, Color.Black, Color.Empty);
+			global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font2 = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty);
 			bool editable2 = true;
 			// propertyNames is reused for each entry rather than redeclared; each assignment
 			// creates a new array, so earlier items keep their own binding.
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			int num3 = 16;
 			int attributes3 = 0;
 			LocalizedString text3 = new LocalizedString("DeviceModelResources", "ValueProcessVariable", "4b546f61-b774-4136-6949-629d9f1d1218", "Process variable value", "Wizard help text", new object[0]);
-			Font font3 = new Font(true, false, true, 100.0, Color.Black, Color.Empty);
+			global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font3 = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty);
 			bool editable3 = true;
 			propertyNames = new string[]
 			{
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			int num4 = 17;
 			int attributes4 = 0;
 			LocalizedString text4 = new LocalizedString("DeviceModelResources", "SimulatValue_OH", "a1dedfb8-12e8-7657-606b-6b8d9a86ab68", "Defines the value of the selected variable.\nThe outputs assume values or states according to this value.", "Wizard help text", new object[0]);
-			Font font4 = new Font(false, false, false, 100.0, Color.Black, Color.Empty);
+			global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font4 = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty);
 			bool editable4 = true;
 			propertyNames = new string[]
 			{
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			int num5 = 18;
 			int attributes5 = 0;
 			LocalizedString text5 = new LocalizedString("DeviceModelResources", "SwitchOutputSimulation", "51657a63-b871-4931-7551-77a2a28a98f4", "Switch output simulation", "Wizard help text", new object[0]);
-			Font font5 = new Font(true, false, true, 100.0, Color.Black, Color.Empty);
+			global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font5 = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty);
 			bool editable5 = true;
 			propertyNames = new string[]
 			{
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			int num6 = 19;
 			int attributes6 = 0;
 			LocalizedString text6 = new LocalizedString("DeviceModelResources", "StateSimulationMode_OH", "0b2e551c-4eee-aad6-e8d1-bff00dece2cd", "‘On’\nThe switch output simulation is active. The status of the switch output does not correspond to the state of the device (e.g. limit violation or alarm) but is directly defined in the ‘Switch output status’ parameter.\n\n‘Off’\nThe switch output simulation is not active. The status of the switch output corresponds to the state of the device (e.g. limit violation or alarm).", "Wizard help text", new object[0]);
-			Font font6 = new Font(false, false, false, 100.0, Color.Black, Color.Empty);
+			global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font6 = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty);
 			bool editable6 = true;
 			propertyNames = new string[]
 			{
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			int num7 = 20;
 			int attributes7 = 0;
 			LocalizedString text7 = new LocalizedString("DeviceModelResources", "SwitchStatus", "50527e63-b71e-dfc3-00e4-162e391b2af8", "Switch status", "Wizard help text", new object[0]);
-			Font font7 = new Font(true, false, true, 100.0, Color.Black, Color.Empty);
+			global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font7 = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100.0, Color.Black, Color.Empty);
 			bool editable7 = true;
 			propertyNames = new string[]
 			{
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			int num8 = 21;
 			int attributes8 = 0;
 			LocalizedString text8 = new LocalizedString("DeviceModelResources", "SwitchStatus_OH", "85deeadb-16ed-90d5-dde4-c9ec05dde36a", "Current status of the switch output.", "Wizard help text", new object[0]);
-			Font font8 = new Font(false, false, false, 100.0, Color.Black, Color.Empty);
+			global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font8 = new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty);
 			bool editable8 = true;
 			propertyNames = new string[]
 			{
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			menuListItems[0] = new ImageMenuListItem(0, (MenuListItemAttribute)64, new DataObjectReferenceValue("AdditionalSettings4c_1314948974_1756125851_1_Progress_Image"), false);
 			// Wizard titles use size 200 with RGB (0, 89, 122), the same as the build-up wizard
 			// title, so wizard headers look alike.
-			menuListItems[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CheckOutputSignal", "0e1e00c8-d5ee-be89-b6b1-a7d7a98dcac5", "Check output / signal", "Wizard help text", new object[0]), new Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty));
+			menuListItems[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CheckOutputSignal", "0e1e00c8-d5ee-be89-b6b1-a7d7a98dcac5", "Check output / signal", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty));
 			menuListItems[2] = new RowbreakMenuListItem(0);
 			// Must match the name of the menu whose items
 			// Online_AdditionalSettings4c_1314948974_1756125851_1_MenuItemsList provides.
@@ -254,8 +254,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 				new ImageMenuListItem(0, (MenuListItemAttribute)64, new DataObjectReferenceValue("BuildUpDetectionPage2_1338677867_1051111846_1_ExtDiagAlarmEventClass_Instance_2_ClassRemark_Image"), false),
 				new ImageMenuListItem(0, (MenuListItemAttribute)64, new DataObjectReferenceValue("BuildUpDetectionPage2_1338677867_1051111846_1_ExtDiagAlarmEventClass_Instance_2_ClassWarning_Image"), false),
 				new ColumnbreakMenuListItem(0),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpDetectionPage2_OH", "d0a49f66-d0df-c7af-d59d-ebeff79ed887", "This page is used to define the behavior in case of detected build-up.\n\n'Assign status signal to AD event':\nAssigns a category according to NAMUR NE107 (F, M, C or S) to the event of detected build-up.\n\n'Assign event behavior':\nDefines whether detected build-up generates an alarm, a warning or a logbook entry only.\n\n'Alarm delay':\nDefines the time between the occurrence of build-up and the corresponding reaction of the device.\n\n'Buildup detection on switch output?'\n(only for devices with switch output):\nIf this option is marked, the build-up detection can be mapped to the switch output of the device on the next page.", "Wizard help text", new object[0]), new Font(false, false, false, 100.0, Color.Black, Color.Empty)),
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new Font(false, false, false, 100.0, Color.Black, Color.Empty))
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpDetectionPage2_OH", "d0a49f66-d0df-c7af-d59d-ebeff79ed887", "This page is used to define the behavior in case of detected build-up.\n\n'Assign status signal to AD event':\nAssigns a category according to NAMUR NE107 (F, M, C or S) to the event of detected build-up.\n\n'Assign event behavior':\nDefines whether detected build-up generates an alarm, a warning or a logbook entry only.\n\n'Alarm delay':\nDefines the time between the occurrence of build-up and the corresponding reaction of the device.\n\n'Buildup detection on switch output?'\n(only for devices with switch output):\nIf this option is marked, the build-up detection can be mapped to the switch output of the device on the next page.", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty)),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020ccd-452f-fb14-f4fa-1229afa9b8c0", " ", " ", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100.0, Color.Black, Color.Empty))
 			};
 		}
 		public Online_BuildUpDetectionPage2_1338677867_1051111846_1_MenuItemsList()
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 		{
 			MenuListItem[] menuListItems = new MenuListItem[4];
 			menuListItems[0] = new ImageMenuListItem(0, (MenuListItemAttribute)64, new DataObjectReferenceValue("BuildUpDetectionPage2_1338677867_1051111846_1_Progress_Image"), false);
-			menuListItems[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpDetectionBehavior", "120308e3-8362-e32f-faed-f0cfba99bdca", "Build-up detection - behavior", "Wizard help text", new object[0]), new Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty));
+			menuListItems[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpDetectionBehavior", "120308e3-8362-e32f-faed-f0cfba99bdca", "Build-up detection - behavior", "Wizard help text", new object[0]), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty));
 			menuListItems[2] = new RowbreakMenuListItem(0);
 			// Must match the menu name of the build-up page provider above.
 			menuListItems[3] = new MenuMenuListItem("Online_BuildUpDetectionPage2_1338677867_1051111846_1");

@@ -30,8 +30,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                new ColumnbreakMenuListItem(),
                new ImageMenuListItem(0,0,new DataObjectReferenceValue("AnalogInput_X_Page2_409333164_1487396856_1_Image")),
                new ColumnbreakMenuListItem(),
-              new StringMenuListItem(new LocalizedString("DeviceModelResources", "Channel", "dbf00aed-441e-dfc3-00d4-072633262712", "Channel", "Wizard help text"), new Font( true,false,true,100d,Color.Black,Color.Empty), true, new string[] { "Parameters.AIPA_Channel_1" }),
-              new StringMenuListItem(new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7335-ae85-3766-726e-3f518c687814", "Assigns a measured variable to the AI block.", "Wizard help text"), new Font( false,false,false,100d,Color.Black,Color.Empty), true, new string[] { "Parameters.AIPA_Channel_1" }),
+              new StringMenuListItem(new LocalizedString("DeviceModelResources", "Channel", "dbf00aed-441e-dfc3-00d4-072633262712", "Channel", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( true,false,true,100d,Color.Black,Color.Empty), true, new string[] { "Parameters.AIPA_Channel_1" }),
+              new StringMenuListItem(new LocalizedString("DeviceModelResources", "ChannelAI_OH", "446a7335-ae85-3766-726e-3f518c687814", "Assigns a measured variable to the AI block.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false,false,false,100d,Color.Black,Color.Empty), true, new string[] { "Parameters.AIPA_Channel_1" }),
               
           };
         }

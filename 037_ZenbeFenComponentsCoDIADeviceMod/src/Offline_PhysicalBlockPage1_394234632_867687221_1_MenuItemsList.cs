@@ -27,8 +27,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
                new ColumnbreakMenuListItem(),
                new ImageMenuListItem(0,0,new DataObjectReferenceValue("PhysicalBlockPage1_394234632_867687221_1_Image")),
                new ColumnbreakMenuListItem(),
-              new StringMenuListItem(new LocalizedString("DeviceModelResources", "DeviceTag", "3d580aed-441e-dfc3-00d5-043b2e1b27f9", "Device tag", "Wizard help text"), new Font( true,false,true,100d,Color.Black,Color.Empty), true, new string[] { "Parameters.PHYS_TagDesc_1" }),
-              new StringMenuListItem(new LocalizedString("DeviceModelResources", "DeviceTagPA_OH", "9a617336-ab9a-325b-7256-5f807660655a", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text"), new Font( false,false,false,100d,Color.Black,Color.Empty), true, new string[] { "Parameters.PHYS_TagDesc_1" }),
+              new StringMenuListItem(new LocalizedString("DeviceModelResources", "DeviceTag", "3d580aed-441e-dfc3-00d5-043b2e1b27f9", "Device tag", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( true,false,true,100d,Color.Black,Color.Empty), true, new string[] { "Parameters.PHYS_TagDesc_1" }),
+              new StringMenuListItem(new LocalizedString("DeviceModelResources", "DeviceTagPA_OH", "9a617336-ab9a-325b-7256-5f807660655a", "Enter a unique name for the measuring point to identify the device quickly within the plant.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font( false,false,false,100d,Color.Black,Color.Empty), true, new string[] { "Parameters.PHYS_TagDesc_1" }),
               
           };
         }

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 			MenuListItem[] menuItemsList = new MenuListItem[] 
 				{
 				new ImageMenuListItem(0, MenuListItemAttribute.Static, new DataObjectReferenceValue("MeasurementAdjustments1_1890152214_1756125851_1_Progress_Image")), 
-				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "f0fe0902-7162-3c4c-1350-1ccfc67cb8c5", "Measurement adjustments", "Wizard help text"), new Font(true, false, false, 200, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "f0fe0902-7162-3c4c-1350-1ccfc67cb8c5", "Measurement adjustments", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
 				new RowbreakMenuListItem(0),
 				new MenuMenuListItem("Online_MeasurementAdjustments1_1890152214_1756125851_1")
 				}; 

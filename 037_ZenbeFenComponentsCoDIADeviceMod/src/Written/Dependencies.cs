@@ -22,6 +22,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     public class Local_MeasSupplyVoltage2V5IntMaxValue_1_GlobalDep : OfflineReadOnlyGlobalDep { }
     public class Local_AverageValueZFAmplntMinValue_1_GlobalDep : OfflineReadOnlyGlobalDep { }
     public class Local_AnalogPathTestNoiseAmplitude_1_GlobalDep : OfflineReadOnlyGlobalDep { }
+    public class Local_AverageValueZFAmplntMaxValue_1_GlobalDep : OfflineReadOnlyGlobalDep { }
+    public class Local_MaxValueZFAmplitudeIntMaxValue_1_GlobalDep : OfflineReadOnlyGlobalDep { }
+    public class Local_MaxValueZFAmplitudeIntMinValue_1_GlobalDep : OfflineReadOnlyGlobalDep { }
+    public class Local_MeasSupplyVoltage1V8IntMaxValue_1_GlobalDep : OfflineReadOnlyGlobalDep { }
+    public class Local_MeasSupplyVoltage2V5IntMinValue_1_GlobalDep : OfflineReadOnlyGlobalDep { }
 
     /// <summary>
     /// The SIL lock copy of the primary binary input's action (SILLockPrimBinInToDo1_1_Local): it reads the input
@@ -45,4 +50,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             var lockingState = _arguments[1];
         }
     }
+
+    /// <summary>The SIL lock copy of the second binary input's action: as its siblings, no attribute changes.</summary>
+    public class SILLockPrimBinInToDo2_1_Local_GlobalDep : SILLockPrimBinInToDo1_1_Local_GlobalDep { }
+
+    /// <summary>The SIL status copy of the second binary input's action: as its siblings, no attribute changes.</summary>
+    public class SILStatusPrimBinInToDo2_1_Local_GlobalDep : SILStatusPrimBinInToDo1_1_Local_GlobalDep { }
+}
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
+{
+    /// <summary>
+    /// The build-up detection wizard's printability and sequence (stood nowhere): the same wizard as part 036's
+    /// (Online_BuildUpDetectionFMP_178452557_1677632243_1_*), whose rules they take.
+    /// </summary>
+    public class Online_BuildUpDetection_1051111846_1677632243_1_PrintableDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_BuildUpDetectionFMP_178452557_1677632243_1_PrintableDep { }
+
+    public class Online_BuildUpDetection_1051111846_1677632243_1_SequenceDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_BuildUpDetectionFMP_178452557_1677632243_1_SequenceDep { }
 }
