@@ -10,6 +10,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public DataObjectDecoratorAttribute(int order) { Order = order; }
         /// <summary>A decorator marked with its own number (as "8.6.1") and order.</summary>
         public DataObjectDecoratorAttribute(string id, int order) : this(order) { Id = id; }
+        /// <summary>A provider marked with the kind of data object it is for and how its set is taken.</summary>
+        public DataObjectDecoratorAttribute(DataObjectTypes type, DataObjectProperties properties) { }
         /// <summary>A decorator given by its type and its constructor's arguments.</summary>
         public DataObjectDecoratorAttribute(System.Type decorator, params object[] arguments) { Decorator = decorator; Arguments = arguments; }
         public System.Type Decorator { get; private set; }

@@ -18,6 +18,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
         public CommunicationConfigPROFIBUSSlotAttribute(int slot, byte index, bool readOnly, int offset = 0) : this((byte)slot, index, readOnly, offset) { }
         /// <summary>Slot, index and the rest given by name (SlotNumber = 2, Index = 0x8C, Offset = 4).</summary>
         public CommunicationConfigPROFIBUSSlotAttribute() { }
+        /// <summary>The access and how the value is declared, with no slot or index: the variable has no device address of its own.</summary>
+        public CommunicationConfigPROFIBUSSlotAttribute(AccessTypes access, AttributeValue attributeValue = null) { ReadOnly = access == AccessTypes.R; _unaddressed = true; }
+        public enum AccessTypes { R, RW }
+        /// <summary>How the value is declared on the bus (integral or not).</summary>
+        public class AttributeValue { public AttributeValue(bool declareIntegral) { DeclareIntegral = declareIntegral; } public bool DeclareIntegral { get; private set; } }
+        private readonly bool _unaddressed;
         /// <summary>Slot, index and offset written as unsigned numbers.</summary>
         public CommunicationConfigPROFIBUSSlotAttribute(uint slot, uint index, bool readOnly, uint offset = 0) : this((byte)slot, (byte)index, readOnly, (int)offset) { }
         /// <summary>Slot and index with no offset given (null).</summary>
@@ -46,6 +52,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
         public int Offset { get; set; }
         /// <summary>The address the device stand-in keys the variable by, e.g. "PROFIBUS 12/141" or "PROFIBUS 9/98+4".</summary>
         public string Address { get { return "PROFIBUS " + (Mapping == null ? Slot.ToString() : Mapping.ToString()) + "/" + Index + (Offset > 0 ? "+" + Offset : ""); } }
-        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ReadAddress = target.WriteAddress = Address; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { if (_unaddressed) return; target.ReadAddress = target.WriteAddress = Address; }
     }
 }
