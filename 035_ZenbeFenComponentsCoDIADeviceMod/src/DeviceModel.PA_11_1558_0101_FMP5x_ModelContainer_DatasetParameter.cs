@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                             "STD_LockingState_1"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "59_SwitchOffDelay", "0293dba4-24d6-aba2-a0a5-c301e3f0c4b9", "Switch-off delay (59)", "Previous: AusschaltVerzoegerung, Die Ausschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Ausschaltvorgang des Statusausgangs verzögert."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.SpecialUser)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.SpecialUser)};
         }
         
         /// <summary>
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                             "STD_LockingState_1"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinimumValueFrequencyRange", "e025440a-8a59-fd13-2827-226e0ef1f6dc", "Minimum frequency value", "Previous: AnfangsFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Anfangsfrequenz festgelegt."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.SpecialUser)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.SpecialUser)};
         }
         
         /// <summary>
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                             "STD_LockingState_1"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FailureMode", "a6c6e9d3-0bd1-a58a-c855-5399628a6d4d", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.SpecialUser)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.SpecialUser)};
         }
         
         /// <summary>
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                             "STD_LockingState_1"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasuringMode", "a985e088-0fe0-b7c3-d8c3-c006c40800d5", "Measuring mode", "In dieser Funktion wird der Messmodus für den Frequenzausgang bestimmt.Der Messmodus bestimmt ob positive / negative / positive und negative / pulsierende Messgrössen berücksichtigt werden"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.SpecialUser)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.SpecialUser)};
         }
         
         /// <summary>
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                             "STD_LockingState_1"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaximumValueFrequencyRange", "e0254402-8c63-fd13-2827-226e0ef1f6dc", "Maximum frequency value", "Previous: EndFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Endfrequenz festgelegt."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.SpecialUser)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.SpecialUser)};
         }
         
         /// <summary>
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                             "STD_LockingState_1"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinimumValueMeasuringRange", "222c5603-7c51-ef0c-d5cb-96fbbcfbf9e6", "Measuring value at minimum frequency", "Previous: Wert_fmin, Der Wert-fmin stellt den Wert der Führungsgröße dar, bei dem die minimale Frequenz (Anfangsfrequenz) ausgegeben wird."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.SpecialUser)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.SpecialUser)};
         }
         
         /// <summary>
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                             "STD_LockingState_1"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PulseWidth", "ad557c56-a34f-3029-695d-619f88948b71", "Pulse width", "Previous: Impulsbreite, Wird ein Impuls ausgegeben, gibt die Impulsbreite an, wie lange das Ausgangssignal auf \'1\' ausgegeben wird."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.SpecialUser)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.SpecialUser)};
         }
         
         /// <summary>
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                             "STD_LockingState_1"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AssignStatus", "b0d0e6ba-06d6-b19f-cbda-d3ab855d863d", "Assign status", "PFS-State: Selector for mode state value."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.SpecialUser)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.SpecialUser)};
         }
         
         /// <summary>
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                             "STD_LockingState_1"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FailureMode", "7bb3c795-0ff3-b2be-baa4-b8e8fe8d9c6a", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.SpecialUser)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.SpecialUser)};
         }
         
         /// <summary>
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                             "STD_LockingState_1"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Damping", "babdef99-a58b-4142-6258-4368896d9878", "Damping", "Previous. Zeitkonstante,Die Zeitkonstante gibt die Zeit an, nach der der Ausgang bei einem Sprung am Eingang 63,3 % von 100 % erreicht (PT1 Übertragungsfunktion)."),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.SpecialUser)};
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.Technician, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute.UserLevel.SpecialUser)};
         }
     }
 }
