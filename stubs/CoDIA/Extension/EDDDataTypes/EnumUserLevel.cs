@@ -29,5 +29,9 @@ namespace CoDIA.Extension.EDDDataTypes
         DeviceDiagnostic = 5,
         // Named by part 034.
         USER_LEVEL_MAINTENANCE = 2, USER_LEVEL_EXPERT = 3,
+        // Named by part 037 (the operator's level).
+        Standard = 1,
+        // Named by part 035 (the levels the sibling model gives the same parameters).
+        OEM = 1, Maintainance = 3, PlanningEngineer = 3,
     }
 }

@@ -75,5 +75,11 @@ namespace CoDIA.Extension.EDDDataTypes
         ExpertMode = Expert, Productspecialist = Specialist, Manufacturer = 5, Maintainance = Maintenance,
         // Named by part 030 (Configuration: the service step, as its sibling model gives that page).
         Configuration = Service,
+        // Named by part 037 (read/write pairs as the sibling model gives the same parameters: Customer/ServiceUser/STANDARD/NAMUR/USER_LEVEL_OPERATOR
+        // the operator's level, MaintenanceUser/MAINTENANCE_SPEC/USER_LEVEL_MAINTENANCE the maintenance level, Commissioning/Erfahren/EXPERIENCED_MAINTAINENCE the specialist's).
+        Customer = Operator, ServiceUser = Operator, STANDARD = Operator, NAMUR = Operator, USER_LEVEL_OPERATOR = Operator, MaintenanceUser = Maintenance, MAINTENANCE_SPEC = Maintenance,
+        USER_LEVEL_MAINTENANCE = Maintenance, Commissioning = Specialist, Erfahren = Specialist, EXPERIENCED_MAINTAINENCE = Specialist, SUPERVISOR = Supervisor, MASTER = Master, USER_LEVEL_SERVICE = Service, TranslatableLocal = Local,
+        // Named by part 035 (the level the sibling model gives the same parameters).
+        EUnitsToRampTimeEngineerMaintenance = Operator,
     }
 }

@@ -17,6 +17,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public ImageMenuListItem(DataObjectReferenceValue image) : base(image.Reference) { }
         /// <summary>An image by index, with its qualifiers given as a number.</summary>
         public ImageMenuListItem(int index, DataObjectReferenceValue image, uint qualifier, bool withLabel) : base(image.Reference, (MenuListItemAttribute)qualifier) { }
+        /// <summary>The qualifier given as its number (part 037).</summary>
+        public ImageMenuListItem(int index, int qualifier, DataObjectReferenceValue image, bool withLabel) : base(image.Reference, (MenuListItemAttribute)qualifier) { }
         /// <summary>With the references its visibility rests on.</summary>
         public ImageMenuListItem(int index, MenuListItemAttribute qualifier, DataObjectReferenceValue image, bool withLabel, string[] references) : base(image.Reference, qualifier) { }
         /// <summary>An image by its data object name, whether it shows a label, and its qualifier.</summary>
@@ -27,6 +29,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public enum ImageFrameStyle { None, Shadow }
         public ImageMenuListItem(string imagePath) : base(imagePath) { }
         public ImageMenuListItem(DataObjectReferenceValue image, MenuListItemAttribute qualifier) : base(image.Reference, qualifier) { }
+        /// <summary>With whether its label is shown (part 037).</summary>
+        public ImageMenuListItem(DataObjectReferenceValue image, MenuListItemAttribute qualifier, bool withLabel) : base(image.Reference, qualifier) { }
         /// <summary>An image whose reference is set by an object initializer.</summary>
         public ImageMenuListItem() : base(null) { }
         public DataObjectReferenceValue Image { get { return Reference == null ? null : new DataObjectReferenceValue(Reference); } set { Reference = value?.Reference; } }

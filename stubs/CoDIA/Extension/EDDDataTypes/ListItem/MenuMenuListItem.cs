@@ -5,6 +5,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
         public MenuMenuListItem(string menu) : base(menu) { }
         public MenuMenuListItem(string menu, MenuListItemAttribute qualifier) : base(menu, qualifier) { }
+        /// <summary>At its place, the qualifier given as its number (part 037).</summary>
+        public MenuMenuListItem(int index, int qualifier, string menu) : base(menu, (MenuListItemAttribute)qualifier) { }
         public MenuMenuListItem(MenuListItemAttribute qualifier, string menu) : base(menu, qualifier) { }
         /// <summary>A menu named by the parts of its path.</summary>
         public MenuMenuListItem(string[] path) : base(string.Join(".", path)) { }

@@ -26,6 +26,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public string Document { get; private set; }
         /// <summary>A text whose members are set by an object initializer.</summary>
         public StringMenuListItem() : base(null) { }
+        /// <summary>A text with its font and qualifier (part 037).</summary>
+        public StringMenuListItem(LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, MenuListItemAttribute qualifier) : base(null, qualifier, text) { Font = font; }
         public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, string[] references) : this(index, text, font, false, references) { }
         public bool Bold { get; set; }
         /// <summary>The parameters the text belongs to, as an object initializer fills them.</summary>

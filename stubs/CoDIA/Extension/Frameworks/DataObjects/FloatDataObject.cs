@@ -7,5 +7,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
     {
         public FloatDataObject() { }
         public FloatDataObject(AttributesProvider attributes) : base(attributes) { }
+        /// <summary>Named, with its decorators (part 037).</summary>
+        public FloatDataObject(string name, Framework.DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { Name = name; }
     }
 }

@@ -97,6 +97,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             return (DataObjectBase)(plain != null ? plain.Invoke(null) : t.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, WithAttributes, null).Invoke(new object[] { null }));
         }
 
+        /// <summary>A data object of <paramref name="type"/> built with the decorators given (a container property creating its menu on first read, part 037).</summary>
+        protected DataObjectBase CreateDataObject(Type type, DataObjectDecoratorAttributeBase[] attributes, bool instantiate)
+        {
+            var d = Create(type);
+            d.AddDecorators(attributes ?? new DataObjectDecoratorAttributeBase[0]);
+            return d;
+        }
+
         public global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase GetDataObject(string name) { return _children.FirstOrDefault(c => c.Name == name); }
         public void VisitHierarchy(global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectVisitor visitor) { foreach (DataObjectBase d in Descendants().ToList()) visitor.Visit(d); }
 

@@ -24,5 +24,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public static bool AccessCheckBaseModificationFromOutside { get; set; }
         /// <summary>Whether the decorator may still be changed.</summary>
         public bool EditAccess { get; set; } = true;
+        /// <summary>Whether a decorator whose text is empty is left out (part 037 sets it on labels, help and units).</summary>
+        public bool RemoveIfEmpty { get; set; }
     }
 }

@@ -20,6 +20,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         /// <summary>A level of another level enumeration (by its number on the same scale).</summary>
         public UserLevelAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
         public UserLevelAttribute(long readLevel, System.Enum writeLevel) : this(readLevel, System.Convert.ToInt64(writeLevel)) { }
+        /// <summary>The read level by name, the write level by number (part 037).</summary>
+        public UserLevelAttribute(System.Enum readLevel, long writeLevel) : this(System.Convert.ToInt64(readLevel), writeLevel) { }
         public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel) : this(System.Convert.ToInt64(readLevel), System.Convert.ToInt64(writeLevel)) { }
         /// <summary>With a third level after the read and write levels (the stand-in keeps read and write).</summary>
         public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel, System.Enum thirdLevel) : this(readLevel, writeLevel) { }
@@ -31,7 +33,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public static class UserLevel
         {
             public const int AllAccess = 1, OperatorLocked = 2, USER_LEVEL_OPERATOR = 1, Operator = 1,
-                /* Named by part 029 (the level its sibling model gives the parameter naming it): */ Service = 5;
+                /* Named by part 029 (the level its sibling model gives the parameter naming it): */ Service = 5,
+                /* Named by part 037: */ Specialist = 3,
+                /* Named by part 035 (the levels the sibling models give the same parameters): */ AllUser = 1, Maintenance = 2, Expert = 5, Technician = 1, SpecialUser = 2;
             /// <summary>No user level needed (not a constant, so that a 0 does not also convert to the level enumerations).</summary>
             public static readonly int USER_LEVEL_NO_USER = 0;
         }

@@ -18,6 +18,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDBitEnumerated16DataObject(System.Type owner, string name, params DataObjectDecoratorAttributeBase[] attributes) : base(AttributesOf(owner, name, attributes.Length > 0 ? attributes : null)) { IsBitEnumeration = true; }
         /// <summary>With the decorators given as an array (built by the caller).</summary>
         public EDDBitEnumerated16DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { IsBitEnumeration = true; }
+        /// <summary>Named, with its decorators (part 037).</summary>
+        public EDDBitEnumerated16DataObject(string name, DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { Name = name; IsBitEnumeration = true; }
         /// <summary>At a HART index, with the framework's sizes and handling flag (kept out of the stand-in) and its decorators.</summary>
         public EDDBitEnumerated16DataObject(long hartIndex, int a, int b, int c, IfInvalid ifInvalid, DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { IsBitEnumeration = true; }
         /// <summary>Its range and its bits given as values of an enumeration type (texts: the members' names), with its decorators.</summary>

@@ -23,6 +23,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDEnumerated16DataObject(DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
         /// <summary>The data object <paramref name="name"/> (its decorators come from the container's name_Attrs).</summary>
         public EDDEnumerated16DataObject(string name) { Name = name; }
+        /// <summary>Named, with its decorators (part 037).</summary>
+        public EDDEnumerated16DataObject(string name, DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { Name = name; }
         /// <summary>The data object <paramref name="identifierInConrainer"/> with its default, item list and device access given as arguments
         /// (the framework's object number and read-back flag kept out of the stand-in; its decorators are the field's, as for a field the container creates).</summary>
         public EDDEnumerated16DataObject(int dataobjectID, string identifierInConrainer, ushort? defaultValue = null, System.Type eddEnumeratedList = null, bool readable = true, bool writable = true, bool readback = false)
