@@ -1,0 +1,89 @@
+// Part 028 (HART device model HA_11_38_0101_7x2B): each job as the host runs it (Host.DeviceModelCommands loads the
+// part's [Dataset] class and opens its online model on the device stand-in), then the rules of the part's written
+// code enumerations, dependencies and menu rules the jobs rest on.
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel028
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("028"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var pressure = P("SU_Pressure_1");
+            Assert.Equal("Pressure unit = bar (1137) at HART index 879", pressure.Label + " = " + pressure.ValueText + " at " + pressure.ReadAddress);
+            Assert.Equal("HART index 876", P("SU_VolumeFlow_1").ReadAddress);   // a written HARTCodes number
+            Assert.Equal("Steam (835)", P("VTX_MediumSelector_1").ValueText);
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            Assert.False(P("VTX_ReferencePressure_1").IsVisible);
+            P("VTX_MediumSelector_1").SetObjectValue("184");            // gas
+            P("STD_SWOptionActiveOverview_1").SetObjectValue("4");      // mass flow option
+            Assert.True(P("VTX_ReferencePressure_1").IsVisible);
+            P("SU_Pressure_1").SetObjectValue("1141");                  // psi
+            Assert.Equal("psi 3625.943", P("VTX_ReferencePressure_1").Unit + " " + P("VTX_ReferencePressure_1").RangeMax);
+            var e = Assert.Throws<ConstraintViolationException>(() => P("STD_AccessCode_1").SetObjectValue("10000"));
+            Assert.Contains("out of range 0 .. 9999", e.Message);
+        }
+
+        [Fact]
+        public void Menus_RootDown_UpDownloadLists_IdentificationArea()
+        {
+            P("LocalUserLevel").SetObjectValue("2");
+            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("OfflineDeviceMenu: RootPageWithDeviceImage, Offline_DisplayOperation_1654082446_0_1, Offline_Setup_1121424190_0_1, Offline_Diagnostics_862378087_0_1, Offline_Expert_2144664700_0_1",
+                root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.True(Menu("Offline_Setup_1121424190_0_1").IsValid);
+            Assert.Contains("CurrentOutput_Menu_Instance_2", Menu("Upload_Root").Items.Select(i => i.Reference));
+            Assert.Equal(new[] { "Download_Dataset_Restore", "Download_Dataset_Clone" }, Menu("Download_Root").Items.Select(i => i.Reference));
+            Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
+                Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference));
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtHartIndexes()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Write("SU_Pressure_1", "1141");
+            Assert.Equal(1141, System.Convert.ToInt32(DeviceModelCommands.Device.Values["HART index 879"]));
+            DeviceModelCommands.Device.Values["HART index 879"] = (ushort)1130;
+            DeviceModelCommands.Read("SU_Pressure_1");
+            Assert.Equal("Pa (1130)", P("SU_Pressure_1").ValueText);
+        }
+
+        [Fact]
+        public void WrittenRules_CodesLocksMenusAndUnits()
+        {
+            P("VTX_ReferencePressure_1").IsDeviceWritable = true;
+            P("STD_LockingState_1").SetObjectValue("256");              // hardware locked (MessageScreenWriteProtect)
+            Assert.False(P("VTX_ReferencePressure_1").IsDeviceWritable);
+
+            P("VTX_MediumSelector_1").SetObjectValue("184");
+            P("STD_SWOptionActiveOverview_1").SetObjectValue("20");     // mass flow + industrial gas
+            P("VTX_FluidSelectorGas_1").SetObjectValue("812");          // single gas
+            Assert.True(P("VTX_SingleGasSelector_1").IsVisible);
+
+            var output2 = Menu("Offline_CurrentOutputSelection_1722825862_1121424190_2");
+            Assert.True(output2.IsItemValid(0));
+            P("CurrentOutput_ActInstance").SetObjectValue("1");         // one current output only
+            Assert.False(output2.IsItemValid(0));
+
+            P("VTX_FlowVelocityMax_1").SetObjectValue("10");
+            P("SU_Velocity_1").SetObjectValue("1067");                  // m/s -> ft/s converts the values shown in it
+            Assert.Equal(32.8084f, (float)P("VTX_FlowVelocityMax_1").ObjectValue, 3);
+        }
+    }
+}
