@@ -1,0 +1,102 @@
+// Part 025 (HART device model HA_11_2B_0101_FMR6x): each job as the host runs it (Host.DeviceModelCommands loads the
+// part's [Dataset] class and opens its online model on the device stand-in), then the part's rules the jobs rest on
+// (the second current output, the diagnostic block's build-up switch, the write lock of the written dependencies).
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel025
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+        private static string Shown(DataObjectBase d) { return d.ValueText + " " + d.Unit + " [" + d.RangeMin + ".." + d.RangeMax + "]"; }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var damping = P("CO_TauDamping_1");
+            Assert.Equal("Damping output = 0 s [0..999.9] at HART index 177", damping.Label + " = " + Shown(damping) + " at " + damping.ReadAddress);
+            // The factory-style piece (DeviceModel.HA_11_2B_0101_FMR6x.17.cs) builds its data objects with their decorators.
+            Assert.Equal("Tag = Enter Tag here at HART index 272", P("Tag").Label + " = " + P("Tag").ValueText + " at " + P("Tag").ReadAddress);
+            Assert.Equal("m (1010)", P("SU_Length_1").ValueText);
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            P("SU_Length_1").SetObjectValue("1018");   // ft
+            Assert.Equal("ft", P("LE_Empty_1").Unit.ToString());
+            Assert.Equal("ft", P("SMR_MappingStartPointCtrl_1").Unit.ToString());
+            var e = Assert.Throws<ConstraintViolationException>(() => P("CO_TauDamping_1").SetObjectValue("1500"));
+            Assert.Contains("out of range 0 .. 999.9", e.Message);
+            Assert.Equal(0f, P("CO_TauDamping_1").ObjectValue);
+            Assert.Throws<ConstraintViolationException>(() => P("Tag").SetObjectValue(new string('x', 33)));
+        }
+
+        [Fact]
+        public void Menus_RootDown_DownloadLists_IdentificationArea()
+        {
+            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("OfflineDeviceMenu: RootOfflineConfigPageWithDeviceImage, Offline_Setup_1852772994_0_1, Offline_Diagnostics_1010250155_0_1, Offline_Expert_962678328_0_1",
+                root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.False(root.IsItemValid(1));   // Setup opens once the offline configuration is confirmed
+            P("OfflineConfiguration_SelectionOk_Local").SetObjectValue("33138");
+            Assert.True(root.IsItemValid(1));
+            Assert.Equal(new[] { "SU_Length_1", "SU_LevelWithConversion_1" }, Menu("Download_Dataset_Setup").Items.Take(2).Select(i => i.Reference));
+            Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
+                Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference));
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtTheHartAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 177"] = 3.5f;
+            DeviceModelCommands.Read("CO_TauDamping_1");
+            Assert.Equal(3.5f, P("CO_TauDamping_1").ObjectValue);
+            DeviceModelCommands.Write("CO_TauDamping_1", "7");
+            Assert.Equal(7f, DeviceModelCommands.Device.Values["HART index 177"]);
+            DeviceModelCommands.Write("CO_TauDamping_1", "1500");   // refused: range 0 .. 999.9
+            Assert.Equal(7f, DeviceModelCommands.Device.Values["HART index 177"]);
+            DeviceModelCommands.Write("HO_Tag_1", "TANK7");
+            Assert.Equal("TANK7", DeviceModelCommands.Device.Values["HART index 300"]);
+            Assert.Contains("Online_Setup_1434791705_0_1", Menu("OnlineDeviceMenu").Items.Select(i => i.Reference));
+        }
+
+        [Fact]
+        public void SecondCurrentOutput_ApplicableFromTwoOutputs()
+        {
+            Assert.True(P("CO_TauDamping_2").IsNotApplicable);
+            P("CurrentOutput_ActInstance").SetObjectValue("2");
+            Assert.False(P("CO_TauDamping_2").IsNotApplicable);
+        }
+
+        [Fact]
+        public void FourthDiagnosticSignal_SwitchesBuildUpDetection()
+        {
+            P("DIAG_InputSelectorAnalogInput_4").SetObjectValue("32937");   // area of incoupling
+            Assert.Equal(33138, System.Convert.ToInt32(P("Local_BuildUpDetectionActive_1").ObjectValue));   // yes
+            P("DIAG_InputSelectorAnalogInput_4").SetObjectValue("32989");   // none
+            Assert.Equal(32979, System.Convert.ToInt32(P("Local_BuildUpDetectionActive_1").ObjectValue));   // no
+        }
+
+        [Fact]
+        public void LockingState_WriteProtectsTheTagAndTheSensorParameters()
+        {
+            DeviceModelCommands.OpenOnline();
+            Assert.True(P("Tag").IsDeviceWritable);
+            Assert.True(P("SMR_MediumGroup_1").IsDeviceWritable);
+            DeviceModelCommands.Device.Values["HART index 9"] = (ushort)1024;   // SIL locked
+            DeviceModelCommands.Read("STD_LockingState_1");
+            Assert.False(P("Tag").IsDeviceWritable);
+            Assert.False(P("SMR_MediumGroup_1").IsDeviceWritable);
+        }
+    }
+}
