@@ -1,0 +1,89 @@
+// Part 026 (HART device model HA_11_2D_0301_NMS8x): each job as the host runs it (Host.DeviceModelCommands loads the
+// part's [Dataset] class and opens its online model on the device stand-in), then the rules of the part's written
+// classes (027's standard rules for the test-input blocks, the offline unit conversion, the no-argument dependencies,
+// the offline menu lists taken from their online siblings).
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel026
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("026"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name)
+        {
+            return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().FirstOrDefault(m => m.Name == name)
+                ?? DeviceModelPortCommands.UpDownloadSession().Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name);
+        }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var contrast = P("DISP_Contrast_1");
+            Assert.Equal("Contrast display = 30 % [20..80] at HART index 316",
+                contrast.Label + " = " + contrast.ValueText + " " + contrast.Unit + " [" + contrast.RangeMin + ".." + contrast.RangeMax + "] at " + contrast.ReadAddress);
+            Assert.Equal("kg/m³ (1097)", P("SU_Density_1").ValueText);
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            Assert.False(P("MA_Mode_2").IsWritable);
+            P("LocalUserLevel").SetObjectValue("2");
+            Assert.True(P("MA_Mode_2").IsWritable);
+            var e = Assert.Throws<ConstraintViolationException>(() => P("DISP_Contrast_1").SetObjectValue("95"));
+            Assert.Contains("out of range 20 .. 80", e.Message);
+        }
+
+        [Fact]
+        public void Menus_RootDown_UpDownloadLists_IdentificationArea()
+        {
+            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("OfflineDeviceMenu: RootPageWithDeviceImage, Offline_Operation_1112618072_0_1, Offline_Setup_1223569821_0_1, Offline_Diagnostics_1183416581_0_1, Offline_Expert_499414461_0_1",
+                root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.Contains("SU_Density_1", Menu("Download_Dataset_Restore").Items.Select(i => i.Reference));
+            Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
+                Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference));
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtHartIndexes()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 2806"] = (ushort)33138;   // AIP_BlockEnable_1: analog input 1 enabled
+            DeviceModelCommands.Read("AIP_BlockEnable_1");
+            Assert.Equal("Yes (33138)", P("AIP_BlockEnable_1").ValueText);
+            DeviceModelCommands.Write("DISP_Contrast_1", "45");
+            Assert.Equal((byte)45, System.Convert.ToByte(DeviceModelCommands.Device.Values["HART index 316"]));
+        }
+
+        [Fact]
+        public void TestInputValues_FollowModulePresence_AndConvertWithTheirUnitOffline()
+        {
+            var value = P("TIPD_Value_2");
+            Assert.False(value.IsNotApplicable);   // 8 digital test input instances
+            P("TestIP_Digital_ActInstance").SetObjectValue("0");
+            Assert.True(value.IsNotApplicable);
+
+            P("TIPE_Unit_1").SetObjectValue("1010");   // from NoneUnit: no conversion, the local twin takes m
+            P("TIPE_Value_1").SetObjectValue("2.5");
+            P("TIPE_Unit_1").SetObjectValue("1013");   // m -> mm
+            Assert.Equal(2500f, (float)P("TIPE_Value_1").ObjectValue, 3);
+            Assert.Equal("milliMeter", P("TIPE_Value_1").Unit.ToString());
+        }
+
+        [Fact]
+        public void NoArgumentDependencies_KeepOfflineParametersOffTheDevice_AndOfflineMenusNameOfflineSubmenus()
+        {
+            Assert.False(P("HD_ForgetDevice_1").IsDeviceWritable);
+            Assert.Equal(new[] { "Offline_InputOutputHARTDeviceX_1527350225_440460300_7" },
+                Menu("Offline_InputOutputHARTDeviceX_440460300_1007469071_7").Items.Select(i => i.Reference));
+        }
+    }
+}
