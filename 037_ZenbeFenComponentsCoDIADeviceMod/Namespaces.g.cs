@@ -919,7 +919,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Multiplexing { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Parameters { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Parameters.OperationalAction { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Parameters.Validation { }
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.PredefinedEDDItems.GenericCommonSettings { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.PredefinedEDDItems.SymbolicCommands { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.PredefinedLabels { }
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Presentation { }
