@@ -24,7 +24,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
             // Named by part 033: a port's sequence over.
             Ended = Finished,
             // Named by part 030: a port's sequence under way, and over.
-            State_Running = Running, State_Finished = Finished, }
+            State_Running = Running, State_Finished = Finished,
+            // Named by part 035: a sequence done without issues.
+            Successful = Success, }
 
         /// <summary>The position a sequence body starts at (its first case).</summary>
         public const int FIRST_SEQUENCE_POSITION = 0;

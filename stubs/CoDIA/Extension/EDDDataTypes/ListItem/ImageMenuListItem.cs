@@ -19,6 +19,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public ImageMenuListItem(int index, DataObjectReferenceValue image, uint qualifier, bool withLabel) : base(image.Reference, (MenuListItemAttribute)qualifier) { }
         /// <summary>The qualifier given as its number (part 037).</summary>
         public ImageMenuListItem(int index, int qualifier, DataObjectReferenceValue image, bool withLabel) : base(image.Reference, (MenuListItemAttribute)qualifier) { }
+        public ImageMenuListItem(int index, int qualifier, DataObjectReferenceValue image) : this(index, qualifier, image, false) { }
         /// <summary>With the references its visibility rests on.</summary>
         public ImageMenuListItem(int index, MenuListItemAttribute qualifier, DataObjectReferenceValue image, bool withLabel, string[] references) : base(image.Reference, qualifier) { }
         /// <summary>An image by its data object name, whether it shows a label, and its qualifier.</summary>

@@ -4,6 +4,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     public class MenuMenuListItem : ComplexMenuListItem
     {
         public MenuMenuListItem(string menu) : base(menu) { }
+        /// <summary>The menu given as a reference (part 037).</summary>
+        public MenuMenuListItem(global::CoDIA.BasicDataTypes.DataObjectReferenceValue menu) : base(menu.Reference) { }
         public MenuMenuListItem(string menu, MenuListItemAttribute qualifier) : base(menu, qualifier) { }
         /// <summary>At its place, the qualifier given as its number (part 037).</summary>
         public MenuMenuListItem(int index, int qualifier, string menu) : base(menu, (MenuListItemAttribute)qualifier) { }

@@ -28,6 +28,12 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         public StringMenuListItem() : base(null) { }
         /// <summary>A text with its font and qualifier (part 037).</summary>
         public StringMenuListItem(LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, MenuListItemAttribute qualifier) : base(null, qualifier, text) { Font = font; }
+        /// <summary>With the document it opens (part 037).</summary>
+        public StringMenuListItem(LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues, string[] parameters, string document) : this(0, text, font, showsValues, parameters, document) { }
+        /// <summary>With whether it shows the values of the parameters it names (part 037).</summary>
+        public StringMenuListItem(LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, MenuListItemAttribute qualifier, bool showsValues, params string[] parameters) : base(null, qualifier, text) { Font = font; Parameters = parameters; }
+        /// <summary>At its place, with font, qualifier and the parameters it names (part 037).</summary>
+        public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, MenuListItemAttribute qualifier, string[] parameters) : base(null, qualifier, text) { Font = font; Parameters = parameters; }
         public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, string[] references) : this(index, text, font, false, references) { }
         public bool Bold { get; set; }
         /// <summary>The parameters the text belongs to, as an object initializer fills them.</summary>

@@ -2,6 +2,7 @@
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
     public enum DatasetAffinity { Upload = 1, Download = 2, UpDownload = 3,
-        /* Named by part 025: */ Offline = 4
+        /* Named by part 025: */ Offline = 4,
+        /* Named by part 035: */ TransferParameterFromDevice = Upload, TransferParameterToDevice = Download
     }
 }

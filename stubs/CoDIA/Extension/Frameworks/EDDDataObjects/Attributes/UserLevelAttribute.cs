@@ -22,6 +22,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelAttribute(long readLevel, System.Enum writeLevel) : this(readLevel, System.Convert.ToInt64(writeLevel)) { }
         /// <summary>The read level by name, the write level by number (part 037).</summary>
         public UserLevelAttribute(System.Enum readLevel, long writeLevel) : this(System.Convert.ToInt64(readLevel), writeLevel) { }
+        /// <summary>The read and write levels each given as a list (the highest counts, part 037).</summary>
+        public UserLevelAttribute(int[] readLevels, int[] writeLevels) : this(System.Linq.Enumerable.Max(readLevels), System.Linq.Enumerable.Max(writeLevels)) { }
         public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel) : this(System.Convert.ToInt64(readLevel), System.Convert.ToInt64(writeLevel)) { }
         /// <summary>With a third level after the read and write levels (the stand-in keeps read and write).</summary>
         public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel, System.Enum thirdLevel) : this(readLevel, writeLevel) { }

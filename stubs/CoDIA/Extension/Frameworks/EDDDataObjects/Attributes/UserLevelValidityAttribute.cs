@@ -15,6 +15,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelValidityAttribute(long level, string userLevelPath, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode methodValidity) : this(level, userLevelPath) { }
         /// <summary>A level given as a nullable number (none: level 0).</summary>
         public UserLevelValidityAttribute(object level, string userLevelPath) : this(System.Convert.ToInt64(level ?? 0), userLevelPath) { }
+        /// <summary>The level given as a list (the highest counts, part 037).</summary>
+        public UserLevelValidityAttribute(int[] levels) : this((long)System.Linq.Enumerable.Max(levels)) { }
         public long Level { get; private set; }
         public string Path { get; private set; }
         public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ValidityLevel = Level; target.ValidityLevelPath = Path; }
@@ -26,6 +28,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public enum UserLevelValidity { Normal = 1, Firstcommissioning = 2, Simulation = 4 }
         /// <summary>The levels by the user names some device models give (on the UserLevel scale; Supplier: the manufacturer's, 5).</summary>
         public enum UserLevel { Operator = 1, Maintenance = 2, Service = 4, Supplier = 5 }
+        /// <summary>The levels by user profile (named by part 035; 1 as the sibling model gives the same menu).</summary>
+        public enum UserProfilesList { SpecialisedElectronicAttr1 = 1 }
         /// <summary>The levels by the user roles some device models name (on the UserLevel scale).</summary>
         public enum eUserLevel { eOperator = 1, eFieldTechnician = 2, eExpert = 3, eCalibrationServices = 4 }
         /// <summary>The levels by access level (on the UserLevel scale).</summary>
