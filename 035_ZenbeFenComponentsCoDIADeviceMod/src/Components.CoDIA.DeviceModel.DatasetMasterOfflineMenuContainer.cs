@@ -14,7 +14,7 @@
 	    /// Each page is described by an array of six decorator attributes: the menu constraint,
 	    /// style, access, item list, label and user level. The label names the
 	    /// "DeviceModelResources" resource set and a key, with the display text and description
-	    /// given as the fallback text. The items come from the nested _MenuItemsList type named in
+	    /// given as the fallback text. The items come from the _MenuItemsList type named in
 	    /// the value list attribute.
 	    /// </summary>
 	    private static DataObjectDecoratorAttributeBase[] Offline_PageDeviceCheck_72234771_318724104_1_Attrs() => new DataObjectDecoratorAttributeBase[6]
@@ -22,7 +22,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WAVE),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_PageDeviceCheck_72234771_318724104_1_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_PageDeviceCheck_72234771_318724104_1_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "DeviceCheck", "97ac9e6f-03ac-b9dc-cfd0-bd94b0b69c8d", "Device check", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -36,7 +36,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WAVE),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_MappingSetupPage_73591580_1292232450_1_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_MappingSetupPage_73591580_1292232450_1_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "MappingX_1", "cf9f8a71-e7ca-bb9e-c5d9-cee3b6bb9ea6", "Mapping 1", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -50,7 +50,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WAVE),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_InfoPage1_91070384_1404275411_1_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_InfoPage1_91070384_1404275411_1_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "InformationX_1", "a8dad078-10c3-81a5-a0a3-9ea4b77a3d5b", "Information 1", "Tooling Page #58.1"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -67,7 +67,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WAVE),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_SensorPropertiesPage3_112097489_1170783003_1_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_SensorPropertiesPage3_112097489_1170783003_1_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "SensorPropertiesX_3", "3ff8f8f0-4e32-fb1b-1101-0544284c17c1", "Sensor properties 3", "Tooling Page #74.3"),
 	      new UserLevelValidityAttribute(3, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -83,7 +83,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_AnalogOutput_X_132696772_702931765_1_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_AnalogOutput_X_132696772_702931765_1_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputX_LangNeutral_1", "f4e9fb0d-5e70-1032-403d-f116371ce2c0", "Analog output 1", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -98,7 +98,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_AnalogOutput_X_132696772_702931765_2_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_AnalogOutput_X_132696772_702931765_2_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputX_LangNeutral_2", "f4e9fb0d-5e70-1032-403d-f116371ce3c0", "Analog output 2", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -112,7 +112,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_AnalogOutput_X_132696772_702931765_3_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_AnalogOutput_X_132696772_702931765_3_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputX_LangNeutral_3", "f4e9fb0d-5e70-1032-403d-f116371ce4c0", "Analog output 3", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -126,7 +126,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_AnalogOutput_X_132696772_702931765_4_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_AnalogOutput_X_132696772_702931765_4_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputX_LangNeutral_4", "f4e9fb0d-5e70-1032-403d-f116371ce5c0", "Analog output 4", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -140,7 +140,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.WAVE),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_SystemPage_152450332_199076882_1_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_SystemPage_152450332_199076882_1_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "System", "beced9b3-09f1-1d3a-3c32-3057675d4370", "System", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -155,7 +155,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_AnalogInput_X_157928353_767299383_1_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_AnalogInput_X_157928353_767299383_1_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_1", "e9e241f0-7060-2d3d-3ce3-0a16fcc09aad", "Analog input 1", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -169,7 +169,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_AnalogInput_X_157928353_767299383_2_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_AnalogInput_X_157928353_767299383_2_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_2", "e9e241f0-7060-2d3d-3ce3-0a16fdc09aad", "Analog input 2", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -182,7 +182,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_AnalogInput_X_157928353_767299383_3_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_AnalogInput_X_157928353_767299383_3_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_3", "e9e241f0-7060-2d3d-3ce3-0a16fec09aad", "Analog input 3", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -196,7 +196,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_AnalogInput_X_157928353_767299383_4_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_AnalogInput_X_157928353_767299383_4_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_4", "e9e241f0-7060-2d3d-3ce3-0a1600c09aad", "Analog input 4", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -209,7 +209,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_AnalogInput_X_157928353_767299383_5_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_AnalogInput_X_157928353_767299383_5_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_5", "e9e241f0-7060-2d3d-3ce3-0a1601c09aad", "Analog input 5", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -223,7 +223,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_AnalogInput_X_157928353_767299383_6_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_AnalogInput_X_157928353_767299383_6_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_6", "e9e241f0-7060-2d3d-3ce3-0a1602c09aad", "Analog input 6", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };
@@ -242,7 +242,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new DynamicEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_MinMaxValues_181881717_149442540_1_MenuItemsList), new bool[3]
+	      new DynamicEDDMenuValueListAttribute(typeof (Offline_MinMaxValues_181881717_149442540_1_MenuItemsList), new bool[3]
 	      {
 	        true,
 	        false,
@@ -253,7 +253,7 @@
 	        false,
 	        true
 	      }),
-	      new DependencyAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_MinMaxValues_181881717_149442540_1_MenuItemsList_GlobalDep), new string[1]
+	      new DependencyAttribute(typeof (Offline_MinMaxValues_181881717_149442540_1_MenuItemsList_GlobalDep), new string[1]
 	      {
 	        "Parameters.SB_MeasurementMode_1"
 	      }),
@@ -270,7 +270,7 @@
 	      new EDDMenuConstraintAttribute(),
 	      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUBMENU),
 	      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.PERMITTED),
-	      new ConstantEDDMenuValueListAttribute(typeof (DatasetMasterOfflineMenuContainer.Offline_Expert_199076882_0_1_MenuItemsList)),
+	      new ConstantEDDMenuValueListAttribute(typeof (Offline_Expert_199076882_0_1_MenuItemsList)),
 	      new ConstantLabelAttribute("DeviceModelResources", "Expert", "72643537-839d-5c66-7576-f8132e22021e", "Expert", "no description available"),
 	      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
 	    };

@@ -37,7 +37,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_ExtInputPage_1362570453_1368903192_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_ExtInputPage_1362570453_1368903192_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","ExternalInput",@"a7acd86d-1801-b6d2-a296-9b94d5c68ebf",@"External input",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -56,7 +56,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_ExternalInput_1368903192_1667704006_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_ExternalInput_1368903192_1667704006_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","ExternalInput",@"1196a780-f10e-d5da-d4a1-90b5aecba2c7",@"External input",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -76,7 +76,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_AnalogOutput_X_1377425407_1972986891_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_AnalogOutput_X_1377425407_1972986891_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","AnalogOutputX_LangNeutral_1",@"10e413c9-6f4a-3610-2d46-060a322612f9",@"Analog output 1",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -93,7 +93,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_AnalogOutput_X_1377425407_1972986891_2_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_AnalogOutput_X_1377425407_1972986891_2_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","AnalogOutputX_LangNeutral_2",@"10e413c9-6f4a-3610-2d46-060a322612fa",@"Analog output 2",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -110,7 +110,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_AnalogOutput_X_1377425407_1972986891_3_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_AnalogOutput_X_1377425407_1972986891_3_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","AnalogOutputX_LangNeutral_3",@"10e413c9-6f4a-3610-2d46-060a322612fb",@"Analog output 3",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -127,7 +127,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_AnalogOutput_X_1377425407_1972986891_4_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_AnalogOutput_X_1377425407_1972986891_4_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","AnalogOutputX_LangNeutral_4",@"10e413c9-6f4a-3610-2d46-060a322612fc",@"Analog output 4",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -145,7 +145,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_SimulationPage1_1392157879_230469407_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_SimulationPage1_1392157879_230469407_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","SimulationX_1",@"f7de9e7e-0cc8-b6d5-dd9f-b9c7bbbeb4a6",@"Simulation 1",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -168,7 +168,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_Linearization_1392883189_1667704006_1_MenuItemsList),new bool[]
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_Linearization_1392883189_1667704006_1_MenuItemsList),new bool[]
 				{ 
 					true
 					,
@@ -200,7 +200,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 					false				}
 				)
 				,
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_Linearization_1392883189_1667704006_1_MenuItemsList_GlobalDep),new string[]
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_Linearization_1392883189_1667704006_1_MenuItemsList_GlobalDep),new string[]
 				{ 
 					@"Parameters.LE_CstLinType_1"				}
 				)
@@ -221,7 +221,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_Info_1404275411_1667704006_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_Info_1404275411_1667704006_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","InformationX",@"9c9caf78-e4c3-7831-3338-5860927e7b7d",@"Information",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -238,7 +238,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_SensorDiagnostic_1413160605_1667704006_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_SensorDiagnostic_1413160605_1667704006_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","SensorDiagnosticsX",@"0fe712dc-4a33-1e3b-35d9-cfefbe9aafb3",@"Sensor diagnostics",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -258,7 +258,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_ConfigurationBackupDispExpert_1423867971_244909996_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_ConfigurationBackupDispExpert_1423867971_244909996_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","ConfigurationBackupDisplay",@"54827f60-08d2-78b6-7f7b-6f73c12aef26",@"Configuration backup display",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -276,7 +276,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_ConfigurationBackupDispExpert_1423867971_702931765_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_ConfigurationBackupDispExpert_1423867971_702931765_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","ConfigurationBackupDisplay",@"51817f60-08d2-78b6-7f80-6b71c12de724",@"Configuration backup display",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -294,7 +294,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_SafetySettingsExpert_1431820332_1667704006_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_SafetySettingsExpert_1431820332_1667704006_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","SafetySettingsX",@"22e106f7-5e28-fc00-1ad5-d0e4ddf0dbf3",@"Safety settings",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -312,7 +312,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.VariableMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_EchoFineAdjustment_1464333906_1667704006_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_EchoFineAdjustment_1464333906_1667704006_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","EchoFineAdjustment",@"03eb06b3-4c33-0618-3c23-36e9fcbfa696",@"Echo fine adjustment",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintainance, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -330,7 +330,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_SensorsPage_1465984932_1667704006_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_SensorsPage_1465984932_1667704006_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","Sensor",@"a6d7a89e-14fd-baa4-3938-30584b54404b",@"Sensor",@"Tooling Page #53"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -347,7 +347,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_EventLogBookPage_1475852269_1120977557_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_EventLogBookPage_1475852269_1120977557_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","EventLogbook",@"f21b0f4f-e2cb-b696-dace-cce6a9b7a4b2",@"Event logbook",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};
@@ -364,7 +364,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UnitVal;
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MethodMenu),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Modifiable),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.Offline_PageDeviceCheck_1489798167_60191372_1_MenuItemsList)),
+				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Offline_PageDeviceCheck_1489798167_60191372_1_MenuItemsList)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources","DeviceCheck",@"96b2a09a-e7cd-cacf-c9d2-9bbcacada621",@"Device check",@"no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel),
 			};

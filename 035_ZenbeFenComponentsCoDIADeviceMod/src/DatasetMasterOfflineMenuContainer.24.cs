@@ -116,11 +116,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // file name given is not the only picture this page can show. It goes together with
             // the dependency in slot 2, which is why this array has three slots.
             globalImagesAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_FP_envelope.gif");
-            // The dependency names Parameters.STD_FieldbusType_1 as the input for the nested
+            // The dependency names Parameters.STD_FieldbusType_1 as the input for the
             // MappingExpertPage2_302870520_1292232450_1_Image_GlobalDep type. This ties the
             // dynamic picture path to the fieldbus type. The parameter name must match the dataset
             // entry exactly, because it is passed as a plain string.
-            globalImagesAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.MappingExpertPage2_302870520_1292232450_1_Image_GlobalDep), new string [] {
+            globalImagesAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.MappingExpertPage2_302870520_1292232450_1_Image_GlobalDep), new string [] {
                         "Parameters.STD_FieldbusType_1"});
             return globalImagesAttributes;
         }
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // Parameters.STD_FieldbusType_1, here through this page's own GlobalDep type. The two
             // pages share a file name but not a dependency type, so each must be kept in step
             // separately.
-            globalImagesAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.EchoFineAdjustmentPage_321387975_1464333906_1_Image_GlobalDep), new string [] {
+            globalImagesAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.EchoFineAdjustmentPage_321387975_1464333906_1_Image_GlobalDep), new string [] {
                         "Parameters.STD_FieldbusType_1"});
             return globalImagesAttributes;
         }
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // The safety picture also depends on Parameters.STD_FieldbusType_1, through
             // SafetySettingsExpertPage1_338989456_1431820332_1_Image_GlobalDep. Dropping this line
             // would leave the dynamic path with no parameter to follow.
-            globalImagesAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOfflineMenuContainer.SafetySettingsExpertPage1_338989456_1431820332_1_Image_GlobalDep), new string [] {
+            globalImagesAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.SafetySettingsExpertPage1_338989456_1431820332_1_Image_GlobalDep), new string [] {
                         "Parameters.STD_FieldbusType_1"});
             return globalImagesAttributes;
         }

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// Each method here builds the decorator set for one online menu, and every set has the
         /// same shape. EDDMenuConstraintAttribute marks the object as a menu. The style attribute
         /// picks Table, Group, Page or Wizard. The access attribute is always Get. The value-list
-        /// attribute names the nested MenuItemsList type that holds the menu's items. The label
+        /// attribute names the MenuItemsList type that holds the menu's items. The label
         /// comes from the DeviceModelResources set. This Table record carries no
         /// UserLevelValidityAttribute, unlike the Group, Page and Wizard menus in this file.
         /// </summary>
@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_Record_Out_223843612_738178087_2_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_Record_Out_223843612_738178087_2_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OutDLabel", "3b407d62-886a-263e-563f-fc143a2c21d7", "Output Discrete", "Record")
             };
         }
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_DigitalInput_X_Page_738178087_1610880945_3_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_DigitalInput_X_Page_738178087_1610880945_3_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "DigitalInputX_LangNeutral_3", "59654611-4a1b-c725-fc10-2560621b2bfc", "Digital input 3", "Tooling Page #39"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_Record_Out_223843612_738178087_3_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_Record_Out_223843612_738178087_3_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OutDLabel", "3b407d62-886a-263e-563f-fc143a2c21d8", "Output Discrete", "Record")
             };
         }
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_DigitalInput_X_Page_738178087_1610880945_4_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_DigitalInput_X_Page_738178087_1610880945_4_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "DigitalInputX_LangNeutral_4", "59654711-4a1b-c725-fc10-2560621b2bfc", "Digital input 4", "Tooling Page #39"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_Record_Out_223843612_738178087_4_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_Record_Out_223843612_738178087_4_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OutDLabel", "3b407d62-886a-263e-563f-fc143a2c21d9", "Output Discrete", "Record")
             };
         }
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_Communication_767299383_199076882_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_Communication_767299383_199076882_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Communication", "c793d8cd-210c-bb9f-9677-b2d2c2bb5b50", "Communication", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_EnvelopeCurve_788206421_1667704006_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_EnvelopeCurve_788206421_1667704006_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "EnvelopeCurveX", "a091afd7-31f2-b9a5-a07a-87e7b7b6b9ad", "Envelope curve", "no description available"),
                 new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
             };
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Wizard),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_Wizard_MeasurementAdjustments3a_808133838_1756125851_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_Wizard_MeasurementAdjustments3a_808133838_1756125851_1_MenuItemsList)),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                 new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "b59d7a08-2828-f721-e3f7-1132644b6d14", "Measurement adjustments", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_EchoTrackingPage_834391575_53360922_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_EchoTrackingPage_834391575_53360922_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "EchoTracking", "9a8cbdaa-0fe0-bec0-d19f-9acbbb98be4f", "Echo tracking", "Tooling Page #71"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_LinearizationPage_Pyramid_837503998_1392883189_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_LinearizationPage_Pyramid_837503998_1392883189_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ConicalPyramid", "571e2cf2-5320-e911-faeb-0220c7d2cbfa", "Conical/pyramid bottom", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Wizard),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_SILSetWriteProtecion_840836089_332656954_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_SILSetWriteProtecion_840836089_332656954_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "WHGConfirmation", "1cfb0007-373f-00d8-b698-98c3e0d2c2a8", "WHG confirmation", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_AnalogOutput_X_page_844165860_1377425407_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_AnalogOutput_X_page_844165860_1377425407_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputX", "26080d16-45b7-7dc3-abaa-d5f7eaa79eb0", "Analog output", "Analog"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_Record_Out_1393836673_844165860_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_Record_Out_1393836673_844165860_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OutLabel", "3b407d62-907f-2447-5dd2-fc143a2c21d6", "Output", "Record")
             };
         }
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_AnalogOutput_X_page_844165860_1377425407_2_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_AnalogOutput_X_page_844165860_1377425407_2_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputX", "26080d16-45b7-7dc3-abaa-d5f7eaa79eb0", "Analog output", "Analog"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_Record_Out_1393836673_844165860_2_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_Record_Out_1393836673_844165860_2_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OutLabel", "3b407d62-907f-2447-5dd2-fc143a2c21d7", "Output", "Record")
             };
         }
@@ -290,7 +290,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_AnalogOutput_X_page_844165860_1377425407_3_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_AnalogOutput_X_page_844165860_1377425407_3_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputX", "26080d16-45b7-7dc3-abaa-d5f7eaa79eb0", "Analog output", "Analog"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_Record_Out_1393836673_844165860_3_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_Record_Out_1393836673_844165860_3_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OutLabel", "3b407d62-907f-2447-5dd2-fc143a2c21d8", "Output", "Record")
             };
         }
@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Group),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_AnalogOutput_X_page_844165860_1377425407_4_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_AnalogOutput_X_page_844165860_1377425407_4_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputX", "26080d16-45b7-7dc3-abaa-d5f7eaa79eb0", "Analog output", "Analog"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -338,7 +338,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetMasterOnlineMenuContainer.Online_Record_Out_1393836673_844165860_4_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.Online_Record_Out_1393836673_844165860_4_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OutLabel", "3b407d62-907f-2447-5dd2-fc143a2c21d9", "Output", "Record")
             };
         }

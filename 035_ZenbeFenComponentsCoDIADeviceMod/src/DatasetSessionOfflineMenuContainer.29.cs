@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
         
         /// <summary>
         /// Builds the StatusOutputPage image attributes: a dynamic picture whose source is
-        /// recomputed through the nested dependency type when the fieldbus type parameter changes.
+        /// recomputed through the dependency type when the fieldbus type parameter changes.
         /// </summary>
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] StatusOutputPage_1147084771_1975265451_1_Image_Attrs() {
             //	-> total attr count: 3
@@ -126,10 +126,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
             // DependencyAttribute at index 2, which the constant-image methods do not.
             attributesArray[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_FP_outswitch.gif");
             // The dependency ties this page image to Parameters.STD_FieldbusType_1 through its own
-            // nested type, StatusOutputPage_1147084771_1975265451_1_Image_GlobalDep. The typeof
+            // type, StatusOutputPage_1147084771_1975265451_1_Image_GlobalDep. The typeof
             // target and the page name share the same prefix, and every dynamic image in this
-            // class points at a different nested type.
-            attributesArray[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetSessionOfflineMenuContainer.StatusOutputPage_1147084771_1975265451_1_Image_GlobalDep), new string[] {
+            // class points at a different type.
+            attributesArray[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.StatusOutputPage_1147084771_1975265451_1_Image_GlobalDep), new string[] {
                         "Parameters.STD_FieldbusType_1"});
             return attributesArray;
         }
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
             // each names its own GlobalDep type. When a method is copied for a new page, the
             // typeof target has to be renamed too. Otherwise the new page reuses another page's
             // dependency type.
-            attributesArray[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetSessionOfflineMenuContainer.LevelExpertPage1_1167916526_644309615_1_Image_GlobalDep), new string[] {
+            attributesArray[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.LevelExpertPage1_1167916526_644309615_1_Image_GlobalDep), new string[] {
                         "Parameters.STD_FieldbusType_1"});
             return attributesArray;
         }
@@ -164,9 +164,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attributesArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[3];
             attributesArray[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             attributesArray[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_FP_level.gif");
-            // Same parameter as LevelExpertPage1 and LevelExpertPage3, with a separate nested type
+            // Same parameter as LevelExpertPage1 and LevelExpertPage3, with a separate type
             // for this page.
-            attributesArray[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetSessionOfflineMenuContainer.LevelExpertPage2_1169053070_644309615_1_Image_GlobalDep), new string[] {
+            attributesArray[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.LevelExpertPage2_1169053070_644309615_1_Image_GlobalDep), new string[] {
                         "Parameters.STD_FieldbusType_1"});
             return attributesArray;
         }
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attributesArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[3];
             attributesArray[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             attributesArray[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources", "Sens_out_com_PP_FP_level.gif");
-            attributesArray[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetSessionOfflineMenuContainer.LevelExpertPage3_1170189613_644309615_1_Image_GlobalDep), new string[] {
+            attributesArray[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.LevelExpertPage3_1170189613_644309615_1_Image_GlobalDep), new string[] {
                         "Parameters.STD_FieldbusType_1"});
             return attributesArray;
         }
@@ -464,7 +464,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x {
             // Two parameters feed this dependency, SB_AntennaProbeType_1 and
             // SB_TankFullnessProperty_1. A change to either one is a trigger for the dynamic
             // picture set at index 1.
-            attributesArray[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DatasetSessionOfflineMenuContainer.ApplicationAdjustments2ICoax_1211618090_1756125851_1_UpperMediumFixDC_Instance_1_Image_GlobalDep), new string[] {
+            attributesArray[2] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.ApplicationAdjustments2ICoax_1211618090_1756125851_1_UpperMediumFixDC_Instance_1_Image_GlobalDep), new string[] {
                         "Parameters.SB_AntennaProbeType_1",
                         "Parameters.SB_TankFullnessProperty_1"});
             // Visibility rests on a third parameter, SB_UpperMediumFixDC_1, separate from the two
