@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   o[0] =  new EDDMenuConstraintAttribute() ;
                   o[1] =  new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)) ;
                   o[2] =  new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(1)) ;
-                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_DigitalOutput_X_1299295768_72535953_4_MenuItemsList)) ;
+                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_DigitalOutput_X_1299295768_72535953_4_MenuItemsList)) ;
                   o[4] =  new ConstantLabelAttribute("DeviceModelResources", "DiscreteOutputXY_LangNeutral_4", "6d4fe106-564b-3647-3c0e-332415360f32", "Discrete output 4", "no description available") ;
                   o[5] =  new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevelClassification)(1), _String_Parameters_LocalUserLevel) ;               return o;
          }
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   o[0] =  new EDDMenuConstraintAttribute() ;
                   o[1] =  new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(2)) ;
                   o[2] =  new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(1)) ;
-                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_DiagnosticListExpertPage_1319184116_1058115230_1_MenuItemsList)) ;
+                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_DiagnosticListExpertPage_1319184116_1058115230_1_MenuItemsList)) ;
                   o[4] =  new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "3841480f-4215-fe16-0ceb-f31e2b2ad7ae", "Diagnostic list", "no description available") ;
                   o[5] =  new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevelClassification)(1), _String_Parameters_LocalUserLevel) ;               return o;
          }
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   o[0] =  new EDDMenuConstraintAttribute() ;
                   o[1] =  new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(5)) ;
                   o[2] =  new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(1)) ;
-                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Administration_1338624615_702931765_1_MenuItemsList)) ;
+                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Administration_1338624615_702931765_1_MenuItemsList)) ;
                   o[4] =  new ConstantLabelAttribute("DeviceModelResources", "Administration", "0e1db0a9-e0fd-c2d9-dfca-a4b3beb9adb4", "Administration", "no description available") ;
                   o[5] =  new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevelClassification)(1), _String_Parameters_LocalUserLevel) ;               return o;
          }
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   o[0] =  new EDDMenuConstraintAttribute() ;
                   o[1] =  new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(2)) ;
                   o[2] =  new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(1)) ;
-                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_AnalogOutputPage2_1356618865_1138635712_1_MenuItemsList)) ;
+                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_AnalogOutputPage2_1356618865_1138635712_1_MenuItemsList)) ;
                   // The key suffix "_1__2" encodes both the output number and the page number,
                   // matching the fallback text "Analog output 1-2".
                   o[4] =  new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputXY_LangNeutral_1__2", "73678427-9d84-24fc-0746-28fb5821fd36", "Analog output 1-2", "Tooling Page #87.2") ;
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   // container menus and the page menus.
                   o[1] =  new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(3)) ;
                   o[2] =  new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(1)) ;
-                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_Batch_1405191212_1356618865_1_MenuItemsList)) ;
+                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_Batch_1405191212_1356618865_1_MenuItemsList)) ;
                   // The help text "Record" is shared by every record label here.
                   o[4] =  new ConstantLabelAttribute("DeviceModelResources", "Batch", "3b226930-a592-254a-f0d2-fd07262c250e", "Batch", "Record") ;               return o;
          }
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   o[0] =  new EDDMenuConstraintAttribute() ;
                   o[1] =  new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(3)) ;
                   o[2] =  new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(1)) ;
-                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_SetPoint_964156421_1356618865_1_MenuItemsList)) ;
+                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_SetPoint_964156421_1356618865_1_MenuItemsList)) ;
                   o[4] =  new ConstantLabelAttribute("DeviceModelResources", "SetPoint_LangNeutral", "a6cde59b-daf2-89b9-c68f-6d8198a07161", "Set point", "Record") ;               return o;
          }
          /// <summary>
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   o[0] =  new EDDMenuConstraintAttribute() ;
                   o[1] =  new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(3)) ;
                   o[2] =  new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(1)) ;
-                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_PVScale_786284527_1356618865_1_MenuItemsList)) ;
+                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_PVScale_786284527_1356618865_1_MenuItemsList)) ;
                   o[4] =  new ConstantLabelAttribute("DeviceModelResources", "PVScale", "4856691f-a36e-1835-5434-6a7a1b0b2507", "PV scale", "Record") ;               return o;
          }
          /// <summary>
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   o[0] =  new EDDMenuConstraintAttribute() ;
                   o[1] =  new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(2)) ;
                   o[2] =  new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(1)) ;
-                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_AnalogOutputPage2_1356618865_1138635712_2_MenuItemsList)) ;
+                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_AnalogOutputPage2_1356618865_1138635712_2_MenuItemsList)) ;
                   o[4] =  new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputXY_LangNeutral_2__2", "73678428-9d84-24fc-0746-28fb5821fd36", "Analog output 2-2", "Tooling Page #87.2") ;
                   o[5] =  new UserLevelValidityAttribute((global::CoDIA.Extension.EDDDataTypes.EnumUserLevelClassification)(1), _String_Parameters_LocalUserLevel) ;               return o;
          }
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   o[0] =  new EDDMenuConstraintAttribute() ;
                   o[1] =  new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(3)) ;
                   o[2] =  new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(1)) ;
-                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_Batch_1405191212_1356618865_2_MenuItemsList)) ;
+                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_Batch_1405191212_1356618865_2_MenuItemsList)) ;
                   // The identifier differs from the first Batch record in one digit only. Keep it
                   // that way so each record instance stays distinct while both share the same
                   // text.
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   o[0] =  new EDDMenuConstraintAttribute() ;
                   o[1] =  new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(3)) ;
                   o[2] =  new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(1)) ;
-                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_SetPoint_964156421_1356618865_2_MenuItemsList)) ;
+                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_SetPoint_964156421_1356618865_2_MenuItemsList)) ;
                   o[4] =  new ConstantLabelAttribute("DeviceModelResources", "SetPoint_LangNeutral", "a6cde59b-dbf2-89b9-c68f-6d8198a07161", "Set point", "Record") ;               return o;
          }
          /// <summary>
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
                   o[0] =  new EDDMenuConstraintAttribute() ;
                   o[1] =  new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)(3)) ;
                   o[2] =  new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)(1)) ;
-                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_PVScale_786284527_1356618865_2_MenuItemsList)) ;
+                  o[3] =  new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_PVScale_786284527_1356618865_2_MenuItemsList)) ;
                   // Shares its resource key and text with the first PV scale record. Only the
                   // identifier and the items type tell the two apart.
                   o[4] =  new ConstantLabelAttribute("DeviceModelResources", "PVScale", "48566920-a36e-1835-5434-6a7a1b0b2507", "PV scale", "Record") ;               return o;

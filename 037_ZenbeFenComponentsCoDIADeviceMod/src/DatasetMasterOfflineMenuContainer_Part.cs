@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             // class must exist in this namespace with exactly this name, or the file does not
             // compile. The numeric parts of the name tie this menu to its item list, so rename
             // both together.
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_Simulate_1238905406_1509252165_3_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_Simulate_1238905406_1509252165_3_MenuItemsList)) ;
             // The label arguments are the resource set, the resource key, an identifier, a
             // fallback text and a help text. The identifier differs among the three "Simulate"
             // records even though the key and texts are the same, so copying a label between
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             // "Advanced diagnostics 1-3" and "Basic setup".
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizzard) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_DigitalOutputPage3_1509252165_1299295768_4_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_DigitalOutputPage3_1509252165_1299295768_4_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiscreteOutputXY_LangNeutral_4__3", "736e705c-c4a1-4065-6b3a-174c2452ea2c", "Discrete output 4-3", "Tooling Page #88.3");
             // The minimum user level is 1, checked against the value held in
             // _String_Parameters_LocalUserLevel. This page uses the same level as the basic setup
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ListSubMenu) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_RCASOut_843579949_1509252165_4_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_RCASOut_843579949_1509252165_4_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "RcasOutD", "51656922-a370-2843-6422-738b4cf815f4", "Rcas out D", "Record");
             return attributes;
         }
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ListSubMenu) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_Simulate_1238905406_1509252165_4_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_Simulate_1238905406_1509252165_4_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Simulate", "3d656f4d-787d-184b-5e48-6a79a28a3712", "Simulate", "Record");
             return attributes;
         }
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizzard) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_SimulationExpertPage4_1522945921_1359339487_1_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_SimulationExpertPage4_1522945921_1359339487_1_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationX_4", "2b0c18e5-550c-ef0a-d0ac-a5d0d3efe4c1", "Simulation 4", "no description available");
             attributes[5] = new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizzard) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_AdvancedDiagnosticsPage3_1528926619_405209695_1_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_AdvancedDiagnosticsPage3_1528926619_405209695_1_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_1__3", "b289663e-727a-2c3e-0416-1321266ff843", "Advanced diagnostics 1-3", "Tooling Page #102.3");
             // The advanced diagnostics pages need level 2 rather than 1. Both halves of the split
             // page, 1-3 and 2-3, carry level 2. If only one of them is changed, a user could see
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizzard) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_AdvancedDiagnosticsPage3_1528926619_405209695_2_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_AdvancedDiagnosticsPage3_1528926619_405209695_2_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AdvancedDiagnosticsXY_2__3", "b289663e-737a-2c3e-0416-1321266ff843", "Advanced diagnostics 2-3", "Tooling Page #102.3");
             attributes[5] = new UserLevelValidityAttribute( 2, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizzard) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_BasicSetupPage_1531423765_33101320_1_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_BasicSetupPage_1531423765_33101320_1_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BasicSetup", "839ada8f-10e8-b6cb-bbc6-a1b8b8553742", "Basic setup", "Toolin Page #3");
             attributes[5] = new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizzard) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_LinPage_AngledBottomExpert_1536973201_2127960746_1_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_LinPage_AngledBottomExpert_1536973201_2127960746_1_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AngledBottom", "3d1c3af2-8d51-eed9-09ef-173431c68e88", "Angled bottom", "Tooling Page #11b");
             // The angled-bottom linearisation page also needs level 2, while the other pages in
             // this file need level 1.
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EddRIBAVariableList) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_PBConfig_1549388504_767299383_1_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_PBConfig_1549388504_767299383_1_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PROFIBUS_PA_Configuration", "292719ed-341e-f083-7d9a-70c599bac5d3", "PROFIBUS PA configuration", "Tooling Page #82");
             attributes[5] = new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.EddRIBAVariableList) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Simulation_1586379683_284169456_1_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Simulation_1586379683_284169456_1_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationX", "b2e2ddbc-19e5-92a2-a6a1-885a53544877", "Simulation", "no description available");
             attributes[5] = new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizzard) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_DisplayPage2_1589451461_1611940557_1_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_DisplayPage2_1589451461_1611940557_1_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX_2", "94b5b67d-0ffd-8ecc-95b1-83a28a593d4d", "Display 2", "Tooling Page #50.2");
             attributes[5] = new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizzard) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_DigitalInputPage2_1592042242_1824350369_1_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_DigitalInputPage2_1592042242_1824350369_1_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiscreteInputXY_LangNeutral_1__2", "4f74624b-8788-5242-f434-410f3f15282c", "Discrete input 1-2", "Tooling Page #86.2");
             attributes[5] = new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel);
             return attributes;
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ListSubMenu) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_Batch_82070812_1592042242_1_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_Batch_82070812_1592042242_1_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Batch", "3b226930-a592-2844-f0d2-fd07262c250e", "Batch", "Record");
             return attributes;
         }
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ListSubMenu) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_Out_223843612_1592042242_1_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_Out_223843612_1592042242_1_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutDLabel", "3b407f62-886a-263e-563f-fd143a2c21d6", "Output Discrete", "Record");
             return attributes;
         }
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ListSubMenu) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_Record_Simulate_1407936909_1592042242_1_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_Record_Simulate_1407936909_1592042242_1_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Simulate", "3d656f4d-757d-1845-5e48-6a79a28a3712", "Simulate", "Record");
             return attributes;
         }
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x {
             attributes[0] = new EDDMenuConstraintAttribute();
             attributes[1] = new ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizzard) ;
             attributes[2] = new ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.NotDisplayable) ;
-            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline_DigitalInputPage2_1592042242_1824350369_2_MenuItemsList)) ;
+            attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Offline_DigitalInputPage2_1592042242_1824350369_2_MenuItemsList)) ;
             attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiscreteInputXY_LangNeutral_2__2", "4f74624b-8888-5242-f434-410f3f15282c", "Discrete input 2-2", "Tooling Page #86.2");
             attributes[5] = new UserLevelValidityAttribute( 1, _String_Parameters_LocalUserLevel);
             return attributes;

@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_DigitalInputPage2_1592042242_1824350369_1_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_DigitalInputPage2_1592042242_1824350369_1_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Batch_82070812_1592042242_1_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Batch_82070812_1592042242_1_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Out_223843612_1592042242_1_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Out_223843612_1592042242_1_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Simulate_1407936909_1592042242_1_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Simulate_1407936909_1592042242_1_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_DigitalInputPage2_1592042242_1824350369_2_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_DigitalInputPage2_1592042242_1824350369_2_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Batch_82070812_1592042242_2_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Batch_82070812_1592042242_2_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Out_223843612_1592042242_2_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Out_223843612_1592042242_2_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -308,7 +308,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Simulate_1407936909_1592042242_2_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Simulate_1407936909_1592042242_2_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -334,7 +334,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_DigitalInputPage2_1592042242_1824350369_3_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_DigitalInputPage2_1592042242_1824350369_3_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -362,7 +362,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Batch_82070812_1592042242_3_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Batch_82070812_1592042242_3_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -388,7 +388,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Out_223843612_1592042242_3_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Out_223843612_1592042242_3_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -414,7 +414,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Simulate_1407936909_1592042242_3_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Simulate_1407936909_1592042242_3_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -440,7 +440,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_DigitalInputPage2_1592042242_1824350369_4_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_DigitalInputPage2_1592042242_1824350369_4_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -468,7 +468,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Batch_82070812_1592042242_4_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Batch_82070812_1592042242_4_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -494,7 +494,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Out_223843612_1592042242_4_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Out_223843612_1592042242_4_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -520,7 +520,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_Record_Simulate_1407936909_1592042242_4_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_Record_Simulate_1407936909_1592042242_4_MenuItemsList)
             ),
             new ConstantLabelAttribute 
             (
@@ -549,7 +549,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
             (EnumMenuMethodAccess.Read),
             new ConstantEDDMenuValueListAttribute 
             (
-                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Online_AdditionalSettings4dSolid_1606967307_1756125851_1_MenuItemsList)
+                typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_AdditionalSettings4dSolid_1606967307_1756125851_1_MenuItemsList)
             )
         }; } 
         
