@@ -37,8 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// <summary>
         /// Named as a dependency source by AIPA_OutStatus_3 through its string name.
         /// </summary>
-        [ConstantHelpLink("AIPA_TargetMode_3_1.html")]
-        [ConstantLabel("DeviceModelResources", "TargetMode", "b787fe93-f8f1-8b70-aabb-c7339681a03b", "Target mode", "no description available")]
         public EDDEnumerated8DataObject AIPA_TargetMode_3;
 
         private static DataObjectDecoratorAttributeBase[] AIPA_OutStatus_3_Attrs()
@@ -65,8 +63,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// <summary>
         /// Named in the dependency for AIPA_Channel_4 through its string name.
         /// </summary>
-        [ConstantHelpLink("SB_MeasurementMode_1_1.html")]
-        [ConstantLabel("DeviceModelResources", "MeasurementMode", "9b35b3b9-2961-2950-d83e-ce4645e8cd73", "Measurement mode", "no description available")]
         public EDDEnumerated16DataObject SB_MeasurementMode_1;
         
         

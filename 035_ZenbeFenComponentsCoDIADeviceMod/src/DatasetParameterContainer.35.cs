@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         new ConstantHelpLinkAttribute("DIPA_FailSafeValue_3_1.html"),
                         new ConstantRangeAttribute((byte)0, (byte)255),
                         new ConstraintAttribute(typeof(U8MinMaxRule)),
-                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.DIPA_FailSafeValue_3_GlobalDep), "STD_LockingState_1"),
+                        new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x.DIPA_FailSafeValue_3_GlobalDep), "STD_LockingState_1"),
                         new DatasetAffinityAttribute(7, DatasetParameterContainer._String_UpDownloadDatasetParameter),
                         new ConstantLabelAttribute("DeviceModelResources", "FailSafeValue", "9ebdd29a-07f6-afa6-5006-5c51878a9a4c", "Fail safe value", "no description available"),
                         new UserLevelAttribute(1, 2)};
