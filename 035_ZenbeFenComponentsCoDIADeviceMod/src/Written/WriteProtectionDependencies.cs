@@ -62,4 +62,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     public class SILStatusSimulationEvent_1_Local_GlobalDep : LockingStateWriteProtectionDependency { }
     public class SILStatusSimulationFailsafeMode_1_Local_GlobalDep : LockingStateWriteProtectionDependency { }
     public class SU_Time_1_GlobalDep : LockingStateWriteProtectionDependency { }
+    public class SB_PositionGateWindowSize_1_GlobalDep : LockingStateWriteProtectionDependency { }
+    public class SB_LastLevelChangedDrag_1_GlobalDep : LockingStateWriteProtectionDependency { }
 }
