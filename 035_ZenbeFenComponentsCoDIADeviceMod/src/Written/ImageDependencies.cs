@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     /// <summary>
     /// Written (stood nowhere): the page pictures that follow the fieldbus type (argument 0, STD_FieldbusType_1), as
     /// this part's other page-image dependencies (EchoFineAdjustmentPage, LevelExpertPage1..3, SensorDiagnosticPage1):
-    /// for HART (1), FF H1 (2) and PROFIBUS PA (3) the page shows the PROFIBUS/FF picture <see cref="File"/>; any other
+    /// for HART (1), PROFIBUS PA (2) and FF H1 (3) the page shows the PROFIBUS/FF picture <see cref="File"/>; any other
     /// value leaves the path as it is.
     /// </summary>
     public abstract class FieldbusPageImageDependency : AttributeDependency
