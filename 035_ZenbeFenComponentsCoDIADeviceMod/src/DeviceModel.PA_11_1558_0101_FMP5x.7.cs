@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
             // "Parameters.Local_CreateDocu_1"; the strings pass it through variableNames, so they
             // are tied to that method and must change with it if it is renamed.
             MenuListItem[] ret = new MenuListItem[] {
-                new MethodMenuListItem("Parameters.Local_CreateDocu_1", imageWidth: 150, imageHeight: 20),
+                new MethodMenuListItem("Parameters.Local_CreateDocu_1", 150, 20),
                 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
                 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),
                 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "12301700-5929-8f88-97aa-92d1aa8bcccf", " ", " "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,  false,  false,  100,  Color.Black,  Color.Empty)),

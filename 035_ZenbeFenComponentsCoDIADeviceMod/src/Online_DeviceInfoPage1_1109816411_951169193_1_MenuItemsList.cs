@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                     "3d5808ed-441e-dfc3-00d5-033b2e1b27f9",
                     "Device tag", 
                     "Wizard help text"),
-                new global::CoDIA.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), 
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), 
                 true,
                 new string[] {"Parameters.STD_ENPDeviceTag_1"});
 
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         "bcb7b6b6-e9cd-3057-5167-7373766d5a6c",
                         "Enter a unique name for the measuring point to identify the device quickly within the plant.",
                         "Wizard help text"), 
-                        new global::CoDIA.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), 
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), 
                         true,
                         new string[] {"Parameters.STD_ENPDeviceTag_1"});
             

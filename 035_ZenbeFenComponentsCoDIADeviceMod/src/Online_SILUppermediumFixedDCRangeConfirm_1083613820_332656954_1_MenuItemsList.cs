@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                     "d0c8c397-e2bc-b9e9-dcb6-e206d38c7f70",
                     "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n", 
                     "Wizard help text"), 
-                new global::CoDIA.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
             // Shared blank-line resource with a single space as text, reused by other wizard pages
             // under the same key and id.
             ret[3] = new StringMenuListItem(MenuListItemAttribute.NONE, new LocalizedString("DeviceModelResources",
@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                     "f0020acd-452f-fb14-f4fa-1129afa9b8c0",
                     " ", 
                     " "), 
-                new global::CoDIA.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
+                new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
             return ret; 
         }
 

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         "b8cbb6c7-0f01-c336-6533-38927a7e9e7c",
                         "Assign measurement variable (45)",
                         "Wizard help text"),                        
-                    new global::CoDIA.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
                     true,
                     new string[] {"Parameters.LE_SimulatMode_1"});
             //Defines the process variable to be simulated.
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         "a4d7beb0-f289-284b-766f-72848f998481",
                         "Defines the process variable to be simulated.",
                         "Wizard help text"),                                                 
-                    new global::CoDIA.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
                     true,
                     new string[] {"Parameters.LE_SimulatMode_1"});
             //ValueProcessVariable
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         "4b546d61-b774-4136-6949-619d9f1d1218",
                         "Process variable value",
                         "Wizard help text"),         
-                    new global::CoDIA.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
                     true,
                     new string[] {"Parameters.LE_SimulatValue_1"});
             //Defines the value of the selected variable.\nThe outputs assume values or states according to this value.
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         "a1deddb8-12e8-7657-606b-6a8d9a86ab68",
                         "Defines the value of the selected variable.\nThe outputs assume values or states according to this value.",
                         "Wizard help text"),                                                                           
-                    new global::CoDIA.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
+                    new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty),
                     true,
                     new string[] {"Parameters.LE_SimulatValue_1"});            
 

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         "6e6d70e2-3a0b-cfc7-fdc6-050e1d3f1516",
                         "This wizard guides you through the commissioning procedure for the device.\n\nEnter or select the appropriate value for each parameter. These values are immediately written to the device.\n\nWhen all required values have been entered on a page, click 'Next' to switch to the next page.\n\nAfter finishing the last page, click 'End of sequence' to close the wizard. The setup is now complete.\n\n\nNote:\nIf the wizard is cancelled before all necessary parameters have been set, the device may be in an undefined state. A reset to the default settings is recommended in this case.\n", 
                         "Wizard help text"),
-                        new global::CoDIA.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
             // Same resource key and id as the blank line on the SIL confirmation page, so both
             // pages show the same localized entry.
             ret[5] = new StringMenuListItem(MenuListItemAttribute.NONE, new LocalizedString("DeviceModelResources",
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                         "f0020acd-452f-fb14-f4fa-1129afa9b8c0",
                         " ",
                         " "),
-                        new global::CoDIA.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty));
 
             return ret;
         }

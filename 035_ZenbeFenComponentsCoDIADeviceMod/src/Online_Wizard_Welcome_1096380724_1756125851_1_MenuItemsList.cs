@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                                 "a88e321f-a365-5e7a-6d62-436f4e455450",
                                 "Commissioning", 
                                 "Wizard help text"),                                                                
-                        new global::CoDIA.EDDDataTypes.Font(true, false, false, 200, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
+                        new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, false, 200, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty));
             // Forces the submenu onto a new row below the heading.
             ret[2] = new RowbreakMenuListItem();
             // The name must match the menu whose item list is given by the Online_Welcome

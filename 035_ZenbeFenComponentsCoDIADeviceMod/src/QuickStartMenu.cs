@@ -27,8 +27,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ColumnbreakMenuListItem(0),
                 new ImageMenuListItem(0, MenuListItemAttribute.RelImages, new DataObjectReferenceValue("AnalogInput_X_Page_912708395_724271_2_Image"), false),
                 new ColumnbreakMenuListItem(0),
-                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"Channel", @"dbf008ed-441e-dfc4-00d4-062633262712", @"Channel", @"Wizard help text"), new Font(true,false,true,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_2"}),
-                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"ChannelAI_OH", @"446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new Font(false,false,false,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_2"})
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"Channel", @"dbf008ed-441e-dfc4-00d4-062633262712", @"Channel", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_2"}),
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"ChannelAI_OH", @"446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_2"})
             };
         }
     }
@@ -63,8 +63,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ColumnbreakMenuListItem(0),
                 new ImageMenuListItem(0, MenuListItemAttribute.RelImages, new DataObjectReferenceValue("AnalogInput_X_Page_912708395_724271_3_Image"), false),
                 new ColumnbreakMenuListItem(0),
-                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"Channel", @"dbf008ed-441e-dfc5-00d4-062633262712", @"Channel", @"Wizard help text"), new Font(true,false,true,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_3"}),
-                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"ChannelAI_OH", @"446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new Font(false,false,false,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_3"})
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"Channel", @"dbf008ed-441e-dfc5-00d4-062633262712", @"Channel", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_3"}),
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"ChannelAI_OH", @"446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_3"})
             };
         }
     }
@@ -95,8 +95,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ColumnbreakMenuListItem(0),
                 new ImageMenuListItem(0, MenuListItemAttribute.RelImages, new DataObjectReferenceValue("AnalogInput_X_Page_912708395_724271_4_Image"), false),
                 new ColumnbreakMenuListItem(0),
-                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"Channel", @"dbf008ed-441e-dfc6-00d4-062633262712", @"Channel", @"Wizard help text"), new Font(true,false,true,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_4"}),
-                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"ChannelAI_OH", @"446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new Font(false,false,false,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_4"})
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"Channel", @"dbf008ed-441e-dfc6-00d4-062633262712", @"Channel", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_4"}),
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"ChannelAI_OH", @"446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_4"})
             };
         }
     }
@@ -127,8 +127,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ColumnbreakMenuListItem(0),
                 new ImageMenuListItem(0, MenuListItemAttribute.RelImages, new DataObjectReferenceValue("AnalogInput_X_Page_912708395_724271_5_Image"), false),
                 new ColumnbreakMenuListItem(0),
-                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"Channel", @"dbf008ed-441e-dfc7-00d4-062633262712", @"Channel", @"Wizard help text"), new Font(true,false,true,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_5"}),
-                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"ChannelAI_OH", @"446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new Font(false,false,false,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_5"})
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"Channel", @"dbf008ed-441e-dfc7-00d4-062633262712", @"Channel", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_5"}),
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"ChannelAI_OH", @"446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_5"})
             };
         }
     }
@@ -159,8 +159,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ColumnbreakMenuListItem(0),
                 new ImageMenuListItem(0, MenuListItemAttribute.RelImages, new DataObjectReferenceValue("AnalogInput_X_Page_912708395_724271_6_Image"), false),
                 new ColumnbreakMenuListItem(0),
-                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"Channel", @"dbf008ed-441e-dfc8-00d4-062633262712", @"Channel", @"Wizard help text"), new Font(true,false,true,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_6"}),
-                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"ChannelAI_OH", @"446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new Font(false,false,false,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_6"})
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"Channel", @"dbf008ed-441e-dfc8-00d4-062633262712", @"Channel", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true,false,true,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_6"}),
+                new StringMenuListItem(0, new LocalizedString(@"DeviceModelResources", @"ChannelAI_OH", @"446a7135-ae85-3766-726e-3e518c687814", @"Assigns a measured variable to the AI block.", @"Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false,false,false,100,Color.Black,Color.Empty), true, new string[]{"Parameters.AIPA_Channel_6"})
             };
         }
     }

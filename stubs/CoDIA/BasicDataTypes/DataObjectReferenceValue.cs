@@ -7,6 +7,9 @@ namespace CoDIA.BasicDataTypes
     {
         public DataObjectReferenceValue(string reference) { Reference = reference; }
         public DataObjectReferenceValue(string reference, DataObjectType kind) : this(reference) { }
+        /// <summary>A reference with the text it is shown with (part 035; the flag is not needed here).</summary>
+        public DataObjectReferenceValue(bool flag, string reference, string text) : this(reference) { Text = text; }
+        public string Text { get; private set; }
         /// <summary>The reference <paramref name="baseReference"/> followed by the path parts.</summary>
         public DataObjectReferenceValue(DataObjectReferenceValue baseReference, string[] path)
             : this(string.Join(".", new[] { baseReference.Reference }.Concat(path).ToArray())) { }

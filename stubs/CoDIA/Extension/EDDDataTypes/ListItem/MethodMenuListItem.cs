@@ -5,5 +5,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
     {
         public MethodMenuListItem(string method, params object[] layout) : base(method) { }
         public override string Kind { get { return "method"; } }
+        /// <summary>The number that identifies the item and the place it keeps in the menu (part 035).</summary>
+        public int IdentificationNumber { get; set; }
+        public EDDMenuPosition FixedMenuPosition { get; set; }
     }
 }

@@ -35,6 +35,13 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
         /// <summary>At its place, with font, qualifier and the parameters it names (part 037).</summary>
         public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, MenuListItemAttribute qualifier, string[] parameters) : base(null, qualifier, text) { Font = font; Parameters = parameters; }
         public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, string[] references) : this(index, text, font, false, references) { }
+        /// <summary>With the document it opens, named by its resource id (part 035).</summary>
+        public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, bool showsValues, string[] parameters, LocalizationId document) : this(index, text, font, showsValues, parameters, document?.Id) { }
+        /// <summary>With the document it opens (part 035).</summary>
+        public StringMenuListItem(int index, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, MenuListItemAttribute qualifier, string[] parameters, string document) : this(index, text, font, qualifier, parameters) { Document = document; }
+        /// <summary>With the condition under which it is shown (none: always; part 035).</summary>
+        public StringMenuListItem(MenuListItemAttribute qualifier, LocalizedString text, global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font font, System.Func<bool> displayCondition) : base(null, qualifier, text) { Font = font; DisplayCondition = displayCondition; }
+        public System.Func<bool> DisplayCondition { get; private set; }
         public bool Bold { get; set; }
         /// <summary>The parameters the text belongs to, as an object initializer fills them.</summary>
         public System.Collections.Generic.List<string> ReferenceParameterList { get; } = new System.Collections.Generic.List<string>();

@@ -54,11 +54,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>Level the current user level must reach; the current level is read at <see cref="UserLevelPath"/>.</summary>
         public long RequiredUserLevel { get; set; }
         public string UserLevelPath { get; set; }
-        /// <summary>Level the current user level must reach for the object to be valid (UserLevelValidity).</summary>
-        public long ValidityLevel { get; set; }
+        /// <summary>Level the current user level must reach for the object to be valid (UserLevelValidity; not named ValidityLevel,
+        /// which would hide the name part 035 gives its validity levels in its containers).</summary>
+        public long ValidityUserLevel { get; set; }
         public string ValidityLevelPath { get; set; }
         /// <summary>Shown and within the current user level.</summary>
-        public bool IsValid { get { return IsVisible && !IsUserLevelValidityFalse && (Parent == null || Parent.UserLevelReached(ValidityLevel, ValidityLevelPath)); } }
+        public bool IsValid { get { return IsVisible && !IsUserLevelValidityFalse && (Parent == null || Parent.UserLevelReached(ValidityUserLevel, ValidityLevelPath)); } }
         /// <summary>Writable by the user: device-writable (where it is a device variable) and within the current user level.</summary>
         public bool IsWritable { get { return !IsUserLevelHandlingFalse && (WriteAddress == null || IsDeviceWritable) && (Parent == null || Parent.UserLevelReached(RequiredUserLevel, UserLevelPath)); } }
         /// <summary>The validity and handling attributes by their names (IsValid, IsWritable).</summary>

@@ -188,5 +188,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         Offset1 = ArrayIndex, Offset7 = OneBased, OfflineUnit = 3000, Variable0 = 3001, Enumeration = 3002, FixedArray = 3003,
         // Named by part 034 (from 3400 on).
         FillerVariablesWithDimension = 3400, IndexedLabel = 3401, N = 3402, OnlineMethod = 3403, StandardUnitSelection = 3404, BATCHP_BatchUnit_2_Local = 3405,
+        // Named by part 035 (no placeholder: the address is the one given).
+        __Int32_Value_NoPlaceholder = None,
     }
 }

@@ -26,6 +26,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public DependencyAttribute(string patternGroup, int elementId, Type elementKind, string parameter, params string[] descriptions) { Paths = new string[0]; }
         /// <summary>Paths with "{0}": filled with the index of the array element the data object stands in.</summary>
         public DependencyAttribute(Type dependencyType, Placeholder placeholder, params string[] paths) : this(dependencyType, paths) { }
+        /// <summary>With the rules that come with the dependency (part 035): they check the target's values as its own rules do.</summary>
+        public DependencyAttribute(Type dependencyType, string[] paths, params ConstraintAttribute[] constraints) : this(dependencyType, paths) { Constraints = constraints; }
+        public ConstraintAttribute[] Constraints { get; private set; }
 
         /// <summary>The path with its "{0}" filled by the index of the array element (X[i]) <paramref name="target"/> stands in.</summary>
         public static string Fill(string path, DataObjectBase target)
@@ -40,7 +43,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         }
 
 
-        public override void Apply(DataObjectBase target) { target.DependencySpecs.Add(this); }
+        public override void Apply(DataObjectBase target) { target.DependencySpecs.Add(this); if (Constraints != null) target.AddDecorators(Constraints); }
 
         /// <summary>Creates the dependency for <paramref name="target"/>, its arguments resolved from the
         /// paths as seen from <paramref name="from"/>, and subscribes it (Init).</summary>

@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public RefreshParametersAttribute(params string[] paths) { Paths = paths; }
         public RefreshParametersAttribute(int timeoutMilliseconds, params string[] paths) : this(paths) { TimeoutMilliseconds = timeoutMilliseconds; }
         public RefreshParametersAttribute(uint timeoutMilliseconds, params string[] paths) : this((int)timeoutMilliseconds, paths) { }
+        public RefreshParametersAttribute(ulong? timeoutMilliseconds, params string[] paths) : this((int)(timeoutMilliseconds ?? 0), paths) { }
         public int TimeoutMilliseconds { get; private set; }
         public string[] Paths { get; private set; }
         /// <summary>How a refresh list is applied (the parts name it only in using lines).</summary>

@@ -8,6 +8,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public EDDStringSizeAttribute(int size) { Size = size; }
         public EDDStringSizeAttribute(uint size) : this((int)size) { }
         public EDDStringSizeAttribute(ulong size) : this((int)size) { }
+        public EDDStringSizeAttribute(ulong? size) : this((int)(size ?? 0)) { }
         /// <summary>With the kind of text (kept; the stand-in checks the length only).</summary>
         public EDDStringSizeAttribute(int size, global::CoDIA.Extension.EDDDataTypes.EDDStringKind kind) : this(size) { }
         /// <summary>The size written as text (e.g. @"40").</summary>

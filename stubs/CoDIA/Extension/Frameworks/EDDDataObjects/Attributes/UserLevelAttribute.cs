@@ -52,5 +52,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         /// <summary>The read and write levels given as an array (read, write).</summary>
         public UserLevelAttribute(int[] levels) : this(levels[0], levels[levels.Length - 1]) { }
         public UserLevelAttribute(byte[] levels) : this(levels[0], levels[levels.Length - 1]) { }
+        /// <summary>The read and write levels given as nullable numbers (none: 0; part 035).</summary>
+        public UserLevelAttribute(ulong? readLevel, ulong? writeLevel) : this((long)(readLevel ?? 0), (long)(writeLevel ?? 0)) { }
+        public UserLevelAttribute(ulong? level) : this((long)(level ?? 0)) { }
     }
 }

@@ -15,11 +15,16 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
         public UserLevelValidityAttribute(long level, string userLevelPath, global::CoDIA.Extension.EDDDataTypes.MethodValidityMode methodValidity) : this(level, userLevelPath) { }
         /// <summary>A level given as a nullable number (none: level 0).</summary>
         public UserLevelValidityAttribute(object level, string userLevelPath) : this(System.Convert.ToInt64(level ?? 0), userLevelPath) { }
+        public UserLevelValidityAttribute(ulong? level) : this((long)(level ?? 0)) { }
+        /// <summary>Without a level: valid from the first user level (part 035; its sibling gives 1 for the same parameters).</summary>
+        public UserLevelValidityAttribute() : this(1L) { }
+        /// <summary>Three levels by role (part 035): the first counts, as the sibling model gives the same parameter.</summary>
+        public UserLevelValidityAttribute(System.Enum level, System.Enum second, System.Enum third) : this(level) { }
         /// <summary>The level given as a list (the highest counts, part 037).</summary>
         public UserLevelValidityAttribute(int[] levels) : this((long)System.Linq.Enumerable.Max(levels)) { }
         public long Level { get; private set; }
         public string Path { get; private set; }
-        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ValidityLevel = Level; target.ValidityLevelPath = Path; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.ValidityUserLevel = Level; target.ValidityLevelPath = Path; }
         /// <summary>The form that takes the application context first (the context is not needed here).</summary>
         public static UserLevelValidityAttribute Create(object context, long level, string userLevelPath) { return new UserLevelValidityAttribute(level, userLevelPath); }
         /// <summary>The levels by the user rights some device models name (on the UserLevel scale).</summary>

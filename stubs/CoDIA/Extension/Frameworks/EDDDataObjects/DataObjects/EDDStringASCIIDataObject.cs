@@ -7,6 +7,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>The factory form (part 025): its identity and its decorators.</summary>
         public EDDStringASCIIDataObject(global::CoDIA.Frameworks.DataObjects.ID.DataObjectIDFrameworkResourceGuidData id, params DataObjectDecoratorAttributeBase[] attributes) : base(() => attributes) { }
         public EDDStringASCIIDataObject() { }
+        /// <summary>Its decorators, given by an object initializer (part 035).</summary>
+        public DataObjectDecoratorAttributeBase[] Attributes { get { return Decorators.ToArray(); } set { AddDecorators(value); } }
         /// <summary>Its default, the offset and length of the part of the variable it stands for (0: all of it), its PROFIBUS slot and index.</summary>
         public EDDStringASCIIDataObject(string defaultValue, byte offset, byte length, byte slot, byte index) { if (defaultValue != null) ApplyDefault(defaultValue); ReadAddress = WriteAddress = "PROFIBUS " + slot + "/" + index + (offset > 0 ? "+" + offset : ""); }
         public EDDStringASCIIDataObject(AttributesProvider attributes) : base(attributes) { }
