@@ -1,0 +1,120 @@
+// Part 035 (PROFIBUS PA device model PA_11_1558_0101_FMP5x): each job as the host runs it (Host.DeviceModelCommands
+// loads the part's [Dataset] class and opens its online model on the device stand-in at PROFIBUS slot/index
+// addresses), then the part's own rules those jobs rest on (the written up/download roots and offline Diagnostics
+// menu with the part's dependencies, the locking rule that refuses a write-protected value online).
+using System.Linq;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using Host;
+using Xunit;
+
+namespace Tests.DeviceModel035
+{
+    public class DeviceModelTests
+    {
+        public DeviceModelTests() { DeviceModelCommands.Load("035"); }
+
+        private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
+        private static string Shown(DataObjectBase d) { return d.ValueText + " " + d.Unit + " [" + d.RangeMin + ".." + d.RangeMax + "]"; }
+        private static string Valid(EDDMenuDataObject m) { return string.Concat(Enumerable.Range(0, m.Items.Length).Select(i => m.IsItemValid(i) ? "+" : "-")); }
+
+        [Fact]
+        public void Dataset_HoldsParametersWithTheirAttributes()
+        {
+            var empty = P("LE_Empty_1");
+            Assert.Equal("Empty calibration (3) = 2 m [0..999.999] at PROFIBUS 44/158", empty.Label + " = " + Shown(empty) + " at " + empty.ReadAddress);
+            Assert.Equal("PROFIBUS 44/178", P("LE_EldeNoLo_1").ReadAddress);
+            Assert.Equal("Operating mode = Level  (32949)", P("SB_MeasurementMode_1").Label + " = " + P("SB_MeasurementMode_1").ValueText);
+        }
+
+        [Fact]
+        public void Dependencies_RecalculateOnChange_AndRulesRefuse()
+        {
+            Assert.False(P("LE_Empty_1").IsWritable);
+            P("LocalUserLevel").SetObjectValue("2");   // the parameters' write level
+            Assert.True(P("LE_Empty_1").IsWritable);
+            P("LE_Empty_1").SetObjectValue("5");
+            P("SU_Length_1").SetObjectValue("1013");   // distance unit m -> mm
+            Assert.Equal("5 mm [0..999999]", Shown(P("LE_Empty_1")));
+            Assert.False(P("LE_CustomUnit_1").IsVisible);
+            P("LE_CstLinType_1").SetObjectValue("33183");   // linear: the unit after linearization is shown
+            Assert.True(P("LE_CustomUnit_1").IsVisible);
+            Assert.Contains("out of range", Assert.Throws<ConstraintViolationException>(() => P("LE_EldeNoLo_1").SetObjectValue("99999999")).Message);
+            Assert.Equal(0f, P("LE_EldeNoLo_1").ObjectValue);
+            Assert.Throws<ConstraintViolationException>(() => P("LE_CstLinType_1").SetObjectValue("32990"));
+            Assert.Contains("does not match", Assert.Throws<ConstraintViolationException>(() => P("DOPA_TagDesc_4").SetObjectValue(new string('x', 33))).Message);
+        }
+
+        [Fact]
+        public void Menus_RootDown_UploadDownloadLists_IdentificationArea()
+        {
+            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal("Levelflex 5x: RootOfflineConfigPageWithDeviceImage, Offline_DisplayOperation_535775973_0_1, Offline_Setup_33101320_0_1, Offline_Diagnostics_284169456_0_1, Offline_Expert_199076882_0_1",
+                root.Label + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.Equal("+----", Valid(root));   // the pages open once the offline configuration is confirmed
+            P("OfflineConfiguration_SelectionOk_Local").SetObjectValue("33138");
+            Assert.Equal("++++-", Valid(root));
+            Assert.Equal("Setup > Offline_BasicSetupPage_2138960726_33101320_1", Menu("Offline_Setup_33101320_0_1").Label + " > " + Menu("Offline_Setup_33101320_0_1").Items[0].Reference);
+            var upload = Menu("Upload_Root").Items.Select(i => i.Reference).ToList();
+            Assert.Equal(new[] { 35, 5, 34 }, new[] { upload.Count, upload.IndexOf("LevelTransducer_ActInstance"), upload.IndexOf("SIL_Menu_Instance_1") });
+            Assert.Equal("Download_Dataset_Clone, Download_Dataset_Linearisation, Download_Dataset_MakeItRun, Download_Dataset_Mapping, Download_Dataset_Restore, Download_Dataset_Restore_NotSameDevice, Download_Dataset_Setup",
+                string.Join(", ", Menu("Download_Root").Items.Select(i => i.Reference)));
+            Assert.Contains("LE_Empty_1", Menu("Download_Dataset_Setup").Items.Select(i => i.Reference));
+            Assert.Equal("IdentificationAreaMenuImageLeft, IdentificationAreaMenuImageRight, OfflineIdentificationAreaParameters",
+                string.Join(", ", Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference)));
+        }
+
+        [Fact]
+        public void OnlineSession_ReadsAndWritesAtTheProfibusAddresses()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["PROFIBUS 44/158"] = 7.5f;
+            DeviceModelCommands.Read("LE_Empty_1");
+            Assert.Equal(7.5f, P("LE_Empty_1").ObjectValue);
+            DeviceModelCommands.Write("LE_Empty_1", "4");
+            Assert.Equal(4f, DeviceModelCommands.Device.Values["PROFIBUS 44/158"]);
+            DeviceModelCommands.Write("LE_Empty_1", "2000");   // refused: the device keeps its value
+            Assert.Equal(4f, DeviceModelCommands.Device.Values["PROFIBUS 44/158"]);
+            DeviceModelCommands.Write("LE_EldeNoLo_1", "12");
+            Assert.Equal("write PROFIBUS 44/178 <- 12", DeviceModelCommands.Device.Traffic.Last());
+        }
+
+        [Fact]
+        public void UpDownloadRoots_FollowTheSelectedDataset_AndThePulseOutputInstance()
+        {
+            var download = Menu("Download_Root");
+            Assert.Equal("-----+-", Valid(download));   // Restore, not the device the dataset came from
+            P("SerienNrParameter").SetObjectValue("33138");
+            Assert.Equal("----+--", Valid(download));   // the same device: Restore
+            P("UpDownloadDatasetParameter").SetObjectValue("1");
+            Assert.Equal("+------", Valid(download));   // Clone
+            var upload = Menu("Upload_Root");
+            Assert.True(upload.IsItemValid(7));   // PulseFrequencyState_Menu_Instance_1
+            P("PulseFrequencyState_ActInstance").SetObjectValue("0");
+            Assert.False(upload.IsItemValid(7));
+        }
+
+        [Fact]
+        public void OfflineDiagnostics_ShowsDataLoggingWithTheExtendedHistoRomOption()
+        {
+            var diagnostics = Menu("Offline_Diagnostics_284169456_0_1");
+            Assert.Equal("Offline_Trend_1832543119_284169456_1", diagnostics.Items[3].Reference);
+            Assert.False(diagnostics.IsItemValid(3));   // options Interface | Capacitive
+            P("STD_SWOptionActiveOverview_1").SetObjectValue("7");
+            Assert.True(diagnostics.IsItemValid(3));
+        }
+
+        [Fact]
+        public void LockingState_WriteProtectsTheBlockParametersOnline()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Write("STD_LockingState_1", "256");   // hardware locked
+            Assert.Contains("write-protected", Assert.Throws<ConstraintViolationException>(() => ((OnlineContainerBase)DeviceModelCommands.Model).Write(P("AIPA_LoLim_2"), "-5")).Message);
+            DeviceModelCommands.Write("STD_LockingState_1", "0");
+            DeviceModelCommands.Write("AIPA_LoLim_2", "-5");
+            Assert.Equal("write PROFIBUS 2/41 <- -5", DeviceModelCommands.Device.Traffic.Last());
+        }
+    }
+}
