@@ -1,7 +1,8 @@
 // Part 035 (PROFIBUS PA device model PA_11_1558_0101_FMP5x): each job as the host runs it (Host.DeviceModelCommands
 // loads the part's [Dataset] class and opens its online model on the device stand-in at PROFIBUS slot/index
 // addresses), then the part's own rules those jobs rest on (the written up/download roots and offline Diagnostics
-// menu with the part's dependencies, the locking rule that refuses a write-protected value online).
+// menu with the part's dependencies, the locking rule that refuses a write-protected value online, the output's
+// operating mode and the offline unit conversions).
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -115,6 +116,19 @@ namespace Tests.DeviceModel035
             DeviceModelCommands.Write("STD_LockingState_1", "0");
             DeviceModelCommands.Write("AIPA_LoLim_2", "-5");
             Assert.Equal("write PROFIBUS 2/41 <- -5", DeviceModelCommands.Device.Traffic.Last());
+        }
+
+        [Fact]
+        public void OutputOperatingMode_AndOfflineUnits_ConvertTheParametersTheyRule()
+        {
+            Assert.False(P("PFS_FrequencyDamping_1").IsVisible);
+            P("PFS_OperatingMode_1").SetObjectValue("33307");   // frequency output
+            Assert.True(P("PFS_FrequencyDamping_1").IsVisible);
+            Assert.False(P("PFS_StateValueSelector_1").IsVisible);
+            P("SU_Temperature_1").SetObjectValue("1002");   // °C -> °F
+            Assert.Equal("-238 °F", P("SB_ElectronicTemperature_1").ValueText + " " + P("SB_ElectronicTemperature_1").Unit);
+            P("SU_Length_1").SetObjectValue("1013");   // m -> mm
+            Assert.Equal("38.4", P("Local_TubeDiameter_1").ValueText);
         }
     }
 }
