@@ -45,8 +45,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         public virtual void ChangedIndication(object sender, IPublishingReasons reason, object argument)
         {
-            if (reason.ValueChanged) Calculate();
+            if (!reason.ValueChanged) return;
+            _sender = sender;
+            try { Calculate(); } finally { _sender = null; }
         }
+
+        private object _sender;
+        /// <summary>Whether a run started by a change of <paramref name="sender"/> (null: a direct call) tells the calculation the value changed.</summary>
+        protected internal virtual bool ReportsValueChanged(object sender) { return true; }
 
         /// <summary>Runs <see cref="DoCalculate"/> once (not again while it runs); an exception (e.g. a missing argument) ends the run and is logged.
         /// The first run, after the build, is a forced calculation (no argument changed).</summary>
@@ -57,7 +63,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
             try
             {
                 PerformDbCChecks();
-                DoCalculate(_calcInfo = new CalcInfo(this, _forced));
+                _calcInfo = new CalcInfo(this, _forced);
+                if (!_forced && !ReportsValueChanged(_sender)) _calcInfo.Reason.ValueChanged = false;
+                DoCalculate(_calcInfo);
             }
             catch (Exception e) { Log.Error(this, GetType().Name + " on " + DataObject?.Name + ": " + e.Message); }
             finally { _running = false; _forced = false; }
