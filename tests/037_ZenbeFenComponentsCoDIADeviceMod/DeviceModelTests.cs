@@ -1,7 +1,7 @@
 // Part 037 (PROFIBUS PA device model PA_11_1559_0201_FMR5x): each job as the host runs it (Host.DeviceModelCommands
 // loads the part's [Dataset] class and opens its online model on the device stand-in at PROFIBUS slot/index
 // addresses), then the part's own rules those jobs rest on (the offline root menu, the download root, the
-// download lists by block instance).
+// download lists by block instance, the medium type's offline preset).
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -87,6 +87,16 @@ namespace Tests.DeviceModel037
             Assert.Equal("----+--", Valid(download));   // the same device: Restore
             P("UpDownloadDatasetParameter").SetObjectValue("1");
             Assert.Equal("+------", Valid(download));   // Clone
+        }
+
+        [Fact]
+        public void MediumTypePreset_AppliesWhenTheMediumTypeChanges_NotWhenTheTankTypeIsChosen()
+        {
+            P("SB_TankType_1").SetObjectValue("32816");   // an argument of the medium type's offline preset
+            Assert.Equal("Bypass / pipe (32816)", P("SB_TankType_1").ValueText);
+            P("SB_MediumType_1").SetObjectValue("33080");
+            P("SB_MediumType_1").SetObjectValue("32957");   // liquid again: the preset sets the tank type by the antenna (horn)
+            Assert.Equal("Process vessel standard (1272)", P("SB_TankType_1").ValueText);
         }
 
         [Fact]
