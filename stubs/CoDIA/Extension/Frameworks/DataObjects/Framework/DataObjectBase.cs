@@ -251,9 +251,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public void RemoveListeningSubscriber(object subscriber) { RemoveUsingSubscriber(subscriber); }
         public int NumberOfUsingSubscribers { get { return _subscribers.Count; } }
 
+        /// <summary>Tells the dependencies the value changed: those that compute attributes (unit, range ...) first, then
+        /// those that write other values, so a value converted to a new unit meets the range of that unit.</summary>
         protected void Publish()
         {
-            foreach (DependencyBase d in _subscribers.ToArray()) d.ChangedIndication(this, PublishingReasons.ValueChangedReason, null);
+            foreach (DependencyBase d in _subscribers.OrderBy(d => d is FarValueDependency).ToArray()) d.ChangedIndication(this, PublishingReasons.ValueChangedReason, null);
         }
 
         public DataObjectContainerBase Root { get { DataObjectBase d = this; while (d.Parent != null) d = d.Parent; return d as DataObjectContainerBase; } }
