@@ -35,62 +35,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 
         #endregion
         #region LE_CstLinType_1 (EnumeratedReadWriteSet:LE_CstLinType_2)
-        /// <summary>
-        /// LE_CstLinType_1, LE_CustomUnit_1 and SU_LevelWithConversion_1 all map to HART command
-        /// 435. Only this one passes true as the second argument.
-        /// </summary>
-        [DynamicRange(0f, 0f)]
-
-        [Rule(ExtensionURIs.Dimension, typeof(ReadOnlyIfAttributeSetRule))]
-        [CommunicationConfigHART((short)435, true)]
-        [ConstantHelpLink("LE_CstLinType_1_1.html")]
-        [ConstantDefault((ushort)1)]
-        [ConstantEDDEnumeratedList(typeof(CustomLinerizationType_ENUM16_WithLegend))]
-        [EDDEnumeratedItems(new ushort[] { (ushort)0, (ushort)1, (ushort)65535 })]
-        [Constraint(typeof(EDDEnumValidationRule))]
-        [ConstantLabel("DeviceModelResources", "45_CustomUnit", "4c6a5900-4603-ed38-89ea-46379466a67d", "Custom unit (48)", "PV unit - custom unit")]
-        [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "SystemResources", "PV_Unit_HELP")]
-        [UserLevel(1, 5)]
+        // Its decorators are those of LE_CstLinType_1_Attrs (DatasetParameterContainer.15.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDEnumerated16DataObject LE_CstLinType_1;
         #endregion
         #region LE_CustomUnit_1 (EnumeratedReadWriteSet:LE_CustomUnit_2)
-        /// <summary>
-        /// Shares the label and help path with LE_CstLinType_1. The default 1243 is not among the
-        /// listed items 188, 1295 and 65535.
-        /// </summary>
-        [DynamicRange(0f, 0f)]
-        [CommunicationConfigHART((short)435)]
-        [ConstantHelpLink("LE_CustomUnit_1_1.html")]
-        [ConstantDefault((ushort)1243)]
-        [ConstantEDDEnumeratedList(typeof(CustomUnit_ENUM16))]
-        [EDDEnumeratedItems(new ushort[] { (ushort)188, (ushort)1295, (ushort)65535 })]
-        [Constraint(typeof(EDDEnumValidationRule))]
-        [ConstantLabel("DeviceModelResources", "45_CustomUnit", "4c6a5900-4603-ed38-89ea-46379466a67d", "Custom unit (48)", "PV unit - custom unit")]
-        [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "SystemResources", "PV_Unit_HELP")]
-        [UserLevel(1, 5)]
+        // Its decorators are those of LE_CustomUnit_1_Attrs (DatasetParameterContainer.17.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDEnumerated16DataObject LE_CustomUnit_1;
         #endregion
         #region LE_CstFullValue_1 (ByteArray:LE_CstFullValue_1)
-        /// <summary>
-        /// Edit and display formats are given both as a dynamic attribute and as fixed ones. Keep
-        /// all three "6.0f" values in step.
-        /// </summary>
-        [DynamicEDDEditDisplayFormat("6.0f")]
-        [DynamicUnit("DeviceModelResources", "_unit", "73627a2d-4e50-3029-121c-0b32fce01b3e", "unit", "UNIT")]
-
-        [CommunicationConfigHART((short)431)]
-        [DynamicFloatDefault(0)]
-        [DynamicRange(-200000f, 200000f)]
-        [EDDDevicePrecision(new[] { EddDatasetPrecisionFormatType.Dec6_A_E })]
-        [EDDEditFormat("6.0f")]
-        [EDDDisplayFormat("6.0f")]
-        [Constraint(typeof(FloatMinMaxRule), (float)1E-05)]
-        [ConstantHelpLink("LE_CstFullValue_1_1.html")]
-        [Dependency(typeof(SILLockLevCorrOffs_1_Local_GlobalDep), "SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1", "STD_LockingState_1")]
-        [ConstantUnit((ushort)1392)]
-        [DatasetAffinity(7, "UpDownloadDatasetParameter")]
-        [ConstantLabel("DeviceModelResources", "18_LevelSetup", "5d519f4e-50bf-de38-004c-3829bf404e9f", "Level setup (18)", "Custom value for full level (Span%)")]
-        [UserLevel(1, 2)]
+        // Its decorators are those of LE_CstFullValue_1_Attrs (DatasetParameterContainer.17.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDFloatDataObject LE_CstFullValue_1;
         #endregion
         #region SB_MeasurementMode_1 (BitEnumeratedReadWrite:SB_MeasurementMode_1)
@@ -103,62 +56,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// </summary>
         #endregion
         #region SU_LevelWithConversion_1 (EnumeratedReadWriteSet:SU_LevelWithConversion_1)
-
-        /// <summary>
-        /// Items are listed as 1 then 0. The label text maps [0] to level and [1] to other/custom.
-        /// </summary>
-        [Rule(ExtensionURIs.Dimension, typeof(ReadOnlyIfAttributeSetRule))]
-        [CommunicationConfigHART((short)435)]
-        [ConstantHelpLink("SU_LevelWithConversion_1_1.html")]
-        [ConstantDefault((ushort)0)]
-        [ConstantEDDEnumeratedList(typeof(LevelWithConversion_ENUM16))]
-        [EDDEnumeratedItems(new ushort[] { (ushort)1, (ushort)0 })]
-        [Constraint(typeof(EDDEnumValidationRule))]
-        [ConstantLabel("DeviceModelResources", "PVUnit", "4c306412-626f-423c-0c0f-fb58173f1a44", "PV unit", "PV unit (48) - [0]=level; [1]=Other/custom")]
-        [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "IECDeviceResources", "PVUnit_HELP")]
-        [UserLevel(1, 5)]
+        // Its decorators are those of SU_LevelWithConversion_1_Attrs (DatasetParameterContainer.52.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDEnumerated16DataObject SU_LevelWithConversion_1;
         #endregion
         #region SU_Length_1 (EnumeratedReadWrite:SU_Length_1)
 
-        /// <summary>
-        /// The default 1418 is the last of the five allowed items. DatasetAffinity 7 puts it in the
-        /// same group as LE_CstFullValue_1.
-        /// </summary>
+        // Declared with its attributes in DeviceModel.HA_11_22_0301_FMP5x.14.cs: the length codes of Length_ENUM16, default 1010 (m).
         #endregion
         #region SU_CustomVolumeScale_1 (Float32ReadWrite:SU_CustomVolumeScale_1)
-        [DynamicEDDEditDisplayFormat("6.0f")]
-        [DynamicUnit("DeviceModelResources", "unit", "73627a2d-4e50-3029-121c-0b32fce01b3e", "unit", "UNIT")]
-        [CommunicationConfigHART((short)525)]
-        [DynamicFloatDefault(1)]
-        [DynamicRange(-1000, 1E+28f)]
-        [EDDDevicePrecision(new[] { EddDatasetPrecisionFormatType.Dec6_A_E })]
-        [EDDEditFormat("6.0f")]
-        [EDDDisplayFormat("6.0f")]
-        [Constraint(typeof(FloatMinMaxRule), (float)1e-05)]
-        [ConstantHelpLink("SU_CustomVolumeScale_1_1.html")]
-        [UserLevel(1, 5)]
+        // Its decorators are those of SU_CustomVolumeScale_1_Attrs (DatasetParameterContainer.53.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDFloatDataObject SU_CustomVolumeScale_1;
         #endregion
         #region SU_DecimalPlacesLength_1 (Enumerated8:SU_DecimalPlacesLength_1)
-        /// <summary>
-        /// The enum type is 8-bit, but the object is a 16-bit enumerated object. Allowed values are
-        /// 0 to 4, with a default of 3.
-        /// </summary>
+        // Its decorators are those of SU_DecimalPlacesLength_1_Attrs (DatasetParameterContainer.53.cs).
         #endregion
         #region SU_CustomVolumeOffset_1 (Float32ReadWrite:SU_CustomVolumeOffset_1)
-        [DynamicEDDEditDisplayFormat("6.0f")]
-        [DynamicUnit("DeviceModelResources", "_unit", "73627a2d-4e50-3029-121c-0b32fce01b3e", "unit", "UNIT")]
-
-        [CommunicationConfigHART((short)527)]
-        [DynamicFloatDefault(0)]
-        [DynamicRange(-1E+28f, 1E+28f)]
-        [EDDDevicePrecision(new[] { EddDatasetPrecisionFormatType.Dec6_A_E })]
-        [EDDEditFormat("6.0f")]
-        [EDDDisplayFormat("6.0f")]
-        [Constraint(typeof(FloatMinMaxRule), (float)1e-05)]
-        [ConstantHelpLink("SU_CustomVolumeOffset_1_1.html")]
-        [UserLevel(1, 5)]
+        // Its decorators are those of SU_CustomVolumeOffset_1_Attrs (DatasetParameterContainer.53.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDFloatDataObject SU_CustomVolumeOffset_1;
         #endregion
         #endregion

@@ -93,9 +93,9 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     [DynamicUnit("DeviceModelResources", "_unit", "73627a2d-4e50-3029-121c-0b32fce01b3e", "unit", "UNIT")]
     [CommunicationConfigHART((short)524)]
     [ConstantHelpLink("SU_Length_1_1.html")]
-    [ConstantDefault((ushort)1418)]
+    [ConstantDefault((ushort)1010)]
     [ConstantEDDEnumeratedList(typeof(Length_ENUM16))]
-    [EDDEnumeratedItems(new ushort[] { (ushort)1335, (ushort)1392, (ushort)1409, (ushort)1410, (ushort)1418 })]
+    [EDDEnumeratedItems(new ushort[] { (ushort)1013, (ushort)1010, (ushort)1018, (ushort)1019 })]
     [Constraint(typeof(EDDEnumValidationRule))]
     [DatasetAffinity(7, "UpDownloadDatasetParameter")]
     [ConstantLabel("DeviceModelResources", "UnitTransmLength", "78701955-70a1-994a-3e2a-684a403a3938", "Unit transmitter length", "Basic length unit used in the level device")]
@@ -105,16 +105,8 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     public EDDEnumerated16DataObject SU_Length_1 = new EDDEnumerated16DataObject
         (2014L, 12, 2, 0, IfValid:IfInvalid.Initialize);
 	
-    [CommunicationConfigHART((short)496)]
-    [ConstantHelpLink("SU_DecimalPlacesLength_1_1.html")]
-    [ConstantDefault((ushort)3)]
-    [ConstantEDDEnumeratedList(typeof(DecimalPlacesSelector_ENUM16))]
-    [EDDEnumeratedItems(new ushort[] { (ushort)0, (ushort)1, (ushort)2, (ushort)3, (ushort)4 })]
-    [Constraint(typeof(EDDEnumValidationRule))]
-    [ConstantLabel("DeviceModelResources", "WDisplayUnit", "438e54ee-f29a-2caa-845c-9f50210c0c79", "W display unit (3008)", "Select decimal places for length values displayed via SPOT")]
-    [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "IECDeviceResources", "WDispUnit_HELP")]
-    [UserLevel(1, 5)]
     [DataObjectContainerParameterAttribute("SU_DecimalPlacesLength_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "fbfdcca6-a42b-ebd1-fcf6-dc407eec249a", "812b7267-7616-b753-3ed6-507809fc1e8f", "47538590-f9d5-42ad-97c8-18366894a026",false,false)]
+    // Its decorators are those of SU_DecimalPlacesLength_1_Attrs (DatasetParameterContainer.53.cs); the attributes this piece repeated with another HART index, default and items were taken out.
     public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = new EDDEnumerated16DataObject
         (2015L, 12, 0, 0, IfValid:IfInvalid.Initialize);
 	
