@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDBitEnumerated8DataObject targetEDDBitEnumerated8 = DataObject as EDDBitEnumerated8DataObject;
+            var targetEDDBitEnumerated8 = DataObject;
             EDDI32DataObject targetDependentObj = _arguments[0] as EDDI32DataObject;
             // This rule never sets writability to true, so being online leaves the flag as other
             // rules left it.

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// <param name="calcInfo">Calculation shared information</param>
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDEnumerated16DataObject LE_CT_ActTableDataObject = this.DataObject as EDDEnumerated16DataObject;
+            var LE_CT_ActTableDataObject = this.DataObject;
 
             EDDEnumerated16DataObject LE_CstLinTypeDataObject = _arguments[0] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject DD_DevOpMode_1DataObject = _arguments[2] as EDDBitEnumerated16DataObject;

@@ -1,5 +1,5 @@
 // Written for the build (it stood nowhere): LE_FullScale_1_GlobalDep, the dependency of LE_FullScale_1, as its sibling LE_SimulatValue_1_GlobalDep
-// (same arguments, same kind of parameter) is written for LE_SimulatValue_1.
+// (its unit, write-protection and format branches, read at this part's argument places) is written for LE_SimulatValue_1.
 using System;
 using System.Resources;
 using System.Security.Cryptography;
@@ -39,9 +39,10 @@ using CoDIA.Extension.DataTypes.ItemTypes.Variables.ScalarVariables.Enumerated;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     /// <summary>
-	/// Rule for the simulation value parameter: sets its writability, unit, range, visibility and
-	/// display precision from simulation type, unit selections and write-protection bits. Arguments
-	/// 0–6 must arrive in this order, as each index is cast to a fixed data object type.
+	/// Rule for LE_FullScale_1: its unit from the output unit LE_CstOutputUnit_1 (argument 0) with an open range,
+	/// display precision from SU_DecimalPlacesLength_1 (argument 1), written online while the locking state
+	/// STD_LockingState_1 (argument 2) sets none of 0x0100, 0x0400, 0x1000. The volume offset and scale
+	/// (arguments 3, 4) are not read.
 	/// </summary>
 	public class LE_FullScale_1_GlobalDep : AttributeDependency
 	{
@@ -49,20 +50,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			var dataObject =
 				this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-			var simulationUnit =
+			var outputUnit =
 				this._arguments[ 0 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var displayDigits =
 				this._arguments[ 1 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			var volumeUnit =
-				this._arguments[ 2 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			var simulationType =
-				this._arguments[ 3 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			var writeProtection =
-				this._arguments[ 4 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
-			var argument5 =
-				this._arguments[ 5 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-			var argument6 =
-				this._arguments[ 6 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+				this._arguments[ 2 ] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
 
 			// attribute calculation.
 			if ( !calcInfo.IsParameterOnline( dataObject ) )
@@ -71,150 +64,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 					false;
 			}
 
-			calcInfo.CheckArgument( simulationType );
-			switch ( simulationType.Value )
+			// The simulation type that picks the unit source and shows the value is not among this part's arguments:
+			// left out; the unit is the output unit's, the range open, as the unit branches give.
+			calcInfo.CheckArgument( outputUnit );
+			var defaultItem = outputUnit.GetCurrentItem();
+			if ( defaultItem != null )
 			{
-				case 33225: //value = 'Temperature'
-				{
-					calcInfo.CheckArgument( simulationUnit );
-					var defaultItem = simulationUnit.GetCurrentItem();
-					// If the enum has no current item, the unit keeps its previous value and only
-					// an error is logged; the range is still widened.
-					if ( defaultItem != null )
-					{
-						dataObject.Unit = defaultItem.Description;
-					}
-					else
-					{
-						Log.Error( this, "Current item is null! DataObject: " + simulationUnit.Tag );
-					}
-					// The range of ±3e+38 is close to the float limit of about ±3.4e+38, so in
-					// practice the simulated value is left unbounded.
-					dataObject.Min = -3e+38f;
-					dataObject.Max = 3e+38f;
-					break;
-				}
-
-
-				case 33224: //value = 'Liquid Level'
-				{
-					calcInfo.CheckArgument( simulationUnit );
-					var defaultItem = simulationUnit.GetCurrentItem();
-					if ( defaultItem != null )
-					{
-						dataObject.Unit = defaultItem.Description;
-					}
-					else
-					{
-						Log.Error( this, "Current item is null! DataObject: " + simulationUnit.Tag );
-					}
-					dataObject.Min = -3e+38f;
-					dataObject.Max = 3e+38f;
-					break;
-				}
-
-
-				case 33227: //value = 'Interface'
-				{
-					calcInfo.CheckArgument( simulationUnit );
-					var defaultItem = simulationUnit.GetCurrentItem();
-					if ( defaultItem != null )
-					{
-						dataObject.Unit = defaultItem.Description;
-					}
-					else
-					{
-						Log.Error( this, "Current item is null! DataObject: " + simulationUnit.Tag );
-					}
-					dataObject.Min = -3e+38f;
-					dataObject.Max = 3e+38f;
-					break;
-				}
-
-
-				case 33228: //value = 'Volume'
-				{
-					calcInfo.CheckArgument( volumeUnit );
-					var defaultItem = volumeUnit.GetCurrentItem();
-					if ( defaultItem != null )
-					{
-						dataObject.Unit = defaultItem.Description;
-					}
-					else
-					{
-						Log.Error( this, "Current item is null! DataObject: " + volumeUnit.Tag );
-					}
-					dataObject.Min = -3e+38f;
-					dataObject.Max = 3e+38f;
-					break;
-				}
-
-
-				// With no simulation type the unit is the localized "NoUnit" resource with a blank
-				// fallback, and the range stays fully open.
-				case 33004: //value = 'None'
-					dataObject.Unit = new LocalizedString( "DeviceModelResources", "NoUnit",
-						"bfdce8bb-5554-355c-696a-5ba67d98536c", " ", "UNIT" );
-					dataObject.Min = -3e+38f;
-					dataObject.Max = 3e+38f;
-					break;
-
-
-				// Average Temperature takes its unit from volumeUnit, not simulationUnit.
-				case 33230: //value = 'Average Temperature'
-				{
-					calcInfo.CheckArgument( volumeUnit );
-					var defaultItem = volumeUnit.GetCurrentItem();
-					if ( defaultItem != null )
-					{
-						dataObject.Unit = defaultItem.Description;
-					}
-					else
-					{
-						Log.Error( this, "Current item is null! DataObject: " + volumeUnit.Tag );
-					}
-					dataObject.Min = -3e+38f;
-					dataObject.Max = 3e+38f;
-					break;
-				}
-
-
-				// Upper and lower layer levels leave Unit, Min and Max untouched, so they keep
-				// whatever values an earlier calculation set.
-				case 33226: //value = 'Upper Layer Liquid Level'
-				{
-					break;
-				}
-
-
-				case 33229: //value = 'Lower Layer Liquid Level'
-				{
-					break;
-				}
-			}
-
-			;
-			// CheckAttribute is called after each group of assignments so the framework is told
-			// which attributes this rule has produced.
-			calcInfo.CheckAttribute( dataObject, "Unit" );
-			calcInfo.CheckAttribute( dataObject, "Range" );
-			calcInfo.CheckAttribute( dataObject, "Default" );
-			Log.Debug( this, "IsVisible Dependency: IsSimulationLevelOn" );
-			calcInfo.CheckArgument( simulationType );
-			// The value is shown and printed only while a simulation type other than 'None'
-			// (33004) is selected.
-			if ( simulationType.Value != 33004 )
-			{
-				dataObject.IsVisible = true;
-				dataObject.IsPrintable = true;
+				dataObject.Unit = defaultItem.Description;
 			}
 			else
 			{
-				dataObject.IsVisible = false;
-				dataObject.IsPrintable = false;
+				Log.Error( this, "Current item is null! DataObject: " + outputUnit.Tag );
 			}
-			;
-			calcInfo.CheckAttribute( dataObject, "Validity" );
+			dataObject.Min = -3e+38f;
+			dataObject.Max = 3e+38f;
+			calcInfo.CheckAttribute( dataObject, "Unit" );
+			calcInfo.CheckAttribute( dataObject, "Range" );
+			calcInfo.CheckAttribute( dataObject, "Default" );
 			Log.Debug( this, "Parameter: LE_FullScale_1 start WriteProtection Dependency" );
 			calcInfo.CheckArgument( writeProtection );
 			// Writable only if none of bits 256, 1024 or 4096 is set in the write-protection word.

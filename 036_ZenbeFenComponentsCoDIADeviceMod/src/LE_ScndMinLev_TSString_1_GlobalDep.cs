@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
   {
     public override void DoCalculate(CalcInfo calcInfo)
     {
-      EDDFloatDataObject dobj = this.DataObject as EDDFloatDataObject;
+      var dobj = this.DataObject;
       EDDEnumerated16DataObject dependingParameter1 = _arguments[0] as EDDEnumerated16DataObject;
 
       Log.Debug(this, "IsVisible Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");

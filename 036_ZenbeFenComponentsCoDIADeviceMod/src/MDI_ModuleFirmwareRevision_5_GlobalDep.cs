@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         public override void DoCalculate(CalcInfo calcInfo)
         {
             #region argument
-            EDDU16DataObject dataObject = this.DataObject as EDDU16DataObject;
+            var dataObject = this.DataObject;
             EDDU8DataObject isModuleAvailable = _arguments[0] as EDDU8DataObject;
             #endregion
 

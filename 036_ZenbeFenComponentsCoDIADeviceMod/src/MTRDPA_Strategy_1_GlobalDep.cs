@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            var itemModel = this.DataObject as EDDFloatDataObject;
+            var itemModel = this.DataObject;
             var writeProtection_DP = _arguments[0] as EDDBitEnumerated16DataObject;
 
             // Writing is switched off here for an offline parameter before the argument check, and

@@ -9,15 +9,14 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     /// <summary>
-    /// Unit and display format for a float parameter, with no visibility or write rule. Argument
-    /// [0] is the thickness format selector and [1] is the unit group.
+    /// Unit for a float parameter from the unit group (argument 0, SU_Length_1), with no
+    /// visibility or write rule.
     /// </summary>
     public class SB_CalculatedEop_1_GlobalDep : AttributeDependency
     {
         public override void DoCalculate( CalcInfo calcInfo )
         {
             var dataobject = DataObject as EDDFloatDataObject;
-            var DO_Sb_ThicknessFromDevice_1 = (object)null as EDDEnumerated16DataObject;
             var DO_Sb_UnitGroup = _arguments[0] as EDDEnumerated16DataObject;
        
             
@@ -67,46 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                    
        
             /////////////////////////////////////////////////////
-            //  Update Sb_ZeroDistanceElectronicModule_1 display format according to the current selected setting 
-            calcInfo.CheckArgument(DO_Sb_ThicknessFromDevice_1);
-            // Precision follows the thickness selector, from 33132 giving "6.0f" to 33136 giving
-            // "6.4f". Any other code leaves the old formats.
-            switch ((int)DO_Sb_ThicknessFromDevice_1.Value)
-            {
-                case 33132:
-                    {
-                        dataobject.DisplayFormat = "6.0f";
-                        dataobject.EditFormat = "6.0f";
-                        break;
-                    }
-                case 33133:
-                    {
-                        dataobject.DisplayFormat = "6.1f";
-                        dataobject.EditFormat = "6.1f";
-                        break;
-                    }
-                case 33134:
-                    {
-                        dataobject.DisplayFormat = "6.2f";
-                        dataobject.EditFormat = "6.2f";
-                        break;
-                    }
-                 case 33135:
-                    {
-                        dataobject.DisplayFormat = "6.3f";
-                        dataobject.EditFormat = "6.3f";
-                        break;
-                    }
-                     case 33136:
-                    {
-                        dataobject.DisplayFormat = "6.4f";
-                        dataobject.EditFormat = "6.4f";
-                        break;
-                    }                        
-            }
-            // Both formats are flagged whether or not a case matched.
-            calcInfo.CheckAttribute(dataobject, "DisplayFormat");
-            calcInfo.CheckAttribute(dataobject, "EditFormat");           
+            // The display format follows a thickness selector this part's attribute does not give (only SU_Length_1): left out.           
             /////////////////////////////////////////////////////
         }
     }

@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDEnumerated16DataObject DBO = this.DataObject as EDDEnumerated16DataObject;
+            var DBO = this.DataObject;
 
             if (!calcInfo.IsParameterOnline(DBO))
             {

@@ -1,5 +1,5 @@
 // Written for the build (it stood nowhere): SILStatusInpCorrOffs_1_Local_GlobalDep, the dependency of SILStatusInpCorrOffs_1_Local, as its sibling SB_EchoThresholdAttenuationConstEE_1_GlobalDep
-// (same arguments, same kind of parameter) is written for SB_EchoThresholdAttenuationConstEE_1.
+// (same arguments; here the parameter is an enumeration, so no float range) is written for SB_EchoThresholdAttenuationConstEE_1.
 using System;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.DataObjects;
@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
  /// </param>
 	public override void DoCalculate(CalcInfo calcInfo)
 	{
-	EDDFloatDataObject parameter = this.DataObject as EDDFloatDataObject;
+	var parameter = this.DataObject;
 	EDDEnumerated16DataObject parameter1 = _arguments[0] as EDDEnumerated16DataObject;
 	EDDEnumerated16DataObject parameter2 = _arguments[1] as EDDEnumerated16DataObject;
 	EDDBitEnumerated16DataObject parameter3 = _arguments[2] as EDDBitEnumerated16DataObject;
@@ -41,27 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		}
 		// Only these four unit codes change the limits; any other code leaves Min and Max as they
 		// were, so a new unit needs its own case here.
-		switch (((U16DataObject)parameter2).Value)
-		{
-			case 1018:
-				((FloatDataObject)parameter).Min = 0F;
-				((FloatDataObject)parameter).Max = 3280.8367F;
-				break;
-			case 1019:
-				((FloatDataObject)parameter).Min = 0F;
-				((FloatDataObject)parameter).Max = 39370.04F;
-				break;
-			case 1010:
-				((FloatDataObject)parameter).Min = 0F;
-				((FloatDataObject)parameter).Max = 999.999F;
-				break;
-			case 1013:
-				((FloatDataObject)parameter).Min = 0F;
-				((FloatDataObject)parameter).Max = 999999F;
-				break;
-
-		}
-		//check if calculations by this dependency changed the given datavalues
+		// The sibling's float range per length unit does not apply: the parameter is an enumeration here.
 		calcInfo.CheckAttribute(parameter, "Unit");
 		// Range is checked even when no case matched, so the framework still compares old and new
 		// limits.

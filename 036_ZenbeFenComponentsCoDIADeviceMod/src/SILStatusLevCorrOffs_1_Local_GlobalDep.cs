@@ -1,5 +1,5 @@
 // Written for the build (it stood nowhere): SILStatusLevCorrOffs_1_Local_GlobalDep, the dependency of SILStatusLevCorrOffs_1_Local, as its sibling LE_EldeNoHi_1_GlobalDep
-// (same arguments, same kind of parameter) is written for LE_EldeNoHi_1.
+// (same arguments; here the parameter is an enumeration, so no float range) is written for LE_EldeNoHi_1.
 using System;
 using CoDIA.BasicDataTypes.DBObjects.Helper;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -28,7 +28,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     /// <summary>
-  /// Attribute dependency for the calibration level value: sets writability, unit, range and
+  /// Attribute dependency for the calibration level value: sets writability, unit and
   /// display and edit formats from the unit, write-protect and user-type arguments.
   /// </summary>
   public class SILStatusLevCorrOffs_1_Local_GlobalDep : AttributeDependency
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
       #region Local Variables
 
       // source
-      EDDFloatDataObject PRM_EldeNoHi_1 = (DataObject as EDDFloatDataObject);
+      var PRM_EldeNoHi_1 = DataObject;
       // Argument order is fixed by position: 0 is the user type, 1 the unit enum, 2 the
       // write-protect bits.
       EDDEnumerated16DataObject PRM_UT_UserType_1 = (_arguments[0] as EDDEnumerated16DataObject);
@@ -81,8 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             Log.Error(this, "Current item is null! DataObject: " + PRM_EldeNoHi_Unit_1.Tag);
           }
           // Correction because floats of the device are 32 bit floats
-          PRM_EldeNoHi_1.Min = (float)2E-38;
-          PRM_EldeNoHi_1.Max = (float)3.4E+38;
+          // The sibling's float range does not apply: the parameter is an enumeration here.
           calcInfo.CheckAttribute(PRM_EldeNoHi_1, "Unit");
           calcInfo.CheckAttribute(PRM_EldeNoHi_1, "Range");
           calcInfo.CheckAttribute(PRM_EldeNoHi_1, "Default");

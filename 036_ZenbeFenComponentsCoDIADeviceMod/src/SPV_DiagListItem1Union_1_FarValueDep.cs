@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // caught here; it fails with a NullReferenceException at the first '.Value' access.
             // The dependency's argument list must therefore keep these exact types at these exact
             // indices.
-            EDDU32DataObject SPV_DIAG_LIST_ITEM1 = DataObject as EDDU32DataObject;
+            EDDEnumerated32DataObject SPV_DIAG_LIST_ITEM1 = DataObject as EDDEnumerated32DataObject;
 // Argument 0 is an output only; it receives the result of the first code group. The names follow
 // the argument positions, not their roles: of the arguments, only indices 1 to 4 are read as
 // inputs.
@@ -35,10 +35,10 @@ EDDEnumerated16DataObject PrimaryStatusValue = _arguments[0] as EDDEnumerated16D
 // Arguments 1 to 4 are the only arguments checked against the codes. A new input entry needs a
 // term added to both conditions of every group, or that entry is ignored for the groups that lack
 // it.
-EDDU32DataObject PrimaryVariable = _arguments[1] as EDDU32DataObject;
-EDDU32DataObject SecondaryStatusValue = _arguments[2] as EDDU32DataObject;
-EDDU32DataObject SecondaryVariable = _arguments[3] as EDDU32DataObject;
-EDDU32DataObject TertiaryStatusValue = _arguments[4] as EDDU32DataObject;
+EDDEnumerated32DataObject PrimaryVariable = _arguments[1] as EDDEnumerated32DataObject;
+EDDEnumerated32DataObject SecondaryStatusValue = _arguments[2] as EDDEnumerated32DataObject;
+EDDEnumerated32DataObject SecondaryVariable = _arguments[3] as EDDEnumerated32DataObject;
+EDDEnumerated32DataObject TertiaryStatusValue = _arguments[4] as EDDEnumerated32DataObject;
 EDDEnumerated16DataObject TertiaryVariable = _arguments[5] as EDDEnumerated16DataObject;
 EDDEnumerated16DataObject QuaternaryStatusValue = _arguments[6] as EDDEnumerated16DataObject;
 EDDEnumerated16DataObject QuaternaryVariable = _arguments[7] as EDDEnumerated16DataObject;

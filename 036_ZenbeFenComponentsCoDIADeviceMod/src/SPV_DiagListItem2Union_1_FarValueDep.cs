@@ -22,12 +22,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// The 'as' casts return null when an object has a different type. A null then fails
 			// with a NullReferenceException on its first Value access, before any status is
 			// written.
-			DataObjects::EDDU32DataObject thisObject =  this.DataObject as  DataObjects::EDDU32DataObject;
+			DataObjects::EDDEnumerated32DataObject thisObject =  this.DataObject as  DataObjects::EDDEnumerated32DataObject;
 			DataObjects::EDDEnumerated16DataObject arg1 = _arguments[0] as  DataObjects::EDDEnumerated16DataObject;
-			DataObjects::EDDU32DataObject arg2 = _arguments[1] as  DataObjects::EDDU32DataObject;
-			DataObjects::EDDU32DataObject arg3 = _arguments[2] as  DataObjects::EDDU32DataObject;
-			DataObjects::EDDU32DataObject arg4 = _arguments[3] as  DataObjects::EDDU32DataObject;
-			DataObjects::EDDU32DataObject arg5 = _arguments[4] as  DataObjects::EDDU32DataObject;
+			DataObjects::EDDEnumerated32DataObject arg2 = _arguments[1] as  DataObjects::EDDEnumerated32DataObject;
+			DataObjects::EDDEnumerated32DataObject arg3 = _arguments[2] as  DataObjects::EDDEnumerated32DataObject;
+			DataObjects::EDDEnumerated32DataObject arg4 = _arguments[3] as  DataObjects::EDDEnumerated32DataObject;
+			DataObjects::EDDEnumerated32DataObject arg5 = _arguments[4] as  DataObjects::EDDEnumerated32DataObject;
 			DataObjects::EDDEnumerated16DataObject arg6 = _arguments[5] as  DataObjects::EDDEnumerated16DataObject;
 			DataObjects::EDDEnumerated16DataObject arg7 = _arguments[6] as  DataObjects::EDDEnumerated16DataObject;
 			DataObjects::EDDEnumerated16DataObject arg8 = _arguments[7] as  DataObjects::EDDEnumerated16DataObject;

@@ -29,15 +29,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // The casts use "as", so a data object or argument of another type becomes null, and
             // the first ".Value" on it throws a NullReferenceException. Nothing here checks for
             // null.
-            EDDU32DataObject item = this.DataObject as EDDU32DataObject;
+            EDDEnumerated32DataObject item = this.DataObject as EDDEnumerated32DataObject;
             // The indices 0 to 12 must match the order in which the dependency's arguments are
             // registered. With fewer than 13 arguments, the indexing throws, and shifting one
             // index moves a state onto the wrong field.
             EDDEnumerated16DataObject argAsDiag_Common_TableReference = _arguments[0] as EDDEnumerated16DataObject;
-            EDDU32DataObject argAsDiag_Common_PickerReference = _arguments[1] as EDDU32DataObject;
-            EDDU32DataObject argAsDiag_Common_Message = _arguments[2] as EDDU32DataObject;
-            EDDU32DataObject argAsDiag_Common_Help = _arguments[3] as EDDU32DataObject;
-            EDDU32DataObject argAsDiag_Common_String = _arguments[4] as EDDU32DataObject;
+            EDDEnumerated32DataObject argAsDiag_Common_PickerReference = _arguments[1] as EDDEnumerated32DataObject;
+            EDDEnumerated32DataObject argAsDiag_Common_Message = _arguments[2] as EDDEnumerated32DataObject;
+            EDDEnumerated32DataObject argAsDiag_Common_Help = _arguments[3] as EDDEnumerated32DataObject;
+            EDDEnumerated32DataObject argAsDiag_Common_String = _arguments[4] as EDDEnumerated32DataObject;
             // Arguments 0 and 5 to 12 are 16-bit enumerations, so both states fit without
             // narrowing. Arguments 1 to 4 and the entry itself are 32-bit codes.
             EDDEnumerated16DataObject argAsMethod_Common_String = _arguments[5] as EDDEnumerated16DataObject;

@@ -38,16 +38,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			public override void DoCalculate(CalcInfo calcInfo) 
 			{
 				// Parameter Definition
-				EDDU32DataObject resultObj = this.DataObject as EDDU32DataObject;
+				EDDEnumerated32DataObject resultObj = this.DataObject as EDDEnumerated32DataObject;
 				// Argument positions are fixed: 0 and 5 to 12 are the targets, and 1 to 4 are list
 				// entries. Reordering the registered arguments silently swaps which setting gets
 				// which result. The "as" casts yield null on a type mismatch, and the first access
 				// below then throws NullReferenceException.
 				EDDEnumerated16DataObject AmbRedefSensLowLimit = _arguments[0] as EDDEnumerated16DataObject;
-				EDDU32DataObject DiagListMemberInfo1 = _arguments[1] as EDDU32DataObject;
-				EDDU32DataObject DiagListMemberInfo2 = _arguments[2] as EDDU32DataObject;
-				EDDU32DataObject DiagListMemberInfo3 = _arguments[3] as EDDU32DataObject;
-				EDDU32DataObject DiagListMemberInfo4 = _arguments[4] as EDDU32DataObject;
+				EDDEnumerated32DataObject DiagListMemberInfo1 = _arguments[1] as EDDEnumerated32DataObject;
+				EDDEnumerated32DataObject DiagListMemberInfo2 = _arguments[2] as EDDEnumerated32DataObject;
+				EDDEnumerated32DataObject DiagListMemberInfo3 = _arguments[3] as EDDEnumerated32DataObject;
+				EDDEnumerated32DataObject DiagListMemberInfo4 = _arguments[4] as EDDEnumerated32DataObject;
 				EDDEnumerated16DataObject SensorLimitStatus = _arguments[5] as EDDEnumerated16DataObject;
 				EDDEnumerated16DataObject AmbRedefSensHighLimit = _arguments[6] as EDDEnumerated16DataObject;
 				EDDEnumerated16DataObject ProcessTempSensLowLimit = _arguments[7] as EDDEnumerated16DataObject;

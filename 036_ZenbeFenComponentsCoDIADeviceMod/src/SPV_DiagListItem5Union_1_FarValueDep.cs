@@ -11,7 +11,7 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     /// <summary>
-    /// Rule that derives nine status entries from five U32 code values: its own target value and
+    /// Rule that derives nine status entries from five 32-bit enumerated code values: its own target value and
     /// arguments 1 to 4. Each status entry is set to 275 when any of the five values holds one of
     /// its group's codes, and to 1427 otherwise. Arguments 0 and 5 to 12 are the outputs, in group
     /// order.
@@ -29,14 +29,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             // alongside arguments 1 to 4, so five values are searched for every group. Every cast
             // uses "as", so an argument of another type becomes null, and the first ".Value" on it
             // throws a NullReferenceException before any status entry is written.
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dataObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject dataObject = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject;
             // Arguments 0 and 5 to 12 are Enumerated16 outputs; each one receives either 275 or
-            // 1427 from one group. Arguments 1 to 4 are U32 inputs and are never written.
+            // 1427 from one group. Arguments 1 to 4 are 32-bit enumerated inputs and are never written.
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject0 = this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dataObject1 = this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dataObject2 = this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dataObject3 = this._arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
-            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject dataObject4 = this._arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject dataObject1 = this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject dataObject2 = this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject dataObject3 = this._arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject;
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject dataObject4 = this._arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject5 = this._arguments[5] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject6 = this._arguments[6] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
             global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject dataObject7 = this._arguments[7] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
