@@ -47,6 +47,7 @@ namespace Tests.DeviceModel014
             var root = Menu("OfflineDeviceMenu");
             Assert.Equal("offline_pbb_offlinephysical_block", root.Items[0].Reference);
             Assert.False(root.IsItemValid(7));   // the sampler is not offered
+            Assert.Equal(18, Menu("ChannelSlotMenu").Items.Length);   // root item 16: part 036's channel slots
             Assert.Equal("$.Parameters.pb.pb_device_id $.Parameters.pb.pb_tag_desc",
                 string.Join(" ", Menu("OfflineIdentificationAreaParameters").Items.Select(i => i.Reference)));
             DeviceModelCommands.OpenOnline();
@@ -62,6 +63,13 @@ namespace Tests.DeviceModel014
             Assert.Equal("1.07.00", P("pb.pb_software_revision").ObjectValue);
             DeviceModelCommands.Write("pb.pb_tag_desc", "TAG1");
             Assert.Equal("TAG1", DeviceModelCommands.Device.Values["PROFIBUS 0/18"]);
+        }
+
+        [Fact]
+        public void LoadAndOnline_NoDependencyThrows_ButTheDiagnosisCodeCopiesTheReadmeNames()
+        {
+            var named = new System.Text.RegularExpressions.Regex(@"DP_11_155D_0401_CM44x\.SPV_DiagListItem\dUnion_1_DiagnosisDep: \w+ on (pb_current_error|sensor0\d_current_diag_code): \w+: 0 is not a valid item of ");
+            Assert.Empty(LoggedErrors.While(() => { DeviceModelCommands.Load("014"); DeviceModelCommands.OpenOnline(); }).Where(l => !named.IsMatch(l)));
         }
 
         [Fact]

@@ -14,6 +14,13 @@ namespace Tests.DeviceModel015
     {
         public DeviceModelTests() { DeviceModelCommands.Load("015"); }
 
+        [Fact]
+        public void LoadAndOnline_NoDependencyThrows_But014sDiagnosisCodeCopiesTheReadmeNames()
+        {
+            var named = new System.Text.RegularExpressions.Regex(@"DP_11_155D_0401_CM44x\.SPV_DiagListItem\dUnion_1_DiagnosisDep: \w+ on (pb_current_error|sensor0\d_current_diag_code): \w+: 0 is not a valid item of ");
+            Assert.Empty(LoggedErrors.While(() => { DeviceModelCommands.Load("015"); DeviceModelCommands.OpenOnline(); }).Where(l => !named.IsMatch(l)));
+        }
+
         private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
         private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
         private static string Items(EDDMenuDataObject menu) { return string.Join(" ", menu.Items.Select((i, n) => menu.IsItemValid(n) ? "+" : "-")); }
