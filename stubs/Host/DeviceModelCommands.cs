@@ -95,7 +95,29 @@ namespace Host
         {
             string range = d.RangeMin == null ? "" : " [" + d.RangeMin + " .. " + d.RangeMax + "]";
             return d.FullPath + " '" + d.Label + "' = " + d.ValueText + (d.Unit == null ? "" : " " + d.Unit) + range
-                + (d.IsVisible ? "" : " hidden") + (d.IsWritable ? " writable" : " read-only") + (d.IsNotApplicable ? " not applicable" : "");
+                + (d.IsVisible ? "" : " hidden") + (d.IsWritable ? " writable" : " read-only") + (d.IsNotApplicable ? " not applicable" : "")
+                + (d.ReadAddress == null ? "" : " at " + d.ReadAddress) + (d.WriteAddress == null || d.WriteAddress == d.ReadAddress ? "" : ", written at " + d.WriteAddress);
+        }
+
+        /// <summary>Why the user may not edit the data object, as its writability reads it (null when writable).</summary>
+        public static string ReadOnlyReason(DataObjectBase d)
+        {
+            if (d.IsWritable) return null;
+            if (d.IsUserLevelHandlingFalse) return "read-only (write-protected by its dependencies: the locking state or its own rules)";
+            if (d.WriteAddress != null && !d.IsDeviceWritable) return "read-only (the device does not let it be written)";
+            return "read-only (needs user level " + d.RequiredUserLevel + " at " + (d.UserLevelPath ?? "LocalUserLevel") + ")";
+        }
+
+        /// <summary>Whether the user may enter the text: the data object is writable and the text fits its type (the value it makes
+        /// in <paramref name="value"/>); else prints the refusal.</summary>
+        private static bool Accepts(DataObjectBase d, string text, out object value)
+        {
+            value = null;
+            string refusal = ReadOnlyReason(d);
+            try { if (refusal == null) value = d.ConvertValue(text); }
+            catch (Exception e) { refusal = "'" + text + "' is no " + d.ValueType.Name + " value (" + ((e as System.Reflection.TargetInvocationException)?.InnerException ?? e).Message + ")"; }
+            if (refusal != null) Console.WriteLine("refused: " + d.Name + ": " + refusal);
+            return refusal == null;
         }
 
         public static void Params(string filter)
@@ -109,8 +131,10 @@ namespace Host
         public static void Set(string name, string value)
         {
             var d = Find(name);
+            object converted;
+            if (!Accepts(d, value, out converted)) return;
             var before = Model.Descendants().ToDictionary(x => x, State);
-            try { d.SetObjectValue(value); }
+            try { d.SetObjectValue(converted); }
             catch (ConstraintViolationException e) { Console.WriteLine("refused: " + e.Message); return; }
             Console.WriteLine(Describe(d));
             foreach (var x in before.Keys.Where(x => x != d))
@@ -162,10 +186,11 @@ namespace Host
         /// <summary>Creates the part's online model and opens it on a device stand-in that holds the model's defaults.</summary>
         public static void OpenOnline()
         {
-            Type type = Require(Part, "dm-load").GetTypes()
+            // The online session where the offline side is a session or holds no menus (a fragment's menus are in its online session).
+            string name = Require(Offline, "dm-load").GetType().Name.EndsWith("Session") || !Offline.Descendants().OfType<EDDMenuDataObject>().Any() ? "OnlineDeviceModelDatasetSession" : "OnlineDeviceModelDataset";
+            Type type = Part.GetTypes()
                 .Where(t => typeof(OnlineContainerBase).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
-                // The online session where the offline side is a session or holds no menus (a fragment's menus are in its online session).
-                .OrderByDescending(t => t.Name.EndsWith(Offline.GetType().Name.EndsWith("Session") || !Offline.Descendants().OfType<EDDMenuDataObject>().Any() ? "OnlineDeviceModelDatasetSession" : "OnlineDeviceModelDataset")).First();
+                .OrderByDescending(t => t.Name == name).ThenByDescending(t => t.Name.EndsWith(name)).First();   // the name itself before one that ends with it (UpDownload...)
             var online = (OnlineContainerBase)Activator.CreateInstance(type);
             Device = MemoryDevice.Mirroring(online);
             online.Open(Device);
@@ -188,17 +213,21 @@ namespace Host
         public static void Read(string name)
         {
             var d = Find(name);
-            Require(Online, "dm-online").Read(d);
-            Console.WriteLine(Device.Traffic.Last());
+            int traffic = Require(Device, "dm-online").Traffic.Count;
+            Online.Read(d);
+            Console.WriteLine(Device.Traffic[traffic]);   // its own read (the dependencies it sets off may read and write others)
             Console.WriteLine(Describe(d));
         }
 
         public static void Write(string name, string value)
         {
             var d = Find(name);
-            try { Require(Online, "dm-online").Write(d, value); }
+            int traffic = Require(Device, "dm-online").Traffic.Count;
+            object converted;
+            if (!Accepts(d, value, out converted)) return;
+            try { Online.Write(d, converted); }
             catch (ConstraintViolationException e) { Console.WriteLine("refused: " + e.Message); return; }
-            Console.WriteLine(Device.Traffic.Last());
+            Console.WriteLine(Device.Traffic.Skip(traffic).First(l => l.StartsWith("write " + d.WriteAddress + " ")));
             Console.WriteLine(Describe(d));
         }
     }

@@ -57,6 +57,9 @@ namespace Tests.DeviceModel004
             DeviceModelCommands.Device.Values["CDI 18/98/0"] = 4.5f;
             DeviceModelCommands.Read("FLOW_In1DampingTime_1");
             Assert.Equal(4.5f, P("FLOW_In1DampingTime_1").ObjectValue);
+            DeviceModelCommands.Write("FLOW_In1DampingTime_1", "2.5");   // refused: read-only below user level 4
+            Assert.Equal(4.5f, DeviceModelCommands.Device.Values["CDI 18/98/0"]);
+            DeviceModelCommands.Set("LocalUserLevel", "4");
             DeviceModelCommands.Write("FLOW_In1DampingTime_1", "2.5");
             Assert.Equal(2.5f, DeviceModelCommands.Device.Values["CDI 18/98/0"]);
             // The hardware lock read from the device (STD_LockingState_1, bit 256) makes the value read-only.

@@ -57,6 +57,7 @@ namespace Tests.DeviceModel028
         public void OnlineSession_ReadsAndWritesAtHartIndexes()
         {
             DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Set("LocalUserLevel", "2");   // the unit is writable from user level 2
             DeviceModelCommands.Write("SU_Pressure_1", "1141");
             Assert.Equal(1141, System.Convert.ToInt32(DeviceModelCommands.Device.Values["HART index 879"]));
             DeviceModelCommands.Device.Values["HART index 879"] = (ushort)1130;

@@ -90,6 +90,17 @@ namespace Tests.DeviceModel037
         }
 
         [Fact]
+        public void HostSet_RefusesAParameterTheUserLevelLeavesReadOnly_UntilTheLevelIsRaised()
+        {
+            DeviceModelCommands.Set("LE_Empty_1", "5");
+            Assert.Equal(2f, P("LE_Empty_1").ObjectValue);
+            Assert.Equal("read-only (needs user level 2 at LocalUserLevel)", DeviceModelCommands.ReadOnlyReason(P("LE_Empty_1")));
+            DeviceModelCommands.Set("LocalUserLevel", "2");
+            DeviceModelCommands.Set("LE_Empty_1", "5");
+            Assert.Equal(5f, P("LE_Empty_1").ObjectValue);
+        }
+
+        [Fact]
         public void MediumTypePreset_AppliesWhenTheMediumTypeChanges_NotWhenTheTankTypeIsChosen()
         {
             P("SB_TankType_1").SetObjectValue("32816");   // an argument of the medium type's offline preset
