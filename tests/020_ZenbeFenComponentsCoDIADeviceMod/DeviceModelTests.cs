@@ -98,5 +98,17 @@ namespace Tests.DeviceModel020
             P("ST2_SensorType_1").SetObjectValue("131");
             Assert.True(P("ST2_RjType_1").IsVisible);
         }
+
+        [Fact]
+        public void Download_TheDeviceAnswersThePortsOperationCodes_AndTheDatasetIsWritten()
+        {
+            DeviceModelCommands.Set("ST2_PolyNickelCopperR0_1", "120");
+            DeviceModelCommands.OpenOnline();
+            DeviceModelPortCommands.Download();
+            var codes = DeviceModelCommands.Device.Traffic.Where(l => l.StartsWith("write HART 171/54 <- ")).Select(l => l.Substring(21));
+            Assert.Equal("33426 33114 33462", string.Join(" ", codes));   // initiated, terminated once active, confirmed once succeeded
+            Assert.Equal(120f, DeviceModelCommands.Device.Values["HART 171/6424"]);
+            Assert.Equal((ushort)33111, DeviceModelCommands.Device.Values["HART 170/55"]);   // inactive again
+        }
     }
 }
