@@ -25,8 +25,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             EDDFloatDataObject LocalTarget = this.DataObject as EDDFloatDataObject;
             EDDEnumerated16DataObject arg0 = _arguments[0] as EDDEnumerated16DataObject;
             EDDBitEnumerated16DataObject arg1 = _arguments[1] as EDDBitEnumerated16DataObject;
-            EDDFloatDataObject arg2 = _arguments[2] as EDDFloatDataObject;
-            EDDFloatDataObject arg3 = _arguments[3] as EDDFloatDataObject;
+            // Part 017 gives SU_Density_1 and STD_LockingState_1 only: the user density factor and offset (003's arguments 2, 3) are not given.
+            EDDFloatDataObject arg2 = _arguments.Length > 3 ? _arguments[2] as EDDFloatDataObject : null;
+            EDDFloatDataObject arg3 = _arguments.Length > 3 ? _arguments[3] as EDDFloatDataObject : null;
 
 			
 								// Marks the target read-only at once when it is offline, before
@@ -139,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 							LocalTarget.Max = 10.0F;
 							break;
 							case 20:
-							 
+							 	if (arg2 == null) break;
 								// Here the range is mapped through (x - arg3) / arg2. For example,
 								// with arg2 = 2 and arg3 = 100, Min = (0 - 100) / 2 = -50 and Max
 								// = (10000 - 100) / 2 = 4950.

@@ -25,8 +25,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 			EDDEnumerated16DataObject _apply_sensor_type = _arguments[0] as EDDEnumerated16DataObject;
 			EDDEnumerated16DataObject _Densityadjustmode = _arguments[1] as EDDEnumerated16DataObject;
 			EDDBitEnumerated16DataObject _Writelock = _arguments[2] as EDDBitEnumerated16DataObject;
-			EDDFloatDataObject _Density_Const_F_global = _arguments[3] as EDDFloatDataObject;
-			EDDFloatDataObject _Density_Const_K_global = _arguments[4] as EDDFloatDataObject;
+			// Part 017 gives SU_Density_1, C4W_DensityAdjustMode_1, STD_LockingState_1 only: the user density factor and offset (003's arguments 3, 4) are not given.
+			EDDFloatDataObject _Density_Const_F_global = _arguments.Length > 4 ? _arguments[3] as EDDFloatDataObject : null;
+			EDDFloatDataObject _Density_Const_K_global = _arguments.Length > 4 ? _arguments[4] as EDDFloatDataObject : null;
 
 			// Marks the value read-only as soon as it is offline. This happens before the
 			// write-lock check, which itself only ever sets true while the parameter is online.
@@ -161,6 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 					break;
 					
 				case 20:
+					if (_Density_Const_F_global == null) break;
 					// Case 20 is the only range derived from other parameters. It maps a raw span
 					// of 0 to 10000 through (raw - K) / F. For example, F = 2 and K = 100 give Min
 					// = -50 and Max = 4950. F = 0 gives infinite or NaN bounds, because float

@@ -15,24 +15,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     }
 
     // C4W_RawVolumeFlow_1_GlobalDep: copied from part 003 (src/Written/RemainingDependencies.cs).
-    /// <summary>Unit of the raw volume flow from SU_VolumeFlow_1 (argument 4), as C4W_RawMassFlow_1_GlobalDep takes
-    /// the mass flow unit; the user factors (arguments 0..3) only make it recalculate.</summary>
-    public class C4W_RawVolumeFlow_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.UnitFrom(calcInfo, this, _arguments[4]); } }
 
     // C4W_ReservedFloat_1_GlobalDep: copied from part 003 (src/Written/RemainingDependencies.cs).
     public class C4W_ReservedFloat_1_GlobalDep : AttributeDependency { public override void DoCalculate(CalcInfo calcInfo) { if (!calcInfo.IsParameterOnline(DataObject)) DataObject.IsDeviceWritable = false; } }
 
     // C4W_ResetMinMaxRecords_1_GlobalDep: copied from part 003 (src/Written/RemainingDependencies.cs).
-    /// <summary>Resetting the min/max records: unlocked (argument 1) and from user level 2 on (argument 0).</summary>
-    public class C4W_ResetMinMaxRecords_1_GlobalDep : AttributeDependency
-    {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            var level = _arguments[0] as EDDI32DataObject;
-            calcInfo.CheckArgument(level);
-            if (BlockDependencyRules.Unlocked(calcInfo, this, _arguments[1]) && level.Value < 2) DataObject.IsDeviceWritable = false;
-        }
-    }
 
     // C4W_ZeroPointAdjustControl_1_GlobalDep: copied from part 003 (src/Written/RemainingDependencies.cs).
     /// <summary>The zero point adjustment command: unlocked (argument 0); its state (argument 1) only makes it recalculate.</summary>

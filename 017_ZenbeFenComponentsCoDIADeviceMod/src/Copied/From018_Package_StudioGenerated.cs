@@ -125,67 +125,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 	}
 
     // TOT_Channel_3_GlobalDep: copied from part 018 (src/Package-StudioGenerated.cs).
-    /// <Description> Class Methods/Functions for Dependencies </Description>
-	public class TOT_Channel_3_GlobalDep : AttributeDependency
-	{
-		/// <Description> Calculate </Description>
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-	
-			
-			// Each dependency class resolves its target parameter from DataObject and its inputs
-			// from _arguments by position, so index 0 must stay the totalizer status and, where
-			// used, index 1 the totalizer unit; a wrong type makes the cast yield null and the
-			// later access throws.
-			EDDEnumerated16DataObject GLO_Channel = DataObject as EDDEnumerated16DataObject;
-			
-
-			EDDBitEnumerated16DataObject GLO_TOT_Status = _arguments[0] as EDDBitEnumerated16DataObject;
-			// This early lock is repeated inside the status branch below, so an offline parameter
-			// ends up read-only whatever the status bits say.
-			if (calcInfo.IsParameterOnline(GLO_Channel) == false)
-			{
-			GLO_Channel.IsDeviceWritable = false;
-			}
-
-			Log.Debug(this, "Parameter: TOT_Channel_3 start WriteProtection Dependency");
-
-			#pragma warning disable 168
-			
-			// The status must be registered as an argument before its Value is read, so a change
-			// of the status triggers this calculation again.
-			calcInfo.CheckArgument(GLO_TOT_Status);
-
-			
-			// Writable only when neither status bit 256 nor bit 512 is set; either bit alone locks
-			// the channel. Example: status 0x0300 or 0x0100 locks it, 0x0080 leaves it to the
-			// online check.
-			if (((GLO_TOT_Status.Value & 256) != 256) && ((GLO_TOT_Status.Value & 512) !=512)){
-			if (calcInfo.IsParameterOnline(GLO_Channel) == false)
-				{
-				GLO_Channel.IsDeviceWritable = false;
-				}
-				else
-				{
-				GLO_Channel.IsDeviceWritable = true;
-				}
-
-			}
-			else
-			{
-				GLO_Channel.IsDeviceWritable = false;
-			}
-			
-			// Reports the changed write access through the "Handling" attribute; without it the
-			// new IsDeviceWritable value is not checked for this parameter.
-			calcInfo.CheckAttribute(GLO_Channel, "Handling");
-
-			
-
-			#pragma warning restore 168
-
-		}
-	}
 
     // TOT_FailSafeMode_3_GlobalDep: copied from part 018 (src/Package-StudioGenerated.cs).
     /// <Description> Class Methods/Functions for Dependencies </Description>
