@@ -1,0 +1,78 @@
+// Written: dependencies this part names that stand in 003 (copied there from 004 and 029) and 032 for another argument
+// list: each is the donor's class run on the arguments it reads, taken from this part's by position (the part's attributes
+// also give the block's instance count, the fieldbus type or units, which those donors do not read).
+using System;
+using System.Linq;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
+{
+    internal static class DonorArguments
+    {
+        /// <summary>Runs a donor's calculation with the arguments it reads, taken from the part's by position.</summary>
+        public static void Run(DependencyBase dependency, Action calculate, params int[] positions)
+        {
+            object[] all = dependency._arguments;
+            dependency._arguments = positions.Select(i => all[i]).ToArray();
+            try { calculate(); }
+            finally { dependency._arguments = all; }
+        }
+    }
+    public class MB_Baudrate_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_Baudrate_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1, 2); } }
+    public class MB_BusAddress_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_BusAddress_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_ByteOrder_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_ByteOrder_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_DataTransMode_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_DataTransMode_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_FailSafeMode_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_FailSafeMode_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_FailSafeSensitivity_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_FailSafeSensitivity_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_FloatByteOrder_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_FloatByteOrder_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_IntByteOrder_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_IntByteOrder_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_InterpreterMode_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_InterpreterMode_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_MaxInteger_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_MaxInteger_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_Parity_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_Parity_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_ScaledInt16DensityFactor_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_ScaledInt16DensityFactor_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_ScaledInt16DensityOffset_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_ScaledInt16DensityOffset_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_ScaledInt16MassFlowFactor_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_ScaledInt16MassFlowFactor_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_ScaledInt16MassFlowOffset_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_ScaledInt16MassFlowOffset_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_ScaledInt16MassTotalFactor_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_ScaledInt16MassTotalFactor_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_ScaledInt16TemperatureFactor_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_ScaledInt16TemperatureFactor_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_ScaledInt16VolumeFlowFactor_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_ScaledInt16VolumeFlowFactor_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_ScaledInt16VolumeFlowOffset_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_ScaledInt16VolumeFlowOffset_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_ScaledInt16VolumeTotalFactor_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_ScaledInt16VolumeTotalFactor_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_StringByteOrder_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_StringByteOrder_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1, 2); } }
+    public class MB_TagName_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_TagName_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MB_TelegramDelay_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.MB_TelegramDelay_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class FLOW_MaxMeasVarValue_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FLOW_MaxMeasVarValue_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1, 2); } }
+    public class FLOW_MinMeasVarValue_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.FLOW_MinMeasVarValue_1_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1, 2); } }
+    public class MDI_ModuleBootloaderRevision_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleBootloaderRevision_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MDI_ModuleFirmwareBuildNumber_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleFirmwareBuildNumber_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MDI_ModuleFirmwareRevision_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleFirmwareRevision_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1); } }
+    public class MDI_ModuleHardwareRevision_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleHardwareRevision_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1, 2); } }
+    public class MDI_ModuleName_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleName_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1, 2); } }
+    public class MDI_ModuleSerialNumber_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.MDI_ModuleSerialNumber_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 1, 2); } }
+
+    public class PFS_DirectionCheckSelector_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.PFS_DirectionCheckSelector_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 2, 3, 4); } }
+    public class PFS_FrequencyMeasuringMode_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.PFS_FrequencyMeasuringMode_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 2, 3, 4); } }
+    public class PFS_FrequencyMinFrequency_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.PFS_FrequencyMinFrequency_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 2, 3, 4); } }
+    public class PFS_FrequencyOutValue_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.PFS_FrequencyOutValue_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 2); } }
+    public class PFS_LimitCheckSelector_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.PFS_LimitCheckSelector_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 2, 3, 4); } }
+    public class PFS_MessageSelector_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.PFS_MessageSelector_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 2, 3, 4); } }
+    public class PFS_PulseOutValue_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.PFS_PulseOutValue_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 2); } }
+    public class PFS_PulseValue_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.PFS_PulseValue_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 2, 3, 4, 5, 8); } }
+    public class PFS_PulseWidth_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.PFS_PulseWidth_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 2, 3, 4); } }
+    public class PFS_StateOutValue_2_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.PFS_StateOutValue_2_GlobalDep { public override void DoCalculate(CalcInfo calcInfo) { DonorArguments.Run(this, () => base.DoCalculate(calcInfo), 2); } }
+    /// <summary>The scaled-integer offsets (U16) device-writable while the locking state sets neither 0x0100 nor 0x0200,
+    /// as their factor siblings (004's classes) do; 003's classes of these names read the offset as an enumeration.</summary>
+    public abstract class MB_ScaledInt16OffsetLockDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var locking = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(locking);
+            DataObject.IsDeviceWritable = (locking.Value & 256) != 256 && (locking.Value & 512) != 512;
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+    public class MB_ScaledInt16MassTotalOffset_1_GlobalDep : MB_ScaledInt16OffsetLockDep { }
+    public class MB_ScaledInt16TemperatureOffset_1_GlobalDep : MB_ScaledInt16OffsetLockDep { }
+    public class MB_ScaledInt16VolumeTotalOffset_1_GlobalDep : MB_ScaledInt16OffsetLockDep { }
+}
