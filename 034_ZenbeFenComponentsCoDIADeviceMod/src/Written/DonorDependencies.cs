@@ -90,4 +90,50 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
     public class MB_ScaledInt16MassTotalOffset_1_GlobalDep : MB_ScaledInt16OffsetLockDep { }
     public class MB_ScaledInt16TemperatureOffset_1_GlobalDep : MB_ScaledInt16OffsetLockDep { }
     public class MB_ScaledInt16VolumeTotalOffset_1_GlobalDep : MB_ScaledInt16OffsetLockDep { }
+
+    /// <summary>003's written classes of these names do this with the target read as a float, which these parameters
+    /// are not (enumerations, U8/U16/U32, a string): here on the target whatever its type.</summary>
+    public abstract class OnlineLockDep : AttributeDependency
+    {
+        protected virtual uint LockBits { get { return 0; } }
+        protected virtual bool OnlineOnly { get { return true; } }
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            bool online = calcInfo.IsParameterOnline(DataObject);
+            if (_arguments.Length == 0) { if (!online) DataObject.IsDeviceWritable = false; return; }   // no locking state given
+            var locking = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(locking);
+            DataObject.IsDeviceWritable = (locking.Value & LockBits) == 0 && (online || !OnlineOnly);
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+    public class C4W_DemoModeActive_1_GlobalDep : OnlineLockDep { protected override uint LockBits { get { return 0x0300; } } }
+    public class Dev_CalHistoryCounterCompatible_1_GlobalDep : OnlineLockDep { protected override uint LockBits { get { return 0x3F00; } } protected override bool OnlineOnly { get { return false; } } }
+    public class Dev_NominalDiameter_1_GlobalDep : OnlineLockDep { protected override uint LockBits { get { return 0x3F00; } } protected override bool OnlineOnly { get { return false; } } }
+    public class Dev_DATVersion_1_GlobalDep : OnlineLockDep { }
+    public class Dev_StoreSingleDelivery_1_GlobalDep : OnlineLockDep { }
+    public class C4W_ZPCompensationEnable_1_GlobalDep : OnlineLockDep { }
+
+    /// <summary>The batch counters (003's written classes, which read the target as a float): applicable with a batch
+    /// block, shown and device-writable online with the batching software option (bit 0x2000).</summary>
+    public abstract class BatchingOptionDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var instances = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
+            var options = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject;
+            calcInfo.CheckArgument(instances);
+            DataObject.IsNotApplicable = instances.Value < 1;
+            if (instances.Value < 1) return;
+            calcInfo.CheckArgument(options);
+            bool batching = (options.Value & 8192) == 8192;
+            DataObject.IsVisible = batching;
+            DataObject.IsPrintable = batching;
+            calcInfo.CheckAttribute(DataObject, "Validity");
+            DataObject.IsDeviceWritable = batching && calcInfo.IsParameterOnline(DataObject);
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+    public class BATCH_BatchCounter_1_GlobalDep : BatchingOptionDep { }
+    public class BATCH_ResetBatchSumCounter_1_GlobalDep : BatchingOptionDep { }
 }
