@@ -79,13 +79,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         public void JumpToNext() { SetCurrentPage(CurrentPage + 1); }
         public void JumpToPrevious() { SetCurrentPage(CurrentPage - 1); }
 
-        /// <summary>Restores the defaults of the wizard's arguments.</summary>
+        /// <summary>Restores the wizard's own defaults: its buttons shown and enabled, without the texts and icons its
+        /// steps gave them. The values of its arguments stay (part 020: "this does not restore the manually written
+        /// Safe Parameter"; part 025: "RestoreDefaults has reset the buttons").</summary>
         public void RestoreDefaults()
         {
-            foreach (object a in _arguments)
+            foreach (ButtonControl b in new[] { Help, Start, Previous, Next, Abort })
             {
-                var d = a as DataObjectBase;
-                if (d?.ObjectValue != null && d.DefaultValue != null) d.SetValueUnchecked(d.DefaultValue);
+                b.Show(); b.Enable(); b.SetLabel(null); b.SetIcon(null); b.SetHelp(null);
             }
         }
 
