@@ -28,12 +28,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		public override void DoCalculate (CalcInfo calcInfo)
 		{
 			EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;    // the dependency source - IDataObjectBase!
-			EDDEnumerated16DataObject  Distance_Unit_selection = _arguments[0] as EDDEnumerated16DataObject; // a service must return an IUnsignedDataObject! (integer)
-			EDDEnumerated16DataObject  Distance_Unit = _arguments[1] as EDDEnumerated16DataObject; // a service must return an IUnsignedDataObject! (integer)
-            // Argument order is fixed: [0] decimal places, [1] distance unit, [2] tank type, [3]
-            // status, [4] housing type. Status is at [3] here, not [2] as in the distance
-            // corrections.
-            EDDEnumerated16DataObject  TankBypass = _arguments[2] as EDDEnumerated16DataObject; // a service must return an IUnsignedDataObject! (integer)
+			EDDEnumerated16DataObject  Distance_Unit_selection = _arguments[1] as EDDEnumerated16DataObject; // a service must return an IUnsignedDataObject! (integer)
+			EDDEnumerated16DataObject  Distance_Unit = _arguments[2] as EDDEnumerated16DataObject; // a service must return an IUnsignedDataObject! (integer)
+            // Argument order as the attribute gives it: [0] probe type (SB_AntennaProbeType_1), [1] decimal
+            // places, [2] distance unit, [3] status, [4] tank type (SB_TankType_1).
+            EDDEnumerated16DataObject  TankBypass = _arguments[0] as EDDEnumerated16DataObject; // a service must return an IUnsignedDataObject! (integer)
             EDDBitEnumerated16DataObject StatusArgument = _arguments[3] as EDDBitEnumerated16DataObject;
             EDDEnumerated16DataObject HousingType = _arguments[4] as EDDEnumerated16DataObject;
 
