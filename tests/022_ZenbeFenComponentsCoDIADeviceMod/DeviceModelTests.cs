@@ -85,6 +85,36 @@ namespace Tests.DeviceModel022
         }
 
         [Fact]
+        public void OnlineWrite_KeepsTheValue_TheSilSequenceRestoresOnlyItsButtons()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Write("CO_TauDamping_1", "4.5");   // an argument of the SIL sequence, which restores its defaults
+            Assert.Equal(4.5f, P("CO_TauDamping_1").ObjectValue);
+            DeviceModelCommands.Read("CO_TauDamping_1");
+            Assert.Equal(4.5f, P("CO_TauDamping_1").ObjectValue);
+        }
+
+        [Fact]
+        public void LengthUnit_FromItsList_TheLengthsFollowIt()
+        {
+            Assert.Equal("m (1010)", P("SU_Length_1").ValueText);
+            Assert.Equal("m", P("LE_Empty_1").Unit.ToString());
+            P("LocalUserLevel").SetObjectValue("5");
+            P("SU_Length_1").SetObjectValue("1018");
+            Assert.Equal("ft", P("LE_Empty_1").Unit.ToString());
+        }
+
+        [Fact]
+        public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            // The part's own HO_LongTag_1_OfflineDep (it copies the tag online too, where the device refuses it) and 032's
+            // SU_Temperature_1_OfflineUnitDep (another argument list); the README row names them and why.
+            string[] named = { "HO_LongTag_1_OfflineDep", "SU_Temperature_1_OfflineUnitDep" };
+            var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("022"); DeviceModelCommands.OpenOnline(); });
+            Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
+        }
+
+        [Fact]
         public void OnlineMenus_ValidFromTheirUserLevel()
         {
             DeviceModelCommands.OpenOnline();

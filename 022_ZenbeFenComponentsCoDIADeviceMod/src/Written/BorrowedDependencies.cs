@@ -1,6 +1,6 @@
-// Written for part 022: dependencies the part names whose classes of the same names (part 032's, taken by alias) read
+// Written for part 022: dependencies the part names whose classes of the same names (part 032's or 036's) read
 // other argument lists (a signal selector, a device status, a fixed-current value ... that the part does not give), so
-// they threw at load. Each does what its 032 donor does with this part's arguments (named at the class); a condition
+// they threw at load. Each does what its donor does with this part's arguments (named at the class); a condition
 // on an argument the part does not give is left out, said in a one-line comment.
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -78,6 +78,110 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
     public class HB_InputSelector2_1_GlobalDep : HB_InputSelector1_1_GlobalDep { }
     public class HB_InputSelector3_1_GlobalDep : HB_InputSelector1_1_GlobalDep { }
     public class HB_InputSelector4_1_GlobalDep : HB_InputSelector1_1_GlobalDep { }
+
+    /// <summary>(SB_MeasurementMode_1, STD_LockingState_1): written unless the locking state sets 0x100, 0x200, 0x400 or
+    /// 0x1000; the donor's item 0 by the x coordinate and item 4 by the capability flags are left out (not given).</summary>
+    public class HO_PVSelector_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { Unlocked(calcInfo, 1, 0x1700); }
+    }
+
+    /// <summary>The first current output's 4 mA / 20 mA values: the part's own dependencies of output 2 (the same arguments
+    /// but for output 2's selector, mode and zoom, after the output count), run with output 1's arguments; output 1 always
+    /// stands, so the count they start from is given as 2 (the part gives no count to this output's dependency).</summary>
+    public class CO_Input04mA_1_GlobalDep : CO_Input04mA_2_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = FirstOutput.WithCount(own);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    public class CO_Input20mA_1_GlobalDep : CO_Input20mA_2_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = FirstOutput.WithCount(own);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal static class FirstOutput
+    {
+        internal static object[] WithCount(object[] arguments)
+        {
+            var withCount = new object[arguments.Length + 1];
+            withCount[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject(2u);
+            arguments.CopyTo(withCount, 1);
+            return withCount;
+        }
+    }
+
+    /// <summary>(036's donors, online-only writing as theirs) (STD_LockingState_1): written online unless the locking state
+    /// sets 0x100, 0x200, 0x400 or 0x1000; the donor's visibility by the input's selector is left out (not given).</summary>
+    public class LE_PrimBinInToDo1_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { Unlocked(calcInfo, _arguments.Length - 1, 0x1700, calcInfo.IsParameterOnline(DataObject)); }
+    }
+    public class LE_PrimBinInToDo2_1_GlobalDep : LE_PrimBinInToDo1_1_GlobalDep { }
+    public class LE_ScndBinInToDo1_1_GlobalDep : LE_PrimBinInToDo1_1_GlobalDep { }
+    public class LE_ScndBinInToDo2_1_GlobalDep : LE_PrimBinInToDo1_1_GlobalDep { }
+
+    /// <summary>(STD_FieldbusType_1, STD_LockingState_1): shown for fieldbus types 2 and 3, written online unless locked
+    /// (0x1700); the donor's item rule by the history's device type is left out (not given).</summary>
+    public class SB_MeasurementOnSelector_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            uint fieldbus = Argument(calcInfo, 0);
+            Shown(calcInfo, fieldbus == 2 || fieldbus == 3);
+            Unlocked(calcInfo, 1, 0x1700, calcInfo.IsParameterOnline(DataObject));
+        }
+    }
+    public class SB_SaveHistoryValueOnSelector_1_GlobalDep : SB_MeasurementOnSelector_1_GlobalDep { }
+
+    /// <summary>(SB_MeasurementMode_1): shown in level mode (32949), written online; the donor's sensor write protection
+    /// is left out (not given).</summary>
+    public class SB_ProbeGrounded_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            Shown(calcInfo, Argument(calcInfo, 0) == 32949);
+            DataObject.IsDeviceWritable = calcInfo.IsParameterOnline(DataObject);
+        }
+    }
+
+    /// <summary>(SB_MediumType_1): item 4 valid unless the medium type is 33080; the donor's visibility by the measurement
+    /// mode is left out (not given).</summary>
+    public class SIL_ReadBackSBSpecProcConditionEnum_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObject.SetItemValidity(4, Argument(calcInfo, 0) != 33080);
+            calcInfo.CheckAttribute(DataObject, "EDDEnumerationlist");
+        }
+    }
+
+    /// <summary>(SB_ApplicationParameterChanged_1, CO_FailsafeMode_1, CO_InputSelector_1, SB_MeasurementMode_1,
+    /// CO_OperatingMode_1, CO_PowerOnMode_1, SIL_SilParameterChanged_1, STD_LockingState_1): written online unless the
+    /// locking state sets 0x200; item 0 valid while the configuration request is 247 and the SIL mode 32979 (the
+    /// donor reads these two and the lock; it reads none of the current output's and measurement mode's arguments).</summary>
+    public class SIL_Commissioning_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            Unlocked(calcInfo, 7, 0x0200, calcInfo.IsParameterOnline(DataObject) || !OnlineOnly);
+            DataObject.SetItemValidity(0, Argument(calcInfo, 0) == 247 && Argument(calcInfo, 6) == 32979);
+            calcInfo.CheckAttribute(DataObject, "EDDEnumerationlist");
+        }
+        protected virtual bool OnlineOnly { get { return true; } }
+    }
+    /// <summary>The same arguments; its donor writes whether online or not.</summary>
+    public class ChSIL_Commissioning_1_GlobalDep : SIL_Commissioning_1_GlobalDep
+    {
+        protected override bool OnlineOnly { get { return false; } }
+    }
 
     /// <summary>The switch output's dependencies here: not applicable without an instance (argument 0), the locking
     /// state last; the donors' condition on the device status (bit 4) is left out (not given).</summary>
