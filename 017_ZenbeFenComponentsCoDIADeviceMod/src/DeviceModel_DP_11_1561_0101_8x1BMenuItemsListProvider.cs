@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// string is a parameter name and must match the device description exactly. The entries are
     /// returned in this order.
     /// </summary>
-    class Online_CorrectedVolFlowCalcSetupPage_280525838_1355364824_1_MenuItemsList : IEDDMenuItemsListProvider
+    partial class Online_CorrectedVolFlowCalcSetupPage_280525838_1355364824_1_MenuItemsList : IEDDMenuItemsListProvider
     {
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// Holds a single sub-menu entry. The middle number of the referenced name, 298270347, is this
     /// menu's own first number, which is how a child name points back to its parent.
     /// </summary>
-    class Online_CalculatedValues_298270347_1828870972_1_MenuItemsList : IEDDMenuItemsListProvider
+    partial class Online_CalculatedValues_298270347_1828870972_1_MenuItemsList : IEDDMenuItemsListProvider
     {
 
         public MenuListItem[] GetList()

@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// <summary>
     /// Menu entry list for the calculated values page.
     /// </summary>
-    public class Online_CalculatedValues_298270347_1828870972_1_MenuItemsList : GenericEDDMenuItemListBase
+    public partial class Online_CalculatedValues_298270347_1828870972_1_MenuItemsList : GenericEDDMenuItemListBase
     {
         /// <summary>
         /// Builds one entry for the CalculatedValues data item set.

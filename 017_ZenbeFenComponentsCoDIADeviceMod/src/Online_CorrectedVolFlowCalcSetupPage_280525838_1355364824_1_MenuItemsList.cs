@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// <summary>
     /// Menu entry list for the corrected volume flow setup page, window style 4.
     /// </summary>
-    public class Online_CorrectedVolFlowCalcSetupPage_280525838_1355364824_1_MenuItemsList : GenericEDDMenuItemListBase
+    public partial class Online_CorrectedVolFlowCalcSetupPage_280525838_1355364824_1_MenuItemsList : GenericEDDMenuItemListBase
     {
         /// <summary>
         /// Builds one entry keyed CorrectedVolumeFlowCalc, with ids distinct from the style 7 page.
