@@ -37,6 +37,39 @@ namespace Tests.DeviceModel017
         }
 
         [Fact]
+        public void Dependencies_OutputValueTakesTheUnitOfItsUnitParameter()
+        {
+            DeviceModelCommands.Set("SU_MassFlow_1", "1322");   // 032's class of this name read ten arguments where the part gives one
+            Assert.Equal("kg/s", P("FLOW_Out1Value_1").Unit.ToString());
+        }
+
+        [Fact]
+        public void Dependencies_BlockParametersLockOnTheBlockLockBits_TransmitterParametersOnTwo()
+        {
+            DeviceModelCommands.OpenOnline();
+            var locking = P("STD_LockingState_1");
+            DeviceModelCommands.Device.Values[locking.ReadAddress] = locking.ConvertValue("8192");   // 0x2000: a block lock bit only
+            DeviceModelCommands.Read("STD_LockingState_1");
+            Assert.False(P("AIPA_AlertKey_4").IsWritable);   // analog input block 4 (036's rule after the instance count)
+            Assert.True(P("FLOW_RefDensityForcing_1").IsWritable);   // bits 0x100/0x200 only
+        }
+
+        [Fact]
+        public void LoadsAndGoesOnline_WithoutADependencyThrowing()
+        {
+            var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("017"); DeviceModelCommands.OpenOnline(); });
+            Assert.Empty(errors);
+        }
+
+        [Fact]
+        public void Menus_OnlineRootDiagnosticPageAndSetup()
+        {
+            DeviceModelCommands.OpenOnline();
+            Assert.Equal("Root_DiagnosticPageOk", Menu("Root_DiagnosticPage").Items[1].Reference);
+            Assert.Equal("Online_Administration_121608337_1645818079_1", Menu(Menu("Online_Setup_1121424190_0_1").Items.Last().Reference).Items[0].Reference);
+        }
+
+        [Fact]
         public void Menus_RootDownloadListAndIdentificationArea()
         {
             Assert.Equal("Offline_Setup_1121424190_0_1", Menu("OfflineDeviceMenu").Items[2].Reference);
