@@ -1,6 +1,7 @@
 // Part 034 (Modbus device model MR4_11_6474_0101_8BE): each job as the host runs it (Host.DeviceModelCommands loads
 // the part's [Dataset] class and opens its online model on the device stand-in at Modbus register addresses), then
-// the rules of the part's written classes its jobs rest on (restore menu validity, diagnosis list, locking state).
+// the rules of the part's written classes its jobs rest on (restore menu validity, diagnosis list, locking state), and
+// that no dependency throws while the part loads and goes online but those its README row names.
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -37,15 +38,36 @@ namespace Tests.DeviceModel034
         }
 
         [Fact]
-        public void Menus_BlockMenus_DownloadLists()
+        public void Menus_RootIdentificationAreaUpDownloadAndBlockMenus()
         {
-            Assert.DoesNotContain(DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>(), m => m.IsEntryRoot);   // the part has no root menu
+            var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
+            Assert.Equal(new[] { "RootPageWithDeviceImage", "Offline_DisplayOperation_1654082446_0_1", "Offline_Setup_1121424190_0_1", "Offline_Diagnostics_862378087_0_1", "Offline_Expert_2144664700_0_1" },
+                root.Items.Select(i => i.Reference));
+            Assert.Equal("Batch output", Menu("Offline_Setup_1121424190_0_1").Items.Select(i => Menu(i.Reference).Label.ToString()).ElementAt(4));
+            Assert.Equal("OfflineIdentificationAreaParameters", Menu("OfflineIdentificationAreaMenu").Items[2].Reference);
+            Assert.Equal("STD_ENPDeviceTag_1", Menu("OfflineIdentificationAreaParameters").Items[1].Reference);
+            Assert.Equal("BatchProfile_Menu_Instance_4", Menu("Upload_Root").Items[20].Reference);
+            Assert.Equal(new[] { true, false }, new[] { 0, 1 }.Select(Menu("Download_Root").IsItemValid));   // restore, not clone
             Assert.Equal(20, Menu("Flow_Menu_Instance_1").Items.Length);
-            Assert.Equal("FLOW_In1DampingTime_1", Menu("Flow_Menu_Instance_1").Items[17].Reference);
-            Assert.Equal(new[] { "MDI_ModuleAvailable_2", "MDI_ModuleName_2" }, Menu("ModuleInfo_Menu_Instance_2").Items.Take(2).Select(i => i.Reference));
-            Assert.Equal("NV_FreeMemory_1[0].NV_FreeMemory_1", Menu("NonVolatileMemory_Menu_Instance_1").Items[1].Reference);
+            Assert.Equal("Modbus register 3591", P("BATCHP_BatchQuantity_4").ReadAddress);   // batch profile 4's quantity, between 3's and 5's
+            Assert.All(Menu("BatchProfile_Menu_Instance_4").Items, i => Assert.NotNull(P(i.Reference)));
             Assert.Equal("BATCHP_BatchUnit_1", Menu("Download_Dataset_Clone").Items[0].Reference);
-            Assert.Equal("SU_VolumeFlow_1", Menu("Download_Dataset_Restore_NotSameDevice").Items[15].Reference);
+
+            DeviceModelCommands.OpenOnline();
+            Assert.Equal("Root_DiagnosticPage", DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot).Items[0].Reference);
+            Assert.Equal("OnlineIdentificationAreaParameters", Menu("OnlineIdentificationAreaMenu").Items[2].Reference);
+        }
+
+        // Classes the README row names: 003's and 032's dependencies for the totalizers, flow values, frequency range,
+        // access code and reset level read arguments (units, software options) this part does not give.
+        private static readonly string[] NamedInReadme = { "C4W_RawDensity_1", "FLOW_Out1Value_1", "FLOW_Out2Value_1", "FLOW_Out3Value_1",
+            "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "STD_AccessCode_1", "STD_ResetLevel_1", "TIC_Channel_", "TIC_PresetQuantity_", "TIC_Value_" };
+
+        [Fact]
+        public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("034"); DeviceModelCommands.OpenOnline(); });
+            Assert.Empty(errors.Where(l => !NamedInReadme.Any(n => l.Contains("." + n))));
         }
 
         [Fact]
@@ -74,8 +96,10 @@ namespace Tests.DeviceModel034
 
             DeviceModelCommands.OpenOnline();
             Assert.True(P("C4W_MeasTubeDampingUpperLimit_1").IsDeviceWritable);
+            Assert.True(P("MB_BusAddress_1").IsDeviceWritable);   // 003's class on the locking state, the part's second argument
             P("STD_LockingState_1").SetValueUnchecked((ushort)0x0100);
             Assert.False(P("C4W_MeasTubeDampingUpperLimit_1").IsDeviceWritable);
+            Assert.False(P("MB_BusAddress_1").IsDeviceWritable);
         }
     }
 }
