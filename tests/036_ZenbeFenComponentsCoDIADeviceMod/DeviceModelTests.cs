@@ -40,9 +40,28 @@ namespace Tests.DeviceModel036
             P("SU_Length_1").SetObjectValue("1013");   // distance unit m -> mm
             Assert.Equal("mm", P("LE_InpCorrOffs_1").Unit.ToString());
             Assert.Equal(200000f, P("LE_InpCorrOffs_1").RangeMax);
+            Assert.Equal(2000f, P("LE_Empty_1").ObjectValue);   // 2 m converted, not kept as 2 mm
+            Assert.Equal("mm", P("SB_TubeDiameter_1").Unit.ToString());
             Assert.Contains("out of range", Assert.Throws<ConstraintViolationException>(() => P("SB_PresentProbeLengthDrag_1").SetObjectValue("-1")).Message);
             Assert.Throws<ConstraintViolationException>(() => P("SB_MeasurementMode_1").SetObjectValue("12345"));
             Assert.Equal((ushort)32949, P("SB_MeasurementMode_1").ObjectValue);
+        }
+
+        [Fact]
+        public void LoadAndOnline_NoDependencyThrows()
+        {
+            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("036"); DeviceModelCommands.OpenOnline(); });
+            // The one line the README row names: the first forced run writes a local length before its range follows the unit.
+            Assert.Empty(errors.Where(e => !e.Contains("SU_Length_1_LocalParametersUnitDep")));
+        }
+
+        [Fact]
+        public void DiagnosisEntry_SetsTheSelfTestResult()
+        {
+            // Failure_ReferenceEchoNotFound_1_go in an entry fails the reference pulse test (275; 1427 passed).
+            Assert.Equal((ushort)1427, P("Local_ReferencePulseTest_1").ObjectValue);
+            P("SPV_DiagListItem2Union_1").SetObjectValue("16777303");
+            Assert.Equal((ushort)275, P("Local_ReferencePulseTest_1").ObjectValue);
         }
 
         [Fact]
@@ -52,6 +71,10 @@ namespace Tests.DeviceModel036
             var root = model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
             Assert.Equal("OfflineDeviceMenu: RootOfflineConfigPageWithDeviceImage, Offline_Setup_33101320_0_1, Offline_Diagnostics_284169456_0_1, Offline_Expert_199076882_0_1",
                 root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            // Setup's interface page is offered in the interface measurement modes only (level mode here).
+            var setup = Menu(model, "Offline_Setup_33101320_0_1");
+            Assert.Equal(new[] { true, false }, new[] { setup.IsItemValid(2), setup.IsItemValid(3) });
+            Assert.NotEmpty(Menu(model, "Offline_Diagnostics_284169456_0_1").Items);
             Assert.Equal("IdentificationAreaMenuImageLeft, IdentificationAreaMenuImageRight, OfflineIdentificationAreaParameters",
                 string.Join(", ", Menu(model, "OfflineIdentificationAreaMenu").Items.Select(i => i.Reference)));
             // The upload/download lists are in the upload/download port's offline session.
