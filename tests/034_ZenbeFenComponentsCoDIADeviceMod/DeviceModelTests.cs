@@ -58,10 +58,10 @@ namespace Tests.DeviceModel034
             Assert.Equal("OnlineIdentificationAreaParameters", Menu("OnlineIdentificationAreaMenu").Items[2].Reference);
         }
 
-        // Classes the README row names: 003's and 032's dependencies for the totalizers, flow values, frequency range,
-        // access code and reset level read arguments (units, software options) this part does not give.
+        // Classes the README row names: 003's and 032's dependencies for the flow values, frequency range, access code
+        // and reset level read arguments (units, software options, user levels) this part does not give.
         private static readonly string[] NamedInReadme = { "C4W_RawDensity_1", "FLOW_Out1Value_1", "FLOW_Out2Value_1", "FLOW_Out3Value_1",
-            "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "STD_AccessCode_1", "STD_ResetLevel_1", "TIC_Channel_", "TIC_PresetQuantity_", "TIC_Value_" };
+            "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "STD_AccessCode_1", "STD_ResetLevel_1" };
 
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
@@ -89,6 +89,11 @@ namespace Tests.DeviceModel034
             Assert.True(restore.IsItemValid(1));    // BATCHP_BatchUnit_2
             Assert.False(restore.IsItemValid(2));   // BATCHP_BatchUnit_3
             Assert.True(restore.IsItemValid(15));   // SU_VolumeFlow_1: no block count
+
+            P("TIC_Channel_1").SetValueUnchecked((ushort)2);   // volume flow: the totalizer's volume unit
+            Assert.Equal("m³", P("TIC_Value_1").Unit.ToString());
+            P("TIC_Channel_1").SetValueUnchecked((ushort)0);   // off: no unit, hidden
+            Assert.False(P("TIC_Value_1").IsVisible);
 
             Assert.False(P("NotCategorized_DiagListItem1Union_Local").IsVisible);
             P("SPV_DiagItem1EventCategory_1").SetObjectValue("32");   // not categorized
