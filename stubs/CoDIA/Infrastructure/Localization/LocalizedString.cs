@@ -11,7 +11,7 @@ namespace CoDIA.Infrastructure.Localization
         public string Description { get; private set; }
         public string Uuid { get; private set; }
         /// <summary>The arguments the text was formatted with (null when none were given).</summary>
-        public object[] StringArgs { get; private set; }
+        public object[] StringArgs { get; internal set; }
         public string ResourceNamespace { get { return ResourceBase; } }
         /// <summary>The resource base and the description, as an object initializer sets them.</summary>
         public string ResourceFileName { get { return ResourceBase; } set { ResourceBase = value; } }

@@ -172,8 +172,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             Func<string, string> fill = s => s?.Replace("{+0}", index.ToString()).Replace("{+1}", (index + 1).ToString());
             ReadAddress = fill(ReadAddress);
             WriteAddress = fill(WriteAddress);
+            // The number stays the label's argument (StringArgs), as a framework label with a placeholder carries it: the
+            // parts' label dependencies give it back when they restore the label (part 009's FormatLabel.AddNumberToMenu).
             if (Label != null && Label.DefaultText != null && Label.DefaultText.Contains("{+"))
-                Label = new LocalizedString(Label.ResourceBase, Label.Key, null, fill(Label.DefaultText), Label.Description);
+                Label = new LocalizedString(Label.ResourceBase, Label.Key, null, fill(Label.DefaultText), Label.Description) { StringArgs = new object[] { Label.DefaultText.Contains("{+0}") ? index : index + 1 } };
         }
 
         /// <summary>Checks the rules, writes the value to the device when the object belongs to an open online
