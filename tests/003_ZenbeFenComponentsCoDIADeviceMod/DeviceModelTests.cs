@@ -77,6 +77,35 @@ namespace Tests.DeviceModel003
         }
 
         [Fact]
+        public void LoadAndOnline_NoDependencyThrows()
+        {
+            Assert.Empty(LoggedErrors.While(() => { DeviceModelCommands.Load("003"); DeviceModelCommands.OpenOnline(); }));
+        }
+
+        [Fact]
+        public void OnlineRoot_OpensItsDiagnosticPageAndSetup()
+        {
+            DeviceModelCommands.OpenOnline();
+            Assert.Equal(6, Menu("Root_DiagnosticPage").Items.Length);
+            Assert.Equal("Setup", Menu("Online_Setup_1121424190_0_1").Label.ToString());
+        }
+
+        [Fact]
+        public void VolumeFlowUnit_ConvertsOffline_SelectorGatedValuesOnlyWhenChosen()
+        {
+            P("FLOW_FlowMonitoringSelector_1").SetObjectValue("32961");   // low flow cut off on the mass flow
+            P("FLOW_LowFlowLimit_1").SetObjectValue("6");
+            P("SU_VolumeFlow_1").SetObjectValue("1352");                  // l/h -> l/min
+            Assert.Equal("0.01666667 l/min", P("FLOW_Out2Value_1").ValueText + " " + P("FLOW_Out2Value_1").Unit);
+            Assert.Equal(1352ul, System.Convert.ToUInt64(P("SU_VolumeFlow_1_Local").ObjectValue));
+            Assert.Equal(6f, P("FLOW_LowFlowLimit_1").ObjectValue);
+            P("FLOW_FlowMonitoringSelector_1").SetObjectValue("33122");   // now on the volume flow
+            P("SU_VolumeFlow_1").SetObjectValue("1353");                  // l/min -> l/h
+            Assert.Equal(360f, (float)P("FLOW_LowFlowLimit_1").ObjectValue, 3);
+            Assert.Equal("l/h", P("FLOW_LowFlowLimit_1").Unit.ToString());
+        }
+
+        [Fact]
         public void CdiAddress_WithALeadingTrue_IsReadOnly()
         {
             var readOnly = DeviceModelCommands.Parameters(DeviceModelCommands.Model).First(p => p.ReadAddress == "CDI 55/47/0");
