@@ -5,7 +5,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Enums;
 using CoDIA.Services;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjects.MethodParameters;
-// using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.DataTypes; (named the type DataObjectBase as a namespace; nothing the file uses stands there)
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjects.VariableObjectTypes;
