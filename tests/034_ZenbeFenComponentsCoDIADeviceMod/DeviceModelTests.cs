@@ -58,10 +58,8 @@ namespace Tests.DeviceModel034
             Assert.Equal("OnlineIdentificationAreaParameters", Menu("OnlineIdentificationAreaMenu").Items[2].Reference);
         }
 
-        // Classes the README row names: 003's and 032's dependencies for the flow values, frequency range, access code
-        // and reset level read arguments (units, software options, user levels) this part does not give.
-        private static readonly string[] NamedInReadme = { "C4W_RawDensity_1", "FLOW_Out1Value_1", "FLOW_Out2Value_1", "FLOW_Out3Value_1",
-            "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "STD_AccessCode_1", "STD_ResetLevel_1" };
+        // Classes the README row names: the frequency output's range dependencies read units this part does not give.
+        private static readonly string[] NamedInReadme = { "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2" };
 
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
