@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase
     {
         
-        private static DataObjectDecoratorAttributeBase[] Online_Wizard_MeasurementAdjustments1_1998606268_100385301_1_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] Online_Wizard_MeasurementAdjustments1_1998606268_100385301_1_Attrs()
         {
             // The array length must equal the number of slots filled below. A slot left unfilled
             // stays null, so adding or removing a decorator means changing this size as well.
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             return decorators;
         }
         
-        private static DataObjectDecoratorAttributeBase[] Online_Wizard_AdditionalSettings4dLiquid_2004263543_100385301_1_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] Online_Wizard_AdditionalSettings4dLiquid_2004263543_100385301_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[7];
             decorators[0] = new EDDMenuConstraintAttribute();
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             return decorators;
         }
         
-        private static DataObjectDecoratorAttributeBase[] Online_Wizard_DeviceInformation1_2029756986_100385301_1_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] Online_Wizard_DeviceInformation1_2029756986_100385301_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[7];
             decorators[0] = new EDDMenuConstraintAttribute();
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             return decorators;
         }
         
-        private static DataObjectDecoratorAttributeBase[] Online_Wizard_ProbeAdjustments1a_2078098143_100385301_1_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] Online_Wizard_ProbeAdjustments1a_2078098143_100385301_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[7];
             decorators[0] = new EDDMenuConstraintAttribute();
