@@ -28,6 +28,10 @@ namespace Tests.DeviceModel008
             var start = P("P_AO_START[0].Value");
             Assert.Equal("Startwert = 0 at CDI 34/3/0", start.Label + " = " + start.ValueText + " at " + start.ReadAddress);
             Assert.Equal(new[] { "ausgeschaltet", "4-20 mA", "0-20 mA", "Impulsausgang" }, P("P_AO_SIGNL[0].Value").EnumItems.Select(i => i.Description.ToString()));
+            // The family's plain parameters (009's field list; the part's own providers or 009's copied ones).
+            var language = P("P_P_LANG");
+            Assert.Equal("Sprache/Language = English (8) at CDI 1/0/0", language.Label + " = " + language.ValueText + " at " + language.ReadAddress);
+            Assert.Equal("Gerätename = Ecograph T RSG35", P("P_ENP_DNML").Label + " = " + P("P_ENP_DNML").ValueText);
         }
 
         [Fact]
@@ -54,6 +58,18 @@ namespace Tests.DeviceModel008
             Assert.Contains("P_AO_START[0].Value", Menu("UploadParameterItemsList").Items.Select(i => i.Reference));
             Assert.Contains("P_AO_END[1].Value", Menu("DownloadParameterItemsList").Items.Select(i => i.Reference));
             Assert.Equal(3, Menu("OfflineIdentificationAreaMenu").Items.Length);
+            // The relay menus' label dependency gives the instance number back (the preset named the relays 'Relay 1' ...).
+            Assert.Equal("Relais 2", DeviceModelCommands.Offline.Find("M_M_EXPERT_M_OUT_M_RELAY[1].Menu").Label.ToString());
+        }
+
+        [Fact]
+        public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("008"); DeviceModelCommands.OpenOnline(); });
+            // Named in the README row: 009's formula-editor button (P_M_BUTTON_PostEditAction: no
+            // $.EnvironmentInformation.DeviceApplicationPath, no Resources\FullFeatured.xml) and 009's preset routine
+            // (LocalPresetIsExecuted_Visibility: SetValue("P_APP_SK1", 0, 0) takes the Int32 overload for an 8-bit enumeration).
+            Assert.Empty(errors.Where(l => !l.Contains("P_M_BUTTON_PostEditAction") && !l.Contains("LocalPresetIsExecuted_Visibility")));
         }
 
         [Fact]
