@@ -1,8 +1,9 @@
 // Written (stood nowhere): the decorators of the menus the root and Expert menus open whose item lists and item
 // dependencies stand in the part but no menu declared (Setup, Diagnostics, Expert's Sensors and Diagnostics pages,
-// offline and online; offline the Expert page the session container declares), as the siblings declare theirs (035's
+// offline and online; Setup's Advanced setup; offline the pages only the session container declares), as the siblings declare theirs (035's
 // offline Setup/Diagnostics, 037's Setup). Arguments by what each dependency tests: SB_MeasurementMode_1 (level 32949,
-// interface 32940/32938), STD_SWOptionActiveOverview_1 (HistoROM bit 0x1), MDI_ModuleAvailable_4 (display module, 1).
+// interface 32940/32938), STD_SWOptionActiveOverview_1 (HistoROM bit 0x1, WHG 0x10), MDI_ModuleAvailable_4 (display module, 1),
+// SIL_SILState_1 (WHG state 2), PulseFrequencyState_ActInstance (a switch output instance).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 {
     using global::CoDIA.Extension.EDDDataTypes;
@@ -33,6 +34,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         internal static readonly string[] MeasurementMode = { "Parameters.SB_MeasurementMode_1" };
         internal static readonly string[] SWOptions = { "Parameters.STD_SWOptionActiveOverview_1" };
         internal static readonly string[] DisplayAndSWOptions = { "Parameters.MDI_ModuleAvailable_4", "Parameters.STD_SWOptionActiveOverview_1" };
+        internal static readonly string[] AdvancedSetup = { "Parameters.SB_MeasurementMode_1", "Parameters.SIL_SILState_1",
+            "Parameters.STD_SWOptionActiveOverview_1", "Parameters.PulseFrequencyState_ActInstance", "Parameters.MDI_ModuleAvailable_4" };
     }
 
     public partial class DatasetMasterOfflineMenuContainer
@@ -61,6 +64,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 SetupDiagnosticsMenus.DisplayAndSWOptions, SetupDiagnosticsMenus.Diagnostics, SetupDiagnosticsMenus.DiagnosticsGuid, "Diagnostics");
         }
 
+        private static DataObjectDecoratorAttributeBase[] Offline_AdvancedSetup_702931765_33101320_1_Attrs()
+        {
+            return SetupDiagnosticsMenus.Menu(typeof(Offline_AdvancedSetup_702931765_33101320_1_MenuItemsList), typeof(Offline_AdvancedSetup_702931765_33101320_1_MenuItemsList_GlobalDep),
+                SetupDiagnosticsMenus.AdvancedSetup, "AdvancedSetup", "001210d2-d9ce-c0b2-b7d9-c2e2dcc4929f", "Advanced setup");
+        }
+
+        // Pages the part's session container declares: the master takes the session container's decorators.
+        private static DataObjectDecoratorAttributeBase[] Offline_AnalogInputs_1786210251_33101320_1_Attrs() { return DatasetSessionOfflineMenuContainer.AnalogInputsAttrs(); }
+        private static DataObjectDecoratorAttributeBase[] Offline_DiagnosticList_1819780194_284169456_1_Attrs() { return DatasetSessionOfflineMenuContainer.DiagnosticListAttrs(); }
+        private static DataObjectDecoratorAttributeBase[] Offline_InterfaceSetupPage_1912820136_33101320_1_Attrs() { return DatasetSessionOfflineMenuContainer.InterfaceSetupPageAttrs(); }
+        private static DataObjectDecoratorAttributeBase[] Offline_Trend_1832543119_284169456_1_Attrs() { return DatasetSessionOfflineMenuContainer.TrendAttrs(); }
+
         /// <summary>The Expert page, as the part's session container declares it.</summary>
         private static DataObjectDecoratorAttributeBase[] Offline_ExpertPage_1922792447_199076882_1_Attrs()
         {
@@ -69,8 +84,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         }
     }
 
+    public partial class DatasetSessionOfflineMenuContainer
+    {
+        internal static DataObjectDecoratorAttributeBase[] AnalogInputsAttrs() { return Offline_AnalogInputs_1786210251_33101320_1_Attrs(); }
+        internal static DataObjectDecoratorAttributeBase[] DiagnosticListAttrs() { return Offline_DiagnosticList_1819780194_284169456_1_Attrs(); }
+        internal static DataObjectDecoratorAttributeBase[] InterfaceSetupPageAttrs() { return Offline_InterfaceSetupPage_1912820136_33101320_1_Attrs(); }
+        internal static DataObjectDecoratorAttributeBase[] TrendAttrs() { return Offline_Trend_1832543119_284169456_1_Attrs(); }
+    }
+
     public partial class DatasetMasterOnlineMenuContainer
     {
+        private static DataObjectDecoratorAttributeBase[] Online_AdvancedSetup_702931765_33101320_1_Attrs()
+        {
+            return SetupDiagnosticsMenus.Menu(typeof(Online_AdvancedSetup_702931765_33101320_1_MenuItemsList), typeof(Online_AdvancedSetup_702931765_33101320_1_MenuItemsList_GlobalDep),
+                SetupDiagnosticsMenus.AdvancedSetup, "AdvancedSetup", "001210d2-d9ce-c0b2-b7d9-c2e2dcc4929f", "Advanced setup");
+        }
+
         private static DataObjectDecoratorAttributeBase[] Online_Setup_33101320_0_1_Attrs()
         {
             return SetupDiagnosticsMenus.Menu(typeof(Online_Setup_33101320_0_1_MenuItemsList), typeof(Online_Setup_33101320_0_1_MenuItemsList_GlobalDep),
