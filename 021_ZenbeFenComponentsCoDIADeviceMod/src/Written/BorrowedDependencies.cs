@@ -1,0 +1,143 @@
+// Written for part 021: dependencies the part names whose classes of the same names (part 032's or 036's) read
+// other argument lists, so they threw at load. This part gives them the argument lists part 022 (the next revision of
+// the device) gives them; each does what 022's written class of the name does (internal there, so not referable): what
+// its 032/036 donor does with these arguments (named at the class), a condition on an argument not given left out.
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
+{
+    /// <summary>The donors' steps: an argument's value, shown/printed, written to the device unless the locking state
+    /// sets one of the protecting bits.</summary>
+    public abstract class BorrowedPartDependency : AttributeDependency
+    {
+        protected const uint SoftwareLocks = 0x1F00, HardLocks = 0x0300;
+
+        protected uint Argument(CalcInfo calcInfo, int index)
+        {
+            var d = _arguments[index] as DataObjectBase;
+            calcInfo.CheckArgument(d);
+            return d?.ObjectValue == null ? 0u : System.Convert.ToUInt32(d.ObjectValue);
+        }
+
+        protected void Shown(CalcInfo calcInfo, bool shown)
+        {
+            DataObject.IsVisible = shown;
+            DataObject.IsPrintable = shown;
+            calcInfo.CheckAttribute(DataObject, "Validity");
+        }
+
+        protected void Unlocked(CalcInfo calcInfo, int lockingState, uint bits, bool andAlso = true)
+        {
+            DataObject.IsDeviceWritable = (Argument(calcInfo, lockingState) & bits) == 0 && andAlso;
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+
+    /// <summary>(STD_LockingState_1). The donor's visibility by the signal's input selector, fixed-current value and
+    /// sensor stop list is left out (the part gives none of them).</summary>
+    internal class CO_TauDamping_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { Unlocked(calcInfo, 0, SoftwareLocks); }
+    }
+
+    /// <summary>(MDI_ModuleAvailable_4, STD_LockingState_1): shown while the display module is there (1); the donor's
+    /// condition on the display's value format (not 32989) is left out (not given).</summary>
+    internal class DISP_DecimalPlaces02_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { Shown(calcInfo, Argument(calcInfo, 0) == 1); Unlocked(calcInfo, 1, HardLocks); }
+    }
+    internal class DISP_DecimalPlaces03_1_GlobalDep : DISP_DecimalPlaces02_1_GlobalDep { }
+    internal class DISP_DecimalPlaces04_1_GlobalDep : DISP_DecimalPlaces02_1_GlobalDep { }
+
+    /// <summary>(CurrentOutput_ActInstance, SB_MeasurementMode_1, MDI_ModuleAvailable_4, STD_LockingState_1): shown
+    /// while the display module is there (1), written unless locked (0x3F00); the donor reads neither the output count
+    /// nor the measurement mode, and its item 3 by the simulation bit is left out (no simulation status given).</summary>
+    internal class DISP_InputSelector01_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { Shown(calcInfo, Argument(calcInfo, 2) == 1); Unlocked(calcInfo, 3, SoftwareLocks | 0x2000); }
+    }
+    internal class DISP_InputSelector02_1_GlobalDep : DISP_InputSelector01_1_GlobalDep { }
+    internal class DISP_InputSelector03_1_GlobalDep : DISP_InputSelector01_1_GlobalDep { }
+    internal class DISP_InputSelector04_1_GlobalDep : DISP_InputSelector01_1_GlobalDep { }
+
+    /// <summary>(CurrentOutput_ActInstance, LocalUserLevel, SB_MeasurementMode_1, STD_LockingState_1,
+    /// STD_SWOptionActiveOverview_1): shown while the HistoROM option (bit 1) is active, written while it is and the
+    /// locking state sets neither 0x100 nor 0x200, item 4 valid with option bit 16; the donor reads none of the first three.</summary>
+    internal class HB_InputSelector1_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            uint options = Argument(calcInfo, 4);
+            Shown(calcInfo, (options & 1) == 1);
+            Unlocked(calcInfo, 3, HardLocks, (options & 1) == 1);
+            DataObject.SetItemValidity(4, (options & 16) == 16);
+            calcInfo.CheckAttribute(DataObject, "EDDEnumerationlist");
+        }
+    }
+    internal class HB_InputSelector2_1_GlobalDep : HB_InputSelector1_1_GlobalDep { }
+    internal class HB_InputSelector3_1_GlobalDep : HB_InputSelector1_1_GlobalDep { }
+    internal class HB_InputSelector4_1_GlobalDep : HB_InputSelector1_1_GlobalDep { }
+
+    /// <summary>(SB_MeasurementMode_1, STD_LockingState_1): written unless the locking state sets 0x100, 0x200, 0x400 or
+    /// 0x1000; the donor's item 0 by the x coordinate and item 4 by the capability flags are left out (not given).</summary>
+    internal class HO_PVSelector_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { Unlocked(calcInfo, 1, 0x1700); }
+    }
+
+    /// <summary>(036's donors, online-only writing as theirs) (STD_LockingState_1; LE_ScndBinInToDo1_1: SB_MeasurementMode_1
+    /// first, as 036's own attribute gives it, the lock last): written online unless the locking state
+    /// sets 0x100, 0x200, 0x400 or 0x1000; the donor's visibility by the input's selector is left out (not given).</summary>
+    internal class LE_PrimBinInToDo1_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { Unlocked(calcInfo, _arguments.Length - 1, 0x1700, calcInfo.IsParameterOnline(DataObject)); }
+    }
+    internal class LE_PrimBinInToDo2_1_GlobalDep : LE_PrimBinInToDo1_1_GlobalDep { }
+    internal class LE_ScndBinInToDo1_1_GlobalDep : LE_PrimBinInToDo1_1_GlobalDep { }
+    internal class LE_ScndBinInToDo2_1_GlobalDep : LE_PrimBinInToDo1_1_GlobalDep { }
+
+    /// <summary>(STD_FieldbusType_1, STD_LockingState_1): shown for fieldbus types 2 and 3, written online unless locked
+    /// (0x1700); the donor's item rule by the history's device type is left out (not given).</summary>
+    internal class SB_MeasurementOnSelector_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            uint fieldbus = Argument(calcInfo, 0);
+            Shown(calcInfo, fieldbus == 2 || fieldbus == 3);
+            Unlocked(calcInfo, 1, 0x1700, calcInfo.IsParameterOnline(DataObject));
+        }
+    }
+    internal class SB_SaveHistoryValueOnSelector_1_GlobalDep : SB_MeasurementOnSelector_1_GlobalDep { }
+
+    /// <summary>(SB_ApplicationParameterChanged_1, CO_FailsafeMode_1, CO_InputSelector_1, SB_MeasurementMode_1,
+    /// CO_OperatingMode_1, CO_PowerOnMode_1, SIL_SilParameterChanged_1, STD_LockingState_1): written online unless the
+    /// locking state sets 0x200; item 0 valid while the configuration request is 247 and the SIL mode 32979 (the
+    /// donor reads these two and the lock; it reads none of the current output's and measurement mode's arguments).</summary>
+    internal class SIL_Commissioning_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            Unlocked(calcInfo, 7, 0x0200, calcInfo.IsParameterOnline(DataObject) || !OnlineOnly);
+            DataObject.SetItemValidity(0, Argument(calcInfo, 0) == 247 && Argument(calcInfo, 6) == 32979);
+            calcInfo.CheckAttribute(DataObject, "EDDEnumerationlist");
+        }
+        protected virtual bool OnlineOnly { get { return true; } }
+    }
+    /// <summary>The same arguments; its donor writes whether online or not.</summary>
+    internal class ChSIL_Commissioning_1_GlobalDep : SIL_Commissioning_1_GlobalDep
+    {
+        protected override bool OnlineOnly { get { return false; } }
+    }
+
+    /// <summary>(DISP_PrivateCode_1, STD_UserLevel_1, STD_SWOptionActiveOverview_1): online, a new access code has these
+    /// read again (the donor refreshes the access classes and menus its device has; this part names these three).</summary>
+    internal class STD_AccessCode_1_Refresh : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            if (!calcInfo.IsParameterOnline(DataObject)) return;
+            foreach (object argument in _arguments) calcInfo.RefreshParameter(argument);
+        }
+    }
+}
