@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// </summary>
         public EDDMenuDataObject Download_Root = new EDDMenuDataObject( new AttributesProvider(Download_Root_Attrs) );
         /// <summary>
-        /// Download_Root and Upload_Root are the only menus in this class shown as radio buttons.
-        /// They are also the only ones without a value-list attribute; every other menu is a group
-        /// box with a constant or dynamic item list.
+        /// Download_Root and Upload_Root are the only menus in this class shown as radio buttons;
+        /// Download_Root's items (restore, restore on another device, setup) follow the dataset and
+        /// serial number parameters, as 027's.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Download_Root_Attrs()
         {
@@ -50,7 +50,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuRadioButtons),
                 //Standard Menu Access Constraint - for usage by EDD Server Only, not by any HostApp.
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
-                
+                new DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList), true, true),
+                new DependencyAttribute(typeof(Download_Root_MenuItemsList_GlobalDep), "Parameters.UpDownloadDatasetParameter", "Parameters.SerienNrParameter"),
             };
         }
         /// <summary>
@@ -162,10 +163,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         /// method would quietly make it writable.
         /// </summary>
         public EDDMenuDataObject Upload_Root = new EDDMenuDataObject( new AttributesProvider(Upload_Root_Attrs) );
-        /// <summary>
-        /// Matches Download_Root_Attrs in style and constraints; the access value is the only
-        /// difference between the two roots.
-        /// </summary>
         private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]
@@ -176,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuRadioButtons),
                 //Standard Menu Access Constraint - for usage by EDD Server Only, not by any HostApp.
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-                
+                new ConstantEDDMenuValueListAttribute(typeof(Upload_Root_MenuItemsList)),
             };
         }
         /// <summary>

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     }
 
     /// <summary>A unit selector's offline conversion (as 032's SU_Length_1_OfflineUnitDep): offline, when the unit chosen
-    /// differs from the one its local twin (argument 0) holds, and no up/download or restore runs, every further argument's
+    /// differs from the one its local twin (argument 0) holds, and no up/download or restore runs, every further argument's (given in this unit)
     /// value is converted from the twin's unit to the new one (through the base unit: value * factor + offset); a unit
     /// not in the table leaves the values as they are. Then the twin takes the new unit.</summary>
     public abstract class OfflineUnitConversionDependency : FarValueDependency
@@ -52,22 +52,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 for (int i = 1; i < _arguments.Length; i++)
                 {
                     var value = _arguments[i] as DataObjectBase;
+                    if (value == null || !Converts(value)) continue;
                     double? converted = value == null || value.ObjectValue == null ? null : Convert(System.Convert.ToDouble(value.ObjectValue), before, now);
                     if (converted != null) value.SetValueUnchecked((float)converted.Value);
                 }
             twin.SetValueUnchecked(DataObject.ObjectValue);
         }
+
+        /// <summary>True for an argument whose value is given in this unit.</summary>
+        protected virtual bool Converts(DataObjectBase value) { return true; }
+    }
+
+    /// <summary>A test input unit TIPE_Unit_N: its arguments name the values of instance N and of the later instances
+    /// (each in its own TIPE_Unit_M), so only the values of its own instance N are converted.</summary>
+    public abstract class TestInputUnitConversionDependency : OfflineUnitConversionDependency
+    {
+        protected override bool Converts(DataObjectBase value)
+        {
+            string name = DataObject.Name;
+            return value.Name != null && value.Name.EndsWith(name.Substring(name.LastIndexOf('_')));
+        }
     }
 
     // The unit of the test input (TIPE) parameter set N and the level velocity and temperature difference units.
-    public class TIPE_Unit_1_OfflineUnitDep : OfflineUnitConversionDependency { }
-    public class TIPE_Unit_2_OfflineUnitDep : OfflineUnitConversionDependency { }
-    public class TIPE_Unit_3_OfflineUnitDep : OfflineUnitConversionDependency { }
-    public class TIPE_Unit_4_OfflineUnitDep : OfflineUnitConversionDependency { }
-    public class TIPE_Unit_5_OfflineUnitDep : OfflineUnitConversionDependency { }
-    public class TIPE_Unit_6_OfflineUnitDep : OfflineUnitConversionDependency { }
-    public class TIPE_Unit_7_OfflineUnitDep : OfflineUnitConversionDependency { }
-    public class TIPE_Unit_8_OfflineUnitDep : OfflineUnitConversionDependency { }
+    public class TIPE_Unit_1_OfflineUnitDep : TestInputUnitConversionDependency { }
+    public class TIPE_Unit_2_OfflineUnitDep : TestInputUnitConversionDependency { }
+    public class TIPE_Unit_3_OfflineUnitDep : TestInputUnitConversionDependency { }
+    public class TIPE_Unit_4_OfflineUnitDep : TestInputUnitConversionDependency { }
+    public class TIPE_Unit_5_OfflineUnitDep : TestInputUnitConversionDependency { }
+    public class TIPE_Unit_6_OfflineUnitDep : TestInputUnitConversionDependency { }
+    public class TIPE_Unit_7_OfflineUnitDep : TestInputUnitConversionDependency { }
+    public class TIPE_Unit_8_OfflineUnitDep : TestInputUnitConversionDependency { }
     public class SU_LevelVelocity_1_OfflineUnitDep : OfflineUnitConversionDependency { }
     public class SU_TemperatureDiff_1_OfflineUnitDep : OfflineUnitConversionDependency { }
 
