@@ -752,23 +752,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
             }
         }
 
-        /// <summary>Parameter of pulse/frequency/switch output 1 (PFS_*_2 siblings): applies while PulseFrequencyState_ActInstance counts it; shown while STD_FieldbusType_1 is 0 and the output switches (33091) on a limit (state mode 181); writable then without lock bits; its unit that of the variable PFS_LimitCheckSelector chooses (density 32850, mass flow 32961, temperature 33101, volume flow 33122), as PFS_StateSwitchOnValue_2_GlobalDep; the user factors only make it recalculate (the ranges that class sets per variable are left to the parameter's own).</summary>
+        /// <summary>Parameter of pulse/frequency/switch output 1 (PFS_*_2 siblings): applies while PulseFrequencyState_ActInstance counts it; shown while STD_FieldbusType_1 is 0 and the output switches (33091) on a limit (state mode 181); writable then without lock bits; its unit that of the variable PFS_LimitCheckSelector chooses (density 32850, mass flow 32961, temperature 33101, volume flow 33122), and its range by that variable, as PFS_StateSwitchOnValue_2_GlobalDep; the user factors only make it recalculate.</summary>
         internal class PFS_StateSwitchOffValue_1_GlobalDep : AttributeDependency
         {
             public override void DoCalculate(CalcInfo calcInfo)
             {
                 if (Rules003.Pfs(calcInfo, this, _arguments, 1, 2, 5, Rules003.Switch, Rules003.Value(calcInfo, _arguments[6]) == 181, 7))
+                {
                     Rules003.UnitBySelector(calcInfo, this, _arguments[3], _arguments, 32850, 1, 32961, 4, 33101, 18, 33122, 19);
+                    Rules003.SwitchValueRange(calcInfo, this, _arguments[3], _arguments[18]);
+                }
             }
         }
 
-        /// <summary>Parameter of pulse/frequency/switch output 1 (PFS_*_2 siblings): applies while PulseFrequencyState_ActInstance counts it; shown while STD_FieldbusType_1 is 0 and the output switches (33091) on a limit (state mode 181); writable then without lock bits; its unit that of the variable PFS_LimitCheckSelector chooses (density 32850, mass flow 32961, temperature 33101, volume flow 33122), as PFS_StateSwitchOnValue_2_GlobalDep; the user factors only make it recalculate (the ranges that class sets per variable are left to the parameter's own).</summary>
+        /// <summary>Parameter of pulse/frequency/switch output 1 (PFS_*_2 siblings): applies while PulseFrequencyState_ActInstance counts it; shown while STD_FieldbusType_1 is 0 and the output switches (33091) on a limit (state mode 181); writable then without lock bits; its unit that of the variable PFS_LimitCheckSelector chooses (density 32850, mass flow 32961, temperature 33101, volume flow 33122), and its range by that variable, as PFS_StateSwitchOnValue_2_GlobalDep; the user factors only make it recalculate.</summary>
         internal class PFS_StateSwitchOnValue_1_GlobalDep : AttributeDependency
         {
             public override void DoCalculate(CalcInfo calcInfo)
             {
                 if (Rules003.Pfs(calcInfo, this, _arguments, 1, 2, 5, Rules003.Switch, Rules003.Value(calcInfo, _arguments[6]) == 181, 7))
+                {
                     Rules003.UnitBySelector(calcInfo, this, _arguments[3], _arguments, 32850, 1, 32961, 4, 33101, 18, 33122, 19);
+                    Rules003.SwitchValueRange(calcInfo, this, _arguments[3], _arguments[18]);
+                }
             }
         }
 

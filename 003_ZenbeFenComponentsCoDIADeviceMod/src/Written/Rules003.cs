@@ -60,6 +60,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 if (codeThenIndex[i] == code) Unit(calcInfo, dep, arguments[codeThenIndex[i + 1]]);
         }
 
+        /// <summary>The range of a switch-on/off value by the variable its selector chooses (density 32850: 0 up; mass and
+        /// volume flow: any; temperature 33101: from absolute zero in the temperature unit), as PFS_StateSwitchOnValue_2_GlobalDep.</summary>
+        public static void SwitchValueRange(CalcInfo calcInfo, DependencyBase dep, object selector, object temperatureUnit)
+        {
+            var value = dep.DataObject as ValueDataObjectBase<float>;
+            if (value == null) return;
+            float min = -3.4e+38f, max = 3.4e+38f;
+            switch (Value(calcInfo, selector))
+            {
+                case 32850: min = 0; break;
+                case 32961: case 33122: break;
+                case 33101:
+                    switch (Value(calcInfo, temperatureUnit))
+                    {
+                        case 1001: min = -273.15f; max = 99726.85f; break;
+                        case 1002: min = -459.66998f; max = 179540.31f; break;
+                        case 1000: min = 0; max = 100000; break;
+                        case 1003: min = 0; max = 179999.98f; break;
+                        default: return;
+                    }
+                    break;
+                default: return;
+            }
+            value.Min = min;
+            value.Max = max;
+            calcInfo.CheckAttribute(dep.DataObject, "Range");
+        }
+
         /// <summary>A parameter of pulse/frequency/switch output N: applies while PulseFrequencyState_ActInstance (argument 0)
         /// counts N; shown while the fieldbus type is 0, the operating mode is one of the modes and the condition holds;
         /// writable then while the locking state (if given, lockIndex >= 0) has no lock bit (as the PFS_*_2 siblings).</summary>
