@@ -93,5 +93,57 @@ namespace Tests.DeviceModel021
             P("CO_PowerOnMode_2").SetObjectValue("33287");   // defined value
             Assert.True(P("CO_PowerOnValue_2").IsVisible);
         }
+
+        [Fact]
+        public void LengthUnit_ConvertsTheLengthsItsOfflineUnitDependencyNames()
+        {
+            P("LocalUserLevel").SetObjectValue("2");
+            P("SU_Length_1").SetObjectValue("1013");   // m -> mm
+            Assert.Equal("2000 mm [0..999999]", P("LE_Empty_1").ValueText + " " + P("LE_Empty_1").Unit + " [" + P("LE_Empty_1").RangeMin + ".." + P("LE_Empty_1").RangeMax + "]");
+            Assert.Equal(38.4f, (float)P("Local_TubeDiameter_1").ObjectValue, 3);
+            Assert.Equal(400f, P("SB_PositionGateWindowSize_1").ObjectValue);   // a constant mm here: not converted
+            P("SU_Length_1").SetObjectValue("1018");   // mm -> ft
+            Assert.Equal(6.56168f, (float)P("LE_Empty_1").ObjectValue, 4);
+        }
+
+        [Fact]
+        public void Menus_OnlineSetupDiagnosticsPages_AndUpload()
+        {
+            Assert.True(Menu("Upload_Root").IsItemValid(7));   // two current outputs: output 2's menu shown
+            P("CurrentOutput_ActInstance").SetObjectValue("1");
+            Assert.False(Menu("Upload_Root").IsItemValid(7));
+            Assert.Equal("Sensor", Menu("Offline_Sensors_1538731136_962678328_1").Label.ToString());
+            DeviceModelCommands.OpenOnline();
+            var setup = Menu("Online_Setup_1852772994_0_1");
+            Assert.Equal("Setup: ++-++", setup.Label + ": " + Items(setup));   // level mode: the interface page not valid
+            Assert.Equal("Advanced setup", Menu(setup.Items[4].Reference).Label.ToString());
+            Assert.Equal("Diagnostics", Menu("Online_Diagnostics_1010250155_0_1").Label.ToString());
+            Assert.Contains("Root_DiagnosticPageContent_Failure", Menu("Root_DiagnosticPage").Items.Select(i => i.Reference));
+            Assert.NotNull(Menu("Online_Wizard_DeviceInformation1_2029756986_100385301_1"));
+        }
+
+        [Fact]
+        public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            // 036's/032's classes for other argument lists not yet written here, and the part's own classes the README row
+            // names with why (its row: "Open").
+            string[] named = {
+            "CO_Input04mA_2_GlobalDep", "CO_Input20mA_2_GlobalDep", "CO_InputSelector_1_OfflineDep",
+            "HO_LongTag_1_OfflineDep", "Online_SILSequence_1042222900_1939043483_1_PrintableDep",
+            "Online_SILSequence_1042222900_1939043483_1_SequenceDep", "CO_Input04mA_1_GlobalDep",
+            "CO_Input20mA_1_GlobalDep", "CO_InputSelector_1_GlobalDep", "CO_SimulationValue_1_GlobalDep",
+            "DISP_BackLight_1_GlobalDep", "HO_PvValue_1_GlobalDep", "HO_QvValue_1_GlobalDep",
+            "STD_ResetLevel_1_GlobalDep", "SBS_FilteredDistance_1_GlobalDep", "SB_AntennaProbeType_1_OfflineDep",
+            "SB_BinType_1_OfflineDep", "SB_BlockDistanceMeasMode_1_GlobalDep", "SB_EopSearchMode_1_GlobalDep",
+            "SB_MeasurementMode_1_OfflineDep", "SB_PositionGateWindowSize_1_GlobalDep",
+            "SB_PresentProbeLengthDrag_1_FarValueDep", "SB_ProcessProperty_1_OfflineDep",
+            "SB_RefineMaximaParabolicFitWindow_1_GlobalDep", "SB_SpecialProcessCondition_1_GlobalDep",
+            "SB_SpecialProcessCondition_1_OfflineDep", "SB_TankFullnessProperty_1_OfflineDep",
+            "SB_TankType_1_GlobalDep", "SB_TankType_1_OfflineDep", "SB_UpperMediumFixDC_1_OfflineDep",
+            "SILLockBackLight_1_Local_GlobalDep", "SILStatusBackLight_1_Local_GlobalDep",
+            "SIL_ConfirmSBTubeDiameter_1_GlobalDep", "SIL_ReadBackSBTubeDiameter_1_GlobalDep" };
+            var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("021"); DeviceModelCommands.OpenOnline(); });
+            Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
+        }
     }
 }
