@@ -1,6 +1,9 @@
 // Written (stood nowhere): the menus the offline and online roots open whose item lists (the part's and 027's) and item dependencies
-// (027's) stand but no menu declared them: Setup, Expert, the online diagnostic page and Device information; declared as the part's
-// Diagnostics menus are. The Expert/Device information dependencies read the device type (STDEXT_TGDeviceType_1; 2 = NMS8x).
+// (027's) stand but no menu declared them: Setup, Expert, the online diagnostic page and Device information, and the pages these open
+// (Advanced setup, Expert's sensor module and diagnostics, the wizard links); declared as the part's Diagnostics menus are. The
+// Expert/Device information dependencies read the device type (STDEXT_TGDeviceType_1; 2 = NMS8x), Expert's diagnostics the software
+// options (the HistoROM trend bit). Advanced setup's item dependency (027's) is not attached: it also reads a display status and the
+// SIL mode and status, which stand nowhere in this part.
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -11,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     internal static class RootMenus
     {
-        internal static DataObjectDecoratorAttributeBase[] Menu(System.Type list, ConstantLabelAttribute label, string userLevelPath, System.Type dependency = null)
+        internal static DataObjectDecoratorAttributeBase[] Menu(System.Type list, ConstantLabelAttribute label, string userLevelPath, System.Type dependency = null, string argument = "Parameters.STDEXT_TGDeviceType_1")
         {
             var attrs = new System.Collections.Generic.List<DataObjectDecoratorAttributeBase> {
                 new EDDMenuConstraintAttribute(),
@@ -19,13 +22,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuValueListAttribute(list),
                 label,
                 new UserLevelValidityAttribute(1, userLevelPath) };
-            if (dependency != null) attrs.Add(new DependencyAttribute(dependency, "Parameters.STDEXT_TGDeviceType_1"));
+            if (dependency != null) attrs.Add(new DependencyAttribute(dependency, argument));
             return attrs.ToArray();
         }
 
         internal static ConstantLabelAttribute Setup() { return new ConstantLabelAttribute("DeviceModelResources", "SetupX", "", "Setup", "no description available"); }
         internal static ConstantLabelAttribute Expert() { return new ConstantLabelAttribute("DeviceModelResources", "Expert", "", "Expert", "no description available"); }
         internal static ConstantLabelAttribute DeviceInfo() { return new ConstantLabelAttribute("DeviceModelResources", "DeviceInfo", "", "Device information", "no description available"); }
+        internal static ConstantLabelAttribute AdvancedSetup() { return new ConstantLabelAttribute("DeviceModelResources", "AdvancedSetup", "", "Advanced setup", "no description available"); }
+        internal static ConstantLabelAttribute SensorModule() { return new ConstantLabelAttribute("DeviceModelResources", "SensorModule", "", "Sensor module", "no description available"); }
+        internal static ConstantLabelAttribute Diagnostics() { return new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "", "Diagnostics", "no description available"); }
+        internal static ConstantLabelAttribute WizardLinks() { return new ConstantLabelAttribute("DeviceModelResources", "Wizard", "", "Wizard", "no description available"); }
+        internal const string SoftwareOptions = "Parameters.STD_SWOptionActiveOverview_1";
         internal static ConstantLabelAttribute DiagnosticPage() { return new ConstantLabelAttribute("DeviceModelResources", "DiagnosticPage", "", "Diagnostics", "no description available"); }
     }
 
@@ -36,6 +44,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
         private static DataObjectDecoratorAttributeBase[] Offline_Expert_499414461_0_1_Attrs()
         { return RootMenus.Menu(typeof(Offline_Expert_499414461_0_1_MenuItemsList), RootMenus.Expert(), _String_Parameters_LocalUserLevel, typeof(Offline_Expert_499414461_0_1_MenuItemsList_GlobalDep)); }
+
+        private static DataObjectDecoratorAttributeBase[] Offline_AdvancedSetup_955145056_1223569821_1_Attrs()
+        { return RootMenus.Menu(typeof(Offline_AdvancedSetup_955145056_1223569821_1_MenuItemsList), RootMenus.AdvancedSetup(), _String_Parameters_LocalUserLevel); }
+
+        private static DataObjectDecoratorAttributeBase[] Offline_SensorModuleServo_1207641790_499414461_1_Attrs()
+        { return RootMenus.Menu(typeof(Offline_SensorModuleServo_1207641790_499414461_1_MenuItemsList), RootMenus.SensorModule(), _String_Parameters_LocalUserLevel); }
+
+        private static DataObjectDecoratorAttributeBase[] Offline_DiagnosticsExpert_230610508_499414461_1_Attrs()
+        { return RootMenus.Menu(typeof(Offline_DiagnosticsExpert_230610508_499414461_1_MenuItemsList), RootMenus.Diagnostics(), _String_Parameters_LocalUserLevel, typeof(Offline_DiagnosticsExpert_230610508_499414461_1_MenuItemsList_GlobalDep), RootMenus.SoftwareOptions); }
     }
 
     public partial class DatasetMasterOnlineMenuContainer
@@ -51,5 +68,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
         private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPage_Attrs()
         { return RootMenus.Menu(typeof(Root_DiagnosticPage_MenuItemsList), RootMenus.DiagnosticPage(), _String_Parameters_LocalUserLevel); }
+
+        private static DataObjectDecoratorAttributeBase[] Root_WizardLinks_Attrs()
+        { return RootMenus.Menu(typeof(Root_WizardLinks_MenuItemsList), RootMenus.WizardLinks(), _String_Parameters_LocalUserLevel); }
+
+        private static DataObjectDecoratorAttributeBase[] Online_AdvancedSetup_955145056_1223569821_1_Attrs()
+        { return RootMenus.Menu(typeof(Online_AdvancedSetup_955145056_1223569821_1_MenuItemsList), RootMenus.AdvancedSetup(), _String_Parameters_LocalUserLevel); }
+
+        private static DataObjectDecoratorAttributeBase[] Online_SensorModuleServo_1207641790_499414461_1_Attrs()
+        { return RootMenus.Menu(typeof(Online_SensorModuleServo_1207641790_499414461_1_MenuItemsList), RootMenus.SensorModule(), _String_Parameters_LocalUserLevel); }
+
+        private static DataObjectDecoratorAttributeBase[] Online_DiagnosticsExpert_230610508_499414461_1_Attrs()
+        { return RootMenus.Menu(typeof(Online_DiagnosticsExpert_230610508_499414461_1_MenuItemsList), RootMenus.Diagnostics(), _String_Parameters_LocalUserLevel, typeof(Online_DiagnosticsExpert_230610508_499414461_1_MenuItemsList_GlobalDep), RootMenus.SoftwareOptions); }
     }
 }
