@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new ConstantU16DefaultAttribute(((ushort)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE.ResetBatchSumCounter_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(BATCH_ResetBatchSumCounter_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCH_ResetBatchSumCounter_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
                 new RefreshParametersAttribute("BATCH_BatchCounter_1", "BATCH_BatchSum_1", "BATCH_ResetBatchSumCounter_1"),
                 
                 // DataObject
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCH_BatchCounter_1_1.html"),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
-                new DependencyAttribute(typeof(BATCH_BatchCounter_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.BATCH_BatchCounter_1_GlobalDep), "$.Parameters.Batch_ActInstance", "STD_SWOptionActiveOverview_1"),
                 
                 // DataObject
                 new ConstantLabelAttribute("DeviceModelResources", "BatchCounter", "beabc906-0a10-0cdd-7456-094337489a97", "Batch counter", "no description available"),

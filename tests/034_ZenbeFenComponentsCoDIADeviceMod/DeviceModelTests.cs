@@ -1,7 +1,7 @@
 // Part 034 (Modbus device model MR4_11_6474_0101_8BE): each job as the host runs it (Host.DeviceModelCommands loads
 // the part's [Dataset] class and opens its online model on the device stand-in at Modbus register addresses), then
 // the rules of the part's written classes its jobs rest on (restore menu validity, diagnosis list, locking state), and
-// that no dependency throws while the part loads and goes online but those its README row names.
+// that no dependency throws while the part loads and goes online.
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -58,14 +58,10 @@ namespace Tests.DeviceModel034
             Assert.Equal("OnlineIdentificationAreaParameters", Menu("OnlineIdentificationAreaMenu").Items[2].Reference);
         }
 
-        // Classes the README row names: the frequency output's range dependencies read units this part does not give.
-        private static readonly string[] NamedInReadme = { "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2" };
-
         [Fact]
-        public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
+        public void LoadAndOnline_NoDependencyThrows()
         {
-            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("034"); DeviceModelCommands.OpenOnline(); });
-            Assert.Empty(errors.Where(l => !NamedInReadme.Any(n => l.Contains("." + n))));
+            Assert.Empty(LoggedErrors.While(() => { DeviceModelCommands.Load("034"); DeviceModelCommands.OpenOnline(); }));
         }
 
         [Fact]
@@ -99,7 +95,7 @@ namespace Tests.DeviceModel034
 
             DeviceModelCommands.OpenOnline();
             Assert.True(P("C4W_MeasTubeDampingUpperLimit_1").IsDeviceWritable);
-            Assert.True(P("MB_BusAddress_1").IsDeviceWritable);   // 003's class on the locking state, the part's second argument
+            Assert.True(P("MB_BusAddress_1").IsDeviceWritable);   // 003's class on the locking state
             P("STD_LockingState_1").SetValueUnchecked((ushort)0x0100);
             Assert.False(P("C4W_MeasTubeDampingUpperLimit_1").IsDeviceWritable);
             Assert.False(P("MB_BusAddress_1").IsDeviceWritable);

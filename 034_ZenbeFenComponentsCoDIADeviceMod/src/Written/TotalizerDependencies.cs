@@ -1,26 +1,11 @@
-// Written: the totalizers' dependencies for this part's arguments (004's classes read the concentration and corrected-volume
-// units and software options, 003's and 032's other lists): as 004's, on this part's channel list Off (0), Mass flow (1), Volume flow (2).
+// Written: the totalizers' value and preset dependencies for this part's arguments and channel list Off (0), Mass flow (1),
+// Volume flow (2), as 004's (which read the corrected-volume unit this part does not give); 003's of these names take the
+// same arguments but compare the channel with the CDI codes 32961/33122, which this part's list does not give.
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.MR4_11_6474_0101_8BE
 {
-    /// <summary>The channel device-writable while the locking state sets neither 0x0100 nor 0x0200 (004's items 4 and 5
-    /// by the concentration unit and software option are left out: not given, and this part's list has three items).</summary>
-    public abstract class TotalizerChannelDep : AttributeDependency
-    {
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            var locking = _arguments[0] as EDDBitEnumerated16DataObject;
-            calcInfo.CheckArgument(locking);
-            DataObject.IsDeviceWritable = (locking.Value & 0x0100) != 0x0100 && (locking.Value & 0x0200) != 0x0200;
-            calcInfo.CheckAttribute(DataObject, "Handling");
-        }
-    }
-    public class TIC_Channel_1_GlobalDep : TotalizerChannelDep { }
-    public class TIC_Channel_2_GlobalDep : TotalizerChannelDep { }
-    public class TIC_Channel_3_GlobalDep : TotalizerChannelDep { }
-
     /// <summary>The totalizer's value and preset: the unit of the channel's process variable (the totalizer's mass or
     /// volume unit; none and hidden with no channel), device-writable online while the locking state sets neither 0x0100
     /// nor 0x0200. Arguments: channel, mass unit, locking state, user mass and volume factors, volume unit.</summary>
