@@ -38,6 +38,21 @@ namespace Tests.DeviceModel018
         }
 
         [Fact]
+        public void Dependencies_OutputValueTakesTheUnitOfItsUnitParameter()
+        {
+            DeviceModelCommands.Set("LocalUserLevel", "2");   // the unit is writable from user level 2
+            DeviceModelCommands.Set("SU_MassFlow_1", "32771");   // the copy of 032's class of this name read three arguments where the part gives one
+            Assert.Equal("kg_per_s", P("FLOW_Out2Value_1").Unit.ToString());
+        }
+
+        [Fact]
+        public void LoadsAndGoesOnline_WithoutADependencyThrowing()
+        {
+            var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("018"); DeviceModelCommands.OpenOnline(); });
+            Assert.Empty(errors);
+        }
+
+        [Fact]
         public void Menus_RootUploadDownloadListsAndIdentificationArea()
         {
             Assert.Equal("Offline_Setup_1121424190_0_1", Menu("OfflineDeviceMenu").Items[2].Reference);
