@@ -32,7 +32,7 @@ HD_NMTZeroAdjust_4_1.html
 		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
 		Constraint(typeof(EDDFloatValidationRule)),
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_4_GlobalDep))
+		Dependency(typeof(HD_NMTZeroAdjust_4_GlobalDep), "HD_NMTZeroAdjustUnit_4", "STD_LockingState_1")
   		]
 		public EDDFloatDataObject HD_NMTZeroAdjust_4;
 		/// <summary>
@@ -97,7 +97,7 @@ HD_DeviceType_4_1.html
 		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
 		Constraint(typeof(EDDFloatValidationRule)),
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_5_GlobalDep))
+		Dependency(typeof(HD_NMTZeroAdjust_5_GlobalDep), "HD_NMTZeroAdjustUnit_5", "STD_LockingState_1")
   		]
 		public EDDFloatDataObject HD_NMTZeroAdjust_5;
 		/// <summary>
@@ -129,7 +129,7 @@ HD_DeviceType_4_1.html
 		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
 		Constraint(typeof(EDDFloatValidationRule)),
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_6_GlobalDep))
+		Dependency(typeof(HD_NMTZeroAdjust_6_GlobalDep), "HD_NMTZeroAdjustUnit_6", "STD_LockingState_1")
 		]
 		public EDDFloatDataObject HD_NMTZeroAdjust_6;
 		/// <summary>
@@ -161,7 +161,7 @@ HD_DeviceType_4_1.html
 		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
 		Constraint(typeof(EDDFloatValidationRule)),
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_7_GlobalDep))
+		Dependency(typeof(HD_NMTZeroAdjust_7_GlobalDep), "HD_NMTZeroAdjustUnit_7", "STD_LockingState_1")
 		]
 		public EDDFloatDataObject HD_NMTZeroAdjust_7;
 		/// <summary>
@@ -193,7 +193,7 @@ HD_DeviceType_4_1.html
 		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
 		Constraint(typeof(EDDFloatValidationRule)),
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_8_GlobalDep))
+		Dependency(typeof(HD_NMTZeroAdjust_8_GlobalDep), "HD_NMTZeroAdjustUnit_8", "STD_LockingState_1")
 		]
 		public EDDFloatDataObject HD_NMTZeroAdjust_8;
 		/// <summary>
@@ -225,7 +225,7 @@ HD_DeviceType_4_1.html
 		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
 		Constraint(typeof(EDDFloatValidationRule)),
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_9_GlobalDep))
+		Dependency(typeof(HD_NMTZeroAdjust_9_GlobalDep), "HD_NMTZeroAdjustUnit_9", "STD_LockingState_1")
 		]
 		public EDDFloatDataObject HD_NMTZeroAdjust_9;
 		/// <summary>
@@ -257,7 +257,7 @@ HD_DeviceType_4_1.html
 		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
 		Constraint(typeof(EDDFloatValidationRule)),
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_10_GlobalDep))
+		Dependency(typeof(HD_NMTZeroAdjust_10_GlobalDep), "HD_NMTZeroAdjustUnit_10", "STD_LockingState_1")
 		]
 		public EDDFloatDataObject HD_NMTZeroAdjust_10;
 		/// <summary>
@@ -289,7 +289,7 @@ HD_DeviceType_4_1.html
 		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
 		Constraint(typeof(EDDFloatValidationRule)),
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_11_GlobalDep))
+		Dependency(typeof(HD_NMTZeroAdjust_11_GlobalDep), "HD_NMTZeroAdjustUnit_11", "STD_LockingState_1")
 		]
 		public EDDFloatDataObject HD_NMTZeroAdjust_11;
 		/// <summary>
@@ -321,7 +321,7 @@ HD_DeviceType_4_1.html
 		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
 		Constraint(typeof(EDDFloatValidationRule)),
 		DatasetAffinity(0, "UpDownloadDatasetParameter"),
-		Dependency(typeof(HD_NMTZeroAdjust_12_GlobalDep))
+		Dependency(typeof(HD_NMTZeroAdjust_12_GlobalDep), "HD_NMTZeroAdjustUnit_12", "STD_LockingState_1")
 		]
 		public EDDFloatDataObject HD_NMTZeroAdjust_12;
 		/// <summary>
