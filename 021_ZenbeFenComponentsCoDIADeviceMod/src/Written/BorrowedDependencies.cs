@@ -140,4 +140,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             foreach (object argument in _arguments) calcInfo.RefreshParameter(argument);
         }
     }
+
+    /// <summary>(DISP_IsBacklightAvailable_1, STD_LockingState_1): shown while the backlight is available (Yes, 33138; 036's
+    /// SILLock/SILStatus donors show it with the display module, 032's DISP_BackLight_1 with a display type that has one),
+    /// written unless the locking state sets one of 0x3F00 (the donors' bits).</summary>
+    internal class SILLockBackLight_1_Local_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { Shown(calcInfo, Argument(calcInfo, 0) == 33138); Unlocked(calcInfo, 1, 0x3F00); }
+    }
+    internal class SILStatusBackLight_1_Local_GlobalDep : SILLockBackLight_1_Local_GlobalDep { }
+    internal class DISP_BackLight_1_GlobalDep : SILLockBackLight_1_Local_GlobalDep { }
+
+    /// <summary>(STD_LockingState_1): not written offline, online unless the locking state sets 0x100, 0x200, 0x400 or
+    /// 0x1000 (036's donor); its unit and range by SU_Length_1 are left out (not given: the unit here is a constant mm).</summary>
+    internal class SB_PositionGateWindowSize_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { Unlocked(calcInfo, 0, 0x1700, calcInfo.IsParameterOnline(DataObject)); }
+    }
 }
