@@ -48,6 +48,11 @@ namespace Tests.DeviceModel026
             Assert.Equal("OfflineDeviceMenu: RootPageWithDeviceImage, Offline_Operation_1112618072_0_1, Offline_Setup_1223569821_0_1, Offline_Diagnostics_1183416581_0_1, Offline_Expert_499414461_0_1",
                 root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
             Assert.Contains("SU_Density_1", Menu("Download_Dataset_Restore").Items.Select(i => i.Reference));
+            Assert.Equal("Offline_TGPSetupPage1_1538438668_1223569821_1", Menu("Offline_Setup_1223569821_0_1").Items[0].Reference);
+            Assert.True(Menu("Offline_Expert_499414461_0_1").IsItemValid(2));   // the servo sensor module page: device type NMS8x (2)
+            Assert.Equal(103, Menu("Upload_Root").Items.Length);
+            var download = Menu("Download_Root");
+            Assert.Equal(new[] { false, true, false }, Enumerable.Range(0, 3).Select(download.IsItemValid));   // restore, serial number No: on another device
             Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
                 Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference));
         }
@@ -76,6 +81,22 @@ namespace Tests.DeviceModel026
             P("TIPE_Unit_1").SetObjectValue("1013");   // m -> mm
             Assert.Equal(2500f, (float)P("TIPE_Value_1").ObjectValue, 3);
             Assert.Equal("milliMeter", P("TIPE_Value_1").Unit.ToString());
+
+            P("TIPE_Unit_1").SetObjectValue("1001");   // °C -> °F: instance 1's value only; instance 3's follows TIPE_Unit_3
+            P("TIPE_Unit_1").SetObjectValue("1002");
+            Assert.Equal(0f, (float)P("TIPE_Value_3").ObjectValue);
+        }
+
+        [Fact]
+        public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            // 027's classes bound with this part's other argument lists and the part's own TOPE_ValueInv_7_GlobalDep, named in the README row.
+            string[] named = { "AIO_ActiveCalibration_", "AIO_InputSelector_", "AIP_ADuC", "CIF_Baudrate_", "CIF_Discrete", "CIF_User", "DIO_ExpectedSILChain_",
+                "DIO_InputSelector_", "DISP_InputSelector0", "HB_InputSelector", "HO_ExpandedDeviceType_1", "HO_Longitude_1", "IOM_TGDeviceIOMType_1", "MA_InputSelector_",
+                "MDI_Module", "SIL_Commissioning_1", "SMR_IC", "SMS_ActiveGaugeCommand_1", "SMS_DIGaugeCmd2_1", "SMS_GaugeCommand_1", "SMS_MonitoringCountTimestampStr_1",
+                "SMS_SensorReset_1", "SPV_", "STD_", "SU_Temperature_1_OfflineUnitDep", "TB1_GP", "TBN_GP", "TOPE_ValueInv_7" };
+            var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("026"); DeviceModelCommands.OpenOnline(); });
+            Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
         }
 
         [Fact]
