@@ -134,13 +134,13 @@ namespace Tests.DeviceModel021
             "CO_Input20mA_1_GlobalDep", "CO_InputSelector_1_GlobalDep", "CO_SimulationValue_1_GlobalDep",
             "HO_PvValue_1_GlobalDep", "HO_QvValue_1_GlobalDep",
             "STD_ResetLevel_1_GlobalDep", "SBS_FilteredDistance_1_GlobalDep", "SB_AntennaProbeType_1_OfflineDep",
-            "SB_BinType_1_OfflineDep", "SB_BlockDistanceMeasMode_1_GlobalDep", "SB_EopSearchMode_1_GlobalDep",
+            "SB_BinType_1_OfflineDep",
             "SB_MeasurementMode_1_OfflineDep",
             "SB_PresentProbeLengthDrag_1_FarValueDep", "SB_ProcessProperty_1_OfflineDep",
             "SB_RefineMaximaParabolicFitWindow_1_GlobalDep", "SB_SpecialProcessCondition_1_GlobalDep",
             "SB_SpecialProcessCondition_1_OfflineDep", "SB_TankFullnessProperty_1_OfflineDep",
             "SB_TankType_1_GlobalDep", "SB_TankType_1_OfflineDep", "SB_UpperMediumFixDC_1_OfflineDep",
-            "SIL_ConfirmSBTubeDiameter_1_GlobalDep", "SIL_ReadBackSBTubeDiameter_1_GlobalDep" };
+            "SIL_ReadBackSBTubeDiameter_1_GlobalDep" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("021"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
         }

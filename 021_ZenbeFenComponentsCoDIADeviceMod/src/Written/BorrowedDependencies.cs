@@ -157,4 +157,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     {
         public override void DoCalculate(CalcInfo calcInfo) { Unlocked(calcInfo, 0, 0x1700, calcInfo.IsParameterOnline(DataObject)); }
     }
+
+    /// <summary>(STD_LockingState_1, SB_TbrEopOn_1): 036's online write protection on the lock (0x1700); its visibility
+    /// by the measurement mode is left out (not given; the donor does not read the EOP switch).</summary>
+    internal class SB_EopSearchMode_1_GlobalDep : SB_PositionGateWindowSize_1_GlobalDep { }
+
+    /// <summary>(SB_MeasurementMode_1, STD_LockingState_1): written online unless locked (0x1700), item 1 valid in level
+    /// mode (32949), as 036's donor; its condition on the user level (5 and above) is left out (not given).</summary>
+    internal class SB_BlockDistanceMeasMode_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            Unlocked(calcInfo, 1, 0x1700, calcInfo.IsParameterOnline(DataObject));
+            DataObject.SetItemValidity(1, Argument(calcInfo, 0) == 32949);
+            calcInfo.CheckAttribute(DataObject, "EDDEnumerationlist");
+        }
+    }
+
+    /// <summary>(SB_MeasurementMode_1, STD_LockingState_1): written online unless the locking state sets 0x200, as 036's
+    /// donor; its visibility by the probe type and the tank type is left out (not given).</summary>
+    internal class SIL_ConfirmSBTubeDiameter_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { Unlocked(calcInfo, 1, 0x0200, calcInfo.IsParameterOnline(DataObject)); }
+    }
 }
