@@ -37,8 +37,8 @@ namespace Tests.DeviceModel035
             P("LocalUserLevel").SetObjectValue("2");   // the parameters' write level
             Assert.True(P("LE_Empty_1").IsWritable);
             P("LE_Empty_1").SetObjectValue("5");
-            P("SU_Length_1").SetObjectValue("1013");   // distance unit m -> mm
-            Assert.Equal("5 mm [0..999999]", Shown(P("LE_Empty_1")));
+            P("SU_Length_1").SetObjectValue("1013");   // distance unit m -> mm: the lengths convert (issue 54)
+            Assert.Equal("5000 mm [0..999999]", Shown(P("LE_Empty_1")));
             Assert.False(P("LE_CustomUnit_1").IsVisible);
             P("LE_CstLinType_1").SetObjectValue("33183");   // linear: the unit after linearization is shown
             Assert.True(P("LE_CustomUnit_1").IsVisible);
@@ -129,6 +129,8 @@ namespace Tests.DeviceModel035
             Assert.Equal("-238 °F", P("SB_ElectronicTemperature_1").ValueText + " " + P("SB_ElectronicTemperature_1").Unit);
             P("SU_Length_1").SetObjectValue("1013");   // m -> mm
             Assert.Equal("38.4", P("Local_TubeDiameter_1").ValueText);
+            Assert.Equal("2000 mm", P("LE_Empty_1").ValueText + " " + P("LE_Empty_1").Unit);   // 036's offline unit dependency
+            Assert.Equal(400f, P("SB_PositionGateWindowSize_1").ObjectValue);   // a constant mm here: not converted
         }
     }
 }

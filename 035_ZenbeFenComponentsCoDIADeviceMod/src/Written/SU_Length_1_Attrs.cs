@@ -15,8 +15,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// the same device) gives it: slot 27, index 2 (beside SU_DecimalPlacesLength_1 at 27/4 in both parts), unit
         /// list Length_ENUM16 with default 1010 (m, as the part's SU_Length_1_Local), write protection by
         /// STD_LockingState_1, the local length parameters rescaled to the new unit, the decimal places following it
-        /// offline (this part's SU_Length_1_OfflineDep). 036's list of parameters re-read after a write of the unit and
-        /// its offline unit conversion of them are left out: the parameter sets of the two models differ.
+        /// offline (this part's SU_Length_1_OfflineDep). 036's list of parameters re-read after a write of the unit is left
+        /// out: the parameter sets of the two models differ. 036's offline unit conversion (issue 54: LE_Empty_1 kept its
+        /// number when the unit changed) taken from 036, on the lengths of 036's list this part holds; not the Local_*
+        /// lengths (this part's own SU_Length_1_LocalParametersUnitDep converts them; 036's class leaves only its own
+        /// one's to it) nor SB_PositionGateWindowSize_1 (a constant mm here), nor the three speeds SB_Moving/Filling/DrainingVelocity_1
+        /// (their unit follows as a speed unit, m/h -> cm/min for mm, which the length factor 036's class applies does not
+        /// convert: in 036 too 18 m/h becomes 18000 cm/min).
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SU_Length_1_Attrs()
         {
@@ -31,6 +36,33 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                     "$.Parameters.SU_Length_1_Local1", "$.Parameters.Local_FilteredDistance_1", "$.Parameters.Local_TubeDiameter_1",
                     "$.Parameters.Local_DistanceToMediumSurface_1", "$.Parameters.Local_PresentProbeLengthDrag_1" }),
                 new DependencyAttribute(typeof(SU_Length_1_OfflineDep), new[] { "SU_DecimalPlacesLength_1" }),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SU_Length_1_OfflineUnitDep), new[] {
+                "SU_Length_1_Local", "SB_EmptyCurveMatchingWindow_1", "SB_EchoThresholdAttenuationConst_1",
+                "SB_FilteredDistance_1", "SB_IsolatedProbeDiameterEE_1", "SB_UpperRestrictedArea_1",
+                "SB_DynPosWindowUpView_1", "SB_ElectricProbeLength_1", "SB_EopRangeUpperArea_1", "LE_InpCorrOffs_1",
+                "SBS_ElectricProbeLength_1", "SB_MappingGapToLn_1", "SB_PresentProbeLengthDrag_1",
+                "SB_IsolatedProbeDiameter_1", "LE_CalPointLo_1", "SB_InnovationAtFilterConstantMin_1",
+                "SB_DistanceHysteresis_1", "SB_SimulationDistance_1", "SB_ThicknessMeasuredWithOtherMeans_1",
+                "SBS_FilteredInterfaceDistance_1", "SBS_DynPosWindowDownView_1", "SB_DynPosWindowDownView_1",
+                "SB_EopReflectionAttenuation_1", "SB_BpHighBlockDistance_1", "SBS_EopShift_1",
+                "SB_SignalAttenuationConst_1", "SB_CalibrationDistance_1", "SB_ThicknessFromDevice_1", "SB_CalculatedEop_1",
+                "SB_CouplingEchoCorrection_1", "SBS_PresentCalibrationDistance_1", "SB_HighBlockDistance_1",
+                "SBS_EopDistance_1", "LE_IntMedHeight_1", "LE_Full_1", "SB_TubeDiameter_1", "SB_EopDistance_1",
+                "SB_InactiveLength_1", "SBS_DynPosWindowUpView_1", "SBS_NotFilteredInterfaceDistance_1",
+                "SB_EchoThresholdAttenuationConstEE_1", "SBS_MapEndX_1", "SB_PresentCalibrationDistance_1",
+                "SB_CalibrationWindowSize_1", "SB_WeightLength_1", "SB_BpLowBlockDistance_1", "SB_CouplingEchoWindowLeft_1",
+                "SBS_FilteredDistance_1", "PFS_StateSwitchOnValue_1", "SB_SafetyDistance_1", "LE_Empty_1",
+                "SB_CouplingEchoPosition_1", "SB_ZeroDistanceCable_1", "SB_FirstLevelRecognitionArea_1",
+                "SB_ReferenceEchoPosition_1", "SB_SimulationInterfaceDistance_1", "SB_MappingEndPointCtrl_1",
+                "SB_PresentProbeLengthEE_1", "SBS_CalculatedLevel_1", "LE_CalPointHi_1", "SBS_CalculatedEop_1",
+                "SB_MapEndX_1", "SB_ZeroDistanceElectronicModule_1", "SBS_ReferenceEchoPosition_1", "SB_ProbeDiameter_1",
+                "SB_CalculatedLevel_1", "SB_MappingCurveLeftMargin_1", "SB_EchoDelayOffsetUp_1", "SB_MovingLength_1",
+                "SB_CouplingEchoWindowRight_1", "LE_Diameter_1", "SB_AdditionalMeasurementRange_1",
+                "SB_EchoDelayOffsetDown_1", "SB_NotFilteredDistance_1", "SBS_NotFilteredDistance_1",
+                "SB_RefineMaximaParabolicFitWindow_1", "SB_TTPredictionBand_1", "SBS_CouplingEchoCorrection_1",
+                "SB_RefineMinimaParabolicFitWindow_1", "SB_ZeroDistanceAntenna_1", "SB_EopShift_1",
+                "PFS_StateSwitchOffValue_1", "SB_FilteredInterfaceDistance_1", "SB_NotFilteredInterfaceDistance_1",
+                "PFS_LimitCheckSelector_1" }),
                 new DatasetAffinityAttribute(63, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "2_DistanceUnit", "0d503a4d-8887-475c-614c-6798819a9379", "Distance unit (2)", "This list uses the length unit list with base unit mm"),
                 new ConstantHelpAttribute("DeviceModelResources", "Length_TT", "37417767-9e86-3e51-414b-0d2c392021d6", "Length unit for distance calculation", "This list uses the length unit list with base unit mm"),
