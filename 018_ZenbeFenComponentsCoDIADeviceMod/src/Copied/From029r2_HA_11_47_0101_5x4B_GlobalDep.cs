@@ -1,4 +1,4 @@
-// Copied from part 029r2 (src/HA_11_47_0101_5x4B_GlobalDep.cs): classes the model names that stand there, internal, where no reference can serve.
+// Copied from part 029r2 (src/HA_11_47_0101_5x4B_GlobalDep.cs): classes the model names that stand there, internal, where no reference can serve. MID_EPDFullAdjustValue_1, MID_EPDThreshold_1 and MID_EPDAdjustControl_1 are written for the part's own arguments (src/Written/DependenciesForOwnArguments.cs).
 using System;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -11,70 +11,6 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 {
-	public class MID_EPDFullAdjustValue_1_GlobalDep: AttributeDependency
-	{
-		/// <summary>
-		/// Expects _arguments[0] to be the 16-bit status object. If any other type is bound there,
-		/// device is null and reading device.Value throws.
-		/// </summary>
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-		    EDDFloatDataObject port = DataObject as EDDFloatDataObject;
-		    EDDBitEnumerated16DataObject device = _arguments[0] as EDDBitEnumerated16DataObject;
-	
-			// This first offline check is overwritten by the branches below, which set
-			// IsDeviceWritable on every path.
-			if (!calcInfo.IsParameterOnline(port))
-			{
-				port.IsDeviceWritable = false;
-			}
-			Log.Debug(this, "Parameter: MID_EPDFullAdjustValue_1 start WriteProtection Dependency");
-			calcInfo.CheckArgument(device);
-			// Writable only when none of the six status bits 256, 512, 1024, 2048, 4096 and 8192
-			// is set. For example, a value of 2 or 16384 leaves the parameter writable, while 2304
-			// (256 plus 2048) locks it.
-			if ((((((device.Value & 2048) != 2048) && ((device.Value & 8192) != 8192)) && ((device.Value & 256) != 256)) && ((device.Value & 1024) != 1024)) && ((device.Value & 512) != 512) && ((device.Value & 4096) != 4096))
-			{	
-				// An offline parameter stays read-only even when no status bit is set, so going
-				// offline can never end with IsDeviceWritable set to true.
-				if (!calcInfo.IsParameterOnline(port))
-				{
-					port.IsDeviceWritable = false;
-				} 
-				else{
-				port.IsDeviceWritable = true;}
-			}
-			else
-			{
-			    port.IsDeviceWritable = false;
-			}
-			// Reports the Handling attribute only after IsDeviceWritable has its final value for
-			// this pass.
-			calcInfo.CheckAttribute(port,"Handling");
-		}
-	}
-
-	public class MID_EPDThreshold_1_GlobalDep: AttributeDependency
-	{
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-		    EDDFloatDataObject port = DataObject as EDDFloatDataObject;
-		    EDDBitEnumerated16DataObject device = _arguments[0] as EDDBitEnumerated16DataObject;
-	
-			Log.Debug(this, "Parameter: MID_EPDThreshold_1 start WriteProtection Dependency");
-			calcInfo.CheckArgument(device);
-			if ((((((device.Value & 2048) != 2048) && ((device.Value & 8192) != 8192)) && ((device.Value & 256) != 256)) && ((device.Value & 1024) != 1024)) && ((device.Value & 512) != 512) && ((device.Value & 4096) != 4096))
-			{	
-				port.IsDeviceWritable = true;
-			}
-			else
-			{
-			    port.IsDeviceWritable = false;
-			}
-			calcInfo.CheckAttribute(port,"Handling");
-		}
-	}
-
 	public class MID_ECCRepetitionTime_1_GlobalDep: AttributeDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
@@ -146,27 +82,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		    EDDBitEnumerated16DataObject device = _arguments[0] as EDDBitEnumerated16DataObject;
 	
 			Log.Debug(this, "Parameter: MID_ECCPolarity_1 start WriteProtection Dependency");
-			calcInfo.CheckArgument(device);
-			if ((((((device.Value & 2048) != 2048) && ((device.Value & 8192) != 8192)) && ((device.Value & 256) != 256)) && ((device.Value & 1024) != 1024)) && ((device.Value & 512) != 512) && ((device.Value & 4096) != 4096))
-			{	
-				port.IsDeviceWritable = true;
-			}
-			else
-			{
-			    port.IsDeviceWritable = false;
-			}
-			calcInfo.CheckAttribute(port,"Handling");
-		}
-	}
-
-	public class MID_EPDAdjustControl_1_GlobalDep: AttributeDependency
-	{
-		public override void DoCalculate(CalcInfo calcInfo)
-		{
-		    EDDEnumerated16DataObject port = DataObject as EDDEnumerated16DataObject;
-		    EDDBitEnumerated16DataObject device = _arguments[0] as EDDBitEnumerated16DataObject;
-	
-			Log.Debug(this, "Parameter: MID_EPDAdjustControl_1 start WriteProtection Dependency");
 			calcInfo.CheckArgument(device);
 			if ((((((device.Value & 2048) != 2048) && ((device.Value & 8192) != 8192)) && ((device.Value & 256) != 256)) && ((device.Value & 1024) != 1024)) && ((device.Value & 512) != 512) && ((device.Value & 4096) != 4096))
 			{	
