@@ -69,6 +69,22 @@ namespace Tests.DeviceModel004
         }
 
         [Fact]
+        public void LoadAndOnline_NoDependencyThrows()
+        {
+            Assert.Empty(LoggedErrors.While(() => { DeviceModelCommands.Load("004"); DeviceModelCommands.OpenOnline(); }));
+        }
+
+        [Fact]
+        public void OnlineRoot_OpensItsDiagnosticPage_AndEverySetupMenu()
+        {
+            DeviceModelCommands.OpenOnline();
+            Assert.Equal(6, Menu("Root_DiagnosticPage").Items.Length);   // declared in piece .13, out of the build before
+            var setup = Menu("Online_Setup_1121424190_0_1");
+            Assert.All(setup.Items.Concat(Menu("Online_AdvancedSetup_1645818079_1121424190_1").Items),
+                i => Assert.IsType<EDDMenuDataObject>(setup.Parent.Find(i.Reference)));
+        }
+
+        [Fact]
         public void OfflineUnits_ConvertTheCounterOnlyWhileItCountsThatFlow_AndTemperaturesWithTheirOffset()
         {
             P("TIC_Value_2").SetObjectValue("3");
