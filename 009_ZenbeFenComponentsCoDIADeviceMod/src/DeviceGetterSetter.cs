@@ -3013,23 +3013,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // licensed.
             if (IsDevice1())
             {
-                SetValue("P_APP_SK1", 0, 0);
-                SetValue("P_APP_SK2", 0, 0);
-                SetValue("P_APP_SK3", 0, 0);
+                SetValue("P_APP_SK1", 0, (byte)0);
+                SetValue("P_APP_SK2", 0, (byte)0);
+                SetValue("P_APP_SK3", 0, (byte)0);
             }
             else
             {
-                SetValue("P_APP_SK1", 0, (int)EN_StartBatch_Sub_List.Items.sbs_Telealarm);
-                SetValue("P_APP_SK2", 0, (int)EN_StartBatch_Sub_List.Items.sbs_YES);
+                SetValue("P_APP_SK1", 0, (byte)EN_StartBatch_Sub_List.Items.sbs_Telealarm);
+                SetValue("P_APP_SK2", 0, (byte)EN_StartBatch_Sub_List.Items.sbs_YES);
 
                 switch(GetValueEnum8("P_OPT_APP", (ushort)0))
                 {
                 case (int)EN_Application_List.Items.app_Batch:
                 case (int)EN_Application_List.Items.app_Telealarm_Batch:
-                    SetValue("P_APP_SK3", 0, (int)EN_StartBatch_Sub_List.Items.sbs_Batch);  // SK3 -> Batch Start
+                    SetValue("P_APP_SK3", 0, (byte)EN_StartBatch_Sub_List.Items.sbs_Batch);  // SK3 -> Batch Start
                     break;
                 default:
-                    SetValue("P_APP_SK3", 0, (int)EN_StartBatch_Sub_List.Items.sbs_Off);
+                    SetValue("P_APP_SK3", 0, (byte)EN_StartBatch_Sub_List.Items.sbs_Off);
                     break;
                 }
             }
@@ -3042,17 +3042,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 if (GetValueEnum8("P_MEM_MODE", (ushort)0) != 0)
                 {
-                    SetValue("P_MEM_MODE", 0, 1);
+                    SetValue("P_MEM_MODE", 0, (byte)1);
                 }
 
                 if (GetValueEnum8("P_RLY_FULL", (ushort)0) != (int)EN_RelayFull_List.Items.rlfull_automatically)
                 {
-                    SetValue("P_RLY_FULL", 0, (int)EN_RelayFull_List.Items.rlfull_automatically);
+                    SetValue("P_RLY_FULL", 0, (byte)EN_RelayFull_List.Items.rlfull_automatically);
                 }
 
                 if (GetValueEnum8("P_OPLOCK", (ushort)0) != 2)
                 {
-                    SetValue("P_OPLOCK", 0, 2);
+                    SetValue("P_OPLOCK", 0, (byte)2);
                 }
                 break;
             }
