@@ -120,5 +120,27 @@ namespace Tests.DeviceModel037
             Assert.False(setup.IsItemValid(416));
             Assert.False(setup.IsItemValid(5));
         }
+
+        [Fact]
+        public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("037"); DeviceModelCommands.OpenOnline(); });
+            // The README row names these with why: 035's tag copy writes the device-read-only STD_ENPDeviceTag_1 online;
+            // the build-up, SIL and Heartbeat wizards' sequence/printable dependencies (036's) read arguments the part's lists order otherwise.
+            string[] named = { "PHYS_TagDesc_1_OfflineDep", "Online_BuildUpDetection_", "Online_SILSequence_", "Online_HeartbeatVerificationWizard_" };
+            Assert.Empty(errors.Where(e => !named.Any(e.Contains)));
+        }
+
+        [Fact]
+        public void RootDiagnostics_Opens_AndTheIdentificationAreaShowsOnlyParametersThePartHolds()
+        {
+            Assert.Equal("Diagnostics: 7 items", Menu("Offline_Diagnostics_284169456_0_1").Label + ": " + Menu("Offline_Diagnostics_284169456_0_1").Items.Length + " items");
+            var ident = Menu("OfflineIdentificationAreaParameters").Items.Where(i => i.Kind.ToString() == "parameter").Select(i => P(i.Reference).Label);
+            Assert.Equal("Device name, Device tag, Status signal, Level linearized (93), Distance (9)", string.Join(", ", ident));
+            DeviceModelCommands.OpenOnline();
+            var diagnostics = Menu("Online_Diagnostics_284169456_0_1");
+            Assert.Equal("Online_DiagnosticsPage_1139622214_284169456_1 .. Online_HeartbeatTechnology_1878070516_284169456_1",
+                diagnostics.Items.First().Reference + " .. " + diagnostics.Items.Last().Reference);
+        }
     }
 }
