@@ -131,7 +131,7 @@ namespace Tests.DeviceModel021
             "CO_Input04mA_2_GlobalDep", "CO_Input20mA_2_GlobalDep", "CO_InputSelector_1_OfflineDep",
             "HO_LongTag_1_OfflineDep", "Online_SILSequence_1042222900_1939043483_1_PrintableDep",
             "Online_SILSequence_1042222900_1939043483_1_SequenceDep", "CO_Input04mA_1_GlobalDep",
-            "CO_Input20mA_1_GlobalDep", "CO_InputSelector_1_GlobalDep", "CO_SimulationValue_1_GlobalDep",
+            "CO_Input20mA_1_GlobalDep",
             "HO_PvValue_1_GlobalDep", "HO_QvValue_1_GlobalDep",
             "STD_ResetLevel_1_GlobalDep", "SBS_FilteredDistance_1_GlobalDep", "SB_AntennaProbeType_1_OfflineDep",
             "SB_BinType_1_OfflineDep",
