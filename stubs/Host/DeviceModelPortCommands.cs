@@ -1,8 +1,8 @@
 // Host stand-in: joins a device model's ports as a frame would. dm-identify starts the part's static main port
-// on the open online model and runs its device identification: a HART port's against the device stand-in, an
-// EtherNet/IP port's on the device that a connection opened through part 001's CIP adapter reached;
-// dm-upload / dm-download create the part's upload/download port and upload the device's values into the offline
-// dataset / download the offline dataset to the device;
+// on the open online model and runs its device identification: a HART, CDI or PROFIBUS port's against the device
+// stand-in, an EtherNet/IP port's on the device that a connection opened through part 001's CIP adapter reached;
+// dm-upload / dm-download create the part's upload/download port (joined to the part's static main port, if it
+// has one) and upload the device's values into the offline dataset / download the offline dataset to the device;
 // dm-menu finds there the port's upload/download menus that a part's dataset lacks.
 using System;
 using System.Collections.Generic;
@@ -23,6 +23,8 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Application.Communication;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
 
 namespace Host
@@ -42,7 +44,7 @@ namespace Host
         }
 
         /// <summary>
-        /// The outcome of the main port's device identification of the device on the online model (HART), or (EtherNet/IP) of the
+        /// The outcome of the main port's device identification of the device on the online model (HART, CDI, PROFIBUS), or (EtherNet/IP) of the
         /// device reached at CIP path cip[0] (1/5 if none); with cip[1..]: vendor id, major.minor revision, product name, such a
         /// device is put on the CIP network there first.
         /// </summary>
@@ -51,19 +53,10 @@ namespace Host
             var online = Online();
             Type type = DeviceModelCommands.Part.GetTypes().FirstOrDefault(t => t.GetCustomAttributes(typeof(StaticMainPortAttribute), false).Any())
                 ?? throw new InvalidOperationException("the part has no static main port");
-            var port = (MainPortBase)Activator.CreateInstance(type);
-            port.Start(new RequiredServices());
-            port.MessagingServer = new ConsoleMessages();
-            var hart = port as HARTDeviceModelStaticMainPortBase;
-            var handle = new ConnectionHandle("HART", 1);
+            var port = StartMainPort(type, online);
+            var handle = new ConnectionHandle("Device", 1);
             string device = "";
-            if (hart != null)
-            {
-                hart.OnlineDeviceModel = online;
-                hart.Dataset = DeviceModelCommands.Offline;
-                hart.ExplicitDataObjectCommunicationServer = new DeviceReader(online);
-            }
-            else
+            if (port is EthernetIPDeviceModelStaticMainPortBase)
             {
                 var eip = (EthernetIPDeviceModelStaticMainPortBase)port;
                 eip.OnlineDeviceModel = online;
@@ -85,7 +78,9 @@ namespace Host
                 device = "device at CIP path " + path + " (vendor " + identity.vendorID + ", " + identity.productName + " " + identity.majorRevision + "." + identity.minorRevision + "): ";
             }
             var context = new SequenceContext();
-            (hart?.DeviceIdentificationManager ?? (IDeviceIdentificationManager)port).Sequence_DeviceIdentification(context, handle);
+            var manager = (IDeviceIdentificationManager)StandIn(port).GetProperty("DeviceIdentificationManager")?.GetValue(port) ?? port as IDeviceIdentificationManager
+                ?? throw new InvalidOperationException("the part's static main port identifies no device");
+            manager.Sequence_DeviceIdentification(context, handle);
             CoRoutine.RunPending();
             return device + "device identification: " + (context.SequenceResult?.ResponseCode ?? CoDIAException.Success).Message;
         }
@@ -100,25 +95,48 @@ namespace Host
         {
             var online = Online();
             DataObjectContainerBase offline = DeviceModelCommands.Offline;
-            Type type = DeviceModelCommands.Part.GetTypes().First(t => typeof(UpDownloadPortBase).IsAssignableFrom(t) && !t.IsAbstract);
+            Type type = DeviceModelCommands.Part.GetTypes().FirstOrDefault(t => typeof(UpDownloadPortBase).IsAssignableFrom(t) && !t.IsAbstract)
+                ?? throw new InvalidOperationException("the part has no upload/download port");
             var port = (UpDownloadPortBase)Activator.CreateInstance(type);
-            port.Dataset = offline;
-            port.MainPort = new FrameMainPort { MessagingServer = new ConsoleMessages() };
+            // The port works on the module's dataset (the [Dataset] class's model). Where the host shows a part in its offline
+            // session (its dataset holds no menus), the session holds its own copies of the parameters: the dataset takes the
+            // session's values first, and gives them back after the transfer.
+            DataObjectContainerBase dataset = offline;
+            if (offline.GetType().Name.EndsWith("Session"))
+            {
+                dataset = ((DataObjectContainerDatasetBase)Activator.CreateInstance(DeviceModelCommands.Part.GetTypes().First(t => t.GetCustomAttributes(typeof(DatasetAttribute), false).Any()))).Model;
+                Copy(offline, dataset);
+            }
+            port.Dataset = dataset;
+            // The module's main port the dynamic port is joined to: the part's static main port, if it has one.
+            Type main = DeviceModelCommands.Part.GetTypes().FirstOrDefault(t => t.GetCustomAttributes(typeof(StaticMainPortAttribute), false).Any());
+            port.MainPort = main != null ? StartMainPort(main, online) : new FrameMainPort { MessagingServer = new ConsoleMessages() };
             // The frame opens the port's online session on the device and serves it to the port.
             var session = port.OnlineSession as OnlineContainerBase ?? online;
             if (session != online) session.Open(DeviceModelCommands.Device);
-            port.DataAccessServerOnline = new DataAccessServer(() => session);
-            port.DataAccessServerOffline = new DataAccessServer(() => DeviceModelCommands.Offline);
+            port.DataAccessServerOnline = new PortDataAccess(() => session);
+            port.DataAccessServerOffline = new PortDataAccess(() => dataset);
             var before = DeviceModelCommands.Parameters(offline).ToDictionary(d => d, d => d.ValueText);
             int traffic = DeviceModelCommands.Device.Traffic.Count;
             string[] moved;
             CoDIAException result = download ? port.Download(out moved) : port.Upload(out moved);
+            if (dataset != offline) Copy(dataset, offline);
             var device = DeviceModelCommands.Device.Traffic.Skip(traffic).ToList();
             foreach (string line in device.Where(l => (!download && l.StartsWith("write")) || !moved.Any(p => l.Contains(" " + offline.Find(p).ReadAddress + " ") || l.Contains(" " + offline.Find(p).WriteAddress + " "))))
                 Console.WriteLine(line);
             Console.WriteLine((download ? "download: " : "upload: ") + result.Message + ", " + moved.Length + " parameters " + (download ? "written to" : "read from") + " the device (" + device.Count + " transfers)");
             foreach (var d in before.Keys.Where(d => before[d] != d.ValueText))
                 Console.WriteLine("  " + d.FullPath + ": " + before[d] + " -> " + d.ValueText);
+        }
+
+        /// <summary>Sets the values of one model's parameters in another's (the same paths), as they are, past the rules.</summary>
+        private static void Copy(DataObjectContainerBase from, DataObjectContainerBase to)
+        {
+            foreach (var d in DeviceModelCommands.Parameters(from))
+            {
+                var t = to.Find(d.FullPath);
+                if (t != null && t.ValueType != null && !Equals(t.ObjectValue, d.ObjectValue)) t.SetValueUnchecked(d.ObjectValue);
+            }
         }
 
         private static DataObjectContainerBase _upDownloadSession;
@@ -138,8 +156,43 @@ namespace Host
             return _upDownloadSession;
         }
 
+        /// <summary>
+        /// Starts a static main port; a HART, CDI or PROFIBUS one is joined to the open online model as the frame joins it
+        /// (online model, offline dataset, device reader), an EtherNet/IP one is joined by Identify.
+        /// </summary>
+        private static MainPortBase StartMainPort(Type type, OnlineContainerBase online)
+        {
+            var port = (MainPortBase)Activator.CreateInstance(type);
+            port.Start(new RequiredServices());
+            port.MessagingServer = new ConsoleMessages();
+            if (port is EthernetIPDeviceModelStaticMainPortBase) return port;
+            Type b = StandIn(port);
+            // The online model is of the type the port names, opened on the same device.
+            var model = (Type)b.GetProperty("OnlineDeviceModelType").GetValue(port);
+            if (!model.IsInstanceOfType(online)) { online = (OnlineContainerBase)Activator.CreateInstance(model); online.Open(DeviceModelCommands.Device); }
+            b.GetProperty("OnlineDeviceModel").SetValue(port, online);
+            b.GetProperty("Dataset").SetValue(port, DeviceModelCommands.Offline);
+            b.GetProperty("ExplicitDataObjectCommunicationServer").SetValue(port, new DeviceReader(online));
+            return port;
+        }
+
+        /// <summary>The stand-in's base class of a part's port (a part's port may hide its members with others of the same name).</summary>
+        private static Type StandIn(object port)
+        {
+            Type b = port.GetType();
+            while (b.Assembly != typeof(MainPortBase).Assembly) b = b.BaseType;
+            return b;
+        }
+
         /// <summary>The module's main port as the frame joins it to a dynamic port: it carries the messaging server.</summary>
         private class FrameMainPort : MainPortBase { }
+
+        /// <summary>The data access a frame serves a device model's port: a read of a parameter gives its value (an online session's from its device).</summary>
+        private class PortDataAccess : DataAccessServer, IDataAccessServer
+        {
+            public PortDataAccess(Func<DataObjectContainerBase> root) : base(root) { }
+            public new void ReadDataObjectsRequest(int requestId, DataReference[] data) { ReadDataObjectsRequestDirect(requestId, data); }
+        }
 
         /// <summary>Reads data objects from the online model's device and answers the requesting sequence.</summary>
         private class DeviceReader : IExplicitDataObjectCommunicationServer

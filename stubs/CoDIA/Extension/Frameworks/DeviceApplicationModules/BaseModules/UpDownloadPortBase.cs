@@ -87,7 +87,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         public CoDIAException Upload(out string[] uploaded)
         {
             uploaded = new string[0];
-            var pre = new SequenceContext();
+            var pre = Started();
             Sequence_PreUploadFromDevice(pre);
             CoRoutine.RunPending();
             CoDIAException result = Outcome(pre);
@@ -108,7 +108,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
                     if (answer.DataObjects[i] != null && answer.DataObjects[i].Value != null) Dataset.Find(paths[i]).SetValueUnchecked(answer.DataObjects[i].Value.BoxedValue);
                 if (successful) uploaded = paths.ToArray();
             }
-            var post = new SequenceContext();
+            var post = Started();
             Sequence_PostUploadFromDevice(post, false, successful);
             CoRoutine.RunPending();
             CoDIAException postResult = Outcome(post);
@@ -124,7 +124,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         public CoDIAException Download(out string[] downloaded)
         {
             downloaded = new string[0];
-            var pre = new SequenceContext();
+            var pre = Started();
             Sequence_PreDownloadToDevice(pre);
             CoRoutine.RunPending();
             CoDIAException result = Outcome(pre);
@@ -143,12 +143,16 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
                 catch (global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintViolationException e) { result = new CoDIAException(e.Message); }
                 if (result.IsSuccess()) downloaded = paths.ToArray();
             }
-            var post = new SequenceContext();
+            var post = Started();
             Sequence_PostDownloadToDevice(post, false, result.IsSuccess());
             CoRoutine.RunPending();
             CoDIAException postResult = Outcome(post);
             return result.IsSuccess() ? postResult : result;
         }
+
+        /// <summary>The context the framework hands a pre/post sequence: started (at its first position), so that a port whose
+        /// override is the sequence's body itself (part 014) runs it; an override that starts its body through CoRoutine starts anew.</summary>
+        private static SequenceContext Started() { return new SequenceContext { ExecutionPosition = SequenceContext.FIRST_SEQUENCE_POSITION }; }
 
         private static CoDIAException Outcome(SequenceContext context)
         {
