@@ -145,8 +145,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
       }
 
       // Each WaitForResponse(FIRST_SEQUENCE_POSITION + n) names the case to resume at. If it
-      // returns false, the response is still pending, so the code breaks out, pushes its state and
-      // returns. If it returns true, the response is already there and the code jumps to that case
+      // returns true, the response is still pending, so the code breaks out, pushes its state and
+      // returns. If it returns false, the response is already there and the code jumps to that case
       // in the same call.
       switch (context.ExecutionPosition)
       {
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           // value from an earlier transfer.
           Sequence_Sync_UDLStatus(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto case 1;
         case 1:
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           base.DataAccessServerOnline.WriteDataObjectsRequest(context.RequestIdentifier, value2Write);
 
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 2))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 2))
             break;
           goto case 2;
         case 2:
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           {
             Sequence_Set_UDLOperationCode(context.NewChild(), 0x82b6);
             context.Yield();
-            if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 3))
+            if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 3))
               break;
             goto case 3;
           }
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           // waits for the request before going on to case 4.
           base.MainPort.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue("DeviceModelResources", "DownloadStatusConfirmed", "987baabe-c5c8-c630-6f27-a48880747457", "Last download status confirmed", "Last Download state confirmed"), new LocalizedStringValue("DeviceModelResources", "DownloadStatusConfirmed", "987baabe-c5c8-c630-6f27-a48880747457", "Last download status confirmed", "Last Download state confirmed"));
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 4))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 4))
             break;
           goto case 4;
         case 4:
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           // that path as well.
           Sequence_Set_UDLOperationCode(context.NewChild(), 0x815c);
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 5))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 5))
             break;
           goto case 5;
         case 5:
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           // reflect the device's new state before the upload itself runs.
           Sequence_Sync_UDLStatus(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 6))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 6))
             break;
           goto case 6;
         case 6:
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
 
           Sequence_Set_UDLOperationCode(context.NewChild(), 0x815a);
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto case 1;
         case 1:
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // the upload is cancelled
             base.DataAccessServerOffline.WriteDataObjectsRequest(context.RequestIdentifier, value2Write);
             context.Yield();
-            if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 2))
+            if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 2))
               break;
           }
           goto case 2;
@@ -336,7 +336,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           // Update last state 
           Sequence_Sync_UDLStatus(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 3))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 3))
             break;
           goto case 3;
         case 3:
@@ -410,7 +410,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           // Sequence_PostDownloadToDevice uses it for the reboot wait.
           Sequence_Read_UDL_Veri_Delay(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto case 1;
 
@@ -419,7 +419,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             goto case 2;
           Sequence_Read_CurrentInput_ActInstance(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 2))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 2))
             break;
           goto case 2;
 
@@ -428,7 +428,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             goto case 3;
           Sequence_Read_PulseFrequencyState_ActInstance(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 3))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 3))
             break;
           goto case 3;
 
@@ -437,7 +437,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             goto case 4;
           Sequence_Read_CurrentOutput_ActInstance(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 4))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 4))
             break;
           goto case 4;
 
@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           // LOCKING_STATE is overwritten by this read. Case 5 treats any non-zero value as locked.
           Sequence_Read_STD_LockingState_1(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 5))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 5))
             break;
           goto case 5;
 
@@ -458,13 +458,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             // operation code is written and no status sync is done.
             base.MainPort.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue("DeviceModelResources", "DownloadNotPossibleDeviceLocked", "dbbbd121-e40e-0cc4-893b-caa4726c855c", "Download is not possible. Device is locked.", "Download is not possible. Check Locking state"), new LocalizedStringValue("DeviceModelResources", "DownloadNotPossibleDeviceLocked", "dbbbd121-e40e-0cc4-893b-caa4726c855c", "Download is not possible. Device is locked.", "Download is not possible. Check Locking state"));
             context.Yield();
-            if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 6))
+            if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 6))
               break;
             goto case 6;
           }
           Sequence_Sync_UDLStatus(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 7))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 7))
             break;
           goto case 7;
         case 6:
@@ -491,7 +491,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           {
             Sequence_Set_UDLOperationCode(context.NewChild(), 0x815a);
             context.Yield();
-            if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 8))
+            if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 8))
               break;
             goto case 8;
           }
@@ -501,7 +501,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           {
             Sequence_Set_UDLOperationCode(context.NewChild(), selectedMode_D013);
             context.Yield();
-            if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 10))
+            if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 10))
               break;
             goto case 10;
           }
@@ -516,7 +516,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
             goto case 9;
           Sequence_Set_UDLOperationCode(context.NewChild(), selectedMode_D013);
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 9))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 9))
             break;
           goto case 9;
         case 9:
@@ -527,7 +527,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           // accepted it from the value this read stores.
           Sequence_Sync_UDLStatus(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 11))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 11))
             break;
           goto case 11;
         case 11:
@@ -595,7 +595,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         case 0:
           Sequence_Sync_UDLStatus(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto case 1;
         case 1:
@@ -605,7 +605,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           {
             Sequence_Set_UDLOperationCode(context.NewChild(), 0x815a);
             context.Yield();
-            if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 2))
+            if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 2))
               break;
             goto case 2;
           }
@@ -623,14 +623,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           // multiplication is done in int, so even 65535 gives 65535000 without overflow.
           base.Sequence_GenerateProgress(context.NewChild(), ProgressRebootingDevice, (1000 * UDL_VERI_DELAY), 2 * 1000);
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 3))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 3))
             break;
           goto case 3;
         case 3:
           // This reconnect starts only after the full verification delay has passed.
           Sequence_ReconnectAfterDeviceReset(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 4))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 4))
             break;
           goto case 4;
         case 4:
@@ -639,7 +639,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           execution_result = context.ExecutionResult.Result.ResponseCode;
           Sequence_Sync_UDLStatus(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 5))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 5))
             break;
           goto case 5;
         case 5:
@@ -724,7 +724,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           // throws.
           dataAccessServer.ReadDataObjectsRequestDirect(context.RequestIdentifier, dataRefeferences);
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto default;
 
@@ -809,7 +809,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           base.DataAccessServerOnline.WriteDataObjectsRequest(context.RequestIdentifier, value2Write);
 
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto default;
 
@@ -874,7 +874,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           dataRefeferences[0] = new DataReference(new DataObjectReferenceValue("Parameters.STD_UDLVerificationDelay_1"), 0);
           dataAccessServer.ReadDataObjectsRequestDirect(context.RequestIdentifier, dataRefeferences);
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto default;
 
@@ -942,7 +942,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           dataRefeferences[0] = new DataReference(new DataObjectReferenceValue("Parameters.STD_LockingState_1"), 0);
           dataAccessServer.ReadDataObjectsRequestDirect(context.RequestIdentifier, dataRefeferences);
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto default;
 
@@ -1014,7 +1014,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           dataRefeferences[0] = new DataReference(new DataObjectReferenceValue("Parameters.CurrentInput_ActInstance"), 0);
           dataAccessServer.ReadDataObjectsRequestDirect(context.RequestIdentifier, dataRefeferences);
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto default;
 
@@ -1095,7 +1095,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           dataRefeferences[0] = new DataReference(new DataObjectReferenceValue("Parameters.PulseFrequencyState_ActInstance"), 0);
           dataAccessServer.ReadDataObjectsRequestDirect(context.RequestIdentifier, dataRefeferences);
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto default;
 
@@ -1176,7 +1176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           dataRefeferences[0] = new DataReference(new DataObjectReferenceValue("Parameters.CurrentOutput_ActInstance"), 0);
           dataAccessServer.ReadDataObjectsRequestDirect(context.RequestIdentifier, dataRefeferences);
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto default;
 
@@ -1243,7 +1243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           Log.Info(this, "Sequence_ReconnectAfterDevice: Sequence started");
           Sequence_Sync_UDLStatus(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto case 1;
         case 1:
@@ -1269,7 +1269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
           // watchdog timeout. In the timeout case it ends with a CoDIAException.
           _waitUntilConnect.Sequence_WaitOne(context.NewChild());
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 2))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 2))
             break;
           goto case 2;
         case 2:
@@ -1344,7 +1344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         case 2:
           timer.DelayRequest(context.RequestIdentifier, new TimeSpan(0, 0, checkInSeconds));
           context.Yield();
-          if (!context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
+          if (context.WaitForResponse(FIRST_SEQUENCE_POSITION + 1))
             break;
           goto case 1;
         case 1:

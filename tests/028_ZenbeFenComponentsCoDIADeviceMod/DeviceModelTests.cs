@@ -86,5 +86,34 @@ namespace Tests.DeviceModel028
             P("SU_Velocity_1").SetObjectValue("1067");                  // m/s -> ft/s converts the values shown in it
             Assert.Equal(32.8084f, (float)P("VTX_FlowVelocityMax_1").ObjectValue, 3);
         }
+
+        private static string Run(System.Action port) { var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o); try { port(); } finally { System.Console.SetOut(was); } return o.ToString(); }
+
+        [Fact]
+        public void UploadPort_CopiesTheDeviceValuesIntoTheOfflineDataset_UnlessADownloadIsActive()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 296"] = 1200f;
+            string upload = Run(DeviceModelPortCommands.Upload);
+            Assert.Contains("write HART index 114 <- 33116", upload);   // status 0x8157: the upload start code 0x815C
+            Assert.Contains("upload: Success", upload);
+            Assert.Equal(1200f, DeviceModelCommands.Offline.Find("Parameters.VTX_FixDensity_1").ObjectValue);
+            DeviceModelCommands.Device.Values["HART index 296"] = 900f;
+            DeviceModelCommands.Device.Values["HART index 115"] = (ushort)0x805f;
+            Assert.Contains("upload: UploadDownload status of device reports: Download active, 0 parameters", Run(DeviceModelPortCommands.Upload));
+            Assert.Equal(1200f, DeviceModelCommands.Offline.Find("Parameters.VTX_FixDensity_1").ObjectValue);
+        }
+
+        [Fact]
+        public void DownloadPort_WritesTheOfflineValuesToTheDevice()
+        {
+            DeviceModelCommands.Set("LocalUserLevel", "2");
+            DeviceModelCommands.Set("VTX_InletLength_1", "3");
+            DeviceModelCommands.OpenOnline();
+            string download = Run(DeviceModelPortCommands.Download);
+            Assert.Contains("write HART index 114 <- 32868", download);   // download start code 0x8064
+            Assert.Contains("download: Success", download);
+            Assert.Equal(3f, DeviceModelCommands.Device.Values["HART index 325"]);
+        }
     }
 }
