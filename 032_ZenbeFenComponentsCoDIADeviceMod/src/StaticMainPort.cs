@@ -373,7 +373,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 					expectedManufacturerId,
 					OnlineDeviceModel.DeviceIdentification.DeviceIdentification_device_type.Value,
 					expectedDevicetype,
-					OnlineDeviceModel.DeviceIdentification.DeviceIdentification_software_revision.Value,
+					OnlineDeviceModel.DeviceIdentification.DeviceIdentification_transmitter_revision.Value,
 					expectedMinDeviceRevision
 					};
 					MessagingServer.ShowErrorMessageRequest

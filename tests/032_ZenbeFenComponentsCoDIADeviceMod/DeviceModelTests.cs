@@ -107,5 +107,18 @@ namespace Tests.DeviceModel032
             DeviceModelCommands.Device.Values["HART command 0 byte 5"] = (byte)1;
             Assert.Equal("device identification: Device identification failed", DeviceModelPortCommands.Identify());
         }
+
+        [Fact]
+        public void DeviceIdentification_MismatchMessageShowsTheTransmitterRevisionItCompares()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART command 0 byte 1"] = (byte)0x11;
+            DeviceModelCommands.Device.Values["HART command 0 byte 2"] = (byte)0x66;
+            DeviceModelCommands.Device.Values["HART command 0 byte 5"] = (byte)0;   // transmitter revision below 1
+            DeviceModelCommands.Device.Values["HART command 0 byte 6"] = (byte)7;   // software revision
+            var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o);
+            try { Assert.Equal("device identification: Device identification failed", DeviceModelPortCommands.Identify()); } finally { System.Console.SetOut(was); }
+            Assert.Contains("Device Revision = 0 (min. expected: 1)", o.ToString());
+        }
     }
 }
