@@ -81,5 +81,16 @@ namespace Tests.DeviceModel014
             DeviceModelCommands.Read("sensor03.sensor03_current_diag_ne107_status");
             Assert.Equal("+ - + + + +", Items(Menu("Root_DiagnosticPage")));
         }
+
+        [Fact]
+        public void StaticMainPort_IdentifiesItsDevice_AndShowsAMismatch()
+        {
+            DeviceModelCommands.OpenOnline();
+            Assert.Equal("device identification: Success", DeviceModelPortCommands.Identify());   // manufacturer 17, "Liquiline CM44x"
+            DeviceModelCommands.Device.Values["PROFIBUS 0/27"] = "Liquiline CM42";
+            var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o);
+            try { Assert.Equal("device identification: Device identification failed", DeviceModelPortCommands.Identify()); } finally { System.Console.SetOut(was); }
+            Assert.Contains("Device ID = Liquiline CM42 \t(expected: Liquiline CM44x)", o.ToString());
+        }
     }
 }
