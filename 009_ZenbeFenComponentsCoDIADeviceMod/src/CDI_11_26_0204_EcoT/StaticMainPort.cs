@@ -429,7 +429,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
 			string[] deviceComponentVersion = new string[0];
 			ushort deviceComponentVersionMajor = 0, deviceComponentVersionMinor = 0;
 			uint deviceFirmwareRevision = 0;
-			EDDU16DataObject manufacturerID = null, protocolIdentificationCode = null;
+			// P_CDI09 is an enumeration (EDDEnumerated16DataObject): held as the U16 value the check compares.
+			EDDU16DataObject manufacturerID = null;
+			U16DataObject protocolIdentificationCode = null;
 		
 			string componentFirmwareRevision = "";
 			string[] componentFW = new string[0];
@@ -458,7 +460,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
                     componentFWmajor = ((ushort)context.PopObject());
                     componentFW = ((string[])context.PopObject());
                     componentFirmwareRevision = ((string)context.PopObject());
-                    protocolIdentificationCode = ((EDDU16DataObject)context.PopObject());
+                    protocolIdentificationCode = ((U16DataObject)context.PopObject());
                     manufacturerID = ((EDDU16DataObject)context.PopObject());
                     deviceFirmwareRevision = ((uint)context.PopObject());
                     deviceComponentVersionMinor = ((ushort)context.PopObject());
@@ -511,7 +513,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
 					//get manufacturer id from the device
 					manufacturerID = (EDDU16DataObject) OnlineDatasetToplevelTreenode.FindDataObject("Parameters.P_ENP_MFID");
 					
-					protocolIdentificationCode = (EDDU16DataObject) OnlineDatasetToplevelTreenode.FindDataObject("Parameters.P_CDI09");
+					protocolIdentificationCode = (U16DataObject) OnlineDatasetToplevelTreenode.FindDataObject("Parameters.P_CDI09");
 
 					// Reading these four objects in one request fills ENPDeviceFirmwareRevision
 					// and the two looked-up objects before they are evaluated at position 1.

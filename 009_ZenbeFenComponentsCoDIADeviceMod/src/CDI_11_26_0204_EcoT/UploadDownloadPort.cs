@@ -139,6 +139,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
             int clientReference = 0;
             DataObjectReferenceValue actReference = null;
             CoDIAValue actValue = null;
+            // Resumed at position 1 after the read: the references the wait saved.
+            if (context.ExecutionPosition == 1)
+                dataObjectsReferences = (DataReference[])context.PopObject();
             switch (context.ExecutionPosition)
             {
                 case 0:
@@ -158,10 +161,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
 
                     this.DataAccessServerOnline.ReadDataObjectsRequest(context.RequestIdentifier, dataObjectsReferences);
                     context.Yield();
-                    // Position 1 is where execution resumes once the read response is available.
-                    // Without a response, execution breaks after the yield.
-                    if (!context.WaitForResponse(1))
-                        context.BreakAfterYield = true;
+                    // Position 1 is where execution resumes once the read response is available:
+                    // WaitForResponse is true while it is not there yet (the references are saved
+                    // and the sequence returns); false when it is there, and execution goes on.
+                    if (context.WaitForResponse(1))
+                    {
+                        context.PushObject(dataObjectsReferences);
+                        return;
+                    }
+                    context.BreakAfterYield = true;
                     goto case 1;
 
                 case 1:
@@ -187,8 +195,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
 
                         this.DataAccessServerOffline.WriteDataObjectsRequest(context.RequestIdentifier, writeParameterRequestData);
                         context.Yield();
-                        if (!context.WaitForResponse(2))
-                            context.BreakAfterYield = true;
+                        if (context.WaitForResponse(2))
+                            return;
+                        context.BreakAfterYield = true;
                     }
                     else
                         goto case 2;
@@ -267,8 +276,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
                         writeRequestData = writeUploadIsExecuted;
                         this.DataAccessServerOffline.WriteDataObjectsRequest(context.RequestIdentifier, writeRequestData);
                         context.Yield();
-                        if (!context.WaitForResponse(1))
-                            context.BreakAfterYield = true;
+                        if (context.WaitForResponse(1))
+                            return;
+                        context.BreakAfterYield = true;
                     }
                     break;
 
@@ -338,6 +348,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
             DataReference[] references = null;
             WriteRequestData[] writeRequest = null;
 
+            // A resumed step restores the locals the wait saved after the switch (in reverse order).
+            if (context.ExecutionPosition > 0)
+            {
+                preValidationDialogDescription = (LocalizedStringValue)context.PopObject();
+                preValidationLogDescription = (UnlocalizedString)context.PopObject();
+                preValidationExceptionCode = (CoDIAException)context.PopObject();
+                actDataset = (UpDownloadOnlineDeviceModelDatasetSession)context.PopObject();
+            }
+
             switch (context.ExecutionPosition)
             {
                 case 0:
@@ -356,8 +375,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
                         new DataReference[] { DateReference_P_CDI41, DateReference_R_SETUPL });
 
                     context.Yield();
-                    if (!context.WaitForResponse(1))
-                        context.BreakAfterYield = true;
+                    // WaitForResponse is true while the response is not there yet: the locals are
+                    // saved after the switch and the sequence resumes at the position given.
+                    if (context.WaitForResponse(1))
+                        break;
+                    context.BreakAfterYield = true;
                     goto case 1;
 
                 case 1:
@@ -395,8 +417,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
                     {
                         this.MainPort.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(preValidationLogDescription), preValidationDialogDescription);
                         context.Yield();
-                        if (!context.WaitForResponse(2))
-                            context.BreakAfterYield = true;
+                        // Resumed at 4, as after the other message: position 2 would claim the lock.
+                        if (context.WaitForResponse(4))
+                            break;
+                        context.BreakAfterYield = true;
                         goto default;
                     }
                     else
@@ -404,15 +428,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
 
                 case 2:
 
-                    // Claims the setup lock on the device before the download starts.
+                    // Claims the setup lock on the device before the download starts (3: locked by
+                    // CDI), at P_W_SETUPL ("Set Setup Lock"); P_R_SETUPL, read above, is read-only.
                     setup =
                         new WriteRequestData(
-                              new DataObjectReferenceValue("Parameters.P_R_SETUPL"), 0, new U8Value((byte)3));
+                              new DataObjectReferenceValue("Parameters.P_W_SETUPL"), 0, new U8Value((byte)3));
 
                     this.DataAccessServerOnline.WriteDataObjectsRequest(context.RequestIdentifier, new WriteRequestData[] { setup });
                     context.Yield();
-                    if (!context.WaitForResponse(3))
-                        context.BreakAfterYield = true;
+                    if (context.WaitForResponse(3))
+                        break;
+                    context.BreakAfterYield = true;
                     goto case 3;
 
                 case 3:
@@ -429,8 +455,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
                         this.MainPort.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(preValidationLogDescription), preValidationDialogDescription);
 
                         context.Yield();
-                        if (!context.WaitForResponse(4))
-                            context.BreakAfterYield = true;
+                        if (context.WaitForResponse(4))
+                            break;
+                        context.BreakAfterYield = true;
                         goto default;
                     }
 
@@ -443,6 +470,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
                     context.ExecutionState = SequenceContext.SequenceExecutionState.IsFinished;
                     break;
             }
+            context.PushObject(actDataset);
+            context.PushObject(preValidationExceptionCode);
+            context.PushObject(preValidationLogDescription);
+            context.PushObject(preValidationDialogDescription);
         }
 
         [SynchronousExecutionAllowed]
@@ -491,6 +522,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
             LocalizedStringValue postValidationDialogDescription = null;
             WriteRequestData postValidationPstUploadDwnActiv = null;
             WriteRequestData[] postValidationPstUploadDwnActivRequest = null;
+            // Resumed at position 1 after the write: the message text the wait saved.
+            if (context.ExecutionPosition == 1)
+                postValidationLogDescription = (UnlocalizedString)context.PopObject();
             
             switch (context.ExecutionPosition)
             {
@@ -507,8 +541,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
 
                         this.DataAccessServerOnline.WriteDataObjectsRequest(context.RequestIdentifier, new WriteRequestData[] { postValidationPstUploadDwnActiv });
                         context.Yield();
-                        if (!context.WaitForResponse(1))
-                            context.BreakAfterYield = true;
+                        if (context.WaitForResponse(1))
+                        {
+                            context.PushObject(postValidationLogDescription);
+                            return;
+                        }
+                        context.BreakAfterYield = true;
 
                         goto case 1;
                     }
@@ -523,8 +561,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
                         postValidationDialogDescription = new LocalizedStringValue("DeviceModelResources", "ERR_SETUP_IN_USE_DEVICE", "cf844b37-06df-45ec-a90b-5c6ff295907f", "Setup kann nicht geändert werden, da das Gerät Vorort parametriert wird.", "-");
                         this.MainPort.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(postValidationLogDescription), postValidationDialogDescription);
                         context.Yield();
-                        if (!context.WaitForResponse(2))
-                            context.BreakAfterYield = true;
+                        if (context.WaitForResponse(2))
+                            return;
+                        context.BreakAfterYield = true;
                     }
                     goto default;
 
