@@ -82,5 +82,27 @@ namespace Tests.DeviceModel011
             DeviceModelCommands.Write("P_AO_END[0].Value", "0");   // refused: equal to the start (0)
             Assert.Equal("16", device.Values["CDI 34/4/1"].ToString());
         }
+
+        private static string Run(System.Action job) { var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o); try { job(); } finally { System.Console.SetOut(was); } return o.ToString(); }
+
+        [Fact]
+        public void UploadPort_CopiesTheDeviceValuesIntoTheOfflineSession()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["CDI 0/31/0"] = "Unit 9";
+            Assert.Contains("upload: Success", Run(DeviceModelPortCommands.Upload));
+            Assert.Equal("Unit 9", P("P_ENP_TAG").ObjectValue);
+        }
+
+        [Fact]
+        public void DownloadPort_RefusesADeviceLockedByADigitalInput()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["CDI 0/41/0"] = DeviceModelCommands.Find("P_CDI41").ConvertValue("2");
+            string download = Run(DeviceModelPortCommands.Download);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(download, "message: "));
+            Assert.Contains("download: Kein Download weil das Gerät über einen Digitaleingang verriegelt ist., 0 parameters", download);
+            Assert.DoesNotContain("CDI 0/7001/0", download);   // the setup lock is not claimed
+        }
     }
 }

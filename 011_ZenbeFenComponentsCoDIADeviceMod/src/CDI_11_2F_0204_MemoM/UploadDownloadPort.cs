@@ -165,9 +165,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                         this.DataAccessServerOnline.ReadDataObjectsRequest(context.RequestIdentifier, readRequests);
 
                         context.Yield();
-                        // WaitForResponse takes the case number to resume at. It has to match the
-                        // goto that follows, or the next call continues in the wrong step.
-                        if (!context.WaitForResponse(1))
+                        // WaitForResponse takes the case number to resume at (it is true while the
+                        // response is not there yet). It has to match the goto that follows, or the
+                        // next call continues in the wrong step.
+                        if (context.WaitForResponse(1))
                         {
                             context.BreakAfterYield = true;
                             break;
@@ -203,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
 
                         this.DataAccessServerOffline.WriteDataObjectsRequest(context.RequestIdentifier, writeRequests);
                         context.Yield();
-                        if (!context.WaitForResponse(2))
+                        if (context.WaitForResponse(2))
                         {
                             context.BreakAfterYield = true;
                             break;
@@ -303,7 +304,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                             // stays fixed.
                             this.DataAccessServerOffline.WriteDataObjectsRequest(context.RequestIdentifier, writeRequests = writeRequests_1);
                             context.Yield();
-                            if (!context.WaitForResponse(1))
+                            if (context.WaitForResponse(1))
                             {
                                 context.BreakAfterYield = true;
                                 break;
@@ -406,7 +407,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                                      parActId 
                                 });
                         context.Yield();
-                        if (!context.WaitForResponse(1))
+                        if (context.WaitForResponse(1))
                         {
                             context.BreakAfterYield = true;
                             break;
@@ -440,7 +441,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
 
                                 this.MainPort.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(errMsg), detMsg);
                                 context.Yield();
-                                if (!context.WaitForResponse(2))
+                                if (context.WaitForResponse(2))
                                 {
                                     context.BreakAfterYield = true;
                                     break;
@@ -460,7 +461,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                             detMsg = new LocalizedStringValue("DeviceModelResources", "ERR_FC_SETUPLOCK", "58a890e7-fefe-43c6-adda-e8ce9009d94e", "Read of FDA parameters failed.", "-");
                             this.MainPort.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(errMsg), detMsg);
                             context.Yield();
-                            if (!context.WaitForResponse(3))
+                            if (context.WaitForResponse(3))
                             {
                                 context.BreakAfterYield = true;
                                 break;
@@ -574,7 +575,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                         this.DownloadLockedSuccessful = false;
                         this.Sequence_CheckAuthentication(context.NewChild());
                         context.Yield();
-                        if (!context.WaitForResponse(1))
+                        if (context.WaitForResponse(1))
                         {
                             context.BreakAfterYield = true;
                             break;
@@ -600,7 +601,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                                        parCDI41, parSetupL 
                                     });
                             context.Yield();
-                            if (!context.WaitForResponse(2))
+                            if (context.WaitForResponse(2))
                             {
                                 context.BreakAfterYield = true;
                                 break;
@@ -660,7 +661,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                                 detMsg = new LocalizedStringValue("DeviceModelResources", "MSG_PARAMS_NOT_SAVED", "1795c4a0-0fe0-43de-89cb-668de0e0b395", "Optionen oder Hardware waren unterschiedlich. Es wurden nur kompatible Einstellungen übernommen.", "-");
                                 this.MainPort.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(errMsg), detMsg);
                                 context.Yield();
-                                if (!context.WaitForResponse(3))
+                                if (context.WaitForResponse(3))
                                 {
                                     context.BreakAfterYield = true;
                                     break;
@@ -683,13 +684,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                         // set above.
                         if (result.IsSuccess())
                         {
-                            // DeviceModel frei schalten
-                            requestParValue = new WriteRequestData(new DataObjectReferenceValue("Parameters.P_R_SETUPL"), 0, new U8Value(3));
+                            // DeviceModel frei schalten (the setup lock, 3: locked by CDI, is set at
+                            // P_W_SETUPL, "Set Setup Lock"; P_R_SETUPL, read above, is read-only)
+                            requestParValue = new WriteRequestData(new DataObjectReferenceValue("Parameters.P_W_SETUPL"), 0, new U8Value(3));
 
                             this.DataAccessServerOnline.WriteDataObjectsRequest(context.RequestIdentifier, requestParWrite = new WriteRequestData[]
                                     { requestParValue });
                             context.Yield();
-                            if (!context.WaitForResponse(5))
+                            if (context.WaitForResponse(5))
                             {
                                 context.BreakAfterYield = true;
                                 break;
@@ -701,7 +703,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                             // fehlermeldung anzeigen und in MainDialog pruefen
                             this.MainPort.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(errMsg), detMsg);
                             context.Yield();
-                            if (!context.WaitForResponse(4))
+                            if (context.WaitForResponse(4))
                             {
                                 context.BreakAfterYield = true;
                                 break;
@@ -728,7 +730,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                             detMsg = new LocalizedStringValue("DeviceModelResources", "ERR_SETUP_IN_USE_DEVICE", "cf844b37-06df-45ec-a90b-5c6ff295907f", "Setup kann nicht geändert werden, da das Gerät Vorort parametriert wird.", "-");
                             this.MainPort.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(errMsg), detMsg);
                             context.Yield();
-                            if (!context.WaitForResponse(6))
+                            if (context.WaitForResponse(6))
                             {
                                 context.BreakAfterYield = true;
                                 break;
@@ -827,7 +829,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                             this.DataAccessServerOnline.WriteDataObjectsRequest(context.RequestIdentifier, requestParWrite = new WriteRequestData[]
                                     { requestParValue });
                             context.Yield();
-                            if (!context.WaitForResponse(1))
+                            if (context.WaitForResponse(1))
                             {
                                 context.BreakAfterYield = true;
                                 break;
@@ -855,7 +857,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                             detMsg = new LocalizedStringValue("DeviceModelResources", "ERR_SETUP_IN_USE_DEVICE", "cf844b37-06df-45ec-a90b-5c6ff295907f", "Setup kann nicht geändert werden, da das Gerät Vorort parametriert wird.", "-");
                             this.MainPort.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(errMsg), detMsg);
                             context.Yield();
-                            if (!context.WaitForResponse(2))
+                            if (context.WaitForResponse(2))
                             {
                                 context.BreakAfterYield = true;
                                 break;
