@@ -111,5 +111,40 @@ namespace Tests.DeviceModel009
             P("P_EDT_PW[0].Value").SetObjectValue("Abcdef");
             Assert.Equal("Abcdef", P("P_EDT_PW[0].Value").ObjectValue);
         }
+
+        private static string Run(Action job) { var o = new StringWriter(); var was = Console.Out; Console.SetOut(o); try { job(); } finally { Console.SetOut(was); } return o.ToString(); }
+
+        [Fact]
+        public void StaticMainPort_IdentifiesItsDevice_AndShowsAMismatchOnce()
+        {
+            DeviceModelCommands.OpenOnline();
+            Assert.Equal("device identification: Success", DeviceModelPortCommands.Identify());   // name plate firmware 02.04, manufacturer 17, module 0x26
+            DeviceModelCommands.Device.Values["CDI 0/26/0"] = "02.05.00";
+            string result = null;
+            string shown = Run(() => result = DeviceModelPortCommands.Identify());
+            Assert.Equal("device identification: Device identification failed", result);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(shown, "message: "));
+            Assert.Contains("Device Revision = 02.05.00 (min. expected: 2.04.00)", shown);
+        }
+
+        [Fact]
+        public void UploadPort_CopiesTheDeviceValuesIntoTheOfflineSession()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["CDI 0/31/0"] = "Unit 9";
+            Assert.Contains("upload: Success", Run(DeviceModelPortCommands.Upload));
+            Assert.Equal("Unit 9", P("P_ENP_TAG").ObjectValue);
+        }
+
+        [Fact]
+        public void DownloadPort_RefusesADeviceLockedByADigitalInput()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["CDI 0/41/0"] = DeviceModelCommands.Find("P_CDI41").ConvertValue("1");
+            string download = Run(DeviceModelPortCommands.Download);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(download, "message: "));
+            Assert.Contains("download: Kein Download weil das Gerät über einen Digitaleingang verriegelt ist., 0 parameters", download);
+            Assert.DoesNotContain("CDI 0/7001/0", download);   // the setup lock is not claimed
+        }
     }
 }
