@@ -136,7 +136,7 @@ namespace Tests.DeviceModel021
             "STD_ResetLevel_1_GlobalDep", "SBS_FilteredDistance_1_GlobalDep", "SB_AntennaProbeType_1_OfflineDep",
             "SB_BinType_1_OfflineDep",
             "SB_MeasurementMode_1_OfflineDep",
-            "SB_PresentProbeLengthDrag_1_FarValueDep", "SB_ProcessProperty_1_OfflineDep",
+            "SB_ProcessProperty_1_OfflineDep",
             "SB_RefineMaximaParabolicFitWindow_1_GlobalDep", "SB_SpecialProcessCondition_1_GlobalDep",
             "SB_SpecialProcessCondition_1_OfflineDep", "SB_TankFullnessProperty_1_OfflineDep",
             "SB_TankType_1_GlobalDep", "SB_TankType_1_OfflineDep", "SB_UpperMediumFixDC_1_OfflineDep",

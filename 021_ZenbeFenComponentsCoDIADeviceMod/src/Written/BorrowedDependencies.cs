@@ -180,4 +180,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     {
         public override void DoCalculate(CalcInfo calcInfo) { Unlocked(calcInfo, 1, 0x0200, calcInfo.IsParameterOnline(DataObject)); }
     }
+
+    /// <summary>(Local_PresentProbeLengthDrag_1, SU_Length_1): the probe length copied into its local value, as 036's
+    /// donor; the donor's offline copy into SB_PresentProbeLengthEE_1 is left out (not given).</summary>
+    internal class SB_PresentProbeLengthDrag_1_FarValueDep : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var local = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            local.Value = ((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject)DataObject).Value;
+        }
+    }
 }
