@@ -58,6 +58,7 @@ namespace Tests.DeviceModel035
             P("OfflineConfiguration_SelectionOk_Local").SetObjectValue("33138");
             Assert.Equal("++++-", Valid(root));
             Assert.Equal("Setup > Offline_BasicSetupPage_2138960726_33101320_1", Menu("Offline_Setup_33101320_0_1").Label + " > " + Menu("Offline_Setup_33101320_0_1").Items[0].Reference);
+            Assert.Equal("Sensor > Offline_SensorsPage_1465984932_1667704006_1", Menu("Offline_Sensors_1667704006_199076882_1").Label + " > " + Menu("Offline_Sensors_1667704006_199076882_1").Items[0].Reference);   // written as 036's
             var upload = Menu("Upload_Root").Items.Select(i => i.Reference).ToList();
             Assert.Equal(new[] { 35, 5, 34 }, new[] { upload.Count, upload.IndexOf("LevelTransducer_ActInstance"), upload.IndexOf("SIL_Menu_Instance_1") });
             Assert.Equal("Download_Dataset_Clone, Download_Dataset_Linearisation, Download_Dataset_MakeItRun, Download_Dataset_Mapping, Download_Dataset_Restore, Download_Dataset_Restore_NotSameDevice, Download_Dataset_Setup",
@@ -131,6 +132,16 @@ namespace Tests.DeviceModel035
             Assert.Equal("38.4", P("Local_TubeDiameter_1").ValueText);
             Assert.Equal("2000 mm", P("LE_Empty_1").ValueText + " " + P("LE_Empty_1").Unit);   // 036's offline unit dependency
             Assert.Equal(400f, P("SB_PositionGateWindowSize_1").ObjectValue);   // a constant mm here: not converted
+        }
+
+        [Fact]
+        public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            // The README row's open items: the SIL sequence's dependencies online; the tag the device refuses.
+            var named = new[] { "Online_SILSequence_332656954_702931765_1_PrintableDep", "Online_SILSequence_332656954_702931765_1_SequenceDep",
+                "PHYS_TagDesc_1_OfflineDep" };
+            var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("035"); DeviceModelCommands.OpenOnline(); });
+            Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
         }
     }
 }
