@@ -15,14 +15,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 
     internal static class SetupDiagnosticsMenus
     {
-        internal static DataObjectDecoratorAttributeBase[] Menu(System.Type items, System.Type dependency, EnumMenuStyle style, string key, string guid, string label)
+        internal static DataObjectDecoratorAttributeBase[] Menu(System.Type items, System.Type dependency, EnumMenuStyle style, string key, string guid, string label,
+            params string[] arguments)
         {
             var attributes = new System.Collections.Generic.List<DataObjectDecoratorAttributeBase> {
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(style),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly) };
             if (dependency == null) attributes.Add(new ConstantEDDMenuValueListAttribute(items));
-            else { attributes.Add(new DynamicEDDMenuValueListAttribute(items)); attributes.Add(new DependencyAttribute(dependency, new[] { "Parameters.STD_SWOptionActiveOverview_1" })); }
+            else { attributes.Add(new DynamicEDDMenuValueListAttribute(items)); attributes.Add(new DependencyAttribute(dependency, arguments.Length > 0 ? arguments : new[] { "Parameters.STD_SWOptionActiveOverview_1" })); }
             attributes.Add(new ConstantLabelAttribute("DeviceModelResources", key, guid, label, "no description available"));
             attributes.Add(new UserLevelValidityAttribute(1, "Parameters.LocalUserLevel"));
             return attributes.ToArray();
@@ -74,6 +75,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 
     public partial class DatasetMasterOnlineMenuContainer
     {
+        private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPage_Attrs()
+        {
+            return SetupDiagnosticsMenus.Menu(typeof(Root_DiagnosticPage_MenuItemsList), null,
+                EnumMenuStyle.Window, SetupDiagnosticsMenus.Diagnostics, SetupDiagnosticsMenus.DiagnosticsGuid, "Diagnostics");
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Root_WizardLinks_Attrs()
+        {
+            return SetupDiagnosticsMenus.Menu(typeof(Root_WizardLinks_MenuItemsList), typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Root_WizardLinks_MenuItemsList_Dep),
+                EnumMenuStyle.Window, "Wizard", "486b84e9-4a23-c8f7-02f5-0437240f2b20", "Wizard",
+                "Parameters.SIL_SILState_1", "Parameters.STD_SWOptionActiveOverview_1");
+        }
+
         private static DataObjectDecoratorAttributeBase[] Online_Diagnostics_284169456_0_1_Attrs()
         {
             return SetupDiagnosticsMenus.Menu(typeof(Online_Diagnostics_284169456_0_1_MenuItemsList), typeof(Online_Diagnostics_284169456_0_1_MenuItemsList_GlobalDep),
