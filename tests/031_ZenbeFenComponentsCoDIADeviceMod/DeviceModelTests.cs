@@ -81,6 +81,18 @@ namespace Tests.DeviceModel031
         }
 
         [Fact]
+        public void GasType_ShownWhileFluidIsGas_FromTheHost()
+        {
+            DeviceModelCommands.OpenOnline();   // offline the fluid selection is read-only (the lock rules write online only)
+            var gasType = P("CFM_GasType_1");
+            Assert.False(gasType.IsVisible);
+            DeviceModelCommands.Set("CFM_FluidSelection_1", "184");   // gas
+            Assert.True(gasType.IsVisible);
+            DeviceModelCommands.Set("CFM_FluidSelection_1", "32957");   // liquid
+            Assert.False(gasType.IsVisible);
+        }
+
+        [Fact]
         public void SecondOutputAndPulseOutput_FollowTheirInstanceCounts()
         {
             var status = P("CO_OutStatus_2");

@@ -134,13 +134,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         }
     }
 
-    /// <summary>CFM_GasType_1: writable online while lock bits 0x0100, 0x0200 and 0x0400 are clear (as the event-class rules).</summary>
+    /// <summary>CFM_GasType_1: shown while the fluid selection is Gas (184); writable online while lock bits 0x0100, 0x0200 and 0x0400 are clear (as the event-class rules).</summary>
     public class CFM_GasType_1_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject data = DataObject as EDDEnumerated16DataObject;
             Log.Debug(this, "Parameter: CFM_GasType_1 start Dependency");
+            // _arguments[1] (LocalUserLevel) is left out: its UserLevelAttribute handles the level.
+            EDDEnumerated16DataObject fluidSelection = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(fluidSelection);
+            data.IsVisible = data.IsPrintable = fluidSelection.Value == (int)184;   // FluidSelection_Gas
+            calcInfo.CheckAttribute(data, "Validity");
             EDDBitEnumerated16DataObject lockingState = _arguments[2] as EDDBitEnumerated16DataObject;
             calcInfo.CheckArgument(lockingState);
             data.IsDeviceWritable = ((lockingState.Value & 0x0100) != 0x0100) && ((lockingState.Value & 0x0400) != 0x0400) && ((lockingState.Value & 0x0200) != 0x0200)
