@@ -5,7 +5,10 @@
 // a constant list, as the part's offline Setup.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
+    using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using M = global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SetupDiagnosticsMenus;
 
     public partial class DatasetMasterOfflineMenuContainer
@@ -31,6 +34,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
     public partial class DatasetMasterOnlineMenuContainer
     {
+        // The online root's diagnostic page: its item list stands in the part (wizard links and status pages, all declared),
+        // no dependency; a view, as 021 declares its own.
+        private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPage_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VIEW),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.VIEW_ONLY),
+                new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPage_MenuItemsList)) };
+        }
+
+        // Its wizard links: the part's list (036's but for the Heartbeat button, which comes last), with 036's dependency
+        // on the SIL state and the software options (it sets the two SIL sequence buttons, items 2 and 4 in both lists).
+        private static DataObjectDecoratorAttributeBase[] Root_WizardLinks_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
+                new DynamicEDDMenuValueListAttribute(typeof(Root_WizardLinks_MenuItemsList)),
+                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Root_WizardLinks_MenuItemsList_Dep),
+                    "Parameters.SIL_SILState_1", "Parameters.STD_SWOptionActiveOverview_1"),
+                new ConstantLabelAttribute("DeviceModelResources", "Wizard", "486b84e9-4a23-c8f7-02f5-0437240f2b20", "Wizard", "no description available") };
+        }
+
         private static DataObjectDecoratorAttributeBase[] Online_AdvancedSetup_702931765_33101320_1_Attrs()
         {
             return M.Menu(typeof(Online_AdvancedSetup_702931765_33101320_1_MenuItemsList), typeof(Online_AdvancedSetup_702931765_33101320_1_MenuItemsList_GlobalDep),
