@@ -1046,7 +1046,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDFloatDataObject parameter = base.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase parameter = base.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			EDDU32DataObject outputCount = _arguments[0] as EDDU32DataObject;
 			calcInfo.CheckArgument(outputCount);
 			// This is true only for an output count of two or more; a count of 0 or 1 marks the
@@ -1164,7 +1164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDFloatDataObject parameter = base.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase parameter = base.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			EDDU32DataObject outputCount = _arguments[0] as EDDU32DataObject;
 			calcInfo.CheckArgument(outputCount);
 			// This is true only for an output count of two or more; a count of 0 or 1 marks the
@@ -1185,7 +1185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDFloatDataObject parameter = base.DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase parameter = base.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 			EDDU32DataObject outputCount = _arguments[0] as EDDU32DataObject;
 			calcInfo.CheckArgument(outputCount);
 			// This is true only for an output count of two or more; a count of 0 or 1 marks the
@@ -1619,7 +1619,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 
             #region DataObjects/parameter
 
-            EDDFloatDataObject CalFactorParameter = this.DataObject as EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase CalFactorParameter = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
             EDDBitEnumerated16DataObject AnalogOutput1CompleteStatus6DataObject = _arguments[0] as EDDBitEnumerated16DataObject;
 
             #endregion
@@ -1646,7 +1646,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 
             #region DataObjects/parameter
 
-            EDDFloatDataObject CalFactorParameter = this.DataObject as EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase CalFactorParameter = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
             EDDBitEnumerated16DataObject AnalogOutput1CompleteStatus6DataObject = _arguments[0] as EDDBitEnumerated16DataObject;
 
             #endregion
@@ -1673,7 +1673,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 
             #region DataObjects/parameter
 
-            EDDFloatDataObject CalFactorParameter = this.DataObject as EDDFloatDataObject;
+            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase CalFactorParameter = this.DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
             EDDBitEnumerated16DataObject AnalogOutput1CompleteStatus6DataObject = _arguments[0] as EDDBitEnumerated16DataObject;
 
             #endregion
