@@ -2827,7 +2827,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 	{
 		public override void DoCalculate(CalcInfo calcInfo )
 		{
-			EDDFloatDataObject me = DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase me = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			EDDBitEnumerated16DataObject Condition = _arguments[0] as EDDBitEnumerated16DataObject;
 
@@ -3071,7 +3071,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 	{
 		public override void DoCalculate(CalcInfo calcInfo )
 		{
-			EDDFloatDataObject me = DataObject as EDDFloatDataObject;
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase me = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
 			EDDBitEnumerated16DataObject Condition = _arguments[0] as EDDBitEnumerated16DataObject;
 
