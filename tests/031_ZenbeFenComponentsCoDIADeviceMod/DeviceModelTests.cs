@@ -93,6 +93,14 @@ namespace Tests.DeviceModel031
         }
 
         [Fact]
+        public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("031"); DeviceModelCommands.OpenOnline(); });
+            // Named in the README row: 032's dependencies (other argument lists) and the written FLOW_ForcedRefDensity_1_GlobalDep.
+            Assert.Empty(errors.Where(l => !l.Contains("HA_11_66_0101_6xAB.") && !l.Contains("FLOW_ForcedRefDensity_1_GlobalDep")));
+        }
+
+        [Fact]
         public void SecondOutputAndPulseOutput_FollowTheirInstanceCounts()
         {
             var status = P("CO_OutStatus_2");
