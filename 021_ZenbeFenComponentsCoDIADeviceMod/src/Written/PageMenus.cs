@@ -4,7 +4,9 @@
 // (part 022's PageMenus for the pages); the dependencies' arguments by the types they read, as 022 gives them
 // (measurement mode, software options, SIL state, current-output count, display module). The four commissioning
 // wizards the online session container declares are taken from there; Upload_Root as 022 declares it, on the
-// current-output count its dependency reads (no Download_Root: the part holds its dependency but no item list).
+// current-output count its dependency reads; Download_Root as 037 declares it: 036's Download_Root_MenuItemsList (through
+// its grant: the seven Download_Dataset_* menus this container declares) with the part's own dependency on the two
+// parameters it reads (the dataset selected, UpDownloadDatasetParameter; same device or not, SerienNrParameter).
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
@@ -70,6 +72,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 new DynamicEDDMenuValueListAttribute(typeof(Upload_Root_MenuItemsList)),
                 new DependencyAttribute(typeof(Upload_Root_MenuItemsList_GlobalDep), "Parameters.CurrentOutput_ActInstance"),
                 new ConstantLabelAttribute("DeviceModelResources", "Upload", "Upload", "Upload", "no description available"),
+            };
+        }
+
+        private static DataObjectDecoratorAttributeBase[] Download_Root_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]
+            {
+                new DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList)),
+                new DependencyAttribute(typeof(Download_Root_MenuItemsList_GlobalDep), "Parameters.UpDownloadDatasetParameter", "Parameters.SerienNrParameter"),
             };
         }
     }
