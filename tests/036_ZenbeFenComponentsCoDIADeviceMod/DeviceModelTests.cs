@@ -41,6 +41,7 @@ namespace Tests.DeviceModel036
             Assert.Equal("mm", P("LE_InpCorrOffs_1").Unit.ToString());
             Assert.Equal(200000f, P("LE_InpCorrOffs_1").RangeMax);
             Assert.Equal(2000f, P("LE_Empty_1").ObjectValue);   // 2 m converted, not kept as 2 mm
+            Assert.Equal(30f, (float)P("SB_FillingVelocity_1").ObjectValue, 3);   // 18 m/h is 30 cm/min, not 18000
             Assert.Equal("mm", P("SB_TubeDiameter_1").Unit.ToString());
             Assert.Contains("out of range", Assert.Throws<ConstraintViolationException>(() => P("SB_PresentProbeLengthDrag_1").SetObjectValue("-1")).Message);
             Assert.Throws<ConstraintViolationException>(() => P("SB_MeasurementMode_1").SetObjectValue("12345"));
