@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         /// key, the GUID, the fallback text shown when the key cannot be resolved, and the
         /// description.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] Online_Wizard_AdditionalSettings5c_1035058632_100385301_1_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] Online_Wizard_AdditionalSettings5c_1035058632_100385301_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogPage), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_AdditionalSettings5c_1035058632_100385301_1_MenuItemsList)), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), new ConstantLabelAttribute("DeviceModelResources", "DocumentMeasuringPoint", "202d1f40-5e31-490f-362b-9fe1a99aa7be", "Document measuring point", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         /// This is a wizard dialog page built the same way as the additional-settings page. It has
         /// read access, a constant item list and user level 1.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] Online_Wizard_MeasurementAdjustments2S_1067856994_100385301_1_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] Online_Wizard_MeasurementAdjustments2S_1067856994_100385301_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogPage), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_MeasurementAdjustments2S_1067856994_100385301_1_MenuItemsList)), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), new ConstantLabelAttribute("DeviceModelResources", "MeasurementAdjustments", "e81c27f4-4f25-1830-313a-4347684ba6d4", "Measurement adjustments", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         /// This is a menu page rather than a method menu, so it groups further items. It shares the
         /// LevelX resource key with Online_LevelPage but has its own GUID.
         /// </summary>
-        private static DataObjectDecoratorAttributeBase[] Online_LevelExpert_1078106133_1538731136_1_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] Online_LevelExpert_1078106133_1538731136_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuPage), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), new ConstantEDDMenuValueListAttribute(typeof(Online_LevelExpert_1078106133_1538731136_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "LevelX", "dd9f453c-7c4c-373e-241d-12a57a6b8a9c", "Level", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         {
             return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MethodMenu), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read), new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput2_Page2_1110907899_2118846816_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_2__2", "3337cbf7-53e2-5040-d6a7-a5e78dc3c2d7", "Current output 2-2", "Tooling Page #76.2"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
-        private static DataObjectDecoratorAttributeBase[] Online_Output_1117937851_962678328_1_Attrs()
+        internal static DataObjectDecoratorAttributeBase[] Online_Output_1117937851_962678328_1_Attrs()
         {
             // This menu's items are chosen at run time rather than fixed. The global dependency
             // type is re-evaluated from the active-instance counts of the current output and the

@@ -1,52 +1,30 @@
-// Copied from part 022 (HA_11_22_0301_FMP5x), where these classes are internal: the model names them and no reference can serve them.
+// Copied from part 024 (HA_11_28_0301_FMR5x, src/Online_MenuItemsLists.cs), where it is internal: the model names it and
+// no reference can serve it. 024 is this device's next revision; its list names this part's wizard pages (the list
+// first copied here was 022's, the FMP5x sibling's, naming 13 probe and interface pages this part does not hold).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
-    using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
-    /// Lists the pages of the commissioning wizard as submenu references, one entry per step.
-    /// </summary>
-    
-    /// <summary>
-    /// Lists the pages of the commissioning wizard as submenu references, one entry per step.
+    /// List of the commissioning wizard pages in the order they are stepped through.
     /// </summary>
     internal class Online_Commissioning_100385301_0_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
-        /// <summary>
-        /// Order sets the order in which steps are shown. Variants of one step, such as the
-        /// "Liquid" and "Solid" or "LiqLevel" and "LiqInterface" pages, sit next to each other, so
-        /// insert new variants beside their siblings. Each string must match the name of a defined
-        /// menu exactly; a typo breaks the link to that step instead of failing at compile time.
-        /// </summary>
-        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        public MenuListItem[] GetList()
         {
-            return new MenuListItem[] 
+            return new MenuListItem[]
             {
                 new MenuMenuListItem("Online_Wizard_Welcome_491366361_100385301_1"),
                 new MenuMenuListItem("Online_Wizard_DeviceInformation1_2029756986_100385301_1"),
                 new MenuMenuListItem("Online_Wizard_DeviceInformation3_1700060219_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_ApplicationAdjustments1S_1176688680_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_ApplicationAdjustments1_147484502_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_ApplicationAdjustments2_1056377942_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_ApplicationAdjustments2IC_554375539_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_ApplicationAdjustments2I_442489155_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_ApplicationAdjustments2ICoax_1074385252_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_ProbeAdjustments1a_2078098143_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_ProbeAdjustments2_1618807718_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_ProbeAdjustment2GPC_502859563_100385301_1"),
+                new MenuMenuListItem("Online_Wizard_ApplicationAdjustmentsFMR1S_549075956_100385301_1"),
+                new MenuMenuListItem("Online_Wizard_ApplicationAdjustmentsFMR1L_629272816_100385301_1"),
                 new MenuMenuListItem("Online_Wizard_MeasurementAdjustments1_1998606268_100385301_1"),
+                new MenuMenuListItem("Online_Wizard_MeasurementAdjustments2SmallEmpty_1907529311_100385301_1"),
                 new MenuMenuListItem("Online_Wizard_MeasurementAdjustments2S_1067856994_100385301_1"),
                 new MenuMenuListItem("Online_Wizard_MeasurementAdjustments2LiqLevel_798106148_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_MeasurementAdjustments2LiqInterface_254639327_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_MeasurementAdjustments3a_672263560_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_MeasurementAdjustments3a1_1157663877_100385301_1"),
+                new MenuMenuListItem("Online_Wizard_MeasurementAdjustments2LiqLevelBypass_1499648024_100385301_1"),
                 new MenuMenuListItem("Online_Wizard_MeasurementAdjustments3b_1581157001_100385301_1"),
-                new MenuMenuListItem("Online_Wizard_MeasurementAdjustments3bInt_392726643_100385301_1"),
                 new MenuMenuListItem("Online_Wizard_MeasurementAdjustments4_430319293_100385301_1"),
                 new MenuMenuListItem("Online_Wizard_HARTOutputSettings1_965462209_100385301_1"),
                 new MenuMenuListItem("Online_Wizard_HARTOutputSettings1a_362016676_100385301_1"),
