@@ -92,6 +92,10 @@ namespace Tests.DeviceModel036
         public void OnlineSession_ReadsAndWritesAtTheProfibusAddresses()
         {
             DeviceModelCommands.OpenOnline();
+            // The online root's diagnostic page opens its wizard links; the SIL buttons follow the SIL state (WHG option off).
+            var links = Menu(DeviceModelCommands.Online, "Root_WizardLinks");
+            Assert.Equal("Root_WizardLinks", Menu(DeviceModelCommands.Online, "Root_DiagnosticPage").Items[1].Reference);
+            Assert.Equal(new[] { true, false }, new[] { links.IsItemValid(0), links.IsItemValid(2) });
             DeviceModelCommands.Device.Values["PROFIBUS 38/63"] = 4.5f;
             DeviceModelCommands.Read("SB_PresentProbeLengthDrag_1");
             Assert.Equal(4.5f, P("SB_PresentProbeLengthDrag_1").ObjectValue);

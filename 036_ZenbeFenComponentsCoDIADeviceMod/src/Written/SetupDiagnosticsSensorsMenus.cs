@@ -123,5 +123,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
             return SetupDiagnosticsMenus.Menu(typeof(Online_DiagnosticsExpert_1270675639_199076882_1_MenuItemsList), typeof(Online_DiagnosticsExpert_1270675639_199076882_1_MenuItemsList_GlobalDep),
                 SetupDiagnosticsMenus.DisplayAndSWOptions, SetupDiagnosticsMenus.Diagnostics, SetupDiagnosticsMenus.DiagnosticsGuid, "Diagnostics");
         }
+
+        // The online root's diagnostic page, as 035 declares it: a view of its list. Its Root_DiagnosticPage_MenuItemsList_DiagnosisDep
+        // reads eleven arguments (five event categories, five strings, a U32 counter) the part's files don't name together.
+        private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPage_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.VIEW),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.VIEW_ONLY),
+                new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPage_MenuItemsList)) };
+        }
+
+        // Its wizard links, with the part's dependency on the SIL state and the software options (items 2 and 4, the SIL buttons).
+        private static DataObjectDecoratorAttributeBase[] Root_WizardLinks_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Window),
+                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
+                new DynamicEDDMenuValueListAttribute(typeof(Root_WizardLinks_MenuItemsList)),
+                new DependencyAttribute(typeof(Root_WizardLinks_MenuItemsList_Dep), "Parameters.SIL_SILState_1", "Parameters.STD_SWOptionActiveOverview_1"),
+                new ConstantLabelAttribute("DeviceModelResources", "Wizard", "486b84e9-4a23-c8f7-02f5-0437240f2b20", "Wizard", "no description available") };
+        }
     }
 }
