@@ -7,14 +7,14 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     /// <summary>
-    /// Shows this float value only while the first argument holds one of two enumeration values;
+    /// Shows this value only while the first argument holds one of two enumeration values;
     /// otherwise it is hidden.
     /// </summary>
     public class AIO_ActiveCalibration_2_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDFloatDataObject attr = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject attr = DataObject as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject arg1 = _arguments[0] as EDDEnumerated16DataObject;
             
             Log.Debug(this, "IsVisible Dependency: IsAnalogIOOutput");

@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			var me = this.DataObject as EDDFloatDataObject;
+			var me = this.DataObject as EDDU16DataObject;
 			var argValue = _arguments[0] as EDDEnumerated16DataObject;
 			Log.Debug(this, "IsVisible Dependency: IsAnalogInputRTD");
 			calcInfo.CheckArgument(argValue);

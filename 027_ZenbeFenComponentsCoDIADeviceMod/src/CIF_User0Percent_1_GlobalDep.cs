@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public override void DoCalculate(CalcInfo calcInfo)
         {
             // evaluation by reference
-            EDDEnumerated16DataObject _DO_EnumValue = this.DataObject as EDDEnumerated16DataObject;
+            EDDFloatDataObject _DO_EnumValue = this.DataObject as EDDFloatDataObject;
 
 			// While the parameter is offline, it is set to read-only. Nothing here sets it back to
 			// writable once it is online again, so the flag keeps its last value.

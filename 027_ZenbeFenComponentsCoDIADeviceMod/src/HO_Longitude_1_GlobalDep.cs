@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     public override void DoCalculate(CalcInfo calcInfo)
     {
       // Define the parameter1 on which depends your dependency
-      var parameter1 =  DataObject as EDDU8DataObject;
+      var parameter1 =  DataObject as EDDFloatDataObject;
 
       // The lock bits come from the first argument, a 16-bit bit-enumerated value.
       var parameter2 =  _arguments[0] as EDDBitEnumerated16DataObject;

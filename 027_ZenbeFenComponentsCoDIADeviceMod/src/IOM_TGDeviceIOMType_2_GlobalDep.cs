@@ -4,21 +4,18 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     /// <summary>
-    /// Decides whether the IOM type is writable and whether enumeration item 6 is offered, from the
-    /// slot number in argument 0 and the status bits in argument 1.
+    /// Decides whether the IOM type is writable from the lock bits in argument 0.
     /// </summary>
     public class IOM_TGDeviceIOMType_2_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject IOM_TGDeviceIOMType_2;
-            EDDI32DataObject IOM_SlotNumber_2;
             EDDBitEnumerated16DataObject IOM_Status_2;
             // The casts yield null if the data object or an argument has another type, and the
             // first member access then throws a NullReferenceException.
             IOM_TGDeviceIOMType_2 = this.DataObject as EDDEnumerated16DataObject;
-            IOM_SlotNumber_2 = this._arguments[0] as EDDI32DataObject;
-            IOM_Status_2 = this._arguments[1] as EDDBitEnumerated16DataObject;
+            IOM_Status_2 = this._arguments[0] as EDDBitEnumerated16DataObject;
             // Offline, the parameter is read-only regardless of status. The branch below repeats
             // this test, so the outcome is the same either way.
             if ((calcInfo.IsParameterOnline(IOM_TGDeviceIOMType_2) == false))
@@ -57,21 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // Runs after every path has assigned IsDeviceWritable, so the "Handling" attribute is
             // checked against its final value for this pass.
             calcInfo.CheckAttribute(IOM_TGDeviceIOMType_2, "Handling");
-            Log.Debug(this, "Parameter: IOM_TGDeviceIOMType_2 start IsDynamicEnum Dependency: ");
-            calcInfo.CheckArgument(IOM_Status_2);
-            // Item 6 is offered only from slot 5 up. For example, slot 4 disables it and slot 5
-            // enables it. Both branches set it, so a stale validity never survives a slot change.
-            if ((IOM_SlotNumber_2.Value >= 5))
-            {
-                IOM_TGDeviceIOMType_2.SetItemValidity(6, true);
-            }
-            else
-            {
-                IOM_TGDeviceIOMType_2.SetItemValidity(6, false);
-            }
-            // Follows the item validity change, so the enumeration list is checked after item 6
-            // has been set.
-            calcInfo.CheckAttribute(IOM_TGDeviceIOMType_2, "EDDEnumerationlist");
+            // 026's rule offering item 6 from slot 5 up is left out: this part gives no slot number (only the lock).
         }
     }
 }

@@ -4,19 +4,17 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
     /// <summary>
-    /// Same rules as for IOM_TGDeviceIOMType_2: writable only online with bits 256, 512, 1024 and
-    /// 4096 clear, and item 6 only from slot 5.
+    /// Same rule as for IOM_TGDeviceIOMType_2: writable only online with bits 256, 512, 1024 and
+    /// 4096 clear.
     /// </summary>
     public class IOM_TGDeviceIOMType_3_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDEnumerated16DataObject IOM_TGDeviceIOMType_3;
-            EDDI32DataObject IOM_SlotNumber_3;
             EDDBitEnumerated16DataObject IOM_Status_3;
             IOM_TGDeviceIOMType_3 = this.DataObject as EDDEnumerated16DataObject;
-            IOM_SlotNumber_3 = this._arguments[0] as EDDI32DataObject;
-            IOM_Status_3 = this._arguments[1] as EDDBitEnumerated16DataObject;
+            IOM_Status_3 = this._arguments[0] as EDDBitEnumerated16DataObject;
             if ((calcInfo.IsParameterOnline(IOM_TGDeviceIOMType_3) == false))
             {
                 IOM_TGDeviceIOMType_3.IsDeviceWritable = false;
@@ -48,17 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 IOM_TGDeviceIOMType_3.IsDeviceWritable = false;
             }
             calcInfo.CheckAttribute(IOM_TGDeviceIOMType_3, "Handling");
-            Log.Debug(this, "Parameter: IOM_TGDeviceIOMType_3 start IsDynamicEnum Dependency: ");
-            calcInfo.CheckArgument(IOM_Status_3);
-            if ((IOM_SlotNumber_3.Value >= 5))
-            {
-                IOM_TGDeviceIOMType_3.SetItemValidity(6, true);
-            }
-            else
-            {
-                IOM_TGDeviceIOMType_3.SetItemValidity(6, false);
-            }
-            calcInfo.CheckAttribute(IOM_TGDeviceIOMType_3, "EDDEnumerationlist");
+            // 026's rule offering item 6 from slot 5 up is left out: this part gives no slot number (only the lock).
         }
     }
 }

@@ -17,7 +17,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         {
             #region argument
             EDDU16DataObject dataObject = this.DataObject as EDDU16DataObject;
-            EDDU8DataObject isModuleAvailable = _arguments[0] as EDDU8DataObject;
+            EDDU8DataObject isModuleAvailable = _arguments[1] as EDDU8DataObject;
+            // This part gives the module count (ModuleInfo_ActInstance) first, as its slot-6 sibling reads it:
+            // slot 5 applies from a count of 5 on.
+            EDDU32DataObject moduleCount = _arguments[0] as EDDU32DataObject;
+            calcInfo.CheckArgument(moduleCount);
+            dataObject.IsNotApplicable = moduleCount.Value < 5;
+            if (dataObject.IsNotApplicable) return;
             #endregion
 
             #region Visible

@@ -17,8 +17,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         {
             #region argument
             EDDStringASCIIDataObject dataObject = this.DataObject as EDDStringASCIIDataObject;
-            EDDU8DataObject isModuleAvailable = _arguments[0] as EDDU8DataObject;
-            EDDBitEnumerated16DataObject writeProtection = _arguments[1] as EDDBitEnumerated16DataObject;
+            EDDU8DataObject isModuleAvailable = _arguments[1] as EDDU8DataObject;
+            // This part gives the module count (ModuleInfo_ActInstance) first, as its slot-6 sibling reads it:
+            // slot 5 applies from a count of 5 on.
+            EDDU32DataObject moduleCount = _arguments[0] as EDDU32DataObject;
+            calcInfo.CheckArgument(moduleCount);
+            dataObject.IsNotApplicable = moduleCount.Value < 5;
+            if (dataObject.IsNotApplicable) return;
+            EDDBitEnumerated16DataObject writeProtection = _arguments[2] as EDDBitEnumerated16DataObject;
             #endregion
 
             #region Links

@@ -36,12 +36,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			{			
 				// Get the reference to variable SIL_Commissioning_1
 				EDDEnumerated16DataObject typeSIL_Commissioning_1 = this.DataObject as EDDEnumerated16DataObject;
-				// Get the references to all variables in argument list
-				EDDEnumerated16DataObject typeDeviceConfigReq = this._arguments[0] as EDDEnumerated16DataObject;
-				// The SIL mode is read from index 1 and the write protection from index 2. The
-				// order must match the argument list of the dependency.
-				EDDEnumerated16DataObject typeSILMode = this._arguments[1] as EDDEnumerated16DataObject;
-                EDDBitEnumerated16DataObject typemSIL_Commissioning_1SensorWriteProtect = this._arguments[2] as EDDBitEnumerated16DataObject;
+				// This part (and 026) gives SIL_SilParameterChanged_1 and the locking state: the lock is read at 1.
+                EDDBitEnumerated16DataObject typemSIL_Commissioning_1SensorWriteProtect = this._arguments[1] as EDDBitEnumerated16DataObject;
 						
 
 				// check if SIL_Commissioning_1 is online, write protection is not effective in this case
@@ -77,35 +73,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     typeSIL_Commissioning_1.IsDeviceWritable = false;
 				}
 				
-				// "Handling" is reported before the enumeration validity is computed. The
-				// writability result does not depend on that later step.
 				calcInfo.CheckAttribute(typeSIL_Commissioning_1,"Handling");
 				#endregion
 
-#region Set Property IsDynamic|IsSIDE of SIL_Commissioning_1 
-				
-                Log.Debug(this, "Parameter: SIL_Commissioning_1 start IsDynamicEnum Dependency: IsSILModeExtendedValid");				
-
-				// check if all variables used as arguments exist
-				calcInfo.CheckArgument(typeDeviceConfigReq);
-				calcInfo.CheckArgument(typeSILMode);
-
-                // The first enumeration item is valid only when both conditions hold together.
-                // Other items keep whatever validity they had, because only index 0 is touched.
-                if (typeDeviceConfigReq.Value == (ushort)247 && typeSILMode.Value == (ushort)32979)
-                {
-                    typeSIL_Commissioning_1.SetItemValidity(0, true);
-                }
-                else
-                {
-                    typeSIL_Commissioning_1.SetItemValidity(0, false);
-                }
-
-        // The enumeration list must be reported after SetItemValidity, or the host does not
-        // receive the changed item validity.
-        calcInfo.CheckAttribute(typeSIL_Commissioning_1,"EDDEnumerationlist");
-
-				#endregion
+				// The donor's rule on item 0 (device configuration request 247 and SIL mode 32979) is left out:
+				// neither argument is given here.
 				
 			}
 	}

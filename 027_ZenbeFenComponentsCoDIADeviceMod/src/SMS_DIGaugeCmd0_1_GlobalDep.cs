@@ -2,8 +2,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 {
 	/// <summary>
-	/// Recomputes the state of gauge command 0 from the digital-input enable, selector 1, the
-	/// select number and the write-lock word.
+	/// Recomputes the state of gauge command 0 from the digital-input enable, selector 1 and the
+	/// write-lock word.
 	/// </summary>
 	public class SMS_DIGaugeCmd0_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
@@ -13,8 +13,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMS_DIGaugeCmd0_1_Local = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject DIEnable = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMS_DISelector1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject SMS_DISelectNo = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject WRITE_LOCK_NIN_7C = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+			// This part gives TB1L_LevelInputSelector_1 and LocalUserLevel at 2 and 3 (no select number), the lock at 4.
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject WRITE_LOCK_NIN_7C = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
 			#endregion
 			
 			calcInfo.CheckArgument(DIEnable);
@@ -60,19 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     SMS_DIGaugeCmd0_1_Local.IsDeviceWritable = false;
                 }
 				calcInfo.CheckAttribute(SMS_DIGaugeCmd0_1_Local, "Handling");					
-				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DIGaugeCmd0_1 start IsDynamicEnum Dependency: ");					
-				calcInfo.CheckArgument(WRITE_LOCK_NIN_7C);
-				// Only entry 16 depends on the select number, and it is offered at 5 or more. The
-				// check before it registers the write-lock word, not SMS_DISelectNo.
-				if(SMS_DISelectNo.Value >= 5)
-				{
-					SMS_DIGaugeCmd0_1_Local.SetItemValidity(16,true);
-				}
-				else
-				{
-					SMS_DIGaugeCmd0_1_Local.SetItemValidity(16,false);
-				}
-				calcInfo.CheckAttribute(SMS_DIGaugeCmd0_1_Local, "EDDEnumerationlist");						  
+				// 026's rule offering item 16 from select number 5 on is left out: no select number is given here.
 				return;
 			}
 			// Reached only when the enable value is zero.

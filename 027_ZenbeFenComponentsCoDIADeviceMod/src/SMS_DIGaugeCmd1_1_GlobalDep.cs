@@ -13,8 +13,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMS_DIGaugeCmd1_1_Local = this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject DIEnable = _arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject;
 			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SMS_DISelector1 = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject SMS_DISelectNo = _arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject;
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject WRITE_LOCK_NIN_7C = _arguments[3] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
+			// This part gives TB1L_LevelInputSelector_1 and LocalUserLevel at 2 and 3 (no select number), the lock at 4.
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject WRITE_LOCK_NIN_7C = _arguments[4] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
 			#endregion
 			
 			calcInfo.CheckArgument(DIEnable);
@@ -59,19 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                     SMS_DIGaugeCmd1_1_Local.IsDeviceWritable = false;
                 }
 				calcInfo.CheckAttribute(SMS_DIGaugeCmd1_1_Local, "Handling");					
-				global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: SMS_DIGaugeCmd1_1 start IsDynamicEnum Dependency: ");					
-				calcInfo.CheckArgument(WRITE_LOCK_NIN_7C);
-				// Entry 16 is offered only when the select number is 5 or more. The argument
-				// checked before it is the write-lock word.
-				if(SMS_DISelectNo.Value >= 5)
-				{
-					SMS_DIGaugeCmd1_1_Local.SetItemValidity(16,true);
-				}
-				else
-				{
-					SMS_DIGaugeCmd1_1_Local.SetItemValidity(16,false);
-				}
-				calcInfo.CheckAttribute(SMS_DIGaugeCmd1_1_Local, "EDDEnumerationlist");						  
+				// 026's rule offering item 16 from select number 5 on is left out: no select number is given here.
 				return;
 			}
 			// Reached only when the enable value is zero. Other attributes keep their last

@@ -17,8 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		{
 			EDDU32DataObject dataObject = DataObject as EDDU32DataObject;
 			var TGNMS = _arguments[0] as EDDU32DataObject;
-			var uLongeditpermCODE = _arguments[1] as EDDBitEnumerated16DataObject;
-			var deviceTypeWrapper = _arguments[2] as EDDEnumerated8DataObject;
+			// This part gives the module and the device type, no locking state: 026's lock rule is left out.
+			var deviceTypeWrapper = _arguments[1] as EDDEnumerated8DataObject;
 
 			calcInfo.CheckArgument(TGNMS);
 			if (TGNMS.Value >= 1)
@@ -41,30 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 				}
 
 				calcInfo.CheckAttribute(dataObject, "Validity");
-
-				Log.Debug(this, $"Parameter: SMS_FilterValueForLevelMeasurement_1 start WriteProtection Dependency");
-				calcInfo.CheckArgument(uLongeditpermCODE);
-				// Same five-bit mask as for the weight settings, here read from the unsigned-long
-				// permission code.
-				if ((uLongeditpermCODE.Value & 0b0000_1000_0000_0000) != 0b0000_1000_0000_0000 &&
-					(uLongeditpermCODE.Value & 0b0000_0001_0000_0000) != 0b0000_0001_0000_0000 &&
-					(uLongeditpermCODE.Value & 0b0000_0100_0000_0000) != 0b0000_0100_0000_0000 &&
-					(uLongeditpermCODE.Value & 0b0000_0010_0000_0000) != 0b0000_0010_0000_0000 &&
-					(uLongeditpermCODE.Value & 0b0001_0000_0000_0000) != 0b0001_0000_0000_0000)
-				{
-					if (!calcInfo.IsParameterOnline(dataObject))
-					{
-						dataObject.IsDeviceWritable = false;
-					}
-					else
-					{
-						dataObject.IsDeviceWritable = true;
-					}
-				}
-				else
-				{
-					dataObject.IsDeviceWritable = false;
-				}
 
 				calcInfo.CheckAttribute(dataObject, "Handling");
 

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         public override void DoCalculate(CalcInfo calcInfo)
         {
             // Cast variables to the corresponding types.
-            EDDEnumerated16DataObject target = this.DataObject as EDDEnumerated16DataObject;
+            EDDFloatDataObject target = this.DataObject as EDDFloatDataObject;
             EDDU32DataObject arg0 = _arguments[0] as EDDU32DataObject;
             EDDBitEnumerated16DataObject arg1 = _arguments[1] as EDDBitEnumerated16DataObject;
             EDDEnumerated8DataObject arg2 = _arguments[2] as EDDEnumerated8DataObject;

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            EDDU32DataObject cachedDataObject = DataObject as EDDU32DataObject;
+            EDDStringASCIIDataObject cachedDataObject = DataObject as EDDStringASCIIDataObject;
 			EDDU32DataObject argument0 = _arguments[0] as EDDU32DataObject;
 			EDDEnumerated16DataObject argument1 = _arguments[1] as EDDEnumerated16DataObject;
 			calcInfo.CheckArgument(argument0);

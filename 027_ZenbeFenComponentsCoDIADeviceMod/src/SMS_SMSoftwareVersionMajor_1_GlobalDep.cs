@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
-			EDDU32DataObject thisAsEDDU32DataObject = DataObject as EDDU32DataObject;
+			EDDU16DataObject thisAsEDDU32DataObject = DataObject as EDDU16DataObject;
 			
 			// Fieldname: SMS_SetupChoiceService
 			EDDU32DataObject eDDU32DataObject1 = _arguments[0] as EDDU32DataObject;

@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            var itemModel = this.DataObject as EDDFloatDataObject;
+            var itemModel = this.DataObject as EDDEnumerated32DataObject;
             var writeProtection_DP = _arguments[0] as EDDBitEnumerated16DataObject;
 
             // Writing is switched off here for an offline parameter before the argument check, and
