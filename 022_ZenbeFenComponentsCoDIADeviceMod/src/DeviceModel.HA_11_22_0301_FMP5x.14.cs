@@ -101,6 +101,8 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     [ConstantLabel("DeviceModelResources", "UnitTransmLength", "78701955-70a1-994a-3e2a-684a403a3938", "Unit transmitter length", "Basic length unit used in the level device")]
     [EDDHelpPath(EDDHelpType.IdentifiedHelpString, EDDHelpLanguage.English, ExtensionURIs.Dimension, "IECDeviceResources", "UnitTransmLength_HELP")]
     [UserLevel(1, 5)]
+    [Dependency(typeof(SU_Length_1_OfflineDep), "SU_DecimalPlacesLength_1")]
+    [SU_Length_1_OfflineUnitDep] // src/Written/SU_Length_1.cs
     [DataObjectContainerParameterAttribute("SU_Length_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "aa2b028d-f895-8edb-fbd3-f6a8eaefeb6b", "777f0172-0aba-2906-1bd3-7c855d9593f2", "31b995df-c6f4-40cf-b958-1796f9c308b4",false,false)]
     public EDDEnumerated16DataObject SU_Length_1 = new EDDEnumerated16DataObject
         (2014L, 12, 2, 0, IfValid:IfInvalid.Initialize);

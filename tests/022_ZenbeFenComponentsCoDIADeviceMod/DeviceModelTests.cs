@@ -102,6 +102,10 @@ namespace Tests.DeviceModel022
             P("LocalUserLevel").SetObjectValue("5");
             P("SU_Length_1").SetObjectValue("1018");
             Assert.Equal("ft", P("LE_Empty_1").Unit.ToString());
+            // The numbers convert too (036's offline unit dependency): 2 m -> 6.56168 ft; the filling speed through m/h
+            // (18 m/h -> 59.055 ft/h), not with the length factor.
+            Assert.Equal(6.56168, ((EDDFloatDataObject)P("LE_Empty_1")).Value, 3);
+            Assert.Equal(59.055, ((EDDFloatDataObject)P("SB_FillingVelocity_1")).Value, 2);
         }
 
         [Fact]
