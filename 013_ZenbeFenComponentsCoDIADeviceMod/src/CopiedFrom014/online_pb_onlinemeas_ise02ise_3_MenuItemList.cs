@@ -1,0 +1,21 @@
+// Copied from part 014 (online_pb_onlinemeas_ise02ise_3_MenuItemList.cs): classes that are internal there, so no reference can serve them.
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
+{
+    /// <summary>
+    /// Supplies the menu of meas_ise02 for ise_3. It follows the same shift: electrode 2's mode
+    /// first, then slope, zero point and type for electrode 3.
+    /// </summary>
+    internal class online_pb_onlinemeas_ise02ise_3_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] listItemArray = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[4];
+            listItemArray[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2");
+            listItemArray[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_slope_3");
+            listItemArray[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_zeropoint_3");
+            listItemArray[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_meas_type_electrode_3");
+            return listItemArray;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Copied from part 014 (online_pb_onlinemeas_ise02ise_4_MenuItemList.cs): classes that are internal there, so no reference can serve them.
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
+{
+    /// <summary>
+    /// Supplies the last menu of the meas_ise02 chain. It holds only electrode 3's measurement
+    /// mode, which the shifted layout leaves over. Extending the electrode count means moving this
+    /// entry.
+    /// </summary>
+    internal class online_pb_onlinemeas_ise02ise_4_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] listItemArray = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[1];
+            listItemArray[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_3");
+            return listItemArray;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Copied from part 014 (online_pbb_Obserrelay_outputpbb_Obserchannel_3outputrelay03_MenuItemList.cs): classes that are internal there, so no reference can serve them.
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
+{
+    /// <summary>
+    /// Shows the state of relay channel 3, placing the status at index 0 before the value at index
+    /// 1.
+    /// </summary>
+    internal class online_pbb_obserrelay_outputpbb_obserchannel_3outputrelay03_MenuItemList : IEDDMenuItemsListProvider {
+        
+        /// <summary>
+        /// The class name begins in lower case even though the file name has capitals, so look it
+        /// up by the class name.
+        /// </summary>
+        public MenuListItem[] GetList() {
+            return new MenuListItem[] {
+                    new ParameterMenuListItem(0, ((MenuListItemAttribute)(MenuListItemAttribute.Active)), "$.Parameters.outputrelay03.outputrelay03_relay_state_status"),
+                    new ParameterMenuListItem(1, ((MenuListItemAttribute)(MenuListItemAttribute.Active)), "$.Parameters.outputrelay03.outputrelay03_relay_state_value")};
+        }
+    }
+}

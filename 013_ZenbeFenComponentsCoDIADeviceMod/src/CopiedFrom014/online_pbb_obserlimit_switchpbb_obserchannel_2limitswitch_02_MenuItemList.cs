@@ -1,0 +1,32 @@
+// Copied from part 014 (online_pbb_obserlimit_switchpbb_obserchannel_2limitswitch_02_MenuItemList.cs): classes that are internal there, so no reference can serve them.
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
+{
+	/// <summary>
+	/// Provides the list of menuitems
+	/// </summary>
+    internal class online_pbb_obserlimit_switchpbb_obserchannel_2limitswitch_02_MenuItemList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// Provides the list of menuitems
+        /// </summary>
+        /// <returns>the list of menuitems</returns>
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] list = new MenuListItem[2];
+
+                            list[0] = new ParameterMenuListItem(0, MenuListItemAttribute.Read , "$.Parameters.limitswitch_02.limitswitch_02_limit_state_status");
+
+                            list[1] = new ParameterMenuListItem(1, MenuListItemAttribute.Read , "$.Parameters.limitswitch_02.limitswitch_02_limit_state_value");
+
+                return list;
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,21 @@
+// Copied from part 014 (online_pbb_onlinesensor_2pbb_onlineph_orp_rhmeas_ph02_MenuItemList.cs): classes that are internal there, so no reference can serve them.
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
+{
+    /// <summary>
+    /// Supplies the pH calibration menu for meas_ph02. It lists slope, zero point and reference
+    /// impedance in that order.
+    /// </summary>
+    internal class online_pbb_onlinesensor_2pbb_onlineph_orp_rhmeas_ph02_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+    {
+        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+        {
+            // The length of 3 must stay equal to the number of assignments below.
+            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] listItemArray = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[3];
+            listItemArray[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ph02.meas_ph02_slope");
+            listItemArray[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ph02.meas_ph02_zero_point");
+            listItemArray[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ph02.meas_ph02_ref_impedance");
+            return listItemArray;
+        }
+    }
+}
