@@ -1,4 +1,4 @@
-// Copied from part 014 (de.dd-Local_dependencies.cs): classes that are internal there, so no reference can serve them.
+// Copied from part 014 (de.dd-Local_dependencies.cs): the classes the part's own files name in full in its own namespace (DP_11_155C_0501_CSFxx.X), which a reference to 014 cannot serve; the rest are taken from 014 (its InternalsVisibleTo).
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects;
