@@ -64,7 +64,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 		public EDDEnumerated16DataObject HD_NMTZeroAdjustUnit_12;
 		
-		public static global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList noyes_enum16_list;
+		// Initialized as the piece .223 declared it (that repeat was taken out, this one kept without its value: the list was null).
+		public static global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList noyes_enum16_list = (new NoYes_ENUM16()).GetList();
 		
 		
 		
