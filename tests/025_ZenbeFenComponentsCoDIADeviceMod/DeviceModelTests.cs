@@ -44,8 +44,10 @@ namespace Tests.DeviceModel025
         public void Menus_RootDown_DownloadLists_IdentificationArea()
         {
             var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
-            Assert.Equal("OfflineDeviceMenu: RootOfflineConfigPageWithDeviceImage, Offline_Setup_1852772994_0_1, Offline_Diagnostics_1010250155_0_1, Offline_Expert_962678328_0_1",
+            // The part's own menus (the copy of 024's list named 024's, which opened nothing here).
+            Assert.Equal("OfflineDeviceMenu: RootOfflineConfigPageWithDeviceImage, Offline_Setup_1434791705_0_1, Offline_Diagnostics_666237890_0_1, Offline_Expert_879318881_0_1",
                 root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.All(root.Items, i => Menu(i.Reference));
             Assert.False(root.IsItemValid(1));   // Setup opens once the offline configuration is confirmed
             P("OfflineConfiguration_SelectionOk_Local").SetObjectValue("33138");
             Assert.True(root.IsItemValid(1));
