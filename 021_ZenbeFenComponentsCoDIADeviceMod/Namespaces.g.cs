@@ -344,6 +344,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.MemberClasses { }
 namespace CoDIA.Extension.Frameworks.DataObjects.MenuItemHandling { }
 namespace CoDIA.Extension.Frameworks.DataObjects.MenuLabeling { }
 namespace CoDIA.Extension.Frameworks.DataObjects.MenuModel { }
+namespace CoDIA.Extension.Frameworks.DataObjects.MenuStructure { }
 namespace CoDIA.Extension.Frameworks.DataObjects.MethodAction { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ModbusSpecific.ParameterModbusTableMapping { }
 namespace CoDIA.Extension.Frameworks.DataObjects.ModelInfos { }

@@ -125,22 +125,13 @@ namespace Tests.DeviceModel021
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // 036's/032's classes for other argument lists not yet written here, and the part's own classes the README row
-            // names with why (its row: "Open").
+            // 032's/022's classes for other argument lists not yet written here, and the part's own classes the README row
+            // names with why (its row: "Open"); failed before with 036's sensor-block classes (SB_TankType_1_OfflineDep ...).
             string[] named = {
             "CO_Input04mA_2_GlobalDep", "CO_Input20mA_2_GlobalDep", "CO_InputSelector_1_OfflineDep",
             "HO_LongTag_1_OfflineDep", "Online_SILSequence_1042222900_1939043483_1_PrintableDep",
             "Online_SILSequence_1042222900_1939043483_1_SequenceDep", "CO_Input04mA_1_GlobalDep",
-            "CO_Input20mA_1_GlobalDep",
-            "HO_PvValue_1_GlobalDep", "HO_QvValue_1_GlobalDep",
-            "STD_ResetLevel_1_GlobalDep", "SBS_FilteredDistance_1_GlobalDep", "SB_AntennaProbeType_1_OfflineDep",
-            "SB_BinType_1_OfflineDep",
-            "SB_MeasurementMode_1_OfflineDep",
-            "SB_ProcessProperty_1_OfflineDep",
-            "SB_RefineMaximaParabolicFitWindow_1_GlobalDep", "SB_SpecialProcessCondition_1_GlobalDep",
-            "SB_SpecialProcessCondition_1_OfflineDep", "SB_TankFullnessProperty_1_OfflineDep",
-            "SB_TankType_1_GlobalDep", "SB_TankType_1_OfflineDep", "SB_UpperMediumFixDC_1_OfflineDep",
-            "SIL_ReadBackSBTubeDiameter_1_GlobalDep" };
+            "CO_Input20mA_1_GlobalDep", "HO_PvValue_1_GlobalDep", "HO_QvValue_1_GlobalDep" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("021"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
         }

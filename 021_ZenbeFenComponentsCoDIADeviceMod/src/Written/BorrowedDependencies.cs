@@ -191,4 +191,57 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             local.Value = ((global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject)DataObject).Value;
         }
     }
+
+    /// <summary>(SU_DecimalPlacesLength_1, SU_Length_1), as 036's SBS_FilteredDistance_1_GlobalDep does with its first two
+    /// arguments: the length unit's text, the format by the decimal places (33132 to 33136: 0 to 4 places); its third
+    /// argument (SB_PresentProbeLengthDrag_1, checked, not read) is not given.</summary>
+    internal class SBS_FilteredDistance_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var unit = _arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(unit);
+            var item = unit.GetCurrentItem();
+            if (item != null) DataObject.Unit = item.Description;
+            else global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + unit.Tag);
+            calcInfo.CheckAttribute(DataObject, "Unit");
+            calcInfo.CheckAttribute(DataObject, "Default");
+            uint places = Argument(calcInfo, 0);
+            if (places >= 33132 && places <= 33136) DataObject.DisplayFormat = DataObject.EditFormat = "6." + (places - 33132) + "f";
+            calcInfo.CheckAttribute(DataObject, "DisplayFormat");
+            calcInfo.CheckAttribute(DataObject, "EditFormat");
+        }
+    }
+
+    /// <summary>(SB_MediumType_1, SB_EopSearchMode_1, SB_EopRangeUpperArea_1, SB_EopReflectionFactorNear/Far_1,
+    /// SB_EopEvaluation_1, SB_EopReflectionAttenuation_1, SB_EchoThresholdRecalcCtrl_1: the list the part gives its tank
+    /// type's offline presets too). 036's bin-type presets write the frame type, width, height, alarm limit, echo
+    /// exclusion, scaling, EMU, mid-range threshold and measuring mode (from the length unit and the dye-shield sensor):
+    /// none of them is among these arguments, so a change of the bin type presets nothing here.</summary>
+    internal class SB_BinType_1_OfflineDep : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { }
+    }
+
+    /// <summary>(STD_CustomizedData_1, STD_FactoryDataValid_1, STD_FieldbusType_1, LocalUserLevel, STD_LockingState_1), as
+    /// 032's does with its customized data, factory data, level and locking state (there arguments 0, 1, 2, 3; here 0, 1,
+    /// 3, 4): written unless locked (0x3F00); items 2 and 4 from level 2, 1, 5, 6 and 9 from level 4, item 3 from level 2
+    /// and item 8 from level 4 with customized data, item 7 from level 4 with valid factory data (1). 032 reads no
+    /// fieldbus type.</summary>
+    internal class STD_ResetLevel_1_GlobalDep : BorrowedPartDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            Unlocked(calcInfo, 4, 0x3F00);
+            uint level = Argument(calcInfo, 3);
+            bool customized = Argument(calcInfo, 0) != 0, factory = Argument(calcInfo, 1) == 1;
+            foreach (int item in new[] { 1, 5, 6, 9 }) DataObject.SetItemValidity(item, level >= 4);
+            DataObject.SetItemValidity(2, level >= 2);
+            DataObject.SetItemValidity(4, level >= 2);
+            DataObject.SetItemValidity(3, level >= 2 && customized);
+            DataObject.SetItemValidity(7, level >= 4 && factory);
+            DataObject.SetItemValidity(8, level >= 4 && customized);
+            calcInfo.CheckAttribute(DataObject, "EDDEnumerationlist");
+        }
+    }
 }

@@ -9,9 +9,7 @@
 // SB_RefineMaximaMaxEchoWidth_1, SB_RefineMaximaEchoBreakDistance_1, SB_IsolatedProbeDiameterDrag_1; nor fields of the
 // correction and mapping arrays 036 adds, SB_DistanceCorrectionX/Y_1 and SB_LineMappingX_1), the Local_*
 // lengths too (036's SU_Length_1_LocalParametersUnitDep, which it leaves them to, is not taken: on these arguments it
-// throws at load, in 036 as well). Left out: SB_PositionGateWindowSize_1 (its unit here is a constant mm),
-// SB_RefineMaximaParabolicFitWindow_1 and SBS_FilteredDistance_1 (their unit dependencies throw on this part's arguments,
-// so their units and ranges do not follow SU_Length_1 here).
+// throws at load, in 036 as well). Left out: SB_PositionGateWindowSize_1 (its unit here is a constant mm).
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -66,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 "SB_NotFilteredDistance_1", "SBS_NotFilteredDistance_1",
                 "SB_TTPredictionBand_1", "SBS_CouplingEchoCorrection_1", "SB_RefineMinimaParabolicFitWindow_1",
                 "SB_ZeroDistanceAntenna_1", "SB_EopShift_1", "SB_FilteredInterfaceDistance_1",
-                "SB_NotFilteredInterfaceDistance_1", "SB_MovingVelocity_1", "SB_FillingVelocity_1",
+                "SB_NotFilteredInterfaceDistance_1", "SB_RefineMaximaParabolicFitWindow_1", "SBS_FilteredDistance_1", "SB_MovingVelocity_1", "SB_FillingVelocity_1",
                 "SB_DrainingVelocity_1" };
         }
     }
