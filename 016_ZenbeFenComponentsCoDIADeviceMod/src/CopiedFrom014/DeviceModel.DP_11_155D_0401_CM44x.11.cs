@@ -1,4 +1,4 @@
-// Copied from part 014 (DeviceModel.DP_11_155D_0401_CM44x.11.cs): classes that are internal there, so no reference can serve them.
+// Copied from part 014 (DeviceModel.DP_11_155D_0401_CM44x.11.cs): the classes the part's own files name in full in its own namespace (LanteTix.X), which a reference to 014 cannot serve; the rest are taken from 014 (its InternalsVisibleTo).
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
@@ -415,48 +415,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             list[19] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.io.io_out_d_08_status");
             list[20] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.io.io_out_d_08_value");
             list[21] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.io.io_out_d_08_descr");
-            return list;
-		}
-		#endregion
-	}
-
-    /// <summary>
-    /// MenuItemListProvider for Menu "pbb.sensor__7.pbb_us_interface.meas_uis07"
-    /// </summary>
-    internal class offline_pbb_offlinesensor_7pbb_offlineultrasonic_interfacemeas_uis07_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
-    {
-        #region Public Methods
-        /// <summary>
-        /// Menu with a single entry from the meas_uis07 block.
-        /// </summary>
-        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
-        {
-            // One entry, so the size is 1.
-            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] list = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[1];
-            list[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_uis07.meas_uis07_uis_turbidity_meas");
-            return list;
-		}
-		#endregion
-	}
-
-    /// <summary>
-    /// MenuItemListProvider for Menu "pb.meas_ise05.ISE_3"
-    /// </summary>
-    internal class offline_pb_offlinemeas_ise05ise_3_MenuItemList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
-    {
-        #region Public Methods
-        /// <summary>
-        /// Four entries, all within the meas_ise05 block, in the same order as the other four-entry
-        /// electrode menus.
-        /// </summary>
-        public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
-        {
-            // Four entries fill indexes 0 to 3.
-            global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] list = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[4];
-            list[0] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_2");
-            list[1] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise05.meas_ise05_ise_slope_3");
-            list[2] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise05.meas_ise05_ise_zeropoint_3");
-            list[3] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.meas_ise05.meas_ise05_ise_meas_type_electrode_3");
             return list;
 		}
 		#endregion

@@ -1,4 +1,4 @@
-// Copied from part 014 (online_pb_onlinemeas_ise02ise_4_MenuItemList.cs): classes that are internal there, so no reference can serve them.
+// Copied from part 014 (online_pb_onlinemeas_ise02ise_4_MenuItemList.cs): the classes the part's own files name in full in its own namespace (LanteTix.X), which a reference to 014 cannot serve; the rest are taken from 014 (its InternalsVisibleTo).
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix

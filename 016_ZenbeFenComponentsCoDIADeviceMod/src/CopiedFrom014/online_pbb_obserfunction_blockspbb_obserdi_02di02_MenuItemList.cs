@@ -1,4 +1,4 @@
-// Copied from part 014 (online_pbb_obserfunction_blockspbb_obserdi_02di02_MenuItemList.cs): classes that are internal there, so no reference can serve them.
+// Copied from part 014 (online_pbb_obserfunction_blockspbb_obserdi_02di02_MenuItemList.cs): the classes the part's own files name in full in its own namespace (LanteTix.X), which a reference to 014 cannot serve; the rest are taken from 014 (its InternalsVisibleTo).
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::CoDIA.Extension.EDDDataTypes.ListItem;
 
