@@ -29,12 +29,15 @@ namespace Tests.DeviceModel023
         [Fact]
         public void Dependencies_RecalculateOnChange_AndRulesRefuse()
         {
-            P("SU_Length_1").SetObjectValue("1018");   // ft
-            Assert.Equal("ft", P("LE_Empty_1").Unit.ToString());
-            Assert.Equal("ft", P("SB_EmptyDistance_1").Unit.ToString());
+            P("SU_Length_1").SetObjectValue("1018");   // ft: the lengths convert, the filling speed (m/h) through ft/h
+            Assert.Equal("6.56168 ft", P("LE_Empty_1").ValueText + " " + P("LE_Empty_1").Unit);
+            Assert.Equal("13.12336 ft", P("SB_EmptyDistance_1").ValueText + " " + P("SB_EmptyDistance_1").Unit);
+            Assert.Equal(59.055, (float)P("SB_FillingVelocity_1").ObjectValue, 2);
             var e = Assert.Throws<ConstraintViolationException>(() => P("LE_Empty_1").SetObjectValue("5000"));
             Assert.Contains("out of range", e.Message);
-            Assert.Equal(2f, P("LE_Empty_1").ObjectValue);
+            P("SU_Length_1").SetObjectValue("1013");   // mm: the local lengths too (their ranges follow)
+            Assert.Equal(2000f, (float)P("LE_Empty_1").ObjectValue, 1);
+            Assert.Equal(2000f, (float)P("Local_Full_1").ObjectValue, 1);
         }
 
         [Fact]

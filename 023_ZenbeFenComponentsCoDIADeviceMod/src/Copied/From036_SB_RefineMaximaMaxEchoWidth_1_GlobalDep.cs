@@ -1,4 +1,5 @@
-// Copied from part 036: the model names these classes in its own namespace (or they are internal there) and no reference can serve them.
+// Copied from part 036, where it reads five arguments (format, unit, measurement mode, refine-maxima mode, lock); this part
+// gives four (no measurement mode): mended to read this part's (issue 51: it threw at load), the measurement-mode condition left out.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -19,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     {
          
         /// <summary>
-        /// The argument order matters: format, unit, measurement mode, operating mode, class flags.
+        /// The argument order matters: format, unit, operating mode, class flags.
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
@@ -27,9 +28,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             EDDFloatDataObject SB_RefineMaximaMaxEchoWidth_1_Var = this.DataObject as EDDFloatDataObject;
             EDDEnumerated16DataObject SB_RefineMaximaMaxEchoWidth_1_FormatVar = _arguments[ 0 ] as EDDEnumerated16DataObject;
             EDDEnumerated16DataObject SB_RefineMaximaMaxEchoWidth_1_UnitVar = _arguments[ 1 ] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject SB_MeasurementMode_1_Var = _arguments[ 2 ] as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject SB_RefineMaximaOpModeVar = _arguments[ 3 ] as EDDEnumerated16DataObject;
-            EDDBitEnumerated16DataObject SB_RefineMaximaMaxEchoWidth_1_ClassVar = _arguments[ 4 ] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject SB_RefineMaximaOpModeVar = _arguments[ 2 ] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject SB_RefineMaximaMaxEchoWidth_1_ClassVar = _arguments[ 3 ] as EDDBitEnumerated16DataObject;
             // An offline parameter starts out read-only, before any other rule runs.
             if(!(calcInfo.IsParameterOnline(SB_RefineMaximaMaxEchoWidth_1_Var)))
             {
@@ -96,22 +96,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
                 this,
                 "IsVisible Dependency: IsRefineMaximaModeCombineANDMeasModeLevel");
             calcInfo.CheckArgument(SB_RefineMaximaOpModeVar);
-            calcInfo.CheckArgument(SB_MeasurementMode_1_Var);
             // The parameter is shown when operating mode is 32921 or 33041, and measurement mode
             // is 32949.
             if(SB_RefineMaximaOpModeVar.Value == 32921 || SB_RefineMaximaOpModeVar.Value == 33041)
             {
-                if(SB_MeasurementMode_1_Var.Value == 32949)
-                {
-                    SB_RefineMaximaMaxEchoWidth_1_Var.IsVisible = true;
-                    SB_RefineMaximaMaxEchoWidth_1_Var.IsPrintable = true;
-                }
-                else
-                {
-                    SB_RefineMaximaMaxEchoWidth_1_Var.IsVisible = false;
-                    SB_RefineMaximaMaxEchoWidth_1_Var.IsPrintable = false;
-                    
-                }
+                // 036 shows it only in level mode too (SB_MeasurementMode_1 32949): the mode is not given here.
+                SB_RefineMaximaMaxEchoWidth_1_Var.IsVisible = true;
+                SB_RefineMaximaMaxEchoWidth_1_Var.IsPrintable = true;
             }
             else
             {

@@ -74,16 +74,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     /// <summary>The level input correction value: unit and format by length unit and decimals, as SB_MultipleEchoPosition_1 (part 036).</summary>
     public class LE_PrimCorrInput_Val_1_GlobalDep : SB_MultipleEchoPosition_1_GlobalDep { }
 
-    /// <summary>The wizard's empty and full calibration (length unit, lock): in the length unit, locked as the others.</summary>
+    /// <summary>The wizard's empty and full calibration (length unit, lock): in the length unit, locked as the others; their
+    /// range 0 (full: 1 mm) .. 100 m in the length unit, as 024 gives them (their range attributes hold it in ft: a length in mm
+    /// was refused when SU_Length_1 converted it).</summary>
     public class Local_Empty_1_GlobalDep : AttributeDependency
     {
+        protected virtual float MinMeters { get { return 0f; } }
         public override void DoCalculate(CalcInfo calcInfo)
         {
             FMR5xDependencyRules.UnitOf(calcInfo, DataObject, _arguments[0]);
+            EDDFloatDataObject target = DataObject as EDDFloatDataObject;
+            float factor;
+            switch ((_arguments[0] as EDDEnumerated16DataObject).Value)
+            {
+                case 1010: factor = 1f; break;
+                case 1013: factor = 1000f; break;
+                case 1018: factor = 3.2808399f; break;
+                case 1019: factor = 39.370079f; break;
+                default: factor = 0f; break;
+            }
+            if (factor != 0f) { target.Min = MinMeters * factor; target.Max = 100f * factor; }
+            calcInfo.CheckAttribute(target, "Range");
             FMR5xDependencyRules.WriteProtect(calcInfo, DataObject, _arguments[1]);
         }
     }
-    public class Local_Full_1_GlobalDep : Local_Empty_1_GlobalDep { }
+    public class Local_Full_1_GlobalDep : Local_Empty_1_GlobalDep { protected override float MinMeters { get { return 0.001f; } } }
 
     /// <summary>The mapping start point (decimals, distance selection, length unit, lock, targeting mode): in the length unit, locked.</summary>
     public class SB_MappingStartPointCtrl_1_GlobalDep : AttributeDependency
