@@ -1,0 +1,85 @@
+// Written for part 023 (issue 51): dependencies the part named from 022/032/036, whose classes read other argument lists
+// (they threw at load), for this part's own arguments, doing what the donor does with them; a condition on an argument
+// this part does not give is left out and said in a comment. Lock: as the donors test STD_LockingState_1 (bits 256, 512,
+// 1024, 4096; CO_TauDamping_1's donor 2048 too), not writable offline.
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
+{
+    /// <summary>Arguments: the locking state only. The donors' conditions on the measurement mode (SB_BlockDistanceMeasMode_1,
+    /// SB_RefineMaximaMode_1, CO_InputSelector_1), the option switches (SB_MeasurementMode_1), the input selectors
+    /// (LE_*BinInToDo*) are left out: not given here.</summary>
+    internal class LockOnlyDependency : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { FMR5xDependencyRules.WriteProtect(calcInfo, DataObject, _arguments[0]); }
+    }
+    internal class CO_InputSelector_1_GlobalDep : LockOnlyDependency { }
+    internal class LE_PrimBinInToDo1_1_GlobalDep : LockOnlyDependency { }
+    internal class LE_PrimBinInToDo2_1_GlobalDep : LockOnlyDependency { }
+    internal class LE_ScndBinInToDo1_1_GlobalDep : LockOnlyDependency { }
+    internal class SB_BlockDistanceMeasMode_1_GlobalDep : LockOnlyDependency { }
+    internal class SB_MeasurementMode_1_GlobalDep : LockOnlyDependency { }
+    internal class SB_RefineMaximaMode_1_GlobalDep : LockOnlyDependency { }
+
+    /// <summary>The damping (032's reads the input selectors and the sensor stop list too, not given here): its lock bits.</summary>
+    internal class CO_TauDamping_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDBitEnumerated16DataObject locking = _arguments[0] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(locking);
+            DataObject.IsDeviceWritable = calcInfo.IsParameterOnline(DataObject) && (locking.Value & (256 | 512 | 1024 | 2048 | 4096)) == 0;
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+
+    /// <summary>Arguments: user level, locking state. The lock as the donors (036's); the user level is left an input (the
+    /// parameters' UserLevelAttribute handles it); the donors' measurement-mode conditions are left out (not given).</summary>
+    internal class LevelAndLockDependency : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { FMR5xDependencyRules.WriteProtect(calcInfo, DataObject, _arguments[1]); }
+    }
+    internal class DIAG_InputSelectorAnalogInput_2_GlobalDep : LevelAndLockDependency { }
+    internal class LE_ResetDragInd_1_GlobalDep : LevelAndLockDependency { }
+
+    /// <summary>The merging ratio (refine-maxima mode, lock): shown in the modes 32921/33041 as 036's (which asks for level
+    /// mode too: the measurement mode is not given here), locked.</summary>
+    internal class SB_RefineMaximaRatio_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject mode = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(mode);
+            DataObject.IsVisible = DataObject.IsPrintable = mode.Value == 32921 || mode.Value == 33041;
+            calcInfo.CheckAttribute(DataObject, "Validity");
+            FMR5xDependencyRules.WriteProtect(calcInfo, DataObject, _arguments[1]);
+        }
+    }
+
+    /// <summary>The filling speed (length unit, lock): its unit and range as 036's (m/h, cm/min, ft/h, in/min by the length
+    /// unit), locked; 036 shows it only while SB_EchoHoldOn_1 is 33006, not given here.</summary>
+    internal class SB_FillingVelocity_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject speed = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject unit = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(unit);
+            switch (unit.Value)
+            {
+                case 1018: speed.Unit = new LocalizedString("DeviceModelResources", "Foot_per_Hour_ft/h", "4a6a7e60-a086-3c51-185a-71a55d8e29fb", "ft/h", "UNIT", new object[] { }); speed.Min = 0f; speed.Max = 1181096.5f; break;
+                case 1019: speed.Unit = new LocalizedString("DeviceModelResources", "Inch_per_Minute_in/min", "4a6a7e60-a086-3c51-185a-749f5d93926a", "in/min", "UNIT", new object[] { }); speed.Min = 0f; speed.Max = 236220.421875f; break;
+                case 1010: speed.Unit = new LocalizedString("DeviceModelResources", "Meter_per_Hour_m/h", "4a6a7e60-a086-3c51-185a-7860962629fb", "m/h", "UNIT", new object[] { }); speed.Min = 0f; speed.Max = 359999.34375f; break;
+                case 1013: speed.Unit = new LocalizedString("DeviceModelResources", "centiMeter_per_Minute_cm/min", "4a6a7e60-a086-3c51-185a-6e9e5d93926a", "cm/min", "UNIT", new object[] { }); speed.Min = 0f; speed.Max = 599998.1875f; break;
+            }
+            calcInfo.CheckAttribute(speed, "Unit");
+            calcInfo.CheckAttribute(speed, "Range");
+            calcInfo.CheckAttribute(speed, "Default");
+            FMR5xDependencyRules.WriteProtect(calcInfo, DataObject, _arguments[1]);
+        }
+    }
+    /// <summary>The draining speed: as the filling speed (036's two classes set the same units and ranges).</summary>
+    internal class SB_DrainingVelocity_1_GlobalDep : SB_FillingVelocity_1_GlobalDep { }
+}
