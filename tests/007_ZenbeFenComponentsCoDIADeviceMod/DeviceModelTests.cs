@@ -16,18 +16,23 @@ namespace Tests.DeviceModel007
 {
     public class Part007Loaded
     {
+        /// <summary>The ERROR/CRITICAL lines logged while the part loads and goes online.</summary>
+        public readonly System.Collections.Generic.List<string> Errors;
+
         public Part007Loaded()
         {
             // FormulaEditor.dll goes to Resources beside the folder the part runs from (the runner may shadow-copy it).
             string dir = Path.GetDirectoryName(typeof(Part007::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0101_EcoT.Dataset).Assembly.Location);
             Directory.CreateDirectory(Path.Combine(dir, "..", "Resources"));
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FormulaEditor.dll"), Path.Combine(dir, "..", "Resources", "FormulaEditor.dll"), true);
-            DeviceModelCommands.Load("ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0101_EcoT");
+            Errors = LoggedErrors.While(() => { DeviceModelCommands.Load("007"); DeviceModelCommands.OpenOnline(); });
         }
     }
 
     public class DeviceModelTests : IClassFixture<Part007Loaded>
     {
+        private readonly Part007Loaded _part;
+        public DeviceModelTests(Part007Loaded part) { _part = part; }
         private static DataObjectBase P(string name) { return DeviceModelCommands.Offline.Find("Parameters." + name); }
         private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Offline.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
         private static string Refusal(string name, string value) { return Assert.Throws<ConstraintViolationException>(() => P(name).SetObjectValue(value)).Message; }
@@ -68,6 +73,15 @@ namespace Tests.DeviceModel007
             Assert.NotEmpty(Menu("DownloadParameterItemsList").Items);
             Assert.Contains("P_AO_START[0].Value", Menu("UploadParameterItemsList").Items.Select(i => i.Reference));
             Assert.NotEmpty(Menu("OfflineIdentificationAreaMenu").Items);
+        }
+
+        [Fact]
+        public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            // Named in the README row: the formula-editor button (P_M_BUTTON_PostEditAction) and the preset routine
+            // (LocalPresetIsExecuted_Visibility), as in 008-011. The user-level rule of the P_PORT/P_PRN_* settings
+            // (EvvavexUserLevelValidityDefaultRule) found no P_FCACTLEV before it was joined to the dataset.
+            Assert.Empty(_part.Errors.Where(l => !l.Contains("P_M_BUTTON_PostEditAction") && !l.Contains("LocalPresetIsExecuted_Visibility")));
         }
 
         [Fact]
