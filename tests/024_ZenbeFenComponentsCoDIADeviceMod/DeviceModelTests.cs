@@ -33,7 +33,10 @@ namespace Tests.DeviceModel024
         public void Dependencies_RecalculateOnChange_AndRulesRefuse()
         {
             P("SU_Length_1").SetObjectValue("1018");   // ft
-            Assert.Equal("4 ft [0..656.168]", Shown(P("SB_EmptyDistance_1")));
+            // The part's unit dependency converts the lengths (4 m, 2 m), the speeds through m/h (18 m/h), not by the length factor.
+            Assert.Equal("13.12336 ft [0..656.168]", Shown(P("SB_EmptyDistance_1")));
+            Assert.Equal("6.56168 ft", P("LE_Empty_1").ValueText + " " + P("LE_Empty_1").Unit);
+            Assert.Equal("59.05507 ft/h", P("SB_FillingVelocity_1").ValueText + " " + P("SB_FillingVelocity_1").Unit);
             Assert.Equal("-3280.84..3280.84", P("SB_MappingStartPointCtrl_1").RangeMin + ".." + P("SB_MappingStartPointCtrl_1").RangeMax);
             var e = Assert.Throws<ConstraintViolationException>(() => P("CO_TauDamping_1").SetObjectValue("1500"));
             Assert.Contains("out of range 0 .. 999.9", e.Message);
