@@ -83,3 +83,48 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     /// <summary>The draining speed: as the filling speed (036's two classes set the same units and ranges).</summary>
     internal class SB_DrainingVelocity_1_GlobalDep : SB_FillingVelocity_1_GlobalDep { }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
+{
+    /// <summary>Pulse/frequency/state output parameters on the instance count and the locking state, as 032's: not applicable
+    /// without an output instance; the lock bits 256, 512, 1024, 2048, 4096. 032's also show them by the software options
+    /// (and, for the simulation mode, the operating mode), not given here.</summary>
+    internal class PFS_OperatingMode_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>032's operating mode is writable offline too; its simulation mode is not.</summary>
+        protected virtual bool WritableOffline { get { return true; } }
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDU32DataObject instances = _arguments[0] as EDDU32DataObject;
+            calcInfo.CheckArgument(instances);
+            DataObject.IsNotApplicable = instances.Value < 1;
+            if (DataObject.IsNotApplicable) return;
+            EDDBitEnumerated16DataObject locking = _arguments[1] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(locking);
+            DataObject.IsDeviceWritable = (WritableOffline || calcInfo.IsParameterOnline(DataObject)) && (locking.Value & (256 | 512 | 1024 | 2048 | 4096)) == 0;
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+    internal class PFS_StateSimulationMode_1_GlobalDep : PFS_OperatingMode_1_GlobalDep { protected override bool WritableOffline { get { return false; } } }
+
+    /// <summary>The limit-check selector (instance count, state mode, lock): as 032's, shown in the state mode 181 (032 asks
+    /// for the operating mode 33091 and a software option too, not given here); the lock bits with 8192.</summary>
+    internal class PFS_LimitCheckSelector_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDU32DataObject instances = _arguments[0] as EDDU32DataObject;
+            calcInfo.CheckArgument(instances);
+            DataObject.IsNotApplicable = instances.Value < 1;
+            if (DataObject.IsNotApplicable) return;
+            EDDEnumerated16DataObject stateMode = _arguments[1] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(stateMode);
+            DataObject.IsVisible = DataObject.IsPrintable = stateMode.Value == 181;
+            calcInfo.CheckAttribute(DataObject, "Validity");
+            EDDBitEnumerated16DataObject locking = _arguments[2] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(locking);
+            DataObject.IsDeviceWritable = (locking.Value & (256 | 512 | 1024 | 2048 | 4096 | 8192)) == 0;
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+}
