@@ -128,3 +128,45 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         }
     }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
+{
+    /// <summary>The display's decimal places 2-4 (display module, lock), as 032's: shown with the display module (032 hides
+    /// them also while the value's input selector is 32989, not given here); writable while lock bits 256 and 512 are clear.</summary>
+    internal class DISP_DecimalPlaces02_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDU8DataObject module = _arguments[0] as EDDU8DataObject;
+            calcInfo.CheckArgument(module);
+            DataObject.IsVisible = DataObject.IsPrintable = module.Value == 1;
+            calcInfo.CheckAttribute(DataObject, "Validity");
+            EDDBitEnumerated16DataObject locking = _arguments[1] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(locking);
+            DataObject.IsDeviceWritable = (locking.Value & (256 | 512)) == 0;
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+    internal class DISP_DecimalPlaces03_1_GlobalDep : DISP_DecimalPlaces02_1_GlobalDep { }
+    internal class DISP_DecimalPlaces04_1_GlobalDep : DISP_DecimalPlaces02_1_GlobalDep { }
+
+    /// <summary>The display's values 2-4 (current-output count, display module, lock), as 032's: shown with the display
+    /// module, the lock bits 256, 512, 1024, 2048, 4096, 8192; the current-output count, which 032's does not read, left an
+    /// input; 032's validity of item 4 by the software options left out (not given).</summary>
+    internal class DISP_InputSelector02_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDU8DataObject module = _arguments[1] as EDDU8DataObject;
+            calcInfo.CheckArgument(module);
+            DataObject.IsVisible = DataObject.IsPrintable = module.Value == 1;
+            calcInfo.CheckAttribute(DataObject, "Validity");
+            EDDBitEnumerated16DataObject locking = _arguments[2] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(locking);
+            DataObject.IsDeviceWritable = (locking.Value & (256 | 512 | 1024 | 2048 | 4096 | 8192)) == 0;
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+    internal class DISP_InputSelector03_1_GlobalDep : DISP_InputSelector02_1_GlobalDep { }
+    internal class DISP_InputSelector04_1_GlobalDep : DISP_InputSelector02_1_GlobalDep { }
+}
