@@ -248,24 +248,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.DataObjects.ProcessVariableSourceAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.ProcessVariableSource.NONE),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
 
-		/// <summary>
-		/// The length unit default must be a member of LengthUnits_LENGTH_ENUM16. The label reuses
-		/// the "_unit_LENGTH" resource, which SMR_EmptyDistance_1 also uses for its unit.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1
-			= new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(
-				global::CoDIA.Frameworks.DataObjects.ID.DataObjectIDFrameworkResourceGuidData.Create("5cd35aa5","c9a7","2e34","SU_Length_1"),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute.Create("SU_Length_1_1.html"),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Label.DataObjectLabelFrameworkResourceStringData.Create("DeviceModelResources","_unit_LENGTH","0740b6b1-59d6-bf58-3483-983e78fc829d", true,"_unit_length", true,"unit")),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute.Create(1010),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDConstantEnumeratedListAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.LengthUnits_LENGTH_ENUM16)),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(287, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(SU_Length_1_GlobalDep), new string[] {"STD_LockingState_1"}),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
+		// SU_Length_1 taken out here: it repeated DatasetParameterContainer.67.cs's SU_Length_1_Attrs (another HART index and
+		// list, without the part's unit dependencies, so a change of the unit converted no value); those decorators serve.
 
 		/// <summary>
 		/// The temperature unit default must be a member of TemperatureUnit_ENUM16. Both
