@@ -125,13 +125,10 @@ namespace Tests.DeviceModel021
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // 032's/022's classes for other argument lists not yet written here, and the part's own classes the README row
-            // names with why (its row: "Open"); failed before with 036's sensor-block classes (SB_TankType_1_OfflineDep ...).
-            string[] named = {
-            "CO_Input04mA_2_GlobalDep", "CO_Input20mA_2_GlobalDep", "CO_InputSelector_1_OfflineDep",
-            "HO_LongTag_1_OfflineDep", "Online_SILSequence_1042222900_1939043483_1_PrintableDep",
-            "Online_SILSequence_1042222900_1939043483_1_SequenceDep", "CO_Input04mA_1_GlobalDep",
-            "CO_Input20mA_1_GlobalDep", "HO_PvValue_1_GlobalDep", "HO_QvValue_1_GlobalDep" };
+            // The classes the README row names with why (its row: "Open"); failed before with 036's, 032's and 022's classes
+            // for other argument lists (SB_TankType_1_OfflineDep, HO_PvValue_1_GlobalDep, CO_Input04mA_2_GlobalDep ...).
+            string[] named = { "HO_LongTag_1_OfflineDep", "Online_SILSequence_1042222900_1939043483_1_PrintableDep",
+                "Online_SILSequence_1042222900_1939043483_1_SequenceDep" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("021"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
         }

@@ -244,4 +244,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             calcInfo.CheckAttribute(DataObject, "EDDEnumerationlist");
         }
     }
+
+    /// <summary>(HO_PVSelector_1), as 022's CO_InputSelector_1_OfflineDep does with its first argument: a change of the
+    /// first output's selector made offline (not by upload, download or restore) is copied into the HART PV selector. Its
+    /// preset of the 20 mA value (100 %, or the probe length for the selections 32856 and 145) is left out: neither the
+    /// 20 mA value nor the probe length is given.</summary>
+    internal class CO_InputSelector_1_OfflineDep : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var selector = (global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject)DataObject;
+            var pvSelector = (global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject)_arguments[0];
+            if (!calcInfo.IsParameterOnline(selector) && !IsUpOrDownloadActive() && !IsRestoreActive() && calcInfo.Reason.ValueChanged)
+                pvSelector.Value = selector.Value;
+        }
+    }
 }
