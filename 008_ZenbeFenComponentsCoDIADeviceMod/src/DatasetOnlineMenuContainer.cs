@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
     /// static factory that returns its decorator attributes. Each repeated submenu is an array of
     /// nested containers whose length is fixed by DataObjectContainerArrayAttribute.
     /// </summary>
-    public class DatasetOnlineMenuContainer : CDIOnlineSessionBase {
+    public partial class DatasetOnlineMenuContainer : CDIOnlineSessionBase {
         
         /// <summary>
         /// The attribute fixes the number of "Messwert {0}" instances at 3. The field itself is
