@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		/// 8-bit codes that their enum lists validate, and the float objects use FloatMinMaxRule
 		/// with a tolerance of 0.00001.
 		/// </summary>
-		public EDDU32DataObject			SensorModuleRadar_ActInstance = new EDDU32DataObject(SMR_SensormoduleType_1_Attrs());
+		public EDDU32DataObject			SensorModuleRadar_ActInstance = new EDDU32DataObject(SensorModuleRadar_ActInstance_Attrs());
 		public EDDEnumerated16DataObject			SMR_SmoothingMode_1 = new EDDEnumerated16DataObject(SMR_SmoothingMode_1_Attrs());
 		public EDDEnumerated16DataObject			SMR_TargetingMode_1 = new EDDEnumerated16DataObject(SMR_TargetingMode_1_Attrs());
 		public EDDFloatDataObject			SMR_PhaseN_1 = new EDDFloatDataObject(SMR_PhaseN_1_Attrs());
@@ -47,9 +47,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		public EDDEnumerated16DataObject			SU_DecimalPlacesLength_1 = new EDDEnumerated16DataObject(SU_DecimalPlacesLength_1_Attrs());
 
 		/// <summary>
-		/// Builds the attributes for the SensorModuleRadar_ActInstance field. The value is readable
+		/// Builds the attributes for SMR_SensormoduleType_1. The value is readable
 		/// from the device at command 1578 but the two flags restrict writing, and it is hidden
-		/// from the user. Other settings depend on it through the path
+		/// from the user. Its dependency reads the radar module count through the path
 		/// $.Parameters.SensorModuleRadar_ActInstance.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] SMR_SensormoduleType_1_Attrs()

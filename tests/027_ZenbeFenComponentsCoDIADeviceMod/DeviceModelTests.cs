@@ -54,6 +54,8 @@ namespace Tests.DeviceModel027
             var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
             Assert.Equal("OfflineDeviceMenu: RootPageWithDeviceImage, Offline_Operation_1112618072_0_1, Offline_Setup_1223569821_0_1, Offline_Diagnostics_1183416581_0_1, Offline_Expert_499414461_0_1",
                 root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            Assert.Contains("Offline_AdvancedSetup_955145056_1223569821_1", Menu("Offline_Setup_1223569821_0_1").Items.Select(i => i.Reference));
+            Assert.True(Menu("Offline_Expert_499414461_0_1").IsItemValid(2));   // the servo sensor module page, for the NMS8x (device type 2)
             Assert.Contains("SensorModuleServo_Menu_Instance_1", Menu("Upload_Root").Items.Select(i => i.Reference));
             Assert.Equal(new[] { "Download_Dataset_Restore", "Download_Dataset_Restore_NotSameDevice" }, Menu("Download_Root").Items.Select(i => i.Reference));
             Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
@@ -74,6 +76,8 @@ namespace Tests.DeviceModel027
             DeviceModelCommands.Device.Values["HART index 2806"] = (ushort)33138;   // AIP_BlockEnable_1: analog input 1 enabled
             DeviceModelCommands.Read("AIP_BlockEnable_1");
             Assert.True(menu.IsItemValid(1));
+            Assert.Equal("Yes (33138)", P("AIP_BlockEnable_1").ValueText);
+            Assert.Contains("Root_WizardLinks", Menu("Root_DiagnosticPage").Items.Select(i => i.Reference));
             DeviceModelCommands.Write("DISP_Contrast_1", "45");
             Assert.Equal((byte)45, System.Convert.ToByte(DeviceModelCommands.Device.Values["HART index 316"]));
         }
@@ -82,6 +86,7 @@ namespace Tests.DeviceModel027
         public void StandardParameterRules_FollowModulePresenceUnitDecimalsAndDeviceType()
         {
             var tube = P("SMR_TubeDiameter_1");
+            P("SensorModuleRadar_ActInstance").SetObjectValue("0");   // its own default is 1
             Assert.True(tube.IsNotApplicable);   // no radar sensor module
             P("SensorModuleRadar_ActInstance").SetObjectValue("1");
             Assert.False(tube.IsNotApplicable);
@@ -91,6 +96,13 @@ namespace Tests.DeviceModel027
             Assert.False(tube.IsVisible);   // device type NMS8x (2)
             P("STDEXT_TGDeviceType_1").SetObjectValue("1");
             Assert.True(tube.IsVisible);
+        }
+
+        [Fact]
+        public void LoadAndOnline_NoDependencyThrows()
+        {
+            var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("027"); DeviceModelCommands.OpenOnline(); });
+            Assert.Empty(errors);
         }
 
         [Fact]
