@@ -3,7 +3,8 @@
 // Diagnostics offline and online, the online root's Root_DiagnosticPage. Constant lists: their list dependencies stand only
 // in 022/024, for those parts' own lists. Lists that stood nowhere here are written from the part's own pages under the
 // menu (their names carry the menu's id) in the order 024 (the FMR5x sibling) lists them. The online session container's
-// wizard pages, output and level menus the master container lacked are taken from there.
+// wizard pages, output and level menus the master container lacked are taken from there. No Upload_Root: its dependency
+// stands (items 6 and 16 by the output and configuration selections) but no list, and no sibling's list has those items there.
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
@@ -52,6 +53,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 
         private static DataObjectDecoratorAttributeBase[] Offline_Diagnostics_1010250155_0_1_Attrs()
         { return PageMenus.Page(typeof(Offline_Diagnostics_1010250155_0_1_MenuItemsList), PageMenus.Diagnostics(), _String_Parameters_LocalUserLevel); }
+
+        // The download root, as 021/037 declare theirs: the seven Download_Dataset_* menus this container declares, in the order
+        // of 036's list (internal there), with the part's own Download_Root_MenuItemsList_GlobalDep on the two parameters it
+        // reads (the dataset selected, UpDownloadDatasetParameter; same device or not, SerienNrParameter).
+        private static DataObjectDecoratorAttributeBase[] Download_Root_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList)),
+                new DependencyAttribute(typeof(Download_Root_MenuItemsList_GlobalDep), "Parameters.UpDownloadDatasetParameter", "Parameters.SerienNrParameter") };
+        }
+    }
+
+    internal class Download_Root_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return PageMenus.Menus("Download_Dataset_Clone", "Download_Dataset_Linearisation", "Download_Dataset_MakeItRun", "Download_Dataset_Mapping",
+                "Download_Dataset_Restore", "Download_Dataset_Restore_NotSameDevice", "Download_Dataset_Setup");
+        }
     }
 
     public partial class DatasetMasterOnlineMenuContainer
