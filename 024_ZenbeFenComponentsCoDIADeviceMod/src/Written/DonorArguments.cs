@@ -56,4 +56,39 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
         }
     }
+
+    /// <summary>036's write protection, which its sensor-block and input dependencies share: written to the device online
+    /// unless the locking state (the part's last argument, STD_LockingState_1) sets 0x100, 0x200, 0x400 or 0x1000; offline
+    /// not device writable.</summary>
+    internal abstract class LockedOnlineDependency : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var locking = _arguments[_arguments.Length - 1] as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+            calcInfo.CheckArgument(locking);
+            uint state = locking?.ObjectValue == null ? 0u : System.Convert.ToUInt32(locking.ObjectValue);
+            DataObject.IsDeviceWritable = calcInfo.IsParameterOnline(DataObject) && (state & 0x1700) == 0;
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+
+    // The part gives these 036 dependencies the locking state alone (or with an argument their donor does not read); each
+    // donor's other rule rests on arguments not given here and is left out: the sensor module's I32 item rule
+    // (SB_BlockDistanceMeasMode_1), the software options' items (SB_MeasurementMode_1), the measurement mode and probe type
+    // (SB_RefineMaximaMode_1), the binary inputs' class and selector (LE_*BinInToDo*), the probe type and active item
+    // (SB_MediumType_1), the fieldbus type (SB_MeasurementOnSelector_1), the analog inputs' class (DIAG_InputSelectorAnalogInput_1/2),
+    // the linearization's table state (LE_CT_EditMode_1).
+    internal class SB_BlockDistanceMeasMode_1_GlobalDep : LockedOnlineDependency { }
+    internal class SB_MeasurementMode_1_GlobalDep : LockedOnlineDependency { }
+    internal class SB_RefineMaximaMode_1_GlobalDep : LockedOnlineDependency { }
+    internal class LE_PrimBinInToDo1_1_GlobalDep : LockedOnlineDependency { }
+    internal class LE_PrimBinInToDo2_1_GlobalDep : LockedOnlineDependency { }
+    internal class LE_ScndBinInToDo1_1_GlobalDep : LockedOnlineDependency { }
+    internal class LE_ScndBinInToDo2_1_GlobalDep : LockedOnlineDependency { }
+    internal class SB_AntennaProbeType_1_GlobalDep : LockedOnlineDependency { }
+    internal class SB_MediumType_1_GlobalDep : LockedOnlineDependency { }
+    internal class SB_MeasurementOnSelector_1_GlobalDep : LockedOnlineDependency { }
+    internal class DIAG_InputSelectorAnalogInput_1_GlobalDep : LockedOnlineDependency { }
+    internal class DIAG_InputSelectorAnalogInput_2_GlobalDep : LockedOnlineDependency { }
+    internal class LE_CT_EditMode_1_GlobalDep : LockedOnlineDependency { }
 }
