@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pbb_onlinesensor_2pbb_onlineturbiditymeas_turbidity02_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pbb_onlinesensor_2pbb_onlineturbiditymeas_turbidity02_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity02turbidity", "61397702-3166-11e6-a5a4-70e2840a3eaa", "Turbidity", "Turbidity")
 			};
 		}
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pbb_onlinesensor_3pbb_onlineturbiditymeas_turbidity03_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pbb_onlinesensor_3pbb_onlineturbiditymeas_turbidity03_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity03turbidity", "6142ece0-3166-11e6-acd3-70e2840a3eaa", "Turbidity", "Turbidity")
 			};
 		}
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pbb_onlinefunction_blockspbb_onlinedo_02do02_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pbb_onlinefunction_blockspbb_onlinedo_02do02_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "do02do 02", "61963d02-3166-11e6-91c8-70e2840a3eaa", "DO 02", "DO 02")
 			};
 		}
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinesensor01operating_time_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pb_onlinesensor01operating_time_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "op_time_totaloperating time", "62d54cdc-3166-11e6-931b-70e2840a3eaa", "Operating time", "Operating time")
 			};
 		}
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pbb_onlinesensor_6pbb_onlineph_orp_rhmeas_ph06_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pbb_onlinesensor_6pbb_onlineph_orp_rhmeas_ph06_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_ph06ph_orp_rh", "610065a3-3166-11e6-b940-70e2840a3eaa", "pH_ORP_rH", "pH_ORP_rH")
 			};
 		}
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pbb_onlinesensor_3pbb_onlinechlorinemeas_chlor03_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pbb_onlinesensor_3pbb_onlinechlorinemeas_chlor03_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_chlor03chlorine", "613e31f2-3166-11e6-b102-70e2840a3eaa", "Chlorine", "Chlorine")
 			};
 		}
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pbb_onlinesensor_8pbb_onlineturbiditymeas_turbidity08_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pbb_onlinesensor_8pbb_onlineturbiditymeas_turbidity08_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity08turbidity", "61776a63-3166-11e6-88bc-70e2840a3eaa", "Turbidity", "Turbidity")
 			};
 		}
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinesensor05past_message_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pb_onlinesensor05past_message_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "last_diag_sourcetypepast message", "62d2dbf6-3166-11e6-9e1b-70e2840a3eaa", "Past message", "Past message")
 			};
 		}
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinesensor06current_message_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pb_onlinesensor06current_message_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "current_diag_sourcetypecurrent message", "62d09216-3166-11e6-82a2-70e2840a3eaa", "Current message", "Current message")
 			};
 		}
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pbb_onlinesensor_1pbb_onlineconductivitymeas_cond01_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pbb_onlinesensor_1pbb_onlineconductivitymeas_cond01_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_cond01conductivity", "60b8fc60-3166-11e6-9a8e-70e2840a3eaa", "Conductivity", "Conductivity")
 			};
 		}
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pbb_onlineregulator_3_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pbb_onlineregulator_3_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "regulator03regulator 3", "61b2ecc0-3166-11e6-9e9c-70e2840a3eaa", "Regulator 3", "Regulator 3")
 			};
 		}
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinemeas_ise05ise_4_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pb_onlinemeas_ise05ise_4_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "ise_meas_mode_electrode_3ise 4", "62d091c8-3166-11e6-9ec1-70e2840a3eaa", "ISE 4", "ISE 4")
 			};
 		}
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinesensor08identification_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pb_onlinesensor08identification_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "sensor_tagidentification", "62ce2108-3166-11e6-a941-70e2840a3eaa", "Identification", "Identification")
 			};
 		}
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pbb_onlinesensor_2pbb_onlineph_orp_rhmeas_ph02_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pbb_onlinesensor_2pbb_onlineph_orp_rhmeas_ph02_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "meas_ph02ph_orp_rh", "60cbe820-3166-11e6-8210-70e2840a3eaa", "pH_ORP_rH", "pH_ORP_rH")
 			};
 		}
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinemeas_ise02ise_0_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pb_onlinemeas_ise02ise_0_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "ise_slope_0ise 0", "62d79704-3166-11e6-957d-70e2840a3eaa", "ISE 0", "ISE 0")
 			};
 		}
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinemeas_ise02ise_1_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pb_onlinemeas_ise02ise_1_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "ise_meas_mode_electrode_0ise 1", "62ce20c2-3166-11e6-92b6-70e2840a3eaa", "ISE 1", "ISE 1")
 			};
 		}
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinemeas_ise02ise_2_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pb_onlinemeas_ise02ise_2_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "ise_meas_mode_electrode_1ise 2", "62ce20d6-3166-11e6-9168-70e2840a3eaa", "ISE 2", "ISE 2")
 			};
 		}
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinemeas_ise02ise_3_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pb_onlinemeas_ise02ise_3_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "ise_meas_mode_electrode_2ise 3", "62ce20e8-3166-11e6-a6df-70e2840a3eaa", "ISE 3", "ISE 3")
 			};
 		}
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinemeas_ise02ise_4_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pb_onlinemeas_ise02ise_4_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "ise_meas_mode_electrode_3ise 4", "62d091c2-3166-11e6-ac3e-70e2840a3eaa", "ISE 4", "ISE 4")
 			};
 		}
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)0),
 				new ConstantEDDMenuStyleAttribute((EnumMenuStyle)4),
-				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx.online_pb_onlinesensor08past_message_MenuItemList)),
+				new ConstantEDDMenuValueListAttribute(typeof (global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.online_pb_onlinesensor08past_message_MenuItemList)),
 				new ConstantLabelAttribute("DeviceModelResources", "last_diag_sourcetypepast message", "62d2dbfc-3166-11e6-884f-70e2840a3eaa", "Past message", "Past message")
 			};
 		}
