@@ -58,6 +58,8 @@ namespace Tests.DeviceModel008
             Assert.Contains("P_AO_START[0].Value", Menu("UploadParameterItemsList").Items.Select(i => i.Reference));
             Assert.Contains("P_AO_END[1].Value", Menu("DownloadParameterItemsList").Items.Select(i => i.Reference));
             Assert.Equal(3, Menu("OfflineIdentificationAreaMenu").Items.Length);
+            // The diagnosis list's simulation menu (written for the part): the four tests, two outputs, twelve relays.
+            Assert.Equal(18, Menu("M_M_DIAG_DIA_SIMU").Items.Length);
             // The relay menus' label dependency gives the instance number back (the preset named the relays 'Relay 1' ...).
             Assert.Equal("Relais 2", DeviceModelCommands.Offline.Find("M_M_EXPERT_M_OUT_M_RELAY[1].Menu").Label.ToString());
         }
