@@ -170,3 +170,47 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     internal class DISP_InputSelector03_1_GlobalDep : DISP_InputSelector02_1_GlobalDep { }
     internal class DISP_InputSelector04_1_GlobalDep : DISP_InputSelector02_1_GlobalDep { }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
+{
+    /// <summary>The trend (HistoROM) channels 1-4 (current-output count, user level, lock, software options), as 032's (which
+    /// read lock and options): shown, and writable while lock bits 256 and 512 are clear, with option bit 1; item 4 valid
+    /// with option bit 16. The current-output count and the user level, which 032's do not read, are left inputs.</summary>
+    internal class HB_InputSelector1_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject selector = DataObject as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject locking = _arguments[2] as EDDBitEnumerated16DataObject;
+            EDDBitEnumerated32DataObject options = _arguments[3] as EDDBitEnumerated32DataObject;
+            calcInfo.CheckArgument(options);
+            bool history = (options.Value & 1u) == 1u;
+            selector.IsVisible = selector.IsPrintable = history;
+            calcInfo.CheckAttribute(selector, "Validity");
+            calcInfo.CheckArgument(locking);
+            selector.IsDeviceWritable = history && (locking.Value & (256 | 512)) == 0;
+            calcInfo.CheckAttribute(selector, "Handling");
+            selector.SetItemValidity(4, (options.Value & 16u) == 16u);
+            calcInfo.CheckAttribute(selector, "EDDEnumerationlist");
+        }
+    }
+    internal class HB_InputSelector2_1_GlobalDep : HB_InputSelector1_1_GlobalDep { }
+    internal class HB_InputSelector3_1_GlobalDep : HB_InputSelector1_1_GlobalDep { }
+    internal class HB_InputSelector4_1_GlobalDep : HB_InputSelector1_1_GlobalDep { }
+
+    /// <summary>The measurement control and the history selector (fieldbus type, lock), as 036's: shown for fieldbus types 2
+    /// and 3, locked as the others; 036's validity of their item 0 by the history device type left out (not
+    /// given here).</summary>
+    internal class SB_MeasurementOnSelector_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated8DataObject fieldbus = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(fieldbus);
+            DataObject.IsVisible = DataObject.IsPrintable = fieldbus.Value == 3 || fieldbus.Value == 2;
+            calcInfo.CheckAttribute(DataObject, "Validity");
+            FMR5xDependencyRules.WriteProtect(calcInfo, DataObject, _arguments[1]);
+        }
+    }
+    internal class SB_SaveHistoryValueOnSelector_1_GlobalDep : SB_MeasurementOnSelector_1_GlobalDep { }
+}
