@@ -22,6 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     internal class SB_BlockDistanceMeasMode_1_GlobalDep : LockOnlyDependency { }
     internal class SB_MeasurementMode_1_GlobalDep : LockOnlyDependency { }
     internal class SB_RefineMaximaMode_1_GlobalDep : LockOnlyDependency { }
+    internal class LE_ScndBinInToDo2_1_GlobalDep : LockOnlyDependency { }
 
     /// <summary>The damping (032's reads the input selectors and the sensor stop list too, not given here): its lock bits.</summary>
     internal class CO_TauDamping_1_GlobalDep : AttributeDependency
@@ -213,4 +214,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         }
     }
     internal class SB_SaveHistoryValueOnSelector_1_GlobalDep : SB_MeasurementOnSelector_1_GlobalDep { }
+}
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
+{
+    /// <summary>The second current output's input selector (current-output count, lock), as 022's: applicable from two
+    /// outputs on, the lock bits 256, 512, 1024, 2048, 4096; 022's item validity by the measurement mode left out (not given).</summary>
+    internal class CO_InputSelector_2_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDU32DataObject outputs = _arguments[0] as EDDU32DataObject;
+            calcInfo.CheckArgument(outputs);
+            DataObject.IsNotApplicable = outputs.Value < 2;
+            if (DataObject.IsNotApplicable) return;
+            EDDBitEnumerated16DataObject locking = _arguments[1] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(locking);
+            DataObject.IsDeviceWritable = (locking.Value & (256 | 512 | 1024 | 2048 | 4096)) == 0;
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
 }
