@@ -51,6 +51,8 @@ namespace Tests.DeviceModel029
             Assert.False(Menu("Download_Root").IsItemValid(1));
             Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
                 Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference));
+            Assert.Equal(new[] { "FLOW_Out1Value_1", "FLOW_Out2Value_1", "FLOW_Out3Value_1" },
+                Menu("OfflineIdentificationAreaParameters").Items.Select(i => i.Reference).Where(r => r != null && r.StartsWith("FLOW_")));
         }
 
         [Fact]
@@ -70,6 +72,10 @@ namespace Tests.DeviceModel029
             Assert.True(P("TIC_Value_2").IsVisible);
             P("TIC_Channel_2").SetObjectValue("33004");   // totalizer 2 off
             Assert.False(P("TIC_Value_2").IsVisible);
+            var unit = P("TIC_TotUnit_1");
+            Assert.True(unit.IsItemValid(10) && !unit.IsItemValid(1));   // volume flow: l valid, kg not
+            P("TIC_Channel_1").SetObjectValue("32961");   // mass flow
+            Assert.True(unit.IsItemValid(1) && !unit.IsItemValid(10));
 
             Assert.Throws<ConstraintViolationException>(() => P("TIC_HiHiLimit_2").SetObjectValue("100"));   // below the Hi limit (1.4E+21)
             P("TIC_HiLimit_2").SetObjectValue("50");

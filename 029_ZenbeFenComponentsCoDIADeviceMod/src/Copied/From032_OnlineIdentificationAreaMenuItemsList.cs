@@ -64,19 +64,17 @@ return items;
 #region IEDDMenuItemsListProvider Members
 public MenuListItem[] GetList()
 {
-MenuListItem[] items = new MenuListItem[10];
-// These ten entries repeat the offline header list one for one, so a change to one list is
+MenuListItem[] items = new MenuListItem[8];
+// These eight entries repeat the offline header list one for one, so a change to one list is
 // normally needed in the other to keep both headers alike.
 items[0] = new ParameterMenuListItem("STD_ENPDeviceTag_1");
 items[1] = new ParameterMenuListItem("SPV_CurrentEventCategorySeparated_1");
 items[2] = new ColumnbreakMenuListItem(2);
 items[3] = new ParameterMenuListItem("FLOW_Out1Value_1");
 items[4] = new ParameterMenuListItem("FLOW_Out2Value_1");
-items[5] = new ParameterMenuListItem("FLOW_Out4Value_1");
+items[5] = new ParameterMenuListItem("FLOW_Out3Value_1");
 items[6] = new ColumnbreakMenuListItem(6);
-items[7] = new ParameterMenuListItem("FLOW_Out5Value_1");
-items[8] = new ParameterMenuListItem("FLOW_Out6Value_1");
-items[9] = new ParameterMenuListItem("CO_OutValue_1");
+items[7] = new ParameterMenuListItem("CO_OutValue_1");
 return items;
 }
 #endregion
@@ -295,22 +293,21 @@ return items;
 #region IEDDMenuItemsListProvider Members
 public MenuListItem[] GetList()
 {
-MenuListItem[] items = new MenuListItem[10];
+MenuListItem[] items = new MenuListItem[8];
 items[0] = new ParameterMenuListItem("STD_ENPDeviceTag_1");
 items[1] = new ParameterMenuListItem("SPV_CurrentEventCategorySeparated_1");
 // The column break's argument is 2 here and 6 further down, the same as the array index each break
 // sits at; keep the two in step when entries move.
 items[2] = new ColumnbreakMenuListItem(2);
 // The break splits the header into three columns: tag and event category, then three flow outputs,
-// then two flow outputs and the CO output.
+// then the CO output.
 items[3] = new ParameterMenuListItem("FLOW_Out1Value_1");
 items[4] = new ParameterMenuListItem("FLOW_Out2Value_1");
-// The flow outputs listed are Out1, Out2, Out4, Out5 and Out6; there is no Out3 entry.
-items[5] = new ParameterMenuListItem("FLOW_Out4Value_1");
+// The flow outputs are the part's three (Out1..Out3, as its process-values page lists them; 032's list
+// named Out4..Out6, which this part does not hold).
+items[5] = new ParameterMenuListItem("FLOW_Out3Value_1");
 items[6] = new ColumnbreakMenuListItem(6);
-items[7] = new ParameterMenuListItem("FLOW_Out5Value_1");
-items[8] = new ParameterMenuListItem("FLOW_Out6Value_1");
-items[9] = new ParameterMenuListItem("CO_OutValue_1");
+items[7] = new ParameterMenuListItem("CO_OutValue_1");
 return items;
 }
 #endregion

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                 string n = d.Name;
                 if (n == "STD_LockingState_1") writable &= (Value(d) & 0x3F00) == 0;
                 else if ((n.StartsWith("SU_") || n.StartsWith("TIC_TotUnit_")) && d.GetCurrentItem() != null) { DataObject.Unit = d.GetCurrentItem().Description; calcInfo.CheckAttribute(DataObject, "Unit"); }
-                else if (n.StartsWith("TIC_Channel_") || n == "FLOW_FlowMonitoringSelector_1") shown &= Value(d) != 33004;
+                else if (n.StartsWith("TIC_Channel_") || n == "FLOW_FlowMonitoringSelector_1") { shown &= Value(d) != 33004; if (DataObject.Name != null && DataObject.Name.StartsWith("TIC_TotUnit_")) UnitItems(Value(d), calcInfo); }
                 else if (n.StartsWith("MDI_ModuleAvailable_")) shown &= Value(d) == 1;
                 else if (n == "MID_TemperatureSensorType_1") shown &= Value(d) != (ulong)TemperaturSensorType_ENUM16.TemperaturSensorType_ENUM16_List.TemperaturSensorType_No;
                 else if (n == "CDIIP_DHCPClientOnOff_1") writable &= Value(d) == 0;
@@ -57,6 +57,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                 DataObject.IsDeviceWritable = writable;
                 calcInfo.CheckAttribute(DataObject, "Handling");
             }
+        }
+
+        /// <summary>The totalizer unit's items by its channel (032's TIC_TotUnit_1_GlobalDep): the mass units valid only
+        /// for mass flow (32961), the volume units only for volume flow (33122); the part's channel list has no other flow.</summary>
+        void UnitItems(ulong channel, CalcInfo calcInfo)
+        {
+            var items = DataObject.EnumItems;
+            for (int i = 0; i < items.Length; i++)
+            {
+                ulong code = items[i].Value;
+                bool mass = code >= 1088 && code <= 1095;
+                DataObject.SetItemValidity(i, mass ? channel == 32961 : channel == 33122);
+            }
+            calcInfo.CheckAttribute(DataObject, "EDDEnumerationlist");
         }
 
         /// <summary>A lower neighbouring limit is this limit's minimum, a higher one its maximum.</summary>
