@@ -235,3 +235,48 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         }
     }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
+{
+    /// <summary>The tube diameter (decimal places, length unit, lock, tank type; 036's reads the antenna/probe type first), as
+    /// 036's: unit and range (0 .. 9.999 m) by the length unit, shown for the tank types 0x8030, 0x829e, 0x829d (036 asks for
+    /// the antenna/probe types 0x820a/0x8215 too: not given here), the lock bits 256, 512, 1024, 4096, format by the decimals.</summary>
+    internal class SB_TubeDiameter_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject diameter = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject decimals = _arguments[0] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject unit = _arguments[1] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject locking = _arguments[2] as EDDBitEnumerated16DataObject;
+            EDDEnumerated16DataObject tankType = _arguments[3] as EDDEnumerated16DataObject;
+            FMR5xDependencyRules.UnitOf(calcInfo, diameter, unit);
+            switch (unit.Value)
+            {
+                case 1018: diameter.Min = 0f; diameter.Max = 32.80512f; break;
+                case 1019: diameter.Min = 0f; diameter.Max = 393.66144f; break;
+                case 1010: diameter.Min = 0f; diameter.Max = 9.999f; break;
+                case 1013: diameter.Min = 0f; diameter.Max = 9999f; break;
+            }
+            calcInfo.CheckAttribute(diameter, "Range");
+            calcInfo.CheckAttribute(diameter, "Default");
+            calcInfo.CheckArgument(tankType);
+            diameter.IsVisible = diameter.IsPrintable = tankType.Value == 0x8030 || tankType.Value == 0x829e || tankType.Value == 0x829d;
+            calcInfo.CheckAttribute(diameter, "Validity");
+            calcInfo.CheckArgument(locking);
+            diameter.IsDeviceWritable = (locking.Value & (256 | 512 | 1024 | 4096)) == 0;
+            calcInfo.CheckAttribute(diameter, "Handling");
+            calcInfo.CheckArgument(decimals);
+            switch (decimals.Value)
+            {
+                case 0x816c: diameter.DisplayFormat = diameter.EditFormat = "6.0f"; break;
+                case 0x816d: diameter.DisplayFormat = diameter.EditFormat = "6.1f"; break;
+                case 0x816e: diameter.DisplayFormat = diameter.EditFormat = "6.2f"; break;
+                case 0x816f: diameter.DisplayFormat = diameter.EditFormat = "6.3f"; break;
+                case 0x8170: diameter.DisplayFormat = diameter.EditFormat = "6.4f"; break;
+            }
+            calcInfo.CheckAttribute(diameter, "DisplayFormat");
+            calcInfo.CheckAttribute(diameter, "EditFormat");
+        }
+    }
+}
