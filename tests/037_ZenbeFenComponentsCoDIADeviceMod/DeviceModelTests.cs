@@ -126,8 +126,8 @@ namespace Tests.DeviceModel037
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("037"); DeviceModelCommands.OpenOnline(); });
             // The README row names these with why: 035's tag copy writes the device-read-only STD_ENPDeviceTag_1 online;
-            // the build-up, SIL and Heartbeat wizards' sequence/printable dependencies (036's) read arguments the part's lists order otherwise.
-            string[] named = { "PHYS_TagDesc_1_OfflineDep", "Online_BuildUpDetection_", "Online_SILSequence_", "Online_HeartbeatVerificationWizard_" };
+            // the SIL sequence's sequence/printable dependencies (036's) read another argument list than the part gives.
+            string[] named = { "PHYS_TagDesc_1_OfflineDep", "Online_SILSequence_" };
             Assert.Empty(errors.Where(e => !named.Any(e.Contains)));
         }
 

@@ -57,14 +57,3 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     /// <summary>The SIL status copy of the second binary input's action: as its siblings, no attribute changes.</summary>
     public class SILStatusPrimBinInToDo2_1_Local_GlobalDep : SILStatusPrimBinInToDo1_1_Local_GlobalDep { }
 }
-
-namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
-{
-    /// <summary>
-    /// The build-up detection wizard's printability and sequence (stood nowhere): the same wizard as part 036's
-    /// (Online_BuildUpDetectionFMP_178452557_1677632243_1_*), whose rules they take.
-    /// </summary>
-    public class Online_BuildUpDetection_1051111846_1677632243_1_PrintableDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_BuildUpDetectionFMP_178452557_1677632243_1_PrintableDep { }
-
-    public class Online_BuildUpDetection_1051111846_1677632243_1_SequenceDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_BuildUpDetectionFMP_178452557_1677632243_1_SequenceDep { }
-}
