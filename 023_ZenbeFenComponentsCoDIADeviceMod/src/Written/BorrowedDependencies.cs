@@ -280,3 +280,49 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         }
     }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
+{
+    /// <summary>The filtered distances (decimal places, the empty distance, length unit; 036's read decimals, unit, reference
+    /// length, in that order, so the unit came from SB_EmptyDistance_1): as 036's, in the length unit, format by the decimals,
+    /// the reference length a trigger.</summary>
+    internal class SB_FilteredDistance_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject distance = DataObject as EDDFloatDataObject;
+            calcInfo.CheckArgument(_arguments[1] as EDDFloatDataObject);
+            FMR5xDependencyRules.UnitOf(calcInfo, distance, _arguments[2]);
+            calcInfo.CheckAttribute(distance, "Default");
+            EDDEnumerated16DataObject decimals = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(decimals);
+            switch (decimals.Value)
+            {
+                case 33132: distance.DisplayFormat = distance.EditFormat = "6.0f"; break;
+                case 33133: distance.DisplayFormat = distance.EditFormat = "6.1f"; break;
+                case 33134: distance.DisplayFormat = distance.EditFormat = "6.2f"; break;
+                case 33135: distance.DisplayFormat = distance.EditFormat = "6.3f"; break;
+                case 33136: distance.DisplayFormat = distance.EditFormat = "6.4f"; break;
+            }
+            calcInfo.CheckAttribute(distance, "DisplayFormat");
+            calcInfo.CheckAttribute(distance, "EditFormat");
+        }
+    }
+    internal class SBS_FilteredDistance_1_GlobalDep : SB_FilteredDistance_1_GlobalDep { }
+
+    /// <summary>The wizard's filtered distance: as SB_FilteredDistance_1, shown while the mapping records (0x8172) and the tank
+    /// is empty (0x80d3), as 036's.</summary>
+    internal class Local_FilteredDistance_1_GlobalDep : SB_FilteredDistance_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            EDDEnumerated16DataObject mapping = _arguments[3] as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject tankEmpty = _arguments[4] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(mapping);
+            calcInfo.CheckArgument(tankEmpty);
+            DataObject.IsVisible = DataObject.IsPrintable = mapping.Value == 0x8172 && tankEmpty.Value == 0x80d3;
+            calcInfo.CheckAttribute(DataObject, "Validity");
+        }
+    }
+}
