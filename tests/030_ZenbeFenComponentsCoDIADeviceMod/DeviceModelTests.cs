@@ -45,6 +45,7 @@ namespace Tests.DeviceModel030
             Assert.Equal("OfflineDeviceMenu: RootPageWithDeviceImage, Offline_DisplayOperation_1654082446_0_1, Offline_Setup_1121424190_0_1, Offline_Diagnostics_862378087_0_1, Offline_Expert_2144664700_0_1",
                 root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
             Assert.Equal("Expert", Menu("Offline_Expert_2144664700_0_1").Label.ToString());
+            Assert.Equal("Diagnostic list", Menu("Offline_DiagnosticList_1748125528_862378087_1").Label.ToString());   // the offline Diagnostics menu names it
             Assert.Contains("TotalInventoryCounter_Menu_Instance_3", Menu("Upload_Root").Items.Select(i => i.Reference));
             Assert.Equal(new[] { "Download_Dataset_Restore", "Download_Dataset_Clone" }, Menu("Download_Root").Items.Select(i => i.Reference));
             Assert.False(Menu("Download_Root").IsItemValid(1));
