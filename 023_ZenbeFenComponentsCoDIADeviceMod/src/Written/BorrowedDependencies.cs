@@ -326,3 +326,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         }
     }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
+{
+    /// <summary>The medium type (sensor module type, lock; 036's reads probe type, measurement mode, lock): its lock as 036's;
+    /// 036's validity of item 1 by probe type and measurement mode left out (not given; the sensor module type is left an input).</summary>
+    internal class SB_MediumType_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { FMR5xDependencyRules.WriteProtect(calcInfo, DataObject, _arguments[1]); }
+    }
+}
