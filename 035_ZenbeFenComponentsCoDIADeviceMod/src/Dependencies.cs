@@ -113,7 +113,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 			Log.Debug(this, "Dependency:IsLocalSILModeExpert started to change menu item visibility from Online_SILSequence_332656954_702931765_1");
             // This result is always overwritten by the forced false at the end of the method. It
             // only matters if that later step is removed.
-            if (LocalDisplayPV.Value==237)
+            // ChSIL_Commissioning_1 (argument 3) stands nowhere in this part: its conditions are left out (items 2 and 3 not printable).
+            if (LocalDisplayPV != null && LocalDisplayPV.Value==237)
             {
 				dataObject.SetItemPrintability(2, true);
             }
@@ -124,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 			Log.Debug(this, "Dependency:IsLocalSILModeIncreasedSafety started to change menu item visibility from Online_SILSequence_332656954_702931765_1");
             // Like item 2, this result is always overwritten by the forced false at the end of the
             // method.
-            if (LocalDisplayPV.Value==236)
+            if (LocalDisplayPV != null && LocalDisplayPV.Value==236)
             {
 				dataObject.SetItemPrintability(3, true);
             }

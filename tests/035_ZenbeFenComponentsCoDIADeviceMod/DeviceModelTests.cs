@@ -137,9 +137,8 @@ namespace Tests.DeviceModel035
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // The README row's open items: the SIL sequence's dependencies online; the tag the device refuses.
-            var named = new[] { "Online_SILSequence_332656954_702931765_1_PrintableDep", "Online_SILSequence_332656954_702931765_1_SequenceDep",
-                "PHYS_TagDesc_1_OfflineDep" };
+            // The README row's open items: the SIL sequence's sequence dependency online (036's, on another list); the tag the device refuses.
+            var named = new[] { "Online_SILSequence_332656954_702931765_1_SequenceDep", "PHYS_TagDesc_1_OfflineDep" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("035"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
         }
