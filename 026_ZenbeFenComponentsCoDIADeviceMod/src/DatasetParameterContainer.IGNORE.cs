@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(32989),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.GaugeCommand_ENUM16)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x.SMS_ActiveGaugeCommand_1_GlobalDep), @"$.Parameters.SensorModuleServo_ActInstance", @"LocalUserLevel", @"STDEXT_TGDeviceType_1"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.SMS_ActiveGaugeCommand_1_GlobalDep), @"$.Parameters.SensorModuleServo_ActInstance", @"LocalUserLevel", @"STDEXT_TGDeviceType_1"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "ActiveGaugeCommand", "e496c7c9-13e6-90cd-e39d-dcd3a3789397", "Active gauge command", "no description available"),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", "ActiveGaugeCommand_TT", "97d0d3c1-11b3-d4d7-aacc-bacdc5d9f08f", "Indicates the currently executed Gauge Command.", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1)

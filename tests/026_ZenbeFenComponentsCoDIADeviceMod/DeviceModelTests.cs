@@ -90,10 +90,8 @@ namespace Tests.DeviceModel026
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // 027's classes bound with this part's other argument lists and the part's own TOPE_ValueInv_7_GlobalDep, named in the README row.
-            string[] named = { "AIO_InputSelector_", "CIF_Baudrate_", "CIF_Discrete", "DIO_InputSelector_", "DISP_InputSelector0", "HB_InputSelector", "HO_ExpandedDeviceType_1",
-                "HO_Longitude_1", "IOM_TGDeviceIOMType_1", "MA_InputSelector_", "MDI_Module", "SIL_Commissioning_1", "SMR_IC", "SMS_ActiveGaugeCommand_1", "SMS_DIGaugeCmd2_1",
-                "SMS_GaugeCommand_1", "SMS_MonitoringCountTimestampStr_1", "SMS_SensorReset_1", "SPV_", "STD_", "SU_Temperature_1_OfflineUnitDep", "TB1_GP", "TOPE_ValueInv_7" };
+            // Named in the README row: 032's SU_Temperature_1_OfflineUnitDep and SPV_DiagListItem4Union_1_DiagnosisDep (other argument lists) and the part's own TOPE_ValueInv_7_GlobalDep.
+            string[] named = { "SPV_DiagListItem4Union_1", "SU_Temperature_1_OfflineUnitDep", "TOPE_ValueInv_7" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("026"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
         }
