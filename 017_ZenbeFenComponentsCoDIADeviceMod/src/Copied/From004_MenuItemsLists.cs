@@ -1,5 +1,5 @@
-// Copied for part 017 from part 004 (src/MenuItemsLists.cs): classes the model names that no reference can serve
-// (internal in the referenced parts 032/036, or held only by a part outside the build).
+// Copied for part 017 from part 004 (src/MenuItemsLists.cs): classes the model names in full in its own namespace
+// (DP_11_1561_0101_8x1B.X in the first commit's menu containers), which no reference can serve; 004 grants the rest.
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
@@ -42,26 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             menuItems[19] = new ParameterMenuListItem("C4W_X2_1");
             menuItems[20] = new ParameterMenuListItem("C4W_TemperatureCompensationMode_1");
             menuItems[21] = new ParameterMenuListItem("C4W_ViscosityReferenceTemperature_1");
-
-            return menuItems;
-        }
-    }
-
-    // Download_Root_MenuItemsList: copied from part 004 (src/MenuItemsLists.cs).
-    /// <summary>
-    /// Supplies the dataset download root menu with two submenu entries, restore and clone, in that
-    /// order.
-    /// </summary>
-    internal class Download_Root_MenuItemsList : IEDDMenuItemsListProvider
-    {
-        public MenuListItem[] GetList()
-        {
-            // Unlike the other lists, both entries are MenuMenuListItem, so they refer to menus by
-            // name rather than to parameters.
-            MenuListItem[] menuItems = new MenuListItem[2];
-
-            menuItems[0] = new MenuMenuListItem("Download_Dataset_Restore");
-            menuItems[1] = new MenuMenuListItem("Download_Dataset_Clone");
 
             return menuItems;
         }

@@ -1,51 +1,10 @@
-// Copied for part 017 from part 004 (src/Offline.cs): classes the model names that no reference can serve
-// (internal in the referenced parts 032/036, or held only by a part outside the build).
+// Copied for part 017 from part 004 (src/Offline.cs): classes the model names in full in its own namespace
+// (DP_11_1561_0101_8x1B.X in the first commit's menu containers), which no reference can serve; 004 grants the rest.
 using global::CoDIA.Extension.EDDDataTypes.ListItem;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
-    // Offline_InputSimulation_497340733_1594876506_1_MenuItemsList: copied from part 004 (src/Offline.cs).
-    /// <summary>
-    /// Each GetList call builds a new array, so a caller can change the returned array without
-    /// affecting later calls. The order of the entries is the order in which the parameters appear
-    /// on the simulation page.
-    /// </summary>
-    internal class Offline_InputSimulation_497340733_1594876506_1_MenuItemsList :
-          IEDDMenuItemsListProvider
-    {
-    /// <summary>
-    /// The shape is the same for every provider here: a fixed list of names, with no input, no
-    /// state and no branching.
-    /// </summary>
-    public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
-    {
-    return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[]
-    {
-    new ParameterMenuListItem("C4W_DemoModeActive_1"),
-    new ParameterMenuListItem("C4W_DemoModeNoiseLevel_1"),
-    new ParameterMenuListItem("C4W_DemoModeFrequency_1[0].C4W_DemoModeFrequency_1"),
-    new ParameterMenuListItem("C4W_DemoModeFrequency_1[1].C4W_DemoModeFrequency_1"),
-    new ParameterMenuListItem("C4W_DemoModePhaseDifference_1"),
-    new ParameterMenuListItem("C4W_DemoModeExciterCurrent_1[0].C4W_DemoModeExciterCurrent_1"),
-    new ParameterMenuListItem("C4W_DemoModeExciterCurrent_1[1].C4W_DemoModeExciterCurrent_1"),
-    new ParameterMenuListItem("C4W_DemoModeResistanceValue_1[0].C4W_DemoModeResistanceValue_1"),
-    new ParameterMenuListItem("C4W_DemoModeResistanceValue_1[1].C4W_DemoModeResistanceValue_1"),
-    new ParameterMenuListItem("C4W_DemoModeResistanceValue_1[2].C4W_DemoModeResistanceValue_1"),
-    new ParameterMenuListItem("C4W_DemoModeResistanceValue_1[3].C4W_DemoModeResistanceValue_1"),
-    new ParameterMenuListItem("C4W_DemoModeResistanceValue_1[4].C4W_DemoModeResistanceValue_1"),
-    new ParameterMenuListItem("C4W_DemoModeResistanceValue_1[5].C4W_DemoModeResistanceValue_1"),
-    new ParameterMenuListItem("C4W_DemoModeResistanceValue_1[6].C4W_DemoModeResistanceValue_1"),
-    new ParameterMenuListItem("C4W_DemoModeResistanceValue_1[7].C4W_DemoModeResistanceValue_1"),
-    new ParameterMenuListItem("C4W_DemoModeSensor0Amplitude_1[0].C4W_DemoModeSensor0Amplitude_1"),
-    new ParameterMenuListItem("C4W_DemoModeSensor0Amplitude_1[1].C4W_DemoModeSensor0Amplitude_1"),
-    new ParameterMenuListItem("C4W_DemoModeSensor1Amplitude_1[0].C4W_DemoModeSensor1Amplitude_1"),
-    new ParameterMenuListItem("C4W_DemoModeSensor1Amplitude_1[1].C4W_DemoModeSensor1Amplitude_1"),
-    new ParameterMenuListItem("C4W_DemoModeCSIValue_1"),
-    new ParameterMenuListItem("C4W_DemoModeQualityFactor_1")
-    };
-    }
-    }
 
     // Offline_ManagementPage_693853669_1978406533_1_MenuItemsList: copied from part 004 (src/Offline.cs).
     /// <summary>

@@ -1,5 +1,5 @@
-// Copied for part 017 from part 004 (src/Copied/Online_RawValues_1523055270_235662438_1_MenuItemsList.cs): classes the model names that no reference can serve
-// (internal in the referenced parts 032/036, or held only by a part outside the build).
+// Copied for part 017 from part 004 (src/Copied/Online_RawValues_1523055270_235662438_1_MenuItemsList.cs): classes the model names in full in its own namespace
+// (DP_11_1561_0101_8x1B.X in the first commit's menu containers), which no reference can serve; 004 grants the rest.
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.Identification;
