@@ -48,6 +48,7 @@ namespace Tests.DeviceModel033
             Assert.Contains("HARTBurstMessage_Menu_Instance_3", Menu("Upload_Root").Items.Select(i => i.Reference));
             Assert.Equal(new[] { "Download_Dataset_Restore", "Download_Dataset_Clone" }, Menu("Download_Root").Items.Select(i => i.Reference));
             Assert.False(Menu("Download_Root").IsItemValid(1));
+            Assert.Equal("Simulation", Menu("Offline_Simulation_396879129_862378087_1").Label.ToString());   // the offline Diagnostics menu names it
             Assert.Equal(new[] { "IdentificationAreaMenuImageLeft", "IdentificationAreaMenuImageRight", "OfflineIdentificationAreaParameters" },
                 Menu("OfflineIdentificationAreaMenu").Items.Select(i => i.Reference));
         }
