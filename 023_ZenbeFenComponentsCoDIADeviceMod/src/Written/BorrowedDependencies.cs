@@ -336,3 +336,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         public override void DoCalculate(CalcInfo calcInfo) { FMR5xDependencyRules.WriteProtect(calcInfo, DataObject, _arguments[1]); }
     }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
+{
+    /// <summary>The level simulation mode (linearization type, user level, lock; 036's reads linearization type, measurement
+    /// mode, lock): its lock (bits 256, 1024, 4096) and item 3 ('Temperature', valid unless the linearization type is 32989) as
+    /// 036's; 036's items that follow the measurement mode (2, 4, 5 ...) left as they are (not given); the user level an input.</summary>
+    internal class LE_SimulatMode_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject mode = DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject linearization = _arguments[0] as EDDEnumerated16DataObject;
+            EDDBitEnumerated16DataObject locking = _arguments[2] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(locking);
+            mode.IsDeviceWritable = calcInfo.IsParameterOnline(mode) && (locking.Value & (256 | 1024 | 4096)) == 0;
+            calcInfo.CheckAttribute(mode, "Handling");
+            calcInfo.CheckArgument(linearization);
+            mode.SetItemValidity(3, linearization.Value != 32989);
+            calcInfo.CheckAttribute(mode, "EDDEnumerationlist");
+        }
+    }
+}
