@@ -126,8 +126,8 @@ namespace Tests.DeviceModel037
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("037"); DeviceModelCommands.OpenOnline(); });
             // The README row names these with why: 035's tag copy writes the device-read-only STD_ENPDeviceTag_1 online;
-            // the SIL sequence's sequence/printable dependencies (036's) read another argument list than the part gives.
-            string[] named = { "PHYS_TagDesc_1_OfflineDep", "Online_SILSequence_" };
+            // the SIL sequence's sequence dependency (036's) reads another argument list than the part gives.
+            string[] named = { "PHYS_TagDesc_1_OfflineDep", "Online_SILSequence_332656954_702931765_1_SequenceDep" };
             Assert.Empty(errors.Where(e => !named.Any(e.Contains)));
         }
 
