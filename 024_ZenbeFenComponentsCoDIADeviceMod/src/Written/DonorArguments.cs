@@ -91,4 +91,53 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     internal class DIAG_InputSelectorAnalogInput_1_GlobalDep : LockedOnlineDependency { }
     internal class DIAG_InputSelectorAnalogInput_2_GlobalDep : LockedOnlineDependency { }
     internal class LE_CT_EditMode_1_GlobalDep : LockedOnlineDependency { }
+
+    // The diagnostic list's five entries: 036's code (the self-test results it sets by the entries' codes) on the part's
+    // list, which is 036's but for Local_HFCableDamageTest_1 (the guided-radar cable test this radar has not): a scratch
+    // result stands in its place, so its condition is left out.
+    internal class SPV_DiagListItem1Union_1_FarValueDep : D036.SPV_DiagListItem1Union_1_FarValueDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 1, 2, 3, 4, 5, 6, new EDDEnumerated16DataObject(), 7, 8, 9, 10, 11);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class SPV_DiagListItem2Union_1_FarValueDep : D036.SPV_DiagListItem2Union_1_FarValueDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 1, 2, 3, 4, 5, 6, new EDDEnumerated16DataObject(), 7, 8, 9, 10, 11);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class SPV_DiagListItem3Union_1_FarValueDep : D036.SPV_DiagListItem3Union_1_FarValueDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 1, 2, 3, 4, 5, 6, new EDDEnumerated16DataObject(), 7, 8, 9, 10, 11);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class SPV_DiagListItem4Union_1_FarValueDep : D036.SPV_DiagListItem4Union_1_FarValueDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 1, 2, 3, 4, 5, 6, new EDDEnumerated16DataObject(), 7, 8, 9, 10, 11);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class SPV_DiagListItem5Union_1_FarValueDep : D036.SPV_DiagListItem5Union_1_FarValueDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 1, 2, 3, 4, 5, 6, new EDDEnumerated16DataObject(), 7, 8, 9, 10, 11);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
 }
