@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 new ConstantU32DefaultAttribute(0x00000000),
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SPV_DiagListItem1Union_1_FarValueDep),new string[]{
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SPV_DiagListItem1Union_1_FarValueDep),new string[]{
                     "Local_CurrentOutputTestResult_1","SPV_DiagListItem2Union_1","SPV_DiagListItem3Union_1","SPV_DiagListItem4Union_1","SPV_DiagListItem5Union_1","Local_LogicalProgramRunControlTest_1","Local_TemperatureCheckTest_1","Local_CheckSumRAMIOModule_1","Local_CheckSumRAMMainBoard_1","Local_CheckSumRAMSensorModule_1"}),
                 new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_DiagListItem1Union_1_DiagnosisDep),new string[]{
                     "Failure_DiagListItem1Union_Local","Check_DiagListItem1Union_Local","Maintenance_DiagListItem1Union_Local","Out_Of_Specification_DiagListItem1Union_Local","Failure_DiagListItem1Union_Local_MI","Check_DiagListItem1Union_Local_MI","Maintenance_DiagListItem1Union_Local_MI","Out_Of_Specification_DiagListItem1Union_Local_MI","NotCategorized_DiagListItem1Union_Local","NotCategorized_DiagListItem1Union_Local_MI"}),
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                 new ConstantU32DefaultAttribute(0x00000000),
                 new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SPV_DiagListItem4Union_1_FarValueDep),new string[]{
+                new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.SPV_DiagListItem4Union_1_FarValueDep),new string[]{
                     "Local_CurrentOutputTestResult_1","SPV_DiagListItem1Union_1","SPV_DiagListItem2Union_1","SPV_DiagListItem3Union_1","SPV_DiagListItem5Union_1","Local_LogicalProgramRunControlTest_1","Local_TemperatureCheckTest_1","Local_CheckSumRAMIOModule_1","Local_CheckSumRAMMainBoard_1","Local_CheckSumRAMSensorModule_1"}),
                 new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.SPV_DiagListItem4Union_1_DiagnosisDep),new string[]{
                     "Failure_DiagListItem4Union_Local","Check_DiagListItem4Union_Local","Maintenance_DiagListItem4Union_Local","Out_Of_Specification_DiagListItem4Union_Local","Failure_DiagListItem4Union_Local_MI","Check_DiagListItem4Union_Local_MI","Maintenance_DiagListItem4Union_Local_MI","Out_Of_Specification_DiagListItem4Union_Local_MI","NotCategorized_DiagListItem4Union_Local","NotCategorized_DiagListItem4Union_Local_MI"}),

@@ -112,7 +112,7 @@ namespace Tests.DeviceModel025
                 "Local_CopyDeactivateBuildUpDetection_1", "Local_FilteredDistance_1", "OfflineConfiguration_", "PFS_", "SILLockEchoHoldOn_1", "SILStatusEchoHoldOn_1", "SIL_Commissioning_1",
                 "SMR_AmplGate_1", "SMR_EcStatisticOn_1", "SMR_EmptyDistance_1", "SMR_EmptyExtentionLength_1", "SMR_FirstEchoMode_1", "SMR_ICInstallationCheckResultDrag_1",
                 "SMR_ICTargetEchoTooWeakDrag_1", "SMR_LineMappingCount_1", "SMR_MappingRecord", "SMR_MaxCountTarget_1", "SMR_MedianFilterDelayTime_1", "SMR_ParabolicFitWindow_1",
-                "SMR_ResetTrackTableCtrl_1", "SMR_SafetyDistance_1", "SMR_SimulationDistanceOn_1", "SMR_SmoothingMode_1", "SMR_TankType_1", "SPV_DiagListItem", "STD_" };
+                "SMR_ResetTrackTableCtrl_1", "SMR_SafetyDistance_1", "SMR_SimulationDistanceOn_1", "SMR_SmoothingMode_1", "SMR_TankType_1", "STD_" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("025"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
         }
