@@ -122,6 +122,18 @@ namespace Tests.DeviceModel037
         }
 
         [Fact]
+        public void SilSequencePrintability_FollowsTheMediumType_OnThePagesThePartShares()
+        {
+            DeviceModelCommands.OpenOnline();
+            var sil = Menu("Online_SILSequence_332656954_702931765_1");   // items 11/12: tank type / bin type confirmation
+            P("SIL_Commissioning_1").SetObjectValue("236");   // extended, preparation not failed
+            P("SB_MediumType_1").SetObjectValue("33080");   // solid
+            Assert.Equal("-+", (sil.IsItemPrintable(11) ? "+" : "-") + (sil.IsItemPrintable(12) ? "+" : "-"));
+            P("SB_MediumType_1").SetObjectValue("32957");   // liquid
+            Assert.Equal("+-", (sil.IsItemPrintable(11) ? "+" : "-") + (sil.IsItemPrintable(12) ? "+" : "-"));
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("037"); DeviceModelCommands.OpenOnline(); });
