@@ -124,9 +124,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             channel.ClearChannels();
             channel.AddChannel(new ChannelType(new UserTextType("off"), "0"));
-            // Indexes 0–99 give IDs 1–100. A channel is listed only when its channel value is
-            // non-zero.
-            for (int i = 73; i < 173; i++)
+            // Indexes 0–59 give IDs 1–60: the part's 60 limit channels, as P_LMT_CH holds them and
+            // every other loop over them counts (the bound read 173, the 100 channels part 007 holds).
+            // A channel is listed only when its channel value is non-zero.
+            for (int i = 73; i < 133; i++)
             {
                 uint num = (uint)(i - 73);
                 if (this.GetValueEnum8("P_LMT_CH", Convert.ToUInt16(num)) != 0)

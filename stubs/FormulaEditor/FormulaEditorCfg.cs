@@ -64,7 +64,8 @@ namespace FormulaEditor
 
         public static FormulaEditorCfg DeserializeCFGFile(string path)
         {
-            using (var reader = File.OpenText(path)) return (FormulaEditorCfg)Serializer.Deserialize(reader);
+            // The parts name the file with Windows separators (Resources\FullFeatured.xml).
+            using (var reader = File.OpenText(path.Replace('\\', Path.DirectorySeparatorChar))) return (FormulaEditorCfg)Serializer.Deserialize(reader);
         }
 
         /// <summary>The configuration as XML without the XML declaration (to pass as a plug-in argument).</summary>

@@ -26,7 +26,7 @@ namespace Tests.DeviceModel008
         {
             Assert.Equal("Dataset", DeviceModelCommands.Part.GetType("ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0202_EcoT.Dataset", true).Name);
             var start = P("P_AO_START[0].Value");
-            Assert.Equal("Startwert = 0 at CDI 34/3/0", start.Label + " = " + start.ValueText + " at " + start.ReadAddress);
+            Assert.Equal("Startwert = 0 at CDI 34/3/1", start.Label + " = " + start.ValueText + " at " + start.ReadAddress);
             Assert.Equal(new[] { "ausgeschaltet", "4-20 mA", "0-20 mA", "Impulsausgang" }, P("P_AO_SIGNL[0].Value").EnumItems.Select(i => i.Description.ToString()));
             // The family's plain parameters (009's field list; the part's own providers or 009's copied ones).
             var language = P("P_P_LANG");
@@ -79,13 +79,13 @@ namespace Tests.DeviceModel008
         {
             DeviceModelCommands.OpenOnline();
             var device = DeviceModelCommands.Device;
-            device.Values["CDI 34/3/0"] = 12f;
+            device.Values["CDI 34/3/1"] = 12f;
             DeviceModelCommands.Read("P_AO_START[0].Value");
             Assert.Equal("12", DeviceModelCommands.Find("P_AO_START[0].Value").ValueText);
             DeviceModelCommands.Write("P_AO_START[0].Value", "4");
-            Assert.Equal("4", device.Values["CDI 34/3/0"].ToString());
+            Assert.Equal("4", device.Values["CDI 34/3/1"].ToString());
             DeviceModelCommands.Write("P_AO_START[0].Value", "100");   // refused: equal to the end (100)
-            Assert.Equal("4", device.Values["CDI 34/3/0"].ToString());
+            Assert.Equal("4", device.Values["CDI 34/3/1"].ToString());
         }
     }
 }

@@ -42,20 +42,19 @@ namespace Tests.DeviceModel009
         public void Dataset_HoldsParametersWithTheirAttributesAndCdiAddresses()
         {
             var start = P("P_AO_START[0].Value");
-            Assert.Equal("Startwert = 0 at CDI 34/3/0", start.Label + " = " + start.ValueText + " at " + start.ReadAddress);
-            Assert.Equal("CDI 34/3/1", P("P_AO_START[1].Value").WriteAddress);
+            Assert.Equal("Startwert = 0 at CDI 34/3/1", start.Label + " = " + start.ValueText + " at " + start.ReadAddress);
+            Assert.Equal("CDI 34/3/2", P("P_AO_START[1].Value").WriteAddress);   // the instance counts from 1, as P_AO_END[1]'s
             var slot = P("P_OPT_SLT2");
             Assert.Equal("nicht belegt (0)", slot.ValueText);
             Assert.Equal(4, slot.EnumItems.Length);
+            Assert.Equal("Relais 1 (1)", P("P_FAIL_RLY").ValueText);   // P_FAIL_RLY_ChoiceText numbers the relay items
         }
 
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_AndThePresetRuns()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("009"); DeviceModelCommands.OpenOnline(); });
-            // Named in the README row: the formula-editor button (P_M_BUTTON_PostEditAction) reads
-            // $.EnvironmentInformation.DeviceApplicationPath and Resources\FullFeatured.xml, which stand nowhere here.
-            Assert.Empty(errors.Where(l => !l.Contains("P_M_BUTTON_PostEditAction")));
+            Assert.Empty(errors);
             Assert.Equal("1", P("LocalPresetIsExecuted").ValueText);   // SetPresetValuesSetup ran to its end
         }
 
@@ -92,13 +91,13 @@ namespace Tests.DeviceModel009
         {
             DeviceModelCommands.OpenOnline();
             var device = DeviceModelCommands.Device;
-            device.Values["CDI 34/3/0"] = 12f;
+            device.Values["CDI 34/3/1"] = 12f;
             DeviceModelCommands.Read("P_AO_START[0].Value");
             Assert.Equal("12", DeviceModelCommands.Find("P_AO_START[0].Value").ValueText);
             DeviceModelCommands.Write("P_AO_START[0].Value", "4");
-            Assert.Equal("4", device.Values["CDI 34/3/0"].ToString());
+            Assert.Equal("4", device.Values["CDI 34/3/1"].ToString());
             DeviceModelCommands.Write("P_AO_START[0].Value", "100");   // refused: equal to the end (100)
-            Assert.Equal("4", device.Values["CDI 34/3/0"].ToString());
+            Assert.Equal("4", device.Values["CDI 34/3/1"].ToString());
         }
 
         [Fact]

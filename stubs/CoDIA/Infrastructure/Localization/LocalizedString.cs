@@ -23,9 +23,17 @@ namespace CoDIA.Infrastructure.Localization
             defaultText = defaultText ?? key;
             ResourceBase = resourceBase; Key = key; Description = description; Uuid = guid;
             StringArgs = arguments != null && arguments.Length > 0 ? arguments : null;
-            DefaultText = arguments != null && arguments.Length > 0 ? string.Format(defaultText, arguments) : defaultText;
+            DefaultText = arguments != null && arguments.Length > 0 ? string.Format(NumberedPlaceholders(defaultText, arguments.Length), arguments) : defaultText;
         }
         public LocalizedString(string text) : this(null, null, null, text, null) { }
+        /// <summary>The resource texts of the CDI parts mark a number "%%d" (their own code fills such defaults with
+        /// Replace("%%d", n)); given as arguments, the numbers fill them in order, as "{0}", "{1}" are filled.</summary>
+        private static string NumberedPlaceholders(string text, int count)
+        {
+            for (int i = 0, at; i < count && (at = text.IndexOf("%%d", System.StringComparison.Ordinal)) >= 0; i++)
+                text = text.Substring(0, at) + "{" + i + "}" + text.Substring(at + 3);
+            return text;
+        }
         /// <summary>The same with the resource's id given as a Guid.</summary>
         public LocalizedString(string resourceBase, string key, System.Guid guid, string defaultText = null, string description = null, params object[] arguments) : this(resourceBase, key, guid.ToString(), defaultText, description, arguments) { }
         /// <summary>A text by resource base and key only (the key stands for the default text).</summary>

@@ -123,7 +123,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>The framework objects a path names with <c>^.</c> (DatasetState, UserInformation).</summary>
         public FrameworkObjectsContainer FrameworkObjects
         {
-            get { DataObjectContainerBase r = Root; return r._framework ?? (r._framework = new FrameworkObjectsContainer(r is OnlineContainerBase)); }
+            get { DataObjectContainerBase r = Root; return r._framework ?? (r._framework = new FrameworkObjectsContainer(r is OnlineContainerBase, r.GetType().Assembly)); }
         }
 
         /// <summary>Resolves a path: <c>X</c>, <c>A.B</c>, <c>X[3].Y</c> from here and then from each parent up,
