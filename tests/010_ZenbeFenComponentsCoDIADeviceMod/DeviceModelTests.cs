@@ -22,6 +22,12 @@ namespace Tests.DeviceModel010
         private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Offline.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
 
         [Fact]
+        public void LoadAndOnline_NoDependencyThrows()
+        {
+            Assert.Empty(LoggedErrors.While(() => { DeviceModelCommands.Load("010"); DeviceModelCommands.OpenOnline(); }));
+        }
+
+        [Fact]
         public void Dataset_StartsFromThePartsDataset_WithParametersAndCdiAddresses()
         {
             Assert.IsType<Part010::ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0202_MemoM.OfflineDeviceModelDatasetSession>(DeviceModelCommands.Offline);

@@ -32,6 +32,15 @@ namespace Tests.DeviceModel011
         }
 
         [Fact]
+        public void LoadAndOnline_NoDependencyThrows()
+        {
+            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("011"); DeviceModelCommands.OpenOnline(); });
+            // Named in the README row: 009's preset routine writes the telealarm soft key on a device other than
+            // device 1, which the soft-key list this part carries (009's) has no item for: refused.
+            Assert.Empty(errors.Where(l => !l.Contains("P_APP_SK1: 255 is not a valid item of P_APP_SK1")));
+        }
+
+        [Fact]
         public void ParameterArrays_HoldTheDevicesInstances_WhichThePresetsName()
         {
             // 20 analog inputs (the part's own container class), 20 signal kinds (009's class): the getter/setter finds them.
@@ -58,7 +67,9 @@ namespace Tests.DeviceModel011
         {
             var offline = DeviceModelCommands.Offline;
             var root = offline.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
-            Assert.Equal("OfflineDeviceMenu: P_P_LANG, M_M_SETUP, M_M_DIAG, M_M_EXPERT, M_M_UM, M_FIELDCAR", root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
+            // The part's own device names the root offline as online (the copied 009 root named 009's).
+            Assert.Equal("OfflineDeviceMenu 'Memograph M RSG45': P_P_LANG, M_M_SETUP, M_M_DIAG, M_M_EXPERT, M_M_UM, M_FIELDCAR",
+                root.Name + " '" + root.Label + "': " + string.Join(", ", root.Items.Select(i => i.Reference)));
             Assert.Equal("M_M_SETUP_M_ESETUP", Menu(offline, "M_M_SETUP").Items[3].Reference);
             Assert.Contains("P_ADM_PW", Menu(offline, "UploadParameterItemsList").Items.Select(i => i.Reference));
             Assert.Contains("P_ADM_PW", Menu(offline, "DownloadParameterItemsList").Items.Select(i => i.Reference));
