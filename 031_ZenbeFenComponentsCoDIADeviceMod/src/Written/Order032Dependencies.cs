@@ -1,0 +1,228 @@
+// Written for part 031: 032's dependencies (the same HART flow family) that 031 names with fewer arguments: each reads its
+// arguments by position in 032's order, and 031 gives them without STD_SWOptionActiveOverview_1 (which 031 does not declare).
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
+{
+    using System;
+    using Donor = global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB;
+
+    /// <summary>The argument orders of part 032's dependencies, and this part's arguments put in them by parameter name.</summary>
+    internal static class Order032
+    {
+        /// <summary>Stands for STD_SWOptionActiveOverview_1, which 031 does not declare: 032's rules only show a parameter while one of
+        /// its option bits is set, so every bit set leaves that condition out.</summary>
+        private static EDDBitEnumerated32DataObject NoOptionCondition() { var o = new EDDBitEnumerated32DataObject(); o.Value = uint.MaxValue; return o; }
+
+        /// <summary>The arguments at the places 032's order gives their parameters (by name; the options overview as above).</summary>
+        internal static object[] Arrange(object[] arguments, string[] paths, params string[] order)
+        {
+            var arranged = new object[order.Length];
+            for (int i = 0; i < order.Length; i++)
+            {
+                int j = paths == null ? -1 : Array.FindIndex(paths, p => p.Substring(p.LastIndexOf('.') + 1) == order[i]);
+                if (j >= 0 && j < arguments.Length) arranged[i] = arguments[j];
+                else if (order[i] == "STD_SWOptionActiveOverview_1") arranged[i] = NoOptionCondition();
+            }
+            return arranged;
+        }
+    }
+
+    internal class CO_FailsafeMode_1_GlobalDep : Donor.CO_FailsafeMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "CO_InputSelector_1", "CO_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class CO_FailsafeValue_1_GlobalDep : Donor.CO_FailsafeValue_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "CO_FailsafeMode_1", "CO_InputSelector_1", "CO_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class CO_MeasuringMode_1_GlobalDep : Donor.CO_MeasuringMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "CO_Input04mA_1", "CO_Input20mA_1", "CO_InputSelector_1", "CO_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class CO_OverallSignalDamping_1_GlobalDep : Donor.CO_OverallSignalDamping_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "CO_InputSelector_1", "CO_OperatingMode_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class CO_SimulationMode_1_GlobalDep : Donor.CO_SimulationMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "CO_AdjustMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class CO_SimulationValue_1_GlobalDep : Donor.CO_SimulationValue_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "CO_AdjustMode_1", "CO_SimulationMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class CO_TauDamping_1_GlobalDep : Donor.CO_TauDamping_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "CO_InputSelector_1", "CO_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class DISP_InputSelector01_1_GlobalDep : Donor.DISP_InputSelector01_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "MDI_ModuleAvailable_4", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class DISP_InputSelector02_1_GlobalDep : Donor.DISP_InputSelector02_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "MDI_ModuleAvailable_4", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class DISP_InputSelector03_1_GlobalDep : Donor.DISP_InputSelector03_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "MDI_ModuleAvailable_4", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class DISP_InputSelector04_1_GlobalDep : Donor.DISP_InputSelector04_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "MDI_ModuleAvailable_4", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class FLOW_FlowMonitoringSelector_1_GlobalDep : Donor.FLOW_FlowMonitoringSelector_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class FLOW_SimulationSelector_1_GlobalDep : Donor.FLOW_SimulationSelector_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class IC_Channel_1_GlobalDep : Donor.IC_Channel_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_DirectionCheckSelector_1_GlobalDep : Donor.PFS_DirectionCheckSelector_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_FrequencyDamping_1_GlobalDep : Donor.PFS_FrequencyDamping_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_FrequencyFailsafeMode_1_GlobalDep : Donor.PFS_FrequencyFailsafeMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_FrequencyFailsafeValue_1_GlobalDep : Donor.PFS_FrequencyFailsafeValue_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_FrequencyFailsafeMode_1", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_FrequencyInputSelector_1_GlobalDep : Donor.PFS_FrequencyInputSelector_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_FrequencyMaxFrequency_1_GlobalDep : Donor.PFS_FrequencyMaxFrequency_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_FrequencyMeasuringMode_1_GlobalDep : Donor.PFS_FrequencyMeasuringMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_FrequencyMinFrequency_1_GlobalDep : Donor.PFS_FrequencyMinFrequency_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_FrequencyOutValue_1_GlobalDep : Donor.PFS_FrequencyOutValue_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_FrequencySimulationMode_1_GlobalDep : Donor.PFS_FrequencySimulationMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_FrequencySimulationValue_1_GlobalDep : Donor.PFS_FrequencySimulationValue_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_FrequencySimulationMode_1", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_LimitCheckSelector_1_GlobalDep : Donor.PFS_LimitCheckSelector_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_MessageSelector_1_GlobalDep : Donor.PFS_MessageSelector_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_OperatingMode_1_GlobalDep : Donor.PFS_OperatingMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_OverallSignalDamping_1_GlobalDep : Donor.PFS_OverallSignalDamping_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_PulseFailsafeMode_1_GlobalDep : Donor.PFS_PulseFailsafeMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_PulseInputSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_PulseInputSelector_1_GlobalDep : Donor.PFS_PulseInputSelector_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_PulseMeasuringMode_1_GlobalDep : Donor.PFS_PulseMeasuringMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_PulseInputSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_PulseOutValue_1_GlobalDep : Donor.PFS_PulseOutValue_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_PulseSimulationMode_1_GlobalDep : Donor.PFS_PulseSimulationMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_PulseSimulationValue_1_GlobalDep : Donor.PFS_PulseSimulationValue_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_PulseSimulationMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_PulseWidth_1_GlobalDep : Donor.PFS_PulseWidth_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_PulseInputSelector_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_StateOutValue_1_GlobalDep : Donor.PFS_StateOutValue_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_StateSimulationMode_1_GlobalDep : Donor.PFS_StateSimulationMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_StateSimulationValue_1_GlobalDep : Donor.PFS_StateSimulationValue_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateSimulationMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class TIC_Channel_1_GlobalDep : Donor.TIC_Channel_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+}
