@@ -108,7 +108,7 @@ namespace Tests.DeviceModel024
         {
             // 032's/036's classes bound with this part's other argument lists, not yet written here, and the part's own
             // HO_LongTag_1_OfflineDep (it copies the tag online too): named in the README row.
-            string[] named = { "CO_", "ChSIL_Commissioning_1", "DIAG_EventCategory_1", "DIAG_Hysteresis_", "DISP_", "HBM_BurstDeviceVariableCode", "HB_InputSelector",
+            string[] named = { "CO_", "ChSIL_Commissioning_1", "DIAG_EventCategory_1", "DIAG_Hysteresis_", "DISP_", "HBM_BurstDeviceVariableCode",
                 "HO_", "LE_ResetDragInd_1", "LE_SimulatMode_1", "Local_FilteredDistance_1", "Online_SILSequence_", "PFS_", "SBS_FilteredDistance_1", "SB_FilteredDistance_1",
                 "SB_TubeDiameter_1", "SIL_", "STD_", "SU_Length_1_LocalParametersUnitDep", "SU_Temperature_1", "UpDownloadDatasetParameter_" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("024"); DeviceModelCommands.OpenOnline(); });

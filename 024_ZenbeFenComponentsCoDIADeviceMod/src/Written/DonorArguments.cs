@@ -140,4 +140,44 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
         }
     }
+
+    // The HistoROM trend's four input selectors: 032's code (shown and written while the HistoROM option is active, written
+    // unless the locking state sets 0x100/0x200) on the part's locking state and software options, the last two of its
+    // four arguments (the current-output count and user level before them are not 032's arguments).
+    internal class HB_InputSelector1_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.HB_InputSelector1_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 2, 3);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class HB_InputSelector2_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.HB_InputSelector2_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 2, 3);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class HB_InputSelector3_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.HB_InputSelector3_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 2, 3);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class HB_InputSelector4_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB.HB_InputSelector4_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 2, 3);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
 }
