@@ -122,7 +122,9 @@ namespace Host
             CoDIAException result = download ? port.Download(out moved) : port.Upload(out moved);
             if (dataset != offline) Copy(dataset, offline);
             var device = DeviceModelCommands.Device.Traffic.Skip(traffic).ToList();
-            foreach (string line in device.Where(l => (!download && l.StartsWith("write")) || !moved.Any(p => l.Contains(" " + offline.Find(p).ReadAddress + " ") || l.Contains(" " + offline.Find(p).WriteAddress + " "))))
+            // The traffic at the addresses of the parameters moved is not printed (a set of them: a download may move thousands).
+            var at = new HashSet<string>(moved.Select(p => offline.Find(p)).SelectMany(d => new[] { d.ReadAddress, d.WriteAddress }).Where(a => a != null));
+            foreach (string line in device.Where(l => (!download && l.StartsWith("write")) || !at.Contains(l.Substring(l.IndexOf(' ') + 1, l.IndexOf(l.StartsWith("write") ? " <- " : " -> ") - l.IndexOf(' ') - 1))))
                 Console.WriteLine(line);
             Console.WriteLine((download ? "download: " : "upload: ") + result.Message + ", " + moved.Length + " parameters " + (download ? "written to" : "read from") + " the device (" + device.Count + " transfers)");
             foreach (var d in before.Keys.Where(d => before[d] != d.ValueText))

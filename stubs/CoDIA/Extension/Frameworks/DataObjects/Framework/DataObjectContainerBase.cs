@@ -52,8 +52,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                         // A field built by its initializer without decorators takes those it is marked with;
                         // a field without decorators of its own takes those of its static X_Attrs provider.
                         if (d != null && d.Decorators.Count == 0) d.AddDecorators(f.GetCustomAttributes<DataObjectDecoratorAttributeBase>(true));
-                        // (part 019: a field marked only with its label takes the rest from its X_Attrs provider too).
-                        if (d != null && d.Decorators.All(x => x is global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute)) d.AddDecorators(DataObjectBase.AttributesOf(f.DeclaringType, f.Name)());
+                        // (part 019: a field marked only with its label takes the rest from its X_Attrs provider too; part 028: so does one
+                        // marked only with the EDD unit note [EDDUnit(...)], not a unit decorator derived from it).
+                        if (d != null && d.Decorators.All(x => x is global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute || x.GetType() == typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUnitAttribute))) d.AddDecorators(DataObjectBase.AttributesOf(f.DeclaringType, f.Name)());
                         if (d != null && d.Parent == null) Adopt(d, f.Name);
                     }
                     else if (f.FieldType.IsArray && typeof(DataObjectBase).IsAssignableFrom(f.FieldType.GetElementType()))

@@ -119,7 +119,10 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
         /// Downloads the dataset to the device as the framework does: runs Sequence_PreDownloadToDevice, writes
         /// from Dataset through DataAccessServerOnline every parameter the download menu (DownloadMenuName, as for
         /// the upload) lists that the device can write, then runs Sequence_PostDownloadToDevice. Returns the
-        /// outcome (a value the device's rules refuse fails it) and the paths of the parameters written.
+        /// outcome (a parameter the device does not let write now fails it) and the paths of the parameters written.
+        /// The values go to the device past the online session's rules, as an upload stores the device's values past the
+        /// offline ones: the rules check what a person sets (a part's own checks refuse e.g. an empty default, item validity
+        /// follows the user level), not the dataset a download writes.
         /// </summary>
         public CoDIAException Download(out string[] downloaded)
         {
@@ -136,9 +139,15 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
                 var write = new SequenceContext();
                 try
                 {
-                    DataAccessServerOnline.WriteDataObjectsRequest(write.RequestIdentifier, paths.Select(x => new WriteRequestData(new DataObjectReferenceValue(x), 0, new CoDIAValue(Dataset.Find(x).ObjectValue))).ToArray());
-                    write.WaitForResponse(1);
-                    result = write.ExecutionResult.Result.ResponseCode ?? CoDIAException.Success;
+                    var session = OnlineSession as OnlineContainerBase;
+                    if (session?.Device != null)
+                        foreach (string x in paths) { var d = session.Find(x); object v = d.ConvertValue(Dataset.Find(x).ObjectValue); session.WriteThrough(d, v); d.SetValueUnchecked(v); }
+                    else // a port whose session is no online session the frame opened: through its data access server
+                    {
+                        DataAccessServerOnline.WriteDataObjectsRequest(write.RequestIdentifier, paths.Select(x => new WriteRequestData(new DataObjectReferenceValue(x), 0, new CoDIAValue(Dataset.Find(x).ObjectValue))).ToArray());
+                        write.WaitForResponse(1);
+                        result = write.ExecutionResult.Result.ResponseCode ?? CoDIAException.Success;
+                    }
                 }
                 catch (global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintViolationException e) { result = new CoDIAException(e.Message); }
                 if (result.IsSuccess()) downloaded = paths.ToArray();
