@@ -115,5 +115,18 @@ namespace Tests.DeviceModel011
             Assert.Contains("download: Kein Download weil das Gerät über einen Digitaleingang verriegelt ist., 0 parameters", download);
             Assert.DoesNotContain("CDI 0/7001/0", download);   // the setup lock is not claimed
         }
+
+        [Fact]
+        public void DownloadPort_WritesTheOfflineValuesUnderTheSetupLock_NoUserManagementEntry()
+        {
+            P("Tag").SetObjectValue("Halle3");   // offline (the host's dm-set sets the online model once one is open)
+            DeviceModelCommands.OpenOnline();
+            string download = Run(DeviceModelPortCommands.Download);
+            Assert.Contains("write CDI 0/7001/0 <- 3", download);   // the setup lock claimed (CDI) ...
+            Assert.Contains("write CDI 0/7002/0 <- 3", download);   // ... and released
+            Assert.Contains("download: Success", download);
+            Assert.Equal("Halle3", DeviceModelCommands.Device.Values["CDI 3/20/0"]);
+            Assert.DoesNotContain(DeviceModelCommands.Device.Traffic, l => l.StartsWith("write CDI 8/1/0") || l.StartsWith("write CDI 8/5/0"));   // P_ADD_ID, P_ADD_EXE: the new-user entries are no setting
+        }
     }
 }

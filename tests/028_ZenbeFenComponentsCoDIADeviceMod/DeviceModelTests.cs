@@ -115,5 +115,16 @@ namespace Tests.DeviceModel028
             Assert.Contains("download: Success", download);
             Assert.Equal(3f, DeviceModelCommands.Device.Values["HART index 325"]);
         }
+
+        [Fact]
+        public void DownloadPort_RefusedOnALockedDevice()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 95"] = (ushort)0x100;   // STD_LockingState_1: hardware locked
+            string download = Run(DeviceModelPortCommands.Download);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(download, "message: "));
+            Assert.Contains("download: Download is not possible. Device is locked., 0 parameters", download);
+            Assert.DoesNotContain("<- 32868", download);   // no download start code
+        }
     }
 }

@@ -120,5 +120,16 @@ namespace Tests.DeviceModel032
             try { Assert.Equal("device identification: Device identification failed", DeviceModelPortCommands.Identify()); } finally { System.Console.SetOut(was); }
             Assert.Contains("Device Revision = 0 (min. expected: 1)", o.ToString());
         }
+
+        [Fact]
+        public void Download_WritesTheOfflineDataset_AlsoItemsTheUserLevelDoesNotOffer()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 687"] = (ushort)33004;   // THM_ControllerMode_1 Off on the device
+            var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o);
+            try { DeviceModelPortCommands.Download(); } finally { System.Console.SetOut(was); }
+            Assert.Contains("download: Success", o.ToString());
+            Assert.Equal(1191, System.Convert.ToInt32(DeviceModelCommands.Device.Values["HART index 687"]));   // the offline delta temperature (level 3's item; the session is at 2)
+        }
     }
 }
