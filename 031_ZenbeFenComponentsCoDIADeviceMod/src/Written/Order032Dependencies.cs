@@ -1,5 +1,6 @@
 // Written for part 031: 032's dependencies (the same HART flow family) that 031 names with fewer arguments: each reads its
-// arguments by position in 032's order, and 031 gives them without STD_SWOptionActiveOverview_1 (which 031 does not declare).
+// arguments by position in 032's order, and 031 gives them without STD_SWOptionActiveOverview_1 (which 031 does not declare)
+// or LocalUserLevel (which their attributes in 031 do not name).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 {
     using System;
@@ -12,7 +13,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         /// its option bits is set, so every bit set leaves that condition out.</summary>
         private static EDDBitEnumerated32DataObject NoOptionCondition() { var o = new EDDBitEnumerated32DataObject(); o.Value = uint.MaxValue; return o; }
 
-        /// <summary>The arguments at the places 032's order gives their parameters (by name; the options overview as above).</summary>
+        /// <summary>Stands for LocalUserLevel where 031's attribute does not name it: 032's rules only make an item valid from a
+        /// level up (4 or 5), so the highest level leaves that condition out (the items stay valid, as their lists give them).</summary>
+        private static EDDI32DataObject NoLevelCondition() { var o = new EDDI32DataObject(); o.Value = int.MaxValue; return o; }
+
+        /// <summary>The arguments at the places 032's order gives their parameters (by name; the two stand-ins as above).</summary>
         internal static object[] Arrange(object[] arguments, string[] paths, params string[] order)
         {
             var arranged = new object[order.Length];
@@ -21,6 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 int j = paths == null ? -1 : Array.FindIndex(paths, p => p.Substring(p.LastIndexOf('.') + 1) == order[i]);
                 if (j >= 0 && j < arguments.Length) arranged[i] = arguments[j];
                 else if (order[i] == "STD_SWOptionActiveOverview_1") arranged[i] = NoOptionCondition();
+                else if (order[i] == "LocalUserLevel") arranged[i] = NoLevelCondition();
             }
             return arranged;
         }
@@ -224,5 +230,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
     internal class TIC_Channel_1_GlobalDep : Donor.TIC_Channel_1_GlobalDep
     {
         public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class CO_InputSelector_1_GlobalDep : Donor.CO_InputSelector_1_GlobalDep
+    {
+        // 032 reads no CO_InputSelOffVisible_1: left out.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "LocalUserLevel", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class HO_PVSelector_1_GlobalDep : Donor.HO_PVSelector_1_GlobalDep
+    {
+        // 032 reads no CO_InputSelOffVisible_1: left out.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "LocalUserLevel", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_StateMode_1_GlobalDep : Donor.PFS_StateMode_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "LocalUserLevel", "PFS_OperatingMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class PFS_StateValueSelector_1_GlobalDep : Donor.PFS_StateValueSelector_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "LocalUserLevel", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
+    }
+
+    internal class SPV_ResetTrackingPointer_1_GlobalDep : Donor.SPV_ResetTrackingPointer_1_GlobalDep
+    {
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "LocalUserLevel", "STD_LockingState_1"); base.Init(); }
     }
 }
