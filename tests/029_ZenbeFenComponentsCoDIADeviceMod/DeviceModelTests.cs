@@ -67,6 +67,13 @@ namespace Tests.DeviceModel029
         }
 
         [Fact]
+        public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("029"); DeviceModelCommands.OpenOnline(); });
+            Assert.Empty(errors);
+        }
+
+        [Fact]
         public void WrittenRules_TotalizerChannelLimitsAndLockingState()
         {
             Assert.True(P("TIC_Value_2").IsVisible);

@@ -157,10 +157,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                         true,
                         true,
                         false});
-            // Only the software option overview parameter drives this page's dynamic item, so a
-            // change to it is the one that makes the list be evaluated again.
+            // The state input's availability (SI_StateInputAllowed_1, the byte the dependency reads) drives this page's
+            // dynamic item, so a change to it makes the list be evaluated again.
             attributes[4] = new DependencyAttribute(typeof(Online_MeasuredValues_1854475706_862378087_1_MenuItemsList_GlobalDep), new string[] {
-                        "Parameters.STD_SWOptionActiveOverview_1"});
+                        "Parameters.SI_StateInputAllowed_1"});
             // The fallback text ends in a space. The resource key ends in X, like the other
             // numbered output keys in this file.
             attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "MeasuredValueX", "17ee0819-dcb0-8c8c-a4a0-9dc359565094", "Measured values ", "no description available");
@@ -320,10 +320,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
       // middle two false. Adding, removing or reordering items in that list type means resizing
       // and re-aligning both arrays.
       attrs[3] = new DynamicEDDMenuValueListAttribute(typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList),new bool[] {true,false,false,true},new bool[] {true,false,false,true});
-      // Ties the dynamic item list to Parameters.STD_SWOptionActiveOverview_1, so the simulation
-      // menu is rebuilt when the active software options change; the string must match that
+      // Ties the dynamic item list to Parameters.SI_StateInputAllowed_1 (the byte the dependency reads), so the
+      // simulation menu is rebuilt when the state input's availability changes; the string must match that
       // parameter's path exactly or no update is triggered.
-      attrs[4] = new DependencyAttribute (typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList_GlobalDep), new string[] {"Parameters.STD_SWOptionActiveOverview_1"});
+      attrs[4] = new DependencyAttribute (typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList_GlobalDep), new string[] {"Parameters.SI_StateInputAllowed_1"});
       // The label sits at index 5 here, not 4, because the dependency takes slot 4; code that
       // reads attributes by position must not assume the layout of the six-slot menus.
       attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "18d9ed27-29e7-9ba8-a28b-98ca5e40453c", "Simulation ", "no description available");
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5), 
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0), 
                     new DynamicEDDMenuValueListAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList), new bool[4] { true, false, false, true }, new bool[4] { true, false, false, true }), 
-                    new DependencyAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList_GlobalDep), new string[1] { "Parameters.STD_SWOptionActiveOverview_1" }), 
+                    new DependencyAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList_GlobalDep), new string[1] { "Parameters.SI_StateInputAllowed_1" }), 
                     new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "ecb5c0e8-ce54-383c-3a49-4aab94857c83", "Simulation ", "no description available"), 
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
             return result;
@@ -404,10 +404,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                         true,
                         true,
                         false});
-            // Only the software option overview parameter drives this page's dynamic item, so a
-            // change to it is the one that makes the list be evaluated again.
+            // The state input's availability (SI_StateInputAllowed_1, the byte the dependency reads) drives this page's
+            // dynamic item, so a change to it makes the list be evaluated again.
             attributes[4] = new DependencyAttribute(typeof(Online_MeasuredValues_1854475706_862378087_1_MenuItemsList_GlobalDep), new string[] {
-                        "Parameters.STD_SWOptionActiveOverview_1"});
+                        "Parameters.SI_StateInputAllowed_1"});
             // The fallback text ends in a space. The resource key ends in X, like the other
             // numbered output keys in this file.
             attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "MeasuredValueX", "17ee0819-dcb0-8c8c-a4a0-9dc359565094", "Measured values ", "no description available");
@@ -448,10 +448,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
       // middle two false. Adding, removing or reordering items in that list type means resizing
       // and re-aligning both arrays.
       attrs[3] = new DynamicEDDMenuValueListAttribute(typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList),new bool[] {true,false,false,true},new bool[] {true,false,false,true});
-      // Ties the dynamic item list to Parameters.STD_SWOptionActiveOverview_1, so the simulation
-      // menu is rebuilt when the active software options change; the string must match that
+      // Ties the dynamic item list to Parameters.SI_StateInputAllowed_1 (the byte the dependency reads), so the
+      // simulation menu is rebuilt when the state input's availability changes; the string must match that
       // parameter's path exactly or no update is triggered.
-      attrs[4] = new DependencyAttribute (typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList_GlobalDep), new string[] {"Parameters.STD_SWOptionActiveOverview_1"});
+      attrs[4] = new DependencyAttribute (typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList_GlobalDep), new string[] {"Parameters.SI_StateInputAllowed_1"});
       // The label sits at index 5 here, not 4, because the dependency takes slot 4; code that
       // reads attributes by position must not assume the layout of the six-slot menus.
       attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "18d9ed27-29e7-9ba8-a28b-98ca5e40453c", "Simulation ", "no description available");
@@ -471,7 +471,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
                     new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5), 
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0), 
                     new DynamicEDDMenuValueListAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList), new bool[4] { true, false, false, true }, new bool[4] { true, false, false, true }), 
-                    new DependencyAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList_GlobalDep), new string[1] { "Parameters.STD_SWOptionActiveOverview_1" }), 
+                    new DependencyAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList_GlobalDep), new string[1] { "Parameters.SI_StateInputAllowed_1" }), 
                     new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "ecb5c0e8-ce54-383c-3a49-4aab94857c83", "Simulation ", "no description available"), 
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
             return result;
