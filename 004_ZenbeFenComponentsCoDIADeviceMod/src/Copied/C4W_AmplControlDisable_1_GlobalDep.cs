@@ -1,4 +1,4 @@
-// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/DP_11_1561_0101_8x1B.cs): no reference can serve (that part is not in the build).
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/DP_11_1561_0101_8x1B.cs): kept, no reference can serve it: part 017 references this part (a reference back would be a cycle).
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,4 +1,4 @@
-// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/Written/C4W_DemoModeFrequency_1_GlobalDep.cs): no reference can serve (it is nested in a class of that part).
+// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/Written/C4W_DemoModeFrequency_1_GlobalDep.cs): kept, no reference can serve it: part 017 names it in this part's namespace.
 using global::CoDIA.BasicDataTypes;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

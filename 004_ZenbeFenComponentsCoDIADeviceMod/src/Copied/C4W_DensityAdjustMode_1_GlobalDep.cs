@@ -1,4 +1,4 @@
-// Copied from part 034 (034_ZenbeFenComponentsCoDIADeviceMod/src/C4W_DependenciesAndUnits.cs): no reference can serve (that part is not in the build).
+// Copied from part 034 (034_ZenbeFenComponentsCoDIADeviceMod/src/C4W_DependenciesAndUnits.cs): kept, no reference can serve it: part 034 references this part (a reference back would be a cycle); part 017 names it in this part's namespace.
 using System;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,4 +1,4 @@
-// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/Copied/C4W_fMax_1_GlobalDep.cs): no reference can serve (it is nested in a class of that part).
+// Copied from part 034 (034_ZenbeFenComponentsCoDIADeviceMod/src/C4W_fMax_1_GlobalDep.cs): kept, no reference can serve it: part 034 references this part (a reference back would be a cycle).
 using global::CoDIA.BasicDataTypes;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,4 +1,4 @@
-// Copied from part 033 (033_ZenbeFenComponentsCoDIADeviceMod/src/5.0.0._HA_11_67_0601_5x4C.cs): no reference can serve (that part is not in the build).
+// Copied from part 033 (033_ZenbeFenComponentsCoDIADeviceMod/src/5.0.0._HA_11_67_0601_5x4C.cs): kept, no reference can serve it: part 033 references 019, which references 017, which references this part (a reference would be a cycle); part 028 names it in this part's namespace.
 using CoDIA.Extension.Frameworks.ApplicationModuleCommon.Frameworks;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Interfaces.DeviceApplicationModules;
 using CoDIA.Extension.Frameworks.DataObjects.DataTypes.DataTypeBuilderInterfaces;

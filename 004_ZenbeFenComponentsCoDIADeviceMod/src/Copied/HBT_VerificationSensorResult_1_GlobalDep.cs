@@ -1,4 +1,4 @@
-// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/HBT_VerificationSensorResult_1_GlobalDep.cs): no reference can serve (that part is not in the build).
+// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/HBT_VerificationSensorResult_1_GlobalDep.cs): kept, no reference can serve it: part 028 references this part (a reference back would be a cycle).
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

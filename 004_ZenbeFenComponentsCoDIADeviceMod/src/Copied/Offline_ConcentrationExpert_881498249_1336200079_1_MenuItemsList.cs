@@ -1,4 +1,4 @@
-// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/MenuItems.cs): no reference can serve (that part is not in the build).
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/MenuItems.cs): kept, no reference can serve it: part 017 references this part (a reference back would be a cycle).
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B

@@ -1,4 +1,4 @@
-// Copied from part 029 (029_ZenbeFenComponentsCoDIADeviceMod/src/Offline_DiagnosticList_1748125528_862378087_1_MenuItemsList.cs): no reference can serve (that part is not in the build).
+// Copied from part 029 (029_ZenbeFenComponentsCoDIADeviceMod/src/Offline_DiagnosticList_1748125528_862378087_1_MenuItemsList.cs): kept, no reference can serve it: this part's NestedMenuLists.cs names it in full in this part's namespace.
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 

@@ -1,4 +1,4 @@
-// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/Offline_DeviceModel.cs): no reference can serve (it is internal there).
+// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/Offline_DeviceModel.cs): kept, no reference can serve it: this part's NestedMenuLists.cs names it in full in this part's namespace; part 017 names it in this part's namespace.
 using global::CoDIA.BasicDataTypes.AbstractDataTypes;
 using global::CoDIA.BasicDataTypes.AbstractDataTypes.Commons.Bitsets;
 using global::CoDIA.DataTypes;

@@ -1,4 +1,4 @@
-// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/Dependencies.cs): no reference can serve (that part is not in the build).
+// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/Dependencies.cs): kept, no reference can serve it: part 028 references this part (a reference back would be a cycle); part 017 names it in this part's namespace.
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B

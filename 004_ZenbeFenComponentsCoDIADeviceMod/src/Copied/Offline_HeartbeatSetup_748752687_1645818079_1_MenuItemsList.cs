@@ -1,4 +1,4 @@
-// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/Offline_HeartbeatSetup_748752687_1645818079_1_MenuItemsList.cs): no reference can serve (that part is not in the build).
+// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/Offline_HeartbeatSetup_748752687_1645818079_1_MenuItemsList.cs): kept, no reference can serve it: part 028 references this part (a reference back would be a cycle).
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 

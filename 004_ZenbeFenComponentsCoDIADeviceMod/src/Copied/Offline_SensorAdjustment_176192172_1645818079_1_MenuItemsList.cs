@@ -1,4 +1,4 @@
-// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/Copied/Offline_SensorAdjustment_176192172_1645818079_1_MenuItemsList.cs): no reference can serve (it is internal there).
+// Copied from part 029 (029_ZenbeFenComponentsCoDIADeviceMod/src/DeviceModel.cs): kept, no reference can serve it: part 017 names it in this part's namespace.
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 

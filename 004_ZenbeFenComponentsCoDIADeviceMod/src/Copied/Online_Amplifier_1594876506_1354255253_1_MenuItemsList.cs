@@ -1,4 +1,4 @@
-// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/Online_Amplifier_1594876506_1354255253_1_MenuItemsList.cs): no reference can serve (that part is not in the build).
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/Online_Amplifier_1594876506_1354255253_1_MenuItemsList.cs): kept, no reference can serve it: part 017 references this part (a reference back would be a cycle).
 using CoDIA.Extension.DataTypes;
 using CoDIA.Services.Trace;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

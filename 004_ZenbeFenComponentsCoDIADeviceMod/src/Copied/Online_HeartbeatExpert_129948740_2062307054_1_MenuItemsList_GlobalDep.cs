@@ -1,4 +1,4 @@
-// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/Online_HeartbeatExpert_129948740_2062307054_1_MenuItemsList_GlobalDep.cs): no reference can serve (that part is not in the build).
+// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/Online_HeartbeatExpert_129948740_2062307054_1_MenuItemsList_GlobalDep.cs): kept, no reference can serve it: part 028 references this part (a reference back would be a cycle).
 using System.Linq;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,4 +1,4 @@
-// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/DD_AttributeDependencies.cs): no reference can serve (that part is not in the build).
+// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/DD_AttributeDependencies.cs): kept, no reference can serve it: part 028 references this part (a reference back would be a cycle).
 using global::CoDIA.Extension.Frameworks.DataObjects.ConstQuantitiesAndUnits;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 using global::CoDIA.Extension.Frameworks.DataObjects.Renderers.RemoteControl;

@@ -1,4 +1,4 @@
-// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/Online_ProcessValues_1135896965_1854475706_1_MenuItemsList.cs): no reference can serve (it is nested in a class of that part).
+// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/Online_ProcessValues_1135896965_1854475706_1_MenuItemsList.cs): kept, no reference can serve it: part 017 names it in this part's namespace.
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Exceptions;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Values;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Enums.Custom;

@@ -1,4 +1,4 @@
-// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/Online_ViscosityTemperatureCompensationExpert_1799125653_469941484_1_MenuItemsList.cs): no reference can serve (that part is not in the build).
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/Online_ViscosityTemperatureCompensationExpert_1799125653_469941484_1_MenuItemsList.cs): kept, no reference can serve it: part 017 references this part (a reference back would be a cycle).
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::CoDIA.Extension.EDDDataTypes.ListItem;
 

@@ -1,4 +1,4 @@
-// Copied from part 029 (029_ZenbeFenComponentsCoDIADeviceMod/src/DD_DependencyCalculations.cs): no reference can serve (that part is not in the build).
+// Copied from part 029 (029_ZenbeFenComponentsCoDIADeviceMod/src/DD_DependencyCalculations.cs): kept, no reference can serve it: this part's DatasetParameterContainer.34.cs names it in full in this part's namespace.
 using System;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

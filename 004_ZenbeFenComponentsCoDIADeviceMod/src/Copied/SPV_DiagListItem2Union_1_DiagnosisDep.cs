@@ -1,4 +1,4 @@
-// Copied from part 032 (032_ZenbeFenComponentsCoDIADeviceMod/src/DiagDependencies.5060.cs): no reference can serve (that part is not in the build).
+// Copied from part 032 (032_ZenbeFenComponentsCoDIADeviceMod/src/DiagDependencies.5060.cs): kept, no reference can serve it: this part's DatasetParameterContainer.34.cs names it in full in this part's namespace.
 using System;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -1,4 +1,4 @@
-// Copied from part 031 (031_ZenbeFenComponentsCoDIADeviceMod/src/SU_RefDensity_1_GlobalDep.cs): no reference can serve (that part is not in the build).
+// Copied from part 031 (031_ZenbeFenComponentsCoDIADeviceMod/src/SU_RefDensity_1_GlobalDep.cs): kept, no reference can serve it: part 017 names it in this part's namespace.
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,4 +1,4 @@
-// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/SU_UserCorrVolumeText_1_GlobalDep.cs): no reference can serve (that part is not in the build).
+// Copied from part 028 (028_ZenbeFenComponentsCoDIADeviceMod/src/SU_UserCorrVolumeText_1_GlobalDep.cs): kept, no reference can serve it: part 028 references this part (a reference back would be a cycle).
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::CoDIA.Infrastructure.Logging;
