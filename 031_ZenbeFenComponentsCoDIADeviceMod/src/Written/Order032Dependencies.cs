@@ -1,6 +1,6 @@
 // Written for part 031: 032's dependencies (the same HART flow family) that 031 names with fewer arguments: each reads its
 // arguments by position in 032's order, and 031 gives them without STD_SWOptionActiveOverview_1 (which 031 does not declare)
-// or LocalUserLevel (which their attributes in 031 do not name).
+// or LocalUserLevel (which their attributes in 031 do not name), or the energy and FAD volume (flow) units (which 031 does not declare).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 {
     using System;
@@ -17,7 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         /// level up (4 or 5), so the highest level leaves that condition out (the items stay valid, as their lists give them).</summary>
         private static EDDI32DataObject NoLevelCondition() { var o = new EDDI32DataObject(); o.Value = int.MaxValue; return o; }
 
-        /// <summary>The arguments at the places 032's order gives their parameters (by name; the two stand-ins as above).</summary>
+        /// <summary>The arguments at the places 032's order gives their parameters (by name; the two stand-ins as above; another name
+        /// 031 does not give stays empty: the energy and FAD units, which 032 reads only for the selections 69/1155 031's lists lack).</summary>
         internal static object[] Arrange(object[] arguments, string[] paths, params string[] order)
         {
             var arranged = new object[order.Length];
@@ -257,5 +258,65 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
     internal class SPV_ResetTrackingPointer_1_GlobalDep : Donor.SPV_ResetTrackingPointer_1_GlobalDep
     {
         public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "LocalUserLevel", "STD_LockingState_1"); base.Init(); }
+    }
+
+    internal class CO_Input04mA_1_GlobalDep : Donor.CO_Input04mA_1_GlobalDep
+    {
+        // 032 reads no volume (flow) or density units here (13 of 031's arguments): 031's selections of them get no unit from it.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "CO_InputSelector_1", "SU_MassFlow_1", "CO_OperatingMode_1", "STD_LockingState_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "STD_SWOptionActiveOverview_1", "SU_Temperature_1", "CO_ZoomMode_1"); base.Init(); }
+    }
+
+    internal class CO_Input20mA_1_GlobalDep : Donor.CO_Input20mA_1_GlobalDep
+    {
+        // 032 reads no volume (flow) or density units here (13 of 031's arguments): 031's selections of them get no unit from it.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "CO_InputSelector_1", "SU_MassFlow_1", "CO_OperatingMode_1", "STD_LockingState_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "STD_SWOptionActiveOverview_1", "SU_Temperature_1", "CO_ZoomMode_1"); base.Init(); }
+    }
+
+    internal class DISP_Value01_0Percent_1_GlobalDep : Donor.DISP_Value01_0Percent_1_GlobalDep
+    {
+        // 032 reads no volume (flow) or density units here (17 of 031's arguments): 031's selections of them get no unit from it.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "DISP_InputSelector01_1", "SU_MassFlow_1", "MDI_ModuleAvailable_4", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserMassOffset_1", "SU_Temperature_1", "TIC_TotUnit_1"); base.Init(); }
+    }
+
+    internal class DISP_Value01_100Percent_1_GlobalDep : Donor.DISP_Value01_100Percent_1_GlobalDep
+    {
+        // 032 reads no volume (flow) or density units here (17 of 031's arguments): 031's selections of them get no unit from it.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "DISP_InputSelector01_1", "SU_MassFlow_1", "MDI_ModuleAvailable_4", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserMassOffset_1", "SU_Temperature_1", "TIC_TotUnit_1"); base.Init(); }
+    }
+
+    internal class DISP_Value03_0Percent_1_GlobalDep : Donor.DISP_Value03_0Percent_1_GlobalDep
+    {
+        // 032 reads no volume (flow) or density units here (17 of 031's arguments): 031's selections of them get no unit from it.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "DISP_InputSelector03_1", "SU_MassFlow_1", "MDI_ModuleAvailable_4", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserMassOffset_1", "SU_Temperature_1", "TIC_TotUnit_1"); base.Init(); }
+    }
+
+    internal class DISP_Value03_100Percent_1_GlobalDep : Donor.DISP_Value03_100Percent_1_GlobalDep
+    {
+        // 032 reads no volume (flow) or density units here (17 of 031's arguments): 031's selections of them get no unit from it.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "DISP_InputSelector03_1", "SU_MassFlow_1", "MDI_ModuleAvailable_4", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserMassOffset_1", "SU_Temperature_1", "TIC_TotUnit_1"); base.Init(); }
+    }
+
+    internal class FLOW_LowFlowLimit_1_GlobalDep : Donor.FLOW_LowFlowLimit_1_GlobalDep
+    {
+        // 032 reads no volume (flow) or density units here (9 of 031's arguments): 031's selections of them get no unit from it.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "FLOW_FlowMonitoringSelector_1", "SU_MassFlow_1", "STD_LockingState_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1"); base.Init(); }
+    }
+
+    internal class HO_SvValue_1_GlobalDep : Donor.HO_SvValue_1_GlobalDep
+    {
+        // 032 reads no volume (flow) or density units here (17 of 031's arguments): 031's selections of them get no unit from it.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "SU_MassFlow_1", "SU_UserMassFactor_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserMassOffset_1", "HO_SVSelector_1", "SU_Temperature_1", "TIC_TotUnit_1"); base.Init(); }
+    }
+
+    internal class HO_TvValue_1_GlobalDep : Donor.HO_TvValue_1_GlobalDep
+    {
+        // 032 reads no volume (flow) or density units here (17 of 031's arguments): 031's selections of them get no unit from it.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "SU_MassFlow_1", "SU_UserMassFactor_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserMassOffset_1", "SU_Temperature_1", "TIC_TotUnit_1", "HO_TVSelector_1"); base.Init(); }
+    }
+
+    internal class PFS_PulseValue_1_GlobalDep : Donor.PFS_PulseValue_1_GlobalDep
+    {
+        // 032 reads no volume (flow) or density units here (3 of 031's arguments): 031's selections of them get no unit from it.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "SU_CorrVolume_1", "SU_Energy_1", "SU_FADVolume_1", "SU_Mass_1", "PFS_OperatingMode_1", "PFS_PulseInputSelector_1", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
     }
 }
