@@ -93,10 +93,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
                         true,
                         true,
                         false});
-            // Only the software option overview parameter drives this page's dynamic item, so a
-            // change to it is the one that makes the list be evaluated again.
+            // The state input's availability (SI_StateInputAllowed_1, the byte the dependency reads) drives this page's
+            // dynamic item, so a change to it makes the list be evaluated again.
             attributes[4] = new DependencyAttribute(typeof(Online_MeasuredValues_1854475706_862378087_1_MenuItemsList_GlobalDep), new string[] {
-                        "Parameters.STD_SWOptionActiveOverview_1"});
+                        "Parameters.SI_StateInputAllowed_1"});
             // The fallback text ends in a space. The resource key ends in X, like the other
             // numbered output keys in this file.
             attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "MeasuredValueX", "17ee0819-dcb0-8c8c-a4a0-9dc359565094", "Measured values ", "no description available");
@@ -135,11 +135,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // entries, and the two arrays are identical. Keep their length in step with the item
             // list type, and change both arrays together when an item is added or removed.
             davb[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList), new bool[] { true,false,false,true}, new bool[] { true, false, false, true });
-            // The dependency names the parameter path "Parameters.STD_SWOptionActiveOverview_1",
-            // so the item list is evaluated again when the active software options change. The
+            // The dependency names the parameter path "Parameters.SI_StateInputAllowed_1" (the byte it reads),
+            // so the item list is evaluated again when the state input's availability changes. The
             // path is matched as a plain string, so renaming that parameter without changing this
             // string cuts the link, and the compiler gives no warning.
-            davb[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList_GlobalDep), new string[] { "Parameters.STD_SWOptionActiveOverview_1" });
+            davb[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList_GlobalDep), new string[] { "Parameters.SI_StateInputAllowed_1" });
             // With the dependency taking slot 4, the label moves to slot 5 and the user level to
             // slot 6. Keep this shifted order in step with the length set above.
             davb[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationX", "18d9ed27-29e7-9ba8-a28b-98ca5e40453c", "Simulation ", "no description available");
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
                     new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5), 
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0), 
                     new DynamicEDDMenuValueListAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList), new bool[4] { true, false, false, true }, new bool[4] { true, false, false, true }), 
-                    new DependencyAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList_GlobalDep), new string[1] { "Parameters.STD_SWOptionActiveOverview_1" }), 
+                    new DependencyAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList_GlobalDep), new string[1] { "Parameters.SI_StateInputAllowed_1" }), 
                     new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "ecb5c0e8-ce54-383c-3a49-4aab94857c83", "Simulation ", "no description available"), 
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
             return result;
@@ -209,10 +209,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
                         true,
                         true,
                         false});
-            // Only the software option overview parameter drives this page's dynamic item, so a
-            // change to it is the one that makes the list be evaluated again.
+            // The state input's availability (SI_StateInputAllowed_1, the byte the dependency reads) drives this page's
+            // dynamic item, so a change to it makes the list be evaluated again.
             attributes[4] = new DependencyAttribute(typeof(Online_MeasuredValues_1854475706_862378087_1_MenuItemsList_GlobalDep), new string[] {
-                        "Parameters.STD_SWOptionActiveOverview_1"});
+                        "Parameters.SI_StateInputAllowed_1"});
             // The fallback text ends in a space. The resource key ends in X, like the other
             // numbered output keys in this file.
             attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "MeasuredValueX", "17ee0819-dcb0-8c8c-a4a0-9dc359565094", "Measured values ", "no description available");
@@ -251,11 +251,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             // entries, and the two arrays are identical. Keep their length in step with the item
             // list type, and change both arrays together when an item is added or removed.
             davb[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList), new bool[] { true,false,false,true}, new bool[] { true, false, false, true });
-            // The dependency names the parameter path "Parameters.STD_SWOptionActiveOverview_1",
-            // so the item list is evaluated again when the active software options change. The
+            // The dependency names the parameter path "Parameters.SI_StateInputAllowed_1" (the byte it reads),
+            // so the item list is evaluated again when the state input's availability changes. The
             // path is matched as a plain string, so renaming that parameter without changing this
             // string cuts the link, and the compiler gives no warning.
-            davb[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList_GlobalDep), new string[] { "Parameters.STD_SWOptionActiveOverview_1" });
+            davb[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList_GlobalDep), new string[] { "Parameters.SI_StateInputAllowed_1" });
             // With the dependency taking slot 4, the label moves to slot 5 and the user level to
             // slot 6. Keep this shifted order in step with the length set above.
             davb[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationX", "18d9ed27-29e7-9ba8-a28b-98ca5e40453c", "Simulation ", "no description available");
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
                     new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5), 
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0), 
                     new DynamicEDDMenuValueListAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList), new bool[4] { true, false, false, true }, new bool[4] { true, false, false, true }), 
-                    new DependencyAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList_GlobalDep), new string[1] { "Parameters.STD_SWOptionActiveOverview_1" }), 
+                    new DependencyAttribute(typeof(Online_Simulation_396879129_862378087_1_MenuItemsList_GlobalDep), new string[1] { "Parameters.SI_StateInputAllowed_1" }), 
                     new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "ecb5c0e8-ce54-383c-3a49-4aab94857c83", "Simulation ", "no description available"), 
                     new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
             return result;
