@@ -54,6 +54,14 @@ namespace Tests.DeviceModel033
         }
 
         [Fact]
+        public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("033"); DeviceModelCommands.OpenOnline(); });
+            // Named in the README row: 029's and 032's dependencies on this part's other argument lists.
+            Assert.Empty(errors.Where(l => !l.Contains("HA_11_47_0101_5x4B.") && !l.Contains("HA_11_66_0101_6xAB.")));
+        }
+
+        [Fact]
         public void OnlineSession_ReadsAndWritesAtHartIndexes()
         {
             DeviceModelCommands.OpenOnline();
