@@ -34,9 +34,17 @@ namespace Tests.DeviceModel028
             P("STD_SWOptionActiveOverview_1").SetObjectValue("4");      // mass flow option
             Assert.True(P("VTX_ReferencePressure_1").IsVisible);
             P("SU_Pressure_1").SetObjectValue("1141");                  // psi
-            Assert.Equal("psi 3625.943", P("VTX_ReferencePressure_1").Unit + " " + P("VTX_ReferencePressure_1").RangeMax);
+            Assert.Equal("psi 3625.943 14.69595", P("VTX_ReferencePressure_1").Unit + " " + P("VTX_ReferencePressure_1").RangeMax + " " + P("VTX_ReferencePressure_1").ValueText);   // 1.01325 bar converted
             var e = Assert.Throws<ConstraintViolationException>(() => P("STD_AccessCode_1").SetObjectValue("10000"));
             Assert.Contains("out of range 0 .. 9999", e.Message);
+        }
+
+        [Fact]
+        public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
+        {
+            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("028"); DeviceModelCommands.OpenOnline(); });
+            // Named in the README row: 032's and 031's dependencies on this part's other argument places.
+            Assert.Empty(errors.Where(l => !l.Contains("HA_11_66_0101_6xAB.") && !l.Contains("HA_11_54_0202_8E2B.")));
         }
 
         [Fact]
