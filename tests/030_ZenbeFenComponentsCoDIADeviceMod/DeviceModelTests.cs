@@ -57,8 +57,7 @@ namespace Tests.DeviceModel030
         public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("030"); DeviceModelCommands.OpenOnline(); });
-            // Named in the README row: 029's MID_EPDFullAdjustValue_1_GlobalDep on this part's other argument list.
-            Assert.Empty(errors.Where(l => !l.Contains("MID_EPDFullAdjustValue_1_GlobalDep")));
+            Assert.Empty(errors);
         }
 
         [Fact]
