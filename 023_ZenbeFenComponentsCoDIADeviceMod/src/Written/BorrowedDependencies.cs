@@ -42,6 +42,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
     {
         public override void DoCalculate(CalcInfo calcInfo) { FMR5xDependencyRules.WriteProtect(calcInfo, DataObject, _arguments[1]); }
     }
+    // The first diagnostic signal too (the copy of 036's read its five arguments; this part gives two).
+    internal class DIAG_InputSelectorAnalogInput_1_GlobalDep : LevelAndLockDependency { }
     internal class DIAG_InputSelectorAnalogInput_2_GlobalDep : LevelAndLockDependency { }
     internal class LE_ResetDragInd_1_GlobalDep : LevelAndLockDependency { }
 
