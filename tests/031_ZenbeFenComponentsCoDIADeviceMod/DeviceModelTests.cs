@@ -96,20 +96,10 @@ namespace Tests.DeviceModel031
         public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("031"); DeviceModelCommands.OpenOnline(); });
-            // Named in the README row: 032's dependencies 031 names with other argument lists, and the written FLOW_ForcedRefDensity_1_GlobalDep.
+            // Named in the README row: 032's PFS_StateFailsafeMode_1_GlobalDep (031 names no PFS_StateMode_1) and the written FLOW_ForcedRefDensity_1_GlobalDep.
             string[] open =
             {
-                "FLOW_ForcedRefDensity_1_GlobalDep", "CO_Input04mA_1_GlobalDep", "CO_Input20mA_1_GlobalDep",
-                "CO_InputSelector_1_GlobalDep", "DISP_BackLight_1_GlobalDep", "DISP_Value01_0Percent_1_GlobalDep",
-                "DISP_Value01_100Percent_1_GlobalDep", "DISP_Value03_0Percent_1_GlobalDep",
-                "DISP_Value03_100Percent_1_GlobalDep", "FLOW_LowFlowLimit_1_GlobalDep", "HO_PVSelector_1_GlobalDep",
-                "HO_SvValue_1_GlobalDep", "HO_TvValue_1_GlobalDep", "IC_TotUnit_1_GlobalDep",
-                "PFS_PulseValue_1_GlobalDep", "PFS_StateFailsafeMode_1_GlobalDep", "PFS_StateMode_1_GlobalDep",
-                "PFS_StateSwitchOffDelay_1_GlobalDep", "PFS_StateSwitchOnDelay_1_GlobalDep",
-                "PFS_StateValueSelector_1_GlobalDep", "SPV_ResetTrackingPointer_1_GlobalDep",
-                "STD_ResetLevel_1_GlobalDep", "SU_CorrVolumeFlow_1_OfflineUnitDep", "SU_Length_1_OfflineUnitDep",
-                "SU_MassFlow_1_GlobalDep", "SU_Mass_1_GlobalDep", "SU_Pressure_1_OfflineUnitDep",
-                "UpDownloadDatasetParameter_GlobalDep"
+                "FLOW_ForcedRefDensity_1_GlobalDep", "PFS_StateFailsafeMode_1_GlobalDep"
             };
             Assert.Empty(errors.Where(l => !open.Any(n => l.Contains(n + " on "))));
         }

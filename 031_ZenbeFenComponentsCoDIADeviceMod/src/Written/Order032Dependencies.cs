@@ -319,4 +319,59 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         // 032 reads no volume (flow) or density units here (3 of 031's arguments): 031's selections of them get no unit from it.
         public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "SU_CorrVolume_1", "SU_Energy_1", "SU_FADVolume_1", "SU_Mass_1", "PFS_OperatingMode_1", "PFS_PulseInputSelector_1", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
     }
+
+    internal class UpDownloadDatasetParameter_GlobalDep : Donor.UpDownloadDatasetParameter_GlobalDep
+    {
+        // 031 names no OfflineConfiguration_SelectionOk_Local: 032 only listens to it (its value decides nothing): empty here.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "STD_UDLOperationCode_1", "OfflineConfiguration_SelectionOk_Local"); base.Init(); }
+    }
+
+    internal class STD_ResetLevel_1_GlobalDep : Donor.STD_ResetLevel_1_GlobalDep
+    {
+        // 031 names no STD_FactoryDataValid_1: 032's condition on it (item 7 valid only while it is 1) left out by a stand-in of 1.
+        public override void Init()
+        {
+            _arguments = Order032.Arrange(_arguments, ArgumentPaths, "STD_CustomizedData_1", "STD_FactoryDataValid_1", "LocalUserLevel", "STD_LockingState_1");
+            if (_arguments[1] == null) { var valid = new EDDU8DataObject(); valid.Value = 1; _arguments[1] = valid; }
+            base.Init();
+        }
+    }
+
+    internal class PFS_StateSwitchOnDelay_1_GlobalDep : Donor.PFS_StateSwitchOnDelay_1_GlobalDep
+    {
+        // 031 names no PFS_StateMode_1 here: 032's condition on it (shown only in state mode 181) left out by a stand-in of 181.
+        public override void Init()
+        {
+            _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1");
+            if (_arguments[2] == null) { var mode = new EDDEnumerated16DataObject(); mode.Value = 181; _arguments[2] = mode; }
+            base.Init();
+        }
+    }
+
+    internal class PFS_StateSwitchOffDelay_1_GlobalDep : Donor.PFS_StateSwitchOffDelay_1_GlobalDep
+    {
+        // 031 names no PFS_StateMode_1 here: 032's condition on it (shown only in state mode 181) left out by a stand-in of 181.
+        public override void Init()
+        {
+            _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1");
+            if (_arguments[2] == null) { var mode = new EDDEnumerated16DataObject(); mode.Value = 181; _arguments[2] = mode; }
+            base.Init();
+        }
+    }
+
+    /// <summary>032's DISP_BackLight_1_GlobalDep on 031's arguments: writable unless the lock bits say otherwise. Its visibility
+    /// condition reads MDI_ModuleAvailable_4/MDI_ModuleID_4, which 031 does not name: left out (DISP_IsBacklightAvailable_1, which 031
+    /// names, is not read by 032's rule).</summary>
+    internal class DISP_BackLight_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var backlight = (EDDEnumerated16DataObject)DataObject;
+            var locking = _arguments[1] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(locking);
+            backlight.IsDeviceWritable = (locking.Value & 2048) != 2048 && (locking.Value & 8192) != 8192 && (locking.Value & 256) != 256
+                && (locking.Value & 1024) != 1024 && (locking.Value & 512) != 512 && (locking.Value & 4096) != 4096;
+            calcInfo.CheckAttribute(backlight, "Handling");
+        }
+    }
 }
