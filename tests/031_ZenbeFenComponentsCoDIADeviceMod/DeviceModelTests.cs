@@ -96,10 +96,10 @@ namespace Tests.DeviceModel031
         public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("031"); DeviceModelCommands.OpenOnline(); });
-            // Named in the README row: 032's PFS_StateFailsafeMode_1_GlobalDep (031 names no PFS_StateMode_1) and the written FLOW_ForcedRefDensity_1_GlobalDep.
+            // Named in the README row: 032's PFS_StateFailsafeMode_1_GlobalDep (031 names no PFS_StateMode_1).
             string[] open =
             {
-                "FLOW_ForcedRefDensity_1_GlobalDep", "PFS_StateFailsafeMode_1_GlobalDep"
+                "PFS_StateFailsafeMode_1_GlobalDep"
             };
             Assert.Empty(errors.Where(l => !open.Any(n => l.Contains(n + " on "))));
         }

@@ -879,7 +879,7 @@ Log.Debug(this, "Parameter: CO_CorrOffset_2 start WriteProtection Dependency");
 
             EDDEnumerated16DataObject FLOW_Out5MsgBits_1_Value = (_arguments[0] as EDDEnumerated16DataObject);
 
-            var FLOW_EnergyUnit =(_arguments[1] as EDDBitEnumerated32DataObject);
+            var FLOW_RefDensityForcing = (_arguments[1] as EDDEnumerated16DataObject);
             {
                 Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
                 calcInfo.CheckArgument(FLOW_Out5MsgBits_1_Value);
@@ -895,9 +895,9 @@ Log.Debug(this, "Parameter: CO_CorrOffset_2 start WriteProtection Dependency");
                 calcInfo.CheckAttribute(dataObject, "Unit");
                 calcInfo.CheckAttribute(dataObject, "Default");
 
-                Log.Debug(this, "IsVisible Dependency: IsEnergyFlowAvailable");
-                calcInfo.CheckArgument(FLOW_EnergyUnit);
-                if ((FLOW_EnergyUnit.Value & 16u) == 16u)
+                // Argument 1 is FLOW_RefDensityForcing_1 here (017's rule read an energy option there): shown while it is fixed (32903).
+                calcInfo.CheckArgument(FLOW_RefDensityForcing);
+                if (FLOW_RefDensityForcing.Value == 32903)
                 {
                     dataObject.IsVisible = true;
                     dataObject.IsPrintable = true;
