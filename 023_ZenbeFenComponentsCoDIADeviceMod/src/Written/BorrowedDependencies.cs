@@ -170,6 +170,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             calcInfo.CheckAttribute(DataObject, "Handling");
         }
     }
+    // The display's value 1 on the same arguments, as 032's (its item 3 by the software options left out: not given).
+    internal class DISP_InputSelector01_1_GlobalDep : DISP_InputSelector02_1_GlobalDep { }
     internal class DISP_InputSelector03_1_GlobalDep : DISP_InputSelector02_1_GlobalDep { }
     internal class DISP_InputSelector04_1_GlobalDep : DISP_InputSelector02_1_GlobalDep { }
 }
