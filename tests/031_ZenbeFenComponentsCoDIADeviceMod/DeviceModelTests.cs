@@ -93,15 +93,19 @@ namespace Tests.DeviceModel031
         }
 
         [Fact]
-        public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
+        public void LoadAndOnlineOpen_NoDependencyThrows()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("031"); DeviceModelCommands.OpenOnline(); });
-            // Named in the README row: 032's PFS_StateFailsafeMode_1_GlobalDep (031 names no PFS_StateMode_1).
-            string[] open =
-            {
-                "PFS_StateFailsafeMode_1_GlobalDep"
-            };
-            Assert.Empty(errors.Where(l => !open.Any(n => l.Contains(n + " on "))));
+            Assert.Empty(errors);
+        }
+
+        [Fact]
+        public void PressureUnit_ConvertsTheFixPressureOffline()
+        {
+            var fix = (EDDFloatDataObject)P("CFM_FixPressure_1");
+            double inBar = fix.Value;
+            P("SU_Pressure_1").SetObjectValue("1616");
+            Assert.InRange(fix.Value, inBar * 100 * 0.9999, inBar * 100 * 1.0001);
         }
 
         [Fact]

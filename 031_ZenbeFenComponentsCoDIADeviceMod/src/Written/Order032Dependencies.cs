@@ -359,6 +359,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         }
     }
 
+    internal class PFS_StateFailsafeMode_1_GlobalDep : Donor.PFS_StateFailsafeMode_1_GlobalDep
+    {
+        // 031 names no PFS_StateMode_1 here: 032's condition on it (one of the state modes 181, 182, 183) left out by a stand-in of 181.
+        public override void Init()
+        {
+            _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1");
+            if (_arguments[2] == null) { var mode = new EDDEnumerated16DataObject(); mode.Value = 181; _arguments[2] = mode; }
+            base.Init();
+        }
+    }
+
     /// <summary>032's DISP_BackLight_1_GlobalDep on 031's arguments: writable unless the lock bits say otherwise. Its visibility
     /// condition reads MDI_ModuleAvailable_4/MDI_ModuleID_4, which 031 does not name: left out (DISP_IsBacklightAvailable_1, which 031
     /// names, is not read by 032's rule).</summary>
