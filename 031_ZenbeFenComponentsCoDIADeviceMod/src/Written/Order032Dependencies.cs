@@ -1,6 +1,6 @@
-// Written for part 031: 032's dependencies (the same HART flow family) that 031 names with fewer arguments: each reads its
-// arguments by position in 032's order, and 031 gives them without STD_SWOptionActiveOverview_1 (which 031 does not declare)
-// or LocalUserLevel (which their attributes in 031 do not name), or the energy and FAD volume (flow) units (which 031 does not declare).
+// Written for part 031: 032's dependencies (the same HART flow family) that 031 names with other argument lists: each reads its
+// arguments by position in 032's order; 031 gives some of them in another order, with others 032 does not read, or without some
+// (STD_SWOptionActiveOverview_1, LocalUserLevel, the energy/FAD units, STD_FactoryDataValid_1, PFS_StateMode_1: see each class).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
 {
     using System;
