@@ -362,3 +362,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
         }
     }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
+{
+    /// <summary>The dataset selection (no argument here; 032's registers two and reads none): writable while no upload,
+    /// download or restore runs, as 032's.</summary>
+    internal class UpDownloadDatasetParameter_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObject.IsDeviceWritable = !IsUpOrDownloadActive() && !IsRestoreActive();
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+}
