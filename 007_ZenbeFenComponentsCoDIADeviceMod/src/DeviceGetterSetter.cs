@@ -298,7 +298,7 @@ public partial class DeviceGetterSetter : DeviceGetterSetterBasics
 		int u32_day = 0;
 		int u32_hour = 0;
 		int u32_min = 0;
-		cSummerTimeSavings.GetNZSZRule(actYear, valueEnum, ref u32_vork, ref u32_month, ref u32_day, ref u32_hour, ref u32_min);
+		cSummerTimeSavings.GetNZSZRule(actYear, valueEnum, ref u32_vork, ref u32_day, ref u32_month, ref u32_hour, ref u32_min);
 		// The switch time is a duration data object and not an enum, so it is set through the
 		// object tree. If the object is not found, the time is skipped and only the other fields
 		// are written.
@@ -309,7 +309,7 @@ public partial class DeviceGetterSetter : DeviceGetterSetterBasics
 		SetValue("P_SZ_VORK", 0, (byte)u32_vork);
 		SetValue("P_SZ_DAY", 0, (byte)u32_day);
 		SetValue("P_SZ_MONTH", 0, (byte)u32_month);
-		cSummerTimeSavings.GetSZNZRule(actYear, valueEnum, ref u32_vork, ref u32_month, ref u32_day, ref u32_hour, ref u32_min);
+		cSummerTimeSavings.GetSZNZRule(actYear, valueEnum, ref u32_vork, ref u32_day, ref u32_month, ref u32_hour, ref u32_min);
 		if (this._calcInfo.IDataObjectNavigation.FindDataObject("$.Parameters.P_NZ_TIME") is DataObjectBase dataObjectBase2)
 		{
 			(dataObjectBase2 as EDDDurationDataObject).Value = new TimeSpan(u32_hour, u32_min, 0);

@@ -78,10 +78,9 @@ namespace Tests.DeviceModel007
         [Fact]
         public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // Named in the README row: the formula-editor button (P_M_BUTTON_PostEditAction) and the preset routine
-            // (LocalPresetIsExecuted_Visibility), as in 008-011. The user-level rule of the P_PORT/P_PRN_* settings
-            // (EvvavexUserLevelValidityDefaultRule) found no P_FCACTLEV before it was joined to the dataset.
-            Assert.Empty(_part.Errors.Where(l => !l.Contains("P_M_BUTTON_PostEditAction") && !l.Contains("LocalPresetIsExecuted_Visibility")));
+            // The user-level rule of the P_PORT/P_PRN_* settings (EvvavexUserLevelValidityDefaultRule) found no P_FCACTLEV
+            // before it was joined to the dataset; the preset routine wrote the winter-time month into P_NZ_DAY (argument order).
+            Assert.Empty(_part.Errors);
         }
 
         [Fact]

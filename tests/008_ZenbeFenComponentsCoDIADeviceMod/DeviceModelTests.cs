@@ -68,10 +68,7 @@ namespace Tests.DeviceModel008
         public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("008"); DeviceModelCommands.OpenOnline(); });
-            // Named in the README row: 009's formula-editor button (P_M_BUTTON_PostEditAction: no
-            // $.EnvironmentInformation.DeviceApplicationPath, no Resources\FullFeatured.xml) and 009's preset routine
-            // (LocalPresetIsExecuted_Visibility: SetValue("P_APP_SK1", 0, 0) takes the Int32 overload for an 8-bit enumeration).
-            Assert.Empty(errors.Where(l => !l.Contains("P_M_BUTTON_PostEditAction") && !l.Contains("LocalPresetIsExecuted_Visibility")));
+            Assert.Empty(errors);
         }
 
         [Fact]
