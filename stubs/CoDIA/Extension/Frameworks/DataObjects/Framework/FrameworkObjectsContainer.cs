@@ -12,8 +12,6 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public UserInformationContainer UserInformation;
         public EnvironmentInformationContainer EnvironmentInformation;
 
-        public FrameworkObjectsContainer(bool online) : this(online, null) { }
-
         /// <param name="application">The device application's assembly (its folder gives DeviceApplicationPath).</param>
         public FrameworkObjectsContainer(bool online, System.Reflection.Assembly application)
         {
