@@ -40,11 +40,9 @@ namespace Tests.DeviceModel028
         }
 
         [Fact]
-        public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
+        public void LoadAndOnlineOpen_NoDependencyThrows()
         {
-            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("028"); DeviceModelCommands.OpenOnline(); });
-            // Named in the README row: 032's and 031's dependencies on this part's other argument places.
-            Assert.Empty(errors.Where(l => !l.Contains("HA_11_66_0101_6xAB.") && !l.Contains("HA_11_54_0202_8E2B.")));
+            Assert.Empty(LoggedErrors.While(() => { DeviceModelCommands.Load("028"); DeviceModelCommands.OpenOnline(); }));
         }
 
         [Fact]
@@ -93,6 +91,9 @@ namespace Tests.DeviceModel028
             P("VTX_FlowVelocityMax_1").SetObjectValue("10");
             P("SU_Velocity_1").SetObjectValue("1067");                  // m/s -> ft/s converts the values shown in it
             Assert.Equal(32.8084f, (float)P("VTX_FlowVelocityMax_1").ObjectValue, 3);
+            P("VTX_InletLength_1").SetObjectValue("2");
+            P("SU_Length_1").SetObjectValue("1019");                    // m -> in (the written SU_Length_1_OfflineUnitDep)
+            Assert.Equal(78.74016f, (float)P("VTX_InletLength_1").ObjectValue, 3);
         }
 
         private static string Run(System.Action port) { var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o); try { port(); } finally { System.Console.SetOut(was); } return o.ToString(); }
