@@ -134,12 +134,33 @@ namespace Tests.DeviceModel037
         }
 
         [Fact]
+        public void WhgSequence_ItemsFollowTheModesOnThePartsOwnPages_AndNextStepsThroughThem()
+        {
+            DeviceModelCommands.OpenOnline();
+            var sil = Menu("Online_SILSequence_332656954_702931765_1");
+            var wizard = sil.Dependencies.OfType<SequenceRule>().Single();
+            foreach (var device in new[] { "STD_SWOptionActiveOverview_1 16", "SIL_SILState_1 1", "SIL_Commissioning_1 237" })
+            {   // the WHG option; sequence active (re-enter code, item 19); expert mode (the function test, item 17, no confirmations)
+                var d = P(device.Split(' ')[0]);
+                DeviceModelCommands.Device.Values[d.ReadAddress] = d.ConvertValue(device.Split(' ')[1]);
+                DeviceModelCommands.Read(d.Name);
+            }
+            Assert.Equal("++--+-----+--++--+++", Valid(sil));
+            DeviceModelCommands.Press(sil.Name, "TriggeredByNext");   // page 0: the commissioning's source set to 'none'
+            Assert.Equal(1, wizard.CurrentPage);
+            P("ChSIL_Commissioning_1").SetObjectValue("236");
+            P("SILStatusBackLight_1_Local").SetObjectValue("3030");
+            DeviceModelCommands.Press(sil.Name, "TriggeredByNext");   // page 1: each setting's status against its SIL value
+            Assert.Equal(2, wizard.CurrentPage);
+            Assert.Equal("3029", P("SILStatusBackLight_1_Local").ObjectValue.ToString());   // DISP_BackLight_1 at 32852
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("037"); DeviceModelCommands.OpenOnline(); });
-            // The README row names these with why: 035's tag copy writes the device-read-only STD_ENPDeviceTag_1 online;
-            // the SIL sequence's sequence dependency (036's) reads another argument list than the part gives.
-            string[] named = { "PHYS_TagDesc_1_OfflineDep", "Online_SILSequence_332656954_702931765_1_SequenceDep" };
+            // The README row names this with why: 035's tag copy writes the device-read-only STD_ENPDeviceTag_1 online.
+            string[] named = { "PHYS_TagDesc_1_OfflineDep" };
             Assert.Empty(errors.Where(e => !named.Any(e.Contains)));
         }
 
