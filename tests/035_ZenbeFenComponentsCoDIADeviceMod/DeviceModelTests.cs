@@ -135,10 +135,23 @@ namespace Tests.DeviceModel035
         }
 
         [Fact]
+        public void SILSequence_PagesFollowThisPartsItemList()
+        {
+            DeviceModelCommands.OpenOnline();
+            foreach (var v in new[] { "SIL_SILState_1 1", "STD_SWOptionActiveOverview_1 16", "SIL_Commissioning_1 236", "SIL_Prepare_1 274" })
+            {
+                DeviceModelCommands.Device.Values[P(v.Split(' ')[0]).ReadAddress] = P(v.Split(' ')[0]).ConvertValue(v.Split(' ')[1]);
+                DeviceModelCommands.Read(v.Split(' ')[0]);
+            }
+            // this part's 22 pages: level mode, no option bit 2: high block distance (10) and medium type (12) valid, measurement mode (11) not
+            Assert.Equal("++--+++++++-++---+-+++", Valid(Menu("Online_SILSequence_332656954_702931765_1")));
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // The README row's open items: the SIL sequence's sequence dependency online (036's, on another list); the tag the device refuses.
-            var named = new[] { "Online_SILSequence_332656954_702931765_1_SequenceDep", "PHYS_TagDesc_1_OfflineDep" };
+            // The README row's open item: the tag the device refuses.
+            var named = new[] { "PHYS_TagDesc_1_OfflineDep" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("035"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
         }
