@@ -35,6 +35,7 @@ namespace Tests.DeviceModel028
             Assert.True(P("VTX_ReferencePressure_1").IsVisible);
             P("SU_Pressure_1").SetObjectValue("1141");                  // psi
             Assert.Equal("psi 3625.943 14.69595", P("VTX_ReferencePressure_1").Unit + " " + P("VTX_ReferencePressure_1").RangeMax + " " + P("VTX_ReferencePressure_1").ValueText);   // 1.01325 bar converted
+            Assert.Equal(0.01450377f, (float)P("VTX_MeterBodyPressureCurve_1[15].VTX_MeterBodyPressureCurve_1").ObjectValue, 6);   // the curve's points too
             var e = Assert.Throws<ConstraintViolationException>(() => P("STD_AccessCode_1").SetObjectValue("10000"));
             Assert.Contains("out of range 0 .. 9999", e.Message);
         }

@@ -12,5 +12,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
         public EDDU32DataObject PulseFrequencyState_ActInstance;
         public EDDEnumerated16DataObject STD_UDLStatus_1;
         public EDDU16DataObject STD_UDLVerificationDelay_1;
+
+        /// <summary>The meter body pressure curve's points (piece 69 builds the element, SU_Pressure_1's offline unit
+        /// dependency lists elements 0 to 15; no piece declared the array).</summary>
+        [DataObjectContainerArray(16)]
+        public VTX_MeterBodyPressureCurve_1_Array[] VTX_MeterBodyPressureCurve_1;
     }
 }
