@@ -108,9 +108,11 @@ namespace Tests.DeviceModel024
         {
             // 032's/036's classes bound with this part's other argument lists, not yet written here, and the part's own
             // HO_LongTag_1_OfflineDep (it copies the tag online too): named in the README row.
-            string[] named = { "CO_", "ChSIL_Commissioning_1", "DIAG_EventCategory_1", "DIAG_Hysteresis_", "DISP_", "HBM_BurstDeviceVariableCode",
-                "HO_", "LE_ResetDragInd_1", "LE_SimulatMode_1", "Local_FilteredDistance_1", "Online_SILSequence_", "PFS_", "SBS_FilteredDistance_1", "SB_FilteredDistance_1",
-                "SB_TubeDiameter_1", "SIL_", "STD_", "SU_Length_1_LocalParametersUnitDep", "SU_Temperature_1", "UpDownloadDatasetParameter_" };
+            string[] named = { "HBM_BurstDeviceVariableCode1_1_GlobalDep", "HBM_BurstDeviceVariableCode2_1_GlobalDep", "HO_ExpandedDeviceType_1_GlobalDep",
+                "HO_LongTag_1_OfflineDep", "HO_Longitude_1_GlobalDep", "Online_SILSequence_1042222900_1939043483_1_", "HO_PvValue_1_GlobalDep",
+                "STD_AccessCode_1_Refresh", "STD_ResetLevel_1_GlobalDep", "STD_UDLOperationCode_1_GlobalDep", "SU_Temperature_1_OfflineUnitDep",
+                "DIAG_EventCategory_1_GlobalDep", "DIAG_Hysteresis_1_GlobalDep", "DIAG_Hysteresis_2_GlobalDep", "SIL_ConfirmSBTubeDiameter_1_GlobalDep",
+                "SIL_ReadBackSBTubeDiameter_1_GlobalDep" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("024"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
         }

@@ -1,0 +1,378 @@
+// Written for part 024 (issue 51): dependencies whose 022/032/036 classes of the same names read other argument lists (they
+// threw at load and on every change of STD_LockingState_1), for this part's own arguments, doing what the donor does with
+// them, as part 023 (this device's previous revision, which gives the same lists; it references this part, so no reference
+// back) wrote them; a donor's condition on an argument this part does not give is left out and said at the class.
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using D022 = global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x;
+using D036 = global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
+{
+    /// <summary>What the classes below share: an argument's number, the donors' lock bits, the unit of a unit parameter.</summary>
+    internal static class SiblingRules
+    {
+        internal static uint Number(CalcInfo calcInfo, object argument)
+        {
+            DataObjectBase value = argument as DataObjectBase;
+            calcInfo.CheckArgument(value);
+            return value?.ObjectValue == null ? 0u : System.Convert.ToUInt32(value.ObjectValue);
+        }
+
+        /// <summary>Writable on the device while none of <paramref name="bits"/> is set in the locking state (and, where
+        /// <paramref name="onlineOnly"/>, only online).</summary>
+        internal static void Lock(CalcInfo calcInfo, DataObjectBase target, object lockingState, uint bits, bool onlineOnly)
+        {
+            uint state = Number(calcInfo, lockingState);
+            target.IsDeviceWritable = (!onlineOnly || calcInfo.IsParameterOnline(target)) && (state & bits) == 0;
+            calcInfo.CheckAttribute(target, "Handling");
+        }
+
+        internal static void Show(CalcInfo calcInfo, DataObjectBase target, bool shown)
+        {
+            target.IsVisible = target.IsPrintable = shown;
+            calcInfo.CheckAttribute(target, "Validity");
+        }
+
+        internal static void UnitOf(CalcInfo calcInfo, DataObjectBase target, object unitParameter)
+        {
+            EDDEnumerated16DataObject unit = unitParameter as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(unit);
+            EnumListItem item = unit.GetCurrentItem();
+            if (item != null) target.Unit = item.Description;
+            calcInfo.CheckAttribute(target, "Unit");
+        }
+
+        internal const uint Bits4 = 256 | 512 | 1024 | 4096;
+        internal const uint Bits5 = 256 | 512 | 1024 | 2048 | 4096;
+    }
+
+    // ---- Current outputs ----
+
+    /// <summary>The 4/20 mA values run 022's output-2 classes: this part gives (output count, LE_CstOutputUnit_1, SB_EmptyDistance_1,
+    /// LE_EmptyScale_1, LE_FullScale_1, input selector, SU_Length_1, operating mode, lock, volume offset/scale, temperature unit,
+    /// DIAG_Unit_1/2, zoom); 022's take the reference length (SB_PresentProbeLengthDrag_1) after the operating mode: the empty
+    /// distance, this radar's reference length, goes there. Output 1's lists give no count: 2 is given, as 022's output 1.</summary>
+    internal static class CurrentInputArguments
+    {
+        internal static object[] InDonorOrder(object[] own)
+        {
+            object[] withCount = own;
+            if (own.Length == 14)
+            {
+                withCount = new object[15];
+                withCount[0] = new EDDU32DataObject(2u);
+                own.CopyTo(withCount, 1);
+            }
+            return DonorArguments.Of(withCount, 0, 1, 3, 4, 5, 6, 7, 2, 8, 9, 10, 11, 12, 13, 14);
+        }
+    }
+    internal class CO_Input04mA_2_GlobalDep : D022.CO_Input04mA_2_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = CurrentInputArguments.InDonorOrder(own);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class CO_Input04mA_1_GlobalDep : CO_Input04mA_2_GlobalDep { }
+    internal class CO_Input20mA_2_GlobalDep : D022.CO_Input20mA_2_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = CurrentInputArguments.InDonorOrder(own);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class CO_Input20mA_1_GlobalDep : CO_Input20mA_2_GlobalDep { }
+
+    /// <summary>The second output's input selector (output count, lock), as 022's: applicable from two outputs on, the lock
+    /// bits 256-4096; 022's item validity by the measurement mode left out (not given).</summary>
+    internal class CO_InputSelector_2_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObject.IsNotApplicable = SiblingRules.Number(calcInfo, _arguments[0]) < 2;
+            if (DataObject.IsNotApplicable) return;
+            SiblingRules.Lock(calcInfo, DataObject, _arguments[1], SiblingRules.Bits5, false);
+        }
+    }
+
+    /// <summary>The first output's input selector (lock only): 022's lock; its conditions on the measurement mode left out (not given).</summary>
+    internal class CO_InputSelector_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { SiblingRules.Lock(calcInfo, DataObject, _arguments[0], SiblingRules.Bits4, true); }
+    }
+
+    /// <summary>The damping (lock only; 032's reads the input selectors and the sensor stop list too, not given here): its lock bits.</summary>
+    internal class CO_TauDamping_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { SiblingRules.Lock(calcInfo, DataObject, _arguments[0], SiblingRules.Bits5, true); }
+    }
+
+    // ---- Display ----
+
+    /// <summary>The display's decimal places 2-4 (display module, lock), as 032's: shown with the display module (032 hides
+    /// them also while the value's input selector is 32989, not given here); writable while lock bits 256 and 512 are clear.</summary>
+    internal class DISP_DecimalPlaces02_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            SiblingRules.Show(calcInfo, DataObject, SiblingRules.Number(calcInfo, _arguments[0]) == 1);
+            SiblingRules.Lock(calcInfo, DataObject, _arguments[1], 256 | 512, false);
+        }
+    }
+    internal class DISP_DecimalPlaces03_1_GlobalDep : DISP_DecimalPlaces02_1_GlobalDep { }
+    internal class DISP_DecimalPlaces04_1_GlobalDep : DISP_DecimalPlaces02_1_GlobalDep { }
+
+    /// <summary>The display's values 1-4 (output count, [analog-input selectors 1/2,] display module, lock), as 032's: shown with
+    /// the display module (the last but one argument), the lock bits 256-8192; the output count and the analog-input selectors,
+    /// which 032's does not read, are left inputs; 032's item validity by the software options left out (not given).</summary>
+    internal class DISP_InputSelector01_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            SiblingRules.Show(calcInfo, DataObject, SiblingRules.Number(calcInfo, _arguments[_arguments.Length - 2]) == 1);
+            SiblingRules.Lock(calcInfo, DataObject, _arguments[_arguments.Length - 1], SiblingRules.Bits5 | 8192, false);
+        }
+    }
+    internal class DISP_InputSelector02_1_GlobalDep : DISP_InputSelector01_1_GlobalDep { }
+    internal class DISP_InputSelector03_1_GlobalDep : DISP_InputSelector01_1_GlobalDep { }
+    internal class DISP_InputSelector04_1_GlobalDep : DISP_InputSelector01_1_GlobalDep { }
+
+    // ---- HART variables ----
+
+    /// <summary>The PV selector (lock only): writable while the lock bits 256, 512, 1024, 4096 are clear, as 032's; 032's
+    /// item 0 by the user level and item 4 by the software options are left out (not given).</summary>
+    internal class HO_PVSelector_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { SiblingRules.Lock(calcInfo, DataObject, _arguments[0], SiblingRules.Bits4, false); }
+    }
+    // The TV and QV selectors take the SV selector's arguments (analog-input selectors 1/2, user level, lock): the part's own SV rule.
+    internal class HO_TVSelector_1_GlobalDep : HO_SVSelector_1_GlobalDep { }
+    internal class HO_QVSelector_1_GlobalDep : HO_SVSelector_1_GlobalDep { }
+
+    // ---- Switch output ----
+
+    /// <summary>As 032's: not applicable without an output instance; shown while <see cref="Shown"/>; writable while the lock
+    /// bits 256-4096 are clear. 032's conditions on the operating mode (33091) and the software options / device status are
+    /// left out: not given here.</summary>
+    internal abstract class SwitchOutputDependency : AttributeDependency
+    {
+        protected virtual bool OnlineOnly { get { return false; } }
+        protected virtual uint Bits { get { return SiblingRules.Bits5; } }
+        protected virtual bool Shown(CalcInfo calcInfo) { return true; }
+        protected virtual void Items(CalcInfo calcInfo) { }
+        protected uint Arg(CalcInfo calcInfo, int index) { return SiblingRules.Number(calcInfo, _arguments[index]); }
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObject.IsNotApplicable = Arg(calcInfo, 0) < 1;
+            if (DataObject.IsNotApplicable || _arguments.Length == 1) return;
+            if (_arguments.Length > 2) SiblingRules.Show(calcInfo, DataObject, Shown(calcInfo));
+            SiblingRules.Lock(calcInfo, DataObject, _arguments[_arguments.Length - 1], Bits, OnlineOnly);
+            Items(calcInfo);
+        }
+    }
+    /// <summary>The operating mode (instance count, lock), writable offline too, as 032's.</summary>
+    internal class PFS_OperatingMode_1_GlobalDep : SwitchOutputDependency { }
+    /// <summary>The simulation mode (instance count, lock): written online only, as 032's.</summary>
+    internal class PFS_StateSimulationMode_1_GlobalDep : SwitchOutputDependency { protected override bool OnlineOnly { get { return true; } } }
+    /// <summary>The switch status (instance count only): not applicable without an instance (032's visibility reads the
+    /// operating mode and device status, not given).</summary>
+    internal class PFS_StateOutValue_1_GlobalDep : SwitchOutputDependency { }
+    /// <summary>The switch function (instance count, user level, lock): item 5 from the user level 5, as 032's.</summary>
+    internal class PFS_StateMode_1_GlobalDep : SwitchOutputDependency
+    {
+        protected override void Items(CalcInfo calcInfo)
+        {
+            ((EDDEnumerated16DataObject)DataObject).SetItemValidity(5, (int)Arg(calcInfo, 1) >= 5);
+            calcInfo.CheckAttribute(DataObject, "EDDEnumerationlist");
+        }
+    }
+    /// <summary>The diagnostic behaviour selector (instance count, state mode, lock): shown in the state mode 180, as 032's.</summary>
+    internal class PFS_MessageSelector_1_GlobalDep : SwitchOutputDependency
+    { protected override bool Shown(CalcInfo calcInfo) { return Arg(calcInfo, 1) == 180; } }
+    /// <summary>The assigned status (instance count, state mode, lock): shown in the state mode 183, as 032's (its category
+    /// condition and item 0 by the selected mode left out: not given).</summary>
+    internal class PFS_StateValueSelector_1_GlobalDep : SwitchOutputDependency
+    { protected override bool Shown(CalcInfo calcInfo) { return Arg(calcInfo, 1) == 183; } }
+    /// <summary>The failure mode (instance count, state mode, lock): shown in the state modes 181-183, as 032's (its category
+    /// condition left out: not given).</summary>
+    internal class PFS_StateFailsafeMode_1_GlobalDep : SwitchOutputDependency
+    { protected override bool Shown(CalcInfo calcInfo) { uint mode = Arg(calcInfo, 1); return mode >= 181 && mode <= 183; } }
+    /// <summary>The limit-check selector (instance count, state mode, lock): shown in the state mode 181 (032 asks for the
+    /// operating mode 33091 and a software option too, not given); the lock bits with 8192.</summary>
+    internal class PFS_LimitCheckSelector_1_GlobalDep : SwitchOutputDependency
+    {
+        protected override uint Bits { get { return SiblingRules.Bits5 | 8192; } }
+        protected override bool Shown(CalcInfo calcInfo) { return Arg(calcInfo, 1) == 181; }
+    }
+    /// <summary>The simulated switch status (instance count, simulation mode, lock): shown while the simulation is On (0x80EE),
+    /// written online only, as 032's.</summary>
+    internal class PFS_StateSimulationValue_1_GlobalDep : SwitchOutputDependency
+    {
+        protected override bool OnlineOnly { get { return true; } }
+        protected override bool Shown(CalcInfo calcInfo) { return Arg(calcInfo, 1) == 0x80EE; }
+    }
+    /// <summary>The switch-on/-off delays (instance count, limit check, state mode, lock): shown in the state mode 181 with
+    /// the limit check not Off (33004), as 035's on the same arguments (032's reads the operating mode instead).</summary>
+    internal class PFS_StateSwitchOnDelay_1_GlobalDep : SwitchOutputDependency
+    { protected override bool Shown(CalcInfo calcInfo) { return Arg(calcInfo, 1) != 33004 && Arg(calcInfo, 2) == 181; } }
+    internal class PFS_StateSwitchOffDelay_1_GlobalDep : PFS_StateSwitchOnDelay_1_GlobalDep { }
+
+    /// <summary>The switch-on/-off values run 036's classes: this part gives (instance count, LE_CstOutputUnit_1, SB_EmptyDistance_1,
+    /// LE_FullScale_1, SU_Length_1, limit check, state mode, lock, volume offset/scale, temperature unit); 036's take the
+    /// reference length after the limit check: the empty distance, this radar's reference length, goes there.</summary>
+    internal class PFS_StateSwitchOnValue_1_GlobalDep : D036.PFS_StateSwitchOnValue_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 1, 3, 4, 5, 2, 6, 7, 8, 9, 10);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class PFS_StateSwitchOffValue_1_GlobalDep : D036.PFS_StateSwitchOffValue_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 1, 3, 4, 5, 2, 6, 7, 8, 9, 10);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+
+    // ---- Dataset, SIL commissioning, level ----
+
+    /// <summary>The dataset selection (no argument here; 032's registers two and reads none): writable while no upload,
+    /// download or restore runs, as 032's.</summary>
+    internal class UpDownloadDatasetParameter_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObject.IsDeviceWritable = !IsUpOrDownloadActive() && !IsRestoreActive();
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+
+    /// <summary>The SIL commissioning selectors run 036's classes, which read (application parameters changed, SIL parameters
+    /// changed, locking state): this part gives those at 0, 6, 7 of eight (the output's modes between, which 036's do not read).</summary>
+    internal class SIL_Commissioning_1_GlobalDep : D036.SIL_Commissioning_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 6, 7);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class ChSIL_Commissioning_1_GlobalDep : D036.ChSIL_Commissioning_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 6, 7);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+
+    /// <summary>The drag indicator's reset (user level, lock): the lock as 036's; the user level is left an input (the
+    /// parameter's UserLevelAttribute handles it); 036's measurement-mode condition left out (not given).</summary>
+    internal class LE_ResetDragInd_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { SiblingRules.Lock(calcInfo, DataObject, _arguments[1], SiblingRules.Bits4, true); }
+    }
+
+    /// <summary>The level simulation mode (linearization type, user level, lock; 036's reads the measurement mode in the user
+    /// level's place): its lock (bits 256, 1024, 4096) and item 3 (valid unless the linearization type is 32989) as 036's;
+    /// 036's items that follow the measurement mode left as they are (not given); the user level an input.</summary>
+    internal class LE_SimulatMode_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            SiblingRules.Lock(calcInfo, DataObject, _arguments[2], 256 | 1024 | 4096, true);
+            ((EDDEnumerated16DataObject)DataObject).SetItemValidity(3, SiblingRules.Number(calcInfo, _arguments[0]) != 32989);
+            calcInfo.CheckAttribute(DataObject, "EDDEnumerationlist");
+        }
+    }
+
+    /// <summary>The filtered distances (decimal places, the empty distance, length unit; 036's read decimals, unit, reference
+    /// length): as 036's, in the length unit, format by the decimals, the reference length a trigger.</summary>
+    internal class SB_FilteredDistance_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject distance = DataObject as EDDFloatDataObject;
+            calcInfo.CheckArgument(_arguments[1] as EDDFloatDataObject);
+            SiblingRules.UnitOf(calcInfo, distance, _arguments[2]);
+            calcInfo.CheckAttribute(distance, "Default");
+            FMR5xRules.Decimals(calcInfo, distance, _arguments[0] as EDDEnumerated16DataObject);
+        }
+    }
+    internal class SBS_FilteredDistance_1_GlobalDep : SB_FilteredDistance_1_GlobalDep { }
+    /// <summary>The wizard's filtered distance: as SB_FilteredDistance_1, shown while the mapping records (0x8172) and the tank
+    /// is empty (0x80d3), as 036's.</summary>
+    internal class Local_FilteredDistance_1_GlobalDep : SB_FilteredDistance_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            SiblingRules.Show(calcInfo, DataObject, SiblingRules.Number(calcInfo, _arguments[3]) == 0x8172 && SiblingRules.Number(calcInfo, _arguments[4]) == 0x80d3);
+        }
+    }
+
+    /// <summary>The tube diameter (decimal places, length unit, lock, tank type; 036's reads the antenna/probe type first), as
+    /// 036's: unit and range (0 .. 9.999 m) by the length unit, shown for the tank types 0x8030, 0x829e, 0x829d (036 asks for
+    /// the antenna/probe types 0x820a/0x8215 too: not given here), the lock bits 256, 512, 1024, 4096, format by the decimals.</summary>
+    internal class SB_TubeDiameter_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject diameter = DataObject as EDDFloatDataObject;
+            FMR5xRules.Length(calcInfo, diameter, _arguments[1] as EDDEnumerated16DataObject, 0f, 9.999f);
+            uint tankType = SiblingRules.Number(calcInfo, _arguments[3]);
+            SiblingRules.Show(calcInfo, diameter, tankType == 0x8030 || tankType == 0x829e || tankType == 0x829d);
+            SiblingRules.Lock(calcInfo, diameter, _arguments[2], SiblingRules.Bits4, false);
+            FMR5xRules.Decimals(calcInfo, diameter, _arguments[0] as EDDEnumerated16DataObject);
+        }
+    }
+
+    /// <summary>The local lengths' unit dependency for this part's arguments, the held unit SU_Length_1_Local1 and five local
+    /// lengths (036's reads four: the fifth, Local_CopyHighBlockDistance_1, stayed unconverted). As 036's: each length from the
+    /// held unit to SU_Length_1's unit through millimetres, then the held unit takes the new one; the same unit on both sides
+    /// converts nothing. Derived from 036's class, so 036's SU_Length_1_OfflineUnitDep leaves these to it.</summary>
+    internal class SU_Length_1_LocalParametersUnitDep : D036.SU_Length_1_LocalParametersUnitDep
+    {
+        private static float Millimetres(uint unit)
+        {
+            switch (unit)
+            {
+                case 1010: return 1000f;
+                case 1013: return 1f;
+                case 1018: return 304.80f;
+                case 1019: return 25.40f;
+                default: return 0f;
+            }
+        }
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject newUnit = DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject heldUnit = _arguments[0] as EDDEnumerated16DataObject;
+            if (heldUnit.Value == newUnit.Value) return;
+            float from = Millimetres(heldUnit.Value), to = Millimetres(newUnit.Value);
+            // As 036's: an unknown code on either side writes no length.
+            if (from != 0f && to != 0f)
+                for (int i = 1; i < _arguments.Length; i++)
+                {
+                    EDDFloatDataObject length = _arguments[i] as EDDFloatDataObject;
+                    if (length != null) length.Value = length.Value * from / to;
+                }
+            heldUnit.Value = newUnit.Value;
+        }
+    }
+}
