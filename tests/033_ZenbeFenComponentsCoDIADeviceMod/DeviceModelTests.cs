@@ -1,6 +1,7 @@
 // Part 033 (HART device model HA_11_67_0601_5x4C): each job as the host runs it (Host.DeviceModelCommands loads the
 // part's [Dataset] class and opens its online model on the device stand-in), then the part's written rules its jobs
-// rest on (custody-transfer menu item, mapped outputs' write lock, offline burst menus under their Offline_ names).
+// rest on (custody-transfer menu item, mapped outputs' write lock, offline burst menus under their Offline_ names, the
+// offline corrected volume flow conversion, the display damping item).
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -56,9 +57,7 @@ namespace Tests.DeviceModel033
         [Fact]
         public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("033"); DeviceModelCommands.OpenOnline(); });
-            // Named in the README row: 029's and 032's dependencies on this part's other argument lists.
-            Assert.Empty(errors.Where(l => !l.Contains("HA_11_47_0101_5x4B.") && !l.Contains("HA_11_66_0101_6xAB.")));
+            Assert.Empty(LoggedErrors.While(() => { DeviceModelCommands.Load("033"); DeviceModelCommands.OpenOnline(); }));
         }
 
         [Fact]
@@ -77,8 +76,14 @@ namespace Tests.DeviceModel033
         {
             Assert.Equal(new[] { "Offline_HARTBurstConfigX_1762106666_2118029393_1", "Offline_HARTBurstConfigX_1762106666_2118029393_2", "Offline_HARTBurstConfigX_1762106666_2118029393_3" },
                 Menu("Offline_HARTBurstConfig_2118029393_856299787_1").Items.Select(i => i.Reference));
+            P("MID_RawCorrVolumeFlow_1").SetValueUnchecked(1f);   // 1 Nl/h
+            P("SU_CorrVolumeFlow_1").SetObjectValue("1593");       // offline to Nl/min: the value converted
+            Assert.Equal(1.0 / 60, System.Convert.ToDouble(P("MID_RawCorrVolumeFlow_1").ObjectValue), 5);
 
             DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 155 instance 3"] = (byte)0;   // no display module: no display damping
+            DeviceModelCommands.Read("MDI_ModuleAvailable_4");
+            Assert.False(Menu("Online_OutputConditioningSelection_302374515_1121424190_1").IsItemValid(0));
             var deviceInfo = Menu("Online_DeviceInfoExpert_233893268_2062307054_1");
             Assert.False(deviceInfo.IsItemValid(1));
             P("STD_SWOptionActiveOverview_1").SetValueUnchecked(128u);   // custody transfer option active (bit 7)
