@@ -88,10 +88,20 @@ namespace Tests.DeviceModel026
         }
 
         [Fact]
+        public void TemperatureUnits_ConvertTheirValuesOffline_NotTheSelectorsAndUnitGroupsTheyName()
+        {
+            P("SU_Temperature_1").SetObjectValue("1000");   // °C -> K
+            Assert.Equal(298.15f, (float)P("TB1_ManualAirTemp_1").ObjectValue, 2);
+            P("SU_TemperatureDiff_1").SetObjectValue("32795");   // °C -> °F difference
+            Assert.Equal("Level linearized (32949)", P("AIP_ValueUnitGroup_1").ValueText);
+            Assert.Equal("Tank level (468)", P("HO_PVSelector_1").ValueText);
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // Named in the README row: 032's SU_Temperature_1_OfflineUnitDep and SPV_DiagListItem4Union_1_DiagnosisDep (other argument lists) and the part's own TOPE_ValueInv_7_GlobalDep.
-            string[] named = { "SPV_DiagListItem4Union_1", "SU_Temperature_1_OfflineUnitDep", "TOPE_ValueInv_7" };
+            // Named in the README row: the part's own TOPE_ValueInv_7_GlobalDep (its unit argument TOPE_Unit_7 is declared nowhere).
+            string[] named = { "TOPE_ValueInv_7" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("026"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
         }

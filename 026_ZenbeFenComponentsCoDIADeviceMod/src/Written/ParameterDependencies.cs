@@ -59,8 +59,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             twin.SetValueUnchecked(DataObject.ObjectValue);
         }
 
-        /// <summary>True for an argument whose value is given in this unit.</summary>
-        protected virtual bool Converts(DataObjectBase value) { return true; }
+        /// <summary>True for an argument whose value is given in this unit: a float value (the selectors and unit groups some
+        /// lists name after the values are inputs, not converted).</summary>
+        protected virtual bool Converts(DataObjectBase value) { return value is global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject; }
     }
 
     /// <summary>A test input unit TIPE_Unit_N: its arguments name the values of instance N and of the later instances
@@ -70,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
         protected override bool Converts(DataObjectBase value)
         {
             string name = DataObject.Name;
-            return value.Name != null && value.Name.EndsWith(name.Substring(name.LastIndexOf('_')));
+            return base.Converts(value) && value.Name != null && value.Name.EndsWith(name.Substring(name.LastIndexOf('_')));
         }
     }
 
