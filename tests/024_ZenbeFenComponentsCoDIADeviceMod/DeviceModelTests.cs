@@ -106,13 +106,8 @@ namespace Tests.DeviceModel024
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // 032's/036's classes bound with this part's other argument lists, not yet written here, and the part's own
-            // HO_LongTag_1_OfflineDep (it copies the tag online too): named in the README row.
-            string[] named = { "HBM_BurstDeviceVariableCode1_1_GlobalDep", "HBM_BurstDeviceVariableCode2_1_GlobalDep", "HO_ExpandedDeviceType_1_GlobalDep",
-                "HO_LongTag_1_OfflineDep", "HO_Longitude_1_GlobalDep", "Online_SILSequence_1042222900_1939043483_1_", "HO_PvValue_1_GlobalDep",
-                "STD_AccessCode_1_Refresh", "STD_ResetLevel_1_GlobalDep", "STD_UDLOperationCode_1_GlobalDep", "SU_Temperature_1_OfflineUnitDep",
-                "DIAG_EventCategory_1_GlobalDep", "DIAG_Hysteresis_1_GlobalDep", "DIAG_Hysteresis_2_GlobalDep", "SIL_ConfirmSBTubeDiameter_1_GlobalDep",
-                "SIL_ReadBackSBTubeDiameter_1_GlobalDep" };
+            // Named in the README row: the SIL sequence copied from 022 (022's argument list) and 032's temperature unit dependency.
+            string[] named = { "Online_SILSequence_1042222900_1939043483_1_", "SU_Temperature_1_OfflineUnitDep" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("024"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
         }

@@ -376,3 +376,139 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         }
     }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
+{
+    // ---- Written later for issue 51: the classes above did not cover these (their donors 020/022/027/032/036/037). ----
+
+    /// <summary>The PV value runs 022's class, which reads (LE_CstOutputUnit_1, LE_EmptyScale_1, LE_FullScale_1, SU_Length_1, the
+    /// reference length, HO_PVSelector_1, ...); this part gives the empty distance (this radar's reference length) second.</summary>
+    internal class HO_PvValue_1_GlobalDep : D022.HO_PvValue_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 2, 3, 4, 1, 5, 6, 7, 8, 9, 10);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+
+    /// <summary>When the access code is written online, the user level and the software options it unlocks (arguments 0, 1)
+    /// are read again, as 036's (private there) and 037's refresh on the same two arguments; 032's offline access class by
+    /// the code is left out (the access class is not given).</summary>
+    internal class STD_AccessCode_1_Refresh : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            if (!calcInfo.IsParameterOnline(DataObject)) return;
+            calcInfo.RefreshParameter(_arguments[0]);
+            calcInfo.RefreshParameter(_arguments[1]);
+        }
+    }
+
+    /// <summary>The reset level (customized data, factory data valid, fieldbus type, user level, locking state), as 032's (and
+    /// 037's on the same list): device-writable while none of the six write-protection bits (0x0100-0x2000) is set; items 2
+    /// and 4 from user level 2; 1, 5, 6 and 9 from level 4; 3 from level 2 and 8 from level 4 with customized data; 7 from
+    /// level 4 with valid factory data (1). 032 does not read the fieldbus type (an input here).</summary>
+    internal class STD_ResetLevel_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            SiblingRules.Lock(calcInfo, DataObject, _arguments[4], 0x3F00, false);
+            bool customized = SiblingRules.Number(calcInfo, _arguments[0]) != 0, factory = SiblingRules.Number(calcInfo, _arguments[1]) == 1;
+            int level = (int)SiblingRules.Number(calcInfo, _arguments[3]);
+            EDDEnumerated16DataObject reset = (EDDEnumerated16DataObject)DataObject;
+            foreach (int item in new[] { 1, 5, 6, 9 }) reset.SetItemValidity(item, level >= 4);
+            reset.SetItemValidity(2, level >= 2);
+            reset.SetItemValidity(4, level >= 2);
+            reset.SetItemValidity(3, level >= 2 && customized);
+            reset.SetItemValidity(7, level >= 4 && factory);
+            reset.SetItemValidity(8, level >= 4 && customized);
+            calcInfo.CheckAttribute(reset, "EDDEnumerationlist");
+        }
+    }
+
+    /// <summary>The UDL operation (no argument here; 032's reads the locking state): written to the device online only, as
+    /// 032's; its condition on the locking state (0x200) left out (not given).</summary>
+    internal class STD_UDLOperationCode_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObject.IsDeviceWritable = calcInfo.IsParameterOnline(DataObject);
+            calcInfo.CheckAttribute(DataObject, "Handling");
+        }
+    }
+
+    /// <summary>The event category (analog-input selector, lock) runs 036's, which reads the digital-input selector between:
+    /// 'None' (0x80dd) stands in its place, so 036's condition on it is left out.</summary>
+    internal class DIAG_EventCategory_1_GlobalDep : D036.DIAG_EventCategory_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, new EDDEnumerated16DataObject(false, 0x80ddu), 1);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+
+    /// <summary>The hysteresis (check mode, analog-input selector, lock, unit) runs 036's, which reads (check mode, selector,
+    /// unit): the locking state, which 036's does not read, is left an input.</summary>
+    internal class DIAG_Hysteresis_1_GlobalDep : D036.DIAG_Hysteresis_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 1, 3);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+    internal class DIAG_Hysteresis_2_GlobalDep : D036.DIAG_Hysteresis_2_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            _arguments = DonorArguments.Of(own, 0, 1, 3);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
+    }
+
+    /// <summary>The tube diameter's SIL read-back (tank type): shown for the tank types 0x8030, 0x829E, 0x829D, as 036's
+    /// (which also asks the antenna/probe type, not given here).</summary>
+    internal class SIL_ReadBackSBTubeDiameter_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            uint tank = SiblingRules.Number(calcInfo, _arguments[_arguments.Length - 1]);
+            SiblingRules.Show(calcInfo, DataObject, tank == 0x8030 || tank == 0x829E || tank == 0x829D);
+        }
+    }
+    /// <summary>The confirmation (lock, tank type): as the read-back, written online only while the locking state leaves
+    /// 0x0200 clear, as 036's.</summary>
+    internal class SIL_ConfirmSBTubeDiameter_1_GlobalDep : SIL_ReadBackSBTubeDiameter_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            SiblingRules.Lock(calcInfo, DataObject, _arguments[0], 0x0200, true);
+        }
+    }
+
+    /// <summary>The longitude (lock): as 027's class of this name (copied here before; it took the value as 027's one-byte
+    /// type, a float here): written online only while the lock bits 256, 512, 1024, 4096 are clear.</summary>
+    internal class HO_Longitude_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { SiblingRules.Lock(calcInfo, DataObject, _arguments[0], SiblingRules.Bits4, true); }
+    }
+
+    /// <summary>The expanded device type: not written offline, as 020's/027's (copied here before; it took the value as a
+    /// 16-bit enumeration, a number here); the locking state, which they do not read, is left an input.</summary>
+    internal class HO_ExpandedDeviceType_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { FMR5xRules.OnlineOnly(calcInfo, DataObject); }
+    }
+
+    // The first burst slot's device variables 1 and 2 take the other slots' arguments (burst command, analog-input selectors
+    // 1/2, user level, lock): the part's own rules for slot 2 (020's copies read sensor types and a SIL burst value).
+    internal class HBM_BurstDeviceVariableCode1_1_GlobalDep : HBM_BurstDeviceVariableCode1_2_GlobalDep { }
+    internal class HBM_BurstDeviceVariableCode2_1_GlobalDep : HBM_BurstDeviceVariableCode2_2_GlobalDep { }
+}
