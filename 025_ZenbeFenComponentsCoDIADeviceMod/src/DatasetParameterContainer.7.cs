@@ -31,23 +31,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         [DeviceReadableWritable(true, false)]
         [NotPersistent()]
 		public EDDU32DataObject CurrentOutput_ActInstance;
-        /// <summary>
-        /// Hidden setting whose value follows CO_MeasuringMode_1 through CO_ZoomMode_1_GlobalDep.
-        /// </summary>
-        [ConstantEDDEnumeratedList(typeof(ZoomMode_ENUM16))]
-        [ConstantHelpLink("CO_ZoomMode_1_1.html")]
-        [ConstantHelp("DeviceModelResources", "DisplayReferenceCurrentOutput_TT", "58db448d-8a36-b4fd-c1d0-d5b84303c440", "Display reference current output", "The display of the current output will be referred to this range.")]
-        [ConstantLabel("DeviceModelResources", "DisplayReferenceCurrentOutput", "649e5369-4c5f-ff2b-191d-13cf07e9057b", "Display reference current output", "The display of the current output will be referred to this range.")]
-        [ConstantU16Default(33104)]
-        [ConstantUserLevel(1, 2)]
-        [ConstantUserLevelValidity(3)]
-        [CommunicationConfigHART((short)174, true)]
-        [Constraint(typeof(EDDEnumValidationRule))]
-        [DeviceReadableWritable(true, false)]
-        [NotVisibleAttribute()]
-        [Dependency(typeof(CO_ZoomMode_1_GlobalDep), new string[] {
-                "CO_MeasuringMode_1"})]
-        public EDDEnumerated16DataObject CO_ZoomMode_1;
+        // CO_ZoomMode_1 taken out here: it repeated DatasetParameterContainer.5.cs's CO_ZoomMode_1_Attrs (another HART index, list and default,
+        // its dependency given CO_MeasuringMode_1 where 022's class reads the operating mode and the locking state); those decorators serve.
         [ConstantEDDEnumeratedList(typeof(CurrentCalibrationMode_ENUM16))]
         [ConstantHelpLink("CO_AdjustMode_1_1.html")]
         [ConstantHelp("DeviceModelResources", "ModeAdjust_TT", "4732e1c6-ef85-3520-1414-899e2b754325", "Mode adjust", "(No) if adjust mode is off, (Current) if adjust mode is active with current value in Hex, (Range) if adjust mode is active with range value.")]
@@ -70,20 +55,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         [Constraint(typeof(EDDEnumValidationRule))]
         [DeviceReadableWritable(true, false)]
         public EDDEnumerated16DataObject CO_InputSelector_1;
-        /// <summary>
-        /// Float checked with a 1E-05 tolerance. Its limits and state follow CO_PresetMode_1
-        /// through the dependency class.
-        /// </summary>
-        [ConstantEDDEditDisplayFormat("6.3f")]
-        [ConstantHelpLink("CO_SimulationValue_1_1.html")]
-        [ConstantHelp("DeviceModelResources", "SimulationValueMeasuringX_TT", "9dbd23f1-84c1-57d0-420d-200fbcf62312", "Simulate input value", "Current simulation value which is transmitted to current output instead of current input value.")]
-        [ConstantLabel("DeviceModelResources", "46_SimulationValue", "7a876608-5cf2-e8ed-9036-4110649304b1", "46_simulation value", "Current simulation value which is transmitted to current output instead of current input value.")]
-        [ConstantUserLevel(1, 2)]
-        [CommunicationConfigHART((short)186, false)]
-        [Constraint(typeof(FloatMinMaxRule), MinMaxConstraintTolerance = 1E-05f)]
-        [Dependency(typeof(CO_SimulationValue_1_GlobalDep), new string[] {
-                "CO_PresetMode_1"})]
-        public EDDFloatDataObject CO_SimulationValue_1;
+        // CO_SimulationValue_1 taken out here: it repeated DatasetParameterContainer.6.cs's CO_SimulationValue_1_Attrs (no range, unit or default,
+        // its dependency given CO_PresetMode_1, which the part does not hold); those decorators serve.
         [ConstantEDDEnumeratedList(typeof(OperatingMode_ENUM16))]
         [ConstantHelpLink("CO_OperatingMode_1_1.html")]
         [ConstantHelp("DeviceModelResources", "46_ModeCurrentOutputX_1_TT", "704874b6-ecae-6e7f-289c-2377fdbc259d", "Mode current output", "Operating mode of the current output(0.0 20.5 mA, 3.8 20.5 mA, 4.0 20.0 mA NAMUR)")]

@@ -86,84 +86,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelValidityAttribute.Create(1));
 
-		/// <summary>
-		/// DIAG_Unit_1 to DIAG_Unit_4 share the UNIT_ENG label, the UnitENG_ENUM16 list and the
-		/// same validation rule. They differ only in ID, default, HART configuration number and
-		/// dependency class. Only DIAG_Unit_1 has a non-zero default. Any default must be a member
-		/// of UnitENG_ENUM16, or the EDDEnumValidationRule constraint will reject it.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DIAG_Unit_1
-			= new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(
-				global::CoDIA.Frameworks.DataObjects.ID.DataObjectIDFrameworkResourceGuidData.Create("a4596579","8694","9681","DIAG_Unit_1"),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute.Create(""),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Label.DataObjectLabelFrameworkResourceStringData.Create("DeviceModelResources","UNIT_ENG","e0207a06-9192-1f73-3a3c-5aaa63777168", true,"Engineering Unit, uppercase", true,"Engineering Unit, uppercase")),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute.Create(1076),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDConstantEnumeratedListAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.UnitENG_ENUM16)),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(275, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(DIAG_Unit_1_GlobalDep), new string[] {"STD_LockingState_1"}),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
-
-		/// <summary>
-		/// The default is 0, unlike DIAG_Unit_1. Keep it consistent with the UnitENG_ENUM16 list,
-		/// because the enum validation rule applies to the default as well.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DIAG_Unit_2
-			= new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(
-				global::CoDIA.Frameworks.DataObjects.ID.DataObjectIDFrameworkResourceGuidData.Create("8e044b57","cf0e","98d7","DIAG_Unit_2"),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute.Create(""),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Label.DataObjectLabelFrameworkResourceStringData.Create("DeviceModelResources","UNIT_ENG","e0207a06-9192-1f73-3a3c-5aaa63777168", true,"Engineering Unit, uppercase", true,"Engineering Unit, uppercase")),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute.Create(0),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDConstantEnumeratedListAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.UnitENG_ENUM16)),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(276, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(DIAG_Unit_2_GlobalDep), new string[] {"STD_LockingState_1"}),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
-
-		/// <summary>
-		/// This follows the same pattern as DIAG_Unit_2. Only the ID, the HART configuration number
-		/// and the dependency class differ.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DIAG_Unit_3
-			= new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(
-				global::CoDIA.Frameworks.DataObjects.ID.DataObjectIDFrameworkResourceGuidData.Create("9f8e6bb1","fc20","32be","DIAG_Unit_3"),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute.Create(""),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Label.DataObjectLabelFrameworkResourceStringData.Create("DeviceModelResources","UNIT_ENG","e0207a06-9192-1f73-3a3c-5aaa63777168", true,"Engineering Unit, uppercase", true,"Engineering Unit, uppercase")),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute.Create(0),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDConstantEnumeratedListAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.UnitENG_ENUM16)),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(277, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(DIAG_Unit_3_GlobalDep), new string[] {"STD_LockingState_1"}),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
-
-		/// <summary>
-		/// This follows the same pattern as DIAG_Unit_2. HO_QvValue_1 and HO_TvValue_1 list all
-		/// four DIAG_Unit objects as dependencies, so renaming one means updating those string
-		/// lists too.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DIAG_Unit_4
-			= new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(
-				global::CoDIA.Frameworks.DataObjects.ID.DataObjectIDFrameworkResourceGuidData.Create("f8b50024","5196","980c","DIAG_Unit_4"),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute.Create(""),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Label.DataObjectLabelFrameworkResourceStringData.Create("DeviceModelResources","UNIT_ENG","e0207a06-9192-1f73-3a3c-5aaa63777168", true,"Engineering Unit, uppercase", true,"Engineering Unit, uppercase")),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute.Create(0),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDConstantEnumeratedListAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.UnitENG_ENUM16)),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(278, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(DIAG_Unit_4_GlobalDep), new string[] {"STD_LockingState_1"}),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
+		// DIAG_Unit_1 to DIAG_Unit_4 taken out here: they repeated DatasetParameterContainer.11/.13/.15/.17.cs's DIAG_Unit_N_Attrs
+		// (another HART index, list and default, and their unit dependency on the locking state alone, which reads three arguments); those decorators serve.
 
 		/// <summary>
 		/// The selector default must stay a member of QVSelector_ENUM16. HO_QvValue_1 lists
@@ -204,27 +128,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
 
-		/// <summary>
-		/// The default distance of 10 is shown with format "4.3f", for example "10.000". Its unit
-		/// label comes from the same "_unit_LENGTH" resource that SU_Length_1 uses as its label.
-		/// The float passed to FloatMinMaxRuleSD is the single-precision value nearest to 1E-06.
-		/// HO_QvValue_1 and HO_TvValue_1 both depend on this object by name.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SMR_EmptyDistance_1
-			= new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(
-				global::CoDIA.Frameworks.DataObjects.ID.DataObjectIDFrameworkResourceGuidData.Create("821359cd","94cd","fa43","SMR_EmptyDistance_1"),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute.Create("SMR_EmptyDistance_1_1.html"),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Label.DataObjectLabelFrameworkResourceStringData.Create("DeviceModelResources","AO_Upper_Range_Value","e1455b8b-2bd4-1603-1b6a-600429907b28", true,"Distance to maximum level measurement", true,"The distance between flange and maximum level measurement.")),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute.Create(10),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDConstantEditDisplayFormatAttribute.Create("4.3f"),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Unit.DataObjectUnitFrameworkResourceStringData.Create("DeviceModelResources","_unit_LENGTH","0740b6b1-59d6-bf58-3483-983e78fc829d", true,"_unit_length", true,"unit", true,"UNIT")),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.Rules.FloatMinMaxRuleSD), 9.9999999747524271E-07f),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(273, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(SMR_EmptyDistance_1_GlobalDep), new string[] {"STD_LockingState_1"}),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
+		// SMR_EmptyDistance_1 taken out here: it repeated DatasetParameterContainer.47.cs's SMR_EmptyDistance_1_Attrs (another HART index, unit
+		// and default, its dependency given the locking state alone where 027's class reads the length unit too); those decorators serve.
 
 		/// <summary>
 		/// This object is the dependency source named by every other object in this container,

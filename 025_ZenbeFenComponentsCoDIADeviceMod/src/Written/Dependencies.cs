@@ -120,8 +120,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     public class SMR_AdjEventDiagEchoLost_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SB_AdjEventDiagEchoLost_1_GlobalDep { }
     /// <summary>locking first: SB_VelocityFilterOn_1_GlobalDep (part 024)</summary>
     public class SMR_VelocityFilterOn_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x.SB_VelocityFilterOn_1_GlobalDep { }
-    /// <summary>copied switch: Local_DeactivateBuildUpDetection_1_FarValueDep</summary>
-    public class Local_CopyDeactivateBuildUpDetection_1_FarValueDep : Local_DeactivateBuildUpDetection_1_FarValueDep { }
+    /// <summary>copied switch: Local_DeactivateBuildUpDetection_1_FarValueDep (part 036; two arguments, as the foam copy's:
+    /// the part's own class of the name reads four)</summary>
+    public class Local_CopyDeactivateBuildUpDetection_1_FarValueDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Local_DeactivateBuildUpDetection_1_FarValueDep { }
     /// <summary>copied switch: Local_DeactivateBuildUpDetection_1_GlobalDep (part 036)</summary>
     public class Local_CopyDeactivateBuildUpDetection_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Local_DeactivateBuildUpDetection_1_GlobalDep { }
     /// <summary>copied switch: Local_DeactivateFoamDetection_1_FarValueDep (part 036)</summary>
