@@ -98,12 +98,9 @@ namespace Tests.DeviceModel026
         }
 
         [Fact]
-        public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
+        public void LoadAndOnline_NoDependencyThrows()
         {
-            // Named in the README row: the part's own TOPE_ValueInv_7_GlobalDep (its unit argument TOPE_Unit_7 is declared nowhere).
-            string[] named = { "TOPE_ValueInv_7" };
-            var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("026"); DeviceModelCommands.OpenOnline(); });
-            Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
+            Assert.Empty(Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("026"); DeviceModelCommands.OpenOnline(); }));
         }
 
         [Fact]
