@@ -98,23 +98,17 @@ namespace Tests.DeviceModel025
             Assert.True(P("Tag").IsDeviceWritable);
             Assert.True(P("SMR_MediumGroup_1").IsDeviceWritable);
             DeviceModelCommands.Device.Values["HART index 9"] = (ushort)1024;   // SIL locked
-            DeviceModelCommands.Read("STD_LockingState_1");
+            // The dependencies holding the locking state run again on its change: none throws.
+            Assert.Empty(Tests.LoggedErrors.While(() => DeviceModelCommands.Read("STD_LockingState_1")));
             Assert.False(P("Tag").IsDeviceWritable);
             Assert.False(P("SMR_MediumGroup_1").IsDeviceWritable);
         }
 
         [Fact]
-        public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
+        public void LoadAndOnline_NoDependencyThrows()
         {
-            // 020's/022's/027's/032's/036's classes bound with this part's other argument lists, not yet written here, the part's
-            // own DIAG_ unit, SIL echo-hold and build-up copy dependencies, 022's HO_LongTag_1_OfflineDep: named in the README row.
-            string[] named = { "CO_", "ChSIL_Commissioning_1", "DIAG_", "DISP_", "HBM_BurstM", "HO_", "LE_ResetDragInd_1", "LE_SimulatMode_1",
-                "Local_CopyDeactivateBuildUpDetection_1", "Local_FilteredDistance_1", "OfflineConfiguration_", "PFS_", "SILLockEchoHoldOn_1", "SILStatusEchoHoldOn_1", "SIL_Commissioning_1",
-                "SMR_AmplGate_1", "SMR_EcStatisticOn_1", "SMR_EmptyDistance_1", "SMR_EmptyExtentionLength_1", "SMR_FirstEchoMode_1", "SMR_ICInstallationCheckResultDrag_1",
-                "SMR_ICTargetEchoTooWeakDrag_1", "SMR_LineMappingCount_1", "SMR_MappingRecord", "SMR_MaxCountTarget_1", "SMR_MedianFilterDelayTime_1", "SMR_ParabolicFitWindow_1",
-                "SMR_ResetTrackTableCtrl_1", "SMR_SafetyDistance_1", "SMR_SimulationDistanceOn_1", "SMR_SmoothingMode_1", "SMR_TankType_1", "STD_" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("025"); DeviceModelCommands.OpenOnline(); });
-            Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
+            Assert.Empty(errors);
         }
     }
 }

@@ -115,6 +115,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = TankGauge.Of(own, Given.Scratch, 0); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
     }
 
+    /// <summary>The first block's unit, as 024's DIAG_Unit_1_OfflineUnitDep: 024's DIAG_Unit_2 conversion (previous unit, 12 values,
+    /// 5 selectors) over the values that stand in this unit (block 1, the HART variables, current output 1), found in the part's
+    /// longer list (024's reads them by its own list's places); the other blocks' values follow their own units.</summary>
+    internal class DIAG_Unit_1_OfflineUnitDep : N024.DIAG_Unit_2_OfflineUnitDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = TankGauge.Of(own, 0, 8, 7, 27, 16, 18, 23, 17, 22, 31, 1, 12, 5, 35, 36, 37, 38, 33); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
+    }
+
     /// <summary>The event category (analog input, lock) runs 036's (analog input, digital input, lock): no digital input given.</summary>
     internal class DIAG_EventCategory_1_GlobalDep : N036.DIAG_EventCategory_1_GlobalDep
     {
