@@ -1,7 +1,7 @@
 // Written for part 008: the diagnosis menus M_M_DIAG_DIA_OUT, _SIMU (with its e-mail/WebDAV/telealarm/SNTP tests, analog
 // output and relay simulation menus), _MODM and _SELF (with its device menus), offline and online. The diagnosis lists
-// (M_M_DIAG_List, M_M_DIAG_OnlineList) name them and their item lists and dependencies stand in the part (lists copied
-// from 009 in src/From009) and in 009, but no menu container of the part declared them; declared as the part's other
+// (M_M_DIAG_List, M_M_DIAG_OnlineList) name them and their item lists and dependencies stand in 009 (its internal lists
+// taken through its grant), but no menu container of the part declared them; declared as the part's other
 // diagnosis menus are, with what 009's menu containers give them.
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
