@@ -97,7 +97,8 @@ namespace Tests.DeviceModel024
             Assert.False(P("CO_OperatingMode_2").IsNotApplicable);
             Assert.True(P("CO_OperatingMode_2").IsDeviceWritable);
             Assert.True(P("SB_EmptyDistance_1").IsDeviceWritable);
-            P("STD_LockingState_1").SetObjectValue("1024");   // SIL locked
+            // SIL locked: the dependencies on the locking state take it without an error (issue 51: 86 lines once)
+            Assert.Empty(Tests.LoggedErrors.While(() => P("STD_LockingState_1").SetObjectValue("1024")));
             Assert.False(P("CO_OperatingMode_2").IsDeviceWritable);
             Assert.False(P("SB_EmptyDistance_1").IsDeviceWritable);
             Assert.False(P("SILLockPollingAddress_1_Local").IsDeviceWritable);
@@ -106,8 +107,8 @@ namespace Tests.DeviceModel024
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // Named in the README row: the SIL sequence copied from 022 (022's argument list) and 032's temperature unit dependency.
-            string[] named = { "Online_SILSequence_1042222900_1939043483_1_", "SU_Temperature_1_OfflineUnitDep" };
+            // Named in the README row: 022's SIL sequence (022's argument list).
+            string[] named = { "Online_SILSequence_1042222900_1939043483_1_" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("024"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
         }

@@ -512,3 +512,67 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     internal class HBM_BurstDeviceVariableCode1_1_GlobalDep : HBM_BurstDeviceVariableCode1_2_GlobalDep { }
     internal class HBM_BurstDeviceVariableCode2_1_GlobalDep : HBM_BurstDeviceVariableCode2_2_GlobalDep { }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
+{
+    /// <summary>The temperature unit's offline conversion (032's reads thirty temperature values by position; this part gives its
+    /// held unit SU_Temperature_1_Local, 19 values and the 7 selectors the HART/current/switch values follow). As 032's: offline,
+    /// when the held unit differs from SU_Temperature_1, each value goes from the held unit to the new one, then the held unit
+    /// takes the new one. The factors are those of 036's SU_Temperature_1_LocalParametersUnitDep (through °C; 032's two steps
+    /// add the offsets with the wrong sign). Local_TemperatureMin/Max_1 are left to the part's local unit dependency (036's, on
+    /// SU_Temperature_1_Local1), which converts them too; a value whose unit follows a selector (HART, current-input and
+    /// switch values) is converted only while it shows a temperature unit (032 converts its own unconditionally).</summary>
+    internal class SU_Temperature_1_OfflineUnitDep : FarValueDependency
+    {
+        private static bool ToCelsius(uint unit, ref double value)
+        {
+            switch (unit)
+            {
+                case 1001: return true;
+                case 1000: value -= 273.15; return true;
+                case 1002: value = (value - 32.0) * 5.0 / 9.0; return true;
+                case 1003: value = value * 5.0 / 9.0 - 273.15; return true;
+                default: return false;
+            }
+        }
+        private static bool FromCelsius(uint unit, ref double value)
+        {
+            switch (unit)
+            {
+                case 1001: return true;
+                case 1000: value += 273.15; return true;
+                case 1002: value = value * 9.0 / 5.0 + 32.0; return true;
+                case 1003: value = (value + 273.15) * 9.0 / 5.0; return true;
+                default: return false;
+            }
+        }
+        private static string Text(EDDEnumerated16DataObject unit)
+        {
+            var item = unit.GetCurrentItem();
+            return item?.Description?.ToString();
+        }
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject unit = DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject held = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(held);
+            if (calcInfo.IsParameterOnline(unit) || held.Value == unit.Value) return;
+            string oldText = Text(held), newText = Text(unit);
+            for (int i = 1; i < _arguments.Length; i++)
+            {
+                EDDFloatDataObject value = _arguments[i] as EDDFloatDataObject;
+                if (value == null || value.Name.StartsWith("Local_")) continue;
+                string shown = value.Unit?.ToString();
+                if (value.Name.IndexOf("Temperature", System.StringComparison.Ordinal) < 0 && shown != oldText && shown != newText) continue;
+                double v = value.Value;
+                if (!ToCelsius(held.Value, ref v) || !FromCelsius(unit.Value, ref v)) continue;
+                // A value at its range's limit stays at the limit, which its own range dependency converts with other rounding.
+                if (v < value.Min && value.Min - v < 1e-3) v = value.Min;
+                if (v > value.Max && v - value.Max < 1e-3) v = value.Max;
+                value.Value = (float)v;
+            }
+            held.Value = unit.Value;
+        }
+    }
+}
