@@ -1,4 +1,5 @@
-// Copied from part 009 (src/ParameterItemsLists.cs): internal there, so no reference can serve; the classes this part names, as 009 holds them.
+// Copied from part 009 (src/ParameterItemsLists.cs): the upload/download lists of this part's own parameter container
+// ("DatasetParameterContainer" binds to the part's class here; 009's lists 009's container, so no reference can serve).
 using System;
 using System.Linq;
 using CoDIA.Extension.EDDDataTypes.ListItem;

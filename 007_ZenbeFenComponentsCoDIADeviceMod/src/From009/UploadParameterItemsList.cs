@@ -1,4 +1,5 @@
-// Copied from part 009 (src/UploadParameterItemsList.cs): internal there, so no reference can serve; the classes this part names, as 009 holds them.
+// Copied from part 009 (src/UploadParameterItemsList.cs): a piece of the upload list, whose other piece (ParameterItemsLists.cs)
+// lists this part's own parameter container, so 009's list (009's container) cannot serve.
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.DataTypes;
