@@ -34,19 +34,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         return;
       // Result is velocity times argument1, times 2, plus half of argument2. For example 10 times
       // 3, times 2, is 60, plus 100 halved, gives 110.
-      argument3.Value = (float) (dataObject.Value * argument1.Value) * 2f + argument2.Value / 2f;
+      float delay = (float) (dataObject.Value * argument1.Value) * 2f + argument2.Value / 2f;
       // Results below the lower limit are raised to it and results above the upper limit are cut
-      // to it. Values in between are kept.
-      if ((double) argument3.Value < (double) num1)
-      {
+      // to it. Values in between are kept. Clamped before it is written (written first, a delay
+      // beyond the parameter's range was refused and the clamp never ran).
+      if ((double) delay < (double) num1)
         argument3.Value = num1;
-      }
-      else
-      {
-        if ((double) argument3.Value <= (double) num2)
-          return;
+      else if ((double) delay > (double) num2)
         argument3.Value = num2;
-      }
+      else
+        argument3.Value = delay;
     }
   }
 }

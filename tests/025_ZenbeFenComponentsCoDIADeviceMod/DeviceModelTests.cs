@@ -31,9 +31,11 @@ namespace Tests.DeviceModel025
         [Fact]
         public void Dependencies_RecalculateOnChange_AndRulesRefuse()
         {
-            P("SU_Length_1").SetObjectValue("1018");   // ft
+            // ft: no length refuses its converted value (their ranges follow first), no dependency throws.
+            Assert.Empty(Tests.LoggedErrors.While(() => P("SU_Length_1").SetObjectValue("1018")));
             // The part's unit dependency converts the lengths (2 m), the speeds through m/h (18 m/h), not by the length factor.
             Assert.Equal("6.56168 ft", P("LE_Empty_1").ValueText + " " + P("LE_Empty_1").Unit);
+            Assert.Equal("6.56168 ft", P("SMR_EmptyDistance_1").ValueText + " " + P("SMR_EmptyDistance_1").Unit);   // follows LE_Empty_1 offline
             Assert.Equal("59.05507 ft/h", P("SMR_FillingVelocity_1").ValueText + " " + P("SMR_FillingVelocity_1").Unit);
             Assert.Equal("ft", P("SMR_MappingStartPointCtrl_1").Unit.ToString());
             var e = Assert.Throws<ConstraintViolationException>(() => P("CO_TauDamping_1").SetObjectValue("1500"));

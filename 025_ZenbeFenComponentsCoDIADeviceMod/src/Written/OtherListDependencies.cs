@@ -68,6 +68,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = TankGauge.Of(own, 0, 1, 3, 2, 4, 5, 6, 7); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
     }
 
+    /// <summary>The PV value (LE_CstOutputUnit_1, empty distance, LE_EmptyScale_1, LE_FullScale_1, SU_Length_1, PV selector, volume
+    /// offset/scale, temperature unit, DIAG_Unit_1/2/4) runs 022's, which reads the reference length after SU_Length_1: the empty
+    /// distance, this radar's reference length, goes there; DIAG_Unit_4, which 022's does not read, left out.</summary>
+    internal class HO_PvValue_1_GlobalDep : N022.HO_PvValue_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = TankGauge.Of(own, 0, 2, 3, 4, 1, 5, 6, 7, 8, 9, 10); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
+    }
+
     // ---- Offline configuration ----
 
     /// <summary>The device name (selection confirmed, device output), as 024's: the confirmation is shown unless the output or the
@@ -215,6 +223,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     {
         public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = TankGauge.Of(own, TankGauge.Count, Given.Radar, 0, TankGauge.Shown); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
     }
+    // A change of the antenna distance resets the echo history (SMR_ResetHistoryCtrl_1), as its same-argument sibling
+    // SMR_TbrThreshold_1's 027 class (027's class of this name clears its own list's phase value).
+    internal class SMR_ZDistanceAntenna_1_FarValueDep : N027.SMR_TbrThreshold_1_FarValueDep { }
     /// <summary>The tank type (antenna type, user level, medium type, lock): the FMR5x sibling 024's SB_TankType_1 rule on the same list.</summary>
     internal class SMR_TankType_1_GlobalDep : N024.SB_TankType_1_GlobalDep { }
 }

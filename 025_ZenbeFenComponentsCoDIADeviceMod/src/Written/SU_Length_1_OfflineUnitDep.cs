@@ -4,6 +4,7 @@
 // upload/download, it converts every length it names from the held unit to SU_Length_1's new one through millimetres
 // (m 1010: 1000, mm 1013: 1, ft 1018: 304.8, in 1019: 25.4), leaving those the local-parameters dependency converts; the
 // speeds (SMR_FillingVelocity_1, SMR_DrainingVelocity_1: m/h, cm/min, ft/h, in/min by the same codes) through m/h.
+using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
@@ -44,6 +45,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             foreach (var length in lengths)
                 try
                 {
+                    // Its own dependencies on SU_Length_1 (unit and range) first, so that the converted value fits the new range.
+                    foreach (DependencyBase own in length.Item1.Dependencies.ToArray())
+                        if (own != this && System.Array.Exists(own.Arguments, a => ReferenceEquals(a, DataObject))) own.ForceCalculate();
                     if (length.Item1.Name == "SMR_FillingVelocity_1" || length.Item1.Name == "SMR_DrainingVelocity_1")
                         length.Item1.Value = length.Item2 * fromSpeed / toSpeed;
                     else length.Item1.Value = length.Item2 * from / to;
