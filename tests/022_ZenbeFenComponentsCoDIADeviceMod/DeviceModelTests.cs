@@ -109,11 +109,23 @@ namespace Tests.DeviceModel022
         }
 
         [Fact]
+        public void TemperatureUnit_ConvertsTheTemperatures_NotAValueItsSelectorGivesAnotherUnit()
+        {
+            P("LocalUserLevel").SetObjectValue("2");
+            P("SU_Temperature_1").SetObjectValue("1000");
+            Assert.Equal(123.15, ((EDDFloatDataObject)P("SB_ElectronicTemperature_1")).Value, 3);   // -150 °C
+            Assert.Equal(0, ((EDDFloatDataObject)P("HO_PvValue_1")).Value);                         // PV: level in %
+            P("SU_Temperature_1").SetObjectValue("1002");   // at the ends of their ranges: converted, not refused
+            Assert.Equal(-238, ((EDDFloatDataObject)P("SB_MaxSensorModuleTemperature_1")).Value, 2);
+            Assert.Equal("°F (1002)", P("SU_Temperature_1_Local").ValueText);
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // The part's own HO_LongTag_1_OfflineDep (it copies the tag online too, where the device refuses it) and 032's
-            // SU_Temperature_1_OfflineUnitDep (another argument list); the README row names them and why.
-            string[] named = { "HO_LongTag_1_OfflineDep", "SU_Temperature_1_OfflineUnitDep" };
+            // The part's own HO_LongTag_1_OfflineDep (it copies the tag online too, where the device refuses it); the README
+            // row names it and why.
+            string[] named = { "HO_LongTag_1_OfflineDep" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("022"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
         }
