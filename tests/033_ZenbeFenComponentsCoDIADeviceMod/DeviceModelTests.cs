@@ -33,6 +33,8 @@ namespace Tests.DeviceModel033
             Assert.True(P("FLOW_LowFlowHysteresis_1").IsVisible);
             P("FLOW_FlowMonitoringSelector_1").SetObjectValue("33004");   // off
             Assert.False(P("FLOW_LowFlowHysteresis_1").IsVisible);
+            P("PFS_LimitCheckSelector_2").SetObjectValue("32961");   // output 2's limit on mass flow: its switch value in the mass flow unit
+            Assert.Equal("kg/h", P("PFS_StateSwitchOnValue_2").Unit.ToString());
             var e = Assert.Throws<ConstraintViolationException>(() => P("HO_MinNrPreambleResp_1").SetObjectValue("25"));
             Assert.Contains("out of range 2 .. 20", e.Message);
             Assert.False(P("HO_MinNrPreambleResp_1").IsWritable);

@@ -1,0 +1,54 @@
+// Written for part 033: the mass flow unit SU_MassFlow_1, which the part's own argument lists name and no file declared.
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
+{
+    public partial class DatasetParameterContainer
+    {
+        public EDDEnumerated16DataObject SU_MassFlow_1;
+
+        public EDDEnumerated16DataObject SU_MassFlow_1_Local;
+
+        /// <summary>
+        /// As the HART 5x4B sibling's (029) SU_MassFlow_1, on its dependencies (029's by alias, 032's offline one). HART
+        /// index 467: the part's unit block is 032's shifted by 42 (SU_CorrVolumeFlow_1 426 -> 468, SU_Temperature_1
+        /// 427 -> 469, the user mass texts/factors 428..442 -> 470..484), and 032's SU_MassFlow_1 is 425; 029's 464
+        /// belongs to its own block (its temperature unit is 465, here 469). 467 is free in the part.
+        /// </summary>
+        private static DataObjectDecoratorAttributeBase[] SU_MassFlow_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]
+            {
+                new CommunicationConfigHARTAttribute(467),
+                new ConstantU16DefaultAttribute(1324),
+                new ConstantEDDEnumeratedListAttribute(typeof(MassFlow_ENUM16)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new DependencyAttribute(typeof(SU_MassFlow_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new RefreshParametersAttribute(new string[] { "FLOW_LowFlowLimit_1", "HO_PvValue_1", "PFS_FrequencyMinValue_1", "PFS_FrequencyMinValue_2", "DISP_Value03_100Percent_1", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "DISP_Value01_100Percent_1", "HO_QvValue_1", "DISP_Value03_0Percent_1", "FLOW_Out2Value_1", "DISP_Value01_0Percent_1", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "HO_TvValue_1", "CO_Input04mA_1", "CO_Input20mA_1", "FLOW_SimulationValue_1", "HO_SvValue_1", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2" }),
+                new DependencyAttribute(typeof(SU_MassFlow_1_OfflineUnitDep), 7, new string[] { "SU_MassFlow_1_Local", "PFS_FrequencyMinValue_1", "PFS_FrequencyMinValue_2", "DISP_Value03_100Percent_1", "HO_QvValue_1", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "FLOW_Out2Value_1", "DISP_Value01_0Percent_1", "HO_TvValue_1", "DISP_Value01_100Percent_1", "HO_PvValue_1", "CO_Input20mA_1", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "FLOW_SimulationValue_1", "HO_SvValue_1", "DISP_Value03_0Percent_1", "CO_Input04mA_1", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "FLOW_LowFlowLimit_1" }),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                new ConstantLabelAttribute("DeviceModelResources", "MassFlowUnit", "5c745586-7a87-4b5a-487a-6e816b4a78a2", "Mass flow unit", "no description available"),
+                new ConstantHelpAttribute("DeviceModelResources", "MassFlowUnit_TT", "949e8d7f-818d-4d37-5c91-885f576b8695", "Select mass flow unit", "no description available"),
+                new UserLevelAttribute(1, 2),
+            };
+        }
+
+        /// <summary>The offline copy of the unit, named first in its offline dependency (as the part's other units' Local).</summary>
+        private static DataObjectDecoratorAttributeBase[] SU_MassFlow_1_Local_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]
+            {
+                new ConstantHelpLinkAttribute(""),
+                new ConstantU16DefaultAttribute(1324),
+                new DynamicEDDEnumeratedListAttribute(typeof(MassFlow_ENUM16)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+            };
+        }
+    }
+}
