@@ -17,10 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region Data Objects
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
         #region DiagListItem4Union members
         private static DataObjectDecoratorAttributeBase[] Failure_DiagListItem4Union_Local_Attrs()
         {

@@ -69,6 +69,16 @@ namespace Tests.DeviceModel026
         }
 
         [Fact]
+        public void DiagnosisListItems_CopyTheirValueIntoTheirCategoryParameters()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["HART index 631"] = 16777283u;   // item 4: CurrentLoop
+            DeviceModelCommands.Read("SPV_DiagListItem4Union_1");
+            Assert.Equal("CurrentLoop 1 go (16777283)", P("Out_Of_Specification_DiagListItem4Union_Local_MI").ValueText);
+            Assert.Equal("Diagnostics 4", P("Check_DiagListItem4Union_Local").Label.ToString());
+        }
+
+        [Fact]
         public void TestInputValues_FollowModulePresence_AndConvertWithTheirUnitOffline()
         {
             var value = P("TIPD_Value_2");

@@ -17,8 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     /// <summary>SPV_DiagListItem4Union_1 (the Failure, Check, Maintenance, Out_Of_Specification category parameters of item 4 and
     /// their _MI twins, then NotCategorized and its _MI twin): 032's copy of the item's value into the eight category parameters
     /// its list names (the first eight here, the same names). The two NotCategorized ones, which 032's list does not hold, are not
-    /// written (as the part's items 1-3 and 5 leave theirs, through 032's classes). The eight stand in the part only in a file the
-    /// first commit keeps out of the build (#if DATASET_PARAMETERTABLE, ..._RevK.2.1.Model.DataSet.cs): each that stands is written.</summary>
+    /// written (as the part's items 1-3 and 5 leave theirs, through 032's classes). The eight are declared by their decorators in
+    /// ..._RevK.2.1.Model.DataSet.cs (under DATASET_PARAMETERTABLE, which the csproj defines): each that stands is written.</summary>
     internal class SPV_DiagListItem4Union_1_DiagnosisDep : FarValueDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
