@@ -57,6 +57,8 @@ namespace Tests.DeviceModel008
             Assert.False(root.Parent.Find("M_M_DIAG").IsValid);   // the diagnosis menu is online only
             Assert.Contains("P_AO_START[0].Value", Menu("UploadParameterItemsList").Items.Select(i => i.Reference));
             Assert.Contains("P_AO_END[1].Value", Menu("DownloadParameterItemsList").Items.Select(i => i.Reference));
+            // Not the new-user action (its check refuses its empty default) nor the setup lock the port writes itself.
+            Assert.DoesNotContain(Menu("DownloadParameterItemsList").Items, i => i.Reference == "P_ADD_ID" || i.Reference == "P_W_SETUPL");
             Assert.Equal(3, Menu("OfflineIdentificationAreaMenu").Items.Length);
             // The diagnosis list's simulation menu (written for the part): the four tests, two outputs, twelve relays.
             Assert.Equal(18, Menu("M_M_DIAG_DIA_SIMU").Items.Length);
