@@ -226,6 +226,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     // A change of the antenna distance resets the echo history (SMR_ResetHistoryCtrl_1), as its same-argument sibling
     // SMR_TbrThreshold_1's 027 class (027's class of this name clears its own list's phase value).
     internal class SMR_ZDistanceAntenna_1_FarValueDep : N027.SMR_TbrThreshold_1_FarValueDep { }
+    // The echo-lost windows (decimal places, echo hold, SU_Length_1, lock): the sensor block's 036 classes on the same list, whose
+    // range follows the length unit (027's standard rule, which the part took by its namespace import, kept one range for all units).
+    internal class SMR_EchoDelayOffsetUp_1_GlobalDep : N036.SB_EchoDelayOffsetUp_1_GlobalDep { }
+    internal class SMR_EchoDelayOffsetDown_1_GlobalDep : N036.SB_EchoDelayOffsetDown_1_GlobalDep { }
+    // The EWC window (decimal places, SU_Length_1, lock) on 024's sensor-block class (range by the length unit); 024's
+    // condition on the EWC mode (not given) left out: the factor mode (32898) given.
+    internal class SMR_EwcFacWindowSize_1_GlobalDep : N024.SB_EwcFacWindowSize_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = TankGauge.Of(own, 0, new EDDEnumerated16DataObject(false, 32898u), 1, 2); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
+    }
     /// <summary>The tank type (antenna type, user level, medium type, lock): the FMR5x sibling 024's SB_TankType_1 rule on the same list.</summary>
     internal class SMR_TankType_1_GlobalDep : N024.SB_TankType_1_GlobalDep { }
 }
