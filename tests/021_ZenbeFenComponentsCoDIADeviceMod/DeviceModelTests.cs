@@ -123,12 +123,34 @@ namespace Tests.DeviceModel021
         }
 
         [Fact]
+        public void SilSequence_ItemsFollowTheModesOnThePartsOwnPages_AndNextStepsFromPageZero()
+        {
+            DeviceModelCommands.OpenOnline();
+            var sil = Menu("Online_SILSequence_1042222900_1939043483_1");
+            var wizard = sil.Dependencies.OfType<SequenceRule>().Single();
+            foreach (var device in new[] { "STD_SWOptionActiveOverview_1 16", "SIL_SILState_1 1", "SIL_Commissioning_1 236", "SIL_Prepare_1 274" })
+            {   // the WHG option, sequence active, extended mode, preparation not failed
+                var d = P(device.Split(' ')[0]);
+                DeviceModelCommands.Device.Values[d.ReadAddress] = d.ConvertValue(device.Split(' ')[1]);
+                DeviceModelCommands.Read(d.Name);
+            }
+            // Level mode: high block distance (10), medium type (13) and the DC range (18) pages, not the interface ones (12, 15-17).
+            Assert.Equal("++--++++++" + "+--++---+-+++", Items(sil));
+            Assert.True(sil.IsItemPrintable(13));
+            var mode = P("SB_MeasurementMode_1");
+            DeviceModelCommands.Device.Values[mode.ReadAddress] = mode.ConvertValue("32938");   // interface
+            DeviceModelCommands.Read(mode.Name);
+            Assert.Equal("+-+-++-+--", Items(sil).Substring(10, 10));   // 12, 15, 17 now; 13, 18 not
+            DeviceModelCommands.Press(sil.Name, "Next");
+            Assert.Equal(1, wizard.CurrentPage);
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             // The classes the README row names with why (its row: "Open"); failed before with 036's, 032's and 022's classes
             // for other argument lists (SB_TankType_1_OfflineDep, HO_PvValue_1_GlobalDep, CO_Input04mA_2_GlobalDep ...).
-            string[] named = { "HO_LongTag_1_OfflineDep", "Online_SILSequence_1042222900_1939043483_1_PrintableDep",
-                "Online_SILSequence_1042222900_1939043483_1_SequenceDep" };
+            string[] named = { "HO_LongTag_1_OfflineDep" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("021"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
         }
