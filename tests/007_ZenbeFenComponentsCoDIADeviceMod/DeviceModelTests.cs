@@ -71,6 +71,8 @@ namespace Tests.DeviceModel007
             Assert.Equal("OfflineDeviceMenu: P_P_LANG, M_M_SETUP, M_M_DIAG, M_M_EXPERT, M_M_UM, M_FIELDCAR",
                 root.Name + ": " + string.Join(", ", root.Items.Select(i => i.Reference)));
             Assert.NotEmpty(Menu("DownloadParameterItemsList").Items);
+            // Not the new-user action (its check refuses its empty default) nor the setup lock the port writes itself.
+            Assert.DoesNotContain(Menu("DownloadParameterItemsList").Items, i => i.Reference == "P_ADD_ID" || i.Reference == "P_W_SETUPL");
             Assert.Contains("P_AO_START[0].Value", Menu("UploadParameterItemsList").Items.Select(i => i.Reference));
             Assert.NotEmpty(Menu("OfflineIdentificationAreaMenu").Items);
         }

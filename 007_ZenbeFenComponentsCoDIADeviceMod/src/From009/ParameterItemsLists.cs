@@ -11,7 +11,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// <summary>
     /// The parameters of this device model that an upload reads and a download writes, taken from the
     /// parameter container itself: a download writes every parameter the device takes at a CDI address
-    /// (not the read-only ones), an upload reads those and every other parameter it answers at an address.
+    /// (not the read-only ones, nor those the part marks not printable: the actions and the user-management
+    /// entries, e.g. P_ADD_ID/P_ADD_EXE, P_DEL_MEM, P_AX_COPY, which are no setting, nor the setup lock commands
+    /// P_W_SETUPL/P_W_SETUPU, which the port's own sequences write around the download), an upload reads those
+    /// and every other parameter it answers at an address.
     /// The names are paths below Parameters, as the menus name them (e.g. "P_AO_START[0].Value").
     /// </summary>
     internal static class ParameterItemsLists
@@ -26,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
         internal static MenuListItem[] Download()
         {
-            return Addressed.Value.Where(d => d.WriteAddress != null && d.IsDeviceWritable).Select(d => (MenuListItem)new ParameterMenuListItem(d.FullPath)).ToArray();
+            return Addressed.Value.Where(d => d.WriteAddress != null && d.IsDeviceWritable && d.IsPrintable && d.Name != "P_W_SETUPL" && d.Name != "P_W_SETUPU").Select(d => (MenuListItem)new ParameterMenuListItem(d.FullPath)).ToArray();
         }
     }
 
