@@ -150,10 +150,10 @@ namespace Tests.DeviceModel035
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // The README row's open item: the tag the device refuses.
-            var named = new[] { "PHYS_TagDesc_1_OfflineDep" };
-            var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("035"); DeviceModelCommands.OpenOnline(); });
-            Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
+            // Online too, the tag's PHYS_TagDesc_1_OfflineDep copies a written tag into the device-read-only STD_ENPDeviceTag_1 (held, not written).
+            var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("035"); DeviceModelCommands.OpenOnline(); P("LocalUserLevel").SetObjectValue("5"); DeviceModelCommands.Write("PHYS_TagDesc_1", "TANK2"); });
+            Assert.Empty(errors);
+            Assert.Equal("TANK2", P("STD_ENPDeviceTag_1").ObjectValue);
         }
     }
 }

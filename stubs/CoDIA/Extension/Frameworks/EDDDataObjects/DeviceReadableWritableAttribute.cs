@@ -16,6 +16,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
         public DeviceReadableWritableAttribute(global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes readType, bool deviceReadable, global::CoDIA.Basics.BasicDataTypes.Scalar.ScalarTypes writeType, bool deviceWritable, decimal scaling) : this(deviceReadable, deviceWritable) { }
         public bool Readable { get; set; }
         public bool Writable { get; private set; }
-        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.IsDeviceReadable = Readable; target.IsDeviceWritable = Writable; }
+        public override void Apply(global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase target) { target.IsDeviceReadable = Readable; target.IsDeviceWritable = Writable; target.IsDeclaredDeviceReadOnly = !Writable; }
     }
 }

@@ -50,6 +50,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public bool IsPersistent { get; set; } = true;
         public bool IsDeviceReadable { get; set; } = true;
         public bool IsDeviceWritable { get; set; } = true;
+        /// <summary>The device is declared not to let the variable be written (DeviceReadableWritable); a rule may still change IsDeviceWritable.</summary>
+        public bool IsDeclaredDeviceReadOnly { get; set; }
         public bool IsNotApplicable { get; set; }
         /// <summary>Level the current user level must reach; the current level is read at <see cref="UserLevelPath"/>.</summary>
         public long RequiredUserLevel { get; set; }

@@ -30,7 +30,15 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         {
             if (Device == null) throw new InvalidOperationException("the online session is not open");
             if (d.WriteAddress == null) throw new InvalidOperationException(d.Name + " has no address to write at");
+            RefuseDeclaredReadOnly(d);
             d.SetObjectValue(value);
+        }
+
+        /// <summary>A write asked for (the user's, a wizard's) of a variable the device is declared not to let write is refused.</summary>
+        internal void RefuseDeclaredReadOnly(DataObjectBase d)
+        {
+            if (Device != null && d.WriteAddress != null && d.IsDeclaredDeviceReadOnly && !d.IsDeviceWritable)
+                throw new ConstraintViolationException(d.Name + ": the device does not let it be written");
         }
 
         /// <summary>A value set on a device variable of an open session (by the user or a value dependency)
@@ -38,6 +46,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         internal void WriteThrough(DataObjectBase d, object value)
         {
             if (Device == null || d.WriteAddress == null) return;
+            // One the device is declared not to let write is no write target: a value a dependency sets on it is held in the
+            // session, as on one with no write address (the device's own value comes back when it is read).
+            if (d.IsDeclaredDeviceReadOnly && !d.IsDeviceWritable) return;
             if (!d.IsDeviceWritable) throw new ConstraintViolationException(d.Name + ": the device does not let it be written now");
             d.WriteError = true;
             Device.Write(d.WriteAddress, value);

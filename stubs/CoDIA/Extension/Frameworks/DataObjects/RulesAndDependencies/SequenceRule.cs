@@ -106,7 +106,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
             var d = parameter as DataObjectBase;
             bool ok = false;
-            try { d.SetObjectValue(value.Value); ok = true; }
+            try { (d?.Root as OnlineContainerBase)?.RefuseDeclaredReadOnly(d); d.SetObjectValue(value.Value); ok = true; }
             catch (System.Exception e) { global::CoDIA.Infrastructure.Logging.Log.Error(this, "write " + d?.Name + ": " + e.Message); }
             OnParameterWritten(d, button, ok);
             _results.Enqueue(new ButtonControl(button) { Success = ok, Error = !ok });

@@ -28,7 +28,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>The data object <paramref name="identifierInConrainer"/> with its default, item list and device access given as arguments
         /// (the framework's object number and read-back flag kept out of the stand-in; its decorators are the field's, as for a field the container creates).</summary>
         public EDDEnumerated16DataObject(int dataobjectID, string identifierInConrainer, ushort? defaultValue = null, System.Type eddEnumeratedList = null, bool readable = true, bool writable = true, bool readback = false)
-        { Name = identifierInConrainer; if (defaultValue != null) ApplyDefault(defaultValue.Value); ListProvider = eddEnumeratedList; IsDeviceReadable = readable; IsDeviceWritable = writable; }
+        { Name = identifierInConrainer; if (defaultValue != null) ApplyDefault(defaultValue.Value); ListProvider = eddEnumeratedList; IsDeviceReadable = readable; IsDeviceWritable = writable; IsDeclaredDeviceReadOnly = !writable; }
         /// <summary>At a HART index, with the framework's sizes and handling flags (kept out of the stand-in) and, when given,
         /// its decorators (else the field's own, as for a field the container creates).</summary>
         public EDDEnumerated16DataObject(long hartIndex, int a, int b, int c, IfInvalid IfValid = IfInvalid.Initialize, IfLocked IfLocked = IfLocked.None, int DatasetAffinity = 0, DataObjectDecoratorAttributeBase[] PossibleAttributes = null)

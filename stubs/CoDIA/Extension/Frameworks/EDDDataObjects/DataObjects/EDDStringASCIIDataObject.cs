@@ -17,7 +17,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>The data object <paramref name="identifierInConrainer"/> with its default and device access given as arguments
         /// (the framework's object number kept out of the stand-in; its decorators are the field's, as for a field the container creates).</summary>
         public EDDStringASCIIDataObject(int dataobjectID, string identifierInConrainer, string defaultValue = null, bool readable = true, bool writable = true)
-        { Name = identifierInConrainer; if (defaultValue != null) ApplyDefault(defaultValue); IsDeviceReadable = readable; IsDeviceWritable = writable; }
+        { Name = identifierInConrainer; if (defaultValue != null) ApplyDefault(defaultValue); IsDeviceReadable = readable; IsDeviceWritable = writable; IsDeclaredDeviceReadOnly = !writable; }
         /// <summary>The data object <paramref name="name"/> of <paramref name="owner"/> with its decorators (none given: the owner's
         /// name_Attrs), its default and the framework's handling flags (kept out of the stand-in).</summary>
         public EDDStringASCIIDataObject(System.Type owner, string name, DataObjectDecoratorAttributeBase[] attributes, object defaultValue, params bool[] flags)

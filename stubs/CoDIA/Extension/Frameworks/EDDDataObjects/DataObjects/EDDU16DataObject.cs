@@ -12,7 +12,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>The data object <paramref name="identifierInConrainer"/> with its device access given as arguments
         /// (the framework's object number kept out of the stand-in; its decorators are the field's, as for a field the container creates).</summary>
         public EDDU16DataObject(int dataobjectID, string identifierInConrainer, bool readable = true, bool writable = true)
-        { Name = identifierInConrainer; IsDeviceReadable = readable; IsDeviceWritable = writable; }
+        { Name = identifierInConrainer; IsDeviceReadable = readable; IsDeviceWritable = writable; IsDeclaredDeviceReadOnly = !writable; }
         /// <summary>The data object <paramref name="name"/> of <paramref name="owner"/> with its decorators (none given: the owner's
         /// name_Attrs), its default and the framework's handling flags (kept out of the stand-in).</summary>
         public EDDU16DataObject(System.Type owner, string name, DataObjectDecoratorAttributeBase[] attributes, object defaultValue, params bool[] flags)
