@@ -102,16 +102,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         }
     }
 
-    /// <summary>The first output's input selector (lock only): 022's lock; its conditions on the measurement mode left out (not given).</summary>
+    /// <summary>The first output's input selector (lock only): 022's lock (bits 256-4096, offline too); its conditions on the
+    /// measurement mode left out (not given).</summary>
     internal class CO_InputSelector_1_GlobalDep : AttributeDependency
     {
-        public override void DoCalculate(CalcInfo calcInfo) { SiblingRules.Lock(calcInfo, DataObject, _arguments[0], SiblingRules.Bits4, true); }
+        public override void DoCalculate(CalcInfo calcInfo) { SiblingRules.Lock(calcInfo, DataObject, _arguments[0], SiblingRules.Bits5, false); }
     }
 
-    /// <summary>The damping (lock only; 032's reads the input selectors and the sensor stop list too, not given here): its lock bits.</summary>
+    /// <summary>The damping (lock only; 032's reads the input selectors and the sensor stop list too, not given here): its lock
+    /// bits 256-4096, offline too.</summary>
     internal class CO_TauDamping_1_GlobalDep : AttributeDependency
     {
-        public override void DoCalculate(CalcInfo calcInfo) { SiblingRules.Lock(calcInfo, DataObject, _arguments[0], SiblingRules.Bits5, true); }
+        public override void DoCalculate(CalcInfo calcInfo) { SiblingRules.Lock(calcInfo, DataObject, _arguments[0], SiblingRules.Bits5, false); }
     }
 
     // ---- Display ----
