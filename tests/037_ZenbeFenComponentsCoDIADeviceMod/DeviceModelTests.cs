@@ -159,9 +159,7 @@ namespace Tests.DeviceModel037
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("037"); DeviceModelCommands.OpenOnline(); });
-            // The README row names this with why: 035's tag copy writes the device-read-only STD_ENPDeviceTag_1 online.
-            string[] named = { "PHYS_TagDesc_1_OfflineDep" };
-            Assert.Empty(errors.Where(e => !named.Any(e.Contains)));
+            Assert.Empty(errors);
         }
 
         [Fact]
