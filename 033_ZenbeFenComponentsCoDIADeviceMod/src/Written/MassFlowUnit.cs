@@ -1,4 +1,4 @@
-// Written for part 033: the mass flow unit SU_MassFlow_1, which the part's own argument lists name and no file declared.
+// Written for part 033: SU_MassFlow_1, SU_UserMassFlowPerSecondOffset_1, SU_UserMassFlowPerHour_1 (named by the part's own lists, declared nowhere).
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
@@ -14,6 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
         public EDDEnumerated16DataObject SU_MassFlow_1;
 
         public EDDEnumerated16DataObject SU_MassFlow_1_Local;
+
+        public EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1;
+
+        public EDDStringASCIIDataObject SU_UserMassFlowPerHour_1;
 
         /// <summary>
         /// As the HART 5x4B sibling's (029) SU_MassFlow_1, on its dependencies (029's by alias, 032's offline one). HART
@@ -48,6 +52,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new ConstantU16DefaultAttribute(1324),
                 new DynamicEDDEnumeratedListAttribute(typeof(MassFlow_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+            };
+        }
+
+        /// <summary>
+        /// The user mass flow per second offset and per hour text, which the part's own argument and refresh lists name and no file
+        /// declared: as 032's (the part's unit block is 032's +42: its 433 -> 475, its 437 -> 479, between the part's 474 and 476,
+        /// 478 and 480); 032, 031 and 019 attach no dependency to either.
+        /// </summary>
+        private static DataObjectDecoratorAttributeBase[] SU_UserMassFlowPerSecondOffset_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]
+            {
+                new DeviceReadableWritableAttribute(true, false),
+                new NotPrintableAttribute(),
+                new CommunicationConfigHARTAttribute(475),
+                new ConstantHelpLinkAttribute(""),
+                new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
+                new UserLevelValidityAttribute(5),
+            };
+        }
+
+        private static DataObjectDecoratorAttributeBase[] SU_UserMassFlowPerHour_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]
+            {
+                new DeviceReadableWritableAttribute(true, false),
+                new NotPrintableAttribute(),
+                new CommunicationConfigHARTAttribute(479),
+                new ConstantHelpLinkAttribute(""),
+                new ConstantStringDefaultAttribute("User mass/h"),
+                new ConstantStringValidationRegexAttribute("^.{0,14}$"),
+                new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
+                new EDDStringSizeAttribute(14),
+                new UserLevelValidityAttribute(5),
             };
         }
     }
