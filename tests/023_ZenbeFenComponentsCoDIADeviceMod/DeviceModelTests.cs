@@ -85,6 +85,16 @@ namespace Tests.DeviceModel023
         }
 
         [Fact]
+        public void UploadRoot_TheCountsShowOutput2AndTheSwitchOutputAtTheItemsTheirDependencySets()
+        {
+            var upload = Menu("Upload_Root");
+            Assert.Equal("CurrentOutput_Menu_Instance_2 PulseFrequencyState_Menu_Instance_1", upload.Items[6].Reference + " " + upload.Items[16].Reference);
+            Assert.True(upload.IsItemValid(6) && upload.IsItemValid(16));   // two current outputs, one switch output
+            P("CurrentOutput_ActInstance").SetObjectValue("1");
+            Assert.False(upload.IsItemValid(6));
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             // 022's, 032's and 036's classes bound with this part's other argument lists, named in the README row.

@@ -3,8 +3,10 @@
 // Diagnostics offline and online, the online root's Root_DiagnosticPage. Constant lists: their list dependencies stand only
 // in 022/024, for those parts' own lists. Lists that stood nowhere here are written from the part's own pages under the
 // menu (their names carry the menu's id) in the order 024 (the FMR5x sibling) lists them. The online session container's
-// wizard pages, output and level menus the master container lacked are taken from there. No Upload_Root: its dependency
-// stands (items 6 and 16 by the output and configuration selections) but no list, and no sibling's list has those items there.
+// wizard pages, output and level menus the master container lacked are taken from there. Upload_Root: its dependency
+// stood (items 6 and 16 by the two instance counts) but no list: 024's (the FMR5x sibling, internal there: its five
+// parameters, then the block menus) without the three HART burst menus this part does not declare (022's holds none
+// either) puts output 2's and the switch output's menus at 6 and 16.
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
@@ -62,6 +64,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
             return new DataObjectDecoratorAttributeBase[] {
                 new DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList)),
                 new DependencyAttribute(typeof(Download_Root_MenuItemsList_GlobalDep), "Parameters.UpDownloadDatasetParameter", "Parameters.SerienNrParameter") };
+        }
+    }
+
+    public partial class DatasetMasterOfflineMenuContainer
+    {
+        // The upload root, as 021/024 declare theirs, with the part's own Upload_Root_MenuItemsList_GlobalDep on the two
+        // instance counts it reads (output 2's menu valid from two current outputs, the switch output's from one).
+        private static DataObjectDecoratorAttributeBase[] Upload_Root_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[] {
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
+                new DynamicEDDMenuValueListAttribute(typeof(Upload_Root_MenuItemsList)),
+                new DependencyAttribute(typeof(Upload_Root_MenuItemsList_GlobalDep), "Parameters.CurrentOutput_ActInstance", "Parameters.PulseFrequencyState_ActInstance"),
+                new ConstantLabelAttribute("DeviceModelResources", "Upload", "Upload", "Upload", "no description available") };
+        }
+    }
+
+    internal class Upload_Root_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            var items = new System.Collections.Generic.List<MenuListItem>();
+            foreach (string p in new[] { "OfflineConfiguration_DeviceName_Local", "OfflineConfiguration_DeviceOutput_Local",
+                "OfflineConfiguration_SelectionOk_Local", "CurrentOutput_ActInstance", "PulseFrequencyState_ActInstance" })
+                items.Add(new ParameterMenuListItem(p));
+            items.AddRange(PageMenus.Menus("CurrentOutput_Menu_Instance_1", "CurrentOutput_Menu_Instance_2", "Standard_Menu_Instance_1",
+                "HARTOutput_Menu_Instance_1", "Sensor_Menu_Instance_1", "Supervision_Menu_Instance_1", "Level_Menu_Instance_1",
+                "SystemUnit_Menu_Instance_1", "Diagnostic_Menu_Instance_1", "Diagnostic_Menu_Instance_2", "SIL_Menu_Instance_1",
+                "PulseFrequencyState_Menu_Instance_1", "Display_Menu_Instance_1", "Trend_Menu_Instance_1"));
+            return items.ToArray();
         }
     }
 
