@@ -107,8 +107,8 @@ namespace Tests.DeviceModel024
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // Named in the README row: 022's SIL sequence (022's argument list).
-            string[] named = { "Online_SILSequence_1042222900_1939043483_1_" };
+            // Named in the README row: the SIL sequence rule 022 holds for its own argument list.
+            string[] named = { "Online_SILSequence_1042222900_1939043483_1_SequenceDep" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("024"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
         }

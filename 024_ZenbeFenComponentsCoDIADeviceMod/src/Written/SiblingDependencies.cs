@@ -578,3 +578,45 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         }
     }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
+{
+    /// <summary>The SIL sequence's printability: 022's rules (its class of this name sets them by item index for its own page
+    /// list and reads 39 arguments by position; this part gives 31), for the pages this part's sequence shares with 022's,
+    /// found by page name, the arguments by name (as part 037 does on 036's rules for the same device's sequence). 022's
+    /// conditions on SB_MeasurementMode_1 (special process condition, tube diameter), not given here, are left out; the
+    /// part's own pages (empty distance, filling/draining speed range, write protection), in no sibling's rules, are left as
+    /// they are.</summary>
+    internal class Online_SILSequence_1042222900_1939043483_1_PrintableDep : AttributeDependency
+    {
+        private uint Arg(CalcInfo calcInfo, string name)
+        {
+            int i = System.Array.FindIndex(ArgumentPaths, p => p.EndsWith("." + name) || p == name);
+            return SiblingRules.Number(calcInfo, i >= 0 && i < _arguments.Length ? _arguments[i] : null);
+        }
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDMenuDataObject menu = DataObject as EDDMenuDataObject;
+            uint silState = Arg(calcInfo, "SIL_SILState_1"), localMode = Arg(calcInfo, "ChSIL_Commissioning_1");
+            uint silMode = Arg(calcInfo, "SIL_Commissioning_1"), prepare = Arg(calcInfo, "SIL_Prepare_1"), medium = Arg(calcInfo, "SB_MediumType_1");
+            bool extended = silMode == 236 && prepare != 275;
+            for (int i = 0; i < menu.Items.Length; i++)
+            {
+                string page = menu.Items[i].Reference ?? "";
+                bool? printable = null;
+                if (page.StartsWith("Online_SILChangedParametersExpertMode_")) printable = localMode == 237;
+                else if (page.StartsWith("Online_SILChangedIncreasedSafetyMode_")) printable = localMode == 236;
+                else if (page.StartsWith("Online_SILSequenceDistSim_") || page.StartsWith("Online_SILSimulationOK_") || page.StartsWith("Online_SILSequenceCharCheck_")
+                    || page.StartsWith("Online_SILEmptyConfirm_") || page.StartsWith("Online_SILFullConfirm_")
+                    || page.StartsWith("Online_SILSpecialProcessConditionConfirm_") || page.StartsWith("Online_SILTubeDiameterConfirm_")) printable = extended;
+                else if (page.StartsWith("Online_SILTankTypeConfirm_")) printable = extended && medium != 33080;
+                else if (page.StartsWith("Online_SILBinTypeConfirm_")) printable = extended && medium == 33080;
+                else if (page.StartsWith("Online_SILFunctionTest_")) printable = silMode == 237 && prepare != 275;
+                else if (page.StartsWith("Online_SILReenterCode_")) printable = silState == 1;
+                if (printable.HasValue) menu.SetItemPrintability(i, printable.Value);
+            }
+            calcInfo.CheckAttribute(menu, "MenuItems");
+        }
+    }
+}
