@@ -148,11 +148,10 @@ namespace Tests.DeviceModel021
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // The classes the README row names with why (its row: "Open"); failed before with 036's, 032's and 022's classes
-            // for other argument lists (SB_TankType_1_OfflineDep, HO_PvValue_1_GlobalDep, CO_Input04mA_2_GlobalDep ...).
-            string[] named = { "HO_LongTag_1_OfflineDep" };
+            // None allowed; failed before with 036's, 032's and 022's classes for other argument lists (SB_TankType_1_OfflineDep,
+            // HO_PvValue_1_GlobalDep, CO_Input04mA_2_GlobalDep, 022's SIL sequence ...).
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("021"); DeviceModelCommands.OpenOnline(); });
-            Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
+            Assert.Empty(errors);
         }
     }
 }

@@ -123,11 +123,9 @@ namespace Tests.DeviceModel022
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // The part's own HO_LongTag_1_OfflineDep (it copies the tag online too, where the device refuses it); the README
-            // row names it and why.
-            string[] named = { "HO_LongTag_1_OfflineDep" };
+            // None allowed (failed before with 032's SU_Temperature_1_OfflineUnitDep on another argument list).
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("022"); DeviceModelCommands.OpenOnline(); });
-            Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n + ":"))));
+            Assert.Empty(errors);
         }
 
         [Fact]

@@ -97,8 +97,8 @@ namespace Tests.DeviceModel023
         [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // 022's, 032's and 036's classes bound with this part's other argument lists, named in the README row.
-            string[] named = { "HO_LongTag_1_", "Online_Commissioning_100385301_0_1_SequenceDep" };
+            // 022's commissioning sequence, bound with this part's other argument list, named in the README row.
+            string[] named = { "Online_Commissioning_100385301_0_1_SequenceDep" };
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("023"); DeviceModelCommands.OpenOnline(); });
             Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
         }
