@@ -95,12 +95,27 @@ namespace Tests.DeviceModel023
         }
 
         [Fact]
+        public void Commissioning_TheMappingPageStartsTheRecording_OnThePartsOwnPages()
+        {
+            DeviceModelCommands.OpenOnline();
+            var wizard = Menu("Online_Commissioning_100385301_0_1");
+            var sequence = wizard.Dependencies.OfType<SequenceRule>().Single();
+            Assert.False(wizard.IsItemValid(7));   // the solids' mapping page: a liquid here
+            for (int i = 0; i < 7; i++) DeviceModelCommands.Press(wizard.Name, "NextPage");
+            Assert.Equal(7, sequence.CurrentPage);
+            P("Local_RecordMapping_1").SetObjectValue("33138");
+            P("Local_TankEmpty_1").SetObjectValue("32979");
+            P("Local_DistanceCorrect_1").SetObjectValue("32979");
+            DeviceModelCommands.Press(wizard.Name, "NextPage");
+            Assert.Equal("179 33043 32979", P("SB_DistanceSelectionCtrl_1").ObjectValue + " " + P("SB_MappingRecordingCtrl_1").ObjectValue + " " + P("Local_RecordMapping_1").ObjectValue);
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // 022's commissioning sequence, bound with this part's other argument list, named in the README row.
-            string[] named = { "Online_Commissioning_100385301_0_1_SequenceDep" };
+            // None allowed (failed before with 022's commissioning sequence and 032's temperature unit dependency, other lists).
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("023"); DeviceModelCommands.OpenOnline(); });
-            Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
+            Assert.Empty(errors);
         }
 
         [Fact]
