@@ -19,6 +19,7 @@ namespace Tests.DeviceModel024
         {
             return DeviceModelCommands.Model.Descendants().Concat(DeviceModelPortCommands.UpDownloadSession().Descendants()).OfType<EDDMenuDataObject>().First(m => m.Name == name);
         }
+        private static string Items(EDDMenuDataObject m) { return string.Concat(Enumerable.Range(0, m.Items.Length).Select(i => m.IsItemValid(i) ? "+" : "-")); }
         private static string Shown(DataObjectBase d) { return d.ValueText + " " + d.Unit + " [" + d.RangeMin + ".." + d.RangeMax + "]"; }
 
         [Fact]
@@ -105,12 +106,33 @@ namespace Tests.DeviceModel024
         }
 
         [Fact]
+        public void SilSequence_ItemsFollowTheModesByPageName_AndNextStepsFromPageZero()
+        {
+            DeviceModelCommands.OpenOnline();
+            var sil = Menu("Online_SILSequence_1042222900_1939043483_1");
+            var wizard = sil.Dependencies.OfType<SequenceRule>().Single();
+            foreach (var device in new[] { "STD_SWOptionActiveOverview_1 16", "SIL_SILState_1 1", "SIL_Commissioning_1 236", "SIL_Prepare_1 274" })
+            {   // the WHG option, sequence active, extended mode, preparation not failed
+                var d = P(device.Split(' ')[0]);
+                DeviceModelCommands.Device.Values[d.ReadAddress] = d.ConvertValue(device.Split(' ')[1]);
+                DeviceModelCommands.Read(d.Name);
+            }
+            // A liquid: the tank type page (11), not the bin type (12); no function test (17) in the extended mode.
+            Assert.Equal("++--+++++++" + "+-++++-+++", Items(sil));
+            var silMode = P("SIL_Commissioning_1");   // expert mode: the function test, none of the confirmations
+            DeviceModelCommands.Device.Values[silMode.ReadAddress] = silMode.ConvertValue("237");
+            DeviceModelCommands.Read(silMode.Name);
+            Assert.Equal("++--+-----+" + "--++--++++", Items(sil));
+            DeviceModelCommands.Press(sil.Name, "Next");
+            Assert.Equal(1, wizard.CurrentPage);
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
-            // Named in the README row: the SIL sequence rule 022 holds for its own argument list.
-            string[] named = { "Online_SILSequence_1042222900_1939043483_1_SequenceDep" };
+            // None allowed; failed before with 022's SIL sequence rule for its own argument list (index out of range online).
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("024"); DeviceModelCommands.OpenOnline(); });
-            Assert.Empty(errors.Where(l => !named.Any(n => l.Contains("." + n))));
+            Assert.Empty(errors);
         }
     }
 }
