@@ -1,4 +1,4 @@
-// Written for part 033: SU_MassFlow_1, SU_UserMassFlowPerSecondOffset_1, SU_UserMassFlowPerHour_1 (named by the part's own lists, declared nowhere).
+// Written for part 033: SU_MassFlow_1, SU_UserMassFlowPerSecondOffset_1, SU_UserMassFlowPerHour_1 (named by the part's own lists, declared nowhere), SU_UserMassFactor_1's attributes (its field had none).
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
@@ -71,6 +71,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
                 new UserLevelValidityAttribute(5),
+            };
+        }
+
+        /// <summary>
+        /// The user mass factor, whose field (piece .49) had no attributes: as 032's (HART 429 -> 471, between the part's user
+        /// mass text 470 and offset 472; 032's lock dependency, its refresh list).
+        /// </summary>
+        private static DataObjectDecoratorAttributeBase[] SU_UserMassFactor_1_Attrs()
+        {
+            return new DataObjectDecoratorAttributeBase[]
+            {
+                new CommunicationConfigHARTAttribute(471),
+                new ConstantFloatDefaultAttribute(1),
+                new ConstantRangeAttribute((float)-3.4E+38, (float)3.4E+38),
+                new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+                new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
+                new DependencyAttribute(typeof(SU_UserMassFactor_1_GlobalDep), new string[] { "STD_LockingState_1" }),
+                new RefreshParametersAttribute(new string[] { "SU_Mass_1", "SU_MassFlow_1", "SU_UserMassFlowPerDay_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHour_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinute_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecond_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1" }),
+                new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+                new ConstantLabelAttribute("DeviceModelResources", "UserMassFactor", "18efe6fb-7675-666f-7a55-51937b5c5c7e", "User mass factor", "This is the conversion factor the user must enter to have the mass values converted in the device used baseunit. Thus the unit of this parameter is the baseunit used by the device for that unit list"),
+                new UserLevelAttribute(1, 2),
             };
         }
 
