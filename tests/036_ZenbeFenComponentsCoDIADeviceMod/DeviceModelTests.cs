@@ -52,8 +52,7 @@ namespace Tests.DeviceModel036
         public void LoadAndOnline_NoDependencyThrows()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("036"); DeviceModelCommands.OpenOnline(); });
-            // The one line the README row names: the first forced run writes a local length before its range follows the unit.
-            Assert.Empty(errors.Where(e => !e.Contains("SU_Length_1_LocalParametersUnitDep")));
+            Assert.Empty(errors);
         }
 
         [Fact]

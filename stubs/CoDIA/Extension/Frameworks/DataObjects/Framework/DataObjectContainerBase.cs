@@ -186,10 +186,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
                     var dep = spec.Create(d, (d.Parent ?? this));
                     if (dep != null) d.Dependencies.Add(dep);
                 }
-            // The first run is the forced calculation while the objects are decorated (built).
+            // The first run is the forced calculation while the objects are decorated (built): as a change tells them (Publish),
+            // the dependencies that compute attributes (unit, range ...) first, then those that write other values, so a value
+            // rewritten then meets the range of the current unit, not the one declared (036's Local_DistanceToMediumSurface_1).
             foreach (DataObjectBase d in all) d.Decorating = true;
-            foreach (DataObjectBase d in all)
-                foreach (DependencyBase dep in d.Dependencies) dep.ForceCalculate();
+            foreach (bool farValue in new[] { false, true })
+                foreach (DataObjectBase d in all)
+                    foreach (DependencyBase dep in d.Dependencies) if (dep is FarValueDependency == farValue) dep.ForceCalculate();
             foreach (DataObjectBase d in all) d.Decorating = false;
         }
 
