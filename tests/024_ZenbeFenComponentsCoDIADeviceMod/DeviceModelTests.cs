@@ -128,6 +128,20 @@ namespace Tests.DeviceModel024
         }
 
         [Fact]
+        public void LengthUnit_ToFeetAndBack_ConvertsTheLengths_TheMappingEndPointWithItsRange()
+        {
+            // Failed before: back in m the mapping end point (0.1 m) met its range as declared in ft (0.328084) and the
+            // conversion stopped there, the lengths after it in the list keeping their ft numbers.
+            var errors = Tests.LoggedErrors.While(() => { P("SU_Length_1").SetObjectValue("1018"); P("SU_Length_1").SetObjectValue("1010"); });
+            Assert.Empty(errors);
+            Assert.Equal("0.1 m [0.1..3.402823E+38]", Shown(P("SB_MappingEndPointCtrl_1")));
+            Assert.Equal("2 m", P("LE_Empty_1").ValueText + " " + P("LE_Empty_1").Unit);
+            P("SU_Length_1").SetObjectValue("1013");   // mm
+            Assert.Equal("100 mm [100..3.402823E+38]", Shown(P("SB_MappingEndPointCtrl_1")));
+            Assert.Equal("4000 mm [0..200000]", Shown(P("SB_EmptyDistance_1")));
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             // None allowed; failed before with 022's SIL sequence rule for its own argument list (index out of range online).

@@ -54,6 +54,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
         }
     }
 
+    /// <summary>The mapping end point (036's class of this name, bound before, changes nothing and reads another list: the
+    /// range stayed as declared, 0.328084 in ft, and the value in m fell below it): arguments decimal places, distance
+    /// selection, empty distance, length unit, locking state, targeting mode; from 0.1 m (that lower bound) with no upper one.</summary>
+    public class SB_MappingEndPointCtrl_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            var target = DataObject as EDDFloatDataObject;
+            FMR5xRules.Length(calcInfo, target, _arguments[3] as EDDEnumerated16DataObject, 0.1f, 0f);
+            target.Max = float.MaxValue;
+            FMR5xRules.WriteProtect(calcInfo, target, _arguments[4] as EDDBitEnumerated16DataObject);
+            FMR5xRules.Decimals(calcInfo, target, _arguments[0] as EDDEnumerated16DataObject);
+        }
+    }
+
     /// <summary>A corrected input value: arguments decimal places and length unit only (no write lock).</summary>
     public class LE_PrimCorrInput_Val_1_GlobalDep : AttributeDependency
     {
