@@ -35,7 +35,7 @@ namespace Tests.DeviceModel037
             P("LE_Empty_1").SetObjectValue("5");
             Assert.Equal(5f, P("SB_EmptyDistance_1").ObjectValue);
             P("SU_Length_1").SetObjectValue("1013");   // distance unit m -> mm
-            Assert.Equal("5 mm [0..999999]", Shown(P("LE_Empty_1")));
+            Assert.Equal("5000 mm [0..999999]", Shown(P("LE_Empty_1")));
             Assert.False(P("LE_CustomUnit_1").IsVisible);
             P("LE_CstLinType_1").SetObjectValue("33183");   // linear: the unit after linearization is shown
             Assert.True(P("LE_CustomUnit_1").IsVisible);
@@ -153,6 +153,19 @@ namespace Tests.DeviceModel037
             DeviceModelCommands.Press(sil.Name, "TriggeredByNext");   // page 1: each setting's status against its SIL value
             Assert.Equal(2, wizard.CurrentPage);
             Assert.Equal("3029", P("SILStatusBackLight_1_Local").ObjectValue.ToString());   // DISP_BackLight_1 at 32852
+        }
+
+        [Fact]
+        public void LengthUnit_ConvertsEachLengthOnce_AndBackWithoutRefusal()
+        {
+            // Failed before: Local_Empty_1/Local_Full_1 converted twice (2 m -> 21.52782 ft), and back in m the mapping end
+            // point (0.1 m) was refused by its range as declared in ft, which stopped the conversion.
+            P("SU_Length_1").SetObjectValue("1018");   // ft
+            Assert.Equal("6.56168 ft", P("Local_Empty_1").ValueText + " " + P("Local_Empty_1").Unit);
+            Assert.Equal("6.56168 ft", P("LE_Empty_1").ValueText + " " + P("LE_Empty_1").Unit);
+            var errors = LoggedErrors.While(() => P("SU_Length_1").SetObjectValue("1010"));
+            Assert.Empty(errors);
+            Assert.Equal("0.1 m [0.1..3.402823E+38]", Shown(P("SB_MappingEndPointCtrl_1")));
         }
 
         [Fact]

@@ -87,9 +87,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
     /// The length unit SU_Length_1 (the data object) rescales the local length parameters (arguments 1-5) from the unit
     /// held in SU_Length_1_Local1 (argument 0) over mm (m 1000, ft 304.8, in 25.4, mm 1), then holds the new unit there, as
     /// 036's does for its four (a parameter's default stands in where the held unit is none of these). With both units the
-    /// same the conversion is the identity and nothing is written.
+    /// same the conversion is the identity and nothing is written. Derived from 036's class, so 036's
+    /// SU_Length_1_OfflineUnitDep (the part's other lengths) leaves these to it, as in 023 and 024 (it converted
+    /// Local_Empty_1 and Local_Full_1 a second time).
     /// </summary>
-    public class SU_Length_1_LocalParametersUnitDep : FarValueDependency
+    public class SU_Length_1_LocalParametersUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SU_Length_1_LocalParametersUnitDep
     {
         private static float? Factor(uint unit)
         {
