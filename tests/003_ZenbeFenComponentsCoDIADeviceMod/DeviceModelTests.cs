@@ -106,6 +106,17 @@ namespace Tests.DeviceModel003
         }
 
         [Fact]
+        public void DensityUnit_ConvertsOffline_TheSetpointsAndTheOutput()
+        {
+            P("SU_Density_1").SetObjectValue("1097");                     // kg/l -> kg/m³
+            Assert.Equal("1000 kg/m³", P("C4W_DensityAdjustSetValue2_1").ValueText + " " + P("C4W_DensityAdjustSetValue2_1").Unit);
+            Assert.Equal(1000f, P("C4W_DensityAdjustSetValue1_1").ObjectValue);   // its range follows: 0 .. 10000
+            Assert.Equal(1000f, P("FLOW_Out3Value_1").ObjectValue);
+            P("SU_Density_1").SetObjectValue("1107");                     // kg/m³ -> lb/ft³
+            Assert.Equal(62.42796f, (float)P("FLOW_Out3Value_1").ObjectValue, 4);
+        }
+
+        [Fact]
         public void CdiAddress_WithALeadingTrue_IsReadOnly()
         {
             var readOnly = DeviceModelCommands.Parameters(DeviceModelCommands.Model).First(p => p.ReadAddress == "CDI 55/47/0");

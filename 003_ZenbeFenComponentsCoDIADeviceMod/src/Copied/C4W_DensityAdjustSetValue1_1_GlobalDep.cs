@@ -1,4 +1,4 @@
-// Copied from part 034 (034_ZenbeFenComponentsCoDIADeviceMod/src/C4W_DensityAdjustSetValue1_1_GlobalDep.cs): no reference can serve, that part is not in the build.
+// Copied from part 034 (034_ZenbeFenComponentsCoDIADeviceMod/src/C4W_DensityAdjustSetValue1_1_GlobalDep.cs), its case labels turned from 034's Modbus density unit codes to this part's CDI codes of the same units (g/cm³ 0 -> 1100, kg/m³ 4 -> 1097 ...; on the CDI codes no case matched and the range stayed 0 .. 10 in every unit): no reference can serve, that part is not in the build.
 using System;
 using global::CoDIA.BasicDataTypes;
 using global::CoDIA.Extension.EDDDataTypes.ListItem;
@@ -52,91 +52,91 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
              // not listed leaves Min and Max unchanged.
              switch(arg0.Value) 
 							{
-							 case 0:
+							 case 1100:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10.0F;
 							break;
-							case 21:
+							case 1101:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10000000.0F;
 							break;
-							case 22:
+							case 1104:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10.0F;
 							break;
-							case 2:
+							case 1099:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10.0F;
 							break;
-							case 4:
+							case 1097:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10000.0F;
 							break;
-							case 3:
+							case 1103:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10.0F;
 							break;
-							case 14:
+							case 32835:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 2587.0754F;
 							break;
-							case 13:
+							case 32836:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 2628.8025F;
 							break;
-							case 15:
+							case 32837:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 3505.0698F;
 							break;
-							case 16:
+							case 32834:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 4589.9727F;
 							break;
-							case 11:
+							case 1107:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 624.2796F;
 							break;
-							case 12:
+							case 1108:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 83.45405F;
 							break;
-							case 18:
+							case 32838:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 3608.07F;
 							break;
-							case 19:
+							case 32839:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 3505.0698F;
 							break;
-							case 17:
+							case 1430:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 100.224174F;
 							break;
-							case 6:
+							case 1629:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10.009007F;
 							break;
-							case 7:
+							case 1630:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10.018032F;
 							break;
-							case 5:
+							case 1628:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10.0F;
 							break;
-							case 9:
+							case 32832:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10.009007F;
 							break;
-							case 10:
+							case 32831:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10.018032F;
 							break;
-							case 8:
+							case 32833:
 							LocalTarget.Min = 0.0F; 
 							LocalTarget.Max = 10.0F;
 							break;
-							case 20:
+							case 32804:
 							 
 								// Here the range is mapped through (x - arg3) / arg2. For example,
 								// with arg2 = 2 and arg3 = 100, Min = (0 - 100) / 2 = -50 and Max

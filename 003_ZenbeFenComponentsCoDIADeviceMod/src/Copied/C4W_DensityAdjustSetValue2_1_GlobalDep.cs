@@ -1,4 +1,4 @@
-// Copied from part 034 (034_ZenbeFenComponentsCoDIADeviceMod/src/C4W_DependenciesAndUnits.cs): no reference can serve, that part is not in the build.
+// Copied from part 034 (034_ZenbeFenComponentsCoDIADeviceMod/src/C4W_DependenciesAndUnits.cs), its case labels turned from 034's Modbus density unit codes to this part's CDI codes of the same units (g/cm³ 0 -> 1100, kg/m³ 4 -> 1097 ...; on the CDI codes no case matched and the range stayed 0 .. 10 in every unit): no reference can serve, that part is not in the build.
 using System;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -53,112 +53,112 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
 			// its own case here.
 			switch (_apply_sensor_type.Value)
 			{
-				case 0:
+				case 1100:
 					_Value.Min = 0.0f;
 					_Value.Max = 10.0f;
 					break;
 					
-				case 21:
+				case 1101:
 					_Value.Min = 0.0f;
 					_Value.Max = 10000000.0f;
 					break;
 					
-				case 22:
+				case 1104:
 					_Value.Min = 0.0f;
 					_Value.Max = 10.0f;
 					break;
 					
-				case 2:
+				case 1099:
 					_Value.Min = 0.0f;
 					_Value.Max = 10.0f;
 					break;
 					
-				case 4:
+				case 1097:
 					_Value.Min = 0.0f;
 					_Value.Max = 10000.0f;
 					break;
 					
-				case 3:
+				case 1103:
 					_Value.Min = 0.0f;
 					_Value.Max = 10.0f;
 					break;
 					
-				case 14:
+				case 32835:
 					_Value.Min = 0.0f;
 					_Value.Max = 2587.07544f;
 					break;
 					
-				case 13:
+				case 32836:
 					_Value.Min = 0.0f;
 					_Value.Max = 2628.80249f;
 					break;
 					
-				case 15:
+				case 32837:
 					_Value.Min = 0.0f;
 					_Value.Max = 3505.06982f;
 					break;
 					
-				case 16:
+				case 32834:
 					_Value.Min = 0.0f;
 					_Value.Max = 4589.97266f;
 					break;
 					
-				case 11:
+				case 1107:
 					_Value.Min = 0.0f;
 					_Value.Max = 624.279602f;
 					break;
 					
-				case 12:
+				case 1108:
 					_Value.Min = 0.0f;
 					_Value.Max = 83.4540482f;
 					break;
 					
-				case 18:
+				case 32838:
 					_Value.Min = 0.0f;
 					_Value.Max = 3608.07f;
 					break;
 					
-				case 19:
+				case 32839:
 					_Value.Min = 0.0f;
 					_Value.Max = 3505.06982f;
 					break;
 					
-				case 17:
+				case 1430:
 					_Value.Min = 0.0f;
 					_Value.Max = 100.224174f;
 					break;
 					
-				case 6:
+				case 1629:
 					_Value.Min = 0.0f;
 					_Value.Max = 10.0090075f;
 					break;
 					
-				case 7:
+				case 1630:
 					_Value.Min = 0.0f;
 					_Value.Max = 10.0180321f;
 					break;
 					
-				case 5:
+				case 1628:
 					_Value.Min = 0.0f;
 					_Value.Max = 10.0f;
 					break;
 					
-				case 9:
+				case 32832:
 					_Value.Min = 0.0f;
 					_Value.Max = 10.0090075f;
 					break;
 					
-				case 10:
+				case 32831:
 					_Value.Min = 0.0f;
 					_Value.Max = 10.0180321f;
 					break;
 					
-				case 8:
+				case 32833:
 					_Value.Min = 0.0f;
 					_Value.Max = 10.0f;
 					break;
 					
-				case 20:
+				case 32804:
 					// Case 20 is the only range derived from other parameters. It maps a raw span
 					// of 0 to 10000 through (raw - K) / F. For example, F = 2 and K = 100 give Min
 					// = -50 and Max = 4950. F = 0 gives infinite or NaN bounds, because float
