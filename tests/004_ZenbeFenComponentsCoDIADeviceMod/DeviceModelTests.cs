@@ -100,6 +100,14 @@ namespace Tests.DeviceModel004
         }
 
         [Fact]
+        public void DynamicViscosityUnit_ConvertsOffline_BothOutputs()
+        {
+            P("SU_DynamicViscosity_1").SetObjectValue("1159");   // cP -> Pa s
+            Assert.Equal("1 Pa s", P("FLOW_Out7Value_1").ValueText + " " + P("FLOW_Out7Value_1").Unit);
+            Assert.Equal(1f, P("FLOW_Out9Value_1").ObjectValue);
+        }
+
+        [Fact]
         public void TorsionModeAndHeartbeatOptions_ShowTheirMenusAndChoices()
         {
             Assert.False(Menu("Offline_OscillationDamping2_2014334775_882679735_1").IsItemValid(0));
