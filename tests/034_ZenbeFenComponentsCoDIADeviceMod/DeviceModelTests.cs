@@ -38,6 +38,13 @@ namespace Tests.DeviceModel034
         }
 
         [Fact]
+        public void VolumeFlowUnit_ConvertsOffline_AtTheModbusCodes()
+        {
+            P("SU_VolumeFlow_1").SetObjectValue("5");   // l/h -> dm³/min
+            Assert.Equal("0.01666667 dm³/min", P("FLOW_Out2Value_1").ValueText + " " + P("FLOW_Out2Value_1").Unit);
+        }
+
+        [Fact]
         public void Menus_RootIdentificationAreaUpDownloadAndBlockMenus()
         {
             var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);
