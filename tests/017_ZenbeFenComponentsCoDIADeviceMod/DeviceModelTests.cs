@@ -44,6 +44,16 @@ namespace Tests.DeviceModel017
         }
 
         [Fact]
+        public void Dependencies_UnitChangeConvertsTheValuesOfThatUnit()
+        {
+            DeviceModelCommands.Set("SU_Temperature_1", "1002");   // °C -> °F (032's steps; the class bound before recorded the unit only)
+            Assert.Equal(482.0, System.Convert.ToDouble(P("C4W_MaxTemperature_1").ObjectValue), 3);   // 250 °C
+            Assert.Equal(-459.67, System.Convert.ToDouble(P("SPV_TemperaturPointerAverage_1").ObjectValue), 3);   // -273.15 °C
+            DeviceModelCommands.Set("SU_MassFlow_1", "1322");   // kg/h -> kg/s (018's factors; 032's class of this name has no body)
+            Assert.Equal(1.0, System.Convert.ToDouble(P("FLOW_Out11Value_1").ObjectValue), 4);   // 3600 kg/h
+        }
+
+        [Fact]
         public void Dependencies_BlockParametersLockOnTheBlockLockBits_TransmitterParametersOnTwo()
         {
             DeviceModelCommands.OpenOnline();

@@ -141,6 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public class TOT_Unit_1_OfflineUnitDep : RecordedUnitDep017 { }
     public class TOT_Unit_2_OfflineUnitDep : RecordedUnitDep017 { }
     public class TOT_Unit_3_OfflineUnitDep : RecordedUnitDep017 { }
-    // The temperature unit: 032's and 036's classes of this name read other argument lists (31 and 10; the part gives 25).
-    public class SU_Temperature_1_OfflineUnitDep : RecordedUnitDep017 { }
+    // The temperature unit: 032's and 036's classes of this name read other argument lists (31 and 10; the part gives 25):
+    // 032's conversion on the part's own values (UnitConversions.cs).
+    public class SU_Temperature_1_OfflineUnitDep : TemperatureUnitDep017 { }
 }

@@ -1,0 +1,138 @@
+// Written for part 017 (issue 59): the offline unit dependencies of the temperature, density and mass flow units for the
+// part's own argument lists, with the steps and factors of their first-commit donors (the classes of these names the
+// part bound recorded the unit only, or were 032's, which read other argument lists by position, or 032's mass flow one,
+// which has no body): 032's SU_Temperature_1_OfflineUnitDep (K, °C, °F, °R), 032's SU_Density_1_OfflineUnitDep
+// (kg/m³ base: g/cm³, kg/dm³, kg/l, kg/m³, lb/ft³; its other codes convert nothing), 018's SU_MassFlow_1_OfflineUnitDep
+// (kg/s base, 24 units) and, for part 018, 017's SU_VolumeFlow_1_OfflineUnitDep (m³/s base, 80 units). Offline, when the
+// unit differs from the held one (argument 0) and no up/download or restore runs, each value goes from the held unit
+// into the new one through the donor's base; then the held unit takes the new one. The units are found by their text
+// (the donors' codes are this part's; part 019 gives the same units other codes). A value is one of the unit's while it
+// shows the old or the new unit (the simulation value, limits and display values follow their selectors, as the
+// donors' selector tests) or names the quantity, as 022's temperature conversion finds its values.
+using System;
+using System.Collections.Generic;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
+{
+    /// <summary>A unit whose values go through the donor's base unit: base = value * factor + offset, value = (base - offset) / factor.</summary>
+    public abstract class ConvertedUnitDep017 : FarValueDependency
+    {
+        /// <summary>Factor and offset into the base unit, by the unit's text; a unit not listed converts nothing.</summary>
+        protected abstract Dictionary<string, double[]> Units { get; }
+
+        /// <summary>The quantity a value's name holds (e.g. "Temperature").</summary>
+        protected abstract string Quantity { get; }
+
+        protected static Dictionary<string, double[]> Factors(params object[] textAndFactor)
+        {
+            var d = new Dictionary<string, double[]>();
+            for (int i = 0; i < textAndFactor.Length; i += 2) d[(string)textAndFactor[i]] = new[] { Convert.ToDouble(textAndFactor[i + 1]), 0d };
+            return d;
+        }
+
+        private static string Text(EDDEnumerated16DataObject unit)
+        {
+            var item = unit.GetCurrentItem();
+            return item == null || item.Description == null ? null : item.Description.ToString();
+        }
+
+        private static double AtEnd(double v, object min, object max)
+        {
+            if (min != null && v < Convert.ToDouble(min) && Convert.ToDouble(min) - v < 1e-5 * Math.Max(1.0, Math.Abs(v))) return Convert.ToDouble(min);
+            if (max != null && v > Convert.ToDouble(max) && v - Convert.ToDouble(max) < 1e-5 * Math.Max(1.0, Math.Abs(v))) return Convert.ToDouble(max);
+            return v;
+        }
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject unit = DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject held = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(held);
+            if (calcInfo.IsParameterOnline(unit) || held.Value == unit.Value) return;
+            if (!IsUpOrDownloadActive() && !IsRestoreActive())
+            {
+                string oldText = Text(held), newText = Text(unit);
+                double[] from, to;
+                if (oldText != null && newText != null && Units.TryGetValue(oldText, out from) && Units.TryGetValue(newText, out to))
+                    for (int i = 1; i < _arguments.Length; i++)
+                    {
+                        EDDFloatDataObject value = _arguments[i] as EDDFloatDataObject;
+                        if (value == null) continue;
+                        string shown = value.Unit == null ? null : value.Unit.ToString();
+                        if (value.Name.IndexOf(Quantity, StringComparison.Ordinal) < 0 && shown != oldText && shown != newText) continue;
+                        double v = ((value.Value * from[0] + from[1]) - to[1]) / to[0];
+                        // The range follows the unit with other roundings: a value at an end of its range stays at that end.
+                        v = AtEnd(v, value.RangeMin, value.RangeMax);
+                        // A value its range still refuses keeps its number and is logged; the others are converted (as 022's).
+                        try { value.Value = (float)v; }
+                        catch (ConstraintViolationException e) { global::CoDIA.Infrastructure.Logging.Log.Error(this, e.Message); }
+                    }
+            }
+            held.Value = unit.Value;
+        }
+    }
+
+    /// <summary>032's temperature steps: into kelvin K * 1, °C + 273.15, °F * 0.555555555555556 + 255.372222, °R *
+    /// 0.555555555555556 (032's first step subtracts the offset into kelvin, where its second adds it back: °C -> K gave
+    /// v - 273.15; here the offset is added, as 022's).</summary>
+    public abstract class TemperatureUnitDep017 : ConvertedUnitDep017
+    {
+        private static readonly Dictionary<string, double[]> Kelvin = new Dictionary<string, double[]>
+        {
+            { "K", new[] { 1d, 0d } }, { "°C", new[] { 1d, 273.15 } }, { "°F", new[] { 0.5555555555555560d, 255.372222d } }, { "°R", new[] { 0.5555555555555560d, 0d } },
+        };
+        protected override Dictionary<string, double[]> Units { get { return Kelvin; } }
+        protected override string Quantity { get { return "Temperature"; } }
+    }
+
+    /// <summary>032's density factors into kg/m³ (its other codes, g/m³ and the relative densities, convert nothing).</summary>
+    public abstract class DensityUnitDep017 : ConvertedUnitDep017
+    {
+        private static readonly Dictionary<string, double[]> KgPerM3 = Factors("g/cm³", 1000, "kg/dm³", 1000, "kg/l", 1000, "kg/m³", 1, "lb/ft³", 16.01846338836640000);
+        protected override Dictionary<string, double[]> Units { get { return KgPerM3; } }
+        protected override string Quantity { get { return "Density"; } }
+    }
+
+    /// <summary>018's mass flow factors into kg/s (no user units).</summary>
+    public abstract class MassFlowUnitDep017 : ConvertedUnitDep017
+    {
+        private static readonly Dictionary<string, double[]> KgPerS = Factors(
+            "g/s", 0.001f, "g/min", 1.6666667E-05f, "g/h", 2.777778E-07f, "g/d", 1.1574074E-08f, "kg/s", 1f, "kg/min", 0.016666668f,
+            "kg/h", 0.00027777778f, "kg/d", 1.1574074E-05f, "t/s", 1000f, "t/min", 16.666666f, "t/h", 0.2777778f, "t/d", 0.011574074f,
+            "oz/s", 0.028349523f, "oz/min", 0.00047249204f, "oz/h", 7.874867E-06f, "oz/d", 3.2811948E-07f, "lb/s", 0.45359236f,
+            "lb/min", 0.0075598727f, "lb/h", 0.00012599787f, "lb/d", 5.2499117E-06f, "STon/s", 907.18475f, "STon/min", 15.119745f,
+            "STon/h", 0.25199577f, "STon/d", 0.010499824f);
+        protected override Dictionary<string, double[]> Units { get { return KgPerS; } }
+        protected override string Quantity { get { return "MassFlow"; } }
+    }
+
+    /// <summary>017's first-commit volume flow factors into m³/s (no user units), for a sibling's argument list.</summary>
+    public abstract class VolumeFlowUnitDep017 : ConvertedUnitDep017
+    {
+        private static readonly Dictionary<string, double[]> M3PerS = Factors(
+            "cm³/s", 1e-06f, "cm³/min", 1.6666666e-08f, "cm³/h", 2.7777777e-10f, "cm³/d", 1.1574074e-11f, "dm³/s", 0.001f, "dm³/min", 1.6666667e-05f,
+            "dm³/h", 2.777778e-07f, "dm³/d", 1.1574074e-08f, "m³/s", 1.0f, "m³/min", 0.016666668f, "m³/h", 0.00027777778f, "m³/d", 1.1574074e-05f,
+            "ml/s", 1e-06f, "ml/min", 1.6666666e-08f, "ml/h", 2.7777777e-10f, "ml/d", 1.1574074e-11f, "l/s", 0.001f, "l/min", 1.6666667e-05f,
+            "l/h", 2.777778e-07f, "l/d", 1.1574074e-08f, "hl/s", 0.1f, "hl/min", 0.0016666667f, "hl/h", 2.7777778e-05f, "hl/d", 1.1574074e-06f,
+            "Ml/s", 1000.0f, "Ml/min", 16.666666f, "Ml/h", 0.2777778f, "Ml/d", 0.011574074f, "af/s", 1233.4818f, "af/min", 20.55803f,
+            "af/h", 0.34263384f, "af/d", 0.0142764095f, "ft³/s", 0.028316846f, "ft³/min", 0.00047194745f, "ft³/h", 7.86579e-06f, "ft³/d", 3.2774128e-07f,
+            "fl oz/s (us)", 2.9572702e-05f, "fl oz/min (us)", 4.9287837e-07f, "fl oz/h (us)", 8.21464e-09f, "fl oz/d (us)", 3.4227665e-10f,
+            "gal/s (us)", 0.0037854118f, "gal/min (us)", 6.30902e-05f, "gal/h (us)", 1.0515033e-06f, "gal/d (us)", 4.3812637e-08f,
+            "kgal/s (us)", 3.7854118f, "kgal/min (us)", 0.0630902f, "kgal/h (us)", 0.0010515032f, "kgal/d (us)", 4.3812637e-05f,
+            "Mgal/s (us)", 3785.4119f, "Mgal/min (us)", 63.090195f, "Mgal/h (us)", 1.0515033f, "Mgal/d (us)", 0.043812636f,
+            "bbl/s (us;liq.)", 0.11924047f, "bbl/min (us;liq.)", 0.001987341f, "bbl/h (us;liq.)", 3.3122353e-05f, "bbl/d (us;liq.)", 1.3800981e-06f,
+            "bbl/s (us;beer)", 0.11734776f, "bbl/min (us;beer)", 0.001955796f, "bbl/h (us;beer)", 3.2596603e-05f, "bbl/d (us;beer)", 1.3581918e-06f,
+            "bbl/s (us;oil)", 0.1589873f, "bbl/min (us;oil)", 0.0026497883f, "bbl/h (us;oil)", 4.416314e-05f, "bbl/d (us;oil)", 1.8401307e-06f,
+            "bbl/s (us;tank)", 0.20819765f, "bbl/min (us;tank)", 0.0034699608f, "bbl/h (us;tank)", 5.783268e-05f, "bbl/d (us;tank)", 2.409695e-06f,
+            "gal/s (imp)", 0.004546092f, "gal/min (imp)", 7.57682e-05f, "gal/h (imp)", 1.2628034e-06f, "gal/d (imp)", 5.2616805e-08f,
+            "Mgal/s (imp)", 4546.092f, "Mgal/min (imp)", 75.7682f, "Mgal/h (imp)", 1.2628033f, "Mgal/d (imp)", 0.052616805f,
+            "bbl/s (imp;oil)", 0.1589873f, "bbl/min (imp;oil)", 0.0026497883f, "bbl/h (imp;oil)", 4.416314e-05f, "bbl/d (imp;oil)", 1.8401307e-06f);
+        protected override Dictionary<string, double[]> Units { get { return M3PerS; } }
+        protected override string Quantity { get { return "VolumeFlow"; } }
+    }
+
+    public class SU_Density_1_OfflineUnitDep : DensityUnitDep017 { }
+    public class SU_MassFlow_1_OfflineUnitDep : MassFlowUnitDep017 { }
+}
