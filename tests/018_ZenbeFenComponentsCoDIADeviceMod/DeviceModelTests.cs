@@ -46,6 +46,16 @@ namespace Tests.DeviceModel018
         }
 
         [Fact]
+        public void Dependencies_VolumeFlowUnitChangeConvertsItsValues()
+        {
+            DeviceModelCommands.Set("LocalUserLevel", "2");
+            DeviceModelCommands.Set("FLOW_LowFlowLimit_1", "3600");   // l/h
+            var errors = Tests.LoggedErrors.While(() => DeviceModelCommands.Set("SU_VolumeFlow_1", "1351"));   // l/s (017's class read seven arguments by position)
+            Assert.Empty(errors);
+            Assert.Equal(1.0, System.Convert.ToDouble(P("FLOW_LowFlowLimit_1").ObjectValue), 4);
+        }
+
+        [Fact]
         public void LoadsAndGoesOnline_WithoutADependencyThrowing()
         {
             var errors = Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("018"); DeviceModelCommands.OpenOnline(); });

@@ -64,6 +64,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     internal class IC_TotUnit_1_OfflineUnitDep : P017.RecordedUnitDep017 { }
     /// <summary>As IC_TotUnit_1's: the unit last converted (the _Local twin) follows the unit set; the raw value is not converted (017 records it alike).</summary>
     internal class SU_CorrVolumeFlow_1_OfflineUnitDep : P017.RecordedUnitDep017 { }
+    /// <summary>017's first-commit volume flow conversion read seven arguments by position (a null cast on this part's 14):
+    /// its factors on the part's own values, found by name and by the unit they show (017's VolumeFlowUnitDep017).</summary>
+    internal class SU_VolumeFlow_1_OfflineUnitDep : P017.VolumeFlowUnitDep017 { }
     internal class CDIIP_CalibrationStartStop_1_GlobalDep : P017.TransmitterLockDep017 { }   // LocalUserLevel, STD_LockingState_1
     internal class Dev_CalHistoryCounterCompatible_1_GlobalDep : P017.TransmitterLockDep017 { }
     internal class FLOW_FlowMonitoringSelector_1_GlobalDep : P017.TransmitterLockDep017 { }
