@@ -38,6 +38,16 @@ namespace Tests.DeviceModel019
         }
 
         [Fact]
+        public void Dependencies_UnitChangeConvertsTheValuesOfThatUnit()
+        {
+            DeviceModelCommands.Set("LocalUserLevel", "2");
+            DeviceModelCommands.Set("SU_Density_1", "12039");   // kg/l -> kg/m³ (032's factors by the units' text)
+            Assert.Equal(1000000.0, System.Convert.ToDouble(P("MID_FixedDensity_1").ObjectValue), 1);   // 1000 kg/l
+            DeviceModelCommands.Set("SU_Temperature_1", "4610");   // °C -> K
+            Assert.Equal(1273.15, System.Convert.ToDouble(P("MID_ElecTempMin_1").ObjectValue), 2);   // 1000 °C
+        }
+
+        [Fact]
         public void Menus_RootDownloadListAndIdentificationArea()
         {
             Assert.Equal("Offline_Setup_210505520_0_1", Menu("OfflineDeviceMenu").Items[2].Reference);

@@ -320,8 +320,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
     public class STD_ResetLevel_1_GlobalDep : ModelDependency019 { }
     /// <summary>The unit offline: the unit last converted (the X_Local argument) follows the unit set (part 017's RecordedUnitDep017).</summary>
     public class SU_CorrVolumeFlow_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.RecordedUnitDep017 { }
-    /// <summary>The unit offline: the unit last converted (the X_Local argument) follows the unit set (part 017's RecordedUnitDep017).</summary>
-    public class SU_Temperature_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.RecordedUnitDep017 { }
+    /// <summary>The temperature unit offline: 032's conversion on the part's own values (part 017's TemperatureUnitDep017, which
+    /// finds them by name and the units by their text).</summary>
+    public class SU_Temperature_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.TemperatureUnitDep017 { }
+    /// <summary>The density unit offline: 032's conversion (its class of this name read three values by position) on the part's
+    /// own values (part 017's DensityUnitDep017).</summary>
+    public class SU_Density_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.DensityUnitDep017 { }
+    /// <summary>The mass flow unit offline: 018's first-commit conversion (032's class of this name, bound before, has no body)
+    /// on the part's own values (part 017's MassFlowUnitDep017; the user mass units have no factor there: they convert nothing).</summary>
+    public class SU_MassFlow_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.MassFlowUnitDep017 { }
     public class TIC_Channel_1_GlobalDep : ModelDependency019 { }
     public class TIC_HiHiLimit_1_GlobalDep : ModelDependency019 { }
     public class TIC_HiLimit_1_GlobalDep : ModelDependency019 { }
