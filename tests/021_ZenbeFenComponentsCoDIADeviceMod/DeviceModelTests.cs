@@ -107,6 +107,15 @@ namespace Tests.DeviceModel021
         }
 
         [Fact]
+        public void TemperatureUnit_ConvertsTheTemperatures()
+        {
+            P("LocalUserLevel").SetObjectValue("2");
+            P("SU_Temperature_1").SetObjectValue("1000");   // °C -> K (036's class by alias threw: another argument list)
+            Assert.Equal(123.15, ((EDDFloatDataObject)P("SB_MaxSensorModuleTemperature_1")).Value, 3);   // -150 °C
+            Assert.Equal("K (1000)", P("SU_Temperature_1_Local").ValueText);
+        }
+
+        [Fact]
         public void Menus_OnlineSetupDiagnosticsPages_AndUpload()
         {
             Assert.True(Menu("Upload_Root").IsItemValid(7));   // two current outputs: output 2's menu shown
