@@ -156,24 +156,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 		// SU_Length_1 taken out here: it repeated DatasetParameterContainer.67.cs's SU_Length_1_Attrs (another HART index and
 		// list, without the part's unit dependencies, so a change of the unit converted no value); those decorators serve.
 
-		/// <summary>
-		/// The temperature unit default must be a member of TemperatureUnit_ENUM16. Both
-		/// HO_QvValue_1 and HO_TvValue_1 list "SU_Temperature_1" as a dependency.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1
-			= new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(
-				global::CoDIA.Frameworks.DataObjects.ID.DataObjectIDFrameworkResourceGuidData.Create("01e31c34","d0b6","73e6","SU_Temperature_1"),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute.Create("SU_Temperature_1_1.html"),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Label.DataObjectLabelFrameworkResourceStringData.Create("DeviceModelResources","DV_Unit","ca16ee76-eba7-dbf7-8962-348951ee6fb6", true,"Device variable unit", true,"Reference point for the device variables: internal temperature.")),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute.Create(1000),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDConstantEnumeratedListAttribute.Create(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x.TemperatureUnit_ENUM16)),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute.Create(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDeviceReadableWritableAttribute.Create(true, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute.Create(279, false),
-				global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute.Create(typeof(SU_Temperature_1_GlobalDep), new string[] {"STD_LockingState_1"}),
-				global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerRegistrationAttribute.Create(global::CoDIA.Extension.Frameworks.ContainerBase.Attributes.ContainerID.Create(new System.Guid("94233593-258d-4ee4-b27d-e577dc9e3a3b"))),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
-				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
+		// SU_Temperature_1 taken out here too: it repeated Attributes.g.cs's SU_Temperature_1_Attrs (HART 1678 there, 279 here;
+		// default K where the held units say °C, without the part's two unit dependencies, so a change of the unit converted no
+		// value); those decorators serve.
 
 
 

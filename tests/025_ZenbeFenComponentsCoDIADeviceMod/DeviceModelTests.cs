@@ -45,6 +45,24 @@ namespace Tests.DeviceModel025
         }
 
         [Fact]
+        public void TemperatureUnit_ConvertsTheTemperatures_TheLocalOnesOnce()
+        {
+            P("LocalUserLevel").SetObjectValue("2");
+            Assert.Empty(Tests.LoggedErrors.While(() => P("SU_Temperature_1").SetObjectValue("1002")));   // °C -> °F
+            Assert.Equal(-238, ((EDDFloatDataObject)P("SMR_MaxSensorModuleTemperature_1")).Value, 2);   // -150 °C, at its range end
+            Assert.Equal(185, ((EDDFloatDataObject)P("Local_TemperatureMax_1")).Value, 2);              // 85 °C, by the local dependency alone
+            Assert.Equal("°F", P("SMR_MaxSensorModuleTemperature_1").Unit.ToString());
+        }
+
+        [Fact]
+        public void LengthUnitMillimetres_SmoothingWindowRangeFollows()
+        {
+            Assert.Empty(Tests.LoggedErrors.While(() => P("SU_Length_1").SetObjectValue("1013")));
+            Assert.Equal(180, ((EDDFloatDataObject)P("SMR_EcSmoothingWindowSizeLP_1")).Value, 3);   // 0.18 m (was refused: range 0 .. 32.8)
+            Assert.False(P("SMR_EcSmoothingWindowSizeLP_1").IsVisible);
+        }
+
+        [Fact]
         public void Menus_RootDown_DownloadLists_IdentificationArea()
         {
             var root = DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().Single(m => m.IsEntryRoot);

@@ -194,6 +194,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     {
         public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = TankGauge.Of(own, TankGauge.Count, 0, 1, 3, TankGauge.Shown); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
     }
+    // Its attribute says: the same dynamic length pattern as SMR_ParabolicFitWindow_1, the same range bounds (its class stands in
+    // no first commit; 027's standard rule, taken by the namespace import for 027's list, kept one range for all units, so a
+    // change of SU_Length_1 to mm was refused): the class above; the smoothing mode (third of four) left out, and 027's
+    // visibility by the gauge's device info (not given): the attribute's (not visible) stays.
+    internal class SMR_EcSmoothingWindowSizeLP_1_GlobalDep : N027.SMR_ParabolicFitWindow_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments; bool visible = DataObject.IsVisible, printable = DataObject.IsPrintable;
+            _arguments = TankGauge.Of(own, TankGauge.Count, 0, 1, 3, TankGauge.Shown);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; DataObject.IsVisible = visible; DataObject.IsPrintable = printable; }
+        }
+    }
     // The user level and the lock.
     internal class SMR_SmoothingMode_1_GlobalDep : N027.SMR_SmoothingMode_1_GlobalDep
     {
