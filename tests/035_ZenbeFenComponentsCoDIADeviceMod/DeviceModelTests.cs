@@ -148,6 +148,16 @@ namespace Tests.DeviceModel035
         }
 
         [Fact]
+        public void LengthUnit_BackToMetres_TheMappingEndPointFollowsWithItsRange()
+        {
+            // Failed before: back in m the end point (0.1 m) met its range as declared in ft (0.328084) and the length unit's
+            // conversion stopped there.
+            var errors = Tests.LoggedErrors.While(() => { P("SU_Length_1").SetObjectValue("1018"); P("SU_Length_1").SetObjectValue("1010"); });
+            Assert.DoesNotContain(errors, e => e.Contains("SU_Length_1_OfflineUnitDep"));
+            Assert.Equal("0.1 m [0.1..3.402823E+38]", Shown(P("SB_MappingEndPointCtrl_1")));
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             // Online too, the tag's PHYS_TagDesc_1_OfflineDep copies a written tag into the device-read-only STD_ENPDeviceTag_1 (held, not written).
