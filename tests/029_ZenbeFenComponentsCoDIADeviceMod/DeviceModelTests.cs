@@ -67,6 +67,16 @@ namespace Tests.DeviceModel029
         }
 
         [Fact]
+        public void VolumeFlowUnit_ConvertsTheValuesInThatUnit_NotOneItsSelectorGivesAnotherUnit()
+        {
+            P("CO_Input20mA_1").SetObjectValue("3600");   // l/h: the current output follows the volume flow
+            P("SU_VolumeFlow_1").SetObjectValue("1349");   // m³/h
+            Assert.Equal(3.6, ((EDDFloatDataObject)P("CO_Input20mA_1")).Value, 4);
+            Assert.Equal(1, ((EDDFloatDataObject)P("FLOW_Out2Value_1")).Value);   // 1 kg/h: mass flow
+            Assert.Equal("m³/h (1349)", P("SU_VolumeFlow_1_Local").ValueText);
+        }
+
+        [Fact]
         public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("029"); DeviceModelCommands.OpenOnline(); });

@@ -54,6 +54,14 @@ namespace Tests.DeviceModel030
         }
 
         [Fact]
+        public void TemperatureUnit_ConvertsTheTemperatures()
+        {
+            P("SU_Temperature_1").SetObjectValue("1002");   // °C -> °F
+            Assert.Equal(68, ((EDDFloatDataObject)P("FLOW_ReferenceTemperature_1")).Value, 3);   // 20 °C
+            Assert.Equal(-459.67, ((EDDFloatDataObject)P("SPV_TemperaturPointerAverage_1")).Value, 2);   // -273.15 °C, at its range end
+        }
+
+        [Fact]
         public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("030"); DeviceModelCommands.OpenOnline(); });

@@ -57,6 +57,13 @@ namespace Tests.DeviceModel033
         }
 
         [Fact]
+        public void VolumeFlowUnit_ConvertsTheValuesInThatUnit()
+        {
+            P("SU_VolumeFlow_1").SetObjectValue("1351");   // l/h -> l/s
+            Assert.Equal(0.025 / 3600, ((EDDFloatDataObject)P("DISP_Value01_100Percent_1")).Value, 9);   // 0.025 l/h
+        }
+
+        [Fact]
         public void LoadAndOnlineOpen_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             Assert.Empty(LoggedErrors.While(() => { DeviceModelCommands.Load("033"); DeviceModelCommands.OpenOnline(); }));

@@ -192,9 +192,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         public override void DoCalculate(CalcInfo calcInfo) { DataObject.IsNotApplicable = Convert.ToUInt64(DataObject.ObjectValue ?? 0) == 0; }
     }
 
-    // Unit dependencies written as the part's and 032's siblings (SU_MassFlow_1_OfflineUnitDep): far-value dependencies of the unit.
+    // Unit dependencies with no first-commit donor that converts the part's units (SU_Conductivity_1: none of that name; SU_Volume_1:
+    // 034's, by 034's own list indexes): far-value dependencies of the unit. The others convert: UnitConversions.cs.
     public class SU_Conductivity_1_OfflineUnitDep : FarValueDependency { }
-    public class SU_VolumeFlow_1_OfflineUnitDep : FarValueDependency { }
     public class SU_Volume_1_OfflineUnitDep : FarValueDependency { }
     public class TIC_TotUnit_2_OfflineUnitDep : FarValueDependency { }
     public class TIC_TotUnit_3_OfflineUnitDep : FarValueDependency { }
@@ -263,8 +263,4 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     public class TIC_PresetQuantity_1_GlobalDep : PartRuleDependency { }
     public class TIC_TotUnit_1_GlobalDep : PartRuleDependency { }
     public class TIC_Value_1_GlobalDep : PartRuleDependency { }
-    public class IC_TotUnit_1_OfflineUnitDep : FarValueDependency { }
-    public class SU_Density_1_OfflineUnitDep : FarValueDependency { }
-    public class SU_Mass_1_OfflineUnitDep : FarValueDependency { }
-    public class SU_Temperature_1_OfflineUnitDep : FarValueDependency { }
 }

@@ -1,0 +1,16 @@
+// Written for part 030 (issue 61): the offline unit conversions whose argument lists differ from 029's (030 names the
+// selectors after the values): 029's rules and donors' factors (src/Written/UnitConversions.cs there), on 030's own
+// arguments, found by name and unit. SU_Temperature_1, SU_Density_1 and IC_TotUnit_1 name 029's lists: taken by alias.
+using P029 = global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
+{
+    /// <summary>017's volume flow factors, on 030's list (the values, then their selectors).</summary>
+    public class SU_VolumeFlow_1_OfflineUnitDep : P029.VolumeFlowUnitConversion { }
+
+    /// <summary>018's mass flow factors, on 030's list (the values, then their selectors).</summary>
+    public class SU_MassFlow_1_OfflineUnitDep : P029.MassFlowUnitConversion { }
+
+    /// <summary>032's mass factors, on 030's list (the pulse values, then their selectors).</summary>
+    public class SU_Mass_1_OfflineUnitDep : P029.MassUnitConversion { }
+}
