@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnitsExpert_1012299316_1828870972_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources","SystemUnits","03342f40-9cc5-df74-d0b1-12e1d6daa793","System units","no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             // A new array is returned each time, and no cached instance is shared between callers.
             return attrs;
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_PredefinedFormulas_1015109398_530754070_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Predefined", "042132ca-9cac-b29c-caab-1bcdb0e7c094", "Predefined", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Master, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Master, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ExternalCompensationPage_1016403727_2037851406_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ExternalCompensation", "79d6d9cc-1828-340d-d804-49feed1d2326", "External compensation", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ViscosityTemperatureCompensationExpert_1023999989_1799125653_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "TemperatureCompensation", "f061321f-e888-bc6f-7535-ba6e4eb8ae98", "Temperature compensation", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Specialist, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Specialist, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Reset_1031910417_862378087_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "DeviceReset", "d4e9b7c2-a8b0-e035-2926-6a5b31677f60", "Device reset", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_CommunicationSetup_1038170593_1121424190_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Communication", "0d292933-0030-3ea5-97a0-dbdfc0e9d79e", "Communication", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_OperationPage_1052841566_241654728_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "OperationX", "95cbcef5-c0d8-fbd6-bfc1-ce9f899b3038", "Operation", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_AmpProperties_1064126728_1594876506_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Properties", "a5c9cdc2-d4dc-11d1-dcb2-d6a57ea3b119", "Properties", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Master, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Master, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_CSI_1075824992_138479464_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "CSI", "2e58655b-3a51-6933-2d4d-764f27efdef0", "CSI", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Master, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Master, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_SensSupervision_1100769797_1828870972_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Supervision", "f740cdc5-acc0-fdc3-d7cd-07cd95a3a9a6", "Supervision", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.MasterRepair, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.MasterRepair, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ZeroPointAdjustmentSelection_1118408978_176192172_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ZeroPointAdjustment", "5da7c8b8-bfa9-7826-3dfb-4d14cc0e19fa", "Zero point adjustment", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Specialist, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Specialist, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "0b282ac7-a2bb-aed4-bcbc-13e5b999a7a6", "Simulation", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Setup_1121424190_0_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SetupX", "6d845d86-567d-a972-6946-33fbed020a07", "Setup", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_LowFlowCutOffSelection_1121630497_1652693260_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "5049700b-2605-2c0e-08da-319e7ccecdb0", "Low flow cut off", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_EventLogBookExpertPage_1131976728_178815115_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "EventLogbook", "474b482f-e322-4c09-de97-d496b1ccc1c6", "Event logbook", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -304,7 +304,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessValues_1135896965_1854475706_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ProcessVariables", "f8323d19-37d4-1dd1-cfb2-d7a776a4ab95", "Process variables", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new ConstantEDDMenuAccessAttribute(BMaS.EnumMenuMethodAccess.Read), //EnumMenuMethodAccess.READ
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessParameters_1142674156_1828870972_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "e4324b10-0229-4202-3026-0bddc1d3a9a0", "Process parameters", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             return attrs;
         }
@@ -350,7 +350,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
                 new DynamicEDDMenuValueListAttribute(typeof(Online_OscillationAmplitude2_1146750807_882679735_1_MenuItemsList), new bool[]{false}, new bool[]{false}),
                 new DependencyAttribute(typeof(Online_OscillationAmplitude2_1146750807_882679735_1_MenuItemsList_GlobalDep), new string[]{"Parameters.C4W_Mode2OscillationControl_1"}),
                 new ConstantLabelAttribute("DeviceModelResources", "TorsionOscillationAmplitude", "75cc9e97-8785-a9e3-0af2-492e22631141", "Torsion oscillation amplitude ", "no description available"),
-                new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.UserLevel.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute((int)CDIUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
             // The dependency type ends in "_GlobalDep" and is paired with the same items list type
             // used above. Keep both type names in step if the page identifier changes.

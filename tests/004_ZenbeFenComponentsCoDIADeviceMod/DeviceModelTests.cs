@@ -85,6 +85,16 @@ namespace Tests.DeviceModel004
         }
 
         [Fact]
+        public void OnlineSetup_IsValidFromUserLevel1_AsThePartsOwnContainerGivesIt()
+        {
+            DeviceModelCommands.OpenOnline();
+            P("LocalUserLevel").SetObjectValue("4");
+            Assert.True(Menu("Online_Setup_1121424190_0_1").IsValid);
+            P("LocalUserLevel").SetObjectValue("0");
+            Assert.False(Menu("Online_Setup_1121424190_0_1").IsValid);
+        }
+
+        [Fact]
         public void OfflineUnits_ConvertTheCounterOnlyWhileItCountsThatFlow_AndTemperaturesWithTheirOffset()
         {
             P("TIC_Value_2").SetObjectValue("3");
