@@ -617,9 +617,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         public override void DoCalculate(CalcInfo calcInfo) { calcInfo.CheckArgument(_arguments[0]); }
     }
 
-    /// <summary>The totalizer unit offline: the unit last converted (IC_TotUnit_1_Local, argument 0) follows the unit set; IC_Value_1
-    /// only makes it recalculate (the conversion factors 032 reads are not given).</summary>
-    internal class IC_TotUnit_1_OfflineUnitDep : RecordedUnitDep017 { }
+    /// <summary>The totalizer unit offline: IC_Value_1 converted with 032's mass factors (UnitConversions.cs; 032's user unit
+    /// factor and offset are not given, nor is that unit in the part's list), then IC_TotUnit_1_Local follows the unit set.</summary>
+    internal class IC_TotUnit_1_OfflineUnitDep : MassUnitDep017 { }
 
     /// <summary>When the access code is written online, the software options and the user level it unlocks are read again (part
     /// 032's STD_AccessCode_1_Refresh does the same for its arguments, part 004 for these); offline there is nothing to read.</summary>

@@ -3,7 +3,8 @@
 // part bound recorded the unit only, or were 032's, which read other argument lists by position, or 032's mass flow one,
 // which has no body): 032's SU_Temperature_1_OfflineUnitDep (K, °C, °F, °R), 032's SU_Density_1_OfflineUnitDep
 // (kg/m³ base: g/cm³, kg/dm³, kg/l, kg/m³, lb/ft³; its other codes convert nothing), 018's SU_MassFlow_1_OfflineUnitDep
-// (kg/s base, 24 units) and, for part 018, 017's SU_VolumeFlow_1_OfflineUnitDep (m³/s base, 80 units). Offline, when the
+// (kg/s base, 24 units), 032's IC_TotUnit_1_OfflineUnitDep (kg base) and, for part 018, 017's SU_VolumeFlow_1_OfflineUnitDep
+// (m³/s base, 80 units). Offline, when the
 // unit differs from the held one (argument 0) and no up/download or restore runs, each value goes from the held unit
 // into the new one through the donor's base; then the held unit takes the new one. The units are found by their text
 // (the donors' codes are this part's; part 019 gives the same units other codes). A value is one of the unit's while it
@@ -131,6 +132,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             "bbl/s (imp;oil)", 0.1589873f, "bbl/min (imp;oil)", 0.0026497883f, "bbl/h (imp;oil)", 4.416314e-05f, "bbl/d (imp;oil)", 1.8401307e-06f);
         protected override Dictionary<string, double[]> Units { get { return M3PerS; } }
         protected override string Quantity { get { return "VolumeFlow"; } }
+    }
+
+    /// <summary>032's totalizer mass factors into kg (IC_TotUnit_1_OfflineUnitDep; its user unit's factor and offset are not
+    /// given here, its long ton is not in the part's list).</summary>
+    public abstract class MassUnitDep017 : ConvertedUnitDep017
+    {
+        private static readonly Dictionary<string, double[]> Kg = Factors(
+            "g", 0.001, "kg", 1, "t", 1000, "oz", 0.0283495231246627, "lb", 0.453592370380378, "STon", 907.184740760756);
+        protected override Dictionary<string, double[]> Units { get { return Kg; } }
+        protected override string Quantity { get { return "Mass"; } }
     }
 
     public class SU_Density_1_OfflineUnitDep : DensityUnitDep017 { }
