@@ -108,46 +108,46 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 				if (!IsUpOrDownloadActive() && !IsRestoreActive())			// to avoid interferences during upload / download!
 				{
 					// First step: the reading is multiplied by the factor for
-					// DestinationUnit.Value and the offset is subtracted. Codes other than 1000 to
+					// DestinationUnit.Value and the offset is added (into kelvin). Codes other than 1000 to
 					// 1003 leave the targets at their Defaults.
 					switch (DestinationUnit.Value)
 					{
-						// For 300, the target here is 300 - 273.15 = 26.85. The constants are
+						// For 26.85, the target here is 26.85 + 273.15 = 300. The constants are
 						// double, so the arithmetic runs in double and is cast back to float.
 						case 1001:
 							{
-								targetValueSU_Sensor2_PV = (float)(SU_Sensor2_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor3_PV = (float)(SU_Sensor3_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor6_PV = (float)(SU_Sensor6_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor8_PV = (float)(SU_Sensor8_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor11_PV = (float)(SU_Sensor11_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor13_PV = (float)(SU_Sensor13_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor15_PV = (float)(SU_Sensor15_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor16_PV = (float)(SU_Sensor16_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor17_PV = (float)(SU_Sensor17_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor21_PV = (float)(SU_Sensor21_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor22_PV = (float)(SU_Sensor22_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor28_PV = (float)(SU_Sensor28_PV.Value * (1.000f / 1.000f) - 273.15);
-								targetValueSU_Sensor29_PV = (float)(SU_Sensor29_PV.Value * (1.000f / 1.000f) - 273.15);
+								targetValueSU_Sensor2_PV = (float)(SU_Sensor2_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor3_PV = (float)(SU_Sensor3_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor6_PV = (float)(SU_Sensor6_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor8_PV = (float)(SU_Sensor8_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor11_PV = (float)(SU_Sensor11_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor13_PV = (float)(SU_Sensor13_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor15_PV = (float)(SU_Sensor15_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor16_PV = (float)(SU_Sensor16_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor17_PV = (float)(SU_Sensor17_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor21_PV = (float)(SU_Sensor21_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor22_PV = (float)(SU_Sensor22_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor28_PV = (float)(SU_Sensor28_PV.Value * (1.000f / 1.000f) + 273.15);
+								targetValueSU_Sensor29_PV = (float)(SU_Sensor29_PV.Value * (1.000f / 1.000f) + 273.15);
 							}
 							break;
 						// The factor 0.5555555555555560 is close to 5/9. For 212, the target here
-						// is 212 * 0.5555556 - 255.372222, which is about -137.594.
+						// is 212 * 0.5555556 + 255.372222, which is about 373.15.
 						case 1002:
 							{
-								targetValueSU_Sensor2_PV = (float)(SU_Sensor2_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor3_PV = (float)(SU_Sensor3_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor6_PV = (float)(SU_Sensor6_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor8_PV = (float)(SU_Sensor8_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor11_PV = (float)(SU_Sensor11_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor13_PV = (float)(SU_Sensor13_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor15_PV = (float)(SU_Sensor15_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor16_PV = (float)(SU_Sensor16_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor17_PV = (float)(SU_Sensor17_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor21_PV = (float)(SU_Sensor21_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor22_PV = (float)(SU_Sensor22_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor28_PV = (float)(SU_Sensor28_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-								targetValueSU_Sensor29_PV = (float)(SU_Sensor29_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
+								targetValueSU_Sensor2_PV = (float)(SU_Sensor2_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor3_PV = (float)(SU_Sensor3_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor6_PV = (float)(SU_Sensor6_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor8_PV = (float)(SU_Sensor8_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor11_PV = (float)(SU_Sensor11_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor13_PV = (float)(SU_Sensor13_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor15_PV = (float)(SU_Sensor15_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor16_PV = (float)(SU_Sensor16_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor17_PV = (float)(SU_Sensor17_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor21_PV = (float)(SU_Sensor21_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor22_PV = (float)(SU_Sensor22_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor28_PV = (float)(SU_Sensor28_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+								targetValueSU_Sensor29_PV = (float)(SU_Sensor29_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
 							}
 							break;
 						// Factor 1 and offset 0, so the target equals the reading apart from the
@@ -188,8 +188,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 							}
 							break;
 					}
-					// Second step: the target is divided by the factor for SourceUnit.Value and
-					// the offset is subtracted again, and the result is written into the sensor.
+					// Second step: the offset for SourceUnit.Value is subtracted from the target and
+					// the rest divided by the factor, and the result is written into the sensor.
 					// If SourceUnit.Value is none of the four codes, the sensor values stay as
 					// they were.
 					switch (SourceUnit.Value)
@@ -213,24 +213,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 								SU_Sensor29_PV.Value = (float)(targetValueSU_Sensor29_PV * 1.000f / 1.000f - 273.15);
 							}
 							break;
-						// Dividing by about 5/9 scales by about 1.8 before the offset is taken
-						// off. For a target of 50, the result is 90 - 255.372222, which is about
-						// -165.372.
+						// The offset is taken off before dividing by about 5/9 (scaling by about
+						// 1.8). For a target of 273.15, the result is 17.777778 * 1.8, which is
+						// about 32.
 						case 1002:
 							{
-								SU_Sensor2_PV.Value = (float)(targetValueSU_Sensor2_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor3_PV.Value = (float)(targetValueSU_Sensor3_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor6_PV.Value = (float)(targetValueSU_Sensor6_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor8_PV.Value = (float)(targetValueSU_Sensor8_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor11_PV.Value = (float)(targetValueSU_Sensor11_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor13_PV.Value = (float)(targetValueSU_Sensor13_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor15_PV.Value = (float)(targetValueSU_Sensor15_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor16_PV.Value = (float)(targetValueSU_Sensor16_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor17_PV.Value = (float)(targetValueSU_Sensor17_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor21_PV.Value = (float)(targetValueSU_Sensor21_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor22_PV.Value = (float)(targetValueSU_Sensor22_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor28_PV.Value = (float)(targetValueSU_Sensor28_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-								SU_Sensor29_PV.Value = (float)(targetValueSU_Sensor29_PV * 1.000f / 0.5555555555555560d - 255.372222d);
+								SU_Sensor2_PV.Value = (float)((targetValueSU_Sensor2_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor3_PV.Value = (float)((targetValueSU_Sensor3_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor6_PV.Value = (float)((targetValueSU_Sensor6_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor8_PV.Value = (float)((targetValueSU_Sensor8_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor11_PV.Value = (float)((targetValueSU_Sensor11_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor13_PV.Value = (float)((targetValueSU_Sensor13_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor15_PV.Value = (float)((targetValueSU_Sensor15_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor16_PV.Value = (float)((targetValueSU_Sensor16_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor17_PV.Value = (float)((targetValueSU_Sensor17_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor21_PV.Value = (float)((targetValueSU_Sensor21_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor22_PV.Value = (float)((targetValueSU_Sensor22_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor28_PV.Value = (float)((targetValueSU_Sensor28_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+								SU_Sensor29_PV.Value = (float)((targetValueSU_Sensor29_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
 							}
 							break;
 						// Only the float cast touches the target here, so the result of the first
@@ -286,44 +286,44 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 				{
 					case 1001:
 						{
-							targetValueSU_Sensor1_PV = (float)(SU_Sensor1_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor4_PV = (float)(SU_Sensor4_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor5_PV = (float)(SU_Sensor5_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor7_PV = (float)(SU_Sensor7_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor9_PV = (float)(SU_Sensor9_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor10_PV = (float)(SU_Sensor10_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor12_PV = (float)(SU_Sensor12_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor14_PV = (float)(SU_Sensor14_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor18_PV = (float)(SU_Sensor18_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor19_PV = (float)(SU_Sensor19_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor20_PV = (float)(SU_Sensor20_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor23_PV = (float)(SU_Sensor23_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor24_PV = (float)(SU_Sensor24_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor25_PV = (float)(SU_Sensor25_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor26_PV = (float)(SU_Sensor26_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor27_PV = (float)(SU_Sensor27_PV.Value * (1.000f / 1.000f) - 273.15);
-							targetValueSU_Sensor30_PV = (float)(SU_Sensor30_PV.Value * (1.000f / 1.000f) - 273.15);
+							targetValueSU_Sensor1_PV = (float)(SU_Sensor1_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor4_PV = (float)(SU_Sensor4_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor5_PV = (float)(SU_Sensor5_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor7_PV = (float)(SU_Sensor7_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor9_PV = (float)(SU_Sensor9_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor10_PV = (float)(SU_Sensor10_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor12_PV = (float)(SU_Sensor12_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor14_PV = (float)(SU_Sensor14_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor18_PV = (float)(SU_Sensor18_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor19_PV = (float)(SU_Sensor19_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor20_PV = (float)(SU_Sensor20_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor23_PV = (float)(SU_Sensor23_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor24_PV = (float)(SU_Sensor24_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor25_PV = (float)(SU_Sensor25_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor26_PV = (float)(SU_Sensor26_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor27_PV = (float)(SU_Sensor27_PV.Value * (1.000f / 1.000f) + 273.15);
+							targetValueSU_Sensor30_PV = (float)(SU_Sensor30_PV.Value * (1.000f / 1.000f) + 273.15);
 						}
 						break;
 					case 1002:
 						{
-							targetValueSU_Sensor1_PV = (float)(SU_Sensor1_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor4_PV = (float)(SU_Sensor4_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor5_PV = (float)(SU_Sensor5_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor7_PV = (float)(SU_Sensor7_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor9_PV = (float)(SU_Sensor9_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor10_PV = (float)(SU_Sensor10_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor12_PV = (float)(SU_Sensor12_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor14_PV = (float)(SU_Sensor14_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor18_PV = (float)(SU_Sensor18_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor19_PV = (float)(SU_Sensor19_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor20_PV = (float)(SU_Sensor20_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor23_PV = (float)(SU_Sensor23_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor24_PV = (float)(SU_Sensor24_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor25_PV = (float)(SU_Sensor25_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor26_PV = (float)(SU_Sensor26_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor27_PV = (float)(SU_Sensor27_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
-							targetValueSU_Sensor30_PV = (float)(SU_Sensor30_PV.Value * (0.5555555555555560d / 1.000f) - 255.372222d);
+							targetValueSU_Sensor1_PV = (float)(SU_Sensor1_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor4_PV = (float)(SU_Sensor4_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor5_PV = (float)(SU_Sensor5_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor7_PV = (float)(SU_Sensor7_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor9_PV = (float)(SU_Sensor9_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor10_PV = (float)(SU_Sensor10_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor12_PV = (float)(SU_Sensor12_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor14_PV = (float)(SU_Sensor14_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor18_PV = (float)(SU_Sensor18_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor19_PV = (float)(SU_Sensor19_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor20_PV = (float)(SU_Sensor20_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor23_PV = (float)(SU_Sensor23_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor24_PV = (float)(SU_Sensor24_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor25_PV = (float)(SU_Sensor25_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor26_PV = (float)(SU_Sensor26_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor27_PV = (float)(SU_Sensor27_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
+							targetValueSU_Sensor30_PV = (float)(SU_Sensor30_PV.Value * (0.5555555555555560d / 1.000f) + 255.372222d);
 						}
 						break;
 					case 1000:
@@ -396,23 +396,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 						break;
 					case 1002:
 						{
-							SU_Sensor1_PV.Value = (float)(targetValueSU_Sensor1_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor4_PV.Value = (float)(targetValueSU_Sensor4_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor5_PV.Value = (float)(targetValueSU_Sensor5_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor7_PV.Value = (float)(targetValueSU_Sensor7_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor9_PV.Value = (float)(targetValueSU_Sensor9_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor10_PV.Value = (float)(targetValueSU_Sensor10_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor12_PV.Value = (float)(targetValueSU_Sensor12_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor14_PV.Value = (float)(targetValueSU_Sensor14_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor18_PV.Value = (float)(targetValueSU_Sensor18_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor19_PV.Value = (float)(targetValueSU_Sensor19_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor20_PV.Value = (float)(targetValueSU_Sensor20_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor23_PV.Value = (float)(targetValueSU_Sensor23_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor24_PV.Value = (float)(targetValueSU_Sensor24_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor25_PV.Value = (float)(targetValueSU_Sensor25_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor26_PV.Value = (float)(targetValueSU_Sensor26_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor27_PV.Value = (float)(targetValueSU_Sensor27_PV * 1.000f / 0.5555555555555560d - 255.372222d);
-							SU_Sensor30_PV.Value = (float)(targetValueSU_Sensor30_PV * 1.000f / 0.5555555555555560d - 255.372222d);
+							SU_Sensor1_PV.Value = (float)((targetValueSU_Sensor1_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor4_PV.Value = (float)((targetValueSU_Sensor4_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor5_PV.Value = (float)((targetValueSU_Sensor5_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor7_PV.Value = (float)((targetValueSU_Sensor7_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor9_PV.Value = (float)((targetValueSU_Sensor9_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor10_PV.Value = (float)((targetValueSU_Sensor10_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor12_PV.Value = (float)((targetValueSU_Sensor12_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor14_PV.Value = (float)((targetValueSU_Sensor14_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor18_PV.Value = (float)((targetValueSU_Sensor18_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor19_PV.Value = (float)((targetValueSU_Sensor19_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor20_PV.Value = (float)((targetValueSU_Sensor20_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor23_PV.Value = (float)((targetValueSU_Sensor23_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor24_PV.Value = (float)((targetValueSU_Sensor24_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor25_PV.Value = (float)((targetValueSU_Sensor25_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor26_PV.Value = (float)((targetValueSU_Sensor26_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor27_PV.Value = (float)((targetValueSU_Sensor27_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
+							SU_Sensor30_PV.Value = (float)((targetValueSU_Sensor30_PV - 255.372222d) * 1.000f / 0.5555555555555560d);
 						}
 						break;
 					case 1000:

@@ -131,5 +131,14 @@ namespace Tests.DeviceModel032
             Assert.Contains("download: Success", o.ToString());
             Assert.Equal(1191, System.Convert.ToInt32(DeviceModelCommands.Device.Values["HART index 687"]));   // the offline delta temperature (level 3's item; the session is at 2)
         }
+
+        [Fact]
+        public void TemperatureUnit_ConvertsTheTemperaturesThroughKelvin()
+        {
+            P("SU_Temperature_1").SetObjectValue("1002");   // °C -> °F: 20 °C is 68 °F (with the offset subtracted into kelvin 0 °C gave -747 °F, refused)
+            Assert.Equal(68, ((EDDFloatDataObject)P("THM_FluidFADTemperature_1")).Value, 3);
+            P("SU_Temperature_1").SetObjectValue("1000");   // °F -> K
+            Assert.Equal(293.15, ((EDDFloatDataObject)P("THM_FluidFADTemperature_1")).Value, 3);
+        }
     }
 }
