@@ -104,5 +104,16 @@ namespace Tests.DeviceModel029
             P("STD_LockingState_1").SetObjectValue("2048");   // read only (0x0800)
             Assert.False(P("MID_NominalDiameter_1").IsDeviceWritable);
         }
+
+        [Fact]
+        public void TotalizerUnit_ConvertsItsTotalizersValues()
+        {
+            P("TIC_PresetQuantity_1").SetObjectValue("2");
+            P("TIC_PresetQuantity_2").SetObjectValue("3");
+            P("TIC_TotUnit_1").SetObjectValue("1034");   // l -> m³
+            Assert.Equal(0.002, ((EDDFloatDataObject)P("TIC_PresetQuantity_1")).Value, 6);
+            Assert.InRange(((EDDFloatDataObject)P("TIC_HiHiLimit_1")).Value, 1.3999E+18f, 1.4001E+18f);   // 1.4E+21 l
+            Assert.Equal(3, ((EDDFloatDataObject)P("TIC_PresetQuantity_2")).Value);   // totalizer 2's unit is its own
+        }
     }
 }

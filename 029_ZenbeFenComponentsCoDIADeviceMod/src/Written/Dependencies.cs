@@ -196,8 +196,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     // 034's, by 034's own list indexes): far-value dependencies of the unit. The others convert: UnitConversions.cs.
     public class SU_Conductivity_1_OfflineUnitDep : FarValueDependency { }
     public class SU_Volume_1_OfflineUnitDep : FarValueDependency { }
-    public class TIC_TotUnit_2_OfflineUnitDep : FarValueDependency { }
-    public class TIC_TotUnit_3_OfflineUnitDep : FarValueDependency { }
 
     // Named by the part and held by 032 for other argument lists (they fail on this part's arguments): written by the part's rules.
     public class CO_FailsafeMode_1_GlobalDep : PartRuleDependency { }
