@@ -136,5 +136,15 @@ namespace Tests.DeviceModel028
             Assert.Contains("download: Download is not possible. Device is locked., 0 parameters", download);
             Assert.DoesNotContain("<- 32868", download);   // no download start code
         }
+
+        [Fact]
+        public void TemperatureUnit_ConvertsTheTemperatures_NotAValueItsSelectorGivesAnotherUnit()
+        {
+            P("VTX_FixFluidTemperature_1").SetObjectValue("450");      // the upper end of its range
+            P("SU_Temperature_1").SetObjectValue("1002");               // °C -> °F
+            Assert.Equal(68, ((EDDFloatDataObject)P("VTX_ReferenceTemperature_1")).Value, 3);   // 20 °C (an argument 032's class did not read)
+            Assert.Equal(841.9999, ((EDDFloatDataObject)P("VTX_FixFluidTemperature_1")).Value, 3);   // 842 stays at the converted range end
+            Assert.Equal(0, ((EDDFloatDataObject)P("HO_QvValue_1")).Value);   // not a temperature here: not converted
+        }
     }
 }
