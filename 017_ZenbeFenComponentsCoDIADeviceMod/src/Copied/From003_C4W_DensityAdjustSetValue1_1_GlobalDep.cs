@@ -20,6 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// </summary>
     public class C4W_DensityAdjustSetValue1_1_GlobalDep : AttributeDependency
     {
+        // 034's codes (the Modbus density list this copy was written for); the part's unit is found by its text.
+        private static readonly string[] Units034 = { "g/cm³", null, "kg/dm³", "kg/l", "kg/m³", "SD4°C", "SD15°C", "SD20°C", "SG4°C", "SG15°C", "SG20°C", "lb/ft³", "lb/gal (us)", "lb/bbl (us;liq.)", "lb/bbl (us;beer)", "lb/bbl (us;oil)", "lb/bbl (us;tank)", "lb/gal (imp)", "lb/bbl (imp;beer)", "lb/bbl (imp;oil)", "User dens.", "g/m³", "g/ml" };
         public override void DoCalculate(CalcInfo calcInfo)
         {
             EDDFloatDataObject LocalTarget = this.DataObject as EDDFloatDataObject;
@@ -53,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             }
              // Min is 0 for every listed unit. Max is the upper limit for that unit. A unit value
              // not listed leaves Min and Max unchanged.
-             switch(arg0.Value) 
+             switch(Array.IndexOf(Units034, currItem == null ? null : currItem.Description.ToString())) 
 							{
 							 case 0:
 							LocalTarget.Min = 0.0F; 

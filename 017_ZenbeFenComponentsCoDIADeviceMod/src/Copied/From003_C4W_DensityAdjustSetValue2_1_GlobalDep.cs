@@ -18,6 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 	/// </summary>
 	public class C4W_DensityAdjustSetValue2_1_GlobalDep : AttributeDependency
 	{
+		// 034's codes (the Modbus density list this copy was written for); the part's unit is found by its text.
+		private static readonly string[] Units034 = { "g/cm³", null, "kg/dm³", "kg/l", "kg/m³", "SD4°C", "SD15°C", "SD20°C", "SG4°C", "SG15°C", "SG20°C", "lb/ft³", "lb/gal (us)", "lb/bbl (us;liq.)", "lb/bbl (us;beer)", "lb/bbl (us;oil)", "lb/bbl (us;tank)", "lb/gal (imp)", "lb/bbl (imp;beer)", "lb/bbl (imp;oil)", "User dens.", "g/m³", "g/ml" };
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 
@@ -51,10 +53,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 				Log.Error(this, "Current item is null! DataObject: " + _apply_sensor_type.Tag);
 			}
 																	
-			// Sets the edit range from the raw value of the sensor-type enum. A value with no case
+			// Sets the edit range from the unit's code in 034's list (found by its text). A value with no case
 			// keeps whatever Min and Max were set on an earlier pass, so any new enum entry needs
 			// its own case here.
-			switch (_apply_sensor_type.Value)
+			switch (Array.IndexOf(Units034, unitItem == null ? null : unitItem.Description.ToString()))
 			{
 				case 0:
 					_Value.Min = 0.0f;
