@@ -311,9 +311,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
                 attributes[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Edit);
                 attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "3229", "880d20df-24f5-4575-b56a-da1ef3d8856f", "Konfiguration des Relais", "3229");
                 attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(M_SETUP_EXTSETUP_RELAY_CalculateList));
-	            // Placeholder.ArrayIndex fills {0} with this element's position in its container
-	            // array. That is why the label is dynamic rather than constant.
-	            attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("DeviceModelResources", "1736", "0d0c5b87-9d45-45e0-9d10-2c21c98cf6e2", "Relais {0}", "-", Placeholder.ArrayIndex);
+	            // Placeholder.D fills {0} with this element's number (1, 2), as the online twin of this menu
+	            // gives it: the menu at index 1 holds relay 2 (CDI instance 2). That is why the label is dynamic.
+	            attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("DeviceModelResources", "1736", "0d0c5b87-9d45-45e0-9d10-2c21c98cf6e2", "Relais {0}", "-", Placeholder.D);
 	            attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(M_SETUP_EXTSETUP_RELAY_Visibility));
                 return attributes;
             }

@@ -48,7 +48,7 @@ namespace Tests.DeviceModel012
             Assert.Equal("M_DISPLAY, M_SETUP, M_DIAG, M_EXPERT", Items(root));
             Assert.Contains("M_SETUP_EXTSETUP_RELAY[1].Menu", Items(Menu("M_SETUP_EXTSETUP")));
             var relay = Menu("M_SETUP_EXTSETUP_RELAY[1].Menu");
-            Assert.Equal("Relais 1", relay.Label.ToString());
+            Assert.Equal("Relais 2", relay.Label.ToString());   // relay 2 (index 1), as the online menu and 006 number it
             Assert.StartsWith("P_Relay_Function[1].Value, P_Relay_Assign[1].Value, P_Relay_Unit[1].Value", Items(relay));
             Assert.Contains("P_SYSTEM_TempUnit", Items(Menu("DownloadParameterItemsList")));
             Assert.Equal("IdentificationAreaMenuImageLeft, IdentificationAreaMenuImageRight, OfflineIdentificationAreaParameters", Items(Menu("OfflineIdentificationAreaMenu")));
