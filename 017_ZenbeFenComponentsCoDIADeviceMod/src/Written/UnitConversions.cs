@@ -76,8 +76,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     }
 
     /// <summary>032's temperature steps: into kelvin K * 1, °C + 273.15, °F * 0.555555555555556 + 255.372222, °R *
-    /// 0.555555555555556 (032's first step subtracts the offset into kelvin, where its second adds it back: °C -> K gave
-    /// v - 273.15; here the offset is added, as 022's).</summary>
+    /// 0.555555555555556, and back by the inverse (the offset off before the division), as 032's class is mended in place
+    /// (its first commit subtracted the offset into kelvin and took the °F offset off after the division) and as 022's.</summary>
     public abstract class TemperatureUnitDep017 : ConvertedUnitDep017
     {
         private static readonly Dictionary<string, double[]> Kelvin = new Dictionary<string, double[]>
