@@ -138,13 +138,17 @@ namespace Tests.DeviceModel028
         }
 
         [Fact]
-        public void TemperatureUnit_ConvertsTheTemperatures_NotAValueItsSelectorGivesAnotherUnit()
+        public void UnitChanges_ConvertTheListedValues_NotAValueItsSelectorGivesAnotherUnit()
         {
             P("VTX_FixFluidTemperature_1").SetObjectValue("450");      // the upper end of its range
             P("SU_Temperature_1").SetObjectValue("1002");               // °C -> °F
             Assert.Equal(68, ((EDDFloatDataObject)P("VTX_ReferenceTemperature_1")).Value, 3);   // 20 °C (an argument 032's class did not read)
             Assert.Equal(841.9999, ((EDDFloatDataObject)P("VTX_FixFluidTemperature_1")).Value, 3);   // 842 stays at the converted range end
             Assert.Equal(0, ((EDDFloatDataObject)P("HO_QvValue_1")).Value);   // not a temperature here: not converted
+            P("SU_Density_1").SetObjectValue("1100");                   // kg/m³ -> g/cm³
+            Assert.Equal(1, ((EDDFloatDataObject)P("VTX_ReferenceDensity_1")).Value, 4);   // 1000 kg/m³
+            P("SU_MassFlow_1").SetObjectValue("1318");                  // kg/h -> g/s
+            Assert.Equal(1000, ((EDDFloatDataObject)P("FLOW_Out2Value_1")).Value, 2);   // 3600 kg/h
         }
     }
 }
