@@ -115,10 +115,19 @@ namespace Tests.DeviceModel031
             Assert.False(status.IsNotApplicable);
             P("CurrentOutput_ActInstance").SetObjectValue("1");
             Assert.True(status.IsNotApplicable);
+            Assert.True(P("CO_OperatingMode_2").IsNotApplicable);   // not hidden: as the output's other parameters
             var setup = Menu("Offline_Setup_337494_0_1");
             Assert.True(setup.IsItemValid(3));
             P("PulseFrequencyState_ActInstance").SetObjectValue("0");
             Assert.False(setup.IsItemValid(3));
+        }
+
+        [Fact]
+        public void TemperatureUnit_ConvertsTheTemperaturesItLists()
+        {
+            P("SU_Temperature_1").SetObjectValue("1002");   // °C -> °F
+            Assert.Equal(-49, ((EDDFloatDataObject)P("CFM_MinElectronicsTemp_1")).Value, 3);   // -45 °C (an argument 032's class did not read)
+            Assert.Equal(-67, ((EDDFloatDataObject)P("CFM_MinCarrTemp_1")).Value, 3);   // -55 °C
         }
     }
 }

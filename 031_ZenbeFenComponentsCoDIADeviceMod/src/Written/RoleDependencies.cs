@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         }
     }
 
-    /// <summary>CO_OperatingMode_2: shown while CurrentOutput_ActInstance counts 2 or more instances (as the part's output menu rules); writable online while lock bits 0x0100, 0x0200 and 0x0400 are clear (as the event-class rules).</summary>
+    /// <summary>CO_OperatingMode_2: not applicable while CurrentOutput_ActInstance counts fewer than 2 instances (as 022's and 028's first-commit CO_OperatingMode_2_GlobalDep and the part's other CO_*_2 rules); writable online while lock bits 0x0100, 0x0200 and 0x0400 are clear (as the event-class rules).</summary>
     public class CO_OperatingMode_2_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             Log.Debug(this, "Parameter: CO_OperatingMode_2 start Dependency");
             EDDU32DataObject instances = _arguments[0] as EDDU32DataObject;
             calcInfo.CheckArgument(instances);
-            data.IsVisible = data.IsPrintable = instances.Value >= 2;
+            data.IsNotApplicable = instances.Value < 2;
             calcInfo.CheckAttribute(data, "Validity");
             EDDBitEnumerated16DataObject lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
             calcInfo.CheckArgument(lockingState);

@@ -1453,9 +1453,9 @@ Log.Debug(this, "Parameter: CO_CorrOffset_2 start WriteProtection Dependency");
 				global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + eDDEnumerated16DataObject.Tag);
 			}
 			// The lower bound follows argument 0 so this limit can never be set below it. The
-			// upper bound is a fixed large ceiling instead of a second parameter.
+			// upper bound is the declared range top (032: 1.4E+21, its default; here 3.4E+38, this part's default).
 			eDDFloatDataObject.Min = eDDFloatDataObject2.Value;
-			eDDFloatDataObject.Max = 1.4E+21f;
+			eDDFloatDataObject.Max = 3.4E+38f;
 			// Unit, Range and Default are reported only after Min and Max are both assigned, so
 			// listeners never see a half-updated range.
 			calcInfo.CheckAttribute(eDDFloatDataObject, "Unit");
@@ -1505,9 +1505,9 @@ Log.Debug(this, "Parameter: CO_CorrOffset_2 start WriteProtection Dependency");
 				global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + eDDEnumerated16DataObject.Tag);
 			}
 			// The lower bound follows argument 0 so this limit can never be set below it. The
-			// upper bound is a fixed large ceiling instead of a second parameter.
+			// upper bound is the declared range top (032: 1.4E+21, its default; here 3.4E+38, this part's default).
 			eDDFloatDataObject.Min = eDDFloatDataObject2.Value;
-			eDDFloatDataObject.Max = 1.4E+21f;
+			eDDFloatDataObject.Max = 3.4E+38f;
 			// Unit, Range and Default are reported only after Min and Max are both assigned, so
 			// listeners never see a half-updated range.
 			calcInfo.CheckAttribute(eDDFloatDataObject, "Unit");
@@ -1557,9 +1557,9 @@ Log.Debug(this, "Parameter: CO_CorrOffset_2 start WriteProtection Dependency");
 				global::CoDIA.Infrastructure.Logging.Log.Error(this, "Current item is null! DataObject: " + eDDEnumerated16DataObject.Tag);
 			}
 			// The lower bound follows argument 0 so this limit can never be set below it. The
-			// upper bound is a fixed large ceiling instead of a second parameter.
+			// upper bound is the declared range top (032: 1.4E+21, its default; here 3.4E+38, this part's default).
 			eDDFloatDataObject.Min = eDDFloatDataObject2.Value;
-			eDDFloatDataObject.Max = 1.4E+21f;
+			eDDFloatDataObject.Max = 3.4E+38f;
 			// Unit, Range and Default are reported only after Min and Max are both assigned, so
 			// listeners never see a half-updated range.
 			calcInfo.CheckAttribute(eDDFloatDataObject, "Unit");
@@ -2220,7 +2220,7 @@ Log.Debug(this, "Parameter: CO_CorrOffset_2 start WriteProtection Dependency");
             Log.Error(this, "Current item is null! DataObject: " + ArgUnit.Tag);
          }
          //Min and Max Edit Range
-         targetValue.Min = (float)-1.4e21;
+         targetValue.Min = (float)-3.4e38;   // the declared range floor (032: -1.4e21, its default; here -3.4e38)
          // Max tracks the high high limit, keeping the low low limit at or below it.
          targetValue.Max = (float)ArgHiHiLimit.Value;
 
@@ -2308,7 +2308,7 @@ Log.Debug(this, "Parameter: CO_CorrOffset_2 start WriteProtection Dependency");
             Log.Error(this, "Current item is null! DataObject: " + ArgUnit.Tag);
          }
          //Min and Max Edit Range
-         targetValue.Min = (float)-1.4e21;
+         targetValue.Min = (float)-3.4e38;   // the declared range floor (032: -1.4e21, its default; here -3.4e38)
          // Max tracks the high high limit, keeping the low low limit at or below it.
          targetValue.Max = (float)ArgHiHiLimit.Value;
 
@@ -2396,7 +2396,7 @@ Log.Debug(this, "Parameter: CO_CorrOffset_2 start WriteProtection Dependency");
             Log.Error(this, "Current item is null! DataObject: " + ArgUnit.Tag);
          }
          //Min and Max Edit Range
-         targetValue.Min = (float)-1.4e21;
+         targetValue.Min = (float)-3.4e38;   // the declared range floor (032: -1.4e21, its default; here -3.4e38)
          // Max tracks the high high limit, keeping the low low limit at or below it.
          targetValue.Max = (float)ArgHiHiLimit.Value;
 
