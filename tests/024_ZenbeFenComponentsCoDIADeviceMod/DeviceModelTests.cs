@@ -131,8 +131,11 @@ namespace Tests.DeviceModel024
         public void LengthUnit_ToFeetAndBack_ConvertsTheLengths_TheMappingEndPointWithItsRange()
         {
             // Failed before: back in m the mapping end point (0.1 m) met its range as declared in ft (0.328084) and the
-            // conversion stopped there, the lengths after it in the list keeping their ft numbers.
-            var errors = Tests.LoggedErrors.While(() => { P("SU_Length_1").SetObjectValue("1018"); P("SU_Length_1").SetObjectValue("1010"); });
+            // conversion stopped there, the lengths after it in the list keeping their ft numbers; and the HART values that
+            // show an echo amplitude by their selectors were converted as lengths (-150 dB -> -492.126 dB).
+            P("SU_Length_1").SetObjectValue("1018");
+            Assert.Equal("-150 dB", P("HO_QvValue_1").ValueText + " " + P("HO_QvValue_1").Unit);
+            var errors = Tests.LoggedErrors.While(() => P("SU_Length_1").SetObjectValue("1010"));
             Assert.Empty(errors);
             Assert.Equal("0.1 m [0.1..3.402823E+38]", Shown(P("SB_MappingEndPointCtrl_1")));
             Assert.Equal("2 m", P("LE_Empty_1").ValueText + " " + P("LE_Empty_1").Unit);
