@@ -67,13 +67,15 @@ namespace Tests.DeviceModel029
         }
 
         [Fact]
-        public void VolumeFlowUnit_ConvertsTheValuesInThatUnit_NotOneItsSelectorGivesAnotherUnit()
+        public void UnitChanges_ConvertTheValuesInThatUnit_NotOneItsSelectorGivesAnotherUnit()
         {
             P("CO_Input20mA_1").SetObjectValue("3600");   // l/h: the current output follows the volume flow
             P("SU_VolumeFlow_1").SetObjectValue("1349");   // m³/h
             Assert.Equal(3.6, ((EDDFloatDataObject)P("CO_Input20mA_1")).Value, 4);
             Assert.Equal(1, ((EDDFloatDataObject)P("FLOW_Out2Value_1")).Value);   // 1 kg/h: mass flow
             Assert.Equal("m³/h (1349)", P("SU_VolumeFlow_1_Local").ValueText);
+            P("SU_Conductivity_1").SetObjectValue("1302");   // µS/cm -> mS/cm (1 µS/cm = 1E-04 S/m, 1 mS/cm = 0.1 S/m)
+            Assert.Equal(5E-05, ((EDDFloatDataObject)P("FLOW_Out3Value_1")).Value, 9);   // 0.05 µS/cm
         }
 
         [Fact]

@@ -102,7 +102,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     public class CDIIP_PTPSyncValue_1_GlobalDep : PartRuleDependency { }
     public class Dev_CalTimeMinute_1_GlobalDep : PartRuleDependency { }
     public class FLOW_PressureShockSuppression_1_GlobalDep : PartRuleDependency { }
-    public class FLOW_ReferenceTemperature_1_GlobalDep : PartRuleDependency { }
+    /// <summary>The reference temperature: the part's rules (unit, lock), and its range follows SU_Temperature_1 as the first commit's
+    /// MID_MaxElectronicsTemp_1_GlobalDep sets its own: its declared range (-273.15 .. 99999 °C) in each unit, then range and default
+    /// checked.</summary>
+    public class FLOW_ReferenceTemperature_1_GlobalDep : PartRuleDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            EDDFloatDataObject value = DataObject as EDDFloatDataObject;
+            switch (Value(Arg("SU_Temperature_1")))
+            {
+                case 1001: value.Min = -273.15f; value.Max = 99999f; break;
+                case 1002: value.Min = -459.67f; value.Max = 180030.2f; break;
+                case 1000: value.Min = 0f; value.Max = 100272.15f; break;
+                case 1003: value.Min = 0f; value.Max = 180489.87f; break;
+            }
+            calcInfo.CheckAttribute(value, "Range");
+            calcInfo.CheckAttribute(value, "Default");
+        }
+    }
     public class MDI_ModuleBootloaderRevision_5_GlobalDep : PartRuleDependency { }
     public class MDI_ModuleFirmwareBuildNumber_5_GlobalDep : PartRuleDependency { }
     public class MDI_ModuleFirmwareRevision_5_GlobalDep : PartRuleDependency { }
@@ -192,9 +211,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         public override void DoCalculate(CalcInfo calcInfo) { DataObject.IsNotApplicable = Convert.ToUInt64(DataObject.ObjectValue ?? 0) == 0; }
     }
 
-    // Unit dependencies with no first-commit donor that converts the part's units (SU_Conductivity_1: none of that name; SU_Volume_1:
-    // 034's, by 034's own list indexes): far-value dependencies of the unit. The others convert: UnitConversions.cs.
-    public class SU_Conductivity_1_OfflineUnitDep : FarValueDependency { }
+    // A unit dependency with no first-commit donor that converts the part's units (SU_Volume_1: 034's, by 034's own list indexes): a
+    // far-value dependency of the unit. The others convert: UnitConversions.cs.
     public class SU_Volume_1_OfflineUnitDep : FarValueDependency { }
 
     // Named by the part and held by 032 for other argument lists (they fail on this part's arguments): written by the part's rules.

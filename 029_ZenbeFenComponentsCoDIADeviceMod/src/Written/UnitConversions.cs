@@ -1,7 +1,8 @@
 // Written for part 029 (issue 61): the offline unit conversions of SU_Temperature_1, SU_VolumeFlow_1, SU_MassFlow_1, SU_Density_1,
-// SU_Mass_1 and IC_TotUnit_1, declared with no body before (Dependencies.cs): each is its first-commit donor's rule and factors
-// (032's SU_Temperature_1/SU_Density_1/SU_Mass_1, 017's SU_VolumeFlow_1, 018's SU_MassFlow_1, 028's IC_TotUnit_1) on the part's own
-// arguments, found by name and by the unit they show, not by place.
+// SU_Mass_1, IC_TotUnit_1 and SU_Conductivity_1, declared with no body before (Dependencies.cs): each is its first-commit donor's rule
+// and factors (032's SU_Temperature_1/SU_Density_1/SU_Mass_1, 017's SU_VolumeFlow_1, 018's SU_MassFlow_1, 028's IC_TotUnit_1; for
+// SU_Conductivity_1, which no first commit holds, 032's steps and the factors its units' names define) on the part's own arguments,
+// found by name and by the unit they show, not by place.
 using System;
 using System.Collections.Generic;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -105,9 +106,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         protected override IDictionary<uint, double[]> Units { get { return units; } }
     }
 
-    /// <summary>017's SU_VolumeFlow_1_OfflineUnitDep's factors (to m³/s); its user units have none.</summary>
-    public abstract class VolumeFlowUnitConversion : TableUnitConversion
+    /// <summary>A flow unit conversion whose four user units (per second, minute, hour, day; codes FirstUser on), which the donors'
+    /// tables give no factor, go by the part's user factor F and offset O of that unit (SU_User{Quantity}Per{Second..Day}Factor_1,
+    /// ..Offset_1) where the part names them, as 032's SU_Mass_1 converts its user mass by its user factor and offset: into the
+    /// table's base v * F - O, out of it v / F - O. Where the part names none, no factor (the donors' steps).</summary>
+    public abstract class UserFlowUnitConversion : TableUnitConversion
     {
+        static readonly string[] per = { "Second", "Minute", "Hour", "Day" };
+        protected abstract uint FirstUser { get; }
+        protected abstract string UserQuantity { get; }
+
+        bool IsUser(uint code) { return code >= FirstUser && code < FirstUser + 4; }
+
+        protected override double[] Unit(uint code)
+        {
+            if (!IsUser(code)) return base.Unit(code);
+            string name = "SU_User" + UserQuantity + "Per" + per[code - FirstUser];
+            double[] user = User(name + "Factor_1", name + "Offset_1");
+            return user == null ? null : new[] { user[0], -user[1] };
+        }
+
+        protected override double FromBase(uint code, double[] unit, double value) { return IsUser(code) ? value / unit[0] + unit[1] : base.FromBase(code, unit, value); }
+    }
+
+    /// <summary>017's SU_VolumeFlow_1_OfflineUnitDep's factors (to m³/s); its user units 32799-32802 by the part's user volume flow
+    /// factors and offsets.</summary>
+    public abstract class VolumeFlowUnitConversion : UserFlowUnitConversion
+    {
+        protected override uint FirstUser { get { return 32799; } }
+        protected override string UserQuantity { get { return "VolumeFlow"; } }
+
         static readonly IDictionary<uint, double[]> units = Factors(
             1511, 1e-06, 1512, 1.6666666e-08, 1513, 2.7777777e-10, 1514, 1.1574074e-11, 32811, 0.001, 32812, 1.6666667e-05, 32813, 2.777778e-07,
             32814, 1.1574074e-08, 1347, 1.0, 1348, 0.016666668, 1349, 0.00027777778, 1350, 1.1574074e-05, 1577, 1e-06, 1563, 1.6666666e-08,
@@ -124,14 +152,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         protected override IDictionary<uint, double[]> Units { get { return units; } }
     }
 
-    /// <summary>018's SU_MassFlow_1_OfflineUnitDep's factors (to kg/s); its user units have none.</summary>
-    public abstract class MassFlowUnitConversion : TableUnitConversion
+    /// <summary>018's SU_MassFlow_1_OfflineUnitDep's factors (to kg/s); its user units 32770-32773 by the part's user mass flow factors
+    /// and offsets.</summary>
+    public abstract class MassFlowUnitConversion : UserFlowUnitConversion
     {
+        protected override uint FirstUser { get { return 32770; } }
+        protected override string UserQuantity { get { return "MassFlow"; } }
+
         static readonly IDictionary<uint, double[]> units = Factors(
             1318, 0.001, 1319, 1.6666667E-05, 1320, 2.777778E-07, 1321, 1.1574074E-08, 1322, 1, 1323, 0.016666668, 1324, 0.00027777778,
             1325, 1.1574074E-05, 1326, 1000, 1327, 16.666666, 1328, 0.2777778, 1329, 0.011574074, 1606, 0.028349523, 1607, 0.00047249204,
             1608, 7.874867E-06, 1609, 3.2811948E-07, 1330, 0.45359236, 1331, 0.0075598727, 1332, 0.00012599787, 1333, 5.2499117E-06,
             1334, 907.18475, 1335, 15.119745, 1336, 0.25199577, 1337, 0.010499824);
+        protected override IDictionary<uint, double[]> Units { get { return units; } }
+    }
+
+    /// <summary>SU_Conductivity_1's conversion, whose name stands in no first commit: the donors' steps (032's, above; skipped during
+    /// an up/download or restore, as 032's SU_Mass_1) with the factors the units' own names define, to S/m: nano 1E-09, micro 1E-06,
+    /// milli 1E-03, kilo 1E+03, mega 1E+06 siemens; per cm 100, per mm 1000 per m (1 mS/cm = 0.1 S/m, 1 µS/cm = 1E-04 S/m).</summary>
+    public abstract class ConductivityUnitConversion : TableUnitConversion
+    {
+        static readonly IDictionary<uint, double[]> units = Factors(
+            1697, 1e-07, 1552, 1e-04, 1554, 1e-06, 1303, 1e-03, 1553, 1e-03, 1302, 0.1, 1551, 100, 1299, 1, 1301, 1e+03, 1300, 1e+06);
         protected override IDictionary<uint, double[]> Units { get { return units; } }
     }
 
@@ -197,4 +239,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     public class SU_Density_1_OfflineUnitDep : DensityUnitConversion { }
     public class SU_Mass_1_OfflineUnitDep : MassUnitConversion { }
     public class IC_TotUnit_1_OfflineUnitDep : InventoryCounterUnitConversion { }
+    public class SU_Conductivity_1_OfflineUnitDep : ConductivityUnitConversion { }
 }
