@@ -54,11 +54,14 @@ namespace Tests.DeviceModel030
         }
 
         [Fact]
-        public void TemperatureUnit_ConvertsTheTemperatures()
+        public void UnitChanges_ConvertTheValuesAndTheReferenceTemperaturesRange()
         {
             P("SU_Temperature_1").SetObjectValue("1002");   // °C -> °F
             Assert.Equal(68, ((EDDFloatDataObject)P("FLOW_ReferenceTemperature_1")).Value, 3);   // 20 °C
             Assert.Equal(-459.67, ((EDDFloatDataObject)P("SPV_TemperaturPointerAverage_1")).Value, 2);   // -273.15 °C, at its range end
+            Assert.Equal(180030.2, System.Convert.ToDouble(P("FLOW_ReferenceTemperature_1").RangeMax), 1);   // 99999 °C
+            P("SU_Conductivity_1").SetObjectValue("1302");   // µS/cm -> mS/cm
+            Assert.Equal(5E-05, ((EDDFloatDataObject)P("FLOW_Out3Value_1")).Value, 9);   // 0.05 µS/cm
         }
 
         [Fact]

@@ -13,4 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 
     /// <summary>032's mass factors, on 030's list (the pulse values, then their selectors).</summary>
     public class SU_Mass_1_OfflineUnitDep : P029.MassUnitConversion { }
+
+    /// <summary>029's conductivity conversion (032's steps, the units' own factors), on 030's list (the values, then their selectors).</summary>
+    public class SU_Conductivity_1_OfflineUnitDep : P029.ConductivityUnitConversion { }
 }
