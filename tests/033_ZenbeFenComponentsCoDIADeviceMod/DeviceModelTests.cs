@@ -57,10 +57,18 @@ namespace Tests.DeviceModel033
         }
 
         [Fact]
-        public void VolumeFlowUnit_ConvertsTheValuesInThatUnit()
+        public void UnitChanges_ConvertTheValuesInThatUnit()
         {
             P("SU_VolumeFlow_1").SetObjectValue("1351");   // l/h -> l/s
             Assert.Equal(0.025 / 3600, ((EDDFloatDataObject)P("DISP_Value01_100Percent_1")).Value, 9);   // 0.025 l/h
+            ((EDDFloatDataObject)P("SU_UserVolumeFlowPerHourFactor_1")).Value = 2.777778E-07f;   // the user unit: l/h (in m³/s)
+            P("SU_VolumeFlow_1").SetObjectValue("32801");   // l/s -> User vol./h
+            Assert.Equal(0.025, ((EDDFloatDataObject)P("DISP_Value01_100Percent_1")).Value, 6);
+            ((EDDFloatDataObject)P("SU_UserMassFlowPerHourFactor_1")).Value = 2.777778E-07f;   // the user unit: g/h (in kg/s)
+            P("SU_MassFlow_1").SetObjectValue("32772");   // kg/h -> User mass/h
+            Assert.Equal(1000, ((EDDFloatDataObject)P("FLOW_Out2Value_1")).Value, 2);   // 1 kg/h
+            P("SU_Conductivity_1").SetObjectValue("1302");   // µS/cm -> mS/cm
+            Assert.Equal(5E-05, ((EDDFloatDataObject)P("FLOW_Out3Value_1")).Value, 9);   // 0.05 µS/cm
         }
 
         [Fact]

@@ -20,7 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
         public EDDStringASCIIDataObject SU_UserMassFlowPerHour_1;
 
         /// <summary>
-        /// As the HART 5x4B sibling's (029) SU_MassFlow_1, on its dependencies (029's by alias, 032's offline one). HART
+        /// As the HART 5x4B sibling's (029) SU_MassFlow_1, on its dependencies (029's by alias; the offline one on 029's list
+        /// and, as 032's list names them, the user mass flow factors and offsets that define the user units). HART
         /// index 467: the part's unit block is 032's shifted by 42 (SU_CorrVolumeFlow_1 426 -> 468, SU_Temperature_1
         /// 427 -> 469, the user mass texts/factors 428..442 -> 470..484), and 032's SU_MassFlow_1 is 425; 029's 464
         /// belongs to its own block (its temperature unit is 465, here 469). 467 is free in the part.
@@ -35,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SU_MassFlow_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new RefreshParametersAttribute(new string[] { "FLOW_LowFlowLimit_1", "HO_PvValue_1", "PFS_FrequencyMinValue_1", "PFS_FrequencyMinValue_2", "DISP_Value03_100Percent_1", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "DISP_Value01_100Percent_1", "HO_QvValue_1", "DISP_Value03_0Percent_1", "FLOW_Out2Value_1", "DISP_Value01_0Percent_1", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "HO_TvValue_1", "CO_Input04mA_1", "CO_Input20mA_1", "FLOW_SimulationValue_1", "HO_SvValue_1", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2" }),
-                new DependencyAttribute(typeof(SU_MassFlow_1_OfflineUnitDep), 7, new string[] { "SU_MassFlow_1_Local", "PFS_FrequencyMinValue_1", "PFS_FrequencyMinValue_2", "DISP_Value03_100Percent_1", "HO_QvValue_1", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "FLOW_Out2Value_1", "DISP_Value01_0Percent_1", "HO_TvValue_1", "DISP_Value01_100Percent_1", "HO_PvValue_1", "CO_Input20mA_1", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "FLOW_SimulationValue_1", "HO_SvValue_1", "DISP_Value03_0Percent_1", "CO_Input04mA_1", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "FLOW_LowFlowLimit_1" }),
+                new DependencyAttribute(typeof(SU_MassFlow_1_OfflineUnitDep), 7, new string[] { "SU_MassFlow_1_Local", "PFS_FrequencyMinValue_1", "PFS_FrequencyMinValue_2", "DISP_Value03_100Percent_1", "HO_QvValue_1", "PFS_StateSwitchOnValue_1", "PFS_StateSwitchOnValue_2", "FLOW_Out2Value_1", "DISP_Value01_0Percent_1", "HO_TvValue_1", "DISP_Value01_100Percent_1", "HO_PvValue_1", "CO_Input20mA_1", "PFS_FrequencyMaxValue_1", "PFS_FrequencyMaxValue_2", "FLOW_SimulationValue_1", "HO_SvValue_1", "DISP_Value03_0Percent_1", "CO_Input04mA_1", "PFS_StateSwitchOffValue_1", "PFS_StateSwitchOffValue_2", "FLOW_LowFlowLimit_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1" }),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MassFlowUnit", "5c745586-7a87-4b5a-487a-6e816b4a78a2", "Mass flow unit", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "MassFlowUnit_TT", "949e8d7f-818d-4d37-5c91-885f576b8695", "Select mass flow unit", "no description available"),

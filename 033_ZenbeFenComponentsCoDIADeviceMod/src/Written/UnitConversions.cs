@@ -8,10 +8,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
     /// <summary>032's temperature conversion on 033's list (temperatures, values that follow a selector, then the selectors).</summary>
     internal class SU_Temperature_1_OfflineUnitDep : P029.TemperatureUnitConversion { }
 
-    /// <summary>017's volume flow factors on 033's list (its user volume flow units 32799-32802: none in 017).</summary>
+    /// <summary>017's volume flow factors on 033's list; its user volume flow units 32799-32802 (none in 017) by
+    /// SU_UserVolumeFlowPer{Second..Day}Factor_1/Offset_1, as 032's SU_Mass_1 its user mass.</summary>
     internal class SU_VolumeFlow_1_OfflineUnitDep : P029.VolumeFlowUnitConversion { }
 
-    /// <summary>018's mass flow factors on 033's list (its user mass flow units 32770-32773: none in 018).</summary>
+    /// <summary>018's mass flow factors on 033's list; its user mass flow units 32770-32773 (none in 018) by
+    /// SU_UserMassFlowPer{Second..Day}Factor_1/Offset_1, as 032's SU_Mass_1 its user mass.</summary>
     internal class SU_MassFlow_1_OfflineUnitDep : P029.MassFlowUnitConversion { }
 
     /// <summary>032's density factors on 033's list.</summary>
@@ -22,4 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 
     /// <summary>028's totalizer factors on 033's list; its user volume 32803 by SU_UserVolumeFactor_1 and SU_UserVolumeOffset_1.</summary>
     internal class IC_TotUnit_1_OfflineUnitDep : P029.InventoryCounterUnitConversion { }
+
+    /// <summary>029's conductivity conversion (032's steps, the units' own factors) on 033's list.</summary>
+    internal class SU_Conductivity_1_OfflineUnitDep : P029.ConductivityUnitConversion { }
 }
