@@ -49,6 +49,14 @@ namespace Tests.DeviceModel017
             DeviceModelCommands.Set("SU_Temperature_1", "1002");   // °C -> °F (032's steps; the class bound before recorded the unit only)
             Assert.Equal(482.0, System.Convert.ToDouble(P("C4W_MaxTemperature_1").ObjectValue), 3);   // 250 °C
             Assert.Equal(-459.67, System.Convert.ToDouble(P("SPV_TemperaturPointerAverage_1").ObjectValue), 3);   // -273.15 °C
+            Assert.Equal(179540.3, System.Convert.ToDouble(P("C4W_MaxTemperature_1").RangeMax), 0);   // the range follows: 99726.85 °C
+            DeviceModelCommands.Set("TOT_Unit_1", "1089");   // kg -> g (032's totalizer factors), totalizer 1 only
+            Assert.Equal(1400.0, System.Convert.ToDouble(P("TOT_HiHiLim_1").ObjectValue) / 1E+21, 3);   // 1.4E+21 kg
+            Assert.Equal(1.4, System.Convert.ToDouble(P("TOT_HiHiLim_2").ObjectValue) / 1E+21, 3);
+            DeviceModelCommands.Set("SU_RefDensity_1", "32840");   // kg/Nl -> kg/Nm³ (032's kg/l, kg/m³ density factors)
+            Assert.Equal(1000.0, System.Convert.ToDouble(P("FLOW_ForcedRefDensity_1").ObjectValue), 2);   // 1 kg/Nl
+            DeviceModelCommands.Set("SU_KinematicViscosity_1", "1160");   // cSt -> m²/s (1 cSt = 1E-06 m²/s)
+            Assert.Equal(1.0, System.Convert.ToDouble(P("FLOW_Out8Value_1").ObjectValue), 4);   // 1000000 cSt
             DeviceModelCommands.Set("SU_MassFlow_1", "1322");   // kg/h -> kg/s (018's factors; 032's class of this name has no body)
             Assert.Equal(1.0, System.Convert.ToDouble(P("FLOW_Out11Value_1").ObjectValue), 4);   // 3600 kg/h
         }

@@ -8,10 +8,11 @@ using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
     // C4W_MaxTemperature_1_GlobalDep: copied from part 003 (src/Written/RemainingDependencies.cs).
-    /// <summary>Lock (STD_LockingState_1, argument 0) and unit (SU_Temperature_1, argument 1).</summary>
+    /// <summary>Lock (STD_LockingState_1, argument 0) and unit (SU_Temperature_1, argument 1); in this part the range, declared in
+    /// °C, follows the unit (TemperatureUnitDep017.Range, as 003's first-commit PFS_StateSwitchOffValue_2_GlobalDep).</summary>
     public class C4W_MaxTemperature_1_GlobalDep : AttributeDependency
     {
-        public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Unlocked(calcInfo, this, _arguments[0]); BlockDependencyRules.UnitFrom(calcInfo, this, _arguments[1]); }
+        public override void DoCalculate(CalcInfo calcInfo) { BlockDependencyRules.Unlocked(calcInfo, this, _arguments[0]); BlockDependencyRules.UnitFrom(calcInfo, this, _arguments[1]); TemperatureUnitDep017.Range(calcInfo, this, _arguments[1], -273.15, 99726.85); }
     }
 
     // C4W_RawVolumeFlow_1_GlobalDep: copied from part 003 (src/Written/RemainingDependencies.cs).

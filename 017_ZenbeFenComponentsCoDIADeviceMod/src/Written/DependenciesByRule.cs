@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         protected override bool ItemValid(int index, ulong argument) { return index != 1 || argument == Gas; }
     }
 
-    /// <summary>The totalizer's unit offline: the unit last converted (X_Local, argument 0) follows the unit set.</summary>
+    /// <summary>A unit offline whose values keep their number: the unit last converted (X_Local, argument 0) follows the unit set.</summary>
     public abstract class RecordedUnitDep017 : RuleDependency017
     {
         public override void DoCalculate(CalcInfo calcInfo)
@@ -115,7 +115,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public class CDIIP_DeviceSubnetMask_1_GlobalDep : StaticAddressDep017 { }
     public class FLOW_LinearExpansionCoeff_1_GlobalDep : LockedParameterDep017 { }
     public class FLOW_SquareExpansionCoeff_1_GlobalDep : LockedParameterDep017 { }
-    public class FLOW_ReferenceTemperature_1_GlobalDep : LockedParameterDep017 { }
+    /// <summary>The reference temperature (arguments: reference density forcing, locking state, SU_Temperature_1): writable unless
+    /// locked, its unit SU_Temperature_1's and its range, declared in °C, following it (TemperatureUnitDep017.Range).</summary>
+    public class FLOW_ReferenceTemperature_1_GlobalDep : RuleDependency017
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            Apply(calcInfo, true, !Locked(Arg(1)));
+            Rules017.Unit(calcInfo, this, _arguments[2]);
+            TemperatureUnitDep017.Range(calcInfo, this, _arguments[2], -273.15, 99999);
+        }
+    }
     public class TOT_Unit_1_GlobalDep : LockedParameterDep017 { }
     public class TOT_Unit_2_GlobalDep : LockedParameterDep017 { }
     public class TOT_Unit_3_GlobalDep : LockedParameterDep017 { }
@@ -135,12 +145,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public class Online_OscillationFrequency2_1576257258_882679735_1_MenuItemsList_GlobalDep : SwitchedMenuDep017 { }
     public class Offline_FluidSelection_799557774_1121424190_1_MenuItemsList_GlobalDep : FluidMenuDep017 { }
     public class Online_FluidSelection_799557774_1121424190_1_MenuItemsList_GlobalDep : FluidMenuDep017 { }
+    // The concentration's scales (WT-%, °API, °Balling, °Baumé, °Brix, °Plato) measure different things: no common base
+    // (as 004's class of this name says), the values keep their number.
     public class SU_Concentration_1_OfflineUnitDep : RecordedUnitDep017 { }
-    public class SU_KinematicViscosity_1_OfflineUnitDep : RecordedUnitDep017 { }
-    public class SU_RefDensity_1_OfflineUnitDep : RecordedUnitDep017 { }
-    public class TOT_Unit_1_OfflineUnitDep : RecordedUnitDep017 { }
-    public class TOT_Unit_2_OfflineUnitDep : RecordedUnitDep017 { }
-    public class TOT_Unit_3_OfflineUnitDep : RecordedUnitDep017 { }
+    // Stood nowhere: converted on UnitConversions.cs's bases (the sibling each follows said there).
+    public class SU_KinematicViscosity_1_OfflineUnitDep : KinematicViscosityUnitDep017 { }
+    public class SU_RefDensity_1_OfflineUnitDep : RefDensityUnitDep017 { }
+    public class TOT_Unit_1_OfflineUnitDep : TotalizerUnitDep017 { }
+    public class TOT_Unit_2_OfflineUnitDep : TotalizerUnitDep017 { }
+    public class TOT_Unit_3_OfflineUnitDep : TotalizerUnitDep017 { }
     // The temperature unit: 032's and 036's classes of this name read other argument lists (31 and 10; the part gives 25):
     // 032's conversion on the part's own values (UnitConversions.cs).
     public class SU_Temperature_1_OfflineUnitDep : TemperatureUnitDep017 { }

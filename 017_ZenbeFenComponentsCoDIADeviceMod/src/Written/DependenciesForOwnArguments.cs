@@ -520,12 +520,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     public class C4W_X2_1_GlobalDep : ViscosityPackageDep017 { }
     public class C4W_TemperatureCompensationMode_1_GlobalDep : ViscosityPackageDep017 { }
 
-    /// <summary>Its unit is the current item of SU_Temperature_1 (argument 1); shown with the viscosity package (argument 0, bit 0x40).</summary>
+    /// <summary>Its unit is the current item of SU_Temperature_1 (argument 1), its range (declared in °C) follows it; shown with
+    /// the viscosity package (argument 0, bit 0x40).</summary>
     public class C4W_ViscosityReferenceTemperature_1_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
             Rules017.Unit(calcInfo, this, _arguments[1]);
+            TemperatureUnitDep017.Range(calcInfo, this, _arguments[1], -273.15, 99999);
             Rules017.Show(calcInfo, this, (Rules017.Bits(calcInfo, _arguments[0]) & 0x40) == 0x40);
         }
     }

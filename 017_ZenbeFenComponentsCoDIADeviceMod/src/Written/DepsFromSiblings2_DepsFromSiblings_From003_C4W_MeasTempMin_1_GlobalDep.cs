@@ -32,6 +32,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 				Log.Error(this, "Current item is null! DataObject: " + _unitC4W_MeasTempMin_1.Tag);
 			}
 			calcInfo.CheckAttribute(_DataObject, "Unit");
+			// The range, declared in °C, follows the unit (as 003's first-commit PFS_StateSwitchOffValue_2_GlobalDep).
+			TemperatureUnitDep017.Range(calcInfo, this, _unitC4W_MeasTempMin_1, -273.15, 99999);
 												
 			calcInfo.CheckAttribute(_DataObject, "Default");
 							

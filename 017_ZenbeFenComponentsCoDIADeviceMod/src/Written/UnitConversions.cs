@@ -4,7 +4,10 @@
 // which has no body): 032's SU_Temperature_1_OfflineUnitDep (K, °C, °F, °R), 032's SU_Density_1_OfflineUnitDep
 // (kg/m³ base: g/cm³, kg/dm³, kg/l, kg/m³, lb/ft³; its other codes convert nothing), 018's SU_MassFlow_1_OfflineUnitDep
 // (kg/s base, 24 units), 032's IC_TotUnit_1_OfflineUnitDep (kg base) and, for part 018, 017's SU_VolumeFlow_1_OfflineUnitDep
-// (m³/s base, 80 units). Offline, when the
+// (m³/s base, 80 units); for the units whose classes stood nowhere: the totalizers' TOT_Unit_1..3 with 032's
+// TIC_TotUnit_1_OfflineUnitDep and 028's IC_TotUnit_1_OfflineUnitDep (first commit), the reference density with 032's
+// SU_Density_1 factors, the kinematic viscosity and (for 018/019) the conductivity with the factors their units' names
+// define. Offline, when the
 // unit differs from the held one (argument 0) and no up/download or restore runs, each value goes from the held unit
 // into the new one through the donor's base; then the held unit takes the new one. The units are found by their text
 // (the donors' codes are this part's; part 019 gives the same units other codes). A value is one of the unit's while it
@@ -25,6 +28,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 
         /// <summary>The quantity a value's name holds (e.g. "Temperature").</summary>
         protected abstract string Quantity { get; }
+
+        /// <summary>Whether a value of the list is one of this unit's: it names the quantity or shows the old or the new unit.</summary>
+        protected virtual bool Holds(EDDFloatDataObject value, string shown, string oldText, string newText)
+        {
+            return value.Name.IndexOf(Quantity, StringComparison.Ordinal) >= 0 || shown == oldText || shown == newText;
+        }
 
         protected static Dictionary<string, double[]> Factors(params object[] textAndFactor)
         {
@@ -62,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
                         EDDFloatDataObject value = _arguments[i] as EDDFloatDataObject;
                         if (value == null) continue;
                         string shown = value.Unit == null ? null : value.Unit.ToString();
-                        if (value.Name.IndexOf(Quantity, StringComparison.Ordinal) < 0 && shown != oldText && shown != newText) continue;
+                        if (!Holds(value, shown, oldText, newText)) continue;
                         double v = ((value.Value * from[0] + from[1]) - to[1]) / to[0];
                         // The range follows the unit with other roundings: a value at an end of its range stays at that end.
                         v = AtEnd(v, value.RangeMin, value.RangeMax);
@@ -86,6 +95,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         };
         protected override Dictionary<string, double[]> Units { get { return Kelvin; } }
         protected override string Quantity { get { return "Temperature"; } }
+
+        /// <summary>The range of a temperature declared in °C (<paramref name="min"/> .. <paramref name="max"/>) in the unit
+        /// SU_Temperature_1 (<paramref name="unit"/>) gives, as 003's first-commit PFS_StateSwitchOffValue_2_GlobalDep sets its
+        /// temperature range for each unit (-273.15 .. 99726.85 °C, -459.67 .. 179540.3 °F, 0 .. 100000 K, 0 .. 179999.98 °R):
+        /// the declared ends taken into the unit by the steps above; a unit not listed leaves the range.</summary>
+        public static void Range(CalcInfo calcInfo, DependencyBase dep, object unit, double min, double max)
+        {
+            EDDFloatDataObject self = dep.DataObject as EDDFloatDataObject;
+            var item = ((EDDEnumerated16DataObject)unit).GetCurrentItem();
+            double[] c = Kelvin["°C"], u;
+            if (self == null || item == null || item.Description == null || !Kelvin.TryGetValue(item.Description.ToString(), out u)) return;
+            self.Min = (float)((min * c[0] + c[1] - u[1]) / u[0]);
+            self.Max = (float)((max * c[0] + c[1] - u[1]) / u[0]);
+            calcInfo.CheckAttribute(self, "Range");
+        }
     }
 
     /// <summary>032's density factors into kg/m³ (its other codes, g/m³ and the relative densities, convert nothing).</summary>
@@ -142,6 +166,58 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             "g", 0.001, "kg", 1, "t", 1000, "oz", 0.0283495231246627, "lb", 0.453592370380378, "STon", 907.184740760756);
         protected override Dictionary<string, double[]> Units { get { return Kg; } }
         protected override string Quantity { get { return "Mass"; } }
+    }
+
+    /// <summary>The totalizer units (TOT_Unit_N): 032's factors (TIC_TotUnit_1_OfflineUnitDep: mass into kg, corrected volume
+    /// into Nm³) and, for the volumes and standard gallons/barrels 032's totalizer does not offer, 028's (IC_TotUnit_1_OfflineUnitDep:
+    /// into m³, its factors with its float literals); bbl (imp;beer), in neither, 36 gal (imp). As both donors, one base for
+    /// mass and volume (a change between them keeps the number where both factors are 1). The values: this totalizer's TOT_
+    /// ones (the same instance number; the lists name all three totalizers') and the others while they show the old or the new unit.</summary>
+    public abstract class TotalizerUnitDep017 : ConvertedUnitDep017
+    {
+        private static readonly Dictionary<string, double[]> Base = Factors(
+            "g", 0.001, "kg", 1, "t", 1000, "oz", 0.0283495231246627, "lb", 0.453592370380378, "STon", 907.184740760756,
+            "Nl", 0.001, "Nm³", 1, "Sl", 0.001, "Sm³", 1, "Sft³", 0.0283168465915899,
+            "cm³", 0.000001f, "dm³", 0.001f, "m³", 1, "ml", 0.000001f, "l", 0.001f, "hl", 0.1f, "Ml Mega", 1000, "af", 1233.4818f,
+            "ft³", 0.028316846f, "fl oz (us)", 0.000029572702f, "gal (us)", 0.0037854118f, "kgal (us)", 3.7854118f, "Mgal (us)", 3785.4119f,
+            "bbl (us;liq.)", 0.11924047f, "bbl (us;beer)", 0.11734776f, "bbl (us;oil)", 0.1589873f, "bbl (us;tank)", 0.20819765f,
+            "gal (imp)", 0.004546092f, "Mgal (imp)", 4546.092f, "bbl (imp;oil)", 0.1589873f, "bbl (imp;beer)", 36 * 0.004546092,
+            "Sgal (us)", 0.0037854118f, "Sbbl (us;liq.)", 0.11924047f, "Sgal (imp)", 0.004546092f);
+        protected override Dictionary<string, double[]> Units { get { return Base; } }
+        protected override string Quantity { get { return "TOT_"; } }
+        protected override bool Holds(EDDFloatDataObject value, string shown, string oldText, string newText)
+        {
+            if (!value.Name.StartsWith("TOT_", StringComparison.Ordinal)) return shown == oldText || shown == newText;
+            return value.Name.EndsWith(DataObject.Name.Substring(DataObject.Name.LastIndexOf('_')), StringComparison.Ordinal);
+        }
+    }
+
+    /// <summary>The reference density units, 032's SU_Density_1 factors into kg/m³ for the units of the same text but for
+    /// the reference condition (N, S) of the volume: kg/Nm³ and kg/Sm³ as kg/m³, kg/Nl as kg/l, g/Scm³ as g/cm³, lb/Sft³ as lb/ft³.</summary>
+    public abstract class RefDensityUnitDep017 : ConvertedUnitDep017
+    {
+        private static readonly Dictionary<string, double[]> KgPerM3 = Factors("g/Scm³", 1000, "kg/Nl", 1000, "kg/Nm³", 1, "kg/Sm³", 1, "lb/Sft³", 16.01846338836640000);
+        protected override Dictionary<string, double[]> Units { get { return KgPerM3; } }
+        protected override string Quantity { get { return "RefDensity"; } }
+    }
+
+    /// <summary>The kinematic viscosity units into m²/s, as their names define them (no first-commit class converts them):
+    /// mm²/s and cSt 1E-06, St 1E-04.</summary>
+    public abstract class KinematicViscosityUnitDep017 : ConvertedUnitDep017
+    {
+        private static readonly Dictionary<string, double[]> M2PerS = Factors("m²/s", 1, "mm²/s", 1e-6, "St", 1e-4, "cSt", 1e-6);
+        protected override Dictionary<string, double[]> Units { get { return M2PerS; } }
+        protected override string Quantity { get { return "KinematicViscosity"; } }
+    }
+
+    /// <summary>The conductivity units of 018 and 019 into S/m, as their names define them (no first-commit class converts them):
+    /// nS/cm 1E-07, µS/cm 1E-04, µS/m 1E-06, µS/mm and mS/m 1E-03, mS/cm 0.1, S/cm 100, kS/m 1000, MS/m 1E+06.</summary>
+    public abstract class ConductivityUnitDep017 : ConvertedUnitDep017
+    {
+        private static readonly Dictionary<string, double[]> SPerM = Factors(
+            "nS/cm", 1e-7, "µS/cm", 1e-4, "µS/m", 1e-6, "µS/mm", 1e-3, "mS/m", 1e-3, "mS/cm", 0.1, "S/cm", 100, "S/m", 1, "kS/m", 1000, "MS/m", 1e6);
+        protected override Dictionary<string, double[]> Units { get { return SPerM; } }
+        protected override string Quantity { get { return "Conductivity"; } }
     }
 
     public class SU_Density_1_OfflineUnitDep : DensityUnitDep017 { }
