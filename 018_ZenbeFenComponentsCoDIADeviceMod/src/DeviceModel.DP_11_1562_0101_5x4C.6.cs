@@ -136,95 +136,11 @@ Information specific to the device:
 				new UserLevelValidityAttribute(1),
 			});
 
-		/// <summary>
-		/// This is one of the parameters shown without NotVisibleAttribute. Its user level pair (1,
-		/// 2) differs from the single level given to the hidden parameters. It is in dataset group
-		/// 1, together with FLOW_InstallationDirection_1.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_MassFlow_1 = new EDDEnumerated16DataObject(ushort.MinValue, ushort.MaxValue,
-			new MassFlowUnits_ENUM16[]{
-			MassFlowUnits_ENUM16.g_per_s,
-			MassFlowUnits_ENUM16.g_per_min,
-			MassFlowUnits_ENUM16.g_per_h,
-			MassFlowUnits_ENUM16.kg_per_s,
-			MassFlowUnits_ENUM16.kg_per_min,
-			MassFlowUnits_ENUM16.kg_per_h,
-			MassFlowUnits_ENUM16.t_per_s,
-			MassFlowUnits_ENUM16.t_per_min,
-			MassFlowUnits_ENUM16.t_per_h,
-			MassFlowUnits_ENUM16.lb_per_s,
-			MassFlowUnits_ENUM16.lb_per_min,
-			MassFlowUnits_ENUM16.lb_per_h,
-			MassFlowUnits_ENUM16.oz_per_s,
-			MassFlowUnits_ENUM16.oz_per_min,
-			MassFlowUnits_ENUM16.oz_per_h},
-			new DataObjectDecoratorAttributeBase[]
-			{
-				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigPROFIBUSSlotAttribute(52, 5),
-				new ConstantHelpLinkAttribute(@"SU_MassFlow_1_1.html"),
-				new ConstantU16DefaultAttribute(32773),
-				new ConstantEDDEnumeratedListAttribute(typeof( MassFlowUnits_ENUM16)),
-				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(typeof(SU_MassFlow_1_GlobalDep), "STD_LockingState_1"),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(checked((uint)1), _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(@"DeviceModelResources", @"MassFlowUnit", @"18cce7bc-89fe-6223-5186-1c36bda744ee", @"Mass flow unit", @"no description available"),
-				new ConstantHelpAttribute(@"DeviceModelResources", @"MassFlowUnit_TT", @"f05b6e9f-c87e-7121-2236-54a27526c523", @"Select the unit for mass flow", @"no description available"),
-				new UserLevelAttribute(1, 2),
-				
-			});
-
-		/// <summary>
-		/// This depends on MID_ConductivityEnable_1, which is itself hidden and ungrouped. Both
-		/// names must remain registered for the dependency to resolve.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Conductivity_1 = new EDDEnumerated16DataObject(ushort.MinValue, ushort.MaxValue,
-			new ConductivityUnits_ENUM16[]{
-			ConductivityUnits_ENUM16.us_per_cm,
-			ConductivityUnits_ENUM16.mS_per_cm,
-			ConductivityUnits_ENUM16.percent_conc},
-			new DataObjectDecoratorAttributeBase[]
-			{
-				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigPROFIBUSSlotAttribute(52, 15),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
-				new ConstantHelpLinkAttribute(@"SU_Conductivity_1_1.html"),
-				new ConstantU16DefaultAttribute(32769),
-				new ConstantEDDEnumeratedListAttribute(typeof( ConductivityUnits_ENUM16)),
-				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new DependencyAttribute(typeof(SU_Conductivity_1_GlobalDep), "MID_ConductivityEnable_1", "STD_LockingState_1"),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(checked((uint)2), _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(@"DeviceModelResources", @"Unit.Conductivity", @"b31923e9-5a9c-0833-ede4-0e8e450c9b47", @"Conductivity unit", @"Select the unit for conductivity"),
-				new ConstantHelpAttribute(@"DeviceModelResources", @"Unit.Conductivity_TT", @"691997bc-164d-b11a-5f9a-4d0ece95580b", @"Select the unit for conductivity", @"Select the unit for conductivity"),
-				new UserLevelAttribute(1),
-				
-			});
-
-		/// <summary>
-		/// This has no DependencyAttribute, unlike the other unit selectors. It is therefore not
-		/// tied to STD_LockingState_1. FLOW_ReferenceDensity_1 names it as a dependency.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Density_1 = new EDDEnumerated16DataObject(ushort.MinValue, ushort.MaxValue,
-			new DensityUnits_ENUM16[]{
-			DensityUnits_ENUM16.g_per_cm3,
-			DensityUnits_ENUM16.g_per_ml,
-			DensityUnits_ENUM16.kg_per_l,
-			DensityUnits_ENUM16.kg_per_m3,
-			DensityUnits_ENUM16.lb_per_gal},
-			new DataObjectDecoratorAttributeBase[]
-			{
-				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigPROFIBUSSlotAttribute(52, 17),
-				new ConstantHelpLinkAttribute(@"SU_Density_1_1.html"),
-				new ConstantU16DefaultAttribute(32768),
-				new ConstantEDDEnumeratedListAttribute(typeof( DensityUnits_ENUM16)),
-				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(checked((uint)3), _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(@"DeviceModelResources", @"Unit.Density", @"b219bdc0-5e7d-88f7-691f-9e37d84d0916", @"Density unit", @"Select the unit for density"),
-				new ConstantHelpAttribute(@"DeviceModelResources", @"Unit.Density_TT", @"11bdb103-e4f9-9cf4-5ff7-9ea2d3b0735d", @"Select the unit for density", @"Select the unit for density"),
-				new UserLevelAttribute(1, 2),
-				
-			});
+		// SU_MassFlow_1, SU_Conductivity_1 and SU_Density_1 taken out here: they repeated DatasetParameterContainer.59.cs's
+		// SU_MassFlow_1_Attrs and .60.cs's SU_Conductivity_1_Attrs and SU_Density_1_Attrs at other PROFIBUS addresses (52/5, 52/15,
+		// 52/17; there 48/4, 48/79, 48/0, the slot 017 gives its units), from enumerations that stood nowhere (where those take the
+		// part's MassFlow_ENUM16, Conductivity_ENUM16 and Density_ENUM16) and without the offline unit dependencies, so a change
+		// of the unit converted no value; those decorators serve.
 
 		#endregion
 		
@@ -239,9 +155,6 @@ Information specific to the device:
 			this.AddMember(@"MID_ConductivityEnable_1", MID_ConductivityEnable_1);
 			this.AddMember(@"MDI_ModuleAvailable_4", MDI_ModuleAvailable_4);
 			this.AddMember(@"STD_LockingState_1", STD_LockingState_1);
-			this.AddMember(@"SU_MassFlow_1", SU_MassFlow_1);
-			this.AddMember(@"SU_Conductivity_1", SU_Conductivity_1);
-			this.AddMember(@"SU_Density_1", SU_Density_1);
 		}
 		
 		/// <summary>

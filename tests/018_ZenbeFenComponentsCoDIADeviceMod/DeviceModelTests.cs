@@ -20,9 +20,9 @@ namespace Tests.DeviceModel018
         [Fact]
         public void Dataset_HoldsParametersWithTheirAttributes()
         {
-            var unit = P("SU_MassFlow_1");   // built from .NET enumeration values (DeviceModel.DP_11_1562_0101_5x4C.6.cs)
-            Assert.Equal("Mass flow unit at PROFIBUS 52/5 = kg_per_h (32773)", unit.Label + " at " + unit.ReadAddress + " = " + unit.ValueText);
-            Assert.Equal(15, unit.EnumItems.Length);
+            var unit = P("SU_MassFlow_1");   // SU_MassFlow_1_Attrs (.59.cs); the repeating field of .6.cs taken out
+            Assert.Equal("Mass flow unit at PROFIBUS 48/4 = kg/h (1324)", unit.Label + " at " + unit.ReadAddress + " = " + unit.ValueText);
+            Assert.Equal(24, unit.EnumItems.Length);
             Assert.Equal("PROFIBUS 37/34", P("MDI_ModuleAvailable_4").ReadAddress);
         }
 
@@ -41,18 +41,22 @@ namespace Tests.DeviceModel018
         public void Dependencies_OutputValueTakesTheUnitOfItsUnitParameter()
         {
             DeviceModelCommands.Set("LocalUserLevel", "2");   // the unit is writable from user level 2
-            DeviceModelCommands.Set("SU_MassFlow_1", "32771");   // the copy of 032's class of this name read three arguments where the part gives one
-            Assert.Equal("kg_per_s", P("FLOW_Out2Value_1").Unit.ToString());
+            DeviceModelCommands.Set("SU_MassFlow_1", "1322");   // kg/s; the copy of 032's class of this name read three arguments where the part gives one
+            Assert.Equal("kg/s", P("FLOW_Out2Value_1").Unit.ToString());
         }
 
         [Fact]
-        public void Dependencies_VolumeFlowUnitChangeConvertsItsValues()
+        public void Dependencies_UnitChangeConvertsItsValues()
         {
             DeviceModelCommands.Set("LocalUserLevel", "2");
             DeviceModelCommands.Set("FLOW_LowFlowLimit_1", "3600");   // l/h
             var errors = Tests.LoggedErrors.While(() => DeviceModelCommands.Set("SU_VolumeFlow_1", "1351"));   // l/s (017's class read seven arguments by position)
             Assert.Empty(errors);
             Assert.Equal(1.0, System.Convert.ToDouble(P("FLOW_LowFlowLimit_1").ObjectValue), 4);
+            DeviceModelCommands.Set("SU_Conductivity_1", "1302");   // µS/cm -> mS/cm (1 mS/cm = 0.1 S/m, 1 µS/cm = 1E-04 S/m)
+            Assert.Equal(0.5, System.Convert.ToDouble(P("MID_DemoModeConductivity_1").ObjectValue), 5);   // 500 µS/cm
+            DeviceModelCommands.Set("SU_MassFlow_1", "1322");   // kg/h -> kg/s: the part's own first-commit class, on its provider's list
+            Assert.Equal(1.0 / 3600, System.Convert.ToDouble(P("FLOW_Out2Value_1").ObjectValue), 6);   // 1 kg/h
         }
 
         [Fact]
@@ -76,8 +80,8 @@ namespace Tests.DeviceModel018
         public void OnlineSession_ReadsAndWritesAtTheProfibusAddresses()
         {
             DeviceModelCommands.OpenOnline();
-            DeviceModelCommands.Write("SU_MassFlow_1", "32770");
-            Assert.Equal((ushort)32770, DeviceModelCommands.Device.Values["PROFIBUS 52/5"]);
+            DeviceModelCommands.Write("SU_MassFlow_1", "1322");
+            Assert.Equal((ushort)1322, DeviceModelCommands.Device.Values["PROFIBUS 48/4"]);
             DeviceModelCommands.Device.Values["PROFIBUS 58/139"] = (ushort)33138;
             DeviceModelCommands.Read("MID_ConductivityAvailable_1");
             Assert.Equal((ushort)33138, P("MID_ConductivityAvailable_1").ObjectValue);

@@ -7,7 +7,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using RuleDependency017 = ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.RuleDependency017;
-using RecordedUnitDep017 = ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.RecordedUnitDep017;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 {
@@ -147,8 +146,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     public class SPV_Diag862_SevStatusClass_1_GlobalDep : ModelDependency018 { }
     public class SPV_Diag937_SevStatusClass_1_GlobalDep : ModelDependency018 { }
     public class FLOW_ReferenceDensity_1_GlobalDep : ModelDependency018 { }
-    /// <summary>The conductivity unit offline: the unit last converted (SU_Conductivity_1_Local, argument 0) follows the unit set.</summary>
-    public class SU_Conductivity_1_OfflineUnitDep : RecordedUnitDep017 { }
+    /// <summary>The conductivity unit offline (stood nowhere): the values from the unit last converted (SU_Conductivity_1_Local,
+    /// argument 0) into the unit set, on part 017's ConductivityUnitDep017 (S/m base, factors as the units' names define them).</summary>
+    public class SU_Conductivity_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.ConductivityUnitDep017 { }
 
     /// <summary>Whether the module at position 4 (slot 37) is fitted, as part 017's MDI_ModuleAvailable_4 is described.</summary>
     public class MDI_ModuleAvailable_4_DataObject : EDDU8DataObject
