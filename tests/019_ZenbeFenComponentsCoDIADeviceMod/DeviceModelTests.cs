@@ -45,6 +45,8 @@ namespace Tests.DeviceModel019
             Assert.Equal(1000000.0, System.Convert.ToDouble(P("MID_FixedDensity_1").ObjectValue), 1);   // 1000 kg/l
             DeviceModelCommands.Set("SU_Temperature_1", "4610");   // °C -> K
             Assert.Equal(1273.15, System.Convert.ToDouble(P("MID_ElecTempMin_1").ObjectValue), 2);   // 1000 °C
+            DeviceModelCommands.Set("SU_Conductivity_1", "2276");   // µS/cm -> S/m (1 µS/cm = 1E-04 S/m)
+            Assert.Equal(0.05, System.Convert.ToDouble(P("MID_DemoModeConductivity_1").ObjectValue), 6);   // 500 µS/cm
         }
 
         [Fact]

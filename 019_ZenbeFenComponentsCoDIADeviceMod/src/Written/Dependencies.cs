@@ -258,9 +258,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
     /// sibling Offline_DisplayExpert_163758646_1578426915_1_MenuItemsList_GlobalDep (DependenciesTable.cs) does.</summary>
     public class Online_DisplayExpert_163758646_1578426915_1_MenuItemsList_GlobalDep : Offline_DisplayExpert_163758646_1578426915_1_MenuItemsList_GlobalDep { }
 
-    /// <summary>The conductivity unit offline: the unit last converted (SU_Conductivity_1_Local, argument 0) follows the unit set
-    /// (as part 018 writes it, on part 017's RecordedUnitDep017).</summary>
-    public class SU_Conductivity_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.RecordedUnitDep017 { }
+    /// <summary>The conductivity unit offline (stood nowhere): the values from the unit last converted (SU_Conductivity_1_Local,
+    /// argument 0) into the unit set, on part 017's ConductivityUnitDep017 (S/m base, factors as the units' names define them;
+    /// the CIP codes differ from 018's, the texts are the same).</summary>
+    public class SU_Conductivity_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.ConductivityUnitDep017 { }
     /// <summary>Totalizer 2's unit offline: the unit last converted (TIC_TotUnit_2_Local) follows the unit set.</summary>
     public class TIC_TotUnit_2_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.RecordedUnitDep017 { }
     /// <summary>Totalizer 3's unit offline: the unit last converted (TIC_TotUnit_3_Local) follows the unit set.</summary>
