@@ -106,6 +106,10 @@ namespace Tests.DeviceModel031
             double inBar = fix.Value;
             P("SU_Pressure_1").SetObjectValue("1616");
             Assert.InRange(fix.Value, inBar * 100 * 0.9999, inBar * 100 * 1.0001);
+            Assert.Equal("kPa a", fix.Unit.ToString());   // its unit follows SU_Pressure_1
+            Assert.False(fix.IsVisible);
+            P("CFM_PressureMode_1").SetObjectValue("32903");   // Fixed: shown
+            Assert.True(fix.IsVisible);
         }
 
         [Fact]

@@ -119,13 +119,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         }
     }
 
-    /// <summary>CFM_FixPressure_1: writable online while lock bits 0x0100, 0x0200 and 0x0400 are clear (as the event-class rules).</summary>
+    /// <summary>CFM_FixPressure_1: its unit is the current item of SU_Pressure_1 and it is shown while the pressure compensation is
+    /// Fixed (CFM_PressureMode_1 = 32903), as 028's first-commit VTX_FixPressure_1_GlobalDep and 032's THM_FluidPressure_1_GlobalDep
+    /// set their unit and visibility (its declared range 0 .. 3.4E+38 and default 101325 name no other number for any unit: left as
+    /// declared); writable online while lock bits 0x0100, 0x0200 and 0x0400 are clear (as the event-class rules).</summary>
     public class CFM_FixPressure_1_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase data = DataObject as global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+            EDDFloatDataObject data = DataObject as EDDFloatDataObject;
             Log.Debug(this, "Parameter: CFM_FixPressure_1 start Dependency");
+            EDDEnumerated16DataObject pressureUnit = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(pressureUnit);
+            global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem unitItem = pressureUnit.GetCurrentItem();
+            if (unitItem != null) data.Unit = unitItem.Description;
+            else Log.Error(this, "Current item is null! DataObject: " + pressureUnit.Tag);
+            calcInfo.CheckAttribute(data, "Unit");
+            calcInfo.CheckAttribute(data, "Range");
+            calcInfo.CheckAttribute(data, "Default");
+            EDDEnumerated16DataObject pressureMode = _arguments[1] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(pressureMode);
+            data.IsVisible = data.IsPrintable = pressureMode.Value == (int)32903;   // PressureMode_Fixed
+            calcInfo.CheckAttribute(data, "Validity");
             EDDBitEnumerated16DataObject lockingState = _arguments[2] as EDDBitEnumerated16DataObject;
             calcInfo.CheckArgument(lockingState);
             data.IsDeviceWritable = ((lockingState.Value & 0x0100) != 0x0100) && ((lockingState.Value & 0x0400) != 0x0400) && ((lockingState.Value & 0x0200) != 0x0200)
