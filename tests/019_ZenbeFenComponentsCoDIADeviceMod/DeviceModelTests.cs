@@ -47,6 +47,9 @@ namespace Tests.DeviceModel019
             Assert.Equal(1273.15, System.Convert.ToDouble(P("MID_ElecTempMin_1").ObjectValue), 2);   // 1000 °C
             DeviceModelCommands.Set("SU_Conductivity_1", "2276");   // µS/cm -> S/m (1 µS/cm = 1E-04 S/m)
             Assert.Equal(0.05, System.Convert.ToDouble(P("MID_DemoModeConductivity_1").ObjectValue), 6);   // 500 µS/cm
+            DeviceModelCommands.Set("TIC_TotUnit_2", "11777");   // l -> m³ (017's totalizer base, 028's volume factors)
+            Assert.Equal(1.4E+18, System.Convert.ToDouble(P("TIC_HiHiLimit_2").ObjectValue), 1.4E+12);   // 1.4E+21 l
+            Assert.Equal(1.4E+21, System.Convert.ToDouble(P("TIC_HiHiLimit_3").ObjectValue), 1.4E+15);   // totalizer 3's: left
         }
 
         [Fact]

@@ -262,10 +262,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
     /// argument 0) into the unit set, on part 017's ConductivityUnitDep017 (S/m base, factors as the units' names define them;
     /// the CIP codes differ from 018's, the texts are the same).</summary>
     public class SU_Conductivity_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.ConductivityUnitDep017 { }
-    /// <summary>Totalizer 2's unit offline: the unit last converted (TIC_TotUnit_2_Local) follows the unit set.</summary>
-    public class TIC_TotUnit_2_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.RecordedUnitDep017 { }
-    /// <summary>Totalizer 3's unit offline: the unit last converted (TIC_TotUnit_3_Local) follows the unit set.</summary>
-    public class TIC_TotUnit_3_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.RecordedUnitDep017 { }
+    /// <summary>The totalizer units offline (they recorded the unit only): the values from the unit last converted (TIC_TotUnit_N_Local,
+    /// argument 0) into the unit set, on part 017's TotalizerUnitDep017 (032's first-commit TIC_TotUnit_1_OfflineUnitDep factors,
+    /// mass into kg, and 028's IC_TotUnit_1_OfflineUnitDep factors for the volumes, by the units' texts; User mass and User vol.
+    /// have no factor there and convert nothing). The values: this totalizer's TIC_* ones (the same instance number; the lists
+    /// name the later totalizers' too). The display values the lists also name show totalizer 1's unit whatever their selector
+    /// (ModelDependency019 takes the first TIC_TotUnit argument), so their unit does not tell that they follow this totalizer: left.</summary>
+    public abstract class TotalizerUnitDep019 : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.TotalizerUnitDep017
+    {
+        protected override bool Holds(EDDFloatDataObject value, string shown, string oldText, string newText)
+        {
+            return value.Name.StartsWith("TIC_", System.StringComparison.Ordinal)
+                && value.Name.EndsWith(DataObject.Name.Substring(DataObject.Name.LastIndexOf('_')), System.StringComparison.Ordinal);
+        }
+    }
+    public class TIC_TotUnit_2_OfflineUnitDep : TotalizerUnitDep019 { }
+    public class TIC_TotUnit_3_OfflineUnitDep : TotalizerUnitDep019 { }
 }
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
