@@ -8,6 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
     /// <summary>032's factors (to kg/m³; 032 gives none for the other density units), during an up/download too, as 032's block.</summary>
     internal class SU_Density_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.DensityUnitConversion { }
 
-    /// <summary>018's factors (to kg/s); its user units have none.</summary>
+    /// <summary>018's factors (to kg/s); the user units (32770-32773), which 018 gives none, by the part's SU_UserMassFlowPer{Second..Day}Factor_1/Offset_1 its list names (029's base).</summary>
     internal class SU_MassFlow_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.MassFlowUnitConversion { }
 }
