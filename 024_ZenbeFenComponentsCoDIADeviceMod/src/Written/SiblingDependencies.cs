@@ -520,8 +520,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     /// <summary>The temperature unit's offline conversion (032's reads thirty temperature values by position; this part gives its
     /// held unit SU_Temperature_1_Local, 19 values and the 7 selectors the HART/current/switch values follow). As 032's: offline,
     /// when the held unit differs from SU_Temperature_1, each value goes from the held unit to the new one, then the held unit
-    /// takes the new one. The factors are those of 036's SU_Temperature_1_LocalParametersUnitDep (through °C; 032's two steps
-    /// add the offsets with the wrong sign). Local_TemperatureMin/Max_1 are left to the part's local unit dependency (036's, on
+    /// takes the new one. The factors are those of 036's SU_Temperature_1_LocalParametersUnitDep (through °C; 032's first commit's two
+    /// steps added the offsets with the wrong sign). Local_TemperatureMin/Max_1 are left to the part's local unit dependency (036's, on
     /// SU_Temperature_1_Local1), which converts them too; a value whose unit follows a selector (HART, current-input and
     /// switch values) is converted only while it shows a temperature unit (032 converts its own unconditionally).</summary>
     internal class SU_Temperature_1_OfflineUnitDep : FarValueDependency
