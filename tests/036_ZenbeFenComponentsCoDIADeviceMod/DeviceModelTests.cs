@@ -49,6 +49,17 @@ namespace Tests.DeviceModel036
         }
 
         [Fact]
+        public void LengthUnit_BackFromMm_TheProbeLengthCopyReadsTheConvertedValue()
+        {
+            P("SU_Length_1").SetObjectValue("1013");
+            // The probe length's copy (its far-value dependency takes SU_Length_1 as an argument) ran before the unit's own
+            // conversion and met the m range with 4000: refused.
+            var errors = LoggedErrors.While(() => P("SU_Length_1").SetObjectValue("1010"));
+            Assert.Empty(errors);
+            Assert.Equal(4f, P("Local_PresentProbeLengthDrag_1").ObjectValue);
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("036"); DeviceModelCommands.OpenOnline(); });

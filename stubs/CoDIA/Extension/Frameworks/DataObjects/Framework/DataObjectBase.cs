@@ -256,10 +256,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         public int NumberOfUsingSubscribers { get { return _subscribers.Count; } }
 
         /// <summary>Tells the dependencies the value changed: those that compute attributes (unit, range ...) first, then
-        /// those that write other values, so a value converted to a new unit meets the range of that unit.</summary>
+        /// those that write other values, so a value converted to a new unit meets the range of that unit; of those, the
+        /// object's own (a unit's conversion) before those that take it as an argument, so they read what it wrote.</summary>
         protected void Publish()
         {
-            foreach (DependencyBase d in _subscribers.OrderBy(d => d is FarValueDependency).ToArray()) d.ChangedIndication(this, PublishingReasons.ValueChangedReason, null);
+            foreach (DependencyBase d in _subscribers.OrderBy(d => !(d is FarValueDependency) ? 0 : d.DataObject == this ? 1 : 2).ToArray()) d.ChangedIndication(this, PublishingReasons.ValueChangedReason, null);
         }
 
         public DataObjectContainerBase Root { get { DataObjectBase d = this; while (d.Parent != null) d = d.Parent; return d as DataObjectContainerBase; } }
