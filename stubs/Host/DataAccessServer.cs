@@ -72,10 +72,14 @@ namespace Host
             CoRoutine.Post(() => CoRoutine.ContinueSequence(requestId, new DataAccessClientData.ReadDataObjectsResponse(code, answers)));
         }
 
+        /// <summary>A value the rules or the device refuse is not written: the response fails with the refusal, as a device's answer would.</summary>
         public void WriteDataObjectsRequest(int requestId, WriteRequestData[] data)
         {
-            foreach (WriteRequestData d in data) Find(d.Reference.ToString()).SetObjectValue(d.Value.BoxedValue);
-            CoRoutine.Post(() => CoRoutine.ContinueSequence(requestId, new AsyncResult(CoDIAException.Success)));
+            CoDIAException code = CoDIAException.Success;
+            foreach (WriteRequestData d in data)
+                try { Find(d.Reference.ToString()).SetObjectValue(d.Value.BoxedValue); }
+                catch (CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintViolationException e) { code = new CoDIAException(e.Message); }
+            CoRoutine.Post(() => CoRoutine.ContinueSequence(requestId, new AsyncResult(code)));
         }
 
         public void SubscribeRequest(int requestId, DataReference[] data) { SubscriptionClient.SubscribeResponse(requestId, CoDIAException.Success, ++_subscriptions); }
