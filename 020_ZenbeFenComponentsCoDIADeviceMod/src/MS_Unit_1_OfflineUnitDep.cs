@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
         /// </summary>
         private static readonly int[] AbsoluteIndicesOutsideTransfer =
         {
-            3, 4, 7, 8, 11, 12, 14, 15, 19, 22, 25, 26, 31, 32, 36, 38, 39, 41, 44, 47, 48, 49, 60, 61, 62
+            3, 4, 7, 8, 12, 14, 15, 19, 22, 25, 26, 31, 32, 36, 38, 39, 11, 41, 44, 47, 48, 49, 60, 61, 62
         };
 
         /// <summary>
@@ -76,18 +76,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             for (int index = 1; index <= ValueArgumentCount; index++)
                 values[index] = temperatures[index].Default;
 
-            // Skipped during upload, download and restore, because the device or backup delivers
-            // these values already in the new unit.
-            if (!calcInfo.IsParameterOnline(dataObject) && !this.IsUpOrDownloadActive() && !this.IsRestoreActive() && dataObjectOldValue.Value != dataObject.Value)
-            {
-                ConvertTemperatures(temperatures, values, AbsoluteIndicesOutsideTransfer, dataObjectOldValue.Value, dataObject.Value);
-            }
-
             // These values are converted even during upload, download and restore, as long as the
             // unit changed offline.
             if (!calcInfo.IsParameterOnline(dataObject) && dataObjectOldValue.Value != dataObject.Value)
             {
                 ConvertTemperatures(temperatures, values, AbsoluteIndicesAlways, dataObjectOldValue.Value, dataObject.Value);
+            }
+
+            // Skipped during upload, download and restore, because the device or backup delivers
+            // these values already in the new unit.
+            if (!calcInfo.IsParameterOnline(dataObject) && !this.IsUpOrDownloadActive() && !this.IsRestoreActive() && dataObjectOldValue.Value != dataObject.Value)
+            {
+                ConvertTemperatures(temperatures, values, AbsoluteIndicesOutsideTransfer, dataObjectOldValue.Value, dataObject.Value);
             }
 
             if (!calcInfo.IsParameterOnline(dataObject) && dataObjectOldValue.Value != dataObject.Value && !this.IsUpOrDownloadActive() && !this.IsRestoreActive())

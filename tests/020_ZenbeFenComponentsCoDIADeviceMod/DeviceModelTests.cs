@@ -110,5 +110,28 @@ namespace Tests.DeviceModel020
             Assert.Equal(120f, DeviceModelCommands.Device.Values["HART 171/6424"]);
             Assert.Equal((ushort)33111, DeviceModelCommands.Device.Values["HART 170/55"]);   // inactive again
         }
+
+        [Fact]
+        public void Download_WhileSoftwareLocked_EndsInThePortsRefusal_TheRefusedOperationCodeWriteInItsErrorBranch()
+        {
+            DeviceModelCommands.Set("ST2_PolyNickelCopperR0_1", "120");
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values[P("STD_LockingState_1").ReadAddress] = (ushort)512;
+            DeviceModelCommands.Read("STD_LockingState_1");
+            var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o);
+            try { DeviceModelPortCommands.Download(); } finally { System.Console.SetOut(was); }
+            Assert.Contains("download: Cannot start download. Device is SW-Locked., 0 parameters", o.ToString());
+            Assert.DoesNotContain(DeviceModelCommands.Device.Traffic, l => l.StartsWith("write HART 171/54 "));   // the operation code is refused
+        }
+
+        [Fact]
+        public void UnitChange_ConvertsTheTemperatures_TrimAndSwitchPointAfterTheLimitsTheirRangesFollow()
+        {
+            P("MS_Unit_1").SetObjectValue("33");   // °C -> °F
+            Assert.Equal(new object[] { 212f, 212f, 1562f, 1562f, 1562f, 212f }, new[] { "ST2_SensorTrimHi_1", "ST2_SensorUpperLimit_1", "MS_ThresholdValue_1",
+                "DV_Var6_UpperLimit_1", "ST1_SensorUpperLimit_1", "CO_Input20mA_1" }.Select(n => P(n).ObjectValue).ToArray());
+            P("MS_Unit_1").SetObjectValue("32");   // back, converted once
+            Assert.Equal(new object[] { 100f, 850f, 850f }, new[] { "ST2_SensorTrimHi_1", "MS_ThresholdValue_1", "ST1_SensorUpperLimit_1" }.Select(n => P(n).ObjectValue).ToArray());
+        }
     }
 }
