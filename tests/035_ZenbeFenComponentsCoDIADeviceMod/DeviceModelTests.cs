@@ -155,6 +155,10 @@ namespace Tests.DeviceModel035
             var errors = Tests.LoggedErrors.While(() => { P("SU_Length_1").SetObjectValue("1018"); P("SU_Length_1").SetObjectValue("1010"); });
             Assert.DoesNotContain(errors, e => e.Contains("SU_Length_1_OfflineUnitDep"));
             Assert.Equal("0.1 m [0.1..3.402823E+38]", Shown(P("SB_MappingEndPointCtrl_1")));
+            // Failed before: mm -> m copied the probe length unconverted (4000) into Local_PresentProbeLengthDrag_1, already in m.
+            errors = Tests.LoggedErrors.While(() => { P("SU_Length_1").SetObjectValue("1013"); P("SU_Length_1").SetObjectValue("1010"); });
+            Assert.Empty(errors);
+            Assert.Equal("4 m [0..200]", Shown(P("Local_PresentProbeLengthDrag_1")));
         }
 
         [Fact]

@@ -17,9 +17,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// STD_LockingState_1, the local length parameters rescaled to the new unit, the decimal places following it
         /// offline (this part's SU_Length_1_OfflineDep). 036's list of parameters re-read after a write of the unit is left
         /// out: the parameter sets of the two models differ. 036's offline unit conversion (issue 54: LE_Empty_1 kept its
-        /// number when the unit changed) taken from 036, on the lengths of 036's list this part holds; not the Local_*
-        /// lengths (this part's own SU_Length_1_LocalParametersUnitDep converts them; 036's class leaves only its own
-        /// one's to it) nor SB_PositionGateWindowSize_1 (a constant mm here), nor the three speeds SB_Moving/Filling/DrainingVelocity_1
+        /// number when the unit changed) taken from 036, on the lengths of 036's list this part holds, Local_FilteredDistance_1
+        /// and Local_TubeDiameter_1 among them, as in 036: it leaves those to the local-parameters dependency (036's, on the
+        /// same arguments), but their rewrite runs it before that writes Local_PresentProbeLengthDrag_1, whose change copies
+        /// SB_PresentProbeLengthDrag_1, converted by then, into it; not SB_PositionGateWindowSize_1 (a constant mm here), nor the three speeds SB_Moving/Filling/DrainingVelocity_1
         /// (their unit follows as a speed unit, m/h -> cm/min for mm, which the length factor 036's class applies does not
         /// convert: in 036 too 18 m/h becomes 18000 cm/min).
         /// </summary>
@@ -39,9 +40,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SU_Length_1_OfflineUnitDep), new[] {
                 "SU_Length_1_Local", "SB_EmptyCurveMatchingWindow_1", "SB_EchoThresholdAttenuationConst_1",
                 "SB_FilteredDistance_1", "SB_IsolatedProbeDiameterEE_1", "SB_UpperRestrictedArea_1",
-                "SB_DynPosWindowUpView_1", "SB_ElectricProbeLength_1", "SB_EopRangeUpperArea_1", "LE_InpCorrOffs_1",
+                "SB_DynPosWindowUpView_1", "SB_ElectricProbeLength_1", "SB_EopRangeUpperArea_1", "Local_FilteredDistance_1", "LE_InpCorrOffs_1",
                 "SBS_ElectricProbeLength_1", "SB_MappingGapToLn_1", "SB_PresentProbeLengthDrag_1",
-                "SB_IsolatedProbeDiameter_1", "LE_CalPointLo_1", "SB_InnovationAtFilterConstantMin_1",
+                "SB_IsolatedProbeDiameter_1", "LE_CalPointLo_1", "Local_TubeDiameter_1", "SB_InnovationAtFilterConstantMin_1",
                 "SB_DistanceHysteresis_1", "SB_SimulationDistance_1", "SB_ThicknessMeasuredWithOtherMeans_1",
                 "SBS_FilteredInterfaceDistance_1", "SBS_DynPosWindowDownView_1", "SB_DynPosWindowDownView_1",
                 "SB_EopReflectionAttenuation_1", "SB_BpHighBlockDistance_1", "SBS_EopShift_1",

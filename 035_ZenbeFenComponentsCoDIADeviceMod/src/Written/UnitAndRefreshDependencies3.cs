@@ -6,35 +6,6 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     /// <summary>
-    /// Written (036's class of this name reads the same arguments but writes every local length back even when the unit
-    /// recorded in SU_Length_1_Local1 is the unit set, which the declared ranges of the locals refuse at load): the local
-    /// length parameters (arguments 1 to 4) rescaled from the recorded unit (argument 0) to the distance unit, through mm
-    /// (mm 1013, m 1010, ft 1018, in 1019), as 036's; the recorded unit then follows. A recorded unit outside these gives
-    /// the locals' defaults, a unit outside them leaves the locals as they are, as 036's. The values are set as a value
-    /// the framework converts (VariantValue): the locals' ranges follow the unit in their own dependencies afterwards.
-    /// </summary>
-    public class SU_Length_1_LocalParametersUnitDep : FarValueDependency
-    {
-        private static readonly Dictionary<long, float> Millimetres = new Dictionary<long, float> { { 1013, 1f }, { 1010, 1000f }, { 1018, 304.80f }, { 1019, 25.40f } };
-
-        public override void DoCalculate(CalcInfo calcInfo)
-        {
-            EDDEnumerated16DataObject unit = DataObject as EDDEnumerated16DataObject;
-            EDDEnumerated16DataObject recorded = _arguments[0] as EDDEnumerated16DataObject;
-            if (recorded.Value == unit.Value) return;
-            float from, to;
-            bool known = Millimetres.TryGetValue(recorded.Value, out from);
-            if (Millimetres.TryGetValue(unit.Value, out to))
-                for (int i = 1; i <= 4; i++)
-                {
-                    EDDFloatDataObject length = _arguments[i] as EDDFloatDataObject;
-                    length.VariantValue = new CoDIAValue((known ? length.Value * from : length.Default) / to);
-                }
-            recorded.Value = unit.Value;
-        }
-    }
-
-    /// <summary>
     /// Written (036's class of this name reads a HART device's measurements and flags at other positions): offline, when the
     /// temperature unit differs from the unit recorded in SU_Temperature_1_Local (argument 0), the temperatures this part
     /// names are converted from the recorded unit to the new one (°C 1001, K 1000, °F 1002, °R 1003), as the family's
