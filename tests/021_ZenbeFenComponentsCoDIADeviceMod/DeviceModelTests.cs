@@ -104,6 +104,12 @@ namespace Tests.DeviceModel021
             Assert.Equal(400f, P("SB_PositionGateWindowSize_1").ObjectValue);   // a constant mm here: not converted
             P("SU_Length_1").SetObjectValue("1018");   // mm -> ft
             Assert.Equal(6.56168f, (float)P("LE_Empty_1").ObjectValue, 4);
+            // Failed before: back in m the end point (0.1 m) met its range as declared in ft (0.328084) and the conversion stopped there.
+            var errors = Tests.LoggedErrors.While(() => { P("SU_Length_1").SetObjectValue("1010"); });   // ft -> m
+            Assert.DoesNotContain(errors, e => e.Contains("SB_MappingEndPointCtrl_1"));
+            var endPoint = P("SB_MappingEndPointCtrl_1");
+            Assert.Equal("0.1 m [0.1..3.402823E+38]", endPoint.ValueText + " " + endPoint.Unit + " [" + endPoint.RangeMin + ".." + endPoint.RangeMax + "]");
+            Assert.Equal(2f, (float)P("LE_Empty_1").ObjectValue, 4);
         }
 
         [Fact]

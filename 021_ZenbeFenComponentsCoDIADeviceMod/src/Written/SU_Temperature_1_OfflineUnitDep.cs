@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
     /// <summary>SU_Temperature_1 (the held unit SU_Temperature_1_Local, 11 values, then the HART/current-input selectors):
     /// 032's rule: offline, when the unit differs from the held one and no up/download or restore runs, each value goes from
     /// the held unit into the new one (032's K/°C/°F/°R factors and offsets; into kelvin the offset is added, where 032's
-    /// first step subtracts it: °C -> K gave v - 273.15), then the held unit takes the new one (032 converts 17 of its 30 values during an up/download too, by place in its own
+    /// first commit subtracted it: °C -> K gave v - 273.15), then the held unit takes the new one (032 converts 17 of its 30 values during an up/download too, by place in its own
     /// list: here none, as the part's other offline unit conversions). 032's values are all
     /// temperatures; here the HART values and 4/20 mA values follow their selectors (the arguments after the
     /// values, inputs only), so such a value is converted only while its unit is a temperature unit (the old or the new).</summary>
