@@ -132,6 +132,7 @@ namespace Tests.DeviceModel035
             Assert.Equal("38.4", P("Local_TubeDiameter_1").ValueText);
             Assert.Equal("2000 mm", P("LE_Empty_1").ValueText + " " + P("LE_Empty_1").Unit);   // 036's offline unit dependency
             Assert.Equal(400f, P("SB_PositionGateWindowSize_1").ObjectValue);   // a constant mm here: not converted
+            Assert.Equal("29.99997 cm/min", P("SB_FillingVelocity_1").ValueText + " " + P("SB_FillingVelocity_1").Unit);   // 18 m/h, as 036's
         }
 
         [Fact]

@@ -20,9 +20,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// number when the unit changed) taken from 036, on the lengths of 036's list this part holds, Local_FilteredDistance_1
         /// and Local_TubeDiameter_1 among them, as in 036: it leaves those to the local-parameters dependency (036's, on the
         /// same arguments), but their rewrite runs it before that writes Local_PresentProbeLengthDrag_1, whose change copies
-        /// SB_PresentProbeLengthDrag_1, converted by then, into it; not SB_PositionGateWindowSize_1 (a constant mm here), nor the three speeds SB_Moving/Filling/DrainingVelocity_1
-        /// (their unit follows as a speed unit, m/h -> cm/min for mm, which the length factor 036's class applies does not
-        /// convert: in 036 too 18 m/h becomes 18000 cm/min).
+        /// SB_PresentProbeLengthDrag_1, converted by then, into it; with 036's three speeds SB_Moving/Filling/DrainingVelocity_1
+        /// (036's class converts the filling and draining speeds through m/h, as their unit follows); not
+        /// SB_PositionGateWindowSize_1 (a constant mm here).
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SU_Length_1_Attrs()
         {
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 "SB_RefineMaximaParabolicFitWindow_1", "SB_TTPredictionBand_1", "SBS_CouplingEchoCorrection_1",
                 "SB_RefineMinimaParabolicFitWindow_1", "SB_ZeroDistanceAntenna_1", "SB_EopShift_1",
                 "PFS_StateSwitchOffValue_1", "SB_FilteredInterfaceDistance_1", "SB_NotFilteredInterfaceDistance_1",
-                "PFS_LimitCheckSelector_1" }),
+                "SB_MovingVelocity_1", "SB_FillingVelocity_1", "SB_DrainingVelocity_1", "PFS_LimitCheckSelector_1" }),
                 new DatasetAffinityAttribute(63, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "2_DistanceUnit", "0d503a4d-8887-475c-614c-6798819a9379", "Distance unit (2)", "This list uses the length unit list with base unit mm"),
                 new ConstantHelpAttribute("DeviceModelResources", "Length_TT", "37417767-9e86-3e51-414b-0d2c392021d6", "Length unit for distance calculation", "This list uses the length unit list with base unit mm"),
