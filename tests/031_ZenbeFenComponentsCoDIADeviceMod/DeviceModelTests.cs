@@ -133,5 +133,14 @@ namespace Tests.DeviceModel031
             Assert.Equal(-49, ((EDDFloatDataObject)P("CFM_MinElectronicsTemp_1")).Value, 3);   // -45 °C (an argument 032's class did not read)
             Assert.Equal(-67, ((EDDFloatDataObject)P("CFM_MinCarrTemp_1")).Value, 3);   // -55 °C
         }
+
+        [Fact]
+        public void LengthUnit_ConvertsTheNominalDiameter_InItsDeclaredRange()
+        {
+            // Failed before: the written range rule took 032's calibration-diameter bounds (0.045 .. 99.9 m) and refused 0.025 m.
+            var errors = LoggedErrors.While(() => P("SU_Length_1").SetObjectValue("1019"));   // m -> in
+            Assert.Empty(errors);
+            Assert.Equal(0.984252, ((EDDFloatDataObject)P("CFM_NominalDiameterLength_1")).Value, 5);
+        }
     }
 }

@@ -879,7 +879,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             EnumListItem item = thm_sensorcalibrationdiameterunitdependencyargument.GetCurrentItem();
 
             // With no current entry the unit text keeps its previous value and only an error is
-            // logged; the range switch below still runs.
+            // logged.
             if (item != null)
             {
                 thm_sensorcalibrationdiameter.Unit = item.Description;
@@ -889,40 +889,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
                 Log.Error(this, "Current item is null! DataObject: " + thm_sensorcalibrationdiameterunitdependencyargument.Tag);
               
             }
-            // A unit code not listed here leaves Min and Max unchanged, so a new unit needs its
-            // own case.
-            switch (thm_sensorcalibrationdiameterunitdependencyargument.Value)
-            {
-                case 1018:
-                    // The Min values match the pipe width rule, but each Max is slightly lower,
-                    // for example 99.9 instead of 99.999 in the 1010 case.
-                    thm_sensorcalibrationdiameter.Min = 0.1476378F;
-                    thm_sensorcalibrationdiameter.Max = 327.75592F;
-                    break;
-                case 1019:
-                    // Both bounds are 12 times the 1018 values (327.75592 × 12 ≈ 3933.0708).
-                    thm_sensorcalibrationdiameter.Min = 1.7716535F;
-                    thm_sensorcalibrationdiameter.Max = 3933.0708F;
-                    break;
-
-                case 1010:
-                    thm_sensorcalibrationdiameter.Min = 0.045F;
-                    thm_sensorcalibrationdiameter.Max = 99.9F;
-                    break;
-
-                // The bounds are 1000 times the 1010 case: 0.045 to 99.9 becomes 45 to 99900.
-                case 1013:
-                    thm_sensorcalibrationdiameter.Min = 45F;
-                    thm_sensorcalibrationdiameter.Max = 99900F;
-                    break;
-
-            }
+            // The range stays as the part declares it (0 .. 3.4E+38, only negative numbers excluded, in every unit):
+            // 032's calibration-diameter bounds (0.045 .. 99.9 m), taken here before, refused the part's own default 0.025 m.
 
             // Check the current calculated attribute
             calcInfo.CheckAttribute(thm_sensorcalibrationdiameter, "Unit");
-            // Range is checked after both Min and Max are written, so both bounds are reported
-            // together.
-            calcInfo.CheckAttribute(thm_sensorcalibrationdiameter, "Range");
             // Default is reported as checked although this rule never sets it.
             calcInfo.CheckAttribute(thm_sensorcalibrationdiameter, "Default");
 
