@@ -135,12 +135,14 @@ namespace Tests.DeviceModel031
         }
 
         [Fact]
-        public void LengthUnit_ConvertsTheNominalDiameter_InItsDeclaredRange()
+        public void LengthAndRefDensityUnits_ConvertTheirValues()
         {
             // Failed before: the written range rule took 032's calibration-diameter bounds (0.045 .. 99.9 m) and refused 0.025 m.
             var errors = LoggedErrors.While(() => P("SU_Length_1").SetObjectValue("1019"));   // m -> in
             Assert.Empty(errors);
             Assert.Equal(0.984252, ((EDDFloatDataObject)P("CFM_NominalDiameterLength_1")).Value, 5);
+            P("SU_RefDensity_1").SetObjectValue("32840");   // kg/Nl -> kg/Nm³ (its conversion had no body)
+            Assert.Equal(1, ((EDDFloatDataObject)P("FLOW_ForcedRefDensity_1")).Value, 5);
         }
     }
 }

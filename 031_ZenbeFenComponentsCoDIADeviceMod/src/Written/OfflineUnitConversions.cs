@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             {
                 double from, to;
                 bool knownFrom = Factors.TryGetValue(last.Value, out from), knownTo = Factors.TryGetValue(unit.Value, out to);
-                foreach (var value in _arguments.Skip(1).OfType<FloatDataObject>())
+                foreach (var value in _arguments.Skip(1).OfType<FloatDataObject>().Where(Converts))
                 {
                     double inBase = knownFrom ? value.Value * from : value.Default;
                     if (knownTo) value.Value = (float)(inBase / to);
@@ -28,6 +28,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             }
             last.Value = unit.Value;
         }
+
+        /// <summary>Whether a value argument is converted: each one, but where a class says otherwise.</summary>
+        protected virtual bool Converts(FloatDataObject value) { return true; }
     }
 
     /// <summary>032's SU_Pressure_1_OfflineUnitDep's factors (to Pa; 1615 has none there) on CFM_FixPressure_1.</summary>
@@ -63,5 +66,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             { 1360, 0.000471947443193165 }, { 1361, 7.86579071988609e-06 }, { 1605, 3.27741279995253e-07 }
         };
         protected override IDictionary<int, double> Factors { get { return factors; } }
+    }
+
+    /// <summary>The reference density units (no first-commit class of this name; written as part 017's): 032's SU_Density_1
+    /// factors into kg/m³ for the units of the same text but for the volume's reference condition (kg/Nm³ and kg/Sm³ as kg/m³,
+    /// kg/Nl as kg/l, g/Scm³ as g/cm³, lb/Scf as lb/ft³). The values that follow a selector (HART variables, display, outputs,
+    /// switch) are converted only while they show this unit, as the part's SU_Temperature_1_OfflineUnitDep does.</summary>
+    internal class SU_RefDensity_1_OfflineUnitDep : OfflineUnitConversion
+    {
+        private static readonly Dictionary<int, double> factors = new Dictionary<int, double>
+        {
+            { 32840, 1 }, { 32841, 1000 }, { 32842, 1000 }, { 32843, 1 }, { 32844, 16.0184633883664 }
+        };
+        protected override IDictionary<int, double> Factors { get { return factors; } }
+        protected override bool Converts(FloatDataObject value)
+        {
+            string shown = value.Unit == null ? null : value.Unit.ToString();
+            return shown != null && (shown == Text((EDDEnumerated16DataObject)DataObject) || shown == Text((EDDEnumerated16DataObject)_arguments[0]));
+        }
+
+        private static string Text(EDDEnumerated16DataObject unit)
+        {
+            var item = unit.GetCurrentItem();
+            return item == null || item.Description == null ? null : item.Description.ToString();
+        }
     }
 }

@@ -615,11 +615,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         }
     }
 
-    /// <summary>Carries the unit of SU_RefDensity_1 to the values shown in it (as the part's SU_MassFlow_1_OfflineUnitDep).</summary>
-    public class SU_RefDensity_1_OfflineUnitDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.FarValueDependency
-    {
-    }
-
     /// <summary>SU_VolumeFlow_1: writable online while lock bits 0x0100, 0x0200 and 0x0400 are clear (as the event-class rules).</summary>
     public class SU_VolumeFlow_1_GlobalDep : AttributeDependency
     {
