@@ -57,6 +57,9 @@ namespace Tests.DeviceModel018
             Assert.Equal(0.5, System.Convert.ToDouble(P("MID_DemoModeConductivity_1").ObjectValue), 5);   // 500 µS/cm
             DeviceModelCommands.Set("SU_MassFlow_1", "1322");   // kg/h -> kg/s: the part's own first-commit class, on its provider's list
             Assert.Equal(1.0 / 3600, System.Convert.ToDouble(P("FLOW_Out2Value_1").ObjectValue), 6);   // 1 kg/h
+            P("MID_RawCorrVolumeFlow_1").SetObjectValue("3600");   // a measured value, read-only to the user
+            DeviceModelCommands.Set("SU_CorrVolumeFlow_1", "1590");   // Nl/h -> Nm³/h (032's factors by the units' texts)
+            Assert.Equal(3.6, System.Convert.ToDouble(P("MID_RawCorrVolumeFlow_1").ObjectValue), 5);   // 3600 Nl/h
         }
 
         [Fact]

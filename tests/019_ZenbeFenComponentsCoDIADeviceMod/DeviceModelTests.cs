@@ -50,6 +50,9 @@ namespace Tests.DeviceModel019
             DeviceModelCommands.Set("TIC_TotUnit_2", "11777");   // l -> m³ (017's totalizer base, 028's volume factors)
             Assert.Equal(1.4E+18, System.Convert.ToDouble(P("TIC_HiHiLimit_2").ObjectValue), 1.4E+12);   // 1.4E+21 l
             Assert.Equal(1.4E+21, System.Convert.ToDouble(P("TIC_HiHiLimit_3").ObjectValue), 1.4E+15);   // totalizer 3's: left
+            P("MID_RawCorrVolumeFlow_1").SetObjectValue("3600");   // a measured value, read-only to the user
+            DeviceModelCommands.Set("SU_CorrVolumeFlow_1", "2234");   // Nl/h -> UserCrVol./h: into Nm³/s by 032's factor, out by the user factor 1, offset 0
+            Assert.Equal(0.001, System.Convert.ToDouble(P("MID_RawCorrVolumeFlow_1").ObjectValue), 7);   // 3600 Nl/h
         }
 
         [Fact]

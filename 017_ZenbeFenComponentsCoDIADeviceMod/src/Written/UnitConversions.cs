@@ -4,7 +4,8 @@
 // which has no body): 032's SU_Temperature_1_OfflineUnitDep (K, °C, °F, °R), 032's SU_Density_1_OfflineUnitDep
 // (kg/m³ base: g/cm³, kg/dm³, kg/l, kg/m³, lb/ft³; its other codes convert nothing), 018's SU_MassFlow_1_OfflineUnitDep
 // (kg/s base, 24 units), 032's IC_TotUnit_1_OfflineUnitDep (kg base) and, for part 018, 017's SU_VolumeFlow_1_OfflineUnitDep
-// (m³/s base, 80 units); for the units whose classes stood nowhere: the totalizers' TOT_Unit_1..3 with 032's
+// (m³/s base, 80 units), for parts 018/019 032's SU_CorrVolumeFlow_1_OfflineUnitDep (Nm³/s base); for the units whose
+// classes stood nowhere: the totalizers' TOT_Unit_1..3 with 032's
 // TIC_TotUnit_1_OfflineUnitDep and 028's IC_TotUnit_1_OfflineUnitDep (first commit), the reference density with 032's
 // SU_Density_1 factors, the kinematic viscosity and (for 018/019) the conductivity with the factors their units' names
 // define. Offline, when the
@@ -48,6 +49,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             return item == null || item.Description == null ? null : item.Description.ToString();
         }
 
+        /// <summary>Factor and offset into the base unit of the unit's current item, by its text; null where none is given.</summary>
+        protected virtual double[] Factor(EDDEnumerated16DataObject unit)
+        {
+            string text = Text(unit);
+            double[] f;
+            return text != null && Units.TryGetValue(text, out f) ? f : null;
+        }
+
+        /// <summary>A value in the base unit into the unit, by its factor and offset.</summary>
+        protected virtual double FromBase(EDDEnumerated16DataObject unit, double[] factor, double v) { return (v - factor[1]) / factor[0]; }
+
         private static double AtEnd(double v, object min, object max)
         {
             if (min != null && v < Convert.ToDouble(min) && Convert.ToDouble(min) - v < 1e-5 * Math.Max(1.0, Math.Abs(v))) return Convert.ToDouble(min);
@@ -64,15 +76,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             if (!IsUpOrDownloadActive() && !IsRestoreActive())
             {
                 string oldText = Text(held), newText = Text(unit);
-                double[] from, to;
-                if (oldText != null && newText != null && Units.TryGetValue(oldText, out from) && Units.TryGetValue(newText, out to))
+                double[] from = Factor(held), to = Factor(unit);
+                if (from != null && to != null)
                     for (int i = 1; i < _arguments.Length; i++)
                     {
                         EDDFloatDataObject value = _arguments[i] as EDDFloatDataObject;
                         if (value == null) continue;
                         string shown = value.Unit == null ? null : value.Unit.ToString();
                         if (!Holds(value, shown, oldText, newText)) continue;
-                        double v = ((value.Value * from[0] + from[1]) - to[1]) / to[0];
+                        double v = FromBase(unit, to, value.Value * from[0] + from[1]);
                         // The range follows the unit with other roundings: a value at an end of its range stays at that end.
                         v = AtEnd(v, value.RangeMin, value.RangeMax);
                         // A value its range still refuses keeps its number and is logged; the others are converted (as 022's).
@@ -156,6 +168,56 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             "bbl/s (imp;oil)", 0.1589873f, "bbl/min (imp;oil)", 0.0026497883f, "bbl/h (imp;oil)", 4.416314e-05f, "bbl/d (imp;oil)", 1.8401307e-06f);
         protected override Dictionary<string, double[]> Units { get { return M3PerS; } }
         protected override string Quantity { get { return "VolumeFlow"; } }
+    }
+
+    /// <summary>The corrected volume flow units: 032's first-commit SU_CorrVolumeFlow_1_OfflineUnitDep factors into Nm³/s, by the
+    /// texts its codes show (Nl, Nm³, Sl, Sm³ and Scf, here Sft³, per s, min, h, d); for the standard gallons and barrels 032 does
+    /// not offer, 028's first-commit IC_TotUnit_1_OfflineUnitDep volume factors per time (as TotalizerUnitDep017 and 017's own
+    /// class of this name). The user units (the part's codes per s, min, h, d in UserUnits) by the user factor F and offset O of
+    /// that unit where the list names them (SU_UserCorrVolumeFlowPer{Second..Day}Fact_1/Off_1), as 032's first-commit SU_Mass_1
+    /// converts its user unit: into the base v * F - O, out of it v / F - O; where it names none, nothing converts. The user
+    /// factors and offsets define a unit: they are no values in it.</summary>
+    public abstract class CorrVolumeFlowUnitDep017 : ConvertedUnitDep017
+    {
+        private static readonly string[] Per = { "Second", "Minute", "Hour", "Day" };
+        private static readonly Dictionary<string, double[]> Nm3PerS = Factors(
+            "Nl/s", 0.001, "Nl/min", 1.6666666666666667e-05, "Nl/h", 2.7777777777777776e-07, "Nl/d", 1.1574074074074074e-08,
+            "Nm³/s", 1.0, "Nm³/min", 0.016666666666667, "Nm³/h", 0.0002777777777778, "Nm³/d", 1.1574074074074073e-05,
+            "Sl/s", 0.001, "Sl/min", 1.6666666666666667e-05, "Sl/h", 2.7777777777777776e-07, "Sl/d", 1.1574074074074074e-08,
+            "Sm³/s", 1.0, "Sm³/min", 0.016666666666667, "Sm³/h", 0.0002777777777778, "Sm³/d", 1.1574074074074073e-05,
+            "Sft³/s", 0.0283168465915899, "Sft³/min", 0.000471947443193165, "Sft³/h", 7.86579071988609e-06, "Sft³/d", 3.27741279995253e-07,
+            "Sgal/s (us)", 0.0037854118, "Sgal/min (us)", 0.0037854118 / 60, "Sgal/h (us)", 0.0037854118 / 3600, "Sgal/d (us)", 0.0037854118 / 86400,
+            "Sbbl/s (us;liq.)", 0.11924047, "Sbbl/min (us;liq.)", 0.11924047 / 60, "Sbbl/h (us;liq.)", 0.11924047 / 3600, "Sbbl/d (us;liq.)", 0.11924047 / 86400,
+            "Sgal/s (imp)", 0.004546092, "Sgal/min (imp)", 0.004546092 / 60, "Sgal/h (imp)", 0.004546092 / 3600, "Sgal/d (imp)", 0.004546092 / 86400);
+        protected override Dictionary<string, double[]> Units { get { return Nm3PerS; } }
+        protected override string Quantity { get { return "CorrVolumeFlow"; } }
+
+        /// <summary>The part's codes of its user units per second, minute, hour and day (none by default).</summary>
+        protected virtual ushort[] UserUnits { get { return new ushort[0]; } }
+
+        private EDDFloatDataObject Argument(string name)
+        {
+            foreach (object a in _arguments) { var d = a as EDDFloatDataObject; if (d != null && d.Name == name) return d; }
+            return null;
+        }
+
+        protected override double[] Factor(EDDEnumerated16DataObject unit)
+        {
+            int i = Array.IndexOf(UserUnits, unit.Value);
+            if (i < 0) return base.Factor(unit);
+            EDDFloatDataObject f = Argument("SU_UserCorrVolumeFlowPer" + Per[i] + "Fact_1"), o = Argument("SU_UserCorrVolumeFlowPer" + Per[i] + "Off_1");
+            return f == null || o == null ? null : new double[] { f.Value, -o.Value };
+        }
+
+        protected override double FromBase(EDDEnumerated16DataObject unit, double[] factor, double v)
+        {
+            return Array.IndexOf(UserUnits, unit.Value) < 0 ? base.FromBase(unit, factor, v) : v / factor[0] + factor[1];
+        }
+
+        protected override bool Holds(EDDFloatDataObject value, string shown, string oldText, string newText)
+        {
+            return !value.Name.StartsWith("SU_User", StringComparison.Ordinal) && base.Holds(value, shown, oldText, newText);
+        }
     }
 
     /// <summary>032's totalizer mass factors into kg (IC_TotUnit_1_OfflineUnitDep; its user unit's factor and offset are not

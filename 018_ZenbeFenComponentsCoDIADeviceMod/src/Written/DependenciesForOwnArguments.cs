@@ -62,8 +62,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     internal class FLOW_Out1Value_1_GlobalDep : P017.UnitDep017 { }   // SU_VolumeFlow_1
     internal class IC_Value_1_GlobalDep : P017.UnitDep017 { }   // IC_TotUnit_1
     internal class IC_TotUnit_1_OfflineUnitDep : P017.MassUnitDep017 { }   // 032's mass factors on IC_Value_1, as 017's
-    /// <summary>The unit last converted (the _Local twin) follows the unit set; the raw value is not converted (032's first-commit class of this name reads 34 values by position).</summary>
-    internal class SU_CorrVolumeFlow_1_OfflineUnitDep : P017.RecordedUnitDep017 { }
+    /// <summary>032's first-commit class of this name read 34 values by position: its factors on the part's raw value (017's CorrVolumeFlowUnitDep017).</summary>
+    internal class SU_CorrVolumeFlow_1_OfflineUnitDep : P017.CorrVolumeFlowUnitDep017 { }
     /// <summary>017's first-commit volume flow conversion read seven arguments by position (a null cast on this part's 14):
     /// its factors on the part's own values, found by name and by the unit they show (017's VolumeFlowUnitDep017).</summary>
     internal class SU_VolumeFlow_1_OfflineUnitDep : P017.VolumeFlowUnitDep017 { }

@@ -331,8 +331,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
     public class MDI_ModuleSerialNumber_4_GlobalDep : ModuleDep019 { }
     public class STD_AccessCode_1_Refresh : ModelDependency019 { }
     public class STD_ResetLevel_1_GlobalDep : ModelDependency019 { }
-    /// <summary>The unit offline: the unit last converted (the X_Local argument) follows the unit set (part 017's RecordedUnitDep017).</summary>
-    public class SU_CorrVolumeFlow_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.RecordedUnitDep017 { }
+    /// <summary>The corrected volume flow unit offline: 032's first-commit conversion (its class of this name read 34 values by
+    /// position) on the part's raw value, its user units UserCrVol./s, /min, /h, /d by the user factors and offsets the list names
+    /// (part 017's CorrVolumeFlowUnitDep017).</summary>
+    public class SU_CorrVolumeFlow_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.CorrVolumeFlowUnitDep017
+    {
+        protected override ushort[] UserUnits { get { return new ushort[] { 2250, 2235, 2234, 2233 }; } }
+    }
     /// <summary>The temperature unit offline: 032's conversion on the part's own values (part 017's TemperatureUnitDep017, which
     /// finds them by name and the units by their text).</summary>
     public class SU_Temperature_1_OfflineUnitDep : global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B.TemperatureUnitDep017 { }
