@@ -76,6 +76,10 @@ namespace Tests.DeviceModel029
             Assert.Equal("m³/h (1349)", P("SU_VolumeFlow_1_Local").ValueText);
             P("SU_Conductivity_1").SetObjectValue("1302");   // µS/cm -> mS/cm (1 µS/cm = 1E-04 S/m, 1 mS/cm = 0.1 S/m)
             Assert.Equal(5E-05, ((EDDFloatDataObject)P("FLOW_Out3Value_1")).Value, 9);   // 0.05 µS/cm
+            P("PFS_PulseInputSelector_2").SetObjectValue("33122");   // volume flow: the pulse value shows the volume unit
+            P("PFS_PulseValue_2").SetObjectValue("2");   // 2 m³
+            P("SU_Volume_1").SetObjectValue("1038");   // m³ -> l (034's factors)
+            Assert.Equal(2000, ((EDDFloatDataObject)P("PFS_PulseValue_2")).Value, 2);
         }
 
         [Fact]

@@ -211,10 +211,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         public override void DoCalculate(CalcInfo calcInfo) { DataObject.IsNotApplicable = Convert.ToUInt64(DataObject.ObjectValue ?? 0) == 0; }
     }
 
-    // A unit dependency with no first-commit donor that converts the part's units (SU_Volume_1: 034's, by 034's own list indexes): a
-    // far-value dependency of the unit. The others convert: UnitConversions.cs.
-    public class SU_Volume_1_OfflineUnitDep : FarValueDependency { }
-
     // Named by the part and held by 032 for other argument lists (they fail on this part's arguments): written by the part's rules.
     public class CO_FailsafeMode_1_GlobalDep : PartRuleDependency { }
     public class CO_FailsafeValue_1_GlobalDep : PartRuleDependency { }

@@ -1,6 +1,7 @@
 // Written for part 029 (issue 61): the offline unit conversions of SU_Temperature_1, SU_VolumeFlow_1, SU_MassFlow_1, SU_Density_1,
-// SU_Mass_1, IC_TotUnit_1 and SU_Conductivity_1, declared with no body before (Dependencies.cs): each is its first-commit donor's rule
-// and factors (032's SU_Temperature_1/SU_Density_1/SU_Mass_1, 017's SU_VolumeFlow_1, 018's SU_MassFlow_1, 028's IC_TotUnit_1; for
+// SU_Mass_1, IC_TotUnit_1, SU_Conductivity_1 and SU_Volume_1, declared with no body before (Dependencies.cs): each is its first-commit
+// donor's rule and factors (032's SU_Temperature_1/SU_Density_1/SU_Mass_1, 017's SU_VolumeFlow_1, 018's SU_MassFlow_1, 028's
+// IC_TotUnit_1, 034's SU_Volume_1; for
 // SU_Conductivity_1, which no first commit holds, 032's steps and the factors its units' names define) on the part's own arguments,
 // found by name and by the unit they show, not by place.
 using System;
@@ -233,6 +234,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
         }
     }
 
+    /// <summary>034's SU_Volume_1_OfflineUnitDep's factors (to m³), 034's Modbus codes mapped to the part's HART codes by the units'
+    /// texts (034's ft³ is the part's cf, both cubicFoot; kgal (us), 1648, stands in 030's list only; 034's bbl (imp;beer) in
+    /// neither list). 034 converts a pulse value only while its selector names volume flow (034's 2), which gives it this unit;
+    /// 034's user volume (21, by SU_UserVolumeFactor_1) has no item in the part's list.</summary>
+    public abstract class VolumeUnitConversion : TableUnitConversion
+    {
+        static readonly IDictionary<uint, double[]> units = Factors(
+            1571, 1e-06, 1035, 0.001, 1034, 1, 1040, 1e-06, 1038, 0.001, 1041, 0.1, 32805, 1000, 1572, 1233.4818, 1043, 0.028316846,
+            1570, 2.9572702e-05, 1048, 0.0037854118, 1648, 3.7854118, 32806, 3785.4119, 1051, 0.1589873, 1052, 0.11924047,
+            1641, 0.11734776, 32808, 0.20819765, 1049, 0.004546092, 32807, 4546.092, 32809, 0.1589873);
+        protected override IDictionary<uint, double[]> Units { get { return units; } }
+    }
+
     public class SU_Temperature_1_OfflineUnitDep : TemperatureUnitConversion { }
     public class SU_VolumeFlow_1_OfflineUnitDep : VolumeFlowUnitConversion { }
     public class SU_MassFlow_1_OfflineUnitDep : MassFlowUnitConversion { }
@@ -240,4 +254,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     public class SU_Mass_1_OfflineUnitDep : MassUnitConversion { }
     public class IC_TotUnit_1_OfflineUnitDep : InventoryCounterUnitConversion { }
     public class SU_Conductivity_1_OfflineUnitDep : ConductivityUnitConversion { }
+    public class SU_Volume_1_OfflineUnitDep : VolumeUnitConversion { }
 }
