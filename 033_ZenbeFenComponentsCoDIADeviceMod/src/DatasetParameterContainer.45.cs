@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"), 
                 new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)0.00001),
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "989e95aa-b69b-3f52-2990-ab716e7a2f15", "unit", "UNIT"),
-                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.PFS_FrequencyMinValue_2_GlobalDep), 
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C.PFS_FrequencyMinValue_2_GlobalDep), 
                     new System.String[]{
                     "SU_Conductivity_1",
                     "PFS_FrequencyInputSelector_2",

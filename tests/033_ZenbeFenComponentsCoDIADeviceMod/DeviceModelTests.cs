@@ -1,7 +1,7 @@
 // Part 033 (HART device model HA_11_67_0601_5x4C): each job as the host runs it (Host.DeviceModelCommands loads the
 // part's [Dataset] class and opens its online model on the device stand-in), then the part's written rules its jobs
 // rest on (custody-transfer menu item, mapped outputs' write lock, offline burst menus under their Offline_ names, the
-// offline corrected volume flow conversion, the display damping item).
+// offline corrected volume flow conversion, the display damping item, the volume flow picks and the volume unit).
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -69,6 +69,22 @@ namespace Tests.DeviceModel033
             Assert.Equal(1000, ((EDDFloatDataObject)P("FLOW_Out2Value_1")).Value, 2);   // 1 kg/h
             P("SU_Conductivity_1").SetObjectValue("1302");   // µS/cm -> mS/cm
             Assert.Equal(5E-05, ((EDDFloatDataObject)P("FLOW_Out3Value_1")).Value, 9);   // 0.05 µS/cm
+        }
+
+        [Fact]
+        public void VolumeFlowPicks_LogNothing_PulseValue2InTheVolumeUnit()
+        {
+            Assert.Empty(LoggedErrors.While(() =>
+            {
+                DeviceModelCommands.Set("LocalUserLevel", "5");
+                DeviceModelCommands.Set("PFS_PulseInputSelector_2", "33122");   // volume flow
+                DeviceModelCommands.Set("PFS_FrequencyInputSelector_2", "33122");
+                DeviceModelCommands.Set("DISP_InputSelector03_1", "33122");
+                DeviceModelCommands.Set("PFS_PulseValue_2", "2");
+                DeviceModelCommands.Set("SU_Volume_1", "1038");   // m³ -> l
+            }));
+            Assert.Equal("2000 l", P("PFS_PulseValue_2").ValueText + " " + P("PFS_PulseValue_2").Unit);
+            Assert.Equal("l/h", P("PFS_FrequencyMaxValue_2").Unit.ToString());
         }
 
         [Fact]

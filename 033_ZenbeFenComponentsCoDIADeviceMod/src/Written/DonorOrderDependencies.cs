@@ -30,6 +30,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 
         internal static readonly string[] LockOnly = { "STD_LockingState_1" };
         internal static readonly string[] SwitchValue2 = { "SU_Conductivity_1", "PFS_LimitCheckSelector_2", "SU_MassFlow_1", "PFS_OperatingMode_2", "PFS_StateMode_2", "STD_LockingState_1", "TIC_TotUnit_1", "TIC_TotUnit_2", "TIC_TotUnit_3", "SU_VolumeFlow_1" };
+        internal static readonly string[] PulseValue2 = { "SU_Mass_1", "PFS_OperatingMode_2", "PFS_PulseInputSelector_2", "STD_LockingState_1", "SU_Volume_1" };
+        internal static readonly string[] FrequencyValue2 = { "SU_Conductivity_1", "PFS_FrequencyInputSelector_2", "SU_MassFlow_1", "PFS_OperatingMode_2", "STD_LockingState_1", "SU_VolumeFlow_1" };
+        internal static readonly string[] DisplayValue3 = { "SU_Conductivity_1", "DISP_InputSelector03_1", "SU_MassFlow_1", "MDI_ModuleAvailable_4", "STD_LockingState_1", "TIC_TotUnit_1", "TIC_TotUnit_2", "TIC_TotUnit_3", "SU_VolumeFlow_1" };
+    }
+
+    // 029's rules of pulse value 2, the frequency limits of output 2 and the 100% bar graph value 3 (unit by the selector, range,
+    // shown, lock bits) read their arguments by place from 029's lists; 033's lists add the user units' factors and offsets and
+    // SU_Temperature_1, which they do not read (issue 66: the volume flow pick read a user factor as the unit and threw).
+    internal class PFS_PulseValue_2_GlobalDep : P029.PFS_PulseValue_2_GlobalDep
+    {
+        public override void Init() { _arguments = DonorOrder.Arrange(_arguments, ArgumentPaths, DonorOrder.PulseValue2); base.Init(); }
+    }
+
+    internal class PFS_FrequencyMaxValue_2_GlobalDep : P029.PFS_FrequencyMaxValue_2_GlobalDep
+    {
+        public override void Init() { _arguments = DonorOrder.Arrange(_arguments, ArgumentPaths, DonorOrder.FrequencyValue2); base.Init(); }
+    }
+
+    internal class PFS_FrequencyMinValue_2_GlobalDep : P029.PFS_FrequencyMinValue_2_GlobalDep
+    {
+        public override void Init() { _arguments = DonorOrder.Arrange(_arguments, ArgumentPaths, DonorOrder.FrequencyValue2); base.Init(); }
+    }
+
+    internal class DISP_Value03_100Percent_1_GlobalDep : P029.DISP_Value03_100Percent_1_GlobalDep
+    {
+        public override void Init() { _arguments = DonorOrder.Arrange(_arguments, ArgumentPaths, DonorOrder.DisplayValue3); base.Init(); }
     }
 
     // 029's empty pipe detection rules read the locking state first (033: FLOW_MeasVarMonitoringSelector_1, STD_LockingState_1);

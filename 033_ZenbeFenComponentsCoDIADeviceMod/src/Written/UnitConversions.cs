@@ -25,6 +25,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
     /// <summary>028's totalizer factors on 033's list; its user volume 32803 by SU_UserVolumeFactor_1 and SU_UserVolumeOffset_1.</summary>
     internal class IC_TotUnit_1_OfflineUnitDep : P029.InventoryCounterUnitConversion { }
 
+    /// <summary>034's volume factors (029's base) on 033's list; its user volume 32803 by SU_UserVolumeFactor_1 and
+    /// SU_UserVolumeOffset_1, as the part's IC_TotUnit_1 converts the same unit (034's factor, with the offset 0).</summary>
+    internal class SU_Volume_1_OfflineUnitDep : P029.VolumeUnitConversion
+    {
+        protected override double[] Unit(uint code) { return code == 32803 ? User("SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1") : base.Unit(code); }
+    }
+
     /// <summary>029's conductivity conversion (032's steps, the units' own factors) on 033's list.</summary>
     internal class SU_Conductivity_1_OfflineUnitDep : P029.ConductivityUnitConversion { }
 }
