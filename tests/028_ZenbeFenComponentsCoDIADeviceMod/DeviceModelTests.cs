@@ -149,6 +149,11 @@ namespace Tests.DeviceModel028
             Assert.Equal(1, ((EDDFloatDataObject)P("VTX_ReferenceDensity_1")).Value, 4);   // 1000 kg/m³
             P("SU_MassFlow_1").SetObjectValue("1318");                  // kg/h -> g/s
             Assert.Equal(1000, ((EDDFloatDataObject)P("FLOW_Out2Value_1")).Value, 2);   // 3600 kg/h
+            P("TIC_HiLimit_3").SetObjectValue("100");                   // m³
+            P("TIC_TotUnit_3").SetObjectValue("1038");                  // m³ -> l (the first commit's class, now 029's conversion)
+            Assert.Equal(100000, ((EDDFloatDataObject)P("TIC_HiLimit_3")).Value, 1);
+            P("TIC_TotUnit_3").SetObjectValue("1034");                  // l -> m³
+            Assert.Equal(100, ((EDDFloatDataObject)P("TIC_HiLimit_3")).Value, 4);
         }
     }
 }

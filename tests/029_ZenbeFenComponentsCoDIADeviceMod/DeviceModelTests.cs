@@ -80,6 +80,12 @@ namespace Tests.DeviceModel029
             P("PFS_PulseValue_2").SetObjectValue("2");   // 2 m³
             P("SU_Volume_1").SetObjectValue("1038");   // m³ -> l (034's factors)
             Assert.Equal(2000, ((EDDFloatDataObject)P("PFS_PulseValue_2")).Value, 2);
+            P("PFS_PulseInputSelector_1").SetObjectValue("32961");   // mass flow: the first pulse value shows the mass unit, as the second
+            P("PFS_PulseValue_1").SetObjectValue("2");   // 2 kg
+            P("SU_Mass_1").SetObjectValue("1089");   // kg -> g
+            Assert.Equal("2000 g", P("PFS_PulseValue_1").ValueText + " " + P("PFS_PulseValue_1").Unit);
+            P("SU_Volume_1").SetObjectValue("1034");   // l -> m³: not the pulse value's unit
+            Assert.Equal(2000, ((EDDFloatDataObject)P("PFS_PulseValue_1")).Value, 2);
         }
 
         [Fact]

@@ -5,6 +5,7 @@ using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 {
@@ -254,7 +255,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     public class PFS_MessageSelector_1_GlobalDep : PartRuleDependency { }
     public class PFS_PulseSimulationMode_1_GlobalDep : PartRuleDependency { }
     public class PFS_PulseSimulationValue_1_GlobalDep : PartRuleDependency { }
-    public class PFS_PulseValue_1_GlobalDep : PartRuleDependency { }
+    /// <summary>The part's rules, and the unit by PFS_PulseInputSelector_1 as the first commit's PFS_PulseValue_2_GlobalDep sets its
+    /// own on the same arguments: mass flow (32961) SU_Mass_1's, volume flow (33122) SU_Volume_1's, off (33004) none; any other
+    /// selection keeps the unit the rules give.</summary>
+    public class PFS_PulseValue_1_GlobalDep : PartRuleDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            ulong selector = Value(Arg("PFS_PulseInputSelector_1"));
+            DataObjectBase unit = selector == 32961 ? Arg("SU_Mass_1") : selector == 33122 ? Arg("SU_Volume_1") : null;
+            if (selector == 33004) DataObject.Unit = new LocalizedString("DeviceModelResources", "NoUnit", "eaeb0a53-7042-4e72-4191-687f58476076", " ", "UNIT", new object[0]);
+            else if (unit != null && unit.GetCurrentItem() != null) DataObject.Unit = unit.GetCurrentItem().Description;
+            calcInfo.CheckAttribute(DataObject, "Unit");
+        }
+    }
     public class PFS_PulseWidth_1_GlobalDep : PartRuleDependency { }
     public class PFS_StateMode_1_GlobalDep : PartRuleDependency { }
     public class PFS_StateOutValue_1_GlobalDep : PartRuleDependency { }
