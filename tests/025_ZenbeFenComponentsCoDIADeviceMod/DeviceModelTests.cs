@@ -52,6 +52,11 @@ namespace Tests.DeviceModel025
             Assert.Equal(-238, ((EDDFloatDataObject)P("SMR_MaxSensorModuleTemperature_1")).Value, 2);   // -150 °C, at its range end
             Assert.Equal(185, ((EDDFloatDataObject)P("Local_TemperatureMax_1")).Value, 2);              // 85 °C, by the local dependency alone
             Assert.Equal("°F", P("SMR_MaxSensorModuleTemperature_1").Unit.ToString());
+            // °R, then °C: the part's local dependency keeps the minimum that rounding carries to -40.00002 at its end; the sensor
+            // temperature's range follows the unit (left in K, 713.34 °R was refused and its number stayed).
+            Assert.Empty(Tests.LoggedErrors.While(() => { P("SU_Temperature_1").SetObjectValue("1003"); P("SU_Temperature_1").SetObjectValue("1001"); }));
+            Assert.Equal(-40f, ((EDDFloatDataObject)P("Local_TemperatureMin_1")).Value);
+            Assert.Equal("123.15 °C [-150..200]", Shown(P("SSMR_ElectronicTemperature_1")));
         }
 
         [Fact]

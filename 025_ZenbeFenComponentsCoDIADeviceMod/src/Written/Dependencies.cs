@@ -106,8 +106,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     public class SSMR_DynPosWindowDownView_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SB_DynPosWindowDownView_1_GlobalDep { }
     /// <summary>sibling: SB_DynPosWindowUpView_1_GlobalDep (part 036)</summary>
     public class SSMR_DynPosWindowUpView_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SB_DynPosWindowUpView_1_GlobalDep { }
-    /// <summary>sibling: SB_ElectronicTemperature_1_GlobalDep (part 036)</summary>
-    public class SSMR_ElectronicTemperature_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SB_ElectronicTemperature_1_GlobalDep { }
+    /// <summary>sibling: SB_ElectronicTemperature_1_GlobalDep (part 036), whose parameter has no range; this one has (123.15 .. 473.15,
+    /// K numbers, which its first-commit attribute says follow SU_Temperature_1): set by the unit as 036's
+    /// SB_MaxSensorModuleTemperature_1_GlobalDep sets the same span (-150 .. 200 °C). Left in K, °C -> °R refused 713.34.</summary>
+    public class SSMR_ElectronicTemperature_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SB_ElectronicTemperature_1_GlobalDep
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            base.DoCalculate(calcInfo);
+            var temperature = DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
+            switch ((_arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject).Value)
+            {
+                case 1001: temperature.Min = -150; temperature.Max = 200; break;
+                case 1002: temperature.Min = (float)(-237.9998); temperature.Max = (float)391.9997; break;
+                case 1000: temperature.Min = (float)123.149994; temperature.Max = (float)473.15; break;
+                case 1003: temperature.Min = (float)221.66995; temperature.Max = (float)851.6699; break;
+            }
+            calcInfo.CheckAttribute(temperature, "Range");
+        }
+    }
     /// <summary>sibling: SB_EopDistance_1_GlobalDep (part 036)</summary>
     public class SSMR_EopDistance_1_GlobalDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SB_EopDistance_1_GlobalDep { }
     /// <summary>sibling: SB_MapEndX_1_GlobalDep (part 036)</summary>

@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     /// the held unit into the new one (032's K/°C/°F/°R factors and offsets; into kelvin the offset is added, where 032's
     /// first commit subtracted it: °C -> K gave v - 273.15), then the held unit takes the new one (032 converts 17 of its 30
     /// values during an up/download too, by place in its own list: here none, as the part's SU_Length_1 conversion). The
-    /// values the part's local-parameters dependency (036's SU_Temperature_1_LocalParametersUnitDep on SU_Temperature_1_Local1:
+    /// values the part's local-parameters dependency (SU_Temperature_1_LocalParametersUnitDep on SU_Temperature_1_Local1:
     /// Local_TemperatureMax/Min_1) converts are left to it, as the part's SU_Length_1 conversion leaves its own (converted
     /// here too, they were converted twice). 032's values are all temperatures; here the switch values, HART values and
     /// 4/20 mA values follow their selectors (the arguments after the values, inputs only), so such a value is converted only
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             return item == null || item.Description == null ? null : item.Description.ToString();
         }
 
-        private static double AtEnd(double v, object min, object max)
+        internal static double AtEnd(double v, object min, object max)
         {
             if (min != null && v < System.Convert.ToDouble(min) && System.Convert.ToDouble(min) - v < 1e-5 * System.Math.Max(1.0, System.Math.Abs(v))) return System.Convert.ToDouble(min);
             if (max != null && v > System.Convert.ToDouble(max) && v - System.Convert.ToDouble(max) < 1e-5 * System.Math.Max(1.0, System.Math.Abs(v))) return System.Convert.ToDouble(max);
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             {
                 var local = new System.Collections.Generic.HashSet<object>();
                 foreach (var other in DataObject.Dependencies)
-                    if (other is global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SU_Temperature_1_LocalParametersUnitDep)
+                    if (other is SU_Temperature_1_LocalParametersUnitDep)
                         foreach (var argument in ((DependencyBase)other).Arguments) local.Add(argument);
                 string oldText = Text(held), newText = Text(unit);
                 for (int i = 1; i < _arguments.Length; i++)
