@@ -126,5 +126,22 @@ namespace Tests.DeviceModel023
             var binInput = P("LE_PrimBinInValue2_1");
             Assert.Equal("1 [0..200000]", binInput.ValueText + " [" + binInput.RangeMin + ".." + binInput.RangeMax + "]");
         }
+
+        [Fact]
+        public void HartVariables_TheValuesUnitFollowsTheSelectedValue()
+        {
+            // Threw before (022's PV class and 022's TV class read their own lists: SU_Length_1 read as a float).
+            var errors = Tests.LoggedErrors.While(() =>
+            {
+                DeviceModelCommands.Set("LocalUserLevel", "5");
+                DeviceModelCommands.Set("HO_PVSelector_1", "32856");   // distance: the length unit, up to the empty distance
+                Assert.Equal("m [0..4]", P("HO_PvValue_1").Unit + " [" + P("HO_PvValue_1").RangeMin + ".." + P("HO_PvValue_1").RangeMax + "]");
+                DeviceModelCommands.Set("HO_PVSelector_1", "32885");   // electronic temperature
+                Assert.Equal("°C [-150..200]", P("HO_PvValue_1").Unit + " [" + P("HO_PvValue_1").RangeMin + ".." + P("HO_PvValue_1").RangeMax + "]");
+                DeviceModelCommands.Set("HO_TVSelector_1", "32856");
+                Assert.Equal("m", P("HO_TvValue_1").Unit.ToString());
+            });
+            Assert.Empty(errors);
+        }
     }
 }
