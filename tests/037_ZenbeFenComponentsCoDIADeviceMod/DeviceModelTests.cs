@@ -169,6 +169,18 @@ namespace Tests.DeviceModel037
         }
 
         [Fact]
+        public void TemperatureUnit_RankineAndBack_LogsNothing_AndEndsAtTheRangeEnds()
+        {
+            // Failed before: 036's class read this part's list by position (null reference), and -40 °C -> °R -> °C gave
+            // -40.00002, which the range refused.
+            var errors = LoggedErrors.While(() => { P("SU_Temperature_1").SetObjectValue("1003"); P("SU_Temperature_1").SetObjectValue("1001"); });
+            Assert.Empty(errors);
+            Assert.Equal("-40 °C [-40..4.294967E+09]", Shown(P("Local_TemperatureMin_1")));
+            Assert.Equal("-150 °C [-150..200]", Shown(P("SB_MaxSensorModuleTemperature_1")));
+            Assert.Equal("200 °C [-150..200]", Shown(P("SB_MinSensorModuleTemperature_1")));
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             var errors = LoggedErrors.While(() => { DeviceModelCommands.Load("037"); DeviceModelCommands.OpenOnline(); });
