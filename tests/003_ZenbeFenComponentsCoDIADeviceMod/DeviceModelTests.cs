@@ -36,7 +36,7 @@ namespace Tests.DeviceModel003
             Assert.True(P("BATCHP_BatchQuantity_1").IsVisible);
             P("BATCHP_BatchUnit_1").SetObjectValue("1040");
             Assert.Equal("ml", P("BATCHP_BatchQuantity_1").Unit.ToString());
-            Assert.Throws<ConstraintViolationException>(() => P("BATCHP_BatchUnit_1").SetObjectValue("1088"));   // kg: not a volume
+            Assert.False(P("BATCHP_BatchUnit_1").IsValidEnumValue(1088));   // kg: not a volume, not offered
             P("BatchProfile_ActInstance").SetObjectValue("0");
             Assert.True(P("BATCHP_BatchQuantity_1").IsNotApplicable);
             var e = Assert.Throws<ConstraintViolationException>(() => P("BATCHP_DurationBlowdown_4").SetObjectValue("150"));
@@ -114,6 +114,20 @@ namespace Tests.DeviceModel003
             Assert.Equal(1000f, P("FLOW_Out3Value_1").ObjectValue);
             P("SU_Density_1").SetObjectValue("1107");                     // kg/m³ -> lb/ft³
             Assert.Equal(62.42796f, (float)P("FLOW_Out3Value_1").ObjectValue, 4);
+        }
+
+        [Fact]
+        public void MassUnit_UserMass_ConvertsThePulseValueOfTheMassFlowByTheUserFactor()
+        {
+            P("PFS_PulseInputSelector_1").SetObjectValue("32961");        // pulses of the mass flow
+            P("PFS_PulseValue_1").SetObjectValue("2");
+            P("PFS_PulseValue_2").SetObjectValue("3");                    // its selector is off: no mass
+            P("SU_UserMassFactor_1").SetObjectValue("4");                 // 4 kg per user unit
+            Assert.Empty(LoggedErrors.While(() => P("SU_Mass_1").SetObjectValue("32774")));   // kg -> user mass
+            Assert.Equal("0.5 User mass", P("PFS_PulseValue_1").ValueText + " " + P("PFS_PulseValue_1").Unit);
+            Assert.Equal(3f, P("PFS_PulseValue_2").ObjectValue);
+            P("SU_Mass_1").SetObjectValue("1089");                        // user mass -> g
+            Assert.Equal(2000f, P("PFS_PulseValue_1").ObjectValue);
         }
 
         [Fact]

@@ -1010,5 +1010,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
                 Rules003.ConvertUnits(calcInfo, this, a, IsUpOrDownloadActive() || IsRestoreActive(), u => Sizes.ContainsKey(u) ? Sizes[u] : (double?)null, u => Zeros.ContainsKey(u) ? Zeros[u] : 0, values);
             }
         }
+
+        /// <summary>The mass unit offline (kg base, part 032's factors on the part's codes: g 1089 0.001, kg 1088 1, t 1092 1000, oz 1093 0.0283495231246627, lb 1094 0.453592370380378, STon 1095 907.184740760756; the user mass 32774 by its factor SU_UserMassFactor_1, argument 3, as part 032's: the list names no user offset): converts the pulse values (1, 2) while their selectors (4, 5) choose the mass flow (32961), paired as part 034's first-commit class on the same list. Part 032's class read its user factor and offset at places 2 and 3 of its own list (here the second pulse value and the factor: NaN).</summary>
+        internal class SU_Mass_1_OfflineUnitDep : FarValueDependency
+        {
+            private static readonly System.Collections.Generic.Dictionary<ulong, double> Sizes = new System.Collections.Generic.Dictionary<ulong, double> { { 1089, 0.001 }, { 1088, 1 }, { 1092, 1000 }, { 1093, 0.0283495231246627 }, { 1094, 0.453592370380378 }, { 1095, 907.184740760756 } };
+            public override void DoCalculate(CalcInfo calcInfo)
+            {
+                var a = _arguments;
+                var values = new System.Collections.Generic.List<int>();
+                if (Rules003.Chooses(a[4], 32961)) values.Add(1);
+                if (Rules003.Chooses(a[5], 32961)) values.Add(2);
+                Rules003.ConvertUnits(calcInfo, this, a, IsUpOrDownloadActive() || IsRestoreActive(), u => u == 32774 ? System.Convert.ToDouble(((DataObjectBase)a[3]).ObjectValue) : Sizes.ContainsKey(u) ? Sizes[u] : (double?)null, u => 0, values);
+            }
+        }
     }
 }
