@@ -76,12 +76,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             EDDEnumerated8DataObject PDM_ADC_SensorIn_3_Param = _arguments[44] as EDDEnumerated8DataObject;
             EDDEnumerated8DataObject PDM_ADC_SensorIn_4_Param = _arguments[45] as EDDEnumerated8DataObject;
             EDDEnumerated8DataObject PDM_ADC_SensorIn_5_Param = _arguments[46] as EDDEnumerated8DataObject;
-            // Index 46 is read a second time here, so PDM_ADC_SensorIn_5_Param and
-            // PDM_ADC_SensorIn_6_Param refer to the same object, and every later index is one
-            // below its name's position.
-            EDDEnumerated8DataObject PDM_ADC_SensorIn_6_Param = _arguments[46] as EDDEnumerated8DataObject;
-            EDDEnumerated8DataObject UpperRangeValueUnitRAM_Param = _arguments[47] as EDDEnumerated8DataObject;
-            EDDFloatDataObject UpperRangeValueRAM_Param = _arguments[48] as EDDFloatDataObject;
+            EDDEnumerated8DataObject PDM_ADC_SensorIn_6_Param = _arguments[47] as EDDEnumerated8DataObject;
+            EDDEnumerated8DataObject UpperRangeValueUnitRAM_Param = _arguments[48] as EDDEnumerated8DataObject;
+            EDDFloatDataObject UpperRangeValueRAM_Param = _arguments[49] as EDDFloatDataObject;
             (this.DataObject.Parent as DataObjectTreeNode).FindDataObject("MS_Unit_1");
             // The rule applies only to offline edits made by the user, never to values read from
             // the device or written during upload, download or restore, so values the device
@@ -117,8 +114,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             }
             else if (Dependencies.IsUnit_mV(Unit_1_Value_Param.Value))
             {
-                // Because PDM_ADC_SensorIn_6_Param shares index 46 with PDM_ADC_SensorIn_5_Param,
-                // this write also lands on PDM_ADC_SensorIn_5_Param.
                 PDM_ADC_SensorIn_6_Param.Value = 32;
                 SensorType1_Param.Value = 129;
                 // With an mV unit, channel 1 is always forced to type 129, but channel 2 changes

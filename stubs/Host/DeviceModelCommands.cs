@@ -9,6 +9,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
 namespace Host
@@ -108,14 +109,16 @@ namespace Host
             return "read-only (needs user level " + d.RequiredUserLevel + " at " + (d.UserLevelPath ?? "LocalUserLevel") + ")";
         }
 
-        /// <summary>Whether the user may enter the text: the data object is writable and the text fits its type (the value it makes
-        /// in <paramref name="value"/>); else prints the refusal.</summary>
+        /// <summary>Whether the user may enter the text: the data object is writable, the text fits its type (the value it makes
+        /// in <paramref name="value"/>) and, for an item of a checked enumeration, the item is valid; else prints the refusal.</summary>
         private static bool Accepts(DataObjectBase d, string text, out object value)
         {
             value = null;
             string refusal = ReadOnlyReason(d);
             try { if (refusal == null) value = d.ConvertValue(text); }
             catch (Exception e) { refusal = "'" + text + "' is no " + d.ValueType.Name + " value (" + ((e as System.Reflection.TargetInvocationException)?.InnerException ?? e).Message + ")"; }
+            if (refusal == null && d.Rules.Any(r => typeof(EDDEnumValidationRule).IsAssignableFrom(r.RuleType)) && !d.IsValidEnumValue(value))   // the items offered
+                refusal = value + " is not a valid item of " + d.Name;
             if (refusal != null) Console.WriteLine("refused: " + d.Name + ": " + refusal);
             return refusal == null;
         }

@@ -72,8 +72,8 @@ namespace Tests.DeviceModel009
             Assert.Throws<ConstraintViolationException>(() => P("P_AO_START[1].Value").SetObjectValue("20"));
             P("P_AO_START[1].Value").SetObjectValue("4");
             Assert.Equal("4", P("P_AO_START[1].Value").ValueText);
-            // The slot's choice visibility offers no HART card on this device: the enumeration rule refuses it.
-            Assert.Throws<ConstraintViolationException>(() => P("P_OPT_SLT1").SetObjectValue("3"));
+            // The slot's choice visibility offers no HART card on this device.
+            Assert.False(P("P_OPT_SLT1").IsValidEnumValue(3));
         }
 
         [Fact]

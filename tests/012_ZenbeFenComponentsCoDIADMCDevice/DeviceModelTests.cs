@@ -14,6 +14,8 @@ namespace Tests.DeviceModel012
         public DeviceModelTests() { DeviceModelCommands.Load("012"); }
 
         private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
+        /// <summary>What the host prints when a person sets the value (a refusal among it).</summary>
+        private static string Set(string name, string value) { var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o); try { DeviceModelCommands.Set(name, value); } finally { System.Console.SetOut(was); } return o.ToString(); }
         private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name || m.FullPath == name); }
         private static string Items(EDDMenuDataObject menu) { return string.Join(", ", menu.Items.Select(i => i.Reference)); }
 
@@ -73,9 +75,9 @@ namespace Tests.DeviceModel012
         [Fact]
         public void OperatingMode_OffersOnlyItsFirstChoice_AndTheMainUnitHidesTheFormatWhenOff()
         {
-            Assert.Throws<ConstraintViolationException>(() => P("P_IN_OpMode").SetObjectValue("1"));
+            Assert.Contains("1 is not a valid item", Set("P_IN_OpMode", "1"));
             Assert.False(P("P_IN_Format").IsVisible);   // main unit 0: off
-            Assert.Throws<ConstraintViolationException>(() => P("P_IN_MainUnit").SetObjectValue("2"));
+            Assert.Contains("2 is not a valid item", Set("P_IN_MainUnit", "2"));
             P("P_IN_MainUnit").SetObjectValue("5");
             Assert.True(P("P_IN_Format").IsVisible);
         }

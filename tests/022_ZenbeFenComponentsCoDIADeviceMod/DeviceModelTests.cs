@@ -31,8 +31,10 @@ namespace Tests.DeviceModel022
         public void Dependencies_RecalculateOnChange_AndRulesRefuse()
         {
             Assert.False(P("SB_EopSearchMode_1").IsVisible);
-            P("OfflineConfiguration_DeviceName_Local").SetObjectValue("443");   // FMP51
-            Assert.Equal("Coaxial (33302)", P("SB_AntennaProbeType_1").ValueText);
+            P("LocalUserLevel").SetObjectValue("2");
+            // FMP51: the preset writes Solid (not valid then) and Liquid in a row; the first is stored and overwritten.
+            Assert.Empty(LoggedErrors.While(() => DeviceModelCommands.Set("OfflineConfiguration_DeviceName_Local", "443")));
+            Assert.Equal("Coaxial (33302) Liquid (32957)", P("SB_AntennaProbeType_1").ValueText + " " + P("SB_MediumType_1").ValueText);
             Assert.True(P("SB_EopSearchMode_1").IsVisible);
             var e = Assert.Throws<ConstraintViolationException>(() => P("CO_TauDamping_1").SetObjectValue("1500"));
             Assert.Contains("out of range 0 .. 999.9", e.Message);

@@ -129,11 +129,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
             for (int i = 0; validity != null && i < validity.Length; i++) _itemValidity[i] = validity[i];
         }
 
-        /// <summary>True when the value is a valid item (bit enumeration: sets only bits of valid items).</summary>
-        public bool IsValidEnumValue(object value)
+        /// <summary>True when the value is a valid item (bit enumeration: sets only bits of valid items); with
+        /// <paramref name="validOnly"/> false, when it is an item of the list at all, valid or not.</summary>
+        public bool IsValidEnumValue(object value, bool validOnly = true)
         {
             ulong v = System.Convert.ToUInt64(value);
-            var valid = EnumItems.Where((item, i) => IsItemValid(i)).ToList();
+            var valid = EnumItems.Where((item, i) => !validOnly || IsItemValid(i)).ToList();
             if (IsBitEnumeration) return (v & ~valid.Aggregate(0UL, (m, item) => m | item.Value)) == 0;
             return valid.Any(item => item.Value == v);
         }
@@ -257,10 +258,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
         /// <summary>Tells the dependencies the value changed: those that compute attributes (unit, range ...) first, then
         /// those that write other values, so a value converted to a new unit meets the range of that unit; of those, the
-        /// object's own (a unit's conversion) before those that take it as an argument, so they read what it wrote.</summary>
+        /// object's own before those that take it as an argument, so they read what it wrote; of its own, a unit's conversion
+        /// (X_...UnitDep, which reads the old unit from its record) before the others (which may write that record).</summary>
         protected void Publish()
         {
-            foreach (DependencyBase d in _subscribers.OrderBy(d => !(d is FarValueDependency) ? 0 : d.DataObject == this ? 1 : 2).ToArray()) d.ChangedIndication(this, PublishingReasons.ValueChangedReason, null);
+            foreach (DependencyBase d in _subscribers.OrderBy(d => !(d is FarValueDependency) ? 0 : d.DataObject != this ? 3 : d.GetType().Name.EndsWith("UnitDep") ? 1 : 2).ToArray())
+                d.ChangedIndication(this, PublishingReasons.ValueChangedReason, null);
         }
 
         public DataObjectContainerBase Root { get { DataObjectBase d = this; while (d.Parent != null) d = d.Parent; return d as DataObjectContainerBase; } }

@@ -1,4 +1,5 @@
-// Stand-in for the CoDIA framework: an enumerated value must be one of its list's valid items.
+// Stand-in for the CoDIA framework: an enumerated value must be one of its list's items. A value the code sets may be an item
+// the list marks not valid at that moment (it is stored); the host offers a person only the valid items (Host.DeviceModelCommands).
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
@@ -8,7 +9,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
     {
         public override string Check(DataObjectBase target, object value)
         {
-            return !target.IsEnumerated || target.IsValidEnumValue(value) ? null : value + " is not a valid item of " + target.Name;
+            return !target.IsEnumerated || target.IsValidEnumValue(value, false) ? null : value + " is not a valid item of " + target.Name;
         }
     }
 }
