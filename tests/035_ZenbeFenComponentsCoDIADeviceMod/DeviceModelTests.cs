@@ -163,6 +163,23 @@ namespace Tests.DeviceModel035
         }
 
         [Fact]
+        public void SensorPresetsAndLengthUnit_KeepEachValueInItsOwnUnit()
+        {
+            // Failed before (issue 65): the part's presets wrote numbers of mm into lengths shown in m (the tank type logged
+            // SB_EopReflectionAttenuation_1: 8000 is out of range 0 .. 999.999, FMP51's coaxial probe SB_MappingGapToLn_1: 170), and
+            // 036's length conversion turned the switch-on value 100 % into 100000 %.
+            string[] lengths = { "SB_EopRangeUpperArea_1", "SB_EopReflectionAttenuation_1", "SB_MappingGapToLn_1" };
+            P("LocalUserLevel").SetObjectValue("5");
+            var errors = Tests.LoggedErrors.While(() => P("SB_TankType_1").SetObjectValue("32816"));   // bypass / pipe
+            Assert.Equal("0.125 m, 8 m, 0.14 m", string.Join(", ", lengths.Select(n => P(n).ValueText + " " + P(n).Unit)));
+            errors.AddRange(Tests.LoggedErrors.While(() => P("OfflineConfiguration_DeviceName_Local").SetObjectValue("443")));
+            Assert.Equal("0.075 m, 8 m, 0.17 m", string.Join(", ", lengths.Select(n => P(n).ValueText + " " + P(n).Unit)));
+            errors.AddRange(Tests.LoggedErrors.While(() => { P("PFS_LimitCheckSelector_1").SetObjectValue("32949"); P("SU_Length_1").SetObjectValue("1013"); }));
+            Assert.Empty(errors);
+            Assert.Equal("100 % [0..2000], 170 mm [0..100000]", Shown(P("PFS_StateSwitchOnValue_1")) + ", " + Shown(P("SB_MappingGapToLn_1")));
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             // Online too, the tag's PHYS_TagDesc_1_OfflineDep copies a written tag into the device-read-only STD_ENPDeviceTag_1 (held, not written).

@@ -22,7 +22,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// same arguments), but their rewrite runs it before that writes Local_PresentProbeLengthDrag_1, whose change copies
         /// SB_PresentProbeLengthDrag_1, converted by then, into it; with 036's three speeds SB_Moving/Filling/DrainingVelocity_1
         /// (036's class converts the filling and draining speeds through m/h, as their unit follows); not
-        /// SB_PositionGateWindowSize_1 (a constant mm here).
+        /// SB_PositionGateWindowSize_1 (a constant mm here). The conversion is now the part's own (issue 65, written from 036's:
+        /// the switch values PFS_StateSwitchOn/OffValue_1 converted only while they show the length unit).
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SU_Length_1_Attrs()
         {
@@ -37,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                     "$.Parameters.SU_Length_1_Local1", "$.Parameters.Local_FilteredDistance_1", "$.Parameters.Local_TubeDiameter_1",
                     "$.Parameters.Local_DistanceToMediumSurface_1", "$.Parameters.Local_PresentProbeLengthDrag_1" }),
                 new DependencyAttribute(typeof(SU_Length_1_OfflineDep), new[] { "SU_DecimalPlacesLength_1" }),
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.SU_Length_1_OfflineUnitDep), new[] {
+                new DependencyAttribute(typeof(SU_Length_1_OfflineUnitDep), new[] {
                 "SU_Length_1_Local", "SB_EmptyCurveMatchingWindow_1", "SB_EchoThresholdAttenuationConst_1",
                 "SB_FilteredDistance_1", "SB_IsolatedProbeDiameterEE_1", "SB_UpperRestrictedArea_1",
                 "SB_DynPosWindowUpView_1", "SB_ElectricProbeLength_1", "SB_EopRangeUpperArea_1", "Local_FilteredDistance_1", "LE_InpCorrOffs_1",
