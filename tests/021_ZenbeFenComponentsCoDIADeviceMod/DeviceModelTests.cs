@@ -161,6 +161,20 @@ namespace Tests.DeviceModel021
         }
 
         [Fact]
+        public void SensorPresets_WriteTheirMillimetresInTheLengthUnit()
+        {
+            // Failed before (issue 65): the presets copied from 035 wrote numbers of mm into lengths shown in m: the tank type
+            // logged SB_EopReflectionAttenuation_1: 8000 is out of range 0 .. 999.999, FMP51's coaxial probe SB_MappingGapToLn_1: 170.
+            string[] lengths = { "SB_EopRangeUpperArea_1", "SB_EopReflectionAttenuation_1", "SB_MappingGapToLn_1" };
+            P("LocalUserLevel").SetObjectValue("5");
+            var errors = Tests.LoggedErrors.While(() => P("SB_TankType_1").SetObjectValue("32816"));   // bypass / pipe
+            Assert.Equal("0.125 m, 8 m, 0.14 m", string.Join(", ", lengths.Select(n => P(n).ValueText + " " + P(n).Unit)));
+            errors.AddRange(Tests.LoggedErrors.While(() => P("OfflineConfiguration_DeviceName_Local").SetObjectValue("443")));
+            Assert.Empty(errors);
+            Assert.Equal("0.075 m, 8 m, 0.17 m", string.Join(", ", lengths.Select(n => P(n).ValueText + " " + P(n).Unit)));
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             // None allowed; failed before with 036's, 032's and 022's classes for other argument lists (SB_TankType_1_OfflineDep,

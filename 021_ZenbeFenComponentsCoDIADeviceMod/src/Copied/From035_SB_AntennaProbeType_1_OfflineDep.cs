@@ -20,6 +20,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			EDDEnumerated16DataObject enumerated16DataObject3 = _arguments[3] as EDDEnumerated16DataObject;
 			EDDEnumerated16DataObject enumerated16DataObject4 = base.DataObject.Parent.FindDataObject("SB_MeasurementMode_1") as EDDEnumerated16DataObject;
 			EDDEnumerated16DataObject enumerated16DataObject5 = base.DataObject.Parent.FindDataObject("SB_MappingRecordingCtrl_1") as EDDEnumerated16DataObject;
+			// Mended (a slip: the lengths below are numbers of mm, written unconverted into the weight area and the map gap,
+			// shown in SU_Length_1's unit): scaled into that unit, as 036's and 022's classes of this name do.
+			float mm = new OfflineCalculation().Convert_MM_To_Unit(((EDDEnumerated16DataObject)base.DataObject.Parent.FindDataObject("SU_Length_1")).Value);
 			// Runs only for offline edits made by the user. Uploads, downloads and restores are
 			// skipped, so loaded values are never overwritten.
 			if (!calcInfo.IsParameterOnline(enumerated16DataObject) && !base.IsUpOrDownloadActive() && !base.IsRestoreActive() && calcInfo.Reason.ValueChanged)
@@ -36,8 +39,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 					case 33303:
 						// For this probe group both float arguments become 250. For the group
 						// below they become 0 and 170.
-						floatDataObject.Value = 250;
-						floatDataObject2.Value = 250;
+						floatDataObject.Value = 250 * mm;
+						floatDataObject2.Value = 250 * mm;
 						enumerated16DataObject2.Value = 0x80AA;
 						// The first write is overwritten straight away, so only 0x80B5 remains.
 						enumerated16DataObject2.Value = 0x80B5;
@@ -52,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
 
 						floatDataObject.Value = 0;
-						floatDataObject2.Value = 170;
+						floatDataObject2.Value = 170 * mm;
 						enumerated16DataObject2.Value = 0x80AA;
 						enumerated16DataObject2.Value = 0x80B5;
 						enumerated16DataObject3.Value = 0x804F;

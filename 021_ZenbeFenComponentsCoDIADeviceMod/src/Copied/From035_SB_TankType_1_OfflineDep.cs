@@ -32,6 +32,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x // Do not ch
         EDDFloatDataObject totalTankHeightOffline = _arguments[6] as EDDFloatDataObject;
         EDDEnumerated16DataObject cosineCorrectionOffline = _arguments[7] as EDDEnumerated16DataObject;
         (this.DataObject.Parent as DataObjectTreeNode).FindDataObject( "SB_EopSearchMode_1" );
+        // Mended (a slip: the lengths below, EOP range upper area and attenuation constant, are numbers of mm, "// 8000 mm",
+        // written unconverted into values shown in SU_Length_1's unit): scaled into that unit, as 036's class of this name does.
+        float mm = new OfflineCalculation().Convert_MM_To_Unit(((EDDEnumerated16DataObject)(this.DataObject.Parent as DataObjectTreeNode).FindDataObject("SU_Length_1")).Value);
         
 
         if ( !calcInfo.IsParameterOnline( tankTypeOffline ) && !IsUpOrDownloadActive() && !IsRestoreActive() && calcInfo.Reason.ValueChanged == true )
@@ -41,14 +44,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x // Do not ch
                if(tankTypeOffline.Value == 33288)            
                 {              
                   eopSearchModeOffline.Value = 32977; // HUTTE
-                  buildUpDelayOffline.Value = 250; // Flng 10                       
+                  buildUpDelayOffline.Value = 250 * mm; // Flng 10                       
                   eopLimitUpperOffline.Value = 0.3f; //Flng 10              
                   eopLimitLowerOffline.Value = 0.15f; //Flng 10                
                }
                else if (tankTypeOffline.Value == 32816)
                {
                   eopSearchModeOffline.Value = 32977; // HUTTE
-                  buildUpDelayOffline.Value = 125;    // Flng 12                       
+                  buildUpDelayOffline.Value = 125 * mm;    // Flng 12                       
                   eopLimitUpperOffline.Value = 0.45f; //Flng 12                 
                   eopLimitLowerOffline.Value = 0.2f;  //Flng 12
                }
@@ -56,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x // Do not ch
                         tankTypeOffline.Value == 33444 ) // Flng 9 or 11
                {
                   eopSearchModeOffline.Value = 32977; //HUTTE
-                  buildUpDelayOffline.Value = 125;    //Flng 9 or 11;                      
+                  buildUpDelayOffline.Value = 125 * mm;    //Flng 9 or 11;                      
                   eopLimitUpperOffline.Value = 0.3f; //Flng 9 or 11;                 
                   eopLimitLowerOffline.Value = 0.15f; //Flng 9 or 11;   
                }
@@ -65,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x // Do not ch
                         tankTypeOffline.Value == 33433) // Flng 30,31 or 32
                {
                   eopSearchModeOffline.Value = 32977; //HUTTE
-                  buildUpDelayOffline.Value = 75;   // Flng 30,31 or 32                    
+                  buildUpDelayOffline.Value = 75 * mm;   // Flng 30,31 or 32                    
                   eopLimitUpperOffline.Value = 0.6f; // Flng 30,31 or 32                 
                   eopLimitLowerOffline.Value = 0.3f; //Flng 30,31 or 32               
                }
@@ -73,14 +76,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x // Do not ch
                         tankTypeOffline.Value == 33437 ) // Flng 33 or 35
                {
                   eopSearchModeOffline.Value = 32810;
-                  buildUpDelayOffline.Value = 250;   // Flng 33 or 35
+                  buildUpDelayOffline.Value = 250 * mm;   // Flng 33 or 35
                   eopLimitUpperOffline.Value = 0.25f;                 
                   eopLimitLowerOffline.Value = 0.15f;               
                }
             }
 
             tankTypePVOffline.Value = 32954; // HÖHE 
-            totalTankHeightOffline.Value = 8000; // 8000 mm
+            totalTankHeightOffline.Value = 8000 * mm; // 8000 mm
             cosineCorrectionOffline.Value = 33138; // OFF
         }
     }
