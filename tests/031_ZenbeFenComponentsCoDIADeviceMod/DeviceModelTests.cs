@@ -135,6 +135,19 @@ namespace Tests.DeviceModel031
         }
 
         [Fact]
+        public void SimulationValue_FollowsTheTemperatureSelectionOnline()
+        {
+            // Failed before: 032's class, taken by the namespace import, read 031's list by 032's places (a user factor for the unit).
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values[P("FLOW_SimulationSelector_1").ReadAddress] = (ushort)33101;   // temperature
+            var errors = LoggedErrors.While(() => DeviceModelCommands.Read("FLOW_SimulationSelector_1"));
+            Assert.Empty(errors);
+            var value = P("FLOW_SimulationValue_1");
+            Assert.Equal(P("SU_Temperature_1").GetCurrentItem().Description.ToString() + " [-273.15..99726.85]",
+                value.Unit + " [" + value.RangeMin + ".." + value.RangeMax + "]");
+        }
+
+        [Fact]
         public void LengthAndRefDensityUnits_ConvertTheirValues()
         {
             // Failed before: the written range rule took 032's calibration-diameter bounds (0.045 .. 99.9 m) and refused 0.025 m.

@@ -320,6 +320,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "PulseFrequencyState_ActInstance", "SU_CorrVolume_1", "SU_Energy_1", "SU_FADVolume_1", "SU_Mass_1", "PFS_OperatingMode_1", "PFS_PulseInputSelector_1", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "STD_SWOptionActiveOverview_1"); base.Init(); }
     }
 
+    internal class FLOW_SimulationValue_1_GlobalDep : Donor.FLOW_SimulationValue_1_GlobalDep
+    {
+        // 032's unit and range by the simulated variable (mass flow, corrected volume flow, temperature with its range by unit, off);
+        // 032 reads no volume flow or density units here (13 of 031's arguments): 031's selections of them get no unit from it.
+        public override void Init() { _arguments = Order032.Arrange(_arguments, ArgumentPaths, "SU_CorrVolumeFlow_1", "SU_EnergyFlow_1", "SU_FADVolumeFlow_1", "SU_MassFlow_1", "FLOW_SimulationSelector_1", "STD_LockingState_1", "SU_UserMassFlowPerDayFactor_1", "SU_UserMassFlowPerDayOffset_1", "SU_UserMassFlowPerHourFactor_1", "SU_UserMassFlowPerHourOffset_1", "SU_UserMassFlowPerMinuteFactor_1", "SU_UserMassFlowPerMinuteOffset_1", "SU_UserMassFlowPerSecondFactor_1", "SU_UserMassFlowPerSecondOffset_1", "SU_Temperature_1"); base.Init(); }
+    }
+
     internal class UpDownloadDatasetParameter_GlobalDep : Donor.UpDownloadDatasetParameter_GlobalDep
     {
         // 031 names no OfflineConfiguration_SelectionOk_Local: 032 only listens to it (its value decides nothing): empty here.
