@@ -114,6 +114,20 @@ namespace Tests.DeviceModel026
         }
 
         [Fact]
+        public void AnalogOutputMode_LogsNothing_AndHidesTheExpectedSILChainWithoutASILOrWHGOption()
+        {
+            var chain = P("AIO_ExpectedSILChain_1");
+            Assert.Empty(Tests.LoggedErrors.While(() =>
+            {
+                DeviceModelCommands.Set("LocalUserLevel", "5");
+                DeviceModelCommands.Set("AIO_OperatingMode_1", "1784");   // 4..20 mA output: the options (place 2) read, not the locking state (place 1)
+            }));
+            Assert.Equal(1784L, System.Convert.ToInt64(P("AIO_OperatingMode_1").ObjectValue));
+            Assert.False(chain.IsVisible);
+            Assert.False(chain.IsDeviceWritable);
+        }
+
+        [Fact]
         public void NoArgumentDependencies_KeepOfflineParametersOffTheDevice_AndOfflineMenusNameOfflineSubmenus()
         {
             Assert.False(P("HD_ForgetDevice_1").IsDeviceWritable);
