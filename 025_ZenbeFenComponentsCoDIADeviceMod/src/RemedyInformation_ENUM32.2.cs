@@ -38,13 +38,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 /// </summary>
                 Sim_Check_Trim_1_come= 0x82800004,   // Sim_Check, come, Trim, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_Trim_1_go= 0x22800004,   // Sim_NotCategorized, go, Trim, 1 
+                Sim_NotCategorized_Trim_1_go= 0x20800004,   // Sim_NotCategorized, go, Trim, 1 
                 /// <summary>
-                /// Sim_NotCategorized is 0x22800000. That is 0x20000000 plus the simulation flag
-                /// plus 0x02000000, so it also carries the bit that Check uses. Testing the
-                /// category by a single bit mask therefore also matches these entries.
+                /// Sim_NotCategorized is 0x20800000. That is 0x20000000 plus the simulation flag,
+                /// by the Sim_ rule above, so it carries no bit that Check uses. Testing the
+                /// category by a single bit mask therefore tells these entries from Check's.
                 /// </summary>
-                Sim_NotCategorized_Trim_1_come= 0xA2800004,   // Sim_NotCategorized, come, Trim, 1 
+                Sim_NotCategorized_Trim_1_come= 0xA0800004,   // Sim_NotCategorized, come, Trim, 1 
                //----------------------------------------------------
                 Check_Trim_2_go= 0x02010004,   // Check, go, Trim, 2 
                 /// <summary>
@@ -68,12 +68,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 /// </summary>
                 Sim_Check_Trim_2_come= 0x82810004,   // Sim_Check, come, Trim, 2 
                //----------------------------------------------------
-                Sim_NotCategorized_Trim_2_go= 0x22810004,   // Sim_NotCategorized, go, Trim, 2 
+                Sim_NotCategorized_Trim_2_go= 0x20810004,   // Sim_NotCategorized, go, Trim, 2 
                 /// <summary>
-                /// 0x22800004 + 0x00010000 gives 0x22810004 for the "go" edge. Bit 31 then gives
-                /// 0xA2810004 for "come".
+                /// 0x20800004 + 0x00010000 gives 0x20810004 for the "go" edge. Bit 31 then gives
+                /// 0xA0810004 for "come".
                 /// </summary>
-                Sim_NotCategorized_Trim_2_come= 0xA2810004,   // Sim_NotCategorized, come, Trim, 2 
+                Sim_NotCategorized_Trim_2_come= 0xA0810004,   // Sim_NotCategorized, come, Trim, 2 
                //----------------------------------------------------
                 Check_SimulationCurrentOutput_1_go= 0x0200000E,   // Check, go, SimulationCurrentOutput, 1 
                 /// <summary>
@@ -88,8 +88,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Check_SimulationCurrentOutput_1_go= 0x0280000E,   // Sim_Check, go, SimulationCurrentOutput, 1 
                 Sim_Check_SimulationCurrentOutput_1_come= 0x8280000E,   // Sim_Check, come, SimulationCurrentOutput, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_SimulationCurrentOutput_1_go= 0x2280000E,   // Sim_NotCategorized, go, SimulationCurrentOutput, 1 
-                Sim_NotCategorized_SimulationCurrentOutput_1_come= 0xA280000E,   // Sim_NotCategorized, come, SimulationCurrentOutput, 1 
+                Sim_NotCategorized_SimulationCurrentOutput_1_go= 0x2080000E,   // Sim_NotCategorized, go, SimulationCurrentOutput, 1 
+                Sim_NotCategorized_SimulationCurrentOutput_1_come= 0xA080000E,   // Sim_NotCategorized, come, SimulationCurrentOutput, 1 
                //----------------------------------------------------
                 Check_SimulationCurrentOutput_2_go= 0x0201000E,   // Check, go, SimulationCurrentOutput, 2 
                 Check_SimulationCurrentOutput_2_come= 0x8201000E,   // Check, come, SimulationCurrentOutput, 2 
@@ -100,8 +100,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Check_SimulationCurrentOutput_2_go= 0x0281000E,   // Sim_Check, go, SimulationCurrentOutput, 2 
                 Sim_Check_SimulationCurrentOutput_2_come= 0x8281000E,   // Sim_Check, come, SimulationCurrentOutput, 2 
                //----------------------------------------------------
-                Sim_NotCategorized_SimulationCurrentOutput_2_go= 0x2281000E,   // Sim_NotCategorized, go, SimulationCurrentOutput, 2 
-                Sim_NotCategorized_SimulationCurrentOutput_2_come= 0xA281000E,   // Sim_NotCategorized, come, SimulationCurrentOutput, 2 
+                Sim_NotCategorized_SimulationCurrentOutput_2_go= 0x2081000E,   // Sim_NotCategorized, go, SimulationCurrentOutput, 2 
+                Sim_NotCategorized_SimulationCurrentOutput_2_come= 0xA081000E,   // Sim_NotCategorized, come, SimulationCurrentOutput, 2 
                //----------------------------------------------------
                 Failure_SensorIncompatibleFailure_1_go= 0x01000051,   // Failure, go, SensorIncompatibleFailure, 1 
                 /// <summary>
@@ -118,11 +118,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 /// </summary>
                 Sim_Failure_SensorIncompatibleFailure_1_come= 0x81800051,   // Sim_Failure, come, SensorIncompatibleFailure, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_SensorIncompatibleFailure_1_go= 0x22800051,   // Sim_NotCategorized, go, SensorIncompatibleFailure, 1 
+                Sim_NotCategorized_SensorIncompatibleFailure_1_go= 0x20800051,   // Sim_NotCategorized, go, SensorIncompatibleFailure, 1 
                 /// <summary>
-                /// Unlike Sim_Failure, the simulated NotCategorized form again carries 0x22800000.
+                /// As Sim_Failure, the simulated NotCategorized form is its category plus 0x00800000: 0x20800000.
                 /// </summary>
-                Sim_NotCategorized_SensorIncompatibleFailure_1_come= 0xA2800051,   // Sim_NotCategorized, come, SensorIncompatibleFailure, 1 
+                Sim_NotCategorized_SensorIncompatibleFailure_1_come= 0xA0800051,   // Sim_NotCategorized, come, SensorIncompatibleFailure, 1 
                //----------------------------------------------------
                 Failure_ReferenceEchoNotFound_1_go= 0x01000057,   // Failure, go, ReferenceEchoNotFound, 1 
                 Failure_ReferenceEchoNotFound_1_come= 0x81000057,   // Failure, come, ReferenceEchoNotFound, 1 
@@ -133,8 +133,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_ReferenceEchoNotFound_1_go= 0x01800057,   // Sim_Failure, go, ReferenceEchoNotFound, 1 
                 Sim_Failure_ReferenceEchoNotFound_1_come= 0x81800057,   // Sim_Failure, come, ReferenceEchoNotFound, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_ReferenceEchoNotFound_1_go= 0x22800057,   // Sim_NotCategorized, go, ReferenceEchoNotFound, 1 
-                Sim_NotCategorized_ReferenceEchoNotFound_1_come= 0xA2800057,   // Sim_NotCategorized, come, ReferenceEchoNotFound, 1 
+                Sim_NotCategorized_ReferenceEchoNotFound_1_go= 0x20800057,   // Sim_NotCategorized, go, ReferenceEchoNotFound, 1 
+                Sim_NotCategorized_ReferenceEchoNotFound_1_come= 0xA0800057,   // Sim_NotCategorized, come, ReferenceEchoNotFound, 1 
                //----------------------------------------------------
                 Out_of_specification_PropagationVelocityChanged_1_go= 0x08000058,   // Out_of_specification, go, PropagationVelocityChanged, 1 
                 /// <summary>
@@ -151,8 +151,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 /// </summary>
                 Sim_Out_of_specification_PropagationVelocityChanged_1_come= 0x88800058,   // Sim_Out_of_specification, come, PropagationVelocityChanged, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_PropagationVelocityChanged_1_go= 0x22800058,   // Sim_NotCategorized, go, PropagationVelocityChanged, 1 
-                Sim_NotCategorized_PropagationVelocityChanged_1_come= 0xA2800058,   // Sim_NotCategorized, come, PropagationVelocityChanged, 1 
+                Sim_NotCategorized_PropagationVelocityChanged_1_go= 0x20800058,   // Sim_NotCategorized, go, PropagationVelocityChanged, 1 
+                Sim_NotCategorized_PropagationVelocityChanged_1_come= 0xA0800058,   // Sim_NotCategorized, come, PropagationVelocityChanged, 1 
                //----------------------------------------------------
                 Information_PowerOn_1= 0x10000059,   // Information, go, PowerOn, 1 
                //----------------------------------------------------
@@ -176,8 +176,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_LevelInSafetyDistance_1_go= 0x0180005E,   // Sim_Failure, go, LevelInSafetyDistance, 1 
                 Sim_Failure_LevelInSafetyDistance_1_come= 0x8180005E,   // Sim_Failure, come, LevelInSafetyDistance, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_LevelInSafetyDistance_1_go= 0x2280005E,   // Sim_NotCategorized, go, LevelInSafetyDistance, 1 
-                Sim_NotCategorized_LevelInSafetyDistance_1_come= 0xA280005E,   // Sim_NotCategorized, come, LevelInSafetyDistance, 1 
+                Sim_NotCategorized_LevelInSafetyDistance_1_go= 0x2080005E,   // Sim_NotCategorized, go, LevelInSafetyDistance, 1 
+                Sim_NotCategorized_LevelInSafetyDistance_1_come= 0xA080005E,   // Sim_NotCategorized, come, LevelInSafetyDistance, 1 
                //----------------------------------------------------
                 Maintenance_LevelInSafetyDistance_1_go= 0x0400005E,   // Maintenance, go, LevelInSafetyDistance, 1 
                 /// <summary>
@@ -196,8 +196,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                //----------------------------------------------------
                 Sim_Check_LevelInSafetyDistance_1_go= 0x0280005E,   // Sim_Check, go, LevelInSafetyDistance, 1 
                 /// <summary>
-                /// Sim_Check is 0x02800000. It differs from Sim_NotCategorized 0x22800000 only by
-                /// the 0x20000000 bit.
+                /// Sim_Check is 0x02800000. It differs from Sim_NotCategorized 0x20800000 only by
+                /// the category bits (0x02000000 against 0x20000000).
                 /// </summary>
                 Sim_Check_LevelInSafetyDistance_1_come= 0x8280005E,   // Sim_Check, come, LevelInSafetyDistance, 1 
                //----------------------------------------------------
@@ -224,8 +224,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Out_of_specification_LevelInBlockDistance_1_go= 0x0880005F,   // Sim_Out_of_specification, go, LevelInBlockDistance, 1 
                 Sim_Out_of_specification_LevelInBlockDistance_1_come= 0x8880005F,   // Sim_Out_of_specification, come, LevelInBlockDistance, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_LevelInBlockDistance_1_go= 0x2280005F,   // Sim_NotCategorized, go, LevelInBlockDistance, 1 
-                Sim_NotCategorized_LevelInBlockDistance_1_come= 0xA280005F,   // Sim_NotCategorized, come, LevelInBlockDistance, 1 
+                Sim_NotCategorized_LevelInBlockDistance_1_go= 0x2080005F,   // Sim_NotCategorized, go, LevelInBlockDistance, 1 
+                Sim_NotCategorized_LevelInBlockDistance_1_come= 0xA080005F,   // Sim_NotCategorized, come, LevelInBlockDistance, 1 
                //----------------------------------------------------
                 Failure_ConfigurationSetIncompatibleToPresentSWVersion_1_go= 0x01000060,   // Failure, go, ConfigurationSetIncompatibleToPresentSWVersion, 1 
                 Failure_ConfigurationSetIncompatibleToPresentSWVersion_1_come= 0x81000060,   // Failure, come, ConfigurationSetIncompatibleToPresentSWVersion, 1 
@@ -236,8 +236,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_ConfigurationSetIncompatibleToPresentSWVersion_1_go= 0x01800060,   // Sim_Failure, go, ConfigurationSetIncompatibleToPresentSWVersion, 1 
                 Sim_Failure_ConfigurationSetIncompatibleToPresentSWVersion_1_come= 0x81800060,   // Sim_Failure, come, ConfigurationSetIncompatibleToPresentSWVersion, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_ConfigurationSetIncompatibleToPresentSWVersion_1_go= 0x22800060,   // Sim_NotCategorized, go, ConfigurationSetIncompatibleToPresentSWVersion, 1 
-                Sim_NotCategorized_ConfigurationSetIncompatibleToPresentSWVersion_1_come= 0xA2800060,   // Sim_NotCategorized, come, ConfigurationSetIncompatibleToPresentSWVersion, 1 
+                Sim_NotCategorized_ConfigurationSetIncompatibleToPresentSWVersion_1_go= 0x20800060,   // Sim_NotCategorized, go, ConfigurationSetIncompatibleToPresentSWVersion, 1 
+                Sim_NotCategorized_ConfigurationSetIncompatibleToPresentSWVersion_1_come= 0xA0800060,   // Sim_NotCategorized, come, ConfigurationSetIncompatibleToPresentSWVersion, 1 
                //----------------------------------------------------
                 Out_of_specification_LowEnergy_1_go= 0x08000061,   // Out_of_specification, go, LowEnergy, 1 
                 Out_of_specification_LowEnergy_1_come= 0x88000061,   // Out_of_specification, come, LowEnergy, 1 
@@ -248,8 +248,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Out_of_specification_LowEnergy_1_go= 0x08800061,   // Sim_Out_of_specification, go, LowEnergy, 1 
                 Sim_Out_of_specification_LowEnergy_1_come= 0x88800061,   // Sim_Out_of_specification, come, LowEnergy, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_LowEnergy_1_go= 0x22800061,   // Sim_NotCategorized, go, LowEnergy, 1 
-                Sim_NotCategorized_LowEnergy_1_come= 0xA2800061,   // Sim_NotCategorized, come, LowEnergy, 1 
+                Sim_NotCategorized_LowEnergy_1_go= 0x20800061,   // Sim_NotCategorized, go, LowEnergy, 1 
+                Sim_NotCategorized_LowEnergy_1_come= 0xA0800061,   // Sim_NotCategorized, come, LowEnergy, 1 
                //----------------------------------------------------
                 Failure_FT_ContentIncompatibeOrCorrupt_1_go= 0x01000062,   // Failure, go, FT_ContentIncompatibeOrCorrupt, 1 
                 Failure_FT_ContentIncompatibeOrCorrupt_1_come= 0x81000062,   // Failure, come, FT_ContentIncompatibeOrCorrupt, 1 
@@ -260,8 +260,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_FT_ContentIncompatibeOrCorrupt_1_go= 0x01800062,   // Sim_Failure, go, FT_ContentIncompatibeOrCorrupt, 1 
                 Sim_Failure_FT_ContentIncompatibeOrCorrupt_1_come= 0x81800062,   // Sim_Failure, come, FT_ContentIncompatibeOrCorrupt, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_FT_ContentIncompatibeOrCorrupt_1_go= 0x22800062,   // Sim_NotCategorized, go, FT_ContentIncompatibeOrCorrupt, 1 
-                Sim_NotCategorized_FT_ContentIncompatibeOrCorrupt_1_come= 0xA2800062,   // Sim_NotCategorized, come, FT_ContentIncompatibeOrCorrupt, 1 
+                Sim_NotCategorized_FT_ContentIncompatibeOrCorrupt_1_go= 0x20800062,   // Sim_NotCategorized, go, FT_ContentIncompatibeOrCorrupt, 1 
+                Sim_NotCategorized_FT_ContentIncompatibeOrCorrupt_1_come= 0xA0800062,   // Sim_NotCategorized, come, FT_ContentIncompatibeOrCorrupt, 1 
                //----------------------------------------------------
                 Failure_IncompatibleSWConfiguration_1_go= 0x01000067,   // Failure, go, IncompatibleSWConfiguration, 1 
                 Failure_IncompatibleSWConfiguration_1_come= 0x81000067,   // Failure, come, IncompatibleSWConfiguration, 1 
@@ -272,8 +272,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_IncompatibleSWConfiguration_1_go= 0x01800067,   // Sim_Failure, go, IncompatibleSWConfiguration, 1 
                 Sim_Failure_IncompatibleSWConfiguration_1_come= 0x81800067,   // Sim_Failure, come, IncompatibleSWConfiguration, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_IncompatibleSWConfiguration_1_go= 0x22800067,   // Sim_NotCategorized, go, IncompatibleSWConfiguration, 1 
-                Sim_NotCategorized_IncompatibleSWConfiguration_1_come= 0xA2800067,   // Sim_NotCategorized, come, IncompatibleSWConfiguration, 1 
+                Sim_NotCategorized_IncompatibleSWConfiguration_1_go= 0x20800067,   // Sim_NotCategorized, go, IncompatibleSWConfiguration, 1 
+                Sim_NotCategorized_IncompatibleSWConfiguration_1_come= 0xA0800067,   // Sim_NotCategorized, come, IncompatibleSWConfiguration, 1 
                //----------------------------------------------------
                 Check_ParaDownloadVerificationActive_1_go= 0x02000068,   // Check, go, ParaDownloadVerificationActive, 1 
                 /// <summary>
@@ -287,8 +287,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Check_ParaDownloadVerificationActive_1_go= 0x02800068,   // Sim_Check, go, ParaDownloadVerificationActive, 1 
                 Sim_Check_ParaDownloadVerificationActive_1_come= 0x82800068,   // Sim_Check, come, ParaDownloadVerificationActive, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_ParaDownloadVerificationActive_1_go= 0x22800068,   // Sim_NotCategorized, go, ParaDownloadVerificationActive, 1 
-                Sim_NotCategorized_ParaDownloadVerificationActive_1_come= 0xA2800068,   // Sim_NotCategorized, come, ParaDownloadVerificationActive, 1 
+                Sim_NotCategorized_ParaDownloadVerificationActive_1_go= 0x20800068,   // Sim_NotCategorized, go, ParaDownloadVerificationActive, 1 
+                Sim_NotCategorized_ParaDownloadVerificationActive_1_come= 0xA0800068,   // Sim_NotCategorized, come, ParaDownloadVerificationActive, 1 
                //----------------------------------------------------
                 Check_ParaDownloadActive_1_go= 0x02000069,   // Check, go, ParaDownloadActive, 1 
                 /// <summary>
@@ -312,8 +312,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Maintenance_LastParaDownloadWithWarnings_1_go= 0x0480006A,   // Sim_Maintenance, go, LastParaDownloadWithWarnings, 1 
                 Sim_Maintenance_LastParaDownloadWithWarnings_1_come= 0x8480006A,   // Sim_Maintenance, come, LastParaDownloadWithWarnings, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_LastParaDownloadWithWarnings_1_go= 0x2280006A,   // Sim_NotCategorized, go, LastParaDownloadWithWarnings, 1 
-                Sim_NotCategorized_LastParaDownloadWithWarnings_1_come= 0xA280006A,   // Sim_NotCategorized, come, LastParaDownloadWithWarnings, 1 
+                Sim_NotCategorized_LastParaDownloadWithWarnings_1_go= 0x2080006A,   // Sim_NotCategorized, go, LastParaDownloadWithWarnings, 1 
+                Sim_NotCategorized_LastParaDownloadWithWarnings_1_come= 0xA080006A,   // Sim_NotCategorized, come, LastParaDownloadWithWarnings, 1 
                //----------------------------------------------------
                 Failure_IncompatibleHWConfiguration_1_go= 0x0100006B,   // Failure, go, IncompatibleHWConfiguration, 1 
                 Failure_IncompatibleHWConfiguration_1_come= 0x8100006B,   // Failure, come, IncompatibleHWConfiguration, 1 
@@ -324,8 +324,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_IncompatibleHWConfiguration_1_go= 0x0180006B,   // Sim_Failure, go, IncompatibleHWConfiguration, 1 
                 Sim_Failure_IncompatibleHWConfiguration_1_come= 0x8180006B,   // Sim_Failure, come, IncompatibleHWConfiguration, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_IncompatibleHWConfiguration_1_go= 0x2280006B,   // Sim_NotCategorized, go, IncompatibleHWConfiguration, 1 
-                Sim_NotCategorized_IncompatibleHWConfiguration_1_come= 0xA280006B,   // Sim_NotCategorized, come, IncompatibleHWConfiguration, 1 
+                Sim_NotCategorized_IncompatibleHWConfiguration_1_go= 0x2080006B,   // Sim_NotCategorized, go, IncompatibleHWConfiguration, 1 
+                Sim_NotCategorized_IncompatibleHWConfiguration_1_come= 0xA080006B,   // Sim_NotCategorized, come, IncompatibleHWConfiguration, 1 
                //----------------------------------------------------
                 Check_ParaUploadActive_1_go= 0x0200006C,   // Check, go, ParaUploadActive, 1 
                 /// <summary>
@@ -360,8 +360,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Check_LevelSimulationActive_1_go= 0x02800073,   // Sim_Check, go, LevelSimulationActive, 1 
                 Sim_Check_LevelSimulationActive_1_come= 0x82800073,   // Sim_Check, come, LevelSimulationActive, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_LevelSimulationActive_1_go= 0x22800073,   // Sim_NotCategorized, go, LevelSimulationActive, 1 
-                Sim_NotCategorized_LevelSimulationActive_1_come= 0xA2800073,   // Sim_NotCategorized, come, LevelSimulationActive, 1 
+                Sim_NotCategorized_LevelSimulationActive_1_go= 0x20800073,   // Sim_NotCategorized, go, LevelSimulationActive, 1 
+                Sim_NotCategorized_LevelSimulationActive_1_come= 0xA0800073,   // Sim_NotCategorized, come, LevelSimulationActive, 1 
                //----------------------------------------------------
                 Failure_LELinearizationTableConfigError_1_go= 0x01000075,   // Failure, go, LELinearizationTableConfigError, 1 
                 Failure_LELinearizationTableConfigError_1_come= 0x81000075,   // Failure, come, LELinearizationTableConfigError, 1 
@@ -372,8 +372,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_LELinearizationTableConfigError_1_go= 0x01800075,   // Sim_Failure, go, LELinearizationTableConfigError, 1 
                 Sim_Failure_LELinearizationTableConfigError_1_come= 0x81800075,   // Sim_Failure, come, LELinearizationTableConfigError, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_LELinearizationTableConfigError_1_go= 0x22800075,   // Sim_NotCategorized, go, LELinearizationTableConfigError, 1 
-                Sim_NotCategorized_LELinearizationTableConfigError_1_come= 0xA2800075,   // Sim_NotCategorized, come, LELinearizationTableConfigError, 1 
+                Sim_NotCategorized_LELinearizationTableConfigError_1_go= 0x20800075,   // Sim_NotCategorized, go, LELinearizationTableConfigError, 1 
+                Sim_NotCategorized_LELinearizationTableConfigError_1_come= 0xA0800075,   // Sim_NotCategorized, come, LELinearizationTableConfigError, 1 
                //----------------------------------------------------
                 Failure_EchoLostAlarm_1_go= 0x01000076,   // Failure, go, EchoLostAlarm, 1 
                 /// <summary>
@@ -388,8 +388,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_EchoLostAlarm_1_go= 0x01800076,   // Sim_Failure, go, EchoLostAlarm, 1 
                 Sim_Failure_EchoLostAlarm_1_come= 0x81800076,   // Sim_Failure, come, EchoLostAlarm, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_EchoLostAlarm_1_go= 0x22800076,   // Sim_NotCategorized, go, EchoLostAlarm, 1 
-                Sim_NotCategorized_EchoLostAlarm_1_come= 0xA2800076,   // Sim_NotCategorized, come, EchoLostAlarm, 1 
+                Sim_NotCategorized_EchoLostAlarm_1_go= 0x20800076,   // Sim_NotCategorized, go, EchoLostAlarm, 1 
+                Sim_NotCategorized_EchoLostAlarm_1_come= 0xA0800076,   // Sim_NotCategorized, come, EchoLostAlarm, 1 
                //----------------------------------------------------
                 Maintenance_EchoLostAlarm_1_go= 0x04000076,   // Maintenance, go, EchoLostAlarm, 1 
                 Maintenance_EchoLostAlarm_1_come= 0x84000076,   // Maintenance, come, EchoLostAlarm, 1 
@@ -437,8 +437,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_InternalCriticalError_1_go= 0x01800079,   // Sim_Failure, go, InternalCriticalError, 1 
                 Sim_Failure_InternalCriticalError_1_come= 0x81800079,   // Sim_Failure, come, InternalCriticalError, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_InternalCriticalError_1_go= 0x22800079,   // Sim_NotCategorized, go, InternalCriticalError, 1 
-                Sim_NotCategorized_InternalCriticalError_1_come= 0xA2800079,   // Sim_NotCategorized, come, InternalCriticalError, 1 
+                Sim_NotCategorized_InternalCriticalError_1_go= 0x20800079,   // Sim_NotCategorized, go, InternalCriticalError, 1 
+                Sim_NotCategorized_InternalCriticalError_1_come= 0xA0800079,   // Sim_NotCategorized, come, InternalCriticalError, 1 
                //----------------------------------------------------
                 Failure_ROMDefectOnIOModule_1_go= 0x0100007A,   // Failure, go, ROMDefectOnIOModule, 1 
                 Failure_ROMDefectOnIOModule_1_come= 0x8100007A,   // Failure, come, ROMDefectOnIOModule, 1 
@@ -449,8 +449,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_ROMDefectOnIOModule_1_go= 0x0180007A,   // Sim_Failure, go, ROMDefectOnIOModule, 1 
                 Sim_Failure_ROMDefectOnIOModule_1_come= 0x8180007A,   // Sim_Failure, come, ROMDefectOnIOModule, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_ROMDefectOnIOModule_1_go= 0x2280007A,   // Sim_NotCategorized, go, ROMDefectOnIOModule, 1 
-                Sim_NotCategorized_ROMDefectOnIOModule_1_come= 0xA280007A,   // Sim_NotCategorized, come, ROMDefectOnIOModule, 1 
+                Sim_NotCategorized_ROMDefectOnIOModule_1_go= 0x2080007A,   // Sim_NotCategorized, go, ROMDefectOnIOModule, 1 
+                Sim_NotCategorized_ROMDefectOnIOModule_1_come= 0xA080007A,   // Sim_NotCategorized, come, ROMDefectOnIOModule, 1 
                //----------------------------------------------------
                 Failure_RAMDefectOnIOModule_1_go= 0x0100007B,   // Failure, go, RAMDefectOnIOModule, 1 
                 Failure_RAMDefectOnIOModule_1_come= 0x8100007B,   // Failure, come, RAMDefectOnIOModule, 1 
@@ -461,8 +461,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_RAMDefectOnIOModule_1_go= 0x0180007B,   // Sim_Failure, go, RAMDefectOnIOModule, 1 
                 Sim_Failure_RAMDefectOnIOModule_1_come= 0x8180007B,   // Sim_Failure, come, RAMDefectOnIOModule, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_RAMDefectOnIOModule_1_go= 0x2280007B,   // Sim_NotCategorized, go, RAMDefectOnIOModule, 1 
-                Sim_NotCategorized_RAMDefectOnIOModule_1_come= 0xA280007B,   // Sim_NotCategorized, come, RAMDefectOnIOModule, 1 
+                Sim_NotCategorized_RAMDefectOnIOModule_1_go= 0x2080007B,   // Sim_NotCategorized, go, RAMDefectOnIOModule, 1 
+                Sim_NotCategorized_RAMDefectOnIOModule_1_come= 0xA080007B,   // Sim_NotCategorized, come, RAMDefectOnIOModule, 1 
                //----------------------------------------------------
                 Failure_ROMDefectOnMB_1_go= 0x0100007C,   // Failure, go, ROMDefectOnMB, 1 
                 /// <summary>
@@ -483,8 +483,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_RAMDefectOnMB_1_go= 0x0180007D,   // Sim_Failure, go, RAMDefectOnMB, 1 
                 Sim_Failure_RAMDefectOnMB_1_come= 0x8180007D,   // Sim_Failure, come, RAMDefectOnMB, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_RAMDefectOnMB_1_go= 0x2280007D,   // Sim_NotCategorized, go, RAMDefectOnMB, 1 
-                Sim_NotCategorized_RAMDefectOnMB_1_come= 0xA280007D,   // Sim_NotCategorized, come, RAMDefectOnMB, 1 
+                Sim_NotCategorized_RAMDefectOnMB_1_go= 0x2080007D,   // Sim_NotCategorized, go, RAMDefectOnMB, 1 
+                Sim_NotCategorized_RAMDefectOnMB_1_come= 0xA080007D,   // Sim_NotCategorized, come, RAMDefectOnMB, 1 
                //----------------------------------------------------
                 Failure_IPCDiagCommunicationError_1_go= 0x0100007E,   // Failure, go, IPCDiagCommunicationError, 1 
                 Failure_IPCDiagCommunicationError_1_come= 0x8100007E,   // Failure, come, IPCDiagCommunicationError, 1 
@@ -495,8 +495,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_IPCDiagCommunicationError_1_go= 0x0180007E,   // Sim_Failure, go, IPCDiagCommunicationError, 1 
                 Sim_Failure_IPCDiagCommunicationError_1_come= 0x8180007E,   // Sim_Failure, come, IPCDiagCommunicationError, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_IPCDiagCommunicationError_1_go= 0x2280007E,   // Sim_NotCategorized, go, IPCDiagCommunicationError, 1 
-                Sim_NotCategorized_IPCDiagCommunicationError_1_come= 0xA280007E,   // Sim_NotCategorized, come, IPCDiagCommunicationError, 1 
+                Sim_NotCategorized_IPCDiagCommunicationError_1_go= 0x2080007E,   // Sim_NotCategorized, go, IPCDiagCommunicationError, 1 
+                Sim_NotCategorized_IPCDiagCommunicationError_1_come= 0xA080007E,   // Sim_NotCategorized, come, IPCDiagCommunicationError, 1 
                //----------------------------------------------------
                 Failure_LPKErrorMBIsDetected_1_go= 0x0100007F,   // Failure, go, LPKErrorMBIsDetected, 1 
                 Failure_LPKErrorMBIsDetected_1_come= 0x8100007F,   // Failure, come, LPKErrorMBIsDetected, 1 
@@ -537,8 +537,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Out_of_specification_ElectronicTemperatureCloseToLimit_1_go= 0x08800085,   // Sim_Out_of_specification, go, ElectronicTemperatureCloseToLimit, 1 
                 Sim_Out_of_specification_ElectronicTemperatureCloseToLimit_1_come= 0x88800085,   // Sim_Out_of_specification, come, ElectronicTemperatureCloseToLimit, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_ElectronicTemperatureCloseToLimit_1_go= 0x22800085,   // Sim_NotCategorized, go, ElectronicTemperatureCloseToLimit, 1 
-                Sim_NotCategorized_ElectronicTemperatureCloseToLimit_1_come= 0xA2800085,   // Sim_NotCategorized, come, ElectronicTemperatureCloseToLimit, 1 
+                Sim_NotCategorized_ElectronicTemperatureCloseToLimit_1_go= 0x20800085,   // Sim_NotCategorized, go, ElectronicTemperatureCloseToLimit, 1 
+                Sim_NotCategorized_ElectronicTemperatureCloseToLimit_1_come= 0xA0800085,   // Sim_NotCategorized, come, ElectronicTemperatureCloseToLimit, 1 
                //----------------------------------------------------
                 Out_of_specification_ElectronicTemperatureOutOfRange_1_go= 0x08000087,   // Out_of_specification, go, ElectronicTemperatureOutOfRange, 1 
                 Out_of_specification_ElectronicTemperatureOutOfRange_1_come= 0x88000087,   // Out_of_specification, come, ElectronicTemperatureOutOfRange, 1 
@@ -566,8 +566,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_LastParaDownloadNotSuccessful_1_go= 0x0180008B,   // Sim_Failure, go, LastParaDownloadNotSuccessful, 1 
                 Sim_Failure_LastParaDownloadNotSuccessful_1_come= 0x8180008B,   // Sim_Failure, come, LastParaDownloadNotSuccessful, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_LastParaDownloadNotSuccessful_1_go= 0x2280008B,   // Sim_NotCategorized, go, LastParaDownloadNotSuccessful, 1 
-                Sim_NotCategorized_LastParaDownloadNotSuccessful_1_come= 0xA280008B,   // Sim_NotCategorized, come, LastParaDownloadNotSuccessful, 1 
+                Sim_NotCategorized_LastParaDownloadNotSuccessful_1_go= 0x2080008B,   // Sim_NotCategorized, go, LastParaDownloadNotSuccessful, 1 
+                Sim_NotCategorized_LastParaDownloadNotSuccessful_1_come= 0xA080008B,   // Sim_NotCategorized, come, LastParaDownloadNotSuccessful, 1 
                //----------------------------------------------------
                 Check_SimulationStateOut_1_go= 0x0200008F,   // Check, go, SimulationStateOut, 1 
                 Check_SimulationStateOut_1_come= 0x8200008F,   // Check, come, SimulationStateOut, 1 
@@ -578,8 +578,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Check_SimulationStateOut_1_go= 0x0280008F,   // Sim_Check, go, SimulationStateOut, 1 
                 Sim_Check_SimulationStateOut_1_come= 0x8280008F,   // Sim_Check, come, SimulationStateOut, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_SimulationStateOut_1_go= 0x2280008F,   // Sim_NotCategorized, go, SimulationStateOut, 1 
-                Sim_NotCategorized_SimulationStateOut_1_come= 0xA280008F,   // Sim_NotCategorized, come, SimulationStateOut, 1 
+                Sim_NotCategorized_SimulationStateOut_1_go= 0x2080008F,   // Sim_NotCategorized, go, SimulationStateOut, 1 
+                Sim_NotCategorized_SimulationStateOut_1_come= 0xA080008F,   // Sim_NotCategorized, come, SimulationStateOut, 1 
                //----------------------------------------------------
                 Check_SimulationFailsafe_1_go= 0x02000090,   // Check, go, SimulationFailsafe, 1 
                 Check_SimulationFailsafe_1_come= 0x82000090,   // Check, come, SimulationFailsafe, 1 
@@ -590,8 +590,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Check_SimulationFailsafe_1_go= 0x02800090,   // Sim_Check, go, SimulationFailsafe, 1 
                 Sim_Check_SimulationFailsafe_1_come= 0x82800090,   // Sim_Check, come, SimulationFailsafe, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_SimulationFailsafe_1_go= 0x22800090,   // Sim_NotCategorized, go, SimulationFailsafe, 1 
-                Sim_NotCategorized_SimulationFailsafe_1_come= 0xA2800090,   // Sim_NotCategorized, come, SimulationFailsafe, 1 
+                Sim_NotCategorized_SimulationFailsafe_1_go= 0x20800090,   // Sim_NotCategorized, go, SimulationFailsafe, 1 
+                Sim_NotCategorized_SimulationFailsafe_1_come= 0xA0800090,   // Sim_NotCategorized, come, SimulationFailsafe, 1 
                //----------------------------------------------------
                 Failure_IOMFailureCurrent_1_go= 0x01000095,   // Failure, go, IOMFailureCurrent, 1 
                 /// <summary>
@@ -609,8 +609,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_IOMFailureCurrent_1_go= 0x01800095,   // Sim_Failure, go, IOMFailure, 1 
                 Sim_Failure_IOMFailureCurrent_1_come= 0x81800095,   // Sim_Failure, come, IOMFailure, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_IOMFailureCurrent_1_go= 0x22800095,   // Sim_NotCategorized, go, IOMFailure, 1 
-                Sim_NotCategorized_IOMFailureCurrent_1_come= 0xA2800095,   // Sim_NotCategorized, come, IOMFailure, 1 
+                Sim_NotCategorized_IOMFailureCurrent_1_go= 0x20800095,   // Sim_NotCategorized, go, IOMFailure, 1 
+                Sim_NotCategorized_IOMFailureCurrent_1_come= 0xA0800095,   // Sim_NotCategorized, come, IOMFailure, 1 
                //----------------------------------------------------
                 Information_HistoryReset_1= 0x10000097,   // Information, go, HistoryReset, 1 
                //----------------------------------------------------
@@ -623,8 +623,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Out_of_specification_RangeCurrentOut_1_go= 0x08800099,   // Sim_Out_of_specification, go, RangeCurrentOut, 1 
                 Sim_Out_of_specification_RangeCurrentOut_1_come= 0x88800099,   // Sim_Out_of_specification, come, RangeCurrentOut, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_RangeCurrentOut_1_go= 0x22800099,   // Sim_NotCategorized, go, RangeCurrentOut, 1 
-                Sim_NotCategorized_RangeCurrentOut_1_come= 0xA2800099,   // Sim_NotCategorized, come, RangeCurrentOut, 1 
+                Sim_NotCategorized_RangeCurrentOut_1_go= 0x20800099,   // Sim_NotCategorized, go, RangeCurrentOut, 1 
+                Sim_NotCategorized_RangeCurrentOut_1_come= 0xA0800099,   // Sim_NotCategorized, come, RangeCurrentOut, 1 
                //----------------------------------------------------
                 Out_of_specification_RangeCurrentOut_2_go= 0x08010099,   // Out_of_specification, go, RangeCurrentOut, 2 
                 /// <summary>
@@ -641,8 +641,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 /// </summary>
                 Sim_Out_of_specification_RangeCurrentOut_2_come= 0x88810099,   // Sim_Out_of_specification, come, RangeCurrentOut, 2 
                //----------------------------------------------------
-                Sim_NotCategorized_RangeCurrentOut_2_go= 0x22810099,   // Sim_NotCategorized, go, RangeCurrentOut, 2 
-                Sim_NotCategorized_RangeCurrentOut_2_come= 0xA2810099,   // Sim_NotCategorized, come, RangeCurrentOut, 2 
+                Sim_NotCategorized_RangeCurrentOut_2_go= 0x20810099,   // Sim_NotCategorized, go, RangeCurrentOut, 2 
+                Sim_NotCategorized_RangeCurrentOut_2_come= 0xA0810099,   // Sim_NotCategorized, come, RangeCurrentOut, 2 
                //----------------------------------------------------
                 Information_ResetClampingVoltagePointer_1= 0x1000009A,   // Information, go, ResetClampingVoltagePointer, 1 
                //----------------------------------------------------
@@ -661,8 +661,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_MemoryContentErrorFT_1_go= 0x0180009E,   // Sim_Failure, go, MemoryContentErrorFT, 1 
                 Sim_Failure_MemoryContentErrorFT_1_come= 0x8180009E,   // Sim_Failure, come, MemoryContentErrorFT, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_MemoryContentErrorFT_1_go= 0x2280009E,   // Sim_NotCategorized, go, MemoryContentErrorFT, 1 
-                Sim_NotCategorized_MemoryContentErrorFT_1_come= 0xA280009E,   // Sim_NotCategorized, come, MemoryContentErrorFT, 1 
+                Sim_NotCategorized_MemoryContentErrorFT_1_go= 0x2080009E,   // Sim_NotCategorized, go, MemoryContentErrorFT, 1 
+                Sim_NotCategorized_MemoryContentErrorFT_1_come= 0xA080009E,   // Sim_NotCategorized, come, MemoryContentErrorFT, 1 
                //----------------------------------------------------
                 Failure_MemoryContentErrorMainboard_1_go= 0x0100009F,   // Failure, go, MemoryContentErrorMainboard, 1 
                 Failure_MemoryContentErrorMainboard_1_come= 0x8100009F,   // Failure, come, MemoryContentErrorMainboard, 1 
@@ -709,8 +709,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_ReadBackCurrentIsWrongAlarm_1_go= 0x018000AD,   // Sim_Failure, go, ReadBackCurrentIsWrongAlarm, 1 
                 Sim_Failure_ReadBackCurrentIsWrongAlarm_1_come= 0x818000AD,   // Sim_Failure, come, ReadBackCurrentIsWrongAlarm, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_ReadBackCurrentIsWrongAlarm_1_go= 0x228000AD,   // Sim_NotCategorized, go, ReadBackCurrentIsWrongAlarm, 1 
-                Sim_NotCategorized_ReadBackCurrentIsWrongAlarm_1_come= 0xA28000AD,   // Sim_NotCategorized, come, ReadBackCurrentIsWrongAlarm, 1 
+                Sim_NotCategorized_ReadBackCurrentIsWrongAlarm_1_go= 0x208000AD,   // Sim_NotCategorized, go, ReadBackCurrentIsWrongAlarm, 1 
+                Sim_NotCategorized_ReadBackCurrentIsWrongAlarm_1_come= 0xA08000AD,   // Sim_NotCategorized, come, ReadBackCurrentIsWrongAlarm, 1 
                //----------------------------------------------------
                 Failure_ROMDefectOnSM_1_go= 0x010000AE,   // Failure, go, ROMDefectOnSM, 1 
                 Failure_ROMDefectOnSM_1_come= 0x810000AE,   // Failure, come, ROMDefectOnSM, 1 
@@ -795,8 +795,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Check_DistanceSimulationActive_1_go= 0x028000E0,   // Sim_Check, go, DistanceSimulationActive, 1 
                 Sim_Check_DistanceSimulationActive_1_come= 0x828000E0,   // Sim_Check, come, DistanceSimulationActive, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_DistanceSimulationActive_1_go= 0x228000E0,   // Sim_NotCategorized, go, DistanceSimulationActive, 1 
-                Sim_NotCategorized_DistanceSimulationActive_1_come= 0xA28000E0,   // Sim_NotCategorized, come, DistanceSimulationActive, 1 
+                Sim_NotCategorized_DistanceSimulationActive_1_go= 0x208000E0,   // Sim_NotCategorized, go, DistanceSimulationActive, 1 
+                Sim_NotCategorized_DistanceSimulationActive_1_come= 0xA08000E0,   // Sim_NotCategorized, come, DistanceSimulationActive, 1 
                 Failure_MemoryContentErrorPWD_1_go= 0x010000E1,   // Failure, go, MemoryContentErrorPWD, 1 
                 /// <summary>
                 /// Failure "come" for event 0x00E1 is 0x810000E1.
@@ -818,8 +818,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Maintenance_MemoryContentErrorReset_1_go= 0x048000E2,   // Sim_Maintenance, go, MemoryContentErrorReset, 1 
                 Sim_Maintenance_MemoryContentErrorReset_1_come= 0x848000E2,   // Sim_Maintenance, come, MemoryContentErrorReset, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_MemoryContentErrorReset_1_go= 0x228000E2,   // Sim_NotCategorized, go, MemoryContentErrorReset, 1 
-                Sim_NotCategorized_MemoryContentErrorReset_1_come= 0xA28000E2,   // Sim_NotCategorized, come, MemoryContentErrorReset, 1 
+                Sim_NotCategorized_MemoryContentErrorReset_1_go= 0x208000E2,   // Sim_NotCategorized, go, MemoryContentErrorReset, 1 
+                Sim_NotCategorized_MemoryContentErrorReset_1_come= 0xA08000E2,   // Sim_NotCategorized, come, MemoryContentErrorReset, 1 
                 Failure_MemoryHardwareErrorMainboard_1_go= 0x010000E5,   // Failure, go, MemoryHardwareErrorMainboard, 1 
                 /// <summary>
                 /// Failure "come" for event 0x00E5 is 0x810000E5.
@@ -832,8 +832,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_MemoryHardwareErrorMainboard_1_go= 0x018000E5,   // Sim_Failure, go, MemoryHardwareErrorMainboard, 1 
                 Sim_Failure_MemoryHardwareErrorMainboard_1_come= 0x818000E5,   // Sim_Failure, come, MemoryHardwareErrorMainboard, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_MemoryHardwareErrorMainboard_1_go= 0x228000E5,   // Sim_NotCategorized, go, MemoryHardwareErrorMainboard, 1 
-                Sim_NotCategorized_MemoryHardwareErrorMainboard_1_come= 0xA28000E5,   // Sim_NotCategorized, come, MemoryHardwareErrorMainboard, 1 
+                Sim_NotCategorized_MemoryHardwareErrorMainboard_1_go= 0x208000E5,   // Sim_NotCategorized, go, MemoryHardwareErrorMainboard, 1 
+                Sim_NotCategorized_MemoryHardwareErrorMainboard_1_come= 0xA08000E5,   // Sim_NotCategorized, come, MemoryHardwareErrorMainboard, 1 
                 Failure_MemoryHardwareErrorFT_1_go= 0x010000E6,   // Failure, go, MemoryHardwareErrorFT, 1 
                 /// <summary>
                 /// Event 0x00E6 defines only non-simulated Failure and NotCategorized pairs.
@@ -867,8 +867,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Check_RecordingOfMapping_1_go= 0x02800160,   // Sim_Check, go, RecordingOfMapping, 1 
                 Sim_Check_RecordingOfMapping_1_come= 0x82800160,   // Sim_Check, come, RecordingOfMapping, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_RecordingOfMapping_1_go= 0x22800160,   // Sim_NotCategorized, go, RecordingOfMapping, 1 
-                Sim_NotCategorized_RecordingOfMapping_1_come= 0xA2800160,   // Sim_NotCategorized, come, RecordingOfMapping, 1 
+                Sim_NotCategorized_RecordingOfMapping_1_go= 0x20800160,   // Sim_NotCategorized, go, RecordingOfMapping, 1 
+                Sim_NotCategorized_RecordingOfMapping_1_come= 0xA0800160,   // Sim_NotCategorized, come, RecordingOfMapping, 1 
                 Failure_Extended_Diagnostic_1_go= 0x01000167,   // Failure, go, Extended_Diagnostic, 1 
                 /// <summary>
                 /// Extended_Diagnostic repeats all category and simulation combinations for
@@ -883,8 +883,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_Extended_Diagnostic_1_go= 0x01800167,   // Sim_Failure, go, Extended_Diagnostic, 1 
                 Sim_Failure_Extended_Diagnostic_1_come= 0x81800167,   // Sim_Failure, come, Extended_Diagnostic, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_Extended_Diagnostic_1_go= 0x22800167,   // Sim_NotCategorized, go, Extended_Diagnostic, 1 
-                Sim_NotCategorized_Extended_Diagnostic_1_come= 0xA2800167,   // Sim_NotCategorized, come, Extended_Diagnostic, 1 
+                Sim_NotCategorized_Extended_Diagnostic_1_go= 0x20800167,   // Sim_NotCategorized, go, Extended_Diagnostic, 1 
+                Sim_NotCategorized_Extended_Diagnostic_1_come= 0xA0800167,   // Sim_NotCategorized, come, Extended_Diagnostic, 1 
                //----------------------------------------------------
                 Maintenance_Extended_Diagnostic_1_go= 0x04000167,   // Maintenance, go, Extended_Diagnostic, 1 
                 Maintenance_Extended_Diagnostic_1_come= 0x84000167,   // Maintenance, come, Extended_Diagnostic, 1 
@@ -918,8 +918,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 /// </summary>
                 Sim_Failure_Extended_Diagnostic_2_come= 0x81810167,   // Sim_Failure, come, Extended_Diagnostic, 2 
                //----------------------------------------------------
-                Sim_NotCategorized_Extended_Diagnostic_2_go= 0x22810167,   // Sim_NotCategorized, go, Extended_Diagnostic, 2 
-                Sim_NotCategorized_Extended_Diagnostic_2_come= 0xA2810167,   // Sim_NotCategorized, come, Extended_Diagnostic, 2 
+                Sim_NotCategorized_Extended_Diagnostic_2_go= 0x20810167,   // Sim_NotCategorized, go, Extended_Diagnostic, 2 
+                Sim_NotCategorized_Extended_Diagnostic_2_come= 0xA0810167,   // Sim_NotCategorized, come, Extended_Diagnostic, 2 
                //----------------------------------------------------
                 Maintenance_Extended_Diagnostic_2_go= 0x04010167,   // Maintenance, go, Extended_Diagnostic, 2 
                 Maintenance_Extended_Diagnostic_2_come= 0x84010167,   // Maintenance, come, Extended_Diagnostic, 2 
@@ -950,11 +950,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_Extended_Diagnostic_3_go= 0x01820167,   // Sim_Failure, go, Extended_Diagnostic, 3 
                 Sim_Failure_Extended_Diagnostic_3_come= 0x81820167,   // Sim_Failure, come, Extended_Diagnostic, 3 
                //----------------------------------------------------
-                Sim_NotCategorized_Extended_Diagnostic_3_go= 0x22820167,   // Sim_NotCategorized, go, Extended_Diagnostic, 3 
+                Sim_NotCategorized_Extended_Diagnostic_3_go= 0x20820167,   // Sim_NotCategorized, go, Extended_Diagnostic, 3 
                 /// <summary>
-                /// 0xA2800167 + 0x00020000 = 0xA2820167.
+                /// 0xA0800167 + 0x00020000 = 0xA0820167.
                 /// </summary>
-                Sim_NotCategorized_Extended_Diagnostic_3_come= 0xA2820167,   // Sim_NotCategorized, come, Extended_Diagnostic, 3 
+                Sim_NotCategorized_Extended_Diagnostic_3_come= 0xA0820167,   // Sim_NotCategorized, come, Extended_Diagnostic, 3 
                //----------------------------------------------------
                 Maintenance_Extended_Diagnostic_3_go= 0x04020167,   // Maintenance, go, Extended_Diagnostic, 3 
                 Maintenance_Extended_Diagnostic_3_come= 0x84020167,   // Maintenance, come, Extended_Diagnostic, 3 
@@ -985,8 +985,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_Extended_Diagnostic_4_go= 0x01830167,   // Sim_Failure, go, Extended_Diagnostic, 4 
                 Sim_Failure_Extended_Diagnostic_4_come= 0x81830167,   // Sim_Failure, come, Extended_Diagnostic, 4 
                //----------------------------------------------------
-                Sim_NotCategorized_Extended_Diagnostic_4_go= 0x22830167,   // Sim_NotCategorized, go, Extended_Diagnostic, 4 
-                Sim_NotCategorized_Extended_Diagnostic_4_come= 0xA2830167,   // Sim_NotCategorized, come, Extended_Diagnostic, 4 
+                Sim_NotCategorized_Extended_Diagnostic_4_go= 0x20830167,   // Sim_NotCategorized, go, Extended_Diagnostic, 4 
+                Sim_NotCategorized_Extended_Diagnostic_4_come= 0xA0830167,   // Sim_NotCategorized, come, Extended_Diagnostic, 4 
                //----------------------------------------------------
                 Maintenance_Extended_Diagnostic_4_go= 0x04030167,   // Maintenance, go, Extended_Diagnostic, 4 
                 Maintenance_Extended_Diagnostic_4_come= 0x84030167,   // Maintenance, come, Extended_Diagnostic, 4 
@@ -1036,8 +1036,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Check_ParaDownloadProcessing_1_go= 0x02800204,   // Sim_Check, go, ParaDownloadProcessing, 1 
                 Sim_Check_ParaDownloadProcessing_1_come= 0x82800204,   // Sim_Check, come, ParaDownloadProcessing, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_ParaDownloadProcessing_1_go= 0x22800204,   // Sim_NotCategorized, go, ParaDownloadProcessing, 1 
-                Sim_NotCategorized_ParaDownloadProcessing_1_come= 0xA2800204,   // Sim_NotCategorized, come, ParaDownloadProcessing, 1 
+                Sim_NotCategorized_ParaDownloadProcessing_1_go= 0x20800204,   // Sim_NotCategorized, go, ParaDownloadProcessing, 1 
+                Sim_NotCategorized_ParaDownloadProcessing_1_come= 0xA0800204,   // Sim_NotCategorized, come, ParaDownloadProcessing, 1 
                //----------------------------------------------------
                 Information_SafetySequenceStarted_1= 0x1000022A,  
                //----------------------------------------------------
@@ -1069,8 +1069,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 NotCategorized_IFSignalInvalid_1_go= 0x20000259,   // NotCategorized, go, IFSignalInvalid, 1 
                 NotCategorized_IFSignalInvalid_1_come= 0xA0000259,   // NotCategorized, come, IFSignalInvalid, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_IFSignalInvalid_1_go= 0x22800259,   // Sim_NotCategorized, go, IFSignalInvalid, 1 
-                Sim_NotCategorized_IFSignalInvalid_1_come= 0xA2800259,   // Sim_NotCategorized, come, IFSignalInvalid, 1 
+                Sim_NotCategorized_IFSignalInvalid_1_go= 0x20800259,   // Sim_NotCategorized, go, IFSignalInvalid, 1 
+                Sim_NotCategorized_IFSignalInvalid_1_come= 0xA0800259,   // Sim_NotCategorized, come, IFSignalInvalid, 1 
                 /// <summary>
                 /// Failure "go" for event 0x025A: 0x01000000 + 0x025A.
                 /// </summary>
@@ -1139,8 +1139,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_BuildUpDetected_1_go= 0x01800370,   // Sim_Failure, go, BuildUpDetected, 1 
                 Sim_Failure_BuildUpDetected_1_come= 0x81800370,   // Sim_Failure, come, BuildUpDetected, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_BuildUpDetected_1_go= 0x22800370,   // Sim_NotCategorized, go, BuildUpDetected, 1 
-                Sim_NotCategorized_BuildUpDetected_1_come= 0xA2800370,   // Sim_NotCategorized, come, BuildUpDetected, 1 
+                Sim_NotCategorized_BuildUpDetected_1_go= 0x20800370,   // Sim_NotCategorized, go, BuildUpDetected, 1 
+                Sim_NotCategorized_BuildUpDetected_1_come= 0xA0800370,   // Sim_NotCategorized, come, BuildUpDetected, 1 
                //----------------------------------------------------
                 Maintenance_BuildUpDetected_1_go= 0x04000370,   // Maintenance, go, BuildUpDetected, 1 
                 Maintenance_BuildUpDetected_1_come= 0x84000370,   // Maintenance, come, BuildUpDetected, 1 
@@ -1171,8 +1171,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_BuildUpDetected_2_go= 0x01810370,   // Sim_Failure, go, BuildUpDetected, 2 
                 Sim_Failure_BuildUpDetected_2_come= 0x81810370,   // Sim_Failure, come, BuildUpDetected, 2 
                //----------------------------------------------------
-                Sim_NotCategorized_BuildUpDetected_2_go= 0x22810370,   // Sim_NotCategorized, go, BuildUpDetected, 2 
-                Sim_NotCategorized_BuildUpDetected_2_come= 0xA2810370,   // Sim_NotCategorized, come, BuildUpDetected, 2 
+                Sim_NotCategorized_BuildUpDetected_2_go= 0x20810370,   // Sim_NotCategorized, go, BuildUpDetected, 2 
+                Sim_NotCategorized_BuildUpDetected_2_come= 0xA0810370,   // Sim_NotCategorized, come, BuildUpDetected, 2 
                //----------------------------------------------------
                 Maintenance_BuildUpDetected_2_go= 0x04010370,   // Maintenance, go, BuildUpDetected, 2 
                 Maintenance_BuildUpDetected_2_come= 0x84010370,   // Maintenance, come, BuildUpDetected, 2 
@@ -1203,8 +1203,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_BuildUpDetected_3_go= 0x01820370,   // Sim_Failure, go, BuildUpDetected, 3 
                 Sim_Failure_BuildUpDetected_3_come= 0x81820370,   // Sim_Failure, come, BuildUpDetected, 3 
                //----------------------------------------------------
-                Sim_NotCategorized_BuildUpDetected_3_go= 0x22820370,   // Sim_NotCategorized, go, BuildUpDetected, 3 
-                Sim_NotCategorized_BuildUpDetected_3_come= 0xA2820370,   // Sim_NotCategorized, come, BuildUpDetected, 3 
+                Sim_NotCategorized_BuildUpDetected_3_go= 0x20820370,   // Sim_NotCategorized, go, BuildUpDetected, 3 
+                Sim_NotCategorized_BuildUpDetected_3_come= 0xA0820370,   // Sim_NotCategorized, come, BuildUpDetected, 3 
                //----------------------------------------------------
                 Maintenance_BuildUpDetected_3_go= 0x04020370,   // Maintenance, go, BuildUpDetected, 3 
                 Maintenance_BuildUpDetected_3_come= 0x84020370,   // Maintenance, come, BuildUpDetected, 3 
@@ -1235,8 +1235,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_BuildUpDetected_4_go= 0x01830370,   // Sim_Failure, go, BuildUpDetected, 4 
                 Sim_Failure_BuildUpDetected_4_come= 0x81830370,   // Sim_Failure, come, BuildUpDetected, 4 
                //----------------------------------------------------
-                Sim_NotCategorized_BuildUpDetected_4_go= 0x22830370,   // Sim_NotCategorized, go, BuildUpDetected, 4 
-                Sim_NotCategorized_BuildUpDetected_4_come= 0xA2830370,   // Sim_NotCategorized, come, BuildUpDetected, 4 
+                Sim_NotCategorized_BuildUpDetected_4_go= 0x20830370,   // Sim_NotCategorized, go, BuildUpDetected, 4 
+                Sim_NotCategorized_BuildUpDetected_4_come= 0xA0830370,   // Sim_NotCategorized, come, BuildUpDetected, 4 
                //----------------------------------------------------
                 Maintenance_BuildUpDetected_4_go= 0x04030370,   // Maintenance, go, BuildUpDetected, 4 
                 Maintenance_BuildUpDetected_4_come= 0x84030370,   // Maintenance, come, BuildUpDetected, 4 
@@ -1272,8 +1272,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_FoamDetected_1_go= 0x01800371,   // Sim_Failure, go, FoamDetected, 1 
                 Sim_Failure_FoamDetected_1_come= 0x81800371,   // Sim_Failure, come, FoamDetected, 1 
                //----------------------------------------------------
-                Sim_NotCategorized_FoamDetected_1_go= 0x22800371,   // Sim_NotCategorized, go, FoamDetected, 1 
-                Sim_NotCategorized_FoamDetected_1_come= 0xA2800371,   // Sim_NotCategorized, come, FoamDetected, 1 
+                Sim_NotCategorized_FoamDetected_1_go= 0x20800371,   // Sim_NotCategorized, go, FoamDetected, 1 
+                Sim_NotCategorized_FoamDetected_1_come= 0xA0800371,   // Sim_NotCategorized, come, FoamDetected, 1 
                //----------------------------------------------------
                 Maintenance_FoamDetected_1_go= 0x04000371,   // Maintenance, go, FoamDetected, 1 
                 Maintenance_FoamDetected_1_come= 0x84000371,   // Maintenance, come, FoamDetected, 1 
@@ -1304,8 +1304,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_FoamDetected_2_go= 0x01810371,   // Sim_Failure, go, FoamDetected, 2 
                 Sim_Failure_FoamDetected_2_come= 0x81810371,   // Sim_Failure, come, FoamDetected, 2 
                //----------------------------------------------------
-                Sim_NotCategorized_FoamDetected_2_go= 0x22810371,   // Sim_NotCategorized, go, FoamDetected, 2 
-                Sim_NotCategorized_FoamDetected_2_come= 0xA2810371,   // Sim_NotCategorized, come, FoamDetected, 2 
+                Sim_NotCategorized_FoamDetected_2_go= 0x20810371,   // Sim_NotCategorized, go, FoamDetected, 2 
+                Sim_NotCategorized_FoamDetected_2_come= 0xA0810371,   // Sim_NotCategorized, come, FoamDetected, 2 
                //----------------------------------------------------
                 Maintenance_FoamDetected_2_go= 0x04010371,   // Maintenance, go, FoamDetected, 2 
                 Maintenance_FoamDetected_2_come= 0x84010371,   // Maintenance, come, FoamDetected, 2 
@@ -1336,8 +1336,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_FoamDetected_3_go= 0x01820371,   // Sim_Failure, go, FoamDetected, 3 
                 Sim_Failure_FoamDetected_3_come= 0x81820371,   // Sim_Failure, come, FoamDetected, 3 
                //----------------------------------------------------
-                Sim_NotCategorized_FoamDetected_3_go= 0x22820371,   // Sim_NotCategorized, go, FoamDetected, 3 
-                Sim_NotCategorized_FoamDetected_3_come= 0xA2820371,   // Sim_NotCategorized, come, FoamDetected, 3 
+                Sim_NotCategorized_FoamDetected_3_go= 0x20820371,   // Sim_NotCategorized, go, FoamDetected, 3 
+                Sim_NotCategorized_FoamDetected_3_come= 0xA0820371,   // Sim_NotCategorized, come, FoamDetected, 3 
                //----------------------------------------------------
                 Maintenance_FoamDetected_3_go= 0x04020371,   // Maintenance, go, FoamDetected, 3 
                 Maintenance_FoamDetected_3_come= 0x84020371,   // Maintenance, come, FoamDetected, 3 
@@ -1368,8 +1368,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x{
                 Sim_Failure_FoamDetected_4_go= 0x01830371,   // Sim_Failure, go, FoamDetected, 4 
                 Sim_Failure_FoamDetected_4_come= 0x81830371,   // Sim_Failure, come, FoamDetected, 4 
                //----------------------------------------------------
-                Sim_NotCategorized_FoamDetected_4_go= 0x22830371,   // Sim_NotCategorized, go, FoamDetected, 4 
-                Sim_NotCategorized_FoamDetected_4_come= 0xA2830371,   // Sim_NotCategorized, come, FoamDetected, 4 
+                Sim_NotCategorized_FoamDetected_4_go= 0x20830371,   // Sim_NotCategorized, go, FoamDetected, 4 
+                Sim_NotCategorized_FoamDetected_4_come= 0xA0830371,   // Sim_NotCategorized, come, FoamDetected, 4 
                //----------------------------------------------------
                 Maintenance_FoamDetected_4_go= 0x04030371,   // Maintenance, go, FoamDetected, 4 
                 Maintenance_FoamDetected_4_come= 0x84030371,   // Maintenance, come, FoamDetected, 4 

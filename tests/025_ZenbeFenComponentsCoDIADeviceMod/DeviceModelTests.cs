@@ -17,6 +17,7 @@ namespace Tests.DeviceModel025
         private static DataObjectBase P(string name) { return DeviceModelCommands.Find(name); }
         private static EDDMenuDataObject Menu(string name) { return DeviceModelCommands.Model.Descendants().OfType<EDDMenuDataObject>().First(m => m.Name == name); }
         private static string Shown(DataObjectBase d) { return d.ValueText + " " + d.Unit + " [" + d.RangeMin + ".." + d.RangeMax + "]"; }
+        private static string Valid(EDDMenuDataObject m) { return string.Concat(Enumerable.Range(0, m.Items.Length).Select(i => m.IsItemValid(i) ? "+" : "-")); }
 
         [Fact]
         public void Dataset_HoldsParametersWithTheirAttributes()
@@ -127,6 +128,44 @@ namespace Tests.DeviceModel025
             Assert.Empty(Tests.LoggedErrors.While(() => DeviceModelCommands.Read("STD_LockingState_1")));
             Assert.False(P("Tag").IsDeviceWritable);
             Assert.False(P("SMR_MediumGroup_1").IsDeviceWritable);
+        }
+
+        private static void FromDevice(string name, string value)
+        {
+            var d = P(name);
+            DeviceModelCommands.Device.Values[d.ReadAddress] = d.ConvertValue(value);
+            DeviceModelCommands.Read(name);
+        }
+
+        [Fact]
+        public void SilSequence_OnTheSilOption_ItemsByThePartsRules_AndNextStepsOn()
+        {
+            // Failed before: 036's sequence, on this part's list put in 036's order, read SB_MeasurementMode_1 (not given): null reference.
+            DeviceModelCommands.OpenOnline();
+            var sil = Menu("Online_SILSequence_1019313355_115889476_1");
+            var wizard = sil.Dependencies.OfType<SequenceRule>().Single();
+            var errors = Tests.LoggedErrors.While(() =>
+            {
+                FromDevice("STD_SWOptionActiveOverview_1", "16");
+                FromDevice("SIL_SILState_1", "1");            // sequence active: re-enter code (item 18)
+                FromDevice("SIL_Commissioning_1", "236");     // increased safety, preparation not failed
+                FromDevice("SMR_MediumType_1", "33080");      // solid: bin type, filling/draining speed ranges (12, 14, 15)
+            });
+            Assert.Empty(errors);
+            Assert.Equal("++--+++++++-+-++-++", Valid(sil));
+            DeviceModelCommands.Press(sil.Name, "TriggeredByNext");   // page 0: the commissioning's source set to 'none'
+            Assert.Equal(1, wizard.CurrentPage);
+            Assert.Equal("32989", System.Convert.ToString(P("ChSIL_Commissioning_1").ObjectValue));
+        }
+
+        [Fact]
+        public void DiagnosticListItem_SimulatedNotCategorized_ReachesTheRemedyList()
+        {
+            // Failed before: the remedy list gave Sim_NotCategorized as 0x228..., the device's list (and 023/024's) 0x208...:
+            // Failure_DiagListItem1Union_Local_MI: 545259524 is not a valid item.
+            DeviceModelCommands.OpenOnline();
+            Assert.Empty(Tests.LoggedErrors.While(() => FromDevice("SPV_DiagListItem1Union_1", "545259524")));   // Sim NotCategorized Trim 1 go
+            Assert.Equal(545259524u, System.Convert.ToUInt32(P("Failure_DiagListItem1Union_Local_MI").ObjectValue));
         }
 
         [Fact]

@@ -1,8 +1,9 @@
-// Written for the part: the build-up detection, foam detection and SIL commissioning wizards (sequence
-// dependencies) the online menus name stand nowhere. Each is its sibling model's same wizard: the build-up
-// detection of part 024 (FMR5x), the foam detection and the SIL sequence of part 036 (the closest argument
-// lists). The siblings read their arguments by position, and this model lists the same parameters in
-// another order (and names the sensor block's SB_ parameters SMR_, its diagnostic block 3 where 024 uses 1):
+// Written for the part: the build-up detection and foam detection wizards (sequence dependencies) the online
+// menus name stand nowhere. Each is its sibling model's same wizard: the build-up detection of part 024
+// (FMR5x), the foam detection of part 036 (the closest argument lists; the SIL sequence, 036's on this list,
+// read places the list does not give: written for the part's own pages in SILSequence.cs). The siblings read
+// their arguments by position, and this model lists the same parameters in another order (and names the
+// sensor block's SB_ parameters SMR_, its diagnostic block 3 where 024 uses 1):
 // SiblingArguments puts this model's arguments at the places the sibling's model gives them, matched by
 // parameter name (else by the name without the SB_/SMR_ prefix and the instance number); a place whose
 // parameter this model lacks stays empty.
@@ -71,11 +72,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     }
 
     public class Online_FoamDetection_886089757_983418242_1_SequenceDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_FoamDetection_1015094731_1677632243_1_SequenceDep
-    {
-        public override void Init() { _arguments = SiblingArguments.Arrange(_arguments, ArgumentPaths, SiblingArguments.PathsOf(GetType().BaseType)); base.Init(); }
-    }
-
-    public class Online_SILSequence_1019313355_115889476_1_SequenceDep : global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x.Online_SILSequence_332656954_702931765_1_SequenceDep
     {
         public override void Init() { _arguments = SiblingArguments.Arrange(_arguments, ArgumentPaths, SiblingArguments.PathsOf(GetType().BaseType)); base.Init(); }
     }
