@@ -133,5 +133,15 @@ namespace Tests.DeviceModel020
             P("MS_Unit_1").SetObjectValue("32");   // back, converted once
             Assert.Equal(new object[] { 100f, 850f, 850f }, new[] { "ST2_SensorTrimHi_1", "MS_ThresholdValue_1", "ST1_SensorUpperLimit_1" }.Select(n => P(n).ObjectValue).ToArray());
         }
+
+        [Fact]
+        public void UnitChange_ConvertsTheLaterGroupsToo_TheUnitRecordSetOnlyAfterTheConversionHasRun()
+        {
+            DeviceModelCommands.Set("LocalUserLevel", "5");
+            Assert.Empty(LoggedErrors.While(() => DeviceModelCommands.Set("MS_Unit_1", "33")));   // °C -> °F
+            Assert.Equal(new object[] { 1890f, 18f }, new[] { "DV_Var4_UpperLimit_1", "ST1_SensorMinSpan_1" }.Select(n => P(n).ObjectValue).ToArray());
+            DeviceModelCommands.Set("MS_Unit_1", "32");
+            Assert.Equal(new object[] { 1050f, 10f }, new[] { "DV_Var4_UpperLimit_1", "ST1_SensorMinSpan_1" }.Select(n => P(n).ObjectValue).ToArray());
+        }
     }
 }

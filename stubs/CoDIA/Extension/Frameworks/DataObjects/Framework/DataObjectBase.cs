@@ -259,11 +259,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
         /// <summary>Tells the dependencies the value changed: those that compute attributes (unit, range ...) first, then
         /// those that write other values, so a value converted to a new unit meets the range of that unit; of those, the
         /// object's own before those that take it as an argument, so they read what it wrote; of its own, a unit's conversion
-        /// (X_...UnitDep, which reads the old unit from its record) before the others (which may write that record).</summary>
+        /// (X_...UnitDep, which reads the old unit from its record) before the others (which may write that record). A write
+        /// inside a dependency's run leaves the far-value dependencies that take it as an argument until that run has returned
+        /// (DependencyBase.Defer).</summary>
         protected void Publish()
         {
             foreach (DependencyBase d in _subscribers.OrderBy(d => !(d is FarValueDependency) ? 0 : d.DataObject != this ? 3 : d.GetType().Name.EndsWith("UnitDep") ? 1 : 2).ToArray())
-                d.ChangedIndication(this, PublishingReasons.ValueChangedReason, null);
+                if (!DependencyBase.Defer(d, this)) d.ChangedIndication(this, PublishingReasons.ValueChangedReason, null);
         }
 
         public DataObjectContainerBase Root { get { DataObjectBase d = this; while (d.Parent != null) d = d.Parent; return d as DataObjectContainerBase; } }

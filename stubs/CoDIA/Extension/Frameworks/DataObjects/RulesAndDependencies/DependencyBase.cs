@@ -1,6 +1,8 @@
 // Stand-in for the CoDIA framework: a dependency computes its data object's attributes (or value)
 // from its arguments; it runs after the build and again whenever an argument's value changes.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.Logging;
@@ -60,6 +62,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
             if (_running) return;
             _running = true;
+            var outer = _deferred;
+            _deferred = new List<KeyValuePair<DependencyBase, object>>();
             try
             {
                 PerformDbCChecks();
@@ -68,7 +72,27 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
                 DoCalculate(_calcInfo);
             }
             catch (Exception e) { Log.Error(this, GetType().Name + " on " + DataObject?.Name + ": " + e.Message); }
-            finally { _running = false; _forced = false; }
+            finally
+            {
+                _forced = false;
+                var setOff = _deferred;
+                _deferred = outer;
+                try { foreach (var run in setOff.Distinct()) run.Key.ChangedIndication(run.Value, PublishingReasons.ValueChangedReason, null); }
+                finally { _running = false; }
+            }
+        }
+
+        [ThreadStatic] private static List<KeyValuePair<DependencyBase, object>> _deferred;
+        /// <summary>A far-value dependency that takes the object a write inside another dependency's run sets as an argument
+        /// runs after that run's calculation has returned (once for each object that set it off), as the framework runs it: so
+        /// a conversion that stores the new unit in its record at its end reads the old one all through. What those set off
+        /// does not run the first again (it still counts as running, as when they ran inside it). The object's own
+        /// dependencies, and any outside a run (a person's or the device's value), run at once (false).</summary>
+        internal static bool Defer(DependencyBase dependency, object sender)
+        {
+            if (_deferred == null || !(dependency is FarValueDependency) || dependency.DataObject == sender) return false;
+            if (!dependency._running) _deferred.Add(new KeyValuePair<DependencyBase, object>(dependency, sender));
+            return true;
         }
 
         /// <summary>The calculation (none for a dependency that computes in ForceCalculate only).</summary>
