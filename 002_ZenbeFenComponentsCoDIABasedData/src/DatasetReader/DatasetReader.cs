@@ -241,6 +241,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
             // <result>
             ArrayList startList;
             ArrayList menuList;
+            bool blockReadFailed = false;
 
             startList = new ArrayList();
             menuList = new ArrayList();
@@ -389,8 +390,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                     }
 
                     // The read result becomes the sequence result at first. It is replaced by the
-                    // root menu at the end only if the last result was successful.
+                    // root menu at the end only if both the read and the last result were successful.
                     context.SetSequenceResult(readResults);
+                    blockReadFailed = !readResults.IsSuccessful();
 
                     if (readResults.IsSuccessful())
                     {
@@ -453,7 +455,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                     Log.Error(this, "Could not start block data transfer", ((CoDIA.Infrastructure.AsynchronousExecution.AsyncResult)context.ExecutionResult.Result).ResponseCode);
                 }
             }//count > 0
-            if (context.ExecutionResult.Result.IsSuccessful())
+            if (context.ExecutionResult.Result.IsSuccessful() && !blockReadFailed)
                 context.SetSequenceResult(rootMenuInResult);
         }
 
