@@ -111,8 +111,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
             DbC.Require ( this, dataFlags is DataObjectFlagsValue,
                 "DataObjectFlagsValue expected for menu flags" );
 
-            // These initial flag values come from the caller. They are overwritten once the Flags
-            // field is read back from the server.
+            // These initial flag values come from the caller. They are overwritten once valid
+            // Flags are read back from the server.
             _IsPrintable = (dataFlags as DataObjectFlagsValue).IsPrintable;
             _IsNotApplicable = (dataFlags as DataObjectFlagsValue).IsNotApplicable;
             _IsVisible = (dataFlags as DataObjectFlagsValue).IsVisible;
@@ -227,9 +227,14 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                         DbC.Assert ( this, (null != flagValue),
                              "Expected that received flags id type of 'DataObjectFlagsValue'" );
                     }
-                    _IsPrintable = flagValue.IsPrintable;
-                    _IsNotApplicable = flagValue.IsNotApplicable;
-                    _IsVisible = flagValue.IsVisible;
+                    // Unknown object.value is not fatal. The initial flag values from the caller
+                    // are kept in that case.
+                    if (null != flagValue)
+                    {
+                        _IsPrintable = flagValue.IsPrintable;
+                        _IsNotApplicable = flagValue.IsNotApplicable;
+                        _IsVisible = flagValue.IsVisible;
+                    }
 
                     // A not-applicable menu stops here. No further fields are requested and it is
                     // reported ready straight away.
