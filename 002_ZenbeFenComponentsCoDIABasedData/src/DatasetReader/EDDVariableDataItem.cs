@@ -366,12 +366,12 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.DatasetReader
                     case EDDVariableDataFields.Unit:
                         if (!abort) CoDIA.Infrastructure.DesignByContract.DbC.Assert(this, value is LocalizedStringValue, "It is expected that received Unit field must be of the LocalizedStringValue type.");
                         LocalizedStringValue unit = value as LocalizedStringValue;
-                        _Unit = _ResourceManager.GetString(unit.Value);
+                        _Unit = (unit != null) ? _ResourceManager.GetString(unit.Value) : null;
                         break;
                     case EDDVariableDataFields.Label:
                         if (!abort) CoDIA.Infrastructure.DesignByContract.DbC.Assert(this, value is LocalizedStringValue, "It is expected that received Label field must be of the LocalizedStringValue type.");
                         LocalizedStringValue label = value as LocalizedStringValue;
-                        _Label = _ResourceManager.GetString(label.Value);
+                        _Label = (label != null) ? _ResourceManager.GetString(label.Value) : null;
                         break;
                     case EDDVariableDataFields.Value:
                         if (!abort) CoDIA.Infrastructure.DesignByContract.DbC.Assert(this, value != null, "It is expected that received Value field must be not null.");
