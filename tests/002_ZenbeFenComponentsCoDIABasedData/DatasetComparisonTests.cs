@@ -5,9 +5,13 @@ using System.IO;
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using Host;
 using Xunit;
 using ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia;
+using ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Ports;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.ComparisonTree;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.Exceptions;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.Interfaces;
@@ -173,6 +177,20 @@ namespace Tests.DatasetComparison
             _cmp.Wait();
             Assert.Contains("deactivated: Success", _cmp.Output);
             Assert.IsType<ComparisonCanceledException>(_cmp.Result);
+        }
+
+        [Fact]
+        public void The_module_is_activated_again_after_a_deactivation()
+        {
+            _cmp.Deactivate();
+            _cmp.MainPort.StatemachineContribution.ActivateModule(CoRoutine.NewRequestIdentifier());
+            Assert.Equal(2, _cmp.Output.Count(l => l == "activated: Success"));
+
+            var port = new FunctionExecutionPort { MainPort = _cmp.MainPort };
+            port.Start(new RequiredServices());
+            port.GetService(_cmp).InvokeFunctionRequest(CoRoutine.NewRequestIdentifier(), new FunctionIdentifier("StartCompare"), new ComparisonParameters(new[] { Online, Offline }));
+            _cmp.Wait();
+            Assert.True(_cmp.Result.IsSuccess());
         }
     }
 }

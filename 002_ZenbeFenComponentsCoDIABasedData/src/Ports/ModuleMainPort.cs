@@ -134,6 +134,14 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Ports
             DbC.RequireMemberNotNull(this, _OnlineDataAccessRequiredService.BaseSubscriptionServer);
             DbC.RequireMemberNotNull(this, _OnlineDataAccessRequiredService.BaseSubscriptionClient);
 
+            // Activated again after a deactivation: the previous state machine ended in ShutDown,
+            // which accepts no InitializationCompleted, so both are created anew as in Initialize.
+            if (_ComparisonManager == null)
+            {
+                _MainStateMachine = new MainStateMachine(this);
+                _ComparisonManager = new ComparisonManager(this);
+            }
+
             _ComparisonManager.InitializeConnectionStateObserver(_OnlineDataAccessRequiredService);
 
             // Clears the function-execution service from a previous activation so that a new one
@@ -249,7 +257,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Ports
 
             Log.Debug(this, "Deactivate the Module: " + _DeactivateRequestId);
 
-            // After this the ComparisonManager property returns null until Initialize runs again.
+            // After this the ComparisonManager property returns null until the module is activated again.
             _ComparisonManager.ShutDown();
             _ComparisonManager = null;
             //? the call is always successful
