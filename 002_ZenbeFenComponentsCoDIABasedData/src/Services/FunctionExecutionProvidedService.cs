@@ -42,13 +42,17 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Services
     public void InvokeFunctionRequest( int requestId, FunctionIdentifier func, FunctionParameters parameters )
     {
       Log.Trace( this, String.Format( "Entering method: InvokeFunctionRequest({0})", requestId.ToString() ) );
-      // Only "StartCompare" is dispatched here; any other name is silently ignored by this
-      // overload, so no signal is sent and no reply is produced.
+      // Only "StartCompare" is dispatched here; any other name is answered as an unknown
+      // function through the overload without parameters.
       if (func.FunctionName.Equals( "StartCompare" ))
       {
         // The parameters travel inside the signal container, so the state machine actions read
         // them from there rather than from this service.
         _MainStateMachine.SendAndExecuteSignal( new SignalContainer(requestId, this, Signals.DatasetComparisonPort.DatasetComparisonService.CompareDataTrigger.Request, parameters));
+      }
+      else
+      {
+        InvokeFunctionRequest( requestId, func );
       }
     }   
 
