@@ -7,6 +7,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using Host;
 using Xunit;
@@ -191,6 +192,16 @@ namespace Tests.DatasetComparison
             port.GetService(_cmp).InvokeFunctionRequest(CoRoutine.NewRequestIdentifier(), new FunctionIdentifier("StartCompare"), new ComparisonParameters(new[] { Online, Offline }));
             _cmp.Wait();
             Assert.True(_cmp.Result.IsSuccess());
+        }
+
+        [Fact]
+        public void A_signal_refused_in_the_current_state_leaves_the_module_working()
+        {
+            _cmp.Deactivate();
+            Assert.Throws<ContractViolationException>(() => _cmp.Deactivate());
+
+            _cmp.Start(false, Online, Offline);
+            Assert.Contains("start: " + new CannotStartComparisonException().Message, _cmp.Output);
         }
     }
 }

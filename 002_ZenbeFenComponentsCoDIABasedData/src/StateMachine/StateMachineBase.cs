@@ -138,20 +138,25 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.StateMachine
       if (!_IsExecutionActive)
       {
         _IsExecutionActive = true; 
-        bool executionResult = Execute();
-        // A false result means no transition accepted the signal in the current state; that is
-        // treated as a contract failure.
-        if (!executionResult)
+        try
         {
-          string msg = "Signal " + signalContainer.StateMachineSignal.Name  + 
-            " is not supported by " + this.ToString() + 
-            " state machine: " + signalContainer.SignalIdentifier.ToString() +
-            " in state: " + GetCurrentState();
-          DbC.Fail( this, msg );
+          bool executionResult = Execute();
+          // A false result means no transition accepted the signal in the current state; that is
+          // treated as a contract failure.
+          if (!executionResult)
+          {
+            string msg = "Signal " + signalContainer.StateMachineSignal.Name  + 
+              " is not supported by " + this.ToString() + 
+              " state machine: " + signalContainer.SignalIdentifier.ToString() +
+              " in state: " + GetCurrentState();
+            DbC.Fail( this, msg );
+          }
         }
-        // If DbC.Fail throws, this line is skipped and the flag stays set, so later signals are
-        // queued but never executed.
-        _IsExecutionActive = false; 
+        finally
+        {
+          // Cleared even if Execute or DbC.Fail throws, so later signals are still executed.
+          _IsExecutionActive = false; 
+        }
       }
     }
     #endregion
