@@ -822,6 +822,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				if (attr != null)
 				{
 					EDDEnumerated32DataObject obj = attr as EDDEnumerated32DataObject;
+					_calcInfo.CheckArgument(obj);
 					value = obj.Value;
 				}
 				else
