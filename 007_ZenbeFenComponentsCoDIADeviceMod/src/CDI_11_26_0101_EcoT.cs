@@ -535,7 +535,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             if (do1 != null)
             {
                 EDDU16DataObject do2 = do1 as EDDU16DataObject;
-                _calcInfo.CheckArgument(do2);
+                calcInfo.CheckArgument(do2);
                 if (!calcInfo.available)
                     return;
                 // If either of the two low bits of P_CDI41 is set, the parameter becomes
