@@ -17,6 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             // default is a zero duration, and NoConstraints means no range check is applied on
             // edit.
             return new DataObjectDecoratorAttributeBase[] {
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(11, 9, 0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Device),
                     new CommunicationSizeAttribute(4),
