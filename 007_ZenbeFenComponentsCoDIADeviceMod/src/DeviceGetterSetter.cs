@@ -910,13 +910,13 @@ public partial class DeviceGetterSetter : DeviceGetterSetterBasics
 	}
 
 	/// <summary>
-	/// CheckGroupChannel only validates an empty slot (channel 0). Device 38 allows only groups
-	/// 0–3. Because CheckGroupStoringCycle returns true for channel 0, the second check cannot fail
-	/// on this path.
+	/// CheckGroupChannel only validates a slot holding a channel (not 0). Device 38 allows only
+	/// groups 0–3. The channel must also not conflict with the storing cycle of another group that
+	/// holds it.
 	/// </summary>
 	public string CheckGroupChannel(uint current_group, ushort channel)
 	{
-		if (channel == 0)
+		if (channel != 0)
 		{
 			if (IsDevice(38u) && current_group >= 4)
 			{
@@ -1116,9 +1116,8 @@ public partial class DeviceGetterSetter : DeviceGetterSetterBasics
 				{
 					SetValue("P_BAT_DIG", (ushort)num6, (byte)0);
 				}
-				// P_BAT_DFDG is cleared whenever it is non-zero, regardless of which channel is
-				// being removed.
-				if (GetValueEnum8("P_BAT_DFDG", (ushort)num6) != 0)
+				// P_BAT_DFDG is cleared only when it refers to the channel being removed.
+				if (GetValueEnum8("P_BAT_DFDG", (ushort)num6) == ch)
 				{
 					SetValue("P_BAT_DFDG", (ushort)num6, (byte)0);
 				}
@@ -3011,6 +3010,7 @@ public partial class DeviceGetterSetter : DeviceGetterSetterBasics
 		{
 		case EN_MathResult_List.Items.mres_InstantValue:
 		case EN_MathResult_List.Items.mres_State:
+		case EN_MathResult_List.Items.mres_ControlInput:
 			switch ((EN_ChannelMode_List.Items)index)
 			{
 			case EN_ChannelMode_List.Items.md_InstantValue:
@@ -3076,7 +3076,6 @@ public partial class DeviceGetterSetter : DeviceGetterSetterBasics
 			}
 		case EN_MathResult_List.Items.mres_Counter:
 		case EN_MathResult_List.Items.mres_OpTimeFromState:
-		case EN_MathResult_List.Items.mres_ControlInput:
 		case EN_MathResult_List.Items.mres_Efficiency:
 		case EN_MathResult_List.Items.mres_OpTimeFromCounter:
 			switch ((EN_ChannelMode_List.Items)index)

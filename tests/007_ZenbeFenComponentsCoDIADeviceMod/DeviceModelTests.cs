@@ -111,5 +111,27 @@ namespace Tests.DeviceModel007
             P("P_PORT").SetObjectValue("4711");
             Assert.Equal("4711", P("P_PORT").ValueText);
         }
+
+        [Fact]
+        public void GroupChannel_StoredByAnotherGroupAtAnotherCycle_IsRefused_EmptySlotAccepted()
+        {
+            // DeviceGetterSetter.CheckGroupChannel (P_GP_VAL1_Check) checks a slot holding a channel, not an empty one.
+            try
+            {
+                P("P_OPT_SLT1").SetObjectValue("1");
+                P("P_AX_SIGNL[0].Value").SetObjectValue("1");      // channel 1
+                P("P_STD_CYCL[1].Value").SetObjectValue("12");     // group 2 stores every 2 min, group 1 every minute
+                P("P_GP_VAL1[0].Value").SetObjectValue("1");
+                Assert.Contains("MSG_CH_IN_MORE_THAN_ONE_GROUP_1", Refusal("P_GP_VAL1[1].Value", "1"));
+                P("P_GP_VAL1[4].Value").SetObjectValue("0");       // device 38 has groups 1 to 4 only: an empty slot of group 5 passes
+            }
+            finally
+            {
+                P("P_GP_VAL1[0].Value").SetObjectValue("0");
+                P("P_STD_CYCL[1].Value").SetObjectValue("11");
+                P("P_AX_SIGNL[0].Value").SetObjectValue("0");
+                P("P_OPT_SLT1").SetObjectValue("0");
+            }
+        }
     }
 }
