@@ -261,8 +261,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		protected EnVisibility GetVisibility(CalcInfo calcInfo, DataObjectBase target, EDDU8DataObject BV_L_MCNT)
 		{
 			FormatLabel labelFormater = new FormatLabel(calcInfo);
-			// Point 1 is shown once BV_L_MCNT is 2 or more. Each P_L_MVLXnn visibility rule shows
-			// its point when the count is at least nn+1, so a count of 4 shows points 1 to 3.
+			// Point 1 is shown once BV_L_MCNT is 2 or more, the count's minimum. Each other
+			// P_L_MVLXnn visibility rule shows its point when the count is at least nn, so a count
+			// of 4 shows points 1 to 4.
 			if (BV_L_MCNT.Value >= 2)
 			{
 				return EnVisibility.vs_Enabled;
