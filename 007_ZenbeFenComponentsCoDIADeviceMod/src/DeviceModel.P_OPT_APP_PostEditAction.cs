@@ -111,6 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         this.gs.DisableMath();
                         this.gs.DisableTelealarm();
                         this.gs.DisableWasteWater();
+                        this.gs.DisableBatch();
                         this.gs.SetValue("P_BAT_CNT", (ushort)0, (byte)0);
                         break;
                     }
