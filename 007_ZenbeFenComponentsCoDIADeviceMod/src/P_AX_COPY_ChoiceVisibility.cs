@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             var BV_OPT_SLT2 = _arguments[5] as EDDEnumerated8DataObject;
             var BV_OPT_SLT3 = _arguments[6] as EDDEnumerated8DataObject;
 
-            // Unlike the other rules, this method does not test calcInfo.available after the
+            // Like the other rules, this method tests calcInfo.available after the
             // argument checks.
             calcInfo.CheckArgument(BV_AX_SIGNL);
             calcInfo.CheckArgument(BV_AX_SIGRG);
@@ -151,6 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             calcInfo.CheckArgument(BV_OPT_SLT1);
             calcInfo.CheckArgument(BV_OPT_SLT2);
             calcInfo.CheckArgument(BV_OPT_SLT3);
+            if (!calcInfo.available) return;
 			
             Log.Debug(this, "P_AX_COPY / ChoiceVisibility");
             EnumItemsList EDD_enum_items_list = new EnumItemsList(thisInstance.EnumList.GetCompleteList());
