@@ -99,8 +99,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		    EDDEnumerated8DataObject BV_OPT_SLT3 = _arguments[4] as EDDEnumerated8DataObject;
 		    EDDEnumerated8DataObject BV_OPT_SLT4 = _arguments[5] as EDDEnumerated8DataObject;
 		    EDDEnumerated8DataObject BV_OPT_SLT5 = _arguments[6] as EDDEnumerated8DataObject;
-		    // The results of these checks are not tested here, so the casts in GetItemVisibility
-		    // still run on whatever arguments arrived.
+		    // The results of these checks are tested below, so the casts in GetItemVisibility
+		    // only run when all arguments are available.
 		    calcInfo.CheckArgument(BV_OPT_FB);
 		    calcInfo.CheckArgument(BV_OPT_MM);
 		    calcInfo.CheckArgument(BV_OPT_SLT1);
@@ -108,6 +108,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		    calcInfo.CheckArgument(BV_OPT_SLT3);
 		    calcInfo.CheckArgument(BV_OPT_SLT4);
 		    calcInfo.CheckArgument(BV_OPT_SLT5);
+		    if (!calcInfo.available)
+			    return;
 		
 		    Log.Debug(this, "P_AX_SIGNL / ChoiceVisibility");
             EnumItemsList lst = new EnumItemsList(target.EnumList.GetCompleteList());
