@@ -290,15 +290,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				{
 					gs.SetValue("P_BAT_RLY", (ushort)Ctr, (byte)(0));
 				}
-				// With counting on, a group record whose value is above its index + 1 is cleared.
-				// Record 0 keeps values 0 and 1, record 1 keeps values up to 2.
+				// With counting on, a group record whose value is above the new batch count plus one
+				// (codes 2 to 5 are batches 1 to 4) is cleared. With count 2, records keep values 0 to 3.
 				if (target.Value > 0)
 				{
 					for (uint BatRecord = 0; BatRecord < 10; BatRecord++)
 					{
 						// The inner sweep repeats on each pass of the outer loop; passes after the
 						// first only re-check records that were already cleared.
-						if (gs.GetValueEnum8("P_GP_BATCH", (ushort)BatRecord) > BatRecord + 1)
+						if (gs.GetValueEnum8("P_GP_BATCH", (ushort)BatRecord) > target.Value + 1)
 						{
 							gs.SetValue("P_GP_BATCH", (ushort)BatRecord, (byte)(0));
 							gs.SetValue("P_GP_SAVE", (ushort)BatRecord, (byte)(1));
