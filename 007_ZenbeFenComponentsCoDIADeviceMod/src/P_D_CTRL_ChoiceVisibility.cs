@@ -85,12 +85,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
       EDDEnumerated8DataObject EDDEnumerated8DataObject = DataObject as EDDEnumerated8DataObject;
       EDDEnumerated8DataObject target = DataObject as EDDEnumerated8DataObject;
-      // BV_BAT_CNT is checked but the result is not tested, so the item loop still runs when it is
-      // unavailable.
+      // BV_BAT_CNT is checked and the calculation stops when it is unavailable.
       EDDEnumerated8DataObject BV_BAT_CNT = _arguments[0] as EDDEnumerated8DataObject;
 
       //check context
-      calcInfo.CheckArgument( BV_BAT_CNT );
+      if ( !calcInfo.CheckArgument( BV_BAT_CNT ) )
+      {
+        return;
+      }
 
              Log.Debug( this, "P_D_CTRL / ChoiceVisibility" );
             
