@@ -1427,7 +1427,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     }
 
                     // 73 + X == Eintrag im P_LMT_CH sonst könnte die Liste auf Funktion do[X] = 0 gesetzt werden !
-                    if (MyRuleCalculationControl.Value != 1)
+                    if (MyRuleCalculationControl.Value == 0)
                     {
                         // P_LMT_CH_1..4 are compared as they were read at the start of this
                         // calculation. Earlier SetValue calls in this pass do not show up in these
