@@ -36,7 +36,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			
 			// The enumerated value indexes the energy-dimension list, and the item text replaces
 			// the target string.
-			fl.ReplaceStringValue(target as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, list.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)p_mi_dime).Value));
+			sLocal_id_p_mi_dim = list.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)p_mi_dime).Value);
+			fl.ReplaceStringValue(p_mi_dim, sLocal_id_p_mi_dim);
 			
 			gs.SetValue("P_MI_DIM", (UInt16)target.LocalInstanceNumber, sLocal_id_p_mi_dim);
 		}
