@@ -373,8 +373,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     }
 
     /// <summary>
-    /// Runs after the user picks an energy unit: writes the matching unit text into the target and
-    /// resets the stored P_M_DIM text.
+    /// Runs after the user picks an energy unit: writes the matching unit text into the string
+    /// argument, the P_M_DIM text of this instance.
     /// </summary>
     public class P_M_DIM_X_PostEditAction : DeviceFarValueDependency
     {
@@ -402,12 +402,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             EN_EnergyDim_List unitList = new EN_EnergyDim_List();
 
-            // The displayed unit text of the target is replaced with the list item selected by the
+            // The unit text of the string argument is replaced with the list item selected by the
             // enumeration value of the edited object.
-            fl.ReplaceStringValue(target as EDDStringEUCDataObject, unitList.GetItem(BV_M_FCTN.Value));
+            strUnit = unitList.GetItem(BV_M_FCTN.Value);
+            fl.ReplaceStringValue(tt, strUnit);
 
-            // P_M_DIM for this instance is always set to strUnit, which is the empty string here,
-            // so this edit resets the stored unit text.
+            // P_M_DIM for this instance is set to the same unit text.
             gs.SetValue("P_M_DIM", (ushort)target.LocalInstanceNumber, strUnit);
         }
 
