@@ -69,6 +69,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       var BV_OPT_APP  = _arguments[0] as EDDEnumerated8DataObject;
 
       calcInfo.CheckArgument(BV_OPT_APP);
+      if (BV_OPT_APP == null || !calcInfo.available)
+      {
+        return;
+      }
 
       global::CoDIA.Infrastructure.Logging.Log.Debug(this, "P_M_FCTN / ChoiceVisibility");
 
