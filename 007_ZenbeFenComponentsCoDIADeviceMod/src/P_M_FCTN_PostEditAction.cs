@@ -1074,10 +1074,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                         
                         EN_EnergyDim_List energyDimList = new EN_EnergyDim_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, energyDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value));
+                        m_str_simpleText = energyDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value).ToString();
                         this.gs.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
                         EN_EnergyDimIntegr_List energyDimIntList = new EN_EnergyDimIntegr_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, energyDimIntList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)integratorUnit).Value));
+                        m_str_simpleText = energyDimIntList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)integratorUnit).Value).ToString();
                         this.gs.SetValue("P_MI_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
                         // Check the Limit in order to update LMT_CH from DDDeviceGroupChange
@@ -1153,10 +1155,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                         
                         EN_EnergyDim_List massDimList = new EN_EnergyDim_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, massDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value));
+                        m_str_simpleText = massDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value).ToString();
                         this.gs.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
                         EN_EnergyDimIntegr_List massDimIntList = new EN_EnergyDimIntegr_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, massDimIntList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)integratorUnit).Value));
+                        m_str_simpleText = massDimIntList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)integratorUnit).Value).ToString();
                         this.gs.SetValue("P_MI_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
                         // Check the Limit in order to update LMT_CH from DDDeviceGroupChange
@@ -1220,6 +1224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                         
                         EN_EnergyDim_List densityDimList = new EN_EnergyDim_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, densityDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value));
+                        m_str_simpleText = densityDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value).ToString();
                         this.gs.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
                         // Density and enthalpy do not read integratorUnit. They write P_MI_DIM as
@@ -1286,6 +1291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
                         
                         EN_EnergyDim_List enthalpyDimList = new EN_EnergyDim_List();
                         fl.ReplaceStringValue(this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject, enthalpyDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value));
+                        m_str_simpleText = enthalpyDimList.GetItem(((global::CoDIA.Extension.Frameworks.DataObjects.U8DataObject)energyUnit).Value).ToString();
                         this.gs.SetValue("P_M_DIM", (ushort)mathFunction.LocalInstanceNumber, m_str_simpleText);
                         
                         this.gs.SetValue("P_MI_DIM", (ushort)mathFunction.LocalInstanceNumber, "");
