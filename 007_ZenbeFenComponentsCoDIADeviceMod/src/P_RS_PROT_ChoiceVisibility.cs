@@ -64,6 +64,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			calcInfo.CheckArgument(BV_OPT_FB);
 			EDDEnumerated8DataObject BV_OPT_MM = _arguments[2] as EDDEnumerated8DataObject;
 			calcInfo.CheckArgument(BV_OPT_MM);
+			if (BV_RS_TYP == null || BV_OPT_FB == null || BV_OPT_MM == null || !calcInfo.available)
+			{
+				return;
+			}
 			Log.Debug(this, "P_RS_PROT / ChoiceVisibility");
 
 			// Validity is built over the complete list, indexed by position, so the array length
