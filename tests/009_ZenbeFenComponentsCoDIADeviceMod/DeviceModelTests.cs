@@ -127,6 +127,18 @@ namespace Tests.DeviceModel009
         }
 
         [Fact]
+        public void StaticMainPort_RefusesADeviceOfAnotherManufacturer()
+        {
+            DeviceModelCommands.OpenOnline();
+            var manufacturer = DeviceModelCommands.Find("P_ENP_MFID");
+            DeviceModelCommands.Device.Values[manufacturer.ReadAddress] = manufacturer.ConvertValue("18");   // firmware and module as the name plate's
+            string result = null;
+            string shown = Run(() => result = DeviceModelPortCommands.Identify());
+            Assert.Equal("device identification: Device identification failed", result);
+            Assert.Contains("Manufacturer ID = 18 (expected: 17)", shown);
+        }
+
+        [Fact]
         public void UploadPort_CopiesTheDeviceValuesIntoTheOfflineSession()
         {
             DeviceModelCommands.OpenOnline();

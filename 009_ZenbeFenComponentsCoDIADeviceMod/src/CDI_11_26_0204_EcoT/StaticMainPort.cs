@@ -580,7 +580,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_26_0204_EcoT
 
 						// All three conditions must hold for the option slots to be read. The
 						// protocol identification code is compared as a U16 value against 0x26.
-						if (module_id == 0x11 &&
+						if (module_id == ((U16DataObject) manufacturerID).Value &&
 							expected_module_id == ((U16DataObject) protocolIdentificationCode).Value &&
 							deviceFirmwareRevision == expected_FW)
 						{       
