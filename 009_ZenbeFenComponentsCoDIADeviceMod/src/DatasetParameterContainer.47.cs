@@ -78,6 +78,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantHelpAttribute("DeviceModelResources", "5354", "b6f310db-3eb7-4788-bbd2-95e2d1912666", "Modbus TCP: Ansprechen von Modbus TCP Slaves.Modbus TCP mit Slave-Adresse: Ansprechen von Gateways, die die Adresse anhand einer Tabelle auf den richtigen Slave umsetzen.Modbus RTU über TCP: Übertragung des reinen Modbus RTU Protokolls mit CRC-Summe. Findet Verwendung in Signalwandlern Ethernet -> RS485.", "5354"),
                     new ConstantLabelAttribute("DeviceModelResources", "5341", "7e24acd8-c5e2-41aa-86f8-ba4296669ff7", "Übertragungsprotokoll", "5341"),
+                    new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
+
                     new DependencyAttribute(typeof(P_AV_MBPRO_Visibility), Placeholder.Instance)
                 };
             }
