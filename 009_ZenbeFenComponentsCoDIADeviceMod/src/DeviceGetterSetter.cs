@@ -4530,7 +4530,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             // actSlot ist in den meisten Fällen der PDPA-Slot des Appenden Menüs, actSlotIndex ist der UnterSlot des Appenden Menüs (z.B. P_PB_SL2 => actSlotIndex=1)
             // wenn actSlot == 0xFFFF der oben genannte Fall ist und im MenuPfad(PROFIBUS/Slot X.Y) appended wurde, dann kommt 0xFFFF zurück.
-            byte actSlotDir = (byte)DP_GetDirectionOfSlot(actSlot);
+            int actSlotDir = (int)DP_GetDirectionOfSlot(actSlot);
             // A channel may appear only once per direction and data type across all modules.
             for (ushort slot = 0; slot < (byte)EN_DPModules_List.Count; slot++)
             {
