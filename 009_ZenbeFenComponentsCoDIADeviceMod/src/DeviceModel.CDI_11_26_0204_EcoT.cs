@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
 			else {
 				// Only the numeric parts are compared, so a difference only in decimal places does
 				// not trigger a write.
-				if ((dataobject.Value.Value != value.Value)) {
+				if ((dataobject.Value.Value != ((float) (value.Value)))) {
 					// The double is narrowed to float, so precision can be lost, e.g. 1.23456789
 					// is stored as about 1.2345679. The decimal places of the incoming value are
 					// kept.
