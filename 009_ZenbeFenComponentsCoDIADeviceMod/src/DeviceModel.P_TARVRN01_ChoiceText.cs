@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             {
                 // The (object) step is needed before the cast to EnumListItem because the item
                 // type has no direct conversion.
-                LocalizedString txt = GetItemText(calcInfo, (int)global[i].Value, i, (EnumListItem)(object)global[i], dieses);
+                LocalizedString txt = GetItemText(calcInfo, (int)global[i].Value, i, (object)global[i] as EnumListItem, dieses);
                 // Only non-null text is stored, which leaves the null slot in the array for items
                 // without contact text.
                 if (txt != null)
