@@ -526,7 +526,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel // - - - APP - - - //
 											case EN_SignalKind_List.Items.ask_ModbusMaster:
 											case EN_SignalKind_List.Items.ask_HART:
 												{
-													switch (((EN_MM_Typ_List.Items)(gs.GetValueEnum8("P_AX_MWT", ((ushort)(i))))))  //   P_AX_MWT       "a) ...":  Modbus Master Function Type
+													switch (((EN_MM_Typ_List.Items)(gs.GetValueEnum8("P_AV_MWT", ((ushort)(i))))))  //   P_AV_MWT       "...":  Modbus Master Function Type
 														{
 															case EN_MM_Typ_List.Items.mmt_Counter:
 																{
