@@ -44,12 +44,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{
 			FormatLabel fl = new FormatLabel(calcInfo);
 	
-            // P_SEC_DISA is read as a 16-bit bit field. Only the exact value 1 hides the entry.
-            // Any other combination of bits, including 1 together with further bits, falls through
+            // P_SEC_DISA is read as a 16-bit bit field. Bit 0 set hides the entry, whatever other bits are set.
+            // Any value without bit 0 falls through
             // to the next check.
             long value = gs.GetValueBitField16("P_SEC_DISA", 0);
 
-            if (value == 1)
+            if ((value & 1) != 0)
                 return EnVisibility.vs_Hide;
 
             // The entry is shown only when P_EM_DNS is not empty. An empty string hides it.
