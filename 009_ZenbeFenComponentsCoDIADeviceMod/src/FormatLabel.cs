@@ -96,9 +96,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             string activeString = _calcInfo.ResourceManager.GetString(new LocalizedString("DeviceModelResources", "TXT_ACTIVE", "-",
                                                                                                         "(active)", "-", new object[] { }));
                             string additionalString = target.Label.StringArgs[1].ToString() + " " + activeString;
+                            object[] newArgs = (object[])target.Label.StringArgs.Clone();
+                            newArgs[1] = additionalString;
                             target.Label = new LocalizedStringValue(target.Label.ResourceNamespace, target.Label.Id,
                                                                     target.Label.Uuid, target.Label.DefaultText, "-",
-                                                                    new object[] { target.Label.StringArgs[0], additionalString });
+                                                                    newArgs);
                             break;
                         }
                 }
