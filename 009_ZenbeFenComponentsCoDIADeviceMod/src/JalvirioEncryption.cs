@@ -226,7 +226,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     }
                     else
                     {
-                        idx1 = length1;
+                        if (CRC_CCITT16(inbuf, 0, (uint)length1 - 2, 0xFFFF) != BitConverter.ToUInt16(inbuf, length1 - 2))
+                        {
+                            outbuf = new byte[0];
+                            return EncryptionErrors.InputBufferError;
+                        }
+                        idx1 = length1 - 2;
                     }
 
                     outbuf = new byte[idx1];
