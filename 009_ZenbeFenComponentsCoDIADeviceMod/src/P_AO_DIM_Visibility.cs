@@ -118,9 +118,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
                 case EN_SignalKind_List.Items.ask_ModbusMaster:
                 case EN_SignalKind_List.Items.ask_HART:              
-                  // This reads P_AX_MWT even though the source is in the P_AV block; it uses the
+                  // This reads P_AV_MWT because the source is in the P_AV block; it uses the
                   // same index i.
-                  if((byte)gs.GetValueEnum8 ("P_AX_MWT", (ushort)i) == (byte)0) {
+                  if((byte)gs.GetValueEnum8 ("P_AV_MWT", (ushort)i) == (byte)0) {
                     gs.SetValue ("P_AO_DIM", (ushort)target.LocalInstanceNumber, gs.GetValueString ("P_AVI_DIM", (ushort)i));
                   }
                   else {
