@@ -98,13 +98,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				if (gs.GetValueEnum8("P_BAT_RLY", (ushort)Ix) != 0)
 					gs.SetValue("P_BAT_RLY", (ushort)Ix, (byte)0);
 				// While some batches remain active, any P_GP_BATCH entry whose value is greater
-				// than its index plus one is switched off and reset to saving on the device. For
-				// example, entry 0 may hold at most 1.
+				// than the batch count plus one (codes 2 to 5 are batches 1 to 4) is switched off
+				// and reset to saving on the device. For example, with two batches an entry may
+				// hold at most 3 (batch 2).
 				if (gs.GetValueEnum8("P_BAT_CNT", 0) > 0)
 				{
 					for (uint Iy = 0; Iy < 10; Iy++)
 					{
-						if (gs.GetValueEnum8("P_GP_BATCH", (ushort)Iy) > (Iy + 1))
+						if (gs.GetValueEnum8("P_GP_BATCH", (ushort)Iy) > gs.GetValueEnum8("P_BAT_CNT", 0) + 1)
 						{
 							gs.SetValue("P_GP_BATCH", (ushort)Iy, (byte)EN_GPBatch_List.Items.gpb_Off);
 							gs.SetValue("P_GP_SAVE", (ushort)Iy, (byte)EN_ORResults_List.Items.orr_SaveOnDevice);
