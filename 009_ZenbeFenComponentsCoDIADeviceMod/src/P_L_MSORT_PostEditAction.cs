@@ -35,10 +35,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// is sorted only after a real user edit and not when values are loaded.
 			if (target.Decorating || this.IsUpOrDownloadActive() || this.IsRestoreActive()) return;
       Log.Debug(this, "P_L_MSORT / PostEditAction");
-      // The table is sorted for the instance that was edited, then the sort command below is reset
-      // so it acts as a one-shot trigger.
-      gs.SortLinTable((ushort) target.LocalInstanceNumber);
-			gs.SetValue("P_L_SORT", ((ushort) 0), ((byte) 0));
+      // The math channel's table is sorted for the instance that was edited, then the sort command
+      // below is reset so it acts as a one-shot trigger.
+      gs.SortLinTableMath((ushort) target.LocalInstanceNumber);
+			gs.SetValue("P_L_MSORT", ((ushort) target.LocalInstanceNumber), ((byte) 0));
 				// } DeviceFarValueDependency
 		}
 		#endregion
