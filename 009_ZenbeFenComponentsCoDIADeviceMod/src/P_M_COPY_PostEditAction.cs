@@ -138,6 +138,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           gs.SetValue("P_L_MVLY08", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY08", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLX09", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX09", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLY09", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY09", (ushort)(_calculatedDO.LocalInstanceNumber)));
+          gs.SetValue("P_L_MVLX10", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX10", (ushort)(_calculatedDO.LocalInstanceNumber)));
+          gs.SetValue("P_L_MVLY10", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY10", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLX11", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX11", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLY11", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY11", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLX12", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX12", (ushort)(_calculatedDO.LocalInstanceNumber)));
@@ -156,6 +158,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           gs.SetValue("P_L_MVLY18", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY18", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLX19", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX19", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLY19", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY19", (ushort)(_calculatedDO.LocalInstanceNumber)));
+          gs.SetValue("P_L_MVLX20", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX20", (ushort)(_calculatedDO.LocalInstanceNumber)));
+          gs.SetValue("P_L_MVLY20", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY20", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLX21", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX21", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLY21", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY21", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLX22", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX22", (ushort)(_calculatedDO.LocalInstanceNumber)));
@@ -174,6 +178,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
           gs.SetValue("P_L_MVLY28", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY28", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLX29", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX29", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLY29", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY29", (ushort)(_calculatedDO.LocalInstanceNumber)));
+          gs.SetValue("P_L_MVLX30", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX30", (ushort)(_calculatedDO.LocalInstanceNumber)));
+          gs.SetValue("P_L_MVLY30", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY30", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLX31", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX31", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLY31", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLY31", (ushort)(_calculatedDO.LocalInstanceNumber)));
           gs.SetValue("P_L_MVLX32", (ushort)(instance), gs.GetValueKFloat32("P_L_MVLX32", (ushort)(_calculatedDO.LocalInstanceNumber)));
