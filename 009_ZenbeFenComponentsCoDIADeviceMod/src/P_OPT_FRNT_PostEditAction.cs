@@ -33,9 +33,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                             gs.SetValue("P_RLY_FULL", 0, (byte)0);
                         if ((int)gs.GetValueEnum8("P_APP_SK1", (ushort)0) == 1)
                             gs.SetValue("P_APP_SK1", 0, (byte)0);
-                        if ((int)gs.GetValueEnum8("P_APP_SK1", (ushort)0) == 1)
+                        if ((int)gs.GetValueEnum8("P_APP_SK2", (ushort)0) == 1)
                             gs.SetValue("P_APP_SK2", 0, (byte)0);
-                        if ((int)gs.GetValueEnum8("P_APP_SK1", (ushort)0) == 1)
+                        if ((int)gs.GetValueEnum8("P_APP_SK3", (ushort)0) == 1)
                             gs.SetValue("P_APP_SK3", 0, (byte)0);
                         // Mask 4294967253 is 0xFFFFFFD5, which clears bits 0x02, 0x08 and 0x20 and
                         // keeps the rest. For example, 0x2F becomes 0x05. The result is cast to
