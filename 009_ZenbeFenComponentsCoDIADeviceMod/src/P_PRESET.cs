@@ -61,11 +61,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             DataObjectBase currentControlled = (this.DataObject as DataObjectBase);
             DataObjectBase target = DataObject;
 
-            // When the parameter is online it is hidden and not printed before the switch is
+            // When the parameter is online it is shown and not printed before the switch is
             // reached.
             if(calcInfo.IsParameterOnline(currentControlled))
             {
-                currentControlled.IsVisible = false;
+                currentControlled.IsVisible = true;
+                currentControlled.IsUserLevelHandlingFalse = false;
                 currentControlled.IsPrintable = false;
                 return;
             }
