@@ -110,6 +110,7 @@ namespace Tests.DeviceModel011
         {
             DeviceModelCommands.OpenOnline();
             DeviceModelCommands.Device.Values["CDI 0/41/0"] = DeviceModelCommands.Find("P_CDI41").ConvertValue("2");
+            DeviceModelCommands.Device.Values["CDI 99/100/0"] = DeviceModelCommands.Find("P_ACT_ID").ConvertValue("1");   // a user logged in
             string download = Run(DeviceModelPortCommands.Download);
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(download, "message: "));
             Assert.Contains("download: Kein Download weil das Gerät über einen Digitaleingang verriegelt ist., 0 parameters", download);
@@ -121,12 +122,22 @@ namespace Tests.DeviceModel011
         {
             P("Tag").SetObjectValue("Halle3");   // offline (the host's dm-set sets the online model once one is open)
             DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["CDI 0/41/0"] = DeviceModelCommands.Find("P_CDI41").ConvertValue("8");   // open access: no login needed
             string download = Run(DeviceModelPortCommands.Download);
             Assert.Contains("write CDI 0/7001/0 <- 3", download);   // the setup lock claimed (CDI) ...
             Assert.Contains("write CDI 0/7002/0 <- 3", download);   // ... and released
             Assert.Contains("download: Success", download);
             Assert.Equal("Halle3", DeviceModelCommands.Device.Values["CDI 3/20/0"]);
             Assert.DoesNotContain(DeviceModelCommands.Device.Traffic, l => l.StartsWith("write CDI 8/1/0") || l.StartsWith("write CDI 8/5/0"));   // P_ADD_ID, P_ADD_EXE: the new-user entries are no setting
+        }
+
+        [Fact]
+        public void DownloadPort_RefusesWithoutALoggedInUser_WhenTheDeviceIsNotInOpenAccess()
+        {
+            DeviceModelCommands.OpenOnline();   // CDI41 0 (no open access), ACT_ID 0 (no user logged in)
+            string download = Run(DeviceModelPortCommands.Download);
+            Assert.Contains("The device isn't in open access mode, but no user logged in", download);
+            Assert.DoesNotContain("CDI 0/7001/0", download);   // the setup lock is not claimed, nothing written
         }
     }
 }

@@ -434,7 +434,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                             isOpenAccess = ((cdi41 & 0x8) == 0x8);
 
                             // if device is not in open access mode, abort sequence with MSG as no user is logged in
-                            if (isOpenAccess && actId == 0)
+                            if (!isOpenAccess && actId == 0)
                             {
                                 detMsg = new LocalizedStringValue("DeviceModelResources", "ERR_FC_SETUPLOCK", "58a890e7-fefe-43c6-adda-e8ce9009d94e", "The device isn't in open access mode, but no user logged in. Please log in to download to device", "-");
                                 result = new CoDIAException("The device isn't in open access mode, but no user logged in.");
@@ -610,11 +610,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_2F_0204_MemoM
                         }
                         else
                         {
-                            // When the authentication check fails, the method returns before
-                            // SetSequenceResult and before the locals are pushed. The error
-                            // message has already been shown by the child sequence.
-                            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
-                            return;
+                            // The authentication check failed: its result ends the download. The
+                            // error message has already been shown by the child sequence.
+                            result = context.ExecutionResult.Result.ResponseCode;
+                            goto case 4;
                         }
                     }
                 case 2:
