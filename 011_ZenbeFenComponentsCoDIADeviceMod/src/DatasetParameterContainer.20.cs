@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
     /// </summary>
     private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] SZ_TIME_Attributes()
     {
-        CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attributes = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[10];
+        CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attributes = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[11];
         attributes[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort)(11), (ushort)(9), (byte)(0));
         attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(CoDIA.Extension.EDDDataTypes.VariableClass.CONFIGURATION_PARAMETER);
         // On the device the time has a size of 4 and is converted by the ByteArrayToEvvavexDuration
@@ -231,6 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         attributes[7] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("DeviceModelResources", "1555", "ae538061-e13f-429d-9d41-781a0e983477", "Uhrzeit", "1555");
         attributes[8] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV");
         attributes[9] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.P_SZ_TIME_Visibility));
+        attributes[10] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.IsLockedParameter));
         return attributes;
     }
     #endregion
