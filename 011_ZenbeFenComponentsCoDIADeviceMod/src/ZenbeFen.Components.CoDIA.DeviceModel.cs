@@ -5,10 +5,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		public partial class P_MI_SCHW_Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 		{
 			/// <summary>
-			/// Unlike every other container here, this constructor passes no attribute provider to
-			/// its base; only Value is built from MI_SCHW_Attributes.
+			/// Like every other container here, this constructor passes an attribute provider built
+			/// from MI_SCHW_Attributes to its base, as Value does.
 			/// </summary>
-			public P_MI_SCHW_Container()
+			public P_MI_SCHW_Container():
+				base(new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MI_SCHW_Attributes))
 				{}
 			
 			/// <summary>
