@@ -615,10 +615,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             {
                 EDDFloatDataObject value_object = node.GetDataObject("Value") as EDDFloatDataObject;
                 _calcInfo.CheckArgument(value_object);
-                // A parameter found through the instance node returns its current Value, while one
-                // found by the "$.Parameters." path returns its Default; callers get different
-                // kinds of value depending on where the parameter lives.
-                return value_object.Value;
+                // A parameter found through the instance node returns its Default, just like one
+                // found by the "$.Parameters." path.
+                return value_object.Default;
             }
             else
             {
@@ -647,9 +646,9 @@ namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
             {
                 KFloat32DataObject value_object = node.GetDataObject("Value") as KFloat32DataObject;
                 _calcInfo.CheckArgument(value_object);
-                // As with the Float32 variant, the node path yields the current Value and only the
-                // "$.Parameters." path yields Default.
-                value = value_object.Value;
+                // As with the Float32 variant, both the node path and the "$.Parameters." path
+                // yield Default.
+                value = value_object.Default;
             }
             else
             {
