@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			
 			/// <summary>
             /// Id: mathematic04_math_redundancy_range_begin_of_range
-            /// Label: Calculated pH.Range.Begin_of_Range
+            /// Label: Redundancy.Range.Begin_of_Range
             /// UniqueId: {5e08f7ce-3166-11e6-b4de-70e2840a3eaa} 
             /// Resource: DeviceModelResources.resx
             /// </summary>
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
           new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
           new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic04_math_redundancy_range_begin_of_range_global_dep),"$.Parameters.mathematic04.mathematic04_math_calculation_mode"),
-          new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic04_math_redundancy_range_begin_of_range","5e08f7ce-3166-11e6-b4de-70e2840a3eaa","Calculated pH.Range.Begin_of_Range","Calculated pH.Range.Begin_of_Range")
+          new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic04_math_redundancy_range_begin_of_range","5e08f7ce-3166-11e6-b4de-70e2840a3eaa","Redundancy.Range.Begin_of_Range","Redundancy.Range.Begin_of_Range")
 				};
 			}
         
