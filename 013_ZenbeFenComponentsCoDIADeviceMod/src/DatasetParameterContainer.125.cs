@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic04_math_ph_calculation_range_end_of_range_global_dep), new string[] {
                         "$.Parameters.mathematic04.mathematic04_math_calculation_mode"}),
-                    new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_ph_calculation_range_end_of_range", "5e19997b-3166-11e6-9041-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_ph_calculation_range_end_of_range", "5e19997b-3166-11e6-9041-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range"),
                 };
             }
 
