@@ -223,13 +223,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] ai03_out_scale_eu_at_100_Attrs()
 			{
-				// Offset 0 is the first OUT_SCALE member. The default is a raw float constant with
-				// no documented meaning here, so keep it as written.
+				// Offset 0 is the first OUT_SCALE member. The default is 100, the upper end of the
+				// output scale.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(((byte)(3U)), ((byte)(28U)), false, ((byte)(0))),
 						new DeviceReadableWritableAttribute(true, true),
 						new NoConstraintsAttribute(),
-						new ConstantFloatDefaultAttribute(1120403500.0F),
+						new ConstantFloatDefaultAttribute(100.0F),
 						new UserLevelHandlingAttribute(((byte)(1)), "$.Parameters.LocalUserLevel"),
 						new ConstantLabelAttribute("DeviceModelResources", "ai03_out_scale_eu_at_100", "5e36492f-3166-11e6-a950-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
 						new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.")};
