@@ -140,7 +140,7 @@ return new DataObjectDecoratorAttributeBase[]
                       new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                       new NoConstraintsAttribute(),
                       new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof( mathematic06_math_redundancy_range_end_of_range_global_dep ), "$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-                      new ConstantLabelAttribute( "DeviceModelResources", "mathematic06_math_redundancy_range_end_of_range", "5e08f7d3-3166-11e6-a2bc-70e2840a3eaa", "Calculated pH.Range.End_of_Range","Calculated pH.Range.End_of_Range")
+                      new ConstantLabelAttribute( "DeviceModelResources", "mathematic06_math_redundancy_range_end_of_range", "5e08f7d3-3166-11e6-a2bc-70e2840a3eaa", "Redundancy.Range.End_of_Range","Redundancy.Range.End_of_Range")
                     };
 }
     #endregion C#_attributes member_attributes_mathematic06_math_redundancy_range_end_of_range
@@ -242,7 +242,7 @@ return new DataObjectDecoratorAttributeBase[]
                       new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute( true, false ),
                       new NoConstraintsAttribute(),
                       new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute( typeof( mathematic06_math_ph_calculation_range_end_of_range_global_dep ), "$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-                      new ConstantLabelAttribute( "DeviceModelResources", "mathematic06_math_ph_calculation_range_end_of_range", "5e19997f-3166-11e6-acbf-70e2840a3eaa", "Redundancy.Range.End_of_Range","Redundancy.Range.End_of_Range")
+                      new ConstantLabelAttribute( "DeviceModelResources", "mathematic06_math_ph_calculation_range_end_of_range", "5e19997f-3166-11e6-acbf-70e2840a3eaa", "Calculated pH.Range.End_of_Range","Calculated pH.Range.End_of_Range")
                     };
 }
     #endregion C#_attributes member_attributes_mathematic06_math_ph_calculation_range_end_of_range
