@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic06_math_ph_calculation_range_begin_of_range_global_dep), new string[] { "$.Parameters.mathematic06.mathematic06_math_calculation_mode" }),
-                    new ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_ph_calculation_range_begin_of_range", "5e19997e-3166-11e6-8338-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_ph_calculation_range_begin_of_range", "5e19997e-3166-11e6-8338-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range"),
                 };
             }
             #endregion
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic06_math_redundancy_range_begin_of_range_global_dep), new string[] { "$.Parameters.mathematic06.mathematic06_math_calculation_mode" }),
-                    new ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_redundancy_range_begin_of_range", "5e08f7d2-3166-11e6-92f7-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_redundancy_range_begin_of_range", "5e08f7d2-3166-11e6-92f7-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range"),
                 };
             }
             #endregion
