@@ -146,8 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             }
 
             /// <summary>
-            /// The f suffix makes this a float literal. A float keeps 24 significant bits, so the
-            /// stored default rounds to 1120403456.
+            /// The f suffix makes this a float literal. The default end of range is 100.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai03_pv_scale_end_of_range_Attrs()
             {
@@ -155,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(3 /* MODULE_ID */, 27 /* RELATIVE_INDEX */, false /* IS_NAVIGATION_SUPPORTED */, 4 /* DATA_SIZE */),
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute(1120403500f),
+                    new ConstantFloatDefaultAttribute(100f),
                     new UserLevelHandlingAttribute(1 /*Operator*/, "$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute("DeviceModelResources", "ai03_pv_scale_end_of_range", "5e389314-3166-11e6-be06-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range"),
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values"),

@@ -79,6 +79,13 @@ namespace Tests.DeviceModel013
         }
 
         [Fact]
+        public void Dataset_ScaleUpperEndsDefaultTo100()
+        {
+            foreach (var name in new[] { "ai03.ai03_out_scale_eu_at_100", "ai03.ai03_pv_scale_end_of_range" })
+                Assert.Equal(100.0, System.Convert.ToDouble(P(name).ObjectValue));
+        }
+
+        [Fact]
         public void WrittenProviders_AddressTheirBlocks()
         {
             Assert.Equal("PROFIBUS 1/18", P("ai01.ai01_tag_desc").ReadAddress);
