@@ -290,7 +290,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			memberAttrs[2] = new NoConstraintsAttribute();
 			// The default is given as a float literal. Changing it to a double literal without the
 			// F suffix does not compile against the float default attribute.
-			memberAttrs[3] = new ConstantFloatDefaultAttribute(1.1204035E+09F);
+			memberAttrs[3] = new ConstantFloatDefaultAttribute(100F);
 			memberAttrs[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
 			memberAttrs[5] = new ConstantLabelAttribute(
 				"DeviceModelResources", 
