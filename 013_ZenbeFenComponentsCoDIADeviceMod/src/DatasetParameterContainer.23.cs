@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				dataObjectDecoratorAttribute[0] = new CommunicationConfigPROFIBUSSlotAttribute(7, 27, false, 4);
 				dataObjectDecoratorAttribute[1] = new DeviceReadableWritableAttribute(true, true);
 				dataObjectDecoratorAttribute[2] = new NoConstraintsAttribute();
-				dataObjectDecoratorAttribute[3] = new ConstantFloatDefaultAttribute(1120403500F);
+				dataObjectDecoratorAttribute[3] = new ConstantFloatDefaultAttribute(100F);
 				dataObjectDecoratorAttribute[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
 				dataObjectDecoratorAttribute[5] = new ConstantLabelAttribute("DeviceModelResources", "ai07_pv_scale_end_of_range", "5e38931c-3166-11e6-b2d5-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
 				dataObjectDecoratorAttribute[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
