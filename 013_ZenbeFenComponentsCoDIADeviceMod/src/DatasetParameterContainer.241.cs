@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
         /// </summary>
         public EDDRecordDataObject meas_oxygen01_oxygen_temperature_damped_range_record = new EDDRecordDataObject(meas_oxygen01_oxygen_temperature_damped_range_record_Attrs);
         
-        [EDDRecordMembers("meas_oxygen01_oxygen_slope","meas_oxygen01_oxygen_zero_point")]
+        [EDDRecordMembers("meas_oxygen01_oxygen_tau_raw_range_begin_of_range","meas_oxygen01_oxygen_tau_raw_range_end_of_range")]
         public EDDRecordDataObject meas_oxygen01_oxygen_tau_raw_range_record = new EDDRecordDataObject(meas_oxygen01_oxygen_tau_raw_range_record_Attrs);
         
         [EDDRecordMembers("meas_oxygen01_oxygen_partial_pressure_range_begin_of_range","meas_oxygen01_oxygen_partial_pressure_range_end_of_range")]
