@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // This literal is a float written with integer digits. C# takes it as that numeric
                 // value, and no bit reinterpretation happens.
                 attrs[3] =
-                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1120403500F);
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100F);
                 attrs[4] =
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(1U, "$.Parameters.LocalUserLevel");
                 attrs[5] =
