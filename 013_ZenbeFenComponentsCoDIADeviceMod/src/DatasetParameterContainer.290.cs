@@ -366,7 +366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		          new ConstantU16DefaultAttribute(1209),
 		          new DependencyAttribute(typeof(meas_ph03_ref_impedance_unit_global_dep), new String[] { "$.Parameters.sensor03.sensor03_active_sensor_type" }),
 		          new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-		          new ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_unit", "65a1b320-3166-11e6-8626-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")};
+		          new ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_unit", "65a1b320-3166-11e6-8626-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit")};
 		        return meas_ph03_ref_impedance_unit_Attrs;
 		    }
 			#endregion
