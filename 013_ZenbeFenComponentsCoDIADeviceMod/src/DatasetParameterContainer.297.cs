@@ -112,8 +112,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     "DeviceModelResources", 
                     "meas_ph04_ref_impedance_range_end_of_range", 
                     "5e2f1dbb-3166-11e6-8312-70e2840a3eaa", 
-                    "Leakage current.Range.End_of_Range", 
-                    "Leakage current.Range.End_of_Range");
+                    "Reference impedance.Range.End_of_Range", 
+                    "Reference impedance.Range.End_of_Range");
                 return rtn;
             }
             
