@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 rtn[2] = new NoConstraintsAttribute();
                 // This float default repeats the one on Out scale.EU_at_100. Change both together
                 // if they are meant to stay equal.
-                rtn[3] = new ConstantFloatDefaultAttribute(((float)(1.1204035E+09)));
+                rtn[3] = new ConstantFloatDefaultAttribute(((float)(100)));
                 rtn[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 rtn[5] = new ConstantLabelAttribute(@"DeviceModelResources", "ai09_pv_scale_end_of_range", "5e389320-3166-11e6-bb7d-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 rtn[6] = new ConstantHelpAttribute(@"DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 rtn[0] = new CommunicationConfigPROFIBUSSlotAttribute(9, 28, false, 0);
                 rtn[1] = new DeviceReadableWritableAttribute(true, true);
                 rtn[2] = new NoConstraintsAttribute();
-                rtn[3] = new ConstantFloatDefaultAttribute(((float)(1.1204035E+09)));
+                rtn[3] = new ConstantFloatDefaultAttribute(((float)(100)));
                 rtn[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 rtn[5] = new ConstantLabelAttribute(@"DeviceModelResources", "ai09_out_scale_eu_at_100", "5e36494d-3166-11e6-946c-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 rtn[6] = new ConstantHelpAttribute(@"DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
