@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 retVal[1] = new DeviceReadableWritableAttribute(true, false);
                 retVal[2] = new NoConstraintsAttribute();
                 retVal[3] = new DependencyAttribute(typeof(meas_ph07_ref_impedance_range_begin_of_range_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type");
-                retVal[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_range_begin_of_range", "5e2f1dc0-3166-11e6-9b0d-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range");
+                retVal[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_range_begin_of_range", "5e2f1dc0-3166-11e6-9b0d-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range");
                 return retVal;
 #pragma warning restore 0219
             }
