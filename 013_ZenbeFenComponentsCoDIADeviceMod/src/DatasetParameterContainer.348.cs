@@ -316,7 +316,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 tmp43[2] = new NoConstraintsAttribute();
                 tmp43[3] = new DependencyAttribute(typeof(meas_sac07_sac_bsb_damped_range_end_of_range_global_dep), new string[] {
                             "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                tmp43[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_bsb_damped_range_end_of_range", "5dff81c0-3166-11e6-b1a0-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range");
+                tmp43[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_bsb_damped_range_end_of_range", "5dff81c0-3166-11e6-b1a0-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range");
                 return tmp43;
             }
         }
