@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(ai11_out_scale_eu_at_100_Slot, ai11_out_scale_eu_at_100_Index, ai11_out_scale_eu_at_100_IsArray, ai11_out_scale_eu_at_100_SubIndex),
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute(1.1204035E+09F),
+                    new ConstantFloatDefaultAttribute(100F),
                     new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute("DeviceModelResources", "ai11_out_scale_eu_at_100", "5e364957-3166-11e6-8d61-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
