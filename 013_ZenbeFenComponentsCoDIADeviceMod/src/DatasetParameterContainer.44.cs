@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
           // Constraints configuration
           new NoConstraintsAttribute(),
           // Default value configuration
-          new ConstantFloatDefaultAttribute(1.1204035e+9f),
+          new ConstantFloatDefaultAttribute(100f),
           // User level handling configuration
           new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
           // Label configuration
