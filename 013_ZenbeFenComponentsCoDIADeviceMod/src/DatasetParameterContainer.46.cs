@@ -126,9 +126,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 retValue[0] = new CommunicationConfigPROFIBUSSlotAttribute(16, 27, false, 4);
                 retValue[1] = new DeviceReadableWritableAttribute(true, true);
                 retValue[2] = new NoConstraintsAttribute();
-                // The integer literal is cast to float as a number, so the default is the float
-                // nearest to 1120403456.
-                retValue[3] = new ConstantFloatDefaultAttribute((float)1120403456);
+                // The default end of range is 100.
+                retValue[3] = new ConstantFloatDefaultAttribute((float)100);
                 retValue[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 retValue[5] = new ConstantLabelAttribute("DeviceModelResources","ai16_pv_scale_end_of_range","5e38932e-3166-11e6-b1d8-70e2840a3eaa","PV scale.End_of_Range","PV scale.End_of_Range");
                 retValue[6] = new ConstantHelpAttribute("DeviceModelResources","PA_AI_PV_SCALE","bad9e7b5-b3cc-4ca2-8e3f-d99af2906082","Conversion of the Process Variable into percent using the high and low scale values","Conversion of the Process Variable into percent using the high and low scale values");
