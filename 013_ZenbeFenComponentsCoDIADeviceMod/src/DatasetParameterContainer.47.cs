@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new CommunicationConfigPROFIBUSSlotAttribute(16, 28, false, 0),
 					new DeviceReadableWritableAttribute(true, true),
 					new NoConstraintsAttribute(),
-					new ConstantFloatDefaultAttribute((Single)1.1204035E+09F),
+					new ConstantFloatDefaultAttribute((Single)100F),
 					new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
 					new ConstantLabelAttribute("DeviceModelResources", "ai16_out_scale_eu_at_100", "5e364970-3166-11e6-b323-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
 					new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
