@@ -210,12 +210,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 
             private static DataObjectDecoratorAttributeBase[] ao03_pv_scale_eu_at_100_Attrs()
             {
-                // The cast converts the integer numerically to the nearest float. It does not
-                // reuse the integer's bit pattern.
+                // The default end of the PV scale is 100.
                 return new DataObjectDecoratorAttributeBase[7] { new CommunicationConfigPROFIBUSSlotAttribute(27, 27, false, 0), 
                     new DeviceReadableWritableAttribute(true, true), 
                     new NoConstraintsAttribute(), 
-                    new ConstantFloatDefaultAttribute((float)1120403456), 
+                    new ConstantFloatDefaultAttribute((float)100), 
                     new UserLevelHandlingAttribute(1,"$.Parameters.LocalUserLevel"), 
                     new ConstantLabelAttribute("DeviceModelResources", "ao03_pv_scale_eu_at_100", "5e316724-3166-11e6-b052-70e2840a3eaa", "PV scale.EU_at_100", "PV scale.EU_at_100"), 
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AO_PV_SCALE", "486a667a-6676-4b21-af86-d5e1840e15e3", "Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.", "Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.")};
