@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             Attrs[2] = new NoConstraintsAttribute();
             // This float constant is the shipped default for the upper end of the output scale. It
             // is written to the device model as given, not computed.
-            Attrs[3] = new ConstantFloatDefaultAttribute(1.1204035E+09F);
+            Attrs[3] = new ConstantFloatDefaultAttribute(100F);
             Attrs[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
 
             Attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "ao04_out_scale_eu_at_100", "5e1c0aa0-3166-11e6-97af-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
