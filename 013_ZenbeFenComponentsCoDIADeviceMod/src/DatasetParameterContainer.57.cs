@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				__ao04_pv_scale_eu_at_100_Attrs[2] = new NoConstraintsAttribute();
 				// The literal is a float, so only about seven significant digits are kept; any
 				// extra digits would be rounded away.
-				__ao04_pv_scale_eu_at_100_Attrs[3] = new ConstantFloatDefaultAttribute(1.1204035E+09f);
+				__ao04_pv_scale_eu_at_100_Attrs[3] = new ConstantFloatDefaultAttribute(100f);
 				// Every writable value in this container has user-level handling at level 1, read
 				// from "$.Parameters.LocalUserLevel". The read-only alarm summaries and the
 				// cleaning states have none, so keep this pairing when changing read/write rights.
