@@ -107,14 +107,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 			public EDDObjects.EDDEnumerated8DataObject inputbinary03_rainfall_per_time_measurement_status = new EDDObjects.EDDEnumerated8DataObject(inputbinary03_rainfall_per_time_measurement_status_Attrs);
 
 			/// <summary>
-			/// Slot 87 is read at byte offset 4. The status is declared as an 8-bit enumeration but
-			/// as 4 transferred bytes, so changing the offset or the byte count moves which bytes
+			/// Slot 87 is read at byte offset 4. The status is declared as an 8-bit enumeration and
+			/// as 1 transferred byte, so changing the offset or the byte count moves which bytes
 			/// of the slot are used.
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] inputbinary03_rainfall_per_time_measurement_status_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-					CommunicationConfigPROFIBUSSlotAttribute.CreateAttribute(aSlotIndex: 87, aTransferTimeActive: true, aTransferredBytes:4, aRelativeByteOffset: 4),
+					CommunicationConfigPROFIBUSSlotAttribute.CreateAttribute(aSlotIndex: 87, aTransferTimeActive: true, aTransferredBytes:1, aRelativeByteOffset: 4),
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new EDDAttributes.ConstantEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
