@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic01_math_redundancy_range_end_of_range_global_dep), "$.Parameters.mathematic01.mathematic01_math_calculation_mode"),
-                    new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_redundancy_range_end_of_range", "5e08f7c9-3166-11e6-9317-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_redundancy_range_end_of_range", "5e08f7c9-3166-11e6-9317-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range")
                 };
             }
 
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic01_math_ph_calculation_range_end_of_range_global_dep), "$.Parameters.mathematic01.mathematic01_math_calculation_mode"),
-                    new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_ph_calculation_range_end_of_range", "5e199975-3166-11e6-9975-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_ph_calculation_range_end_of_range", "5e199975-3166-11e6-9975-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range")
                 };
             }
 
