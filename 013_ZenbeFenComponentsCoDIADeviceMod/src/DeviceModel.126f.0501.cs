@@ -184,8 +184,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(25)), ((byte)(54)), false, ((byte)(0)));
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                // The default is passed as an integer literal to the float default attribute.
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1120403500);
+                // The default is passed as a float literal to the float default attribute.
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100f);
                 attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(((ushort)(1)), "$.Parameters.LocalUserLevel");
                 attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ao01_out_scale_eu_at_100", "5e1c0a91-3166-11e6-9e08-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 // Shares help key PA_AO_OUT_SCALE with the out scale decimal point, so all out
