@@ -59,9 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             retValue[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)28, false, (byte)0);
             retValue[1] = new DeviceReadableWritableAttribute(true, true);
             retValue[2] = new NoConstraintsAttribute();
-            // The default is given as an integer, not a float literal like the other float
-            // defaults in this class; keep it in that form.
-            retValue[3] = new ConstantFloatDefaultAttribute(1120403456);
+            retValue[3] = new ConstantFloatDefaultAttribute(100F);
             // Writing requires user level 1, checked against the value found at the path
             // "$.Parameters.LocalUserLevel".
             retValue[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute((int)1, "$.Parameters.LocalUserLevel");
