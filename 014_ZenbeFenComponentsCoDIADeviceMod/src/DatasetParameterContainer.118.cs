@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic03_math_ph_calculation_range_end_of_range_global_dep), new string[]{"$.Parameters.mathematic03.mathematic03_math_calculation_mode"}),
-                new ConstantLabelAttribute(@"DeviceModelResources", @"mathematic03_math_ph_calculation_range_end_of_range", @"be8aee70-3166-11e6-a14d-70e2840a3eaa", @"Redundancy.Range.End_of_Range", @"Redundancy.Range.End_of_Range"), 
+                new ConstantLabelAttribute(@"DeviceModelResources", @"mathematic03_math_ph_calculation_range_end_of_range", @"be8aee70-3166-11e6-a14d-70e2840a3eaa", @"Calculated pH.Range.End_of_Range", @"Calculated pH.Range.End_of_Range"), 
 		        };
         }
         /// <summary>
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic03_math_redundancy_range_end_of_range_global_dep), new string[]{"$.Parameters.mathematic03.mathematic03_math_calculation_mode"}),
-                new ConstantLabelAttribute(@"DeviceModelResources", @"mathematic03_math_redundancy_range_end_of_range", @"be7f075f-3166-11e6-ad7b-70e2840a3eaa", @"Calculated pH.Range.End_of_Range", @"Calculated pH.Range.End_of_Range"), 
+                new ConstantLabelAttribute(@"DeviceModelResources", @"mathematic03_math_redundancy_range_end_of_range", @"be7f075f-3166-11e6-ad7b-70e2840a3eaa", @"Redundancy.Range.End_of_Range", @"Redundancy.Range.End_of_Range"), 
 		        };
         }
         /// <summary>
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic03_math_ph_calculation_range_begin_of_range_global_dep), new string[]{"$.Parameters.mathematic03.mathematic03_math_calculation_mode"}),
-                new ConstantLabelAttribute(@"DeviceModelResources", @"mathematic03_math_ph_calculation_range_begin_of_range", @"be8aee6f-3166-11e6-a686-70e2840a3eaa", @"Redundancy.Range.Begin_of_Range", @"Redundancy.Range.Begin_of_Range"), 
+                new ConstantLabelAttribute(@"DeviceModelResources", @"mathematic03_math_ph_calculation_range_begin_of_range", @"be8aee6f-3166-11e6-a686-70e2840a3eaa", @"Calculated pH.Range.Begin_of_Range", @"Calculated pH.Range.Begin_of_Range"), 
 		        };
         }
         /// <summary>
