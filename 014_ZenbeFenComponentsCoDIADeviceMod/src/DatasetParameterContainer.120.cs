@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(mathematic04_math_ph_calculation_range_begin_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode"),
-                        new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_ph_calculation_range_begin_of_range", "e9f5e245-3166-11e6-9e29-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range")};
+                        new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_ph_calculation_range_begin_of_range", "e9f5e245-3166-11e6-9e29-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range")};
                 // The array is returned as built, with no further changes.
                 return attrs;
             }
@@ -1151,7 +1151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             /// Module: DataObject
             /// </para>
             /// <para>
-            /// Label: Entry 120 """Redundancy.Range.Begin_of_Range"""
+            /// Label: Entry 120 """pH calculation.Range.Begin_of_Range"""
             /// </para>
             /// <para>
             /// Structure Type: Float
