@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                             new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_redundancy_range_begin_of_range_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),    
-                            new ConstantLabelAttribute( "DeviceModelResources", "mathematic05_math_redundancy_range_begin_of_range", "be7f0762-3166-11e6-b16f-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range" ) 
+                            new ConstantLabelAttribute( "DeviceModelResources", "mathematic05_math_redundancy_range_begin_of_range", "be7f0762-3166-11e6-b16f-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range" ) 
                 };
             }  
 
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                             new DeviceReadableWritableAttribute( true, false ),  
                             new NoConstraintsAttribute(),  
                             new DependencyAttribute( typeof(mathematic05_math_ph_calculation_range_end_of_range_global_dep), "$.Parameters.mathematic05.mathematic05_math_calculation_mode" ),    
-                            new ConstantLabelAttribute( "DeviceModelResources", "mathematic05_math_ph_calculation_range_end_of_range", "be8aee74-3166-11e6-b4c2-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range" ) 
+                            new ConstantLabelAttribute( "DeviceModelResources", "mathematic05_math_ph_calculation_range_end_of_range", "be8aee74-3166-11e6-b4c2-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range" ) 
                 };
             }  
 
