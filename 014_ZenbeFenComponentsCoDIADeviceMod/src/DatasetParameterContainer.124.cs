@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new NoConstraintsAttribute(),
 
                     new DependencyAttribute(typeof(mathematic06_math_redundancy_range_end_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-                    new ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_redundancy_range_end_of_range", "be7f0765-3166-11e6-8592-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_redundancy_range_end_of_range", "be7f0765-3166-11e6-8592-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range"),
                 };
             }
 
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new NoConstraintsAttribute(),
 
                     new DependencyAttribute(typeof(mathematic06_math_ph_calculation_range_end_of_range_global_dep), "$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-                    new ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_ph_calculation_range_end_of_range", "be8aee76-3166-11e6-ac3e-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_ph_calculation_range_end_of_range", "be8aee76-3166-11e6-ac3e-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range"),
                 };
             }
 
