@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The f suffix keeps this default a single-precision float, which matches the
                 // float default attribute.
-                res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1.1204035E+09f);
+                res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100f);
                 res[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 res[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                     "DeviceModelResources", "ai02_out_scale_eu_at_100", "bea505d4-3166-11e6-93c2-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 res[1] = new DeviceReadableWritableAttribute(true, true);
                 res[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // This is the same default as the one of ai02_out_scale_eu_at_100.
-                res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1.1204035E+09f);
+                res[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100f);
                 res[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 res[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                     "DeviceModelResources", "ai02_pv_scale_end_of_range", "bea50647-3166-11e6-8567-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");

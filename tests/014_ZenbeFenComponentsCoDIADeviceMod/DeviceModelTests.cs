@@ -28,6 +28,13 @@ namespace Tests.DeviceModel014
         }
 
         [Fact]
+        public void ScaleUpperDefaults_Are100()
+        {
+            foreach (var name in new[] { "ai02.ai02_out_scale_eu_at_100", "ai02.ai02_pv_scale_end_of_range", "ai11.ai11_out_scale_eu_at_100", "ao01.ao01_out_scale_eu_at_100" })
+                Assert.Equal(name + " 100", name + " " + System.Convert.ToSingle(P(name).ObjectValue));
+        }
+
+        [Fact]
         public void Dependencies_RecalculateOnChange_AndRulesRefuse()
         {
             var measParam = P("meas_cond06.meas_cond06_cond_meas_param");
