@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)3, (byte)28, (bool)false, (byte)0), 
                     new DeviceReadableWritableAttribute((bool)true, (bool)true), 
                     new NoConstraintsAttribute(), 
-                    new ConstantFloatDefaultAttribute((float)1.12040350479634E+9), 
+                    new ConstantFloatDefaultAttribute((float)100), 
                     new UserLevelHandlingAttribute((int)1, "$.Parameters.LocalUserLevel"), 
                     new ConstantLabelAttribute("DeviceModelResources", "ai03_out_scale_eu_at_100", "bea505d9-3166-11e6-bbb4-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"), 
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."), 
