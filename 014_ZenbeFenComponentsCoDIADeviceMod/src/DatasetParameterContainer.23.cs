@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)7, (byte)27, false, (byte)4),
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute((float)1120403500),
+                    new ConstantFloatDefaultAttribute((float)100),
                     new UserLevelHandlingAttribute((int)UserLevel.Service, "$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute("DeviceModelResources", "ai07_pv_scale_end_of_range", "bea50651-3166-11e6-bc04-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range"),
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values"),
