@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(7), Convert.ToByte(28), false, Convert.ToByte(0)),
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute(1120403456.000000f),
+                    new ConstantFloatDefaultAttribute(100.000000f),
                     new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute("DeviceModelResources", "ai07_out_scale_eu_at_100", "bea505ed-3166-11e6-b6a2-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
