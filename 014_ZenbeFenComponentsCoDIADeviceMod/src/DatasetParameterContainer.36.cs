@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                                         new CommunicationConfigPROFIBUSSlotAttribute((byte)13, (byte)27,false,(byte)4),
                         new DeviceReadableWritableAttribute(true,true),
                         new NoConstraintsAttribute(),
-                        new ConstantFloatDefaultAttribute(1120403456f),
+                        new ConstantFloatDefaultAttribute(100f),
                         
                         new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                         new ConstantLabelAttribute("DeviceModelResources","ai13_pv_scale_end_of_range","bea5065d-3166-11e6-9ec8-70e2840a3eaa","PV scale.End_of_Range","PV scale.End_of_Range"),
