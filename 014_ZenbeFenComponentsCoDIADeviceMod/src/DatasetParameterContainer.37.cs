@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(13, 28, false, (byte)0);
                 attrs[1] = new DeviceReadableWritableAttribute(true, true);
                 attrs[2] = new NoConstraintsAttribute();
-                attrs[3] = new ConstantFloatDefaultAttribute((float)1120403456);
+                attrs[3] = new ConstantFloatDefaultAttribute((float)100);
                 attrs[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "ai13_out_scale_eu_at_100", "bea5060b-3166-11e6-9eb9-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
