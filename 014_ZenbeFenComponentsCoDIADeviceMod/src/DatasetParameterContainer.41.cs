@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 new CommunicationConfigPROFIBUSSlotAttribute(15, 28, false, 0),
                 new DeviceReadableWritableAttribute(true, true),
                 new NoConstraintsAttribute(),
-                new ConstantFloatDefaultAttribute((float)1.120403500e9),
+                new ConstantFloatDefaultAttribute((float)1.000000000e2),
                 new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                 new ConstantLabelAttribute("DeviceModelResources", "ai15_out_scale_eu_at_100", "bea50615-3166-11e6-bf62-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
                 new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
