@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new CommunicationConfigPROFIBUSSlotAttribute(16, 27, false, 4)
                     , new DeviceReadableWritableAttribute(true, true)
                     , new NoConstraintsAttribute()
-                    , new ConstantFloatDefaultAttribute(1.1204035e9f)
+                    , new ConstantFloatDefaultAttribute(100.000000f)
                     , new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel")
                     , new ConstantLabelAttribute("DeviceModelResources", "ai16_pv_scale_end_of_range", "bea50663-3166-11e6-a6bb-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range")
                     , new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values")
