@@ -428,7 +428,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// The f suffix keeps the default a float literal, matching the float default
 				// attribute. Without it the literal is a double and does not fit the float
 				// parameter without a cast.
-				attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1.1204035E+09f);
+				attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100f);
 				attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(
                 	1
                 	, "$.Parameters.LocalUserLevel"
