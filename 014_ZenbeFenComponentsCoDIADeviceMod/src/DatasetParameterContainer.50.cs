@@ -306,15 +306,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 // Every PV scale member shares index 27 and is told apart only by its offset:
                 // EU_at_100 at 0, Units_Index at 8 and Decimal_Point at 10. A new member of this
-                // record needs an offset that does not overlap these. The default is a float
-                // literal above 2^30, where floats are spaced 128 apart, so 1120403500F is stored
-                // as 1120403456.
+                // record needs an offset that does not overlap these. The default is 100.
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(27, 27, false, 0),
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute(1120403500F),
+                    new ConstantFloatDefaultAttribute(100F),
                     new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute("DeviceModelResources", "ao03_pv_scale_eu_at_100", "bea04b04-3166-11e6-b9fb-70e2840a3eaa", "PV scale.EU_at_100", "PV scale.EU_at_100"),
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AO_PV_SCALE", "486a667a-6676-4b21-af86-d5e1840e15e3", "Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.", "Conversion of the PV in engineering units to PV in percent as the input value of the Function Block."),
