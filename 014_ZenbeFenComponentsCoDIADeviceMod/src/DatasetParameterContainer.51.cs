@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                 // The default is written in float form. Only the nearest representable
                 // single-precision value is stored, so edits should keep the f suffix to avoid a
                 // double-to-float compile error.
-                Attrs[3] = new ConstantFloatDefaultAttribute(1.1204035e+09f);
+                Attrs[3] = new ConstantFloatDefaultAttribute(100f);
                 Attrs[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 Attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "ao04_out_scale_eu_at_100", "be8fa91c-3166-11e6-bd4a-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 Attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AO_OUT_SCALE", "69427535-e379-43b0-bb27-449dcc0c74ec", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.");
