@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             attributes[1] = new DeviceReadableWritableAttribute(true);
             attributes[2] = new NoConstraintsAttribute();
             attributes[3] = new DependencyAttribute(typeof(mathematic01_math_redundancy_range_begin_of_range_global_dep), "$.Parameters.mathematic01.mathematic01_math_calculation_mode");
-            attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_redundancy_range_begin_of_range", "be7f075a-3166-11e6-a843-70e2840a3eaa", "pH calculated.Range.BEGIN_OF_RANGE", "pH calculated.Range.BEGIN_OF_RANGE");
+            attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_redundancy_range_begin_of_range", "be7f075a-3166-11e6-a843-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range");
             return attributes;
             }
         }
