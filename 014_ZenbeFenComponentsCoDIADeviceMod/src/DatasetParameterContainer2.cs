@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new CommunicationConfigPROFIBUSSlotAttribute(0x19, 0x36, false, 0),                 // CO=25, Index=54
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute(1120403456.0f),
+                    new ConstantFloatDefaultAttribute(100.0f),
                     new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute("DeviceModelResources", "ao01_out_scale_eu_at_100", "be8d386f-3166-11e6-97af-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AO_OUT_SCALE", "69427535-e379-43b0-bb27-449dcc0c74ec", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.")
