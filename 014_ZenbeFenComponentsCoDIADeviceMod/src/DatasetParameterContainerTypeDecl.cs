@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				};
 			}
 			/// <summary>
-			/// The identifier and the label text of this entry do not name the same calculated
+			/// The identifier and the label text of this entry name the same calculated
 			/// value. The label's resource key is the identifier. Anything that looks the entry up
 			/// by key must therefore use the identifier, not the displayed text.
 			/// </summary>
@@ -177,12 +177,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					// RULE: Dependency
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic04_math_ph_calculation_range_end_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode"), 
 					//label
-					new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_ph_calculation_range_end_of_range", "be8aee72-3166-11e6-8840-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range"), 
+					new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_ph_calculation_range_end_of_range", "be8aee72-3166-11e6-8840-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range"), 
 
 				};
 			}
 			/// <summary>
-			/// The same split between identifier and label text applies to this entry. The key
+			/// The identifier and label text of this entry also name the same value. The key
 			/// passed to ConstantLabelAttribute matches the method name.
 			/// </summary>
 			static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] mathematic04_math_redundancy_range_end_of_range_Attrs()
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					// RULE: Dependency
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic04_math_redundancy_range_end_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode"), 
 					//label
-					new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_redundancy_range_end_of_range", "be7f0761-3166-11e6-a7e7-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range"), 
+					new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_redundancy_range_end_of_range", "be7f0761-3166-11e6-a7e7-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range"), 
 
 				};
 			}
