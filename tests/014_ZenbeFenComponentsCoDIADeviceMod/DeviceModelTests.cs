@@ -35,6 +35,13 @@ namespace Tests.DeviceModel014
         }
 
         [Fact]
+        public void DiscreteInputMenu_ListsOutput5LikeTheOthers()
+        {
+            Assert.Equal("$.Parameters.io.io_out_d_05_status $.Parameters.io.io_out_d_05_value $.Parameters.io.io_out_d_05_descr",
+                string.Join(" ", Menu("offline_pb_offlineiodiscrete_input").Items.Skip(12).Take(3).Select(i => i.Reference)));
+        }
+
+        [Fact]
         public void Dependencies_RecalculateOnChange_AndRulesRefuse()
         {
             var measParam = P("meas_cond06.meas_cond06_cond_meas_param");
