@@ -46,8 +46,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             long value = gs.GetValueBitField16("P_SEC_DISA", 0);
 
-            // A P_SEC_DISA value of exactly 1 hides this entry, whatever P_SNTP is set to.
-            if (value == 1)
+            // Bit 0 of P_SEC_DISA set hides this entry, whatever other bits and P_SNTP are set to.
+            if ((value & 1) != 0)
                 return EnVisibility.vs_Hide;
 
 			// Only the value 1 of P_SNTP shows the entry. Zero and every other value hide it.

@@ -46,9 +46,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	
             long value = gs.GetValueBitField16("P_SEC_DISA", 0);
 
-            // When P_SEC_DISA equals exactly 1, the entry is hidden before the WebDAV mode is
-            // looked at.
-            if (value == 1)
+            // When bit 0 of P_SEC_DISA is set (Ethernet off), whatever other bits are set, the
+            // entry is hidden before the WebDAV mode is looked at.
+            if ((value & 1) != 0)
                 return EnVisibility.vs_Hide;
 
             // The enum value is cast to int so that it can be matched against the
