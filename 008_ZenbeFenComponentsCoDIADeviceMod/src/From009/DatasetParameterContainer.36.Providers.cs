@@ -220,13 +220,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         /// <summary>
         /// Decorator set for the switchover time of day, sent as 4 bytes and converted by
         /// ByteArrayToEvvavexDuration. Per its help text it uses the hh:mm format and defaults to
-        /// a zero duration. Unlike the other editable fields, no IsLockedParameter dependency is
-        /// attached here.
+        /// a zero duration. Like the other editable fields, it carries the IsLockedParameter
+        /// dependency.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SZ_TIME_Attributes()
         {
             return new DataObjectDecoratorAttributeBase[]
                        {
+                           new DependencyAttribute(typeof(IsLockedParameter)),
                            new CommunicationConfigCDIReadWriteAttribute((ushort)(11), (ushort)(9), (byte)(0)),
                            new ConstantEDDVariableClassAttribute(VariableClass.Amode),
                            new CommunicationSizeAttribute(4),
