@@ -219,8 +219,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	};
         }
         /// <summary>
-        /// Unlike its neighbours, this list has no IsLockedParameter dependency, so the lock rule
-        /// that hides or freezes the other settings is not applied to the changeover time. It is
+        /// Like its neighbours, this list has an IsLockedParameter dependency, so the lock rule
+        /// that hides or freezes the other settings also applies to the changeover time. It is
         /// read and written as 4 raw bytes, which ByteArrayToEvvavexDuration converts. The default
         /// is a zero duration.
         /// </summary>
@@ -231,6 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // on one setting only would make that setting's access rule differ from the rest.
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	{
+        new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((UInt16) 11, (UInt16) 15, (byte) 0),
         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.HartLocalStore),
         new CommunicationSizeAttribute(4),
