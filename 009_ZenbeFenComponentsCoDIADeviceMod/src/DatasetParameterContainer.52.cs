@@ -255,9 +255,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
       public EDDEnumerated8DataObject Value = new EDDEnumerated8DataObject(AX_MBFKT_Attributes);
     }
     /// <summary>
-    /// Container for the Modbus transfer protocol. It is the only container here without a
-    /// EvvavexUserLevelValidityAttribute, so its access is not gated by P_FCACTLEV. It also has no
-    /// IsLocked exception, since dependency 0 is present as in the others.
+    /// Container for the Modbus transfer protocol. Like the other containers here, its access is
+    /// gated by P_FCACTLEV through an EvvavexUserLevelValidityAttribute. It also has no IsLocked
+    /// exception, since dependency 0 is present as in the others.
     /// </summary>
     public class P_AX_MBPRO_Container : DataObjectContainerBase
     {
@@ -265,9 +265,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
       private static DataObjectDecoratorAttributeBase[] AX_MBPRO_Attributes()
       {
-        // There are 9 entries because this container has no user level attribute. Adding one means
-        // raising the length as well.
-        return new DataObjectDecoratorAttributeBase[9]
+        // There are 10 entries, the user level attribute included. Adding one means raising the
+        // length as well.
+        return new DataObjectDecoratorAttributeBase[10]
         {/*0*/ new DependencyAttribute(typeof(IsLockedParameter)),
          /*1*/ new CommunicationConfigCDIReadWriteAttribute(22, 49, (Placeholder)7),
          /*2*/ new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_PARAMETER),
@@ -275,7 +275,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
          /*5*/ new  ConstraintAttribute(typeof(EDDEnumValidationRule)),
          /*6*/ new ConstantHelpAttribute("DeviceModelResources","5354","b6f310db-3eb7-4788-bbd2-95e2d1912666","Modbus TCP: Ansprechen von Modbus TCP Slaves.Modbus TCP mit Slave-Adresse: Ansprechen von Gateways, die die Adresse anhand einer Tabelle auf den richtigen Slave umsetzen.Modbus RTU über TCP: Übertragung des reinen Modbus RTU Protokolls mit CRC-Summe. Findet Verwendung in Signalwandlern Ethernet -> RS485.","5354"),
          /*7*/ new ConstantLabelAttribute("DeviceModelResources","5341","7e24acd8-c5e2-41aa-86f8-ba4296669ff7","Übertragungsprotokoll","5341"),
-         /*8*/new DependencyAttribute(typeof(P_AX_MBPRO_Visibility),(Placeholder)7)
+         /*8*/new EvvavexUserLevelValidityAttribute( 0x80BF,  "$.Parameters.P_FCACTLEV"),
+         /*9*/new DependencyAttribute(typeof(P_AX_MBPRO_Visibility),(Placeholder)7)
         };
       }
 
