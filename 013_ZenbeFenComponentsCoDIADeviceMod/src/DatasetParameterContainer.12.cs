@@ -146,9 +146,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 dataObjectDecoratorAttributeBases[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(2, 28, false, 0);
                 dataObjectDecoratorAttributeBases[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 dataObjectDecoratorAttributeBases[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                // The same float default, 1.1204035E+09f, appears on ai02_pv_scale_end_of_range.
+                // The same float default, 100f, appears on ai02_pv_scale_end_of_range.
                 // If one of them changes, check whether the other should follow.
-                dataObjectDecoratorAttributeBases[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1.1204035E+09f);
+                dataObjectDecoratorAttributeBases[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100f);
                 dataObjectDecoratorAttributeBases[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 dataObjectDecoratorAttributeBases[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai02_out_scale_eu_at_100", "5e36492a-3166-11e6-ba76-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 dataObjectDecoratorAttributeBases[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 dataObjectDecoratorAttributeBases[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The default is deliberately identical to ai02_out_scale_eu_at_100. Keep the two
                 // in step when changing either.
-                dataObjectDecoratorAttributeBases[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1.1204035E+09f);
+                dataObjectDecoratorAttributeBases[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100f);
                 dataObjectDecoratorAttributeBases[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 dataObjectDecoratorAttributeBases[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai02_pv_scale_end_of_range", "5e389312-3166-11e6-a0fa-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 dataObjectDecoratorAttributeBases[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
