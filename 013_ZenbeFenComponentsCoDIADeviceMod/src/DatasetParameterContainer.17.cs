@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 attrCollection[2] = new NoConstraintsAttribute();
                 // The same float default is used for PV scale.End_of_Range; change both if the
                 // scaling default changes.
-                attrCollection[3] = new ConstantFloatDefaultAttribute(1.1204035E+09f);
+                attrCollection[3] = new ConstantFloatDefaultAttribute(100f);
                 // User level 1 is checked against the value at this path, so a different path
                 // string would change which setting controls access.
                 attrCollection[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 attrCollection[0] = new CommunicationConfigPROFIBUSSlotAttribute(4, 27, false, 4);
                 attrCollection[1] = new DeviceReadableWritableAttribute(true, true);
                 attrCollection[2] = new NoConstraintsAttribute();
-                attrCollection[3] = new ConstantFloatDefaultAttribute(1.1204035E+09f);
+                attrCollection[3] = new ConstantFloatDefaultAttribute(100f);
                 attrCollection[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 attrCollection[5] = new ConstantLabelAttribute("DeviceModelResources", "ai04_pv_scale_end_of_range", "5e389316-3166-11e6-8cbb-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 attrCollection[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
