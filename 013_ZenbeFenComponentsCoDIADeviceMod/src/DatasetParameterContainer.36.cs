@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// The float default is passed as an integer literal, not as a float literal like
 				// the other float defaults in this container. It goes straight to the attribute
 				// constructor unchanged.
-				rVal[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1120403456);
+				rVal[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100);
 				rVal[4]=new EDDDataObjectsAttributes.UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
 				rVal[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai11_pv_scale_end_of_range", "5e389324-3166-11e6-b7a6-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
 				rVal[6]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
