@@ -172,9 +172,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				// Both flags are true, so the value can be read from and written to the device.
 				ai12_out_scale_eu_at_100_Attrs[1] = new DeviceReadableWritableAttribute(true, true);
 				ai12_out_scale_eu_at_100_Attrs[2] = new NoConstraintsAttribute();
-				// The default is given as a raw integer constant here, unlike lo_lim below, which
-				// uses a float literal.
-				ai12_out_scale_eu_at_100_Attrs[3] = new ConstantFloatDefaultAttribute(0x42C80000);
+				// The default, 100, is given as a float literal here, as lo_lim below gives
+				// its default.
+				ai12_out_scale_eu_at_100_Attrs[3] = new ConstantFloatDefaultAttribute(100F);
 				// Access is tied to the user level found at the path
 				// "$.Parameters.LocalUserLevel", with 1 as the level value.
 				ai12_out_scale_eu_at_100_Attrs[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
