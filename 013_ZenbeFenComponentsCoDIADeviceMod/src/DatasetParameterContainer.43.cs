@@ -28,7 +28,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 				CommunicationConfigPROFIBUSSlotAttribute(15, 28, 0 ),
 				DeviceReadableWritableAttribute(true , true ),
 				NoConstraintsAttribute(),
-				ConstantFloatDefaultAttribute(1.12040349e+9f),
+				ConstantFloatDefaultAttribute(100f),
 				UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
 				ConstantLabelAttribute("DeviceModelResources", "ai15_out_scale_eu_at_100", "5e36496b-3166-11e6-8cdd-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
 				ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
