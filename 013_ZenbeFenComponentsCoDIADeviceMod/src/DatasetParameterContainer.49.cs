@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(25, 27,false, 0);
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,true);
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(value: 1120403500);
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(value: 100);
                 attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute("$.Parameters.LocalUserLevel");
                 attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"ao01_pv_scale_eu_at_100", @"5e2f1dd4-3166-11e6-a09a-70e2840a3eaa", @"PV scale.EU_at_100", @"PV scale.EU_at_100");
                 // This uses the same help key and namespace as the PV scale unit index, so the
