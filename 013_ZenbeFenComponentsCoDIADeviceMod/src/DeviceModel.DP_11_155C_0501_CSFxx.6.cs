@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             }
             
             /// <summary>
-            /// This default is the literal float 1120403456.00F, and PV scale End_of_Range uses the
+            /// This default is the literal float 100.00F, and PV scale End_of_Range uses the
             /// same literal. Change both together if the two scales are meant to keep the same
             /// upper default.
             /// </summary>
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new CommunicationConfigPROFIBUSSlotAttribute(14, 28, false, 0),
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute(1120403456.00F),
+                    new ConstantFloatDefaultAttribute(100.00F),
                     new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel")
                     ,
                     new ConstantLabelAttribute("DeviceModelResources", "ai14_out_scale_eu_at_100", "5e364966-3166-11e6-a729-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100")
@@ -151,14 +151,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai14_pv_scale_end_of_range_Attrs()
             {
-                // With both defaults as written (0.00F begin, 1120403456.00F end), the range is
+                // With both defaults as written (0.00F begin, 100.00F end), the range is
                 // nonzero. A begin equal to the end would give a zero span for the percent
                 // conversion in the help text, and NoConstraintsAttribute does not prevent that.
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(14, 27, false, 4),
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute(1120403456.00F),
+                    new ConstantFloatDefaultAttribute(100.00F),
                     new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel")
                     ,
                     new ConstantLabelAttribute("DeviceModelResources", "ai14_pv_scale_end_of_range", "5e38932a-3166-11e6-a3ab-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range")
