@@ -94,7 +94,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
       attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)28, false, (byte)0);
       attrs[1] = new DeviceReadableWritableAttribute(true, true);
       attrs[2] = new NoConstraintsAttribute();
-      attrs[3] = new ConstantFloatDefaultAttribute(1.1204035E9F);
+      attrs[3] = new ConstantFloatDefaultAttribute(100F);
       attrs[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
       attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "ai14_out_scale_eu_at_100", "bea50610-3166-11e6-84c5-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
       attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
@@ -148,7 +148,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
       attrs[2] = new NoConstraintsAttribute();
       // This default matches the out scale EU at 100 default. Changing only one makes the two
       // scales differ on a fresh configuration.
-      attrs[3] = new ConstantFloatDefaultAttribute(1.1204035E9F);
+      attrs[3] = new ConstantFloatDefaultAttribute(100F);
       attrs[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
       attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "ai14_pv_scale_end_of_range", "bea5065f-3166-11e6-840f-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
       attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
