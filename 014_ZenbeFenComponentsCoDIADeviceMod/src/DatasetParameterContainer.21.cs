@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // The default stays the float literal exactly as given. It is the upper end of the
                 // output scale that pairs with the lower end in the same scale. Changing it
                 // changes what the tool offers as the default upper scale value.
-                attrs.Add(new ConstantFloatDefaultAttribute(((float)(1.120403548E+09F))));
+                attrs.Add(new ConstantFloatDefaultAttribute(((float)(100F))));
                 attrs.Add(new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"));
                 attrs.Add(new ConstantLabelAttribute("DeviceModelResources", "ai06_out_scale_eu_at_100", "bea505e8-3166-11e6-8aea-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"));
                 attrs.Add(new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."));
