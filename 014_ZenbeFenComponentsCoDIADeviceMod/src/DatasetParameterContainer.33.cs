@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritable(true
             , true)]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraints()]
-            [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefault(1.1204035E+09f)]
+            [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefault(100f)]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandling(1
             , "$.Parameters.LocalUserLevel")]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabel(
@@ -341,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritable(true
             , true)]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraints()]
-            [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefault(1.1204035E+09f)]
+            [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefault(100f)]
             [global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandling(1
             , "$.Parameters.LocalUserLevel")]
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabel(
