@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 retVal[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)26, (byte)27, false, (byte)0);
                 retVal[1] = new DeviceReadableWritableAttribute(true, true);
                 retVal[2] = new NoConstraintsAttribute();
-                retVal[3] = new ConstantFloatDefaultAttribute(1120403456);
+                retVal[3] = new ConstantFloatDefaultAttribute(100);
                 // Writable parameters carry a user level checked against the path given here. The
                 // read-only ones in this class omit this attribute.
                 retVal[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 retVal[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)26, (byte)54, false, (byte)0);
                 retVal[1] = new DeviceReadableWritableAttribute(true, true);
                 retVal[2] = new NoConstraintsAttribute();
-                retVal[3] = new ConstantFloatDefaultAttribute(1120403456);
+                retVal[3] = new ConstantFloatDefaultAttribute(100);
                 retVal[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 retVal[5] = new ConstantLabelAttribute("DeviceModelResources", "ao02_out_scale_eu_at_100", "be8fa912-3166-11e6-849e-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 retVal[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AO_OUT_SCALE", "69427535-e379-43b0-bb27-449dcc0c74ec", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.");
