@@ -64,10 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 list[0] = new CommunicationConfigPROFIBUSSlotAttribute(11, 27, false, 4);
                 list[1] = new DeviceReadableWritableAttribute(true, true);
                 list[2] = new NoConstraintsAttribute();
-                // The default is passed as an integer literal rather than a float literal like the
-                // other float defaults, so how it is read depends on the attribute's integer
-                // overload. Keep the literal unchanged unless that overload is known.
-                list[3] = new ConstantFloatDefaultAttribute(1120403500);
+                list[3] = new ConstantFloatDefaultAttribute(100);
                 list[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 list[5] = new ConstantLabelAttribute("DeviceModelResources", "ai11_pv_scale_end_of_range", "bea50659-3166-11e6-b632-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 list[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
