@@ -198,13 +198,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai05_out_scale_eu_at_100_Attrs()
             {
-                // The default literal 1120403456f is the same value used for PV
+                // The default literal 100f is the same value used for PV
                 // scale.End_of_Range. Keep the two in step if one of them changes.
                 return new DataObjectDecoratorAttributeBase[] {
                    new CommunicationConfigPROFIBUSSlotAttribute(5, 28, false, 0)
                     , new DeviceReadableWritableAttribute(true, true)
                     , new NoConstraintsAttribute()
-                    , new ConstantFloatDefaultAttribute((float)1120403456f)
+                    , new ConstantFloatDefaultAttribute((float)100f)
                     , new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel")
                     , new ConstantLabelAttribute("DeviceModelResources", "ai05_out_scale_eu_at_100", "bea505e3-3166-11e6-ba28-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100")
                     , new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.")
@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                    new CommunicationConfigPROFIBUSSlotAttribute(5, 27, false, 4)
                     , new DeviceReadableWritableAttribute(true, true)
                     , new NoConstraintsAttribute()
-                    , new ConstantFloatDefaultAttribute((float)1120403456f)
+                    , new ConstantFloatDefaultAttribute((float)100f)
                     , new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel")
                     , new ConstantLabelAttribute("DeviceModelResources", "ai05_pv_scale_end_of_range", "bea5064d-3166-11e6-8ca5-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range")
                     , new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values")
