@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 _ai15_pv_scale_end_of_range_Attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The literal is taken as a float exactly as written. Any edit must keep the F
                 // suffix so it stays a float constant.
-                _ai15_pv_scale_end_of_range_Attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1120403456F);
+                _ai15_pv_scale_end_of_range_Attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100F);
                 _ai15_pv_scale_end_of_range_Attrs[4] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 _ai15_pv_scale_end_of_range_Attrs[5] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai15_pv_scale_end_of_range", "bea50661-3166-11e6-b375-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 _ai15_pv_scale_end_of_range_Attrs[6] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
