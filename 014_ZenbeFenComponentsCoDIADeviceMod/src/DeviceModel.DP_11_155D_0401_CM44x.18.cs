@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 new NoConstraintsAttribute(),
 
                 // default
-                new ConstantFloatDefaultAttribute( 1120403456.0f ),
+                new ConstantFloatDefaultAttribute( 100.0f ),
 
                 new UserLevelHandlingAttribute( 1, "$.Parameters.LocalUserLevel" ),
 
