@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				atts[2] = new NoConstraintsAttribute();
 				// Convert.ToSingle converts this literal by value and rounds it to the nearest
 				// float.
-				atts[3] = new ConstantFloatDefaultAttribute(System.Convert.ToSingle(1120403456.000));
+				atts[3] = new ConstantFloatDefaultAttribute(System.Convert.ToSingle(100.000));
 				atts[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
 				atts[5] = new ConstantLabelAttribute("DeviceModelResources", "ai03_pv_scale_end_of_range", "bea50649-3166-11e6-97df-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
 				atts[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
