@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x{
 				ret[2] = new NoConstraintsAttribute();
 				// This literal is used as given. The same value is the default of
 				// ai09_out_scale_eu_at_100, so keep the two in step when one changes.
-				ret[3] = new ConstantFloatDefaultAttribute(((float)(1120403500.0)));
+				ret[3] = new ConstantFloatDefaultAttribute(((float)(100.0)));
 				ret[4] = new UserLevelHandlingAttribute(((byte)(1)), "$.Parameters.LocalUserLevel");
 				ret[5] = new ConstantLabelAttribute("DeviceModelResources", "ai09_pv_scale_end_of_range", "bea50655-3166-11e6-9f59-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
 				ret[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x{
 				ret[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(28)), false, ((byte)(0)));
 				ret[1] = new DeviceReadableWritableAttribute(true, true);
 				ret[2] = new NoConstraintsAttribute();
-				ret[3] = new ConstantFloatDefaultAttribute(((float)(1120403500.0)));
+				ret[3] = new ConstantFloatDefaultAttribute(((float)(100.0)));
 				ret[4] = new UserLevelHandlingAttribute(((byte)(1)), "$.Parameters.LocalUserLevel");
 				ret[5] = new ConstantLabelAttribute("DeviceModelResources", "ai09_out_scale_eu_at_100", "bea505f7-3166-11e6-b6ef-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
 				ret[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
