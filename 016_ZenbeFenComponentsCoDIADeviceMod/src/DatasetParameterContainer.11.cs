@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                             new CommunicationConfigPROFIBUSSlotAttribute(2, 28, false, 0),
                             new DeviceReadableWritableAttribute(true,true),
                             new NoConstraintsAttribute(),
-                            new ConstantFloatDefaultAttribute(1.1204035E+09F),
+                            new ConstantFloatDefaultAttribute(100F),
                             new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                             new ConstantLabelAttribute(@"DeviceModelResources", @"ai02_out_scale_eu_at_100", @"1a219633-3167-11e6-934a-70e2840a3eaa", @"Out scale.EU_at_100", @"Out scale.EU_at_100"),
                             new ConstantHelpAttribute(@"DeviceModelResources", @"PA_AI_OUT_SCALE", @"aa9e2fb6-0149-40c2-a104-05abf2fa7228", @"OUT_SCALE contains the values of the lower limit and upper limit effective range.", @"OUT_SCALE contains the values of the lower limit and upper limit effective range.")};
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                             new CommunicationConfigPROFIBUSSlotAttribute(2, 27, false, 4),
                             new DeviceReadableWritableAttribute(true,true),
                             new NoConstraintsAttribute(),
-                            new ConstantFloatDefaultAttribute(1.1204035E+09F),
+                            new ConstantFloatDefaultAttribute(100F),
                             new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                             new ConstantLabelAttribute(@"DeviceModelResources", @"ai02_pv_scale_end_of_range", @"1a23e02a-3167-11e6-bf62-70e2840a3eaa", @"PV scale.End_of_Range", @"PV scale.End_of_Range"),
                             new ConstantHelpAttribute(@"DeviceModelResources", @"PA_AI_PV_SCALE", @"bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", @"Conversion of the Process Variable into percent using the high and low scale values", @"Conversion of the Process Variable into percent using the high and low scale values")};
