@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	                    new CommunicationConfigPROFIBUSSlotAttribute(3,28,false,0),
 	                    new DeviceReadableWritableAttribute(true,true),
 	                    new NoConstraintsAttribute(),
-	                    new ConstantFloatDefaultAttribute(1120403456),
+	                    new ConstantFloatDefaultAttribute(100),
 						new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
 						new ConstantLabelAttribute("DeviceModelResources", "ai03_out_scale_eu_at_100", "1a219638-3167-11e6-9022-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
 						new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.")
