@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						new CommunicationConfigPROFIBUSSlotAttribute((byte)3, (byte)27, false, (byte)4),
 						new DeviceReadableWritableAttribute(true, true),
 						new NoConstraintsAttribute(),
-						new ConstantFloatDefaultAttribute(1120403456.0F),
+						new ConstantFloatDefaultAttribute(100.0F),
 						new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
 						new ConstantLabelAttribute("DeviceModelResources", "ai03_pv_scale_end_of_range", "1a23e02c-3167-11e6-9edb-70e2840a3eaa", "PV scale.End_of_Range", new object[0]),
 						new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", new object[0]),
