@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                 retValue[2] = new NoConstraintsAttribute();
                 // The default is kept as a raw float literal. Change it only together with the
                 // matching default of ai04_pv_scale_end_of_range, which uses the same constant.
-                retValue[3] = new ConstantFloatDefaultAttribute(1.1204035E+09F);
+                retValue[3] = new ConstantFloatDefaultAttribute(100F);
                 // Writable parameters carry a user-level rule tied to $.Parameters.LocalUserLevel.
                 // Read-only ones in this block omit it, so adding write access should add this
                 // entry too.
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                 retValue[2] = new NoConstraintsAttribute();
                 // Same default as the OUT_SCALE upper limit, so PV and OUT scaling match out of
                 // the box.
-                retValue[3] = new ConstantFloatDefaultAttribute(1.1204035E+09F);
+                retValue[3] = new ConstantFloatDefaultAttribute(100F);
                 retValue[4] = new UserLevelHandlingAttribute(((uint)(1))
                             , "$.Parameters.LocalUserLevel");
                 retValue[5] = new ConstantLabelAttribute("DeviceModelResources", "ai04_pv_scale_end_of_range"
