@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attributes[2] = new NoConstraintsAttribute();
                 // This default is shared with PV scale End_of_Range. Keep the two literals
                 // identical so a fresh configuration starts with matching OUT and PV scales.
-                attributes[3] = new ConstantFloatDefaultAttribute(1120403456F);
+                attributes[3] = new ConstantFloatDefaultAttribute(100F);
                 attributes[4] = new UserLevelHandlingAttribute(Convert.ToByte(1), "$.Parameters.LocalUserLevel");
                 attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "ai05_out_scale_eu_at_100", "1a219642-3167-11e6-8cbc-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attributes[2] = new NoConstraintsAttribute();
                 // This is the same default literal as Out scale EU_at_100. Change both together so
                 // the PV and OUT scales keep the same default upper end.
-                attributes[3] = new ConstantFloatDefaultAttribute(1120403456F);
+                attributes[3] = new ConstantFloatDefaultAttribute(100F);
                 attributes[4] = new UserLevelHandlingAttribute(Convert.ToByte(1), "$.Parameters.LocalUserLevel");
                 attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "ai05_pv_scale_end_of_range", "1a23e030-3167-11e6-a678-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
