@@ -212,11 +212,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 				// Constraints are not modelled for this DataObject.
 				// It will resolve the Attribute NoConstraintsAttribute.
-				// CurrentLabelValue:1.1204035E+09f".
+				// CurrentLabelValue:100f".
 				attributes[2] = new NoConstraintsAttribute();
 
-				// SpecifierAnyValueValid, DefaultValue:1.1204035E+09f".
-				attributes[3] = new ConstantFloatDefaultAttribute(1.1204035E+09f);
+				// SpecifierAnyValueValid, DefaultValue:100f".
+				attributes[3] = new ConstantFloatDefaultAttribute(100f);
 
 				// Display index 1.
 				attributes[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
