@@ -283,14 +283,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				//[2] NoConstraintsAttribute
 				ai06_out_scale_eu_at_100_attributes[2] = new NoConstraintsAttribute();
 				//[3] ConstantFloatDefaultAttribute
-				ai06_out_scale_eu_at_100_attributes[3] = new ConstantFloatDefaultAttribute( 1.1204035E+09f );
+				ai06_out_scale_eu_at_100_attributes[3] = new ConstantFloatDefaultAttribute( 100f );
 				//[4] UserRoleRelatedAttribute
 				ai06_out_scale_eu_at_100_attributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
 				//[5] parameter label
 				ai06_out_scale_eu_at_100_attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai06_out_scale_eu_at_100", "1a219647-3167-11e6-9802-70e2840a3eaa", @"Out scale.EU_at_100", "Out scale.EU_at_100" );
 				//[6] parameter help
 				ai06_out_scale_eu_at_100_attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE",  "aa9e2fb6-0149-40c2-a104-05abf2fa7228", @"OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range." );
-				// The default of 1.1204035E+09f is a float literal that is taken exactly as
+				// The default of 100f is a float literal that is taken exactly as
 				// written. It pairs with EU_at_0 in the same out-scale record on index 28, and the
 				// tool does not check here that the two values are in order.
 				return ai06_out_scale_eu_at_100_attributes;
