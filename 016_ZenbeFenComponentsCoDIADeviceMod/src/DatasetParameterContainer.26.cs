@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
           [CommunicationConfigPROFIBUSSlot(7, 28, false, 0)]
           [DeviceReadableWritable(true, true)]
           [NoConstraints]
-          [ConstantFloatDefault(1120403456.0f)]
+          [ConstantFloatDefault(100.0f)]
           [UserLevelHandling(1, "$.Parameters.LocalUserLevel")]
           [ConstantLabel("DeviceModelResources", "ai07_out_scale_eu_at_100", "1a23dfd0-3167-11e6-b9d5-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100")]
           [ConstantHelp("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.")]
