@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai08_pv_scale_end_of_range_Attrs ()
             {
-                // The default 1.1204035E+09F is the same value used for ai08_out_scale_eu_at_100.
+                // The default 100F is the same value used for ai08_out_scale_eu_at_100.
                 // If one of them is changed, check the other so the two scale defaults stay
                 // consistent.
                 DataObjectDecoratorAttributeBase[] ai08_pv_scale_end_of_range_Attrs = new DataObjectDecoratorAttributeBase
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                            true),
                                                                                       new NoConstraintsAttribute(),
                                                                                       new ConstantFloatDefaultAttribute(
-                                                                                           1.1204035E+09F),
+                                                                                           100F),
                                                                                       new UserLevelHandlingAttribute(
                                                                                            1,
                                                                                           
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai08_out_scale_eu_at_0_Attrs ()
             {
-                // The default of 0 pairs with the 1.1204035E+09F default of the EU_at_100 entry to
+                // The default of 0 pairs with the 100F default of the EU_at_100 entry to
                 // form the starting output range.
                 DataObjectDecoratorAttributeBase[] ai08_out_scale_eu_at_0_Attrs = new DataObjectDecoratorAttributeBase[7]
                                                                                   {
@@ -621,7 +621,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ai08_out_scale_eu_at_100_Attrs ()
             {
-                // The default 1.1204035E+09F matches the PV-scale end-of-range default. Keep the
+                // The default 100F matches the PV-scale end-of-range default. Keep the
                 // two together when either one changes.
                 DataObjectDecoratorAttributeBase[] ai08_out_scale_eu_at_100_Attrs = new DataObjectDecoratorAttributeBase
                                                                                     [7]
@@ -637,7 +637,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                                          true),
                                                                                     new NoConstraintsAttribute(),
                                                                                     new ConstantFloatDefaultAttribute(
-                                                                                         1.1204035E+09F),
+                                                                                         100F),
                                                                                     new UserLevelHandlingAttribute(
                                                                                          1,
                                                                                         
