@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attributes[2] = new NoConstraintsAttribute();
                 // This default is the same literal as the PV scale end of range. Change both
                 // together if the two scales are meant to keep matching defaults.
-                attributes[3] = new ConstantFloatDefaultAttribute((float)1.12040346E+09);
+                attributes[3] = new ConstantFloatDefaultAttribute((float)100);
                 attributes[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "ai10_out_scale_eu_at_100", "1a23dfdf-3167-11e6-a3d4-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(10, 27, false, 4);
                 attributes[1] = new DeviceReadableWritableAttribute(true, true);
                 attributes[2] = new NoConstraintsAttribute();
-                attributes[3] = new ConstantFloatDefaultAttribute((float)1.12040346E+09);
+                attributes[3] = new ConstantFloatDefaultAttribute((float)100);
                 attributes[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "ai10_pv_scale_end_of_range", "1a23e03a-3167-11e6-82ca-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
