@@ -69,10 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((System.Byte)11,(System.Byte)27,false,4);
 			 attrs[1] = new DeviceReadableWritableAttribute(true,true);
 			 attrs[2] = new NoConstraintsAttribute();
-			 // The default is written as an integer literal, not a float literal like the other
-			 // float defaults in this container. Keep that form unless the value it yields is
-			 // checked.
-			 attrs[3] = new ConstantFloatDefaultAttribute(1120403456);
+			 attrs[3] = new ConstantFloatDefaultAttribute(100);
 			 attrs[4] = new UserLevelHandlingAttribute(1,@"$.Parameters.LocalUserLevel");
 			 attrs[5] = new ConstantLabelAttribute(@"DeviceModelResources", @"ai11_pv_scale_end_of_range", @"1a23e03c-3167-11e6-a692-70e2840a3eaa",@"PV scale.End_of_Range",@"PV scale.End_of_Range");
 			 attrs[6] = new ConstantHelpAttribute(@"DeviceModelResources", @"PA_AI_PV_SCALE", @"bad9e7b5-b3cc-4ca2-8e3f-d99af2906082",@"Conversion of the Process Variable into percent using the high and low scale values",@"Conversion of the Process Variable into percent using the high and low scale values");
