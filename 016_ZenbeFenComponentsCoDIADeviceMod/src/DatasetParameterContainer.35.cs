@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new CommunicationConfigPROFIBUSSlotAttribute(12, 28, false, 0),
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute(1.1204035E+09F),
+                    new ConstantFloatDefaultAttribute(100F),
                     new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute("DeviceModelResources", "ai12_out_scale_eu_at_100", "1a23dfe9-3167-11e6-9a1a-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.")};
