@@ -317,7 +317,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	                new CommunicationConfigPROFIBUSSlotAttribute((byte) 13, (byte) 27, false, (byte) 4),  
 	                new DeviceReadableWritableAttribute(true, true),  
 	                new NoConstraintsAttribute(),  
-	                new ConstantFloatDefaultAttribute(1.1204035E+09F),  
+	                new ConstantFloatDefaultAttribute(100F),  
 	                new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"), 
 	                new ConstantLabelAttribute("DeviceModelResources", "ai13_pv_scale_end_of_range", "1a23e040-3167-11e6-b033-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range"),  
 	                new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values")
