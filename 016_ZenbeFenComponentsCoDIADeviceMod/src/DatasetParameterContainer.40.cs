@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 ai13_out_scale_eu_at_100_Ref[1] = new DeviceReadableWritableAttribute(true, true);
                 ai13_out_scale_eu_at_100_Ref[2] = new NoConstraintsAttribute();
                 // The default is passed as an integer literal to the float default attribute.
-                ai13_out_scale_eu_at_100_Ref[3] = new ConstantFloatDefaultAttribute(1120403500);
+                ai13_out_scale_eu_at_100_Ref[3] = new ConstantFloatDefaultAttribute(100);
                 ai13_out_scale_eu_at_100_Ref[4] = new UserLevelHandlingAttribute(1, @"$.Parameters.LocalUserLevel");
                 ai13_out_scale_eu_at_100_Ref[5] = new ConstantLabelAttribute(@"DeviceModelResources", "ai13_out_scale_eu_at_100", "1a23dfee-3167-11e6-8a3c-70e2840a3eaa", @"Out scale.EU_at_100", @"Out scale.EU_at_100");
                 ai13_out_scale_eu_at_100_Ref[6] = new ConstantHelpAttribute(@"DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", @"OUT_SCALE contains the values of the lower limit and upper limit effective range.", @"OUT_SCALE contains the values of the lower limit and upper limit effective range.");
