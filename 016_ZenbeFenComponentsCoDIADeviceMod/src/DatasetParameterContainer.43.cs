@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // This float default is kept as given. If you change it, the written literal must
                 // still round to the same single-precision value, or the device default shifts.
-                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1.1204035E+09f);
+                attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100f);
                 // Changing this parameter requires user level 1, which is checked against the
                 // value at "$.Parameters.LocalUserLevel". Every writable entry here uses the same
                 // level and path.
