@@ -99,10 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(15, 27, false, 4);
                 attrs[1] = new DeviceReadableWritableAttribute(true, true);
                 attrs[2] = new NoConstraintsAttribute();
-                // The cast is a numeric conversion, not a reinterpretation of bits. The default is
-                // therefore about 1.12E+09: the single-precision value nearest 1120403500 is
-                // 1120403456.
-                attrs[3] = new ConstantFloatDefaultAttribute((Single)1120403500);
+                attrs[3] = new ConstantFloatDefaultAttribute((Single)100);
                 attrs[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "ai15_pv_scale_end_of_range", "1a23e044-3167-11e6-b589-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
