@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new CommunicationConfigPROFIBUSSlotAttribute(0x19, 0x36, false, 0),
 				new DeviceReadableWritableAttribute(true, true),
 				new NoConstraintsAttribute(),
-				new ConstantFloatDefaultAttribute(1.1204035E+09f),
+				new ConstantFloatDefaultAttribute(100f),
 				new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
 				new ConstantLabelAttribute("DeviceModelResources", "ao01_out_scale_eu_at_100", "1a0e832e-3167-11e6-85f0-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
 				new ConstantHelpAttribute("DeviceModelResources", "PA_AO_OUT_SCALE", "69427535-e379-43b0-bb27-449dcc0c74ec", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block."),
