@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x1B), false, Convert.ToByte(0)),
                     new DeviceReadableWritableAttribute( true,  true),
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute((float)1.1204035E+9),
+                    new ConstantFloatDefaultAttribute((float)100),
                     new UserLevelHandlingAttribute((global::CoDIA.Extension.EDDDataTypes.UserLevel)1,"$.Parameters.LocalUserLevel"),
                     new ConstantLabelAttribute(
                          "DeviceModelResources",
