@@ -251,9 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	    }
 	    
 	    /// <summary>
-	    /// The default is the float 1.1204034880e+09 rather than a readable engineering value. Keep
-	    /// the literal exactly as written, since the (float) cast rounds it, and any change alters
-	    /// the stored default. It lives at offset 0 of slot 27, index 27, the same record as
+	    /// The default is 100. It lives at offset 0 of slot 27, index 27, the same record as
 	    /// Units_Index (offset 8) and Decimal_Point (offset 10).
 	    /// </summary>
 	    private static DataObjectDecoratorAttributeBase[] ao03_pv_scale_eu_at_100_Attrs(){
@@ -261,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		    new CommunicationConfigPROFIBUSSlotAttribute((byte)27,(byte)27,false,(byte)0),
 		    new DeviceReadableWritableAttribute(true,true),
 		    new NoConstraintsAttribute(),
-		    new ConstantFloatDefaultAttribute((float)1.1204034880e+09),
+		    new ConstantFloatDefaultAttribute((float)100),
 		    new UserLevelHandlingAttribute((ushort)1,"$.Parameters.LocalUserLevel"),
 		    new ConstantLabelAttribute("DeviceModelResources","ao03_pv_scale_eu_at_100","1a1f24e8-3167-11e6-b399-70e2840a3eaa","PV scale.EU_at_100","PV scale.EU_at_100"), 
 		    new ConstantHelpAttribute("DeviceModelResources","PA_AO_PV_SCALE","486a667a-6676-4b21-af86-d5e1840e15e3","Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.","Conversion of the PV in engineering units to PV in percent as the input value of the Function Block."), 
