@@ -339,7 +339,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				attrs[2] = new NoConstraintsAttribute();
 				// This default is a float constant. Editing it changes the value shown before the
 				// device is read.
-				attrs[3] = new ConstantFloatDefaultAttribute(1.1204035e+09f);
+				attrs[3] = new ConstantFloatDefaultAttribute(100f);
 				attrs[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
 				attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "ao03_out_scale_eu_at_100", "1a0e8338-3167-11e6-aa30-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
 				attrs[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AO_OUT_SCALE", "69427535-e379-43b0-bb27-449dcc0c74ec", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.");
