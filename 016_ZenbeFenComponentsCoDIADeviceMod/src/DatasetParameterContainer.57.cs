@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 result[0] = new CommunicationConfigPROFIBUSSlotAttribute(28, 54, false, 0);
                 result[1] = new DeviceReadableWritableAttribute(true, true);
                 result[2] = new NoConstraintsAttribute();
-                result[3] = new ConstantFloatDefaultAttribute((float)1120403500);
+                result[3] = new ConstantFloatDefaultAttribute((float)100);
                 result[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
                 result[5] = new ConstantLabelAttribute("DeviceModelResources", "ao04_out_scale_eu_at_100", "1a0e833d-3167-11e6-9640-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 result[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AO_OUT_SCALE", "69427535-e379-43b0-bb27-449dcc0c74ec", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.", "Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.");
