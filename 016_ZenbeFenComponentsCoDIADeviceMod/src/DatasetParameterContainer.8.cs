@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                 // This default is given as an integer literal, unlike the float literals used for
                 // the limits. PV scale End_of_Range uses the same literal, so change both
                 // together.
-                results[3] = new ConstantFloatDefaultAttribute(1120403456);
+                results[3] = new ConstantFloatDefaultAttribute(100);
                 results[4] = new UserLevelHandlingAttribute(((ushort)(1)), "$.Parameters.LocalUserLevel");
                 // The label and help carry the same text twice. The GUID ties this entry to its
                 // resource in DeviceModelResources, so keep it unique per parameter.
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                 results[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(1)), ((byte)(27)), false, ((byte)(4)));
                 results[1] = new DeviceReadableWritableAttribute(true, true);
                 results[2] = new NoConstraintsAttribute();
-                results[3] = new ConstantFloatDefaultAttribute(1120403456);
+                results[3] = new ConstantFloatDefaultAttribute(100);
                 results[4] = new UserLevelHandlingAttribute(((ushort)(1)), "$.Parameters.LocalUserLevel");
                 results[5] = new ConstantLabelAttribute("DeviceModelResources", "ai01_pv_scale_end_of_range", "1a23e028-3167-11e6-95e0-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 results[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
