@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // This default is the same float literal as the Out scale.EU_at_100 default. If
                 // you change it, check whether the other should match.
                 DecoratorAttributes[3] = new ConstantFloatDefaultAttribute
-                    (1.1204035E+09f);
+                    (100f);
                 DecoratorAttributes[4] = new UserLevelHandlingAttribute
                     (1, "$.Parameters.LocalUserLevel");
                 DecoratorAttributes[5] = new ConstantLabelAttribute
@@ -355,7 +355,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 DecoratorAttributes[2] = new NoConstraintsAttribute
                     ();
                 DecoratorAttributes[3] = new ConstantFloatDefaultAttribute
-                    (1.1204035E+09f);
+                    (100f);
                 DecoratorAttributes[4] = new UserLevelHandlingAttribute
                     (1, "$.Parameters.LocalUserLevel");
                 DecoratorAttributes[5] = new ConstantLabelAttribute
