@@ -136,10 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             }
 
             /// <summary>
-            /// End_of_Range of PV scale at index 27, last argument 4. The default is an integer
-            /// literal cast to float, so C# converts it numerically and does not reinterpret the
-            /// bit pattern. The stored default is roughly 1.12e9, not the float whose raw bits
-            /// equal that integer.
+            /// End_of_Range of PV scale at index 27, last argument 4. The default is 100.
             /// </summary>
             [DataObjectDecorator]
             private static DataObjectDecoratorAttributeBase[] ai16_pv_scale_end_of_range_Attrs()
@@ -149,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)16, (byte)27, false, (byte)4),
                    new DeviceReadableWritableAttribute(true, true),
                    new NoConstraintsAttribute(),
-                   new ConstantFloatDefaultAttribute((float)1120403500),
+                   new ConstantFloatDefaultAttribute((float)100),
                    new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
                    new ConstantLabelAttribute("DeviceModelResources", "ai16_pv_scale_end_of_range", "1a23e046-3167-11e6-8d50-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range"),
                    new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values")
