@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// </summary>
 			[ConstantLabel("DeviceModelResources", "ai14_out_scale_eu_at_100", "1a23dff3-3167-11e6-b197-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100")]
 			[ConstantHelp("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.")]
-			[ConstantFloatDefault(1.1204035E9f)]
+			[ConstantFloatDefault(100f)]
 			[NoConstraints]
 
 			// Communication Configuration
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			/// </summary>
 			[ConstantLabel("DeviceModelResources", "ai14_pv_scale_end_of_range", "1a23e042-3167-11e6-bbe0-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range")]
 			[ConstantHelp("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values")]
-			[ConstantFloatDefault(1.1204035E9f)]
+			[ConstantFloatDefault(100f)]
 			[NoConstraints]
 
 			// Communication Configuration
