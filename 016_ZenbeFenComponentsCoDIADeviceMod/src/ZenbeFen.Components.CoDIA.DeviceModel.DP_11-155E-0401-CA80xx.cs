@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				xAttributes[2] = new NoConstraintsAttribute();
 				// The number is passed through Convert.ToSingle as it stands. Change it only
 				// together with the matching PV scale and OUT scale defaults.
-				xAttributes[3] = new ConstantFloatDefaultAttribute(Convert.ToSingle(1120403520.000000));
+				xAttributes[3] = new ConstantFloatDefaultAttribute(Convert.ToSingle(100.000000));
 				xAttributes[4] = new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
 				xAttributes[5] = new ConstantLabelAttribute("DeviceModelResources", "ai16_out_scale_eu_at_100", "1a23dffd-3167-11e6-aa07-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100");
 				xAttributes[6] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
