@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			new CommunicationConfigPROFIBUSSlotAttribute(11, 28, false, 0),
 			new DeviceReadableWritableAttribute(true, true),
 			new NoConstraintsAttribute(),
-			new ConstantFloatDefaultAttribute(0x42C80000),
+			new ConstantFloatDefaultAttribute(100),
 			new UserLevelHandlingAttribute(global::CoDIA.Extension.EDDDataTypes.UserLevel.Maintenance, "$.Parameters.LocalUserLevel"),
 			new ConstantLabelAttribute("DeviceModelResources", "ai11_out_scale_eu_at_100", "1a23dfe4-3167-11e6-827e-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100"),
 			new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
