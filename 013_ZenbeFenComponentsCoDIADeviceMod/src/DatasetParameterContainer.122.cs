@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 Attrs[ 2 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 Attrs[ 3 ] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic03_math_ph_calculation_range_end_of_range_global_dep), new string[] {
                         "$.Parameters.mathematic03.mathematic03_math_calculation_mode"});
-                Attrs[ 4 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_ph_calculation_range_end_of_range", "5e199979-3166-11e6-a593-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range");
+                Attrs[ 4 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_ph_calculation_range_end_of_range", "5e199979-3166-11e6-a593-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range");
                 return Attrs;
             }
             #endregion
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 Attrs[ 2 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 Attrs[ 3 ] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic03_math_redundancy_range_end_of_range_global_dep), new string[] {
                         "$.Parameters.mathematic03.mathematic03_math_calculation_mode"});
-                Attrs[ 4 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_redundancy_range_end_of_range", "5e08f7cd-3166-11e6-9979-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range");
+                Attrs[ 4 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_redundancy_range_end_of_range", "5e08f7cd-3166-11e6-9979-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range");
                 return Attrs;
             }
             #endregion
@@ -419,7 +419,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 Attrs[ 2 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 Attrs[ 3 ] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic03_math_ph_calculation_range_begin_of_range_global_dep), new string[] {
                         "$.Parameters.mathematic03.mathematic03_math_calculation_mode"});
-                Attrs[ 4 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_ph_calculation_range_begin_of_range", "5e199978-3166-11e6-b90d-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range");
+                Attrs[ 4 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_ph_calculation_range_begin_of_range", "5e199978-3166-11e6-b90d-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range");
                 return Attrs;
             }
             #endregion
