@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic04_math_redundancy_range_end_of_range_global_dep), new string[] {
                         "$.Parameters.mathematic04.mathematic04_math_calculation_mode"}),
-                    new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_redundancy_range_end_of_range", "5e08f7cf-3166-11e6-a46b-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_redundancy_range_end_of_range", "5e08f7cf-3166-11e6-a46b-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range"),
                 };
             }
 
