@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     // either one silently breaks the link.
                     attrs[3] = new DependencyAttribute(typeof(mathematic04_math_ph_calculation_range_begin_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode");
                     // Begin of TG-Label
-                    attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_ph_calculation_range_begin_of_range", "5e19997a-3166-11e6-89ed-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range");
+                    attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_ph_calculation_range_begin_of_range", "5e19997a-3166-11e6-89ed-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range");
                     // End of TG-Label
                     return attrs;
             }
