@@ -134,8 +134,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             }
 
             /// <summary>
-            /// This parameter is named for the pH calculation range, yet its label reads
-            /// "Redundancy.Range.Begin_of_Range". The label resource key still uses the parameter
+            /// This parameter is named for the pH calculation range, and its label reads
+            /// "Calculated pH.Range.Begin_of_Range". The label resource key still uses the parameter
             /// name, so renaming either side separately breaks the lookup.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] mathematic05_math_ph_calculation_range_begin_of_range_Attrs()
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(mathematic05_math_ph_calculation_range_begin_of_range_global_dep), new string[] {
                                 "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}),
-                        new ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_ph_calculation_range_begin_of_range", "5e19997c-3166-11e6-9a27-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range")};
+                        new ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_ph_calculation_range_begin_of_range", "5e19997c-3166-11e6-9a27-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range")};
             }
 
             /// <summary>
