@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_ref_impedance_unit_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"})
                         ,new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.ENUM16_PA_UNIT_Enumerated16))
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_ref_impedance_unit", @"65983d48-3166-11e6-9841-70e2840a3eaa", @"Leakage current.Unit", @"Leakage current.Unit")
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_ref_impedance_unit", @"65983d48-3166-11e6-9841-70e2840a3eaa", @"Reference impedance.Unit", @"Reference impedance.Unit")
                     };
             }
 
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
                         ,new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph01_ref_impedance_range_begin_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"})
-                        ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_ref_impedance_range_begin_of_range", @"5e2f1db4-3166-11e6-88d6-70e2840a3eaa", @"Leakage current.Range.Begin_of_Range", @"Leakage current.Range.Begin_of_Range")
+                        ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph01_ref_impedance_range_begin_of_range", @"5e2f1db4-3166-11e6-88d6-70e2840a3eaa", @"Reference impedance.Range.Begin_of_Range", @"Reference impedance.Range.Begin_of_Range")
                     };
             }
 
