@@ -290,9 +290,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 @__selectValue26[4] = new DependencyAttribute(typeof(meas_ph02_ref_impedance_unit_global_dep), new string[] {
                             "$.Parameters.sensor02.sensor02_active_sensor_type"});
                 @__selectValue26[5] = new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
-                // The label resource key is meas_ph02_ref_impedance_unit, but its text reads
-                // "Leakage current.Unit". The key and id, not the text, identify this entry.
-                @__selectValue26[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_unit", "659f6937-3166-11e6-a857-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit");
+                // The label resource key is meas_ph02_ref_impedance_unit, and its text reads
+                // "Reference impedance.Unit". The key and id, not the text, identify this entry.
+                @__selectValue26[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_unit", "659f6937-3166-11e6-a857-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit");
                 return @__selectValue26;
             }
         }
