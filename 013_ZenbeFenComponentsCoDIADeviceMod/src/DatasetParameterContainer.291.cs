@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					, new DeviceReadableWritableAttribute(true, false)
 					, new NoConstraintsAttribute()
 					, new Dependency(typeof(meas_ph03_ref_impedance_range_begin_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type")
-					, new ConstantLabel("DeviceModelResources", "meas_ph03_ref_impedance_range_begin_of_range", "5e2f1db8-3166-11e6-8a98-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")
+					, new ConstantLabel("DeviceModelResources", "meas_ph03_ref_impedance_range_begin_of_range", "5e2f1db8-3166-11e6-8a98-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range")
 				};
 			}
 			/// <summary>
