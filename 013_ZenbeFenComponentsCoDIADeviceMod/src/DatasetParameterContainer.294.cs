@@ -203,10 +203,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 attrs[4] = new DependencyAttribute(typeof(meas_ph04_ref_impedance_unit_global_dep), new string[] {
                         "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 attrs[5] = new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
-                // This unit belongs to the reference impedance parameter but carries the label
-                // text "Leakage current.Unit"; the resource key is still
+                // This unit belongs to the reference impedance parameter and carries the label
+                // text "Reference impedance.Unit"; the resource key is
                 // meas_ph04_ref_impedance_unit.
-                attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_unit", "65806f85-3166-11e6-8f72-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit");
+                attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_unit", "65806f85-3166-11e6-8f72-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit");
                 return attrs;
             }
 
@@ -260,9 +260,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new DependencyAttribute(typeof(meas_ph04_ref_impedance_range_begin_of_range_global_dep), new string[] {
                         "$.Parameters.sensor04.sensor04_active_sensor_type"});
-                // This begin-of-range belongs to the reference impedance range but carries the
-                // label text "Leakage current.Range.Begin_of_Range".
-                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_range_begin_of_range", "5e2f1dba-3166-11e6-95a3-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range");
+                // This begin-of-range belongs to the reference impedance range and carries the
+                // label text "Reference impedance.Range.Begin_of_Range".
+                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_range_begin_of_range", "5e2f1dba-3166-11e6-95a3-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range");
                 return attrs;
             }
 
