@@ -402,9 +402,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 
 				
 					///<summary>
-					///constant ids: defaultIdentifier = Leakage current.Range.Begin_of_Range, defaultID = Leakage current.Range.Begin_of_Range
+					///constant ids: defaultIdentifier = Reference impedance.Range.Begin_of_Range, defaultID = Reference impedance.Range.Begin_of_Range
 					///</summary>
-					attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_range_begin_of_range", "5e2f1dbc-3166-11e6-83cc-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range");
+					attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_range_begin_of_range", "5e2f1dbc-3166-11e6-83cc-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range");
 				
 						// Begin of range of slot 107 at entry position 0; the matching end of
 						// range belongs at position 4 of the same slot.
