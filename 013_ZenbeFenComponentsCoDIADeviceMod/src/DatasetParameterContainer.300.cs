@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// The default 1209 must be a value that exists in ENUM16_PA_UNIT_Enumerated16, because
             /// the tool shows the default through that list. The unit is at index 106, one index
             /// after the reference impedance PV, which reads its unit from here. The label text
-            /// names leakage current even though the parameter name says ref_impedance.
+            /// names reference impedance, as the parameter name ref_impedance does.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_ph05_ref_impedance_unit_Attrs()
             {
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new ConstantU16DefaultAttribute(1209),
                     new DependencyAttribute(typeof(meas_ph05_ref_impedance_unit_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" }),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_unit", "65852a74-3166-11e6-88e3-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_unit", "65852a74-3166-11e6-88e3-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit"),
                 };
             }
 
