@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph05_ref_impedance_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
-                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_range_end_of_range", "5e2f1dbd-3166-11e6-a0a2-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range")};
+                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_range_end_of_range", "5e2f1dbd-3166-11e6-a0a2-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range")};
             }
             
             /// <summary>
