@@ -318,13 +318,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             }
 
             /// <summary>
-            /// Leakage current.Range.End_of_Range attributes
+            /// Reference impedance.Range.End_of_Range attributes
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_ph06_ref_impedance_range_end_of_range_Attrs()
             {
                 List<DataObjectDecoratorAttributeBase> attributes = new List<DataObjectDecoratorAttributeBase>();
-                // The label says Leakage current, but the parameter name and resource key say
-                // ref_impedance. Both names refer to the same entry at index 107, offset 4.
+                // The label says Reference impedance, as the parameter name and resource key say
+                // ref_impedance. Both refer to the same entry at index 107, offset 4.
                 attributes.Add(new CommunicationConfigPROFIBUSSlotAttribute(((byte)(14)), ((byte)(107)), false, ((byte)(4))));
                 attributes.Add(new DeviceReadableWritableAttribute(true, false));
                 attributes.Add(new NoConstraintsAttribute());
@@ -332,7 +332,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                                 "$.Parameters.sensor06.sensor06_active_sensor_type"}));
                 // The resource key keeps the parameter name, so renaming the label text does not
                 // change the lookup.
-                attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_range_end_of_range", "5e2f1dbf-3166-11e6-8d48-70e2840a3eaa", @"Leakage current.Range.End_of_Range", @"Leakage current.Range.End_of_Range"));
+                attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_range_end_of_range", "5e2f1dbf-3166-11e6-8d48-70e2840a3eaa", @"Reference impedance.Range.End_of_Range", @"Reference impedance.Range.End_of_Range"));
                 return attributes.ToArray();
             }
         }
