@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ph_compensated_measurement_status", "5e01cbea-3166-11e6-bf28-70e2840a3eaa", "pH.Status", "pH.Status")};
             }
             /// <summary>
-            /// The label text reads "Leakage current.Unit" although the field and resource key name
+            /// The label text reads "Reference impedance.Unit", as the field and resource key name
             /// reference impedance; the resource key, not the text, is what lookups use.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_ph06_ref_impedance_unit_Attrs() {
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                         new ConstantU16DefaultAttribute(1209),
                         new DependencyAttribute(typeof(meas_ph06_ref_impedance_unit_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
                         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_unit", "658ec764-3166-11e6-9710-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")};
+                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_unit", "658ec764-3166-11e6-9710-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit")};
             }
             /// <summary>
             /// Slot 14 index 96 with the value flag set and offset 0 places the float at the start
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ph_compensated_range_end_of_range", "5e1c0ab0-3166-11e6-b7b1-70e2840a3eaa", "pH.Range.End_of_Range", "pH.Range.End_of_Range")};
             }
             /// <summary>
-            /// The label calls this the leakage current range, while the field names reference
+            /// The label calls this the reference impedance range, as the field names reference
             /// impedance; only the resource key identifies it.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_ph06_ref_impedance_range_begin_of_range_Attrs() {
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph06_ref_impedance_range_begin_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
-                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_range_begin_of_range", "5e2f1dbe-3166-11e6-aa1b-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")};
+                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_range_begin_of_range", "5e2f1dbe-3166-11e6-aa1b-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range")};
             }
         }
     }
