@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph07_ref_impedance_unit_global_dep), new string[] {
                             "$.Parameters.sensor07.sensor07_active_sensor_type"});
                 attrs[5] = new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
-                attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_unit", "65911155-3166-11e6-a6e3-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit");
+                attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_unit", "65911155-3166-11e6-a6e3-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit");
                 return attrs;
             }
             
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph07_ref_impedance_range_end_of_range_global_dep), new string[] {
                             "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_range_end_of_range", "5e2f1dc1-3166-11e6-bd05-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range");
+                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_range_end_of_range", "5e2f1dc1-3166-11e6-bd05-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range");
                 return attrs;
             }
             
