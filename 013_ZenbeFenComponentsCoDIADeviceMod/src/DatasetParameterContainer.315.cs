@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// Attribute sets for range end values share one pattern: slot 16, a range index, and
             /// offset 4, which sits after the four-byte range start at offset 0 of the same index.
             /// This one reads index 107 and depends only on the active sensor type. Its label reads
-            /// "Leakage current", although the member name says ref_impedance.
+            /// "Reference impedance", as the member name ref_impedance says.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_ph08_ref_impedance_range_end_of_range_Attrs()
             {
@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph08_ref_impedance_range_end_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_range_end_of_range", "5e2f1dc3-3166-11e6-b9b3-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range")
+                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_range_end_of_range", "5e2f1dc3-3166-11e6-b9b3-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range")
                     };
             }
             /// <summary>
