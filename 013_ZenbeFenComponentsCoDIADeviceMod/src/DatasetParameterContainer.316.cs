@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new ConstantU16DefaultAttribute((ushort)1209),
                     new DependencyAttribute(typeof(meas_ph08_ref_impedance_unit_global_dep),"$.Parameters.sensor08.sensor08_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-                    new ConstantLabelAttribute("DeviceModelResources","meas_ph08_ref_impedance_unit","65806f80-3166-11e6-b4f8-70e2840a3eaa","Leakage current.Unit","Leakage current.Unit")};
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ph08_ref_impedance_unit","65806f80-3166-11e6-b4f8-70e2840a3eaa","Reference impedance.Unit","Reference impedance.Unit")};
             }
             /// <summary>
             /// The reference impedance value at index 104 depends only on the sensor type. Unlike
