@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
 		            new DependencyAttribute(typeof(meas_sac01_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-		            new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_begin_of_range", "5dff81b3-3166-11e6-ad36-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range"),
+		            new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_begin_of_range", "5dff81b3-3166-11e6-ad36-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range"),
                 };
             }
             /// <summary>
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 		            new DeviceReadableWritableAttribute(true, false),
 		            new NoConstraintsAttribute(),
 		            new DependencyAttribute(typeof(meas_sac01_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-		            new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_end_of_range", "5dff81b4-3166-11e6-a2e2-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range"),
+		            new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_end_of_range", "5dff81b4-3166-11e6-a2e2-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range"),
                 };
             }
             /// <summary>
