@@ -254,11 +254,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             }
             ///<summary>
             ///Dataset.Parameter: 18:101
-            ///Device.Description: DOC.Range.Begin_of_Range 5dff81b5-3166-11e6-8a09-70e2840a3eaa
+            ///Device.Description: BSB.Range.Begin_of_Range 5dff81b5-3166-11e6-8a09-70e2840a3eaa
             ///</summary>
             static DataObjectDecoratorAttributeBase[] meas_sac02_sac_bsb_damped_range_begin_of_range_Attrs()
             {
-              // The name says bsb, but the label reads "DOC.Range.Begin_of_Range" at index 101.
+              // The name says bsb, and the label reads "BSB.Range.Begin_of_Range" at index 101.
               // The label resource is chosen by the third argument GUID, not by the parameter
               // name.
               return new DataObjectDecoratorAttributeBase[]
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new DeviceReadableWritableAttribute ( true, false ),
                 new NoConstraintsAttribute (  ),
                 new DependencyAttribute( typeof( meas_sac02_sac_bsb_damped_range_begin_of_range_global_dep ), new string[] { "$.Parameters.sensor02.sensor02_active_sensor_type" } ),
-                new ConstantLabelAttribute( "DeviceModelResources", "meas_sac02_sac_bsb_damped_range_begin_of_range", "5dff81b5-3166-11e6-8a09-70e2840a3eaa", "DOC.Range.Begin_of_Range","DOC.Range.Begin_of_Range")
+                new ConstantLabelAttribute( "DeviceModelResources", "meas_sac02_sac_bsb_damped_range_begin_of_range", "5dff81b5-3166-11e6-8a09-70e2840a3eaa", "BSB.Range.Begin_of_Range","BSB.Range.Begin_of_Range")
               };
             }
             ///<summary>
