@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 attributes[1] = new DeviceReadableWritableAttribute(true, false);
                 attributes[2] = new NoConstraintsAttribute();
                 attributes[3] = new DependencyAttribute(typeof(meas_sac03_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type");
-                attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_begin_of_range", "5dff81b7-3166-11e6-b8fc-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range");
+                attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_begin_of_range", "5dff81b7-3166-11e6-b8fc-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range");
                 return attributes;
             }
 
