@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     attrs[idx++] = new DeviceReadableWritableAttribute((bool)true, (bool)false);
                     attrs[idx++] = new NoConstraintsAttribute();
                     attrs[idx++] = new DependencyAttribute(typeof(meas_sac03_sac_bsb_damped_range_end_of_range_global_dep), new string[] {@"$.Parameters.sensor03.sensor03_active_sensor_type"});
-                    attrs[idx++] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_end_of_range", "5dff81b8-3166-11e6-8246-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range");
+                    attrs[idx++] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_end_of_range", "5dff81b8-3166-11e6-8246-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range");
                 }
                 return attrs;
             }
