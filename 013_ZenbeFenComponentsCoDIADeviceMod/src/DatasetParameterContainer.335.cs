@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_sac04_sac_bsb_damped_range_end_of_range_global_dep), new string[] {
                             "$.Parameters.sensor04.sensor04_active_sensor_type"}),
-                new ConstantLabelAttribute("DeviceModelResources", "meas_sac04_sac_bsb_damped_range_end_of_range", "5dff81ba-3166-11e6-9c0d-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range")};
+                new ConstantLabelAttribute("DeviceModelResources", "meas_sac04_sac_bsb_damped_range_end_of_range", "5dff81ba-3166-11e6-9c0d-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range")};
                 return res;
             }
             #endregion
