@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                             new NoConstraintsAttribute(), 
                             new DependencyAttribute(typeof(meas_sac04_sac_bsb_damped_range_begin_of_range_global_dep),
                             "$.Parameters.sensor04.sensor04_active_sensor_type"),
-                            new ConstantLabelAttribute("DeviceModelResources","meas_sac04_sac_bsb_damped_range_begin_of_range","5dff81b9-3166-11e6-8315-70e2840a3eaa","DOC.Range.Begin_of_Range","DOC.Range.Begin_of_Range")
+                            new ConstantLabelAttribute("DeviceModelResources","meas_sac04_sac_bsb_damped_range_begin_of_range","5dff81b9-3166-11e6-8315-70e2840a3eaa","BSB.Range.Begin_of_Range","BSB.Range.Begin_of_Range")
                      }; 
                 } 
 
