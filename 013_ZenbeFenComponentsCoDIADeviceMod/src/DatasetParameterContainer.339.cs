@@ -81,8 +81,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new NoConstraintsAttribute(),
 					//[Dependency(typeof(meas_sac05_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type")]
 					new DependencyAttribute(typeof(meas_sac05_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
-					//[ConstantLabel("DeviceModelResources", "meas_sac05_sac_bsb_damped_range_begin_of_range", "5dff81bb-3166-11e6-8060-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range")]
-					new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_bsb_damped_range_begin_of_range", "5dff81bb-3166-11e6-8060-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range"),
+					//[ConstantLabel("DeviceModelResources", "meas_sac05_sac_bsb_damped_range_begin_of_range", "5dff81bb-3166-11e6-8060-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range")]
+					new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_bsb_damped_range_begin_of_range", "5dff81bb-3166-11e6-8060-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range"),
 						};
 					return attributes;
 				}
