@@ -178,13 +178,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx {
             private static DataObjectDecoratorAttributeBase[] meas_sac06_sac_bsb_damped_range_begin_of_range_Attrs()
             {
                 // The BSB begin of range is at index 101, offset 0. Its resource label text reads
-                // "DOC.Range.Begin_of_Range", which is what gets displayed for this BSB entry.
+                // "BSB.Range.Begin_of_Range", which is what gets displayed for this BSB entry.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(22, 101, false, 0),
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_sac06_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
-                        new ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_bsb_damped_range_begin_of_range", "5dff81bd-3166-11e6-9898-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range"),
+                        new ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_bsb_damped_range_begin_of_range", "5dff81bd-3166-11e6-9898-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range"),
                     };
             }
             /// <summary>
