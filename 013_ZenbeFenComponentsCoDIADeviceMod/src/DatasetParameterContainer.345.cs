@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					, new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false)
 					, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()
 					, new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac06_sac_bsb_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor06.sensor06_active_sensor_type" })
-					, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_bsb_damped_range_end_of_range", "5dff81be-3166-11e6-b095-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range")
+					, new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_bsb_damped_range_end_of_range", "5dff81be-3166-11e6-b095-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range")
 				};
 			}
 			
