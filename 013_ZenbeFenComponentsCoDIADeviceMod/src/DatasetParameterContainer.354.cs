@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 returnAttributes[1] = new DeviceReadableWritableAttribute(true, false);
                 returnAttributes[2] = new NoConstraintsAttribute();
                 returnAttributes[3] = new DependencyAttribute(typeof(meas_sac08_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type");
-                returnAttributes[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac08_sac_bsb_damped_range_begin_of_range", "5dff81c1-3166-11e6-9e45-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range");
+                returnAttributes[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac08_sac_bsb_damped_range_begin_of_range", "5dff81c1-3166-11e6-9e45-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range");
                 return returnAttributes;
             }
             
