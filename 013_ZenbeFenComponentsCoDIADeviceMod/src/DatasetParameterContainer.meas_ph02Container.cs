@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph02_ref_impedance_range_begin_of_range_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_range_begin_of_range", "5e2f1db6-3166-11" +
-                                "e6-9611-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")};
+                                "e6-9611-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range")};
             }
             
             /// <summary>
