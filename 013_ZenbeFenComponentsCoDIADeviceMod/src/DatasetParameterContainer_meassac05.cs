@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 					new DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac05_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"), 
-					new ConstantLabelAttribute(@"DeviceModelResources", @"meas_sac05_sac_bsb_damped_range_end_of_range", @"5dff81bc-3166-11e6-8eba-70e2840a3eaa", @"DOC.Range.End_of_Range", @"DOC.Range.End_of_Range"), 
+					new ConstantLabelAttribute(@"DeviceModelResources", @"meas_sac05_sac_bsb_damped_range_end_of_range", @"5dff81bc-3166-11e6-8eba-70e2840a3eaa", @"BSB.Range.End_of_Range", @"BSB.Range.End_of_Range"), 
                     };
             }
 
