@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ph08_ref_impedance_range_begin_of_range_global_dep), new string[]{@"$.Parameters.sensor08.sensor08_active_sensor_type"}),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_range_begin_of_range", "5e2f1dc2-3166-11e6-8d2a-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_range_begin_of_range", "5e2f1dc2-3166-11e6-8d2a-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range")
                 };
                 return attrs_DS33;
             }
