@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             {
                 // The end of range is read from offset 4 of index 0x65. Its label text reads DOC
                 // even though the name says bsb.
-                DataObjectDecoratorAttributeBase[] attributeArray1 = new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute(0x12, 0x65, false, 4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(meas_sac02_sac_bsb_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor02.sensor02_active_sensor_type" }), new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_bsb_damped_range_end_of_range", "5dff81b6-3166-11e6-9f12-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range") };
+                DataObjectDecoratorAttributeBase[] attributeArray1 = new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute(0x12, 0x65, false, 4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(meas_sac02_sac_bsb_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor02.sensor02_active_sensor_type" }), new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_bsb_damped_range_end_of_range", "5dff81b6-3166-11e6-9f12-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range") };
                 return attributeArray1;
             }
             
