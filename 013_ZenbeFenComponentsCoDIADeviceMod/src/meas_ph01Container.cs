@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph01_ref_impedance_range_end_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor01.sensor01_active_sensor_type"}),
-                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph01_ref_impedance_range_end_of_range", "5e2f1db5-3166-11e6-833d-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range")};
+                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph01_ref_impedance_range_end_of_range", "5e2f1db5-3166-11e6-833d-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range")};
             }
             
             private static DataObjectDecoratorAttributeBase[] meas_ph01_ph_mv_damped_pv_Attrs() {
