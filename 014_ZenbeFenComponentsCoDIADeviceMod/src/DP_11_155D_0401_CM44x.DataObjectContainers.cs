@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 						new DependencyAttribute(typeof(mathematic05_math_redundancy_range_end_of_range_global_dep), new string[] {
 							
 							"$.Parameters.mathematic05.mathematic05_math_calculation_mode"}),
-						new ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_redundancy_range_end_of_range", "be7f0763-3166-11e6-a74a-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range")
+						new ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_redundancy_range_end_of_range", "be7f0763-3166-11e6-a74a-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range")
 			        };
 				return mathematic05_math_redundancy_range_end_of_range_attrs;
 			}
