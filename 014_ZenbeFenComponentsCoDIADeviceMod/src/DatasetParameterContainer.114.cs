@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic02_math_ph_calculation_range_begin_of_range_global_dep), "$.Parameters.mathematic02.mathematic02_math_calculation_mode"),
-                    new ConstantLabelAttribute(@"DeviceModelResources", "mathematic02_math_ph_calculation_range_begin_of_range", "be8aee6d-3166-11e6-b984-70e2840a3eaa", "Redundancy.Range.Begin_of_Range","Redundancy.Range.Begin_of_Range")
+                    new ConstantLabelAttribute(@"DeviceModelResources", "mathematic02_math_ph_calculation_range_begin_of_range", "be8aee6d-3166-11e6-b984-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range","Calculated pH.Range.Begin_of_Range")
                 };
             }
             /// <summary>
