@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
                     (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_begin_of_range", "be7f075c-3166-11e6-ad73-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range")
+                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_begin_of_range", "be7f075c-3166-11e6-ad73-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range")
                 };
                 // This is the same array, not a copy, so writing through either reference changes
                 // the returned result.
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
                     (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_ph_calculation_range_end_of_range", "be8aee6e-3166-11e6-9a45-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range")
+                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_ph_calculation_range_end_of_range", "be8aee6e-3166-11e6-9a45-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // Position 3 holds the null placeholder, so the dependency goes there.
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
                     (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_end_of_range", "be7f075d-3166-11e6-8aa2-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range")
+                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_end_of_range", "be7f075d-3166-11e6-8aa2-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // This is the placeholder position for a five-entry set.
