@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs.Add(new DeviceReadableWritableAttribute(true, false));
                 attrs.Add(new NoConstraintsAttribute());
                 attrs.Add(new DependencyAttribute(typeof(mathematic04_math_redundancy_range_begin_of_range_global_dep), (String[])new string[]{"$.Parameters.mathematic04.mathematic04_math_calculation_mode"}));
-                attrs.Add(new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_redundancy_range_begin_of_range", "be7f0760-3166-11e6-bcf4-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range"));
+                attrs.Add(new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_redundancy_range_begin_of_range", "be7f0760-3166-11e6-bcf4-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range"));
                 return attrs.ToArray();
             }
 
