@@ -275,9 +275,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             }
         
             /// <summary>
-            /// The label text says "Redundancy.Range.Begin_of_Range" while the resource key and
-            /// method name say ph_calculation; the label is what users see, so check the resource
-            /// entry before relying on either name.
+            /// Begin of the calculated pH range; the label is what users see, so check the resource
+            /// entry before relying on its name.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] mathematic05_math_ph_calculation_range_begin_of_range_Attrs()
             {
@@ -288,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic05_math_ph_calculation_range_begin_of_range_global_dep), new string[] {
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"}),
-                    new ConstantLabelAttribute( "DeviceModelResources", "mathematic05_math_ph_calculation_range_begin_of_range", "be8aee73-3166-11e6-80e2-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range" )
+                    new ConstantLabelAttribute( "DeviceModelResources", "mathematic05_math_ph_calculation_range_begin_of_range", "be8aee73-3166-11e6-80e2-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range" )
                 };
             }
         
