@@ -84,7 +84,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(mathematic01_math_redundancy_range_end_of_range_global_dep), new string[] {"$.Parameters.mathematic01.mathematic01_math_calculation_mode"}),
-                new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_redundancy_range_end_of_range", "be7f075b-3166-11e6-b56f-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range")
+                new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_redundancy_range_end_of_range", "be7f075b-3166-11e6-b56f-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range")
             };
         }
         /// <summary>
@@ -185,7 +185,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(mathematic01_math_ph_calculation_range_end_of_range_global_dep), new string[] {"$.Parameters.mathematic01.mathematic01_math_calculation_mode"}),
-                new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_ph_calculation_range_end_of_range", "be8aee6c-3166-11e6-b7fd-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range")
+                new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_ph_calculation_range_end_of_range", "be8aee6c-3166-11e6-b7fd-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range")
             };
         }
         /// <summary>
