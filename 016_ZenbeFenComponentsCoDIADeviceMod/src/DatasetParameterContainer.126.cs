@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix{
 					DPAttributes[2]= new NoConstraintsAttribute();
 					DPAttributes[3]= new DependencyAttribute(typeof(mathematic01_math_ph_calculation_range_begin_of_range_global_dep),"$.Parameters.mathematic01.mathematic01_math_calculation_mode");		
 					//Media Resource Support for Labels
-					DPAttributes[4]= new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_ph_calculation_range_begin_of_range", "1a09c883-3167-11e6-9dda-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range");
+					DPAttributes[4]= new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_ph_calculation_range_begin_of_range", "1a09c883-3167-11e6-9dda-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range");
 					return DPAttributes;
 			} 
 		
