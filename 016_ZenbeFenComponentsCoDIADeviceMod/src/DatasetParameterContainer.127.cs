@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attributeSet[4] = new ConstantLabelAttribute(
                     "DeviceModelResources",
                     "mathematic01_math_redundancy_range_end_of_range",
-                    "19fde181-3167-11e6-ad2c-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range");
+                    "19fde181-3167-11e6-ad2c-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range");
 
                 return attributeSet;
             }
@@ -353,7 +353,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attributeSet[4] = new ConstantLabelAttribute(
                     "DeviceModelResources",
                     "mathematic01_math_ph_calculation_range_end_of_range",
-                    "1a09c884-3167-11e6-95d5-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range");
+                    "1a09c884-3167-11e6-95d5-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range");
 
                 return attributeSet;
             }
