@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // Range values depend only on the calculation mode. They carry no unit dependency
                 // and have no DynamicUnitAttribute.
                 temp_array[3] = new DependencyAttribute(typeof(mathematic01_math_redundancy_range_begin_of_range_global_dep), "$.Parameters.mathematic01.mathematic01_math_calculation_mode");
-                temp_array[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_redundancy_range_begin_of_range", "19fde180-3167-11e6-ba33-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range");
+                temp_array[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic01_math_redundancy_range_begin_of_range", "19fde180-3167-11e6-ba33-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range");
                 return temp_array;
             }
         }
