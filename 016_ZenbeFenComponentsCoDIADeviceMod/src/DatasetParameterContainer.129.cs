@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic02_math_ph_calculation_range_begin_of_range_global_dep), "$.Parameters.mathematic02.mathematic02_math_calculation_mode"),
-                    new ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_ph_calculation_range_begin_of_range", "1a09c885-3167-11e6-a7a3-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_ph_calculation_range_begin_of_range", "1a09c885-3167-11e6-a7a3-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range")
                 };
             }                           
     
