@@ -36,9 +36,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // parameter's path exactly, or the dependency never fires.
                 attrs[3] = new DependencyAttribute(typeof(mathematic02_math_redundancy_range_begin_of_range_global_dep), new string[] {
                                 "$.Parameters.mathematic02.mathematic02_math_calculation_mode"});
-                // The label text here differs from the member name. The resource key and the GUID
-                // identify the label, so keep the key in step with the member name.
-                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_begin_of_range", "19fde182-3167-11e6-8c6e-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range");
+                // The resource key and the GUID identify the label, so keep the key in step with
+                // the member name.
+                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_begin_of_range", "19fde182-3167-11e6-8c6e-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range");
                 return attrs;
             }
             
@@ -70,9 +70,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new DependencyAttribute(typeof(mathematic02_math_ph_calculation_range_end_of_range_global_dep), new string[] {
                                 "$.Parameters.mathematic02.mathematic02_math_calculation_mode"});
-                // The shown label text names a different block than the member does. Lookups go by
-                // the resource key, so renaming the member needs this key changed too.
-                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_ph_calculation_range_end_of_range", "1a09c886-3167-11e6-a792-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range");
+                // Lookups go by the resource key, so renaming the member needs this key changed
+                // too.
+                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_ph_calculation_range_end_of_range", "1a09c886-3167-11e6-a792-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range");
                 return attrs;
             }
             
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new DependencyAttribute(typeof(mathematic02_math_redundancy_range_end_of_range_global_dep), new string[] {
                                 "$.Parameters.mathematic02.mathematic02_math_calculation_mode"});
-                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_end_of_range", "19fde183-3167-11e6-b4d2-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range");
+                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_end_of_range", "19fde183-3167-11e6-b4d2-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range");
                 return attrs;
             }
             
