@@ -171,7 +171,7 @@ private static DataObjectDecoratorAttributeBase[] mathematic03_math_ph_calculati
     mathematic03_math_ph_calculation_range_end_of_range_attributes[1] = new DeviceReadableWritableAttribute(true, false);
     mathematic03_math_ph_calculation_range_end_of_range_attributes[2] = new NoConstraintsAttribute();
     mathematic03_math_ph_calculation_range_end_of_range_attributes[3] = new DependencyAttribute(typeof(mathematic03_math_ph_calculation_range_end_of_range_global_dep), "$.Parameters.mathematic03.mathematic03_math_calculation_mode");
-    mathematic03_math_ph_calculation_range_end_of_range_attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_ph_calculation_range_end_of_range", "1a0c1210-3167-11e6-97a6-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range");
+    mathematic03_math_ph_calculation_range_end_of_range_attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_ph_calculation_range_end_of_range", "1a0c1210-3167-11e6-97a6-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range");
     return mathematic03_math_ph_calculation_range_end_of_range_attributes;
 }
 
@@ -214,7 +214,7 @@ private static DataObjectDecoratorAttributeBase[] mathematic03_math_redundancy_r
     mathematic03_math_redundancy_range_end_of_range_attributes[1] = new DeviceReadableWritableAttribute(true, false);
     mathematic03_math_redundancy_range_end_of_range_attributes[2] = new NoConstraintsAttribute();
     mathematic03_math_redundancy_range_end_of_range_attributes[3] = new DependencyAttribute(typeof(mathematic03_math_redundancy_range_end_of_range_global_dep), "$.Parameters.mathematic03.mathematic03_math_calculation_mode");
-    mathematic03_math_redundancy_range_end_of_range_attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_redundancy_range_end_of_range", "19fde185-3167-11e6-9f3a-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range");
+    mathematic03_math_redundancy_range_end_of_range_attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_redundancy_range_end_of_range", "19fde185-3167-11e6-9f3a-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range");
     return mathematic03_math_redundancy_range_end_of_range_attributes;
 }
 
@@ -261,7 +261,7 @@ private static DataObjectDecoratorAttributeBase[] mathematic03_math_ph_calculati
     mathematic03_math_ph_calculation_range_begin_of_range_attributes[1] = new DeviceReadableWritableAttribute(true, false);
     mathematic03_math_ph_calculation_range_begin_of_range_attributes[2] = new NoConstraintsAttribute();
     mathematic03_math_ph_calculation_range_begin_of_range_attributes[3] = new DependencyAttribute(typeof(mathematic03_math_ph_calculation_range_begin_of_range_global_dep), "$.Parameters.mathematic03.mathematic03_math_calculation_mode");
-    mathematic03_math_ph_calculation_range_begin_of_range_attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_ph_calculation_range_begin_of_range", "1a0c120f-3167-11e6-9950-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range");
+    mathematic03_math_ph_calculation_range_begin_of_range_attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_ph_calculation_range_begin_of_range", "1a0c120f-3167-11e6-9950-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range");
     return mathematic03_math_ph_calculation_range_begin_of_range_attributes;
 }
 
