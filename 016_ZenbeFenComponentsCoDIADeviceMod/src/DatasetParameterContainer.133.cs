@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
       new DeviceReadableWritableAttribute(true, false),
       new NoConstraintsAttribute(),
       new DependencyAttribute(typeof(mathematic03_math_redundancy_range_begin_of_range_global_dep), "$.Parameters.mathematic03.mathematic03_math_calculation_mode"),
-      new ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_redundancy_range_begin_of_range", "19fde184-3167-11e6-ab5c-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range"),
+      new ConstantLabelAttribute("DeviceModelResources", "mathematic03_math_redundancy_range_begin_of_range", "19fde184-3167-11e6-ab5c-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range"),
     };
 
     /// <summary>
