@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new DeviceReadableWritableAttribute((bool)true, (bool)false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(mathematic04_math_redundancy_range_begin_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode"),
-					new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_redundancy_range_begin_of_range", "19fde186-3167-11e6-8dee-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range"),
+					new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_redundancy_range_begin_of_range", "19fde186-3167-11e6-8dee-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range"),
 				};
 			}
 			
