@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
           new DeviceReadableWritableAttribute(true, false),
           new NoConstraintsAttribute(),
           new DependencyAttribute(typeof(mathematic04_math_ph_calculation_range_end_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode"),
-          new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_ph_calculation_range_end_of_range", "1a0c1212-3167-11e6-92cf-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range"),
+          new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_ph_calculation_range_end_of_range", "1a0c1212-3167-11e6-92cf-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range"),
         }
         ;
       }
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
           new DeviceReadableWritableAttribute(true, false),
           new NoConstraintsAttribute(),
           new DependencyAttribute(typeof(mathematic04_math_redundancy_range_end_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode"),
-          new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_redundancy_range_end_of_range", "19fde187-3167-11e6-bb6a-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range"),
+          new ConstantLabelAttribute("DeviceModelResources", "mathematic04_math_redundancy_range_end_of_range", "19fde187-3167-11e6-bb6a-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range"),
         }
         ;
       }
