@@ -109,10 +109,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)0x4, (byte)0xd0, false, (byte)0x0);
 				attributes[1] = new DeviceReadableWritableAttribute(true, false);
 				attributes[2] = new NoConstraintsAttribute();
-				// The label text below does not repeat the member name. Check the label against
-				// the member when editing the resources, because this is the text users see.
+				// Check the label against the member when editing the resources, because this is
+				// the text users see.
 				attributes[3] = new DependencyAttribute(typeof(mathematic04_math_ph_calculation_range_begin_of_range_global_dep), new string[]{ "$.Parameters.mathematic04.mathematic04_math_calculation_mode" });
-				attributes[4] = new ConstantLabelAttribute( "DeviceModelResources", "mathematic04_math_ph_calculation_range_begin_of_range", "1a0c1211-3167-11e6-9385-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range" );
+				attributes[4] = new ConstantLabelAttribute( "DeviceModelResources", "mathematic04_math_ph_calculation_range_begin_of_range", "1a0c1211-3167-11e6-9385-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range" );
 				return attributes;
 			}
 
