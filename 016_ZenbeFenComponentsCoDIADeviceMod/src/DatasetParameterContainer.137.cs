@@ -347,7 +347,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic05_math_ph_calculation_range_begin_of_range_global_dep), new string[] {"$.Parameters.mathematic05.mathematic05_math_calculation_mode"}),
-                    new ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_ph_calculation_range_begin_of_range", "1a0c1213-3167-11e6-8f95-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "mathematic05_math_ph_calculation_range_begin_of_range", "1a0c1213-3167-11e6-8f95-70e2840a3eaa", "Calculated pH.Range.Begin_of_Range", "Calculated pH.Range.Begin_of_Range"),
                 };
             }
             #endregion
