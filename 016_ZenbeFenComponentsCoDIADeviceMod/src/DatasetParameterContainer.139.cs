@@ -74,9 +74,9 @@ public partial class DatasetParameterContainer:global::CoDIA.Extension.Framework
 		/// <summary>
 		/// Attribute set for the redundancy range end, read only at slot 5, index 211, element 4.
 		/// Unlike the PV it passes false as the third slot argument, as the other range entries in
-		/// this block do. The dependency watches only the calculation mode. The label text reads as
-		/// calculated pH although the parameter name says redundancy; the name is what the refresh
-		/// list and dependency paths use, so renaming the label does not affect binding.
+		/// this block do. The dependency watches only the calculation mode. The parameter name is
+		/// what the refresh list and dependency paths use, so renaming the label does not affect
+		/// binding.
 		/// </summary>
 		static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] mathematic05_math_redundancy_range_end_of_range_Attrs(){return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
 			new CommunicationConfigPROFIBUSSlotAttribute(5, 211, false, 4)
@@ -88,7 +88,7 @@ public partial class DatasetParameterContainer:global::CoDIA.Extension.Framework
 			,
 			new DependencyAttribute(typeof(mathematic05_math_redundancy_range_end_of_range_global_dep), new string[1]{"$.Parameters.mathematic05.mathematic05_math_calculation_mode"})
 			,
-			new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic05_math_redundancy_range_end_of_range","19fde189-3167-11e6-8fbd-70e2840a3eaa","Calculated pH.Range.End_of_Range","Calculated pH.Range.End_of_Range")
+			new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic05_math_redundancy_range_end_of_range","19fde189-3167-11e6-8fbd-70e2840a3eaa","Redundancy.Range.End_of_Range","Redundancy.Range.End_of_Range")
 		};}
 	
 		/// <summary>
