@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                 tempVar[3] = new DependencyAttribute(typeof(mathematic06_math_redundancy_range_end_of_range_global_dep), new System.String[] {
                             "$.Parameters.mathematic06.mathematic06_math_calculation_mode"});
                 tempVar[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_redundancy_range_end_of_range", "19fde18b-3167" +
-                        "-11e6-aab9-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range");
+                        "-11e6-aab9-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range");
                 return tempVar;
             }
             
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                 tempVar[2] = new NoConstraintsAttribute();
                 tempVar[3] = new DependencyAttribute(typeof(mathematic06_math_ph_calculation_range_end_of_range_global_dep), new System.String[] {
                             "$.Parameters.mathematic06.mathematic06_math_calculation_mode"});
-                tempVar[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_ph_calculation_range_end_of_range", "1a0c1216-3167-11e6-999f-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range");
+                tempVar[4] = new ConstantLabelAttribute("DeviceModelResources", "mathematic06_math_ph_calculation_range_end_of_range", "1a0c1216-3167-11e6-999f-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range");
                 return tempVar;
             }
             
