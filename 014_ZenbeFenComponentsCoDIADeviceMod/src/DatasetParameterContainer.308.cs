@@ -164,14 +164,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
             public EDDFloatDataObject meas_sac02_sac_absorption_damped_pv;
             
             /// <summary>
-            /// The label text is DOC although the member name says bsb. The resource key follows
-            /// the member name.
+            /// The resource key follows the member name.
             /// </summary>
             [CommunicationConfigPROFIBUSSlotAttribute(((byte)(18)), ((byte)(101)), false, ((byte)(0)))]
             [DeviceReadableWritableAttribute(true, false)]
             [NoConstraintsAttribute()]
             [DependencyAttribute(typeof(meas_sac02_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type")]
-            [ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_bsb_damped_range_begin_of_range", "be756a79-3166-11e6-b561-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range")]
+            [ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_bsb_damped_range_begin_of_range", "be756a79-3166-11e6-b561-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range")]
             public EDDFloatDataObject meas_sac02_sac_bsb_damped_range_begin_of_range;
             
             /// <summary>
