@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
         return attributes;
     }
     /// <summary>
-    /// The method name says bsb, but the label key reads DOC.Range.Begin_of_Range. It is the only
+    /// Begin of the bsb range. It is the only
     /// begin-of-range entry shown, and it uses offset 0, while every end-of-range entry uses offset
     /// 4 with the third argument false. That suggests begin and end share one index, at offsets 0
     /// and 4.
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"
                                                                                                  )
 ,
-        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac04_sac_bsb_damped_range_begin_of_range", "be756a7d-3166-11e6-ac50-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range")
+        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac04_sac_bsb_damped_range_begin_of_range", "be756a7d-3166-11e6-ac50-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range")
 
         };
         return attributes;
