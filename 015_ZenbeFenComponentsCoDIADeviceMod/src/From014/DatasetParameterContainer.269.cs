@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ph01_ref_impedance_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-                    new ConstantLabelAttribute("DeviceModelResources","meas_ph01_ref_impedance_range_end_of_range","be9ddaf5-3166-11e6-8a69-70e2840a3eaa","Leakage current.Range.End_of_Range","Leakage current.Range.End_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources","meas_ph01_ref_impedance_range_end_of_range","be9ddaf5-3166-11e6-8a69-70e2840a3eaa","Reference impedance.Range.End_of_Range","Reference impedance.Range.End_of_Range"),
                 };
             }
             /// <summary>
