@@ -140,9 +140,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
             }
             
             /// <summary>
-            /// The label text reads "Leakage current", although the resource key and field name are
-            /// those of the reference impedance range at index 107. The label is resolved by the
-            /// key and GUID given here.
+            /// The reference impedance range at index 107. The label is resolved by the key and GUID
+            /// given here.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_ph03_ref_impedance_range_begin_of_range_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
@@ -150,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph03_ref_impedance_range_begin_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
-                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_range_begin_of_range", "be9ddaf8-3166-11e6-9cd9-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")};
+                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_range_begin_of_range", "be9ddaf8-3166-11e6-9cd9-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range")};
             }
             
             private static DataObjectDecoratorAttributeBase[] meas_ph03_glas_impedance_measurement_status_Attrs() {
