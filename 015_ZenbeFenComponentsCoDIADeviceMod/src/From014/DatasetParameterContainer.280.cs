@@ -342,8 +342,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                         new ConstantLabelAttribute("DeviceModelResources", 
                                                            "meas_ph04_ref_impedance_range_begin_of_range", 
                                                            "be9ddafa-3166-11e6-93a7-70e2840a3eaa", 
-                                                           "Leakage current.Range.Begin_of_Range", 
-                                                           "Leakage current.Range.Begin_of_Range")
+                                                           "Reference impedance.Range.Begin_of_Range", 
+                                                           "Reference impedance.Range.Begin_of_Range")
                     };
             }
             /// <summary>
