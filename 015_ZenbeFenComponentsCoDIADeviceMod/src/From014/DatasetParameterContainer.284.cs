@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 					new DeviceReadableWritableAttribute(true, false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_ph05_ref_impedance_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
-					new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_range_begin_of_range", "bea04ae2-3166-11e6-8ce8-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")
+					new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_range_begin_of_range", "bea04ae2-3166-11e6-8ce8-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range")
 				};
 			}
 			
