@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ph05_ref_impedance_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_range_end_of_range", "bea04ae3-3166-11e6-88d1-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_range_end_of_range", "bea04ae3-3166-11e6-88d1-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range")
                 };
             }
 			
