@@ -274,8 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                     };
             }
             /// <summary>
-            /// Upper range limit at byte 4 of slot 14, index 107. The member name says ref
-            /// impedance, while the label reads "Leakage current"; both are used as they stand.
+            /// Upper range limit of the ref impedance at byte 4 of slot 14, index 107.
             /// </summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph06_ref_impedance_range_end_of_range_Attrs()
             {
@@ -287,7 +286,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph06_ref_impedance_range_end_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_range_end_of_range",
-                            "bea04ae5-3166-11e6-9de2-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range"),
+                            "bea04ae5-3166-11e6-9de2-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range"),
                     };
             }
         }
