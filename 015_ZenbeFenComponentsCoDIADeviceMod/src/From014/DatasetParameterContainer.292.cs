@@ -155,17 +155,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
             // Normalized Name: _meas_ph06_ref_impedance_range_begin_of_range
             private static DataObjectDecoratorAttributeBase[] meas_ph06_ref_impedance_range_begin_of_range_Attrs()
             {
-                // The label calls this "Leakage current.Range.Begin_of_Range", yet the data member
-                // is the reference impedance range begin. Index 107 directly follows the unit
-                // entry at 106 and the value at 104. Keep the label text and resource key as they
-                // are, because they are looked up in DeviceModelResources.
+                // The reference impedance range begin. Index 107 directly follows the unit
+                // entry at 106 and the value at 104. The resource key is looked up in
+                // DeviceModelResources.
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute(14, 107, false, 0),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ph06_ref_impedance_range_begin_of_range_global_dep), new string[] { ActiveSensorTypePath }),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_range_begin_of_range", "bea04ae4-3166-11e6-89bb-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_range_begin_of_range", "bea04ae4-3166-11e6-89bb-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range")
                 };
             }
         }
