@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 				/* 1 */ new DeviceReadableWritableAttribute(/* read */ true,/* write */ false),
 				/* 2 */ new NoConstraintsAttribute(),
 				/* 3 */ new DependencyAttribute(typeof(meas_ph07_ref_impedance_range_begin_of_range_global_dep),/* DependentReferencePaths */ "$.Parameters.sensor07.sensor07_active_sensor_type"),
-				/* 4 */ new ConstantLabelAttribute(/* resourceClass */ "DeviceModelResources",/* resourceName */ "meas_ph07_ref_impedance_range_begin_of_range",/* resourceGuid */ "bea04ae6-3166-11e6-b027-70e2840a3eaa",/* longLabel */ "Leakage current.Range.Begin_of_Range",/* shortLabel */ "Leakage current.Range.Begin_of_Range" 
+				/* 4 */ new ConstantLabelAttribute(/* resourceClass */ "DeviceModelResources",/* resourceName */ "meas_ph07_ref_impedance_range_begin_of_range",/* resourceGuid */ "bea04ae6-3166-11e6-b027-70e2840a3eaa",/* longLabel */ "Reference impedance.Range.Begin_of_Range",/* shortLabel */ "Reference impedance.Range.Begin_of_Range" 
 			)};
             
             }
