@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
             [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute()]
             [global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph08_ref_impedance_range_begin_of_range_global_dep), new string[1] {
                     "$.Parameters.sensor08.sensor08_active_sensor_type"})]
-            [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_range_begin_of_range", "bea04ae8-3166-11e6-8bd7-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")]
+            [global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_range_begin_of_range", "bea04ae8-3166-11e6-8bd7-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range")]
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph08_ref_impedance_range_begin_of_range_Attrs() {
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[5] {
                         new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)16, (byte)107, false, (byte)0),
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph08_ref_impedance_range_begin_of_range_global_dep), new string[1] {
                                 "$.Parameters.sensor08.sensor08_active_sensor_type"}),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_range_begin_of_range", "bea04ae8-3166-11e6-8bd7-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")};
+                        new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_range_begin_of_range", "bea04ae8-3166-11e6-8bd7-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range")};
             }
             [global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorSource("meas_ph08_ph_temperature_damped_range_begin_of_range")]
             [System.CodeDom.Compiler.GeneratedCodeAttribute("CoDIA", "2.9.4")]
