@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
         partial class meas_ph08Container
         {
             /// <summary>
-            /// End of range for the leakage current value, read from slot 16, index 107, offset 4.
+            /// End of range for the reference impedance value, read from slot 16, index 107, offset 4.
             /// Every range end in this block uses offset 4 of its record. The offset-0 position of
             /// that record holds the matching begin of range, so both bounds of a range share one
             /// index.
@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ph08_ref_impedance_range_end_of_range_global_dep), new string[] { @"$.Parameters.sensor08.sensor08_active_sensor_type" }),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_range_end_of_range", "bea04ae9-3166-11e6-9163-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_range_end_of_range", "bea04ae9-3166-11e6-9163-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range")
                 };
             }
             /// <summary>
