@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                 attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new DependencyAttribute(typeof(meas_sac01_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type" );
-                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_begin_of_range", "be756a77-3166-11e6-a22b-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range");
+                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_begin_of_range", "be756a77-3166-11e6-a22b-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range");
 
                 return attrs;
             }
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                 attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new DependencyAttribute(typeof(meas_sac01_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type" );
-                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_end_of_range", "be756a78-3166-11e6-ab95-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range");
+                attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_end_of_range", "be756a78-3166-11e6-ab95-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range");
 
                 return attrs;
             }
