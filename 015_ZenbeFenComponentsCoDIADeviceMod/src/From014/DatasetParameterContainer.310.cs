@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                 metadatas[1] = new DeviceReadableWritableAttribute(true, false);
                 metadatas[2] = new NoConstraintsAttribute();
                 metadatas[3] = new DependencyAttribute(typeof(meas_sac02_sac_bsb_damped_range_end_of_range_global_dep), new string[]{"$.Parameters.sensor02.sensor02_active_sensor_type"});
-                metadatas[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_bsb_damped_range_end_of_range", "be756a7a-3166-11e6-8d25-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range");
+                metadatas[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_bsb_damped_range_end_of_range", "be756a7a-3166-11e6-8d25-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range");
                 return metadatas;
             }
             private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_switchdataset_Attrs()
