@@ -265,8 +265,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
             }
             
             /// <summary>
-            /// Range start at index 101, offset 0. Its label text reads DOC although the parameter
-            /// name differs; the label resource key is what keeps them linked.
+            /// Range start at index 101, offset 0; the label resource key is what keeps the label
+            /// and the parameter linked.
             /// </summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_sac03_sac_bsb_damped_range_begin_of_range_Attrs() {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[5];
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                 
                 attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (typeof(meas_sac03_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type");
                 
-                attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_begin_of_range", "be756a7b-3166-11e6-8b67-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range");
+                attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_begin_of_range", "be756a7b-3166-11e6-8b67-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range");
                 return attrs;
             }
             
