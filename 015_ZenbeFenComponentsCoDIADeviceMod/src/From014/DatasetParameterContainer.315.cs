@@ -81,8 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_khb_damped_range_end_of_range", "beac322c-3166-11e6-8432-70e2840a3eaa", "KHB.Range.End_of_Range", "KHB.Range.End_of_Range")};
             }
             /// <summary>
-            /// BSB end of range at index 101 carries labels beginning with "DOC". The member name
-            /// and resource key are the only link to BSB.
+            /// BSB end of range at index 101.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_sac03_sac_bsb_damped_range_end_of_range_Attrs() {
             return new DataObjectDecoratorAttributeBase[] {
@@ -90,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_end_of_range", "be756a7c-3166-11e6-aee8-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range")};
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_end_of_range", "be756a7c-3166-11e6-aee8-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range")};
             }
             /// <summary>
             /// A PV entry also depends on its own unit parameter, so the DynamicUnitAttribute can
