@@ -175,14 +175,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_sac05_sac_bsb_damped_range_end_of_range_Attrs()
             {
-                // The label resource id and text differ from the member name. The member name is
-                // what st_rev refresh and the dependency paths use.
+                // The member name is what st_rev refresh and the dependency paths use.
                 return new DataObjectDecoratorAttributeBase[]{
                     new CommunicationConfigPROFIBUSSlotAttribute(21, 101, false, 4),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac05_sac_bsb_damped_range_end_of_range_global_dep), new String[]{"$.Parameters.sensor05.sensor05_active_sensor_type"}),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_bsb_damped_range_end_of_range", "be756a80-3166-11e6-b3a2-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_bsb_damped_range_end_of_range", "be756a80-3166-11e6-b3a2-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range")
                     };
             }
 
