@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac06_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
                     //METADATA
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_bsb_damped_range_begin_of_range", "be756a81-3166-11e6-86d5-70e2840a3eaa", "DOC.Range.Begin_of_Range","DOC.Range.Begin_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_sac06_sac_bsb_damped_range_begin_of_range", "be756a81-3166-11e6-86d5-70e2840a3eaa", "BSB.Range.Begin_of_Range","BSB.Range.Begin_of_Range")
                 };
             }
 
