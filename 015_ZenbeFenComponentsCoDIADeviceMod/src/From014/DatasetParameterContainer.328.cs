@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
       /// </summary>
       private static DataObjectDecoratorAttributeBase[] meas_sac06_sac_bsb_damped_range_end_of_range_Attrs()
       {
-        // The label says DOC while the member name says bsb. The entry sits at offset 4 of index
+        // The entry sits at offset 4 of index
         // 101, so the begin of this range, if declared, is expected at offset 0 of the same index.
         return new DataObjectDecoratorAttributeBase[]
         {
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
           new DeviceReadableWritableAttribute(true, false),
           new NoConstraintsAttribute(),
           new DependencyAttribute( typeof(meas_sac06_sac_bsb_damped_range_end_of_range_global_dep),                     "$.Parameters.sensor06.sensor06_active_sensor_type"),
-          new ConstantLabelAttribute("DeviceModelResources","meas_sac06_sac_bsb_damped_range_end_of_range","be756a82-3166-11e6-9d09-70e2840a3eaa","DOC.Range.End_of_Range","DOC.Range.End_of_Range"),
+          new ConstantLabelAttribute("DeviceModelResources","meas_sac06_sac_bsb_damped_range_end_of_range","be756a82-3166-11e6-9d09-70e2840a3eaa","BSB.Range.End_of_Range","BSB.Range.End_of_Range"),
         };
       }
         
