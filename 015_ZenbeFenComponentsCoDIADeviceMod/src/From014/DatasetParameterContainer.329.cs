@@ -409,7 +409,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 
 				new DependencyAttribute(typeof(meas_sac07_sac_bsb_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
 
-				new ConstantLabelAttribute("DeviceModelResources","meas_sac07_sac_bsb_damped_range_end_of_range","be756a84-3166-11e6-84bb-70e2840a3eaa","DOC.Range.End_of_Range","DOC.Range.End_of_Range")
+				new ConstantLabelAttribute("DeviceModelResources","meas_sac07_sac_bsb_damped_range_end_of_range","be756a84-3166-11e6-84bb-70e2840a3eaa","BSB.Range.End_of_Range","BSB.Range.End_of_Range")
 
 				};
 
