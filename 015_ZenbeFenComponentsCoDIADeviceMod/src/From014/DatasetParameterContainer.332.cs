@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
         {
           // There is no default or enumerated list, so the value comes only from the device read.
           // The parameter is readable and not writable.
-          global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{new CommunicationConfigPROFIBUSSlotAttribute(((byte)(23U)), ((byte)(101U)), false, ((byte)(0U))), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(meas_sac07_sac_bsb_damped_range_begin_of_range_global_dep), @"$.Parameters.sensor07.sensor07_active_sensor_type"), new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_bsb_damped_range_begin_of_range", @"be756a83-3166-11e6-9df1-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range")};
+          global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{new CommunicationConfigPROFIBUSSlotAttribute(((byte)(23U)), ((byte)(101U)), false, ((byte)(0U))), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(meas_sac07_sac_bsb_damped_range_begin_of_range_global_dep), @"$.Parameters.sensor07.sensor07_active_sensor_type"), new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_bsb_damped_range_begin_of_range", @"be756a83-3166-11e6-9df1-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range")};
           return attrs;
         }
         
