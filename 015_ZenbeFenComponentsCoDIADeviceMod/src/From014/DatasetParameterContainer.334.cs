@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac08_sac_bsb_damped_range_end_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor08.sensor08_active_sensor_type"}),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac08_sac_bsb_damped_range_end_of_range", "be756a86-3166" +
-                                "-11e6-896b-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range")};
+                                "-11e6-896b-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range")};
             }
         }
     }
