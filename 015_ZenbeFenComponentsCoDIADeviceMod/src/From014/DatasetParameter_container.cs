@@ -355,7 +355,7 @@ private static DataObjectDecoratorAttributeBase[] meas_ph02_ref_impedance_range_
         
     // The label resource key and GUID identify the text. The visible fallback strings are used as
     // they stand.
-    attr[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_range_end_of_range", "be9ddaf7-3166-11e6-94ca-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range");
+    attr[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_range_end_of_range", "be9ddaf7-3166-11e6-94ca-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range");
 
     return attr;
 }
