@@ -435,10 +435,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 				rv[3] =  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
 		
 				// Label
-				rv[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac04_sac_bsb_damped_range_end_of_range", "be756a7e-3166-11e6-91bc-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range");
+				rv[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_sac04_sac_bsb_damped_range_end_of_range", "be756a7e-3166-11e6-91bc-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range");
 				
-				// The label text and the parameter name differ; keep the resource key matching the
-				// name used in refresh lists.
+				// Keep the resource key matching the name used in refresh lists.
 				return rv;
 			}
 			// CommunicationConfigPROFIBUSSlotAttribute
