@@ -197,15 +197,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                 private static DataObjectDecoratorAttributeBase[] meas_ph07_ref_impedance_range_end_of_range_Attrs()
                 {
                     // This sits at index 0x6B offset 0x04 and carries the reference impedance
-                    // range end. Its label text is the same as the leakage current end of range.
-                    // Any resource lookup goes by the key and GUID given here, not by the label
-                    // text.
+                    // range end. Any resource lookup goes by the key and GUID given here, not by the
+                    // label text.
                     return new DataObjectDecoratorAttributeBase[] { 
                     new CommunicationConfigPROFIBUSSlotAttribute(0x0F, 0x6B, false, 0x04), 
                     new DeviceReadableWritableAttribute(true, false), 
                     new NoConstraintsAttribute(), 
                     new DependencyAttribute(typeof(meas_ph07_ref_impedance_range_end_of_range_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"), 
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_range_end_of_range", "bea04ae7-3166-11e6-98eb-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_range_end_of_range", "bea04ae7-3166-11e6-98eb-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range")
                     };
                 }
                    
