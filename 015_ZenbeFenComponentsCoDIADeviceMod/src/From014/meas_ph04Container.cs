@@ -50,9 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
             }
             /// <summary>
             /// This uses slot 12, index 107, the highest index in this container. Its label
-            /// resource key and GUID are its own, but the label text matches the one on
-            /// meas_ph04_leakage_current_range_end_of_range. Anything that tells values apart must
-            /// therefore use the key or the index, not the displayed label.
+            /// resource key and GUID are its own.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_ph04_ref_impedance_range_end_of_range_Attrs() {
                 return new DataObjectDecoratorAttributeBase[] {
@@ -61,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ph04_ref_impedance_range_end_of_range_global_dep), new string[] {
                             "$.Parameters.sensor04.sensor04_active_sensor_type"}),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_range_end_of_range", "bea04ae1-3166-11e6-9d6b-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range")};
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_range_end_of_range", "bea04ae1-3166-11e6-9d6b-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range")};
             }
             /// <summary>
             /// The compensated pH value is the only value here whose dependency lists two paths. It
