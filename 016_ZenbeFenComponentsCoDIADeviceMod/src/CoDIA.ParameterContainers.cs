@@ -295,15 +295,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// <returns>An array of attributes</returns>
             private static DataObjectDecoratorAttributeBase[] meas_ph06_ref_impedance_range_end_of_range_Attrs()
             {
-                    // End of the range for the reference impedance, offset 4 of index 107. The
-                    // label reads "Leakage current", so the resource key and the displayed text
-                    // name different quantities. Search by key, not by label.
+                    // End of the range for the reference impedance, offset 4 of index 107.
                     return new DataObjectDecoratorAttributeBase[] {
                             new CommunicationConfigPROFIBUSSlotAttribute(((byte)(14)), ((byte)(107)), false, ((byte)(4))),
                             new DeviceReadableWritableAttribute(true, false),
                             new NoConstraintsAttribute(),
                             new DependencyAttribute(typeof(meas_ph06_ref_impedance_range_end_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
-                            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph06_ref_impedance_range_end_of_range", @"1a1cb4c7-3167-11e6-ad14-70e2840a3eaa", @"Leakage current.Range.End_of_Range", @"Leakage current.Range.End_of_Range")};
+                            new ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph06_ref_impedance_range_end_of_range", @"1a1cb4c7-3167-11e6-ad14-70e2840a3eaa", @"Reference impedance.Range.End_of_Range", @"Reference impedance.Range.End_of_Range")};
             }
         }
     }
