@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 __decoratorAttrs[2] = new NoConstraintsAttribute();
                 __decoratorAttrs[3] = new DependencyAttribute(typeof(meas_ph07_ref_impedance_range_begin_of_range_global_dep), new string[] {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"});
-                __decoratorAttrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_range_begin_of_range", "1a1cb4c8-3167-11e6-8175-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range");
+                __decoratorAttrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_range_begin_of_range", "1a1cb4c8-3167-11e6-8175-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range");
                 return __decoratorAttrs;
             }
             
