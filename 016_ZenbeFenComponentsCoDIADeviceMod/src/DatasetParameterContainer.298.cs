@@ -248,14 +248,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
             }
             
             /// <summary>
-            ///Measured data.pH,ORP sensor_v5.Measured data.pH,ORP1.Leakage current.Range.Begin_of_Range.Measured data.meas_ph03.meas_ph03_ref_impedance_range_begin_of_range
+            ///Measured data.pH,ORP sensor_v5.Measured data.pH,ORP1.Reference impedance.Range.Begin_of_Range.Measured data.meas_ph03.meas_ph03_ref_impedance_range_begin_of_range
             ///</summary>
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ref_impedance_range_begin_of_range_Attrs() {
                 // Five attributes apply, matching the other range limits.
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[5];
-                // The name points to the reference impedance, while the label and summary say
-                // leakage current. Its slot is index 107, offset 0, and the parameter name, not
-                // the label, is what the dependency and resources key on.
+                // Its slot is index 107, offset 0, and the parameter name, not the label, is what
+                // the dependency and resources key on.
                 attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(11, 107, false, 0) {
                 };
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false) {
@@ -265,11 +264,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                 attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ref_impedance_range_begin_of_range_global_dep), new System.String[] {
                             "$.Parameters.sensor03.sensor03_active_sensor_type"}) {
                 };
-                // The resource key follows the parameter name, while the fallback text is the
-                // leakage current label. Both must be kept unchanged if only one of them is meant
-                // to change.
+                // The resource key follows the parameter name.
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_range_begin_of_range", "1a1cb4c0-3167-11e6-a8fe-70e2840a3eaa",
-                            "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range") {
+                            "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range") {
                 };
                 return attrs;
             }
