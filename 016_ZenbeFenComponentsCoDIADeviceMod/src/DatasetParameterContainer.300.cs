@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 // The resource key must match the field name, and the fallback text must match the
                 // label in the field's summary, because the label is looked up by key before the
                 // fallback is used.
-                attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_range_end_of_range", "1a1cb4c1-3167-11e6-b9cc-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range");
+                attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_range_end_of_range", "1a1cb4c1-3167-11e6-b9cc-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range");
                 return attrs;
             }
             
