@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 _retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_ref_impedance_range_begin_of_range_global_dep), new string[1] {"$.Parameters.sensor04.sensor04_active_sensor_type"});
                 // The label text is taken as it stands from the resources. The key and identifier,
                 // not the fallback text, select what is shown.
-                _retVal[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_range_begin_of_range", "1a1cb4c2-3167-11e6-9ffe-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range");
+                _retVal[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_range_begin_of_range", "1a1cb4c2-3167-11e6-9ffe-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range");
                 return _retVal;
             }
 
