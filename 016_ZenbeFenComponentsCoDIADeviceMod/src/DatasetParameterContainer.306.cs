@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ph05_ref_impedance_range_begin_of_range_global_dep), new string[1] { "$.Parameters.sensor05.sensor05_active_sensor_type" }),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_range_begin_of_range", "1a1cb4c4-3167-11e6-a266-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_range_begin_of_range", "1a1cb4c4-3167-11e6-a266-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range")
                     };
             }
             #endregion
