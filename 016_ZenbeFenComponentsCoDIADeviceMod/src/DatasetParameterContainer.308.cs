@@ -556,8 +556,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						"DeviceModelResources",
 						"meas_ph05_ref_impedance_range_end_of_range",
 						"1a1cb4c5-3167-11e6-8770-70e2840a3eaa",
-						"Leakage current.Range.End_of_Range",
-						"Leakage current.Range.End_of_Range");
+						"Reference impedance.Range.End_of_Range",
+						"Reference impedance.Range.End_of_Range");
 			return attributeList;
 			}
 			/// <summary>
