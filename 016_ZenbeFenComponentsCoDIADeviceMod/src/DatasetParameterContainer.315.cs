@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_ph07_ref_impedance_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
-                new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_range_end_of_range", "1a1cb4c9-3167-11e6-a295-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_range_end_of_range", "1a1cb4c9-3167-11e6-a295-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range")
                 };
             }
 
