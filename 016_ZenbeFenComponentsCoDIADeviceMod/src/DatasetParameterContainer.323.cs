@@ -306,7 +306,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 						
 						
-						new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_begin_of_range", "19f444c6-3167-11e6-b923-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range")
+						new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_begin_of_range", "19f444c6-3167-11e6-b923-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range")
 		};
 		}
 		/**
@@ -330,7 +330,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					
 						
 						
-						new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_end_of_range", "19f444c7-3167-11e6-bae8-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range")
+						new ConstantLabelAttribute("DeviceModelResources", "meas_sac01_sac_bsb_damped_range_end_of_range", "19f444c7-3167-11e6-bae8-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range")
 		};
 		}
 		/**
