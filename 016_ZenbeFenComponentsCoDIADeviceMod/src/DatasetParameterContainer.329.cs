@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		public partial class meas_sac02Container : DataObjectContainerBase
 		{
 			/// <summary>
-			/// DOC range end at slot 18, index 101, with a last argument of 4. It is read only.
+			/// BSB range end at slot 18, index 101, with a last argument of 4. It is read only.
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_bsb_damped_range_end_of_range_Attrs() 
 			{
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 					new DeviceReadableWritableAttribute((bool)true, (bool)false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_sac02_sac_bsb_damped_range_end_of_range_global_dep), new string[] {"$.Parameters.sensor02.sensor02_active_sensor_type"}),
-					new ConstantLabelAttribute("DeviceModelResources","meas_sac02_sac_bsb_damped_range_end_of_range","19f444c9-3167-11e6-afc7-70e2840a3eaa","DOC.Range.End_of_Range","DOC.Range.End_of_Range"),
+					new ConstantLabelAttribute("DeviceModelResources","meas_sac02_sac_bsb_damped_range_end_of_range","19f444c9-3167-11e6-afc7-70e2840a3eaa","BSB.Range.End_of_Range","BSB.Range.End_of_Range"),
 				};
 			}
 		}
