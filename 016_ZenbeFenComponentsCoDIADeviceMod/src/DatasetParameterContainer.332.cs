@@ -508,7 +508,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             new DeviceReadableWritableAttribute(/* readable */ true, /* writeable */ false),
             new NoConstraintsAttribute(),
             new DependencyAttribute(typeof(meas_sac03_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
-            new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_begin_of_range", "19f444ca-3167-11e6-bfdc-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range"),
+            new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_begin_of_range", "19f444ca-3167-11e6-bfdc-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range"),
 };
 
                 // A new array is built on every call.
