@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 						new DeviceReadableWritableAttribute((System.Boolean)true, (System.Boolean)false),
 						new NoConstraintsAttribute(),
 						new DependencyAttribute(typeof(meas_sac03_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
-						new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_end_of_range", "19f444cb-3167-11e6-b4c7-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range"),
+						new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_end_of_range", "19f444cb-3167-11e6-b4c7-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range"),
 					};
 			}
 			/// <summary>
