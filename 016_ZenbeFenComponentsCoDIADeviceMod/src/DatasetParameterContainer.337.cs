@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				attrs[1] = new DeviceReadableWritableAttribute(true, false);
 				attrs[2] = new NoConstraintsAttribute();
 				attrs[3] = new DependencyAttribute(typeof(meas_sac04_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
-				attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac04_sac_bsb_damped_range_end_of_range", "19f444cd-3167-11e6-a392-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range");
+				attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac04_sac_bsb_damped_range_end_of_range", "19f444cd-3167-11e6-a392-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range");
 				return attrs;
 			}
 			
