@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new DeviceReadableWritableAttribute( true, false ),
 				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac04_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type"),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_bsb_damped_range_begin_of_range",  "19f444cc-3167-11e6-8947-70e2840a3eaa",  "DOC.Range.Begin_of_Range",  "DOC.Range.Begin_of_Range") };
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources",  "meas_sac04_sac_bsb_damped_range_begin_of_range",  "19f444cc-3167-11e6-8947-70e2840a3eaa",  "BSB.Range.Begin_of_Range",  "BSB.Range.Begin_of_Range") };
 			}
 
 			/// <summary>
