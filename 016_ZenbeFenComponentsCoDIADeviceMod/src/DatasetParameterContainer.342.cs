@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			  new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 			  new NoConstraintsAttribute(),
 			  new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac05_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
-			  new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_bsb_damped_range_end_of_range", "19f444cf-3167-11e6-b58c-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range")}
+			  new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_bsb_damped_range_end_of_range", "19f444cf-3167-11e6-b58c-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range")}
 			;
 
 			return decorationAttributes;
