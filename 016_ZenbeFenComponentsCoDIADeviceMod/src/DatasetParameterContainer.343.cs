@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             {
                 // This passes no default attribute, unlike the unit items, so the initial value
                 // has to come from the device.
-                return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)21, (byte)(101), false, (byte)(0)), new DeviceReadableWritableAttribute(true), new NoConstraintsAttribute(), new DependencyAttribute(typeof(meas_sac05_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"), new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_bsb_damped_range_begin_of_range", "19f444ce-3167-11e6-b595-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range") };
+                return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)21, (byte)(101), false, (byte)(0)), new DeviceReadableWritableAttribute(true), new NoConstraintsAttribute(), new DependencyAttribute(typeof(meas_sac05_sac_bsb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"), new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_bsb_damped_range_begin_of_range", "19f444ce-3167-11e6-b595-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range") };
             }
 
             /// <summary>
