@@ -458,9 +458,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                                                                 new string[] {
                                                                                 "$.Parameters.sensor07.sensor07_active_sensor_type"
                                                                 });
-                // The label resource key differs from the member name. Changing the resource name
-                // or key affects only what is displayed, not the device address.
-                attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "meas_sac07_sac_bsb_damped_range_end_of_range", "19f444d3-3167-11e6-89b6-70e2840a3eaa", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range");
+                // Changing the resource name or key affects only what is displayed, not the device
+                // address.
+                attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "meas_sac07_sac_bsb_damped_range_end_of_range", "19f444d3-3167-11e6-89b6-70e2840a3eaa", "BSB.Range.End_of_Range", "BSB.Range.End_of_Range");
                 
                 return attributes;
             }
