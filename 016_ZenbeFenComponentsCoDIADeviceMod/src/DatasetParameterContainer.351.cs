@@ -287,9 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             }
 
             /// <summary>
-            /// The BSB range start is read from offset 0 of index 101. Its label text reads
-            /// DOC.Range.Begin_of_Range, so the resource key is the reliable way to identify this
-            /// parameter.
+            /// The BSB range start is read from offset 0 of index 101.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_sac08_sac_bsb_damped_range_begin_of_range_Attrs()
             {
@@ -299,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac08_sac_bsb_damped_range_begin_of_range_global_dep),
                         "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                    new ConstantLabelAttribute("DeviceModelResources","meas_sac08_sac_bsb_damped_range_begin_of_range","19f444d4-3167-11e6-b525-70e2840a3eaa","DOC.Range.Begin_of_Range","DOC.Range.Begin_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources","meas_sac08_sac_bsb_damped_range_begin_of_range","19f444d4-3167-11e6-b525-70e2840a3eaa","BSB.Range.Begin_of_Range","BSB.Range.Begin_of_Range")
                 };
                 return tmpVar;
             }
