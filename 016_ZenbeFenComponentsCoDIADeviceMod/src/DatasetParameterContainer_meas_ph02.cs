@@ -128,9 +128,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
             #region meas_ph02_ref_impedance_range_begin_of_range_Attrs
             /// <summary>
-            /// Begin of the leakage-current range, read from index 107 with last slot argument 0.
-            /// The label text and the member name differ ("ref_impedance" versus "Leakage
-            /// current"). The member name is the key the resources use, so keep it as it stands.
+            /// Begin of the reference impedance range, read from index 107 with last slot argument
+            /// 0. The member name is the key the resources use, so keep it as it stands.
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] meas_ph02_ref_impedance_range_begin_of_range_Attrs()
             {
@@ -140,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute( true,  false),
                     new NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_ref_impedance_range_begin_of_range_global_dep),"$.Parameters.sensor02.sensor02_active_sensor_type"),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_range_begin_of_range", "1a1cb4be-3167-11e6-b94e-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_range_begin_of_range", "1a1cb4be-3167-11e6-b94e-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range"),
                 };
             }
             #endregion
