@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 /// <summary>
                 /// CONSTANT LABEL ATTRIBUTE : 'meas_sac07_sac_bsb_damped_range_begin_of_range'
                 /// </summary>
-                ConstantLabelAttribute meas_sac07_sac_bsb_damped_range_begin_of_range_Meta_Label = new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_bsb_damped_range_begin_of_range", "19f444d2-3167-11e6-9ba0-70e2840a3eaa", "DOC.Range.Begin_of_Range", "DOC.Range.Begin_of_Range");
+                ConstantLabelAttribute meas_sac07_sac_bsb_damped_range_begin_of_range_Meta_Label = new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_bsb_damped_range_begin_of_range", "19f444d2-3167-11e6-9ba0-70e2840a3eaa", "BSB.Range.Begin_of_Range", "BSB.Range.Begin_of_Range");
 
                 // Five attributes: address, access, constraints, dependency and label. This is the
                 // common shape for range fields in this class.
