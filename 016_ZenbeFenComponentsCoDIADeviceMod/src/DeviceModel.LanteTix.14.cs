@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_ph01_ref_impedance_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph01_ref_impedance_range_end_of_range", "1a1cb4bd-3167-11e6-9326-70e2840a3eaa", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph01_ref_impedance_range_end_of_range", "1a1cb4bd-3167-11e6-9326-70e2840a3eaa", "Reference impedance.Range.End_of_Range", "Reference impedance.Range.End_of_Range"),
                 };
             }
             /// <summary>
