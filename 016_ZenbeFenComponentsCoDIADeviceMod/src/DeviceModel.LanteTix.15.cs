@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         new DeviceReadableWritableAttribute(true, false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ph06_ref_impedance_range_begin_of_range_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
-                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_range_begin_of_range", "1a1cb4c6-3167-11e6-bb39-70e2840a3eaa", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range")
+                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_range_begin_of_range", "1a1cb4c6-3167-11e6-bb39-70e2840a3eaa", "Reference impedance.Range.Begin_of_Range", "Reference impedance.Range.Begin_of_Range")
                     };
             }
         }
