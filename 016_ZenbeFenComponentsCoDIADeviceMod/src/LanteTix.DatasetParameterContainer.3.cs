@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         		new DeviceReadableWritableAttribute(true,false),
         		new NoConstraintsAttribute(),
         		new DependencyAttribute(typeof(meas_sac06_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type"),
-        		new ConstantLabelAttribute("DeviceModelResources","meas_sac06_sac_bsb_damped_range_end_of_range","19f444d1-3167-11e6-b870-70e2840a3eaa","DOC.Range.End_of_Range","DOC.Range.End_of_Range")
+        		new ConstantLabelAttribute("DeviceModelResources","meas_sac06_sac_bsb_damped_range_end_of_range","19f444d1-3167-11e6-b870-70e2840a3eaa","BSB.Range.End_of_Range","BSB.Range.End_of_Range")
         	};
         }
         /// <summary>
