@@ -42,11 +42,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
         
         /// <summary>
-        /// Unlike the month and occurrence entries, this one has no IsLockedParameter dependency.
+        /// Like the month and occurrence entries, this one has the IsLockedParameter dependency.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] NZ_TIME_Attributes()
         {
-            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[9];
+            DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
             attributes[0] = new CommunicationConfigCDIReadWriteAttribute(11, 15, 0);
             attributes[1] = new ConstantEDDVariableClassAttribute(global::CoDIA.Extension.EDDDataTypes.VariableClass.Device);
             // The value takes 4 bytes on the device. The device filter below turns those 4 bytes
@@ -61,6 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             attributes[6] = new ConstantHelpAttribute("DeviceModelResources", "437", "0410ca1b-c989-4739-9e58-15dd71ab2597", "Zeitpunkt, an dem am Tag der Rückschaltung von Sommer- auf Normalzeit die Uhrzeit wieder um 1h zurückgestellt wird (Format: hh:mm).", "437");
             attributes[7] = new DynamicLabelAttribute("DeviceModelResources", "1555", "ae538061-e13f-429d-9d41-781a0e983477", "Uhrzeit", "1555");
             attributes[8] = new DependencyAttribute(typeof(P_SZ_VORK_Visibility), "$.Parameters.P_SZNZMODE");
+            attributes[9] = new DependencyAttribute(typeof(IsLockedParameter));
             return attributes;
         }
         
