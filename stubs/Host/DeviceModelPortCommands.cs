@@ -114,7 +114,9 @@ namespace Host
             // The frame opens the port's online session on the device and serves it to the port.
             var session = port.OnlineSession as OnlineContainerBase ?? online;
             if (session != online) session.Open(DeviceModelCommands.Device);
-            port.DataAccessServerOnline = new PortDataAccess(() => session);
+            // The frame's online model is what its reads refresh: the main port's model (where it is another) takes the values read too.
+            var model = main != null ? StandIn(port.MainPort).GetProperty("OnlineDeviceModel")?.GetValue(port.MainPort) as OnlineContainerBase : null;
+            port.DataAccessServerOnline = new PortDataAccess(() => session, model != session ? model : null);
             port.DataAccessServerOffline = new PortDataAccess(() => dataset);
             var before = DeviceModelCommands.Parameters(offline).ToDictionary(d => d, d => d.ValueText);
             int traffic = DeviceModelCommands.Device.Traffic.Count;
@@ -192,8 +194,14 @@ namespace Host
         /// <summary>The data access a frame serves a device model's port: a read of a parameter gives its value (an online session's from its device).</summary>
         private class PortDataAccess : DataAccessServer, IDataAccessServer
         {
-            public PortDataAccess(Func<DataObjectContainerBase> root) : base(root) { }
-            public new void ReadDataObjectsRequest(int requestId, DataReference[] data) { ReadDataObjectsRequestDirect(requestId, data); }
+            private readonly OnlineContainerBase _model;
+            public PortDataAccess(Func<DataObjectContainerBase> root, OnlineContainerBase model = null) : base(root) { _model = model; }
+            public new void ReadDataObjectsRequest(int requestId, DataReference[] data)
+            {
+                foreach (DataObjectBase d in data.Select(r => _model?.Find(r.DataObjectReference.ToString())).Where(d => d != null && d.ReadAddress != null && d.IsDeviceReadable))
+                    _model.Read(d);
+                ReadDataObjectsRequestDirect(requestId, data);
+            }
         }
 
         /// <summary>Reads data objects from the online model's device and answers the requesting sequence.</summary>
