@@ -604,9 +604,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
                     // This reads the target's P_LMT_CH after the copy, so the value is the one
                     // taken from the current limit. The alternative selections are cleared only
-                    // when that channel value is anything but 1. When it is 1, they are left as
-                    // they were.
-                    if (gs.GetValueEnum8("P_LMT_CH", (ushort)target) != 1)
+                    // when that channel value is 0 (limit off). Otherwise they are left as they
+                    // were.
+                    if (gs.GetValueEnum8("P_LMT_CH", (ushort)target) == 0)
                     {
                         // reset rubwin
                         if (input_channel_1.Value == 73 + target)
