@@ -49,8 +49,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                             "DeviceModelResources",
                             "meas_ph05_ref_impedance_unit",
                             "c5a5790a-3166-11e6-ac87-70e2840a3eaa",
-                            "Leakage current.Unit",
-                            "Leakage current.Unit")
+                            "Reference impedance.Unit",
+                            "Reference impedance.Unit")
                     };
 
             #endregion
