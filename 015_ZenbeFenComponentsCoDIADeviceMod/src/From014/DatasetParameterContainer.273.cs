@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                 // The reference impedance unit uses the same PA unit enumeration, with 1209 as its
                 // default and its own index 106.
                 return new DataObjectDecoratorAttributeBase[]{
-                    new CommunicationConfigPROFIBUSSlotAttribute(10, 106, false),new DeviceReadableWritableAttribute(true, false),new NoConstraintsAttribute(),new ConstantU16DefaultAttribute(1209),new DependencyAttribute(typeof(meas_ph02_ref_impedance_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_unit", "c5bad5c9-3166-11e6-816d-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")};
+                    new CommunicationConfigPROFIBUSSlotAttribute(10, 106, false),new DeviceReadableWritableAttribute(true, false),new NoConstraintsAttribute(),new ConstantU16DefaultAttribute(1209),new DependencyAttribute(typeof(meas_ph02_ref_impedance_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),new ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_unit", "c5bad5c9-3166-11e6-816d-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit")};
                                 
             }
         }
