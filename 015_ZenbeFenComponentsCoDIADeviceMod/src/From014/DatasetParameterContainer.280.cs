@@ -386,8 +386,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                             "$.Parameters.sensor04.sensor04_active_sensor_type"), 
                         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_unit", 
-                                                           "c5a0be1c-3166-11e6-956a-70e2840a3eaa", "Leakage current.Unit", 
-                                                           "Leakage current.Unit")
+                                                           "c5a0be1c-3166-11e6-956a-70e2840a3eaa", "Reference impedance.Unit", 
+                                                           "Reference impedance.Unit")
                     };
             }
             /// <summary>
