@@ -37,8 +37,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                             "DeviceModelResources",
                             "meas_ph05_ref_impedance_unit",
                             "c5a5790a-3166-11e6-ac87-70e2840a3eaa",
-                            "Leakage current.Unit",
-                            "Leakage current.Unit")
+                            "Reference impedance.Unit",
+                            "Reference impedance.Unit")
                     };
 
 
