@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                     new ConstantU16DefaultAttribute(1209),
                     new DependencyAttribute(typeof(meas_ph06_ref_impedance_unit_global_dep), new string[] { ActiveSensorTypePath }),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_unit", "c5aca4fd-3166-11e6-94b6-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_unit", "c5aca4fd-3166-11e6-94b6-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit")
                 };
             }
             // Normalized Name: _meas_ph06_glas_impedance_pv
