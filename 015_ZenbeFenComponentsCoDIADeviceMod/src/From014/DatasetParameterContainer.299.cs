@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 			attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1209)));
 			attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph08_ref_impedance_unit_global_dep),new string[] {"$.Parameters.sensor08.sensor08_active_sensor_type"});
 			attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
-			attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_unit", "c5a0be17-3166-11e6-aa88-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit");
+			attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_unit", "c5a0be17-3166-11e6-aa88-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit");
 			return attrs;
 		}
 			
