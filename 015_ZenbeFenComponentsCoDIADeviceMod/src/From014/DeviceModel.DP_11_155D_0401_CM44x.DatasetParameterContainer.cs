@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                     new ConstantU16DefaultAttribute(1209), 
                     new DependencyAttribute(typeof(meas_ph07_ref_impedance_unit_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"), 
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_unit", "c5aeeee6-3166-11e6-9fa2-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_unit", "c5aeeee6-3166-11e6-9fa2-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit")
                     };
                 }
                    
