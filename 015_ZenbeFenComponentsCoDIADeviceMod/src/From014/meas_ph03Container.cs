@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
                         new DependencyAttribute(typeof(meas_ph03_ref_impedance_unit_global_dep), new string[] {
                                 "$.Parameters.sensor03.sensor03_active_sensor_type"}),
                         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_unit", "c5bd46c0-3166-11e6-a470-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")};
+                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_unit", "c5bd46c0-3166-11e6-a470-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit")};
             }
             
             /// <summary>
