@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     new ConstantU16DefaultAttribute((ushort)1209),
                     new DependencyAttribute(typeof(meas_ph01_ref_impedance_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph01_ref_impedance_unit","221e4360-3167-11e6-9902-70e2840a3eaa", "Leakage current.Unit","Leakage current.Unit"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_ph01_ref_impedance_unit","221e4360-3167-11e6-9902-70e2840a3eaa", "Reference impedance.Unit","Reference impedance.Unit"),
                 };
             }
             /// <summary>
