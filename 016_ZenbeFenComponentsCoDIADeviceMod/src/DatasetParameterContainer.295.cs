@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                 attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(1209)));
                 attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph02_ref_impedance_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type");
                 attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
-                attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_unit", "22256f53-3167-11e6-9f07-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit");
+                attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph02_ref_impedance_unit", "22256f53-3167-11e6-9f07-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit");
                 return attrs;
             }
             #endregion
