@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                 decoratorList[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
                 // The label text is taken as given. Its resource key,
                 // meas_ph03_ref_impedance_unit, is what the resource lookup uses.
-                decoratorList[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_unit", "22256f59-3167-11e6-8dbb-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit");
+                decoratorList[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph03_ref_impedance_unit", "22256f59-3167-11e6-8dbb-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit");
                 return decoratorList;
             }
             
