@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 _retVal[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_ref_impedance_unit_global_dep), new string[1] {"$.Parameters.sensor04.sensor04_active_sensor_type"});
                 _retVal[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
                 // The label identifier must stay unique within DeviceModelResources.
-                _retVal[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_unit", "21fcffc7-3167-11e6-b353-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit");
+                _retVal[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_unit", "21fcffc7-3167-11e6-b353-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit");
                 return _retVal;
             }
 
