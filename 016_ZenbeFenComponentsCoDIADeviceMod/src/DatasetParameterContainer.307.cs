@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				new ConstantU16DefaultAttribute(1209) ,
 				new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.meas_ph05_ref_impedance_unit_global_dep ),"$.Parameters.sensor05.sensor05_active_sensor_type" ) ,
 				new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)) ,
-				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_ref_impedance_unit", "220404a4-3167-11e6-8686-70e2840a3eaa","Leakage current.Unit","Leakage current.Unit"), 
+				new ConstantLabelAttribute("DeviceModelResources","meas_ph05_ref_impedance_unit", "220404a4-3167-11e6-8686-70e2840a3eaa","Reference impedance.Unit","Reference impedance.Unit"), 
             }; }
 
 
