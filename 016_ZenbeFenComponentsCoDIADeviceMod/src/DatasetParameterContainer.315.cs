@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 new ConstantU16DefaultAttribute(1209),
                 new DependencyAttribute(typeof(meas_ph07_ref_impedance_unit_global_dep), new string[] { "$.Parameters.sensor07.sensor07_active_sensor_type" }),
                 new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-                new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_unit", "2214cd82-3167-11e6-b576-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")
+                new ConstantLabelAttribute("DeviceModelResources", "meas_ph07_ref_impedance_unit", "2214cd82-3167-11e6-b576-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit")
                 };
             }
 
