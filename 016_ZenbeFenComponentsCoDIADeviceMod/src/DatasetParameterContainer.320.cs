@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         new DependencyAttribute(typeof(meas_ph08_ref_impedance_unit_global_dep), new string[] {
                                     "$.Parameters.sensor08.sensor08_active_sensor_type"}),
                         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_unit", "21fcffc2-3167-11e6-ab45-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")};
+                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph08_ref_impedance_unit", "21fcffc2-3167-11e6-ab45-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit")};
             }
             
             /// <summary>
