@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         new ConstantU16DefaultAttribute(1209),
                         new DependencyAttribute(typeof(meas_ph06_ref_impedance_unit_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                         new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_unit", "220feb87-3167-11e6-bb5f-70e2840a3eaa", "Leakage current.Unit", "Leakage current.Unit")
+                        new ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ref_impedance_unit", "220feb87-3167-11e6-bb5f-70e2840a3eaa", "Reference impedance.Unit", "Reference impedance.Unit")
                     };
             }
             /// <summary>
