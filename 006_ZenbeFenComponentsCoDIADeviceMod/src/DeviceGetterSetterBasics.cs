@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		/// </summary>
 		public void SetValue(KFloat32DataObject dataobject, KFloat64 value)
 		{
-			if (dataobject.Value.Value != value.Value)
+			if (dataobject.Value.Value != (Single)value.Value)
 			{
 				// Narrowing the double to Single can lose digits. For example, 0.1234567891 is
 				// stored as about 0.12345679.
