@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             else
             {
-                if (dataobject.Value.Value != value.Value)
+                if (dataobject.Value.Value != (float)value.Value)
                 {
                     KFloat32 wert = new KFloat32((float)value.Value, value.DecimalPlaces);
                     dataobject.Value = wert;
