@@ -1022,8 +1022,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 DataObjectBase dob = FindDataObject("$.Parameters." + address) as DataObjectBase;
                 if (dob != null)
                 {
-                    // This fallback branch does not call CheckArgument, unlike the other getters.
                     EDDEnumerated32DataObject dobee = dob as EDDEnumerated32DataObject;
+                    _calcInfo.CheckArgument(dobee);
                     wert = dobee.Value;
                 }
                 else
