@@ -766,6 +766,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
               gs.SetValue("P_L_MVLY08",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY08",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLX09",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX09",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLY09",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY09",(ushort)me.LocalInstanceNumber));
+              gs.SetValue("P_L_MVLX10",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX10",(ushort)me.LocalInstanceNumber));
+              gs.SetValue("P_L_MVLY10",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY10",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLX11",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX11",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLY11",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY11",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLX12",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX12",(ushort)me.LocalInstanceNumber));
@@ -784,6 +786,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
               gs.SetValue("P_L_MVLY18",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY18",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLX19",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX19",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLY19",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY19",(ushort)me.LocalInstanceNumber));
+              gs.SetValue("P_L_MVLX20",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX20",(ushort)me.LocalInstanceNumber));
+              gs.SetValue("P_L_MVLY20",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY20",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLX21",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX21",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLY21",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY21",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLX22",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX22",(ushort)me.LocalInstanceNumber));
@@ -802,6 +806,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
               gs.SetValue("P_L_MVLY28",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY28",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLX29",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX29",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLY29",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY29",(ushort)me.LocalInstanceNumber));
+              gs.SetValue("P_L_MVLX30",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX30",(ushort)me.LocalInstanceNumber));
+              gs.SetValue("P_L_MVLY30",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY30",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLX31",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX31",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLY31",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLY31",(ushort)me.LocalInstanceNumber));
               gs.SetValue("P_L_MVLX32",(ushort)zw,  gs.GetValueKFloat32("P_L_MVLX32",(ushort)me.LocalInstanceNumber));
