@@ -220,8 +220,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {								 
 	/// <summary>
-	/// After the user edits this object, it re-sorts the linearisation table for this object's
-	/// instance and then clears P_L_SORT.
+	/// After the user edits this object, it re-sorts the math channel's linearisation table for this
+	/// object's instance and then clears P_L_MSORT.
 	/// </summary>
 	public class P_L_MSORT_PostEditAction : DeviceFarValueDependency
 	{
@@ -242,11 +242,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			Log.Debug(this, "P_L_MSORT / PostEditAction");
 			// Runs only after a user edit, since decorate, upload/download and restore return
 			// earlier. The table at this instance number is re-sorted first, and only then is
-			// P_L_SORT written back to 0.
-			gs.SortLinTable((ushort)target.LocalInstanceNumber);
-// P_L_SORT is set to 0 only after the sort has run, so the table is already re-ordered when its
+			// P_L_MSORT written back to 0.
+			gs.SortLinTableMath((ushort)target.LocalInstanceNumber);
+// P_L_MSORT is set to 0 only after the sort has run, so the table is already re-ordered when its
 // value changes.
-gs.SetValue("P_L_SORT",0,0);
+gs.SetValue("P_L_MSORT",(ushort)target.LocalInstanceNumber,(byte)0);
 		}
 	}
 }
