@@ -47,9 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // If the lock parameter is not found, writability stays unchanged.
             if (lock_status == null) return;
             EDDU16DataObject status = lock_status as EDDU16DataObject;
-            // The check runs on the _calcInfo field, while availability is read from the calcInfo
-            // argument.
-            _calcInfo.CheckArgument(status);
+            calcInfo.CheckArgument(status);
             if (!calcInfo.available)
                 return;
 
