@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             if (dataObjectBase != null)
             {
                 EDDU16DataObject u16 = dataObjectBase as EDDU16DataObject;
-                _calcInfo.CheckArgument((IDataObjectBase)u16);
+                calcInfo.CheckArgument((IDataObjectBase)u16);
                 if (!calcInfo.available)
                 {
                     return;
