@@ -105,9 +105,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel {
             gs.SetValue("P_LMT_LINE", (ushort)copyTo, gs.GetValueEnum8("P_LMT_LINE", (ushort)target.LocalInstanceNumber));
 
 
-            // When the copied channel value is not 1, any of the four P_ABWRUB entries that points
-            // at the target limit (73 + copyTo) is cleared to 0.
-            if(gs.GetValueEnum8("P_LMT_CH", (ushort)copyTo) != 1) {
+            // When the copied channel value is 0 (limit off), any of the four P_ABWRUB entries that
+            // points at the target limit (73 + copyTo) is cleared to 0.
+            if(gs.GetValueEnum8("P_LMT_CH", (ushort)copyTo) == 0) {
 
               if(gs.GetValueEnum8("P_ABWRUB01", (ushort)0) == (73U + copyTo)) {
 
