@@ -269,7 +269,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				context.Yield();
 				// WaitForResponse returns true when the sequence must suspend. The method then
 				// returns and is re-entered at position 1 once the response arrives.
-				if(context.WaitForResponse(1)) { return; }
+				if(context.WaitForResponse(1))
+				{
+					context.PushObject(server_var);
+					context.PushObject(references_var);
+					context.PushObject(response_var);
+					context.PushObject(udl_value);
+					context.PushObject(references_var_1);
+					return;
+				}
 
 			context.BreakAfterYield = true;
 				   }
@@ -343,7 +351,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				// offline dataset.
 				base.DataAccessServerOnline.WriteDataObjectsRequest(context.RequestIdentifier, references_var);
 				context.Yield();
-				if(context.WaitForResponse(1)) { return; }
+				if(context.WaitForResponse(1))
+				{
+					context.PushObject(references_var);
+					context.PushObject(references_var_1);
+					return;
+				}
 
 			context.BreakAfterYield = true;
 				   }
