@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1281" , "93023d75-acd9-438a-8a34-cf6589d3f3a5", "Ω", "Ω" ) ),
 				
 				new EnumListItem( 38, (uint) ENUM16_PA_UNIT_Enumerated16_List.E_PA_UNIT_1282_Gigaohms, 
-					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1282" , "e0b0e6eb-ceab-4511-a3f0-1b8b196d8518", "Ωm", "Ωm" ) ),
+					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1282" , "e0b0e6eb-ceab-4511-a3f0-1b8b196d8518", "GΩ", "GΩ" ) ),
 				
 				new EnumListItem( 39, (uint) ENUM16_PA_UNIT_Enumerated16_List.E_PA_UNIT_1283_Megaohms, 
 					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1283" , "17b74c11-ab00-45f9-b371-6239fa870b64", "MΩ", "MΩ" ) ),
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1012" , "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm" ) ),
 				
 				new EnumListItem( 90, (uint) ENUM16_PA_UNIT_Enumerated16_List.E_PA_UNIT_1012_Millimeter, 
-					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1012" , "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm" ) ),
+					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1013" , "4c7076b4-4326-464b-96c8-9762814dedde", "mm", "mm" ) ),
 				
 				new EnumListItem( 91, (uint) ENUM16_PA_UNIT_Enumerated16_List.E_PA_UNIT_1018_Foot, 
 					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1018" , "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft" ) ),

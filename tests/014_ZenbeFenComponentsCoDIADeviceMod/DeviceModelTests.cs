@@ -35,6 +35,18 @@ namespace Tests.DeviceModel014
         }
 
         [Fact]
+        public void UnitLists_NameMillimeterAndGigaohm()
+        {
+            foreach (var name in new[] { "ai01.ai01_out_scale_units_index", "meas_oxygen02.meas_oxygen02_oxygen_temperature_damped_unit" })
+            {
+                P(name).SetObjectValue("1013");
+                Assert.Equal("mm (1013)", P(name).ValueText);
+                P(name).SetObjectValue("1282");
+                Assert.Equal("GΩ (1282)", P(name).ValueText);
+            }
+        }
+
+        [Fact]
         public void DiscreteInputMenu_ListsOutput5LikeTheOthers()
         {
             Assert.Equal("$.Parameters.io.io_out_d_05_status $.Parameters.io.io_out_d_05_value $.Parameters.io.io_out_d_05_descr",
