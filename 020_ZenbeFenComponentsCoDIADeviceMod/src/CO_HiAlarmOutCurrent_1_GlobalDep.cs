@@ -21,9 +21,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 						
 			Log.Debug(this, "IsVisible Dependency: IsCurrentFailureMode_Max"); 
 			calcInfo.CheckArgument(failureMode); 
+			EDDEnumerated8DataObject thirdArgument = _arguments[2] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(thirdArgument);
 			// Shown and printable when the failure mode is 1 or the third argument is non-zero;
-			// that third argument is not passed through CheckArgument.
-			if((failureMode.Value == 1) || (_arguments[2] as EDDEnumerated8DataObject).Value != 0) 
+			// that third argument is also passed through CheckArgument.
+			if((failureMode.Value == 1) || thirdArgument.Value != 0) 
 			{ 
 				thisFloatDataObject.IsVisible = true; 
 				thisFloatDataObject.IsPrintable = true; 
