@@ -338,6 +338,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                 itemToUpdate.IsVisible = true;
                 itemToUpdate.IsPrintable = true;
                 itemToUpdate.IsDeviceWritable = true;
+                calcInfo.CheckAttribute(itemToUpdate, "Validity");
             }
             else
             {
