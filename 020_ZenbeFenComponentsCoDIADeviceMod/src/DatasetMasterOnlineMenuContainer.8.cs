@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 
 		/// <summary>
 		/// Verify step for the reference junction 1 type. Its label is taken from the
-		/// RJPresetValueX_1 resource entry, which is the same key the fixed-value menus below use.
+		/// ReferenceJunctionX_1 resource entry, which is the same key its select step uses.
 		/// </summary>
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SILVerifyRjType1_1445231932_134680541_1_Attrs()
 		{
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMethodDefinedLists),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Write),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute((typeof(ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia.Online_SILVerifyRjType1_1445231932_134680541_1_MenuItemsList))),
-				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "RJPresetValueX_1", "e0cb009a-c1ad-8a6e-7aac-dcbea684bd72", "RJ preset value 1", "no description available"),
+				new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReferenceJunctionX_1", "e0cb009a-c1ad-8a6e-7aac-dcbea684bd72", "Reference junction 1", "no description available"),
 				new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
 			};
 			return attrs;
@@ -244,9 +244,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		}
 		
 		/// <summary>
-		/// Verify step for the fixed reference junction value of sensor 1. This method, the one
-		/// above and the reference junction verify step all share one resource key, and they are
-		/// told apart only by their label GUIDs.
+		/// Verify step for the fixed reference junction value of sensor 1. This method and the one
+		/// above share one resource key, and they are told apart only by their label GUIDs.
 		/// </summary>
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SILVerifyFixedRjValue1_1159749442_134680541_1_Attrs()
 		{

@@ -57,6 +57,7 @@ namespace Tests.DeviceModel020
             DeviceModelCommands.OpenOnline();
             Assert.True(Menu("Online_Setup_1121424190_0_1").IsValid);
             Assert.False(Menu("Online_SILVerifySensorConnection2_1750593817_134680541_1").IsValid);   // user level 5 (service) > 1
+            Assert.Equal("Reference junction 1", Menu("Online_SILVerifyRjType1_1445231932_134680541_1").Label.ToString());   // as its select step, not "RJ preset value 1"
             DeviceModelCommands.Device.Values["HART 174/15"] = (byte)3;
             DeviceModelCommands.Read("ST2_RjType_1");
             Assert.Equal("Fixed Value (3)", P("ST2_RjType_1").ValueText);
