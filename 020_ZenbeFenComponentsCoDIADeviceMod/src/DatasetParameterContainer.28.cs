@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             // them is changed, the other must match.
             var attributes = new DataObjectDecoratorAttributeBase[]
                              {
-                                 new DeviceReadableWritableAttribute( true, false ),
+                                 new DeviceReadableWritableAttribute( true, true ),
                                  new CommunicationConfigHARTReadAttribute( 0xAA, 94,
                                                                        2,
                                                                        0, 0, 2 ),

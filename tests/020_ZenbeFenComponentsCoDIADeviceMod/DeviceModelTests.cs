@@ -65,6 +65,8 @@ namespace Tests.DeviceModel020
             Assert.Equal(new object[] { 120f, 120f }, new[] { DeviceModelCommands.Device.Values["HART 171/6424"], DeviceModelCommands.Device.Values["HART 196/8"] });
             DeviceModelCommands.Write("ST2_PolyNickelCopperR0_1", "50000");
             Assert.Equal(120f, DeviceModelCommands.Device.Values["HART 171/6424"]);
+            DeviceModelCommands.Write("STD_DeviceWriteProtectionCode_1", "1234");   // has a write command, so it is writable
+            Assert.Equal(1234, System.Convert.ToInt32(DeviceModelCommands.Device.Values["HART 171/94"]));
             // A value set in the session goes to the device; once the device reports a write lock, its dependency refuses it.
             P("ST2_SensorType_1").SetObjectValue("131");
             Assert.Equal((byte)131, DeviceModelCommands.Device.Values[P("ST2_SensorType_1").WriteAddress]);
