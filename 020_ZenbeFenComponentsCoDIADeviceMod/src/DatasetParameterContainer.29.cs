@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
             return (new DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new CommunicationConfigHARTReadAttribute(170, 20, 2, 0, 0, 2),
-                    new ConstantStringDefaultAttribute("velleLia TMT82     "),
+                    new ConstantStringDefaultAttribute("velleLia TMT82  "),
                     new ConstantStringValidationRegexAttribute("^.{0,16}$"),
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(16),
