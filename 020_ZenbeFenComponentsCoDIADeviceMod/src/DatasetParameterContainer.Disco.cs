@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
         static DataObjectDecoratorAttributeBase[] STD_DefineDeviceWriteProtection_1_Attrs() {       // private
             DataObjectDecoratorAttributeBase[] r = new DataObjectDecoratorAttributeBase[11];
             r[0] = new NotPersistentAttribute();  // goal
-            r[1] = new DeviceReadableWritableAttribute(true, false);  // goal
+            r[1] = new DeviceReadableWritableAttribute(true, true);  // goal
             r[2] = new CommunicationConfigHARTReadAttribute(0xaa, 93, 2, 0, 0, 2);  // HA_11_11CC_0201_velleLia
             r[3] = new CommunicationConfigHARTWriteAttribute(0xab, 93, 2, 0, 0, 2);  // HA_11_11CC_0201_velleLia
             // The range 0 to 9999 allows at most four decimal digits, and U16MinMaxRule enforces
