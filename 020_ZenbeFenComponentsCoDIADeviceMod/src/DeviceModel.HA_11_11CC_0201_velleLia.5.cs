@@ -666,7 +666,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			items[0] = new ParameterMenuListItem("DS_OperationalState_1");
 			// 1: string
 			items[1] = new StringMenuListItem(0, 
-				new LocalizedString("DeviceModelResources", "ConfirmDeactivateSIL", "12345678-0933-d9f0-e7e2-c8baae96b9c0", "Success. SIL mode deactivated. ", "SIL sequence special text"));
+				new LocalizedString("DeviceModelResources", "SuccessDeactivateSIL", "12345678-0933-d9f0-e7e2-c8baae96b9c0", "Success. SIL mode deactivated. ", "SIL sequence special text"));
 			return items;
 		}
 				
