@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(),
-                new DeviceReadableWritableAttribute(true, false),
+                new DeviceReadableWritableAttribute(true, true),
                 new CommunicationConfigHARTReadAttribute(0xAA, 0x3067, 2, 0, 0, 0x02),
                 new CommunicationConfigHARTWriteAttribute(0xAB, 0x3067, 2, 0, 0, 0x02),
                 new NotVisibleAttribute(),
