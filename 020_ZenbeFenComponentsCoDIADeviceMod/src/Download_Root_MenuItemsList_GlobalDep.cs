@@ -25,8 +25,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			{
 			EDDMenuDataObject I_Menu_Download = DataObject as EDDMenuDataObject;
 			
-			// Unlike the other rules, this argument is not passed to CheckArgument.
+			// Like the other rules, this argument is passed to CheckArgument.
 			EDDEnumerated16DataObject DownloadDataset = _arguments[0] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(DownloadDataset);
 			Log.Debug(this, "Dependency:Download started to change menu item visibility from Download_Root");
 			if(DownloadDataset.Value == (int)DownloadDataset_ENUM16.DownloadDataset_ENUM16_List.DownloadDataset_Restore)
 				{
