@@ -172,10 +172,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             calcInfo.CheckAttribute(target, ParameterAttribute.Validity);
             Log.Debug(this, "Parameter: MS_ThresholdValue_1start WriteProtection Dependency");
             calcInfo.CheckArgument(qSel_Threshold_Value__EDD_definition_Parameter_Flags_);
-            // Writing is allowed only when neither the physical device lock bit nor the
-            // application lock bit is set in the flags word. The software write protection bit is
-            // not part of this test, so the limit value stays writable while only that bit is set.
-            if (((int)qSel_Threshold_Value__EDD_definition_Parameter_Flags_.Value & (1 << (int)Bit_16_0.StatusPhysicalDeviceWriteLocked)) != (1 << (int)Bit_16_0.StatusPhysicalDeviceWriteLocked) && ((int)qSel_Threshold_Value__EDD_definition_Parameter_Flags_.Value & (1 << (int)Bit_16_1.StatusParameterAppWriteLocked)) != (1 << (int)Bit_16_1.StatusParameterAppWriteLocked)) //No flags set!
+            // Writing is allowed only when none of the physical device lock bit, the application
+            // lock bit and the software write protection bit is set in the flags word, so any one
+            // of them locks the limit value.
+            if (((int)qSel_Threshold_Value__EDD_definition_Parameter_Flags_.Value & (1 << (int)Bit_16_0.StatusPhysicalDeviceWriteLocked)) != (1 << (int)Bit_16_0.StatusPhysicalDeviceWriteLocked) && ((int)qSel_Threshold_Value__EDD_definition_Parameter_Flags_.Value & (1 << (int)Bit_16_1.StatusParameterAppWriteLocked)) != (1 << (int)Bit_16_1.StatusParameterAppWriteLocked) && ((int)qSel_Threshold_Value__EDD_definition_Parameter_Flags_.Value & (1 << (int)Bit_16_2.StatusSoftwareWriteProtectionActive)) != (1 << (int)Bit_16_2.StatusSoftwareWriteProtectionActive)) //No flags set!
             {
                 target.IsDeviceWritable = true;
             }

@@ -121,6 +121,7 @@ namespace Tests.DeviceModel020
             DeviceModelCommands.OpenOnline();
             DeviceModelCommands.Device.Values[P("STD_LockingState_1").ReadAddress] = (ushort)512;
             DeviceModelCommands.Read("STD_LockingState_1");
+            Assert.False(P("MS_ThresholdValue_1").IsDeviceWritable);   // the software lock bit locks it as the hardware and SIL bits do
             var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o);
             try { DeviceModelPortCommands.Download(); } finally { System.Console.SetOut(was); }
             Assert.Contains("download: Cannot start download. Device is SW-Locked., 0 parameters", o.ToString());
