@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 					break;
 				//0: Just go to next
 				default:
-					base.JumpTo((ushort)4);
+					base.JumpTo((ushort)6);
 					break;
 			}
 		}
@@ -476,8 +476,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 					break;
 				//0: Just Go back to previous page
 				default:
-					// At counter 0 this stays on page 10 and does not go back.
-					base.JumpTo((ushort)10);
+					// At counter 0 this stays on page 11 and does not go back.
+					base.JumpTo((ushort)11);
 					break;
 			}
 		}
@@ -500,8 +500,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 					break;
 				//0: Just Go back to previous page
 				default:
-					// At counter 0 this jumps to page 20, not to this page's own number.
-					base.JumpTo((ushort)20);
+					// At counter 0 this stays on this page's own number, page 12.
+					base.JumpTo((ushort)12);
 					break;
 			}
 		}
