@@ -385,9 +385,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             }
             else
             {
-                // This is the thermocouple path when the secondary selection is not 251. Here each
-                // case uses break rather than return, so the code after the switch runs on every
-                // call.
+                // This is the thermocouple path when the secondary selection is not 251. As under
+                // 251, each case returns and a counter of 3 or more jumps to 13.
                 if (Dependencies.IsSensorType1_TC(pVActiveSelection.Value))
                 {
 
@@ -396,20 +395,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 
                         case 1:readWriteCounter++;
                             ReadParameter(silLocalErrorHex, EButtonType.Cancel);
-                            break;
+                            return;
                         case 2: readWriteCounter++;
                             silLocalErrorHex_c.Value=silLocalErrorHex.Value;
-                            break;
+                            return;
                         default:
                         {
-                            JumpTo(5);
-                            break;
+                            JumpTo(13);
+                            return;
                         }
                     }
-                    // This jump runs after the switch on every call, including calls that have
-                    // just read or copied.
-                    JumpTo(13);
-                    return;
                     
                 }
                 else
