@@ -221,10 +221,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 							}
 							else if (button.Error)
 							{
-								// A failed write or read during the reset returns to the start
-								// page instead of the error page.
-								resetWizardToDefault = true;
-								this.JumpTo(0);
+								// A failed write or read during the reset goes to the error page.
+								this.JumpTo(2);
 							}
 								break;
 
