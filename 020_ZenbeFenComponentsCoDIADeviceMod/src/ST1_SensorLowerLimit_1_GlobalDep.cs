@@ -157,7 +157,7 @@ case 37:
 resultDataObject.Unit  = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Ohm", "67689c8e-6469-776e-482e-a78b1b193c29", "Ohm", "UNIT");
 resultDataObject.Min = 10;
 resultDataObject.Max = sensorUpperLimit.Value - minSpan.Value;
-resultDataObject.Default = 0;
+resultDataObject.Default = 100;
 break;
 }
 // These checks follow the switch, so each one reports the value that was set for the current unit.
