@@ -80,9 +80,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
          EDDFloatDataObject sensorLowerLimitSIL = _arguments[4] as EDDFloatDataObject;
 
 
-         // Only the measuring unit is registered before the switch. The sensor types are
-         // registered after the range checks, and the safety limits are never registered here.
+         // The measuring unit and the safety limits are registered before the switch. The sensor
+         // types are registered after the range checks.
          calcInfo.CheckArgument(sensorTypeMeasuring);
+         calcInfo.CheckArgument(sensorUpperLimitSIL);
+         calcInfo.CheckArgument(sensorLowerLimitSIL);
 
          // An unlisted measuring unit leaves Unit, Min and Max unchanged.
          switch ((uint)sensorTypeMeasuring.Value)
@@ -152,17 +154,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
                "Kelvin", "d0d69c8e-6465-746d-5f48-ad7d667ea89f", "K");
                if (sensorType2.Value == 3) // Cu 427
                {
-                  floatDataObject.Min = -73.15F;
+                  floatDataObject.Min = 73.15F;
                   floatDataObject.Max = (sensorUpperLimitSIL.Value - sensorLowerLimitSIL.Value); ;
                }
                else if (sensorType2.Value == 247) // ni120
                {
-                  floatDataObject.Min = -93.15F;
+                  floatDataObject.Min = 93.15F;
                   floatDataObject.Max = (sensorUpperLimitSIL.Value - sensorLowerLimitSIL.Value); ;
                }
                else if (sensorType2.Value == 240) // ni100
                {
-                  floatDataObject.Min = -213.15F;
+                  floatDataObject.Min = 213.15F;
                   floatDataObject.Max = (sensorUpperLimitSIL.Value - sensorLowerLimitSIL.Value); ;
                }
                else
@@ -250,6 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
          calcInfo.CheckAttribute(floatDataObject, AttributeNameSet.VALIDITY);
 
          Log.Debug(this, "Parameter: ST2_SensorLowerLimit_1start WriteProtection Dependency");
+         calcInfo.CheckArgument(writeProtection);
 
          // Write access needs all three protection bits clear: 256, 512 and 1024, which are bits 8
          // to 10. If any one is set, the device value is read-only.

@@ -129,6 +129,16 @@ namespace Tests.DeviceModel020
         }
 
         [Fact]
+        public void SensorLowerLimit_InKelvin_RefusesValuesBelowTheSensorsMinimum()
+        {
+            P("ST1_SensorConnection_1").SetObjectValue("3");   // 3-wire: sensor 2 may be an RTD
+            P("ST2_SensorType_1").SetObjectValue("3");         // Callendar/van Dusen, down to -200 °C = 73.15 K
+            P("MS_Unit_1").SetObjectValue("35");
+            var e = Assert.Throws<ConstraintViolationException>(() => P("ST2_SensorLowerLimit_1").SetObjectValue("-50"));
+            Assert.Contains("out of range 73.15 ..", e.Message);
+        }
+
+        [Fact]
         public void UnitChange_ConvertsTheTemperatures_TrimAndSwitchPointAfterTheLimitsTheirRangesFollow()
         {
             P("MS_Unit_1").SetObjectValue("33");   // °C -> °F
