@@ -827,7 +827,7 @@ void Sequence_PostDownloadToDevice_Impl_02a6e016(SequenceContext context, bool d
     case 10:
       counter ++;
 
-      if ((LockingState & 0x200) == 0x1 && counter <= 10)
+      if ((LockingState & 0x200) == 0x0 && counter <= 10)
       {
         Sequence_Sync_LockingState(context.NewChild());
         context.Yield();
@@ -839,7 +839,7 @@ void Sequence_PostDownloadToDevice_Impl_02a6e016(SequenceContext context, bool d
         goto case 10;
       }
 
-      if ((LockingState & 0x200) == 0x1)
+      if ((LockingState & 0x200) == 0x200)
       {
         goto case 15;
       }
