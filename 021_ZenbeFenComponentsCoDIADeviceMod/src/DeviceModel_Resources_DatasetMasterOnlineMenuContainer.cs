@@ -169,10 +169,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			l[3]= new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_ResetMinMaxValues_1238286010_100385301_1_MenuItemsList));
 			l[4]= new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 			l[5]= new ConstantLabelAttribute("DeviceModelResources", "ResetMinMaxX", "c7c9dff1-0f03-b0a4-916f-78e7b921336c", "Reset min./max.", "no description available");
-			// This wizard's trailing level rule is 3 while the rule before the label is 1, so the
-			// two validity attributes on this page do not agree; whatever the framework does with
-			// both decides at which level Reset min./max. is shown.
-			l[6]= new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
+			// This wizard's trailing level rule is 1, the same as the rule before the label, so the
+			// two validity attributes on this page agree on the level at which Reset min./max. is shown.
+			l[6]= new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 			return l;
 		}
 		/// <summary>
@@ -201,8 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			return l;
 		}
 		/// <summary>
-		/// Check output / signal wizard; both level rules hold 1, matching the other wizards apart
-		/// from Reset min./max.
+		/// Check output / signal wizard; both level rules hold 1, matching the other wizards.
 		/// </summary>
 		private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Wizard_AdditionalSettings4c_1270258345_100385301_1_Attrs() 
 		{

@@ -129,6 +129,7 @@ namespace Tests.DeviceModel021
             Assert.False(Menu("Upload_Root").IsItemValid(7));
             Assert.Equal("Sensor", Menu("Offline_Sensors_1538731136_962678328_1").Label.ToString());
             DeviceModelCommands.OpenOnline();
+            Assert.True(Menu("Online_Wizard_ResetMinMaxValues_1238286010_100385301_1").IsValid);   // level 2: both its level rules 1
             var setup = Menu("Online_Setup_1852772994_0_1");
             Assert.Equal("Setup: ++-++", setup.Label + ": " + Items(setup));   // level mode: the interface page not valid
             Assert.Equal("Advanced setup", Menu(setup.Items[4].Reference).Label.ToString());
