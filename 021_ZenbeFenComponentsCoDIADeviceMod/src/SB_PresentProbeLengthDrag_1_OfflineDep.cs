@@ -25,8 +25,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             if (!(calcInfo.IsParameterOnline(dataObjectSB_PresentProbeLength_1)) && !(this.IsUpOrDownloadActive()) && !(this.IsRestoreActive()) 
 				&& calcInfo.Reason.ValueChanged )
             {
-                // The unclamped value is copied first. The limits below change only the local
-                // value and the calibration points.
+                // The length is copied as entered; the limits below apply only to the two
+                // calibration points, which take half of it.
                 dataObject_SB_PresentProbeLength_1.Value = dataObjectSB_PresentProbeLength_1.Value;
                 EDDEnumerated16DataObject eDDEnumerated16DataObject_pUpperMediumFixDC_1 = (_arguments[1]) as EDDEnumerated16DataObject;
                 // Arguments 1 to 6 must be bound in this order: upper medium DC, medium type, tube
@@ -39,22 +39,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                 // The tube diameter takes its value from a separate source argument and is not
                 // derived from the length.
                 eDDFloatDataObject_pTubeDiameter_1.Value = eDDFloatDataObject_pDiameterSource_1.Value;
-                // The test uses half the length, but the clamp assigns the limit itself. For
-                // example, 800 gives 400 < 500, so it becomes 500; 5000 gives 2500 > 2000, so it
-                // becomes 2000; 2000 gives 1000 and stays as it is.
-                if (dataObjectSB_PresentProbeLength_1.Value / 2 < 500)
+                // Half the length, kept between 500 and 2000 mm (scaled into SU_Length_1's unit, as the
+                // sensor presets scale theirs): 800 mm gives 400 < 500, so 500; 5000 mm gives 2500 > 2000,
+                // so 2000; 2000 mm gives 1000. The length itself stays as entered.
+                float mm = new OfflineCalculation().Convert_MM_To_Unit(((EDDEnumerated16DataObject)(this.DataObject.Parent as DataObjectTreeNode).FindDataObject("SU_Length_1")).Value);
+                float halfLength = dataObjectSB_PresentProbeLength_1.Value / 2;
+                if (halfLength < 500 * mm)
                 {
-                    dataObjectSB_PresentProbeLength_1.Value = 500;
+                    halfLength = 500 * mm;
                 }
-                if (dataObjectSB_PresentProbeLength_1.Value / 2 > 2000)
+                if (halfLength > 2000 * mm)
                 {
-                    dataObjectSB_PresentProbeLength_1.Value = 2000;
+                    halfLength = 2000 * mm;
                 }
                 EDDFloatDataObject eDDFloatDataObject_pCalPointLo_1 = (_arguments[5]) as EDDFloatDataObject;
-                // Both calibration points receive the same clamped length.
-                eDDFloatDataObject_pCalPointLo_1.Value = dataObjectSB_PresentProbeLength_1.Value;
+                // Both calibration points receive the same clamped half length.
+                eDDFloatDataObject_pCalPointLo_1.Value = halfLength;
                 EDDFloatDataObject eDDFloatDataObject_pCalPointHi_1 = (_arguments[6]) as EDDFloatDataObject;
-                eDDFloatDataObject_pCalPointHi_1.Value = dataObjectSB_PresentProbeLength_1.Value;
+                eDDFloatDataObject_pCalPointHi_1.Value = halfLength;
             }
         }
     }

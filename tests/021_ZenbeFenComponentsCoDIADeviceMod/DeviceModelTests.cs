@@ -104,6 +104,7 @@ namespace Tests.DeviceModel021
             Assert.Equal(400f, P("SB_PositionGateWindowSize_1").ObjectValue);   // a constant mm here: not converted
             P("SU_Length_1").SetObjectValue("1018");   // mm -> ft
             Assert.Equal(6.56168f, (float)P("LE_Empty_1").ObjectValue, 4);
+            Assert.Equal(13.12336f, (float)P("SB_PresentProbeLengthDrag_1").ObjectValue, 4);   // its offline dependency set 500 (ft)
             // Failed before: back in m the end point (0.1 m) met its range as declared in ft (0.328084) and the conversion stopped there.
             var errors = Tests.LoggedErrors.While(() => { P("SU_Length_1").SetObjectValue("1010"); });   // ft -> m
             Assert.DoesNotContain(errors, e => e.Contains("SB_MappingEndPointCtrl_1"));
