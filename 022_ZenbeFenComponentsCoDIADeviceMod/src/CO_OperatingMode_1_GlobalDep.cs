@@ -48,8 +48,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
          }
          calcInfo.CheckAttribute((IDataObjectBase) eddEnumerated16DataObject, "Handling");
          Log.Debug((object) this, "Parameter: CO_OperatingMode_1 start IsDynamicEnum Dependency: ");
-         // The registered argument is the lock bits, while the value read next is argument 0.
-         calcInfo.CheckArgument((IDataObjectBase) eddBitEnumerated16DataObject);
+         // The registered argument is argument 0, the value read next.
+         calcInfo.CheckArgument((IDataObjectBase) eddI32DataObject);
          // Item 3 is enabled at 2 or more; values 0, 1 and negative numbers disable it.
          if (((I32DataObject) eddI32DataObject).Value >= 2) {
             eddEnumerated16DataObject.SetItemValidity(3, true);
