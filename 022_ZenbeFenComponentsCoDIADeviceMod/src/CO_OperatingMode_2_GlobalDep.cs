@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 				}
 				calcInfo.CheckAttribute(parameter, "Handling");
 				Log.Debug(this, "Parameter: CO_OperatingMode_2 start IsDynamicEnum Dependency: ");
-				calcInfo.CheckArgument(writeProtection);
+				calcInfo.CheckArgument(optionCount);
 				// Item 3 is selectable only when the count is 2 or more; counts of 1, 0 or below
 				// disable it.
 				if (optionCount.Value >= 2)
