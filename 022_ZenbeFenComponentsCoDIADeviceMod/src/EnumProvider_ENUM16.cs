@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
                 new EnumListItem(0, 32979u, new LocalizedString("DeviceModelResources", "No", "cba5d478-cd96-547d-6835-4dae8a777499", "No","-",new object[0])),
                 new EnumListItem(1, 33043u, new LocalizedString("DeviceModelResources", "RecordMap", "40c6d7dc-1bf7-c4dc-ba9a-b01efcdbc5f0", "Record map","-",new object[0])),
                 new EnumListItem(2, 33042u, new LocalizedString("DeviceModelResources", "RecalculateMap", "31253551-af64-2a57-1be3-1f1fe9c9ddf2", "Recalculate map","no description available",new object[0])),
-                new EnumListItem(3, 32847u, new LocalizedString("DeviceModelResources", "DeleteMap", "49bcd9dd-0f03-c0dc-ac9a-b914fedcb7f0", "Delete map","no description available",new object[0])),
+                new EnumListItem(3, 32847u, new LocalizedString("DeviceModelResources", "DeleteAll", "49bcd9dd-0f03-c0dc-ac9a-b914fedcb7f0", "Delete all","no description available",new object[0])),
                 new EnumListItem(4, 32849u, new LocalizedString("DeviceModelResources", "DeleteMap", "49bcd9dd-1bf7-c4dc-ac9a-b914fedcb7f0", "Delete map","-",new object[0])),
                 new EnumListItem(5, 850u, new LocalizedString("DeviceModelResources", "ShiftMap", "d5bdd9c5-2f07-b3d0-d09e-b323d7d8e992", "Shift map","no description available",new object[0])) 
             });
@@ -146,8 +146,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         }
 
         /// <summary>
-        /// The names here are matched to codes, not to labels. 32847 is DeleteAll while its label
-        /// reads "Delete map".
+        /// The names here are matched to codes, not to labels. 32847 is DeleteAll and its label
+        /// reads "Delete all".
         /// </summary>
         public enum MappingRecordingCtrl_ENUM16_List : uint
         {

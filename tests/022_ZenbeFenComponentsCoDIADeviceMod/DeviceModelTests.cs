@@ -25,6 +25,7 @@ namespace Tests.DeviceModel022
                 damping.Label + " = " + damping.ValueText + " " + damping.Unit + " [" + damping.RangeMin + ".." + damping.RangeMax + "] at " + damping.ReadAddress);
             Assert.Equal("Liquid (32957)", P("SB_MediumType_1").ValueText);
             Assert.Equal(1, P("LocalUserLevel").ObjectValue);   // UserLevelRule: an offline dataset gives level 1
+            Assert.Equal("Delete all", P("SB_MappingRecordingCtrl_1").EnumItems[3].Description.ToString());   // 32847 (not a second 'Delete map')
         }
 
         [Fact]
