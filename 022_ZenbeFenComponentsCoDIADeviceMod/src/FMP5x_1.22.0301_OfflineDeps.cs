@@ -485,8 +485,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x {
             EDDStringASCIIDataObject offValue = (EDDStringASCIIDataObject)this.DataObject;
             EDDStringASCIIDataObject onlineDO = (EDDStringASCIIDataObject)_arguments[0];
 
-            // Copied on every calculation, whatever the online state and the change reason.
-            onlineDO.Value = offValue.Value;
+            //If a parameter is offline, then the offline parameter should be copied to the online. 
+            if (calcInfo.IsParameterOnline(offValue) == false && IsUpOrDownloadActive() == false &&
+                IsRestoreActive() == false && calcInfo.Reason.ValueChanged == true)
+            {
+                onlineDO.Value = offValue.Value;
+            }
         }
     }
 

@@ -71,6 +71,11 @@ namespace Tests.DeviceModel022
             Assert.Equal(2f, DeviceModelCommands.Device.Values["HART index 1223"]);
             DeviceModelCommands.Write("SB_HighBlockDistance_1", "700");   // refused: range 0 .. 656.168
             Assert.Equal(2f, DeviceModelCommands.Device.Values["HART index 1223"]);
+            DeviceModelCommands.Device.Values["HART index 85"] = "DEVTAG";
+            DeviceModelCommands.Device.Values["HART index 261"] = "LONGTAG";
+            DeviceModelCommands.Read("STD_ENPDeviceTag_1");
+            DeviceModelCommands.Read("HO_LongTag_1");   // its offline copy into the device tag does not run online
+            Assert.Equal("DEVTAG", P("STD_ENPDeviceTag_1").ObjectValue);
             Assert.Equal("Setup", Menu("Online_Setup_1852772994_0_1").Label.ToString());
         }
 
