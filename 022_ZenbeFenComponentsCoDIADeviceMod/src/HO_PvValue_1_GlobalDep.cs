@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
             calcInfo.CheckAttribute(pvValueObj, "Unit");
             // These output checks run after every branch, including modes that matched no case and
             // changed nothing.
-            calcInfo.CheckAttribute(pvValueObj, "Default");
+            calcInfo.CheckAttribute(pvValueObj, "Range");
         }
 
         #endregion // Methods
