@@ -72,12 +72,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			EDDEnumerated8DataObject argument38 = _arguments[38] as EDDEnumerated8DataObject;
 
 			// The CheckArgument calls run before any printability is changed, so every listed
-			// argument is validated first. localSilMode is read below but is not passed to
+			// argument is validated first. localSilMode is read below and is also passed to
 			// CheckArgument.
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu SILSequence"); 
 			calcInfo.CheckArgument(softwareOptions); 
 			calcInfo.CheckArgument(silSequenceState); 
 			calcInfo.CheckArgument(argument2); 
+			calcInfo.CheckArgument(localSilMode); 
 			calcInfo.CheckArgument(silMode); 
 			calcInfo.CheckArgument(silPreparationState); 
 			calcInfo.CheckArgument(argument6); 
