@@ -49,7 +49,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			{
 				// Values are first taken to a common base with value * factor + offset using the
 				// previous unit, then taken to the new unit with base / factor - offset.
-				if (TryGetToBaseConversion(ddo2.Value, out factor, out offset))
+				bool previousUnitKnown = TryGetToBaseConversion(ddo2.Value, out factor, out offset);
+				if (previousUnitKnown)
 				{
 					num1 = ddo3.Value * factor + offset;
 					num6 = ddo8.Value * factor + offset;
@@ -61,9 +62,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 					if (IsSelected(ddo19))
 						num12 = ddo14.Value * factor + offset;
 				}
-				// If the previous unit is unknown, the num values still hold Defaults and would be
-				// written here, except for the selection-gated ones.
-				if (TryGetFromBaseConversion(ddo1.Value, out factor, out offset))
+				// If the previous unit is unknown, the num values still hold Defaults and nothing
+				// is written here.
+				if (previousUnitKnown && TryGetFromBaseConversion(ddo1.Value, out factor, out offset))
 				{
 					ddo3.Value = num1 / factor - offset;
 					ddo8.Value = num6 / factor - offset;
@@ -78,7 +79,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			// offline calculation where the units differ.
 			if (!calcInfo.IsParameterOnline(ddo1) && ddo2.Value != ddo1.Value)
 			{
-				if (TryGetToBaseConversion(ddo2.Value, out factor, out offset))
+				bool previousUnitKnown = TryGetToBaseConversion(ddo2.Value, out factor, out offset);
+				if (previousUnitKnown)
 				{
 					if (IsSelected(ddo15))
 						num2 = ddo4.Value * factor + offset;
@@ -92,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 						num8 = ddo10.Value * factor + offset;
 					num11 = ddo13.Value * factor + offset;
 				}
-				if (TryGetFromBaseConversion(ddo1.Value, out factor, out offset))
+				if (previousUnitKnown && TryGetFromBaseConversion(ddo1.Value, out factor, out offset))
 				{
 					if (IsSelected(ddo15))
 						ddo4.Value = num2 / factor - offset;
