@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			// the same text.
 			DataObjectDecoratorAttributeBase[] a = new DataObjectDecoratorAttributeBase[] {
 					new EDDMenuConstraintAttribute(),
-					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Information),
+					new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Tree),
 					new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
 					new ConstantEDDMenuValueListAttribute(typeof(Offline_AdministrationExpert_1712251790_728164689_1_MenuItemsList)),
 					new ConstantLabelAttribute("DeviceModelResources", "Administration", "18251d1b-f4d5-b2b5-cad8-cbfbcad0d0a8", "Administration","no description available"),
