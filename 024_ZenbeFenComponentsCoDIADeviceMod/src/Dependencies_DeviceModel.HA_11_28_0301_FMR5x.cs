@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
             Log.Debug(this, "Dependency:IsSwOptionSILAndNotWHGAvailableAndNoLock started to change image path of page SILFunctionTest_482248608_879462605_1");
             if (
-                ((DO2.Value & 0x10) != 0x10 && DO1.Value != 0x0000)
+                ((DO2.Value & 0x10) != 0x10 && DO1.Value == 0x0000)
                 && ((DO2.Value & 0x08) == 0x08 && DO1.Value == 0x0000))
             {
                 imageObject.Path = new LocalizedImageValue("ImageResources", "1_2_LockingSIL.gif");
@@ -542,7 +542,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
             Log.Debug(this, "Dependency:IsSwOptionSILAndNotWHGAvailableAndNoLock started to change image path of page SILTubeDiameterConfirm_636306912_879462605_1");
             if (
-                ((DO2.Value & 0x10) != 0x10 && DO1.Value != 0x0000)
+                ((DO2.Value & 0x10) != 0x10 && DO1.Value == 0x0000)
                 && ((DO2.Value & 0x08) == 0x08 && DO1.Value == 0x0000))
             {
                 imageObject.Path = new LocalizedImageValue("ImageResources", "1_2_LockingSIL.gif");

@@ -145,6 +145,22 @@ namespace Tests.DeviceModel024
         }
 
         [Fact]
+        public void SilPages_ShowTheSilImage_ForTheSilOptionWithoutWhg_Unlocked()
+        {
+            // Failed before: the conditions asked for a locking state both nonzero and zero; the WHG image stayed.
+            DeviceModelCommands.OpenOnline();
+            var options = P("STD_SWOptionEnabledOverview_1");
+            foreach (var option in new[] { "16", "8" })   // WHG, then SIL
+            {
+                DeviceModelCommands.Device.Values[options.ReadAddress] = options.ConvertValue(option);
+                DeviceModelCommands.Read(options.Name);
+            }
+            Assert.Equal("1_2_LockingSIL.gif 1_2_LockingSIL.gif 1_2_LockingSIL.gif 1_2_LockingSIL.gif 1_2_LockingSIL.gif 1_0_ProtokollSIL.gif",
+                string.Join(" ", new[] { "SILFunctionTest_482248608", "SILTubeDiameterConfirm_636306912", "SILFullConfirm_1461201569", "SILReenterCode_1849036098",
+                    "SILSequenceCharCheck_1818691473", "SILProofWelcome_797133978" }.Select(page => P(page + "_879462605_1_Image").ObjectValue)));
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows_ButThoseTheReadmeNames()
         {
             // None allowed; failed before with 022's SIL sequence rule for its own argument list (index out of range online).
