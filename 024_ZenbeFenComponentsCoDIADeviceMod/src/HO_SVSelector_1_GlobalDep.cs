@@ -55,12 +55,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             // Check if attribute property exists for the calc info
             calcInfo.CheckAttribute(obsoleteDo, "Handling");
 
-            // This block checks the write mode argument, but it reads the probe length, which is
-            // not checked.
+            // This block checks the probe length argument, which it reads.
             Log.Debug(this, "Parameter: HO_SVSelector_1 start IsDynamicEnum Dependency: ");
 
             // Check if current argument has the expected state else skip
-            calcInfo.CheckArgument(_writemodeDo);
+            calcInfo.CheckArgument(probeLengthDo);
 
             // for selecting a dynamic enumeration item, use the method SetItemValidity. e.g. :
 
