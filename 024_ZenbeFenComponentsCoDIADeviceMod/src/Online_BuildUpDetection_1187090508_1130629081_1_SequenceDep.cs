@@ -322,12 +322,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							}
 							if ((((U8DataObject)BuildupWizardOptions).Value & 1) == 1 && Measured_Distance_MAX.IsDeviceWritable)
 							{
-								// The limit comes from the unit that Measured_Distance_UNIT holds
-								// at the moment of reading. The write of 1010 a few lines above
-								// has only been requested, so the value used here may still be the
-								// old unit. A unit outside the GetFailSafeDefault list gives 0,
+								// The limit comes from the unit of Measured_Distance_UNIT; when the
+								// unit is written earlier on this page, the unit requested there
+								// (1010) is used. A unit outside the GetFailSafeDefault list gives 0,
 								// which is written only if 0 lies within Min..Max.
-								float Measured_Distance_MAX_tmpValue = GetFailSafeDefault(((U16DataObject)Measured_Distance_UNIT).Value);
+								float Measured_Distance_MAX_tmpValue = GetFailSafeDefault(Measured_Distance_UNIT.IsDeviceWritable ? (ushort)1010 : ((U16DataObject)Measured_Distance_UNIT).Value);
 								if (((FloatDataObject)Measured_Distance_MAX).Max >= Measured_Distance_MAX_tmpValue
 								    && ((FloatDataObject)Measured_Distance_MAX).Min <= Measured_Distance_MAX_tmpValue)
 								{
@@ -339,10 +338,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							{
 								// 5000 is converted into the probe length unit and added to the
 								// current measured value. For example, with unit 1010 and a
-								// measured value of 2.0, the result is 2.0 + 5000/1000 = 7.0. Like
-								// the limit above, this reads the unit before the write requested
-								// earlier on this page has taken effect.
-								float SensorEnvelope_ViewSensorSystem_ProbeLength_Metric_Default = ConvertProbeLengthDefault(5000f, ((U16DataObject)SensorEnvelope_ViewSensorSystem_ProbeLengthUnit).Value);
+								// measured value of 2.0, the result is 2.0 + 5000/1000 = 7.0. When
+								// the unit is written earlier on this page, the unit requested
+								// there is used.
+								float SensorEnvelope_ViewSensorSystem_ProbeLength_Metric_Default = ConvertProbeLengthDefault(5000f, SensorEnvelope_ViewSensorSystem_ProbeLengthUnit.IsDeviceWritable ? (ushort)1383 : ((U16DataObject)SensorEnvelope_ViewSensorSystem_ProbeLengthUnit).Value);
 								// Measured_Distance_VAL is read but not passed to CheckArgument,
 								// so its availability does not block this page.
 								float SensorEnvelope_ViewSensorSystem_ProbeLength_tmpValue = ((FloatDataObject)Measured_Distance_VAL).Value + SensorEnvelope_ViewSensorSystem_ProbeLength_Metric_Default;
@@ -546,7 +545,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							}
 							if ((((U8DataObject)BuildupWizardOptions).Value & 1) == 1 && Measured_Distance_MAX.IsDeviceWritable)
 							{
-								float Measured_Distance_MAX_tmpValue = GetFailSafeDefault(((U16DataObject)Measured_Distance_UNIT).Value);
+								float Measured_Distance_MAX_tmpValue = GetFailSafeDefault(Measured_Distance_UNIT.IsDeviceWritable ? (ushort)1010 : ((U16DataObject)Measured_Distance_UNIT).Value);
 								if (((FloatDataObject)Measured_Distance_MAX).Max >= Measured_Distance_MAX_tmpValue
 								    && ((FloatDataObject)Measured_Distance_MAX).Min <= Measured_Distance_MAX_tmpValue)
 								{
@@ -556,7 +555,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 							}
 							if ((((U8DataObject)BuildupWizardOptions).Value & 1) == 1 && SensorEnvelope_ViewSensorSystem_ProbeLength.IsDeviceWritable)
 							{
-								float SensorEnvelope_ViewSensorSystem_ProbeLength_Metric_Default = ConvertProbeLengthDefault(5000f, ((U16DataObject)SensorEnvelope_ViewSensorSystem_ProbeLengthUnit).Value);
+								float SensorEnvelope_ViewSensorSystem_ProbeLength_Metric_Default = ConvertProbeLengthDefault(5000f, SensorEnvelope_ViewSensorSystem_ProbeLengthUnit.IsDeviceWritable ? (ushort)1383 : ((U16DataObject)SensorEnvelope_ViewSensorSystem_ProbeLengthUnit).Value);
 								float SensorEnvelope_ViewSensorSystem_ProbeLength_tmpValue = ((FloatDataObject)Measured_Distance_VAL).Value + SensorEnvelope_ViewSensorSystem_ProbeLength_Metric_Default;
 								if (((FloatDataObject)SensorEnvelope_ViewSensorSystem_ProbeLength).Max >= SensorEnvelope_ViewSensorSystem_ProbeLength_tmpValue
 								    && ((FloatDataObject)SensorEnvelope_ViewSensorSystem_ProbeLength).Min <= SensorEnvelope_ViewSensorSystem_ProbeLength_tmpValue)
