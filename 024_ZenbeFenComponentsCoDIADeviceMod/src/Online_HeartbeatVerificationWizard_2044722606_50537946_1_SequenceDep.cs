@@ -97,6 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 				{
 					ushort counterUShort;
 					counterUShort = 0;
+					var indexRead = argIndexOfParam.Value;
 
 					// counter picks the next index to fetch. Page 4 resets it to 0 just before the
 					// first write and read, and every call of this method increments it. So read 1
@@ -205,43 +206,43 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 					// ignored.
 					if (parameter == argAmpMainF)
 					{
-						if(argIndexOfParam.Value == 555)
+						if(indexRead == 555)
 						{
 							argProcLimitEnable.Value = (Single)argAmpMainF.Value;
 						}
-						if(argIndexOfParam.Value == 556)
+						if(indexRead == 556)
 						{
 							argProcOffsetLimit.Value = (Single)argAmpMainF.Value;
 						}
-						if(argIndexOfParam.Value == 557)
+						if(indexRead == 557)
 						{
 							ArgRecLimitHys.Value = (Single)argAmpMainF.Value;
 						}
-						if(argIndexOfParam.Value == 558)
+						if(indexRead == 558)
 						{
 							argRecLimitDis.Value = (Single)argAmpMainF.Value;
 						}
-						if(argIndexOfParam.Value == 559)
+						if(indexRead == 559)
 						{
 							argRecLimitEnable.Value = (Single)argAmpMainF.Value;
 						}
-						if(argIndexOfParam.Value == 567)
+						if(indexRead == 567)
 						{
 							argFreqMainF.Value = (Single)argAmpMainF.Value;
 						}
-						if(argIndexOfParam.Value == 568)
+						if(indexRead == 568)
 						{
 							argProcLimitDis.Value = (Single)argAmpMainF.Value;
 						}
-						if(argIndexOfParam.Value == 203)
+						if(indexRead == 203)
 						{
 							argSolHeartbeat.Value = (Single)argAmpMainF.Value;
 						}
-						if(argIndexOfParam.Value == 204)
+						if(indexRead == 204)
 						{
 							argAmpSecF.Value = (Single)argAmpMainF.Value;
 						}
-						if(argIndexOfParam.Value == 254)
+						if(indexRead == 254)
 						{
 							ArgHeartbeat.Value = (Single)argAmpMainF.Value;
 						}
