@@ -103,8 +103,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             }
             Log.Debug(this, "Parameter: SB_TankType_1 start IsDynamicEnum Dependency: IsMediumTypeNotSolid");
             calcInfo.CheckArgument(VARIABLE_MediumType_);
-            // The check is on HartOutputFunctionVariable, which CheckArgument above does not
-            // cover. Item 2 is offered only when that value is at least 2 and the medium type is
+            calcInfo.CheckArgument(VARIABLE_HartOutputFunctionVariable);
+            // The check is also on HartOutputFunctionVariable, so CheckArgument above covers
+            // it too. Item 2 is offered only when that value is at least 2 and the medium type is
             // not 33080.
             if ((VARIABLE_HartOutputFunctionVariable.Value >= 2))
             {
