@@ -27,9 +27,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             calcInfo.CheckArgument(param);
             calcInfo.CheckArgument(param2);
             Log.Debug(this, "Dependency:IsSwOptionSILAndNotWHGAvailableAndNoLock started to change image path of page SILFullConfirm_1461201569_879462605_1");
-            // This condition requires argument 0 to be both nonzero and zero, so it can never be
-            // true and the SIL-only image is never assigned here.
-            if ((param2.Value & 16u) != 16u && param.Value != 0 && (param2.Value & 8u) == 8u && param.Value == 0)
+            // Bit 3 (value 8) must be set, bit 4 (value 16) must be clear, and argument 0 must be zero.
+            // For example, a value of 8 qualifies.
+            if ((param2.Value & 16u) != 16u && (param2.Value & 8u) == 8u && param.Value == 0)
             {
                 referrer.Path = new LocalizedImageValue("ImageResources", "1_2_LockingSIL.gif");
             }
