@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			#region User/Customer Code 4
 			#endregion
 			Log.Debug(this, "Dependency:IsSwOptionSILAndNotWHGAvailableAndNoLock started to change image path of page SILSequenceCharCheck_1818691473_879462605_1");
-			if ((((devSwitchStatus.Value & Convert.ToUInt32(16)) != 16) ? true : false) && ((((siAccessStatus.Value != 0) ? true : false)))
+			if ((((devSwitchStatus.Value & Convert.ToUInt32(16)) != 16) ? true : false) && ((((siAccessStatus.Value == 0) ? true : false)))
 			 && ((((devSwitchStatus.Value & Convert.ToUInt32(8)) == 8) ? true : false)) && ((((siAccessStatus.Value == 0)
 			? true : false))))
 			{
