@@ -67,6 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				"SU_Temperature_1",
 				"DIAG_Unit_1",
 				"DIAG_Unit_2",
+				"DIAG_Unit_3",
 				"DIAG_Unit_4"
 			});
 			array[10] = new ConstantLabelAttribute("DeviceModelResources", "PV", "680ceae6-4a11-14ec-0402-1824f3d3140a", "Primary variable (PV)", "Value of the PV");

@@ -118,6 +118,17 @@ namespace Tests.DeviceModel025
         }
 
         [Fact]
+        public void PrimaryVariable_OnTheThirdDiagnosticSignal_FollowsItsUnit()
+        {
+            // Failed before: the PV rule neither held DIAG_Unit_3 nor knew the diagnostics 3 (775): the PV stayed in % [0..2000].
+            P("LocalUserLevel").SetObjectValue("3");
+            P("HO_PVSelector_1").SetObjectValue("775");
+            P("DIAG_InputSelectorAnalogInput_3").SetObjectValue("32856");   // distance: the unit offers the lengths
+            P("DIAG_Unit_3").SetObjectValue("1018");
+            Assert.Equal("0 ft [-3.4E+38..3.4E+38]", Shown(P("HO_PvValue_1")));
+        }
+
+        [Fact]
         public void LockingState_WriteProtectsTheTagAndTheSensorParameters()
         {
             DeviceModelCommands.OpenOnline();

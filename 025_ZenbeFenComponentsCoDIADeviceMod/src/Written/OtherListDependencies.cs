@@ -17,6 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     {
         /// <summary>The measurement mode the 036/024 donors test: level (32949), this radar's only one.</summary>
         internal static EDDEnumerated16DataObject Level { get { return new EDDEnumerated16DataObject(false, 32949u); } }
+        /// <summary>The PV selector's diagnostics 2 (774), as which 022's PV rule runs the diagnostics 3 and 4.</summary>
+        internal static EDDEnumerated16DataObject Diagnostics2 { get { return new EDDEnumerated16DataObject(false, 774u); } }
         /// <summary>022's output count for its output-2 classes run for output 1 (as 022's own output 1).</summary>
         internal static EDDU32DataObject TwoOutputs { get { return new EDDU32DataObject(2u); } }
         /// <summary>An enumeration the donor writes into where the part gives no target (the write is left out).</summary>
@@ -69,11 +71,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     }
 
     /// <summary>The PV value (LE_CstOutputUnit_1, empty distance, LE_EmptyScale_1, LE_FullScale_1, SU_Length_1, PV selector, volume
-    /// offset/scale, temperature unit, DIAG_Unit_1/2/4) runs 022's, which reads the reference length after SU_Length_1: the empty
-    /// distance, this radar's reference length, goes there; DIAG_Unit_4, which 022's does not read, left out.</summary>
+    /// offset/scale, temperature unit, DIAG_Unit_1-4) runs 022's, which reads the reference length after SU_Length_1: the empty
+    /// distance, this radar's reference length, goes there; the diagnostics 3 and 4 (775, 2154), which 022's does not know, run as
+    /// its diagnostics 2 (774) on DIAG_Unit_3/4.</summary>
     internal class HO_PvValue_1_GlobalDep : N022.HO_PvValue_1_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = TankGauge.Of(own, 0, 2, 3, 4, 1, 5, 6, 7, 8, 9, 10); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            object[] own = _arguments;
+            uint selector = (own[5] as EDDEnumerated16DataObject)?.Value ?? 0u;
+            bool diag34 = selector == 775 || selector == 2154;
+            _arguments = TankGauge.Of(own, 0, 2, 3, 4, 1, diag34 ? Given.Diagnostics2 : (object)5, 6, 7, 8, 9, selector == 2154 ? 12 : diag34 ? 11 : 10);
+            try { base.DoCalculate(calcInfo); } finally { _arguments = own; }
+        }
     }
 
     // ---- Offline configuration ----
