@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             calcInfo.CheckArgument(devstat1);
 
             Log.Debug(this, "Dependency:IsSwOptionSILAndNotWHGAvailableAndNoLock started to change image path of page SILSimulationOK_18476405_632295780_1");
-            if ((devstat1.Value & 16u) != 16u && errorConfig4A10.Value != 0 && (devstat1.Value & 8u) == 8u && errorConfig4A10.Value == 0)
+            if ((devstat1.Value & 16u) != 16u && (devstat1.Value & 8u) == 8u && errorConfig4A10.Value == 0)
             {
                 thisDataObject.Path = new LocalizedImageValue("ImageResources", "1_2_LockingSIL.gif");
             }
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             calcInfo.CheckArgument(devstat1);
 
             Log.Debug(this, "Dependency:IsSwOptionSILAndNotWHGAvailableAndNoLock started to change image path of page SILSequencePage_21205292_632295780_1");
-            if ((devstat1.Value & 16u) != 16u && errorConfig4A10.Value != 0 && (devstat1.Value & 8u) == 8u && errorConfig4A10.Value == 0)
+            if ((devstat1.Value & 16u) != 16u && (devstat1.Value & 8u) == 8u && errorConfig4A10.Value == 0)
             {
                 thisDataObject.Path = new LocalizedImageValue("ImageResources", "1_2_LockingSIL.gif");
             }
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             calcInfo.CheckArgument(devstat1);
 
             Log.Debug(this, "Dependency:IsSwOptionSILAndNotWHGAvailableAndNoLock started to change image path of page SILSequenceMode_36021302_632295780_1");
-            if ((devstat1.Value & 16u) != 16u && errorConfig4A10.Value != 0 && (devstat1.Value & 8u) == 8u && errorConfig4A10.Value == 0)
+            if ((devstat1.Value & 16u) != 16u && (devstat1.Value & 8u) == 8u && errorConfig4A10.Value == 0)
             {
                 thisDataObject.Path = new LocalizedImageValue("ImageResources", "1_2_LockingSIL.gif");
             }
