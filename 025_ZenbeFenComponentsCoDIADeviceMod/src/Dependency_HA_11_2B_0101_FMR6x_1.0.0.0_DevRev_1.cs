@@ -129,6 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
       calcInfo.CheckArgument(Online_BuildUpDetection_772414581_983418242_1_Arg24Do);
       calcInfo.CheckArgument(Online_BuildUpDetection_772414581_983418242_1_Arg25Do);
       calcInfo.CheckArgument(Online_BuildUpDetection_772414581_983418242_1_lockStateDo);
+      calcInfo.CheckArgument(Online_BuildUpDetection_772414581_983418242_1_BuildupWizardDo);
       calcInfo.CheckArgument(Online_BuildUpDetection_772414581_983418242_1_Arg28Do);
       calcInfo.CheckArgument(Online_BuildUpDetection_772414581_983418242_1_Arg29Do);
       calcInfo.CheckArgument(Online_BuildUpDetection_772414581_983418242_1_Arg30Do);
