@@ -89,6 +89,7 @@ calcInfo.CheckArgument( autoCalL1_4 );
 calcInfo.CheckArgument( autoCalL1_6 );
 calcInfo.CheckArgument( autoCalL1_7 );
 calcInfo.CheckArgument( autoCalL1_8 );
+calcInfo.CheckArgument( diagL1_4 );
 calcInfo.CheckArgument( autoCalL1_9 );
 calcInfo.CheckArgument( autoCalL1_10 );
 calcInfo.CheckArgument( autoCalL1_11 );
