@@ -149,8 +149,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         }
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Wizard_ResetMinMaxValues_1238286010_100385301_1_Attrs()
         {
-            // Seven slots. Two of them are user-level entries (indexes 4 and 6) with different
-            // levels, so dropping one also means shrinking this array.
+            // Seven slots. Two of them are user-level entries (indexes 4 and 6), both at level 1,
+            // so dropping one also means shrinking this array.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] _ = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
             _[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             _[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Wizard);
@@ -158,10 +158,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             _[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_ResetMinMaxValues_1238286010_100385301_1_MenuItemsList));
             _[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             _[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"ResetMinMaxX", @"c7c9dff1-0f03-b0a4-916f-78e7b921336c", @"Reset min./max.", @"no description available");
-            // This is the second user-level entry for the same menu. It requires level 3, while
-            // the entry at index 4 requires level 1. Both entries are returned, so changing either
-            // one changes what this wizard reports about the level needed to see it.
-            _[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
+            // This is the second user-level entry for the same menu, at level 1 as the entry at
+            // index 4.
+            _[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return _;
         }
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_DeviceCheck_1255471149_595889447_1_Attrs()
