@@ -145,8 +145,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 		#endregion
 		#region IndirectParameterDefinitionStructures
 		/// <summary>
-		/// Attribute set for the reference junction verify menu. It is labelled "RJ preset value
-		/// 2", with the same key as the fixed-value menus below, so three menus share one caption.
+		/// Attribute set for the reference junction verify menu. It is labelled "Reference junction
+		/// 2", with the same key as its select menu above.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_SILVerifyRjType2_12809532_134680541_1_Attrs() {
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia {
 			attrs[3] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(MenuAccess.READ));
 			attrs[4] = new ConstantEDDMenuValueListAttribute(
 				typeof(Online_SILVerifyRjType2_12809532_134680541_1_MenuItemsList));
-			attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "RJPresetValueX_2", "e0cb009b-c1ad-8a6e-7aac-dcbea684be72", "RJ preset value 2", "no description available");
+			attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "ReferenceJunctionX_2", "e0cb009b-c1ad-8a6e-7aac-dcbea684be72", "Reference junction 2", "no description available");
 			attrs[6] = new UserLevelValidityAttribute((int)(LocalUserLevelScaler.Service),_String_Parameters_LocalUserLevel);
 			return attrs;
 		}
