@@ -37,8 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		
         /// <summary>
         /// This is the verify counterpart of the reference-junction select menu for channel 1. It
-        /// shares the same six-slot layout, but its label key is "RJPresetValueX_1", not
-        /// "ReferenceJunctionX_1".
+        /// shares the same six-slot layout and the label key "ReferenceJunctionX_1".
         /// </summary>
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SILVerifyRjType1_1445231932_134680541_1_Attrs()
         {
@@ -47,10 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             def[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ENUM);
             def[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.All_access);
             def[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.HA_11_11CC_0201_velleLia.Online_SILVerifyRjType1_1445231932_134680541_1_MenuItemsList));
-            // The select and verify fixed-value menus for channel 1 reuse this key and default
-            // text. Only the identifier string tells the three labels apart, so changing an
-            // identifier can make two labels collide.
-            def[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "RJPresetValueX_1", "e0cb009a-c1ad-8a6e-7aac-dcbea684bd72", "RJ preset value 1", @"no description available");
+            def[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReferenceJunctionX_1", "e0cb009a-c1ad-8a6e-7aac-dcbea684bd72", "Reference junction 1", @"no description available");
             def[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return def; 
         }
@@ -244,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 		
         /// <summary>
         /// This is the verify step for the channel 2 reference-junction type. Like channel 1, it is
-        /// labelled with the preset-value key "RJPresetValueX_2".
+        /// labelled with its select step's key "ReferenceJunctionX_2".
         /// </summary>
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SILVerifyRjType2_12809532_134680541_1_Attrs()
         {
@@ -253,9 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
             def[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ENUM);
             def[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.All_access);
             def[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DeviceModel.HA_11_11CC_0201_velleLia.Online_SILVerifyRjType2_12809532_134680541_1_MenuItemsList));
-            // Key "RJPresetValueX_2" is shared with the fixed-value select and verify menus for
-            // channel 2. Only the identifier separates the three labels.
-            def[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "RJPresetValueX_2", "e0cb009b-c1ad-8a6e-7aac-dcbea684be72", "RJ preset value 2", @"no description available");
+            def[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReferenceJunctionX_2", "e0cb009b-c1ad-8a6e-7aac-dcbea684be72", "Reference junction 2", @"no description available");
             def[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return def; 
         }
