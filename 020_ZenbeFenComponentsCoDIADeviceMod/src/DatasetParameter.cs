@@ -138,10 +138,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 {
 		/// <summary>
 		/// String defaults are space-padded to a fixed field width, and the trailing spaces are
-		/// part of the value. This one is 16 characters: 11 visible plus 5 spaces. Keep the width
+		/// part of the value. This one is 16 characters: 14 visible plus 2 spaces. Keep the width
 		/// when editing.
 		/// </summary>
-		public const string STD_ENPDeviceName_1 = "velleLia TMT82     ";
+		public const string STD_ENPDeviceName_1 = "velleLia TMT82  ";
 		public const Int32 STD_ManufacturerID_1 = 0x0011;
 		public const string STD_ManufacturerName_1 = "Example Instruments             ";
 		public const string STD_ENPDeviceFirmwareRevision_1 = "01.01   ";
