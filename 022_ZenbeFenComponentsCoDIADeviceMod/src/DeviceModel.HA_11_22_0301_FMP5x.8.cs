@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			// EDDEnumerationlist
 			//--------------------------------------------
 			Log.Debug(this,"Parameter: HO_SVSelector_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(argDeviceStatus11);
+			calcInfo.CheckArgument(argUnitVariable11);
 			// Entry 19 depends on the unit variable count, not on the mode. A value of 2 hides it,
 			// 3 or more shows it, and zero or a negative value hides it.
 			if(argUnitVariable11.Value >= 3)
@@ -370,7 +370,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			// EDDEnumerationlist
 			//--------------------------------------------
 			Log.Debug(this,"Parameter: HO_TVSelector_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(argDeviceStatus11);
+			calcInfo.CheckArgument(argUnitVariable11);
 			// Entry 19 needs a unit variable count of at least 3. For example, a count of 2 hides
 			// it.
 			if(argUnitVariable11.Value >= 3)
@@ -527,7 +527,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			// EDDEnumerationlist
 			//--------------------------------------------
 			Log.Debug(this,"Parameter: HO_QVSelector_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(argDeviceStatus11);
+			calcInfo.CheckArgument(argUnitVariable21);
 			// Here the threshold of 3 applies to UnitVariable2 rather than UnitVariable1. For
 			// example, a count of 3 shows entry 19 and 2 hides it.
 			if(argUnitVariable21.Value >= 3)
