@@ -749,17 +749,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
       #region Enumeration Element
       #region Value
       /// <summary>
-      /// <si>E_PA_UNIT_1282 Ωm</si>
+      /// <si>E_PA_UNIT_1282 GΩ</si>
       /// </summary>
       #endregion
       /// <description>
-      /// <si>E_PA_UNIT_1282 Ωm</si>
+      /// <si>E_PA_UNIT_1282 GΩ</si>
       /// </description>
       #endregion
       #region Enumeration Element Caption
        #region Element Caption
       /// <remarks>
-      /// <si>E_PA_UNIT_1282 Ωm</si>
+      /// <si>E_PA_UNIT_1282 GΩ</si>
       /// </remarks>
        #endregion
       #endregion
@@ -2572,7 +2572,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(35, 1243, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1243", @"b98ee680-1076-43b1-83ff-8a2c3722ca09", @"mV", @"mV")),
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(36, 1244, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1244", @"f14feb38-6899-4476-91be-159eef105381", @"µV", @"µV")),
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(37, 1281, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1281", @"93023d75-acd9-438a-8a34-cf6589d3f3a5", @"Ω", @"Ω")),
- new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(38, 1282, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1282", @"e0b0e6eb-ceab-4511-a3f0-1b8b196d8518", @"Ωm", @"Ωm")),
+ new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(38, 1282, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1282", @"e0b0e6eb-ceab-4511-a3f0-1b8b196d8518", @"GΩ", @"GΩ")),
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(39, 1283, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1283", @"17b74c11-ab00-45f9-b371-6239fa870b64", @"MΩ", @"MΩ")),
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(40, 1284, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1284", @"bd1122e4-c0a0-4aed-a530-f17dbdc52b4a", @"kΩ", @"kΩ")),
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(41, 1285, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1285", @"4cde914c-e9ff-4db3-b200-65eeb72458fb", @"mΩ", @"mΩ")),
@@ -2624,7 +2624,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(87, 1034, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1034", @"a6afabe3-5a4f-451f-b240-cd1d3251aaf5", @"m3", @"m3")),
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(88, 1011, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1011", @"5c015e71-2857-4bbf-bbc5-a873deab36fd", @"km", @"km")),
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(89, 1012, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1012", @"4c7076b4-4326-464b-96c8-9762814dedde", @"cm", @"cm")),
- new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(90, 1013, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1012", @"4c7076b4-4326-464b-96c8-9762814dedde", @"cm", @"cm")),
+ new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(90, 1013, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1013", @"4c7076b4-4326-464b-96c8-9762814dedde", @"mm", @"mm")),
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(91, 1018, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1018", @"56ece0ea-4a27-4079-ab05-2a878a5cfe8f", @"ft", @"ft")),
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(92, 1019, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1019", @"8a6b94e1-bb12-4c24-ac45-e85eba8302ec", @"in", @"in")),
  new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(93, 1020, new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"PA_UNIT_1020", @"8f329f18-a7d6-4857-9ff9-43f9a4257887", @"yd", @"yd")),
