@@ -137,8 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 attrs[2] =
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                // This literal is a float written with integer digits. C# takes it as that numeric
-                // value, and no bit reinterpretation happens.
+                // The default is 100, the upper end of the scale.
                 attrs[3] =
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100F);
                 attrs[4] =
