@@ -43,9 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
 				rVal[0]=new ProfibusAttributes.CommunicationConfigPROFIBUSSlotAttribute(11, 27, false, 4);
 				rVal[1]=new EDDDataObjects.DeviceReadableWritableAttribute(true, true);
 				rVal[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				// The float default is passed as an integer literal, not as a float literal like
-				// the other float defaults in this container. It goes straight to the attribute
-				// constructor unchanged.
+				// The float default is 100, the upper end of the PV scale.
 				rVal[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100);
 				rVal[4]=new EDDDataObjectsAttributes.UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel");
 				rVal[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai11_pv_scale_end_of_range", "5e389324-3166-11e6-b7a6-70e2840a3eaa", "PV scale.End_of_Range", "PV scale.End_of_Range");
