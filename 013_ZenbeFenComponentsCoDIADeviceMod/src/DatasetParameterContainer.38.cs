@@ -26,8 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 // in this block have no user level.
                 Attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 Attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                // The literal is an integer with the F suffix, so C# converts it numerically to
-                // the float default. It is not read as a raw bit pattern.
+                // The float default is 100, the upper end of the scale.
                 Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100F);
                 // Level 1 is checked against the value found at the local user level path. The
                 // same pair is used by every writable parameter of this block.
