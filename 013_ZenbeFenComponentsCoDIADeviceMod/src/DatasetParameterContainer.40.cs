@@ -269,10 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
            // Decorators for element ai13_pv_scale_end_of_range in block AI
            private static DataObjectDecoratorAttributeBase[] ai13_pv_scale_end_of_range_Attrs()
            {
-              // PV scale end of range is sub-element 4 of index 27. Its default is written as an
-              // integer-valued float literal. C# converts that literal to the nearest float, so
-              // the stored default is exactly the number as written, not a reinterpretation of its
-              // bits.
+              // PV scale end of range is sub-element 4 of index 27. Its default is 100.
               return new DataObjectDecoratorAttributeBase[]
               {
                  new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 27, false, 4),
