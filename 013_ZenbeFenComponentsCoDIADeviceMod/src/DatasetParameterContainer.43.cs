@@ -21,8 +21,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			/// Index 28 is the OUT_SCALE record, shared by four fields in this container that
 			/// differ only in shiftValueBit: this field at 0, units index at 8, decimal point at
 			/// 10. Moving one field to another index or shift detaches it from the record the
-			/// others read and write. The float default is used as given and must stay a float
-			/// literal for ConstantFloatDefaultAttribute.
+			/// others read and write. The float default is 100, the upper end of the out scale.
 			/// </summary>
 			[
 				CommunicationConfigPROFIBUSSlotAttribute(15, 28, 0 ),
