@@ -31,7 +31,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			att[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((System.Byte)(26), (System.Byte)(27), (System.Boolean)(false), (System.Byte)(0));
 			att[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((System.Boolean)(true), (System.Boolean)(true));
 			att[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-			// This default is written as a raw float constant. OUT_SCALE.EU_at_100 uses the same
+			// This default is 100, the upper end of the scale. OUT_SCALE.EU_at_100 uses the same
 			// value. If one is edited, check whether the other should follow.
 			att[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((System.Single)(100F));
 			// The value 1 is checked against the level found at "$.Parameters.LocalUserLevel".
@@ -215,7 +215,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			att[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((System.Byte)(26), (System.Byte)(54), (System.Boolean)(false), (System.Byte)(0));
 			att[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((System.Boolean)(true), (System.Boolean)(true));
 			att[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-			// This is the same raw default as PV_SCALE.EU_at_100.
+			// This is the same default as PV_SCALE.EU_at_100.
 			att[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((System.Single)(100F));
 			att[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelHandlingAttribute((UInt64)(1),(System.String)("$.Parameters.LocalUserLevel"));
 			att[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((System.String)("DeviceModelResources"),(System.String)("ao02_out_scale_eu_at_100"),(System.String)("5e1c0a96-3166-11e6-b9e9-70e2840a3eaa"),(System.String)("Out scale.EU_at_100"),(System.String)("Out scale.EU_at_100"));
