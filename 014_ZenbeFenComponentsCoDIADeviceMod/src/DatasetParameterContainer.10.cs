@@ -23,9 +23,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			{
 				// Shares slot 1, index 28 with EU_at_0 (offset 4) and Decimal_Point (offset 10).
 				// The fourth argument tells these members apart within one index, so no two
-				// members of the same index may share an offset. The default is given as an
-				// integer literal, whereas EU_at_0 uses 0f. Changing its form may change the value
-				// the constructor receives.
+				// members of the same index may share an offset. The default is 100, the upper end
+				// of the out scale.
 				return new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(1, 28, false, 0),
