@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 attrs.Add(new CommunicationConfigPROFIBUSSlotAttribute(6, 28, false, 0));
                 attrs.Add(new DeviceReadableWritableAttribute(true, true));
                 attrs.Add(new NoConstraintsAttribute());
-                // The default stays the float literal exactly as given. It is the upper end of the
+                // The default is 100, the upper end of the
                 // output scale that pairs with the lower end in the same scale. Changing it
                 // changes what the tool offers as the default upper scale value.
                 attrs.Add(new ConstantFloatDefaultAttribute(((float)(100F))));
