@@ -20,8 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x{
         @__retVal[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)27, false, (byte)4);
         @__retVal[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
         @__retVal[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-        // The default is written as a raw float literal. Keep it exactly as it stands, because
-        // reformatting it can change the stored value.
+        // The default is 100, the upper end of the PV scale.
         @__retVal[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100F);
         // User level 1 is checked against the value at "$.Parameters.LocalUserLevel". In this
         // container only the writable parameters carry this decorator; the read-only ones leave it
