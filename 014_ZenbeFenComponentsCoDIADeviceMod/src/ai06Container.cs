@@ -85,8 +85,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			}
 			/// <summary>
 			/// The slot attribute places this float at slot 6, index 27. Its last argument, 4,
-			/// follows the 4-byte float begin_of_range in the same record. The default is given as
-			/// an integer constant, not as a float literal. The user level attribute ties access to
+			/// follows the 4-byte float begin_of_range in the same record. The default is 100, the
+			/// upper end of the PV scale. The user level attribute ties access to
 			/// the level held at $.Parameters.LocalUserLevel.
 			/// </summary>
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai06_pv_scale_end_of_range_Attrs()
