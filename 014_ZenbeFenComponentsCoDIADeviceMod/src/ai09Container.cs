@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x{
 				ret[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(9)), ((byte)(27)), false, ((byte)(4)));
 				ret[1] = new DeviceReadableWritableAttribute(true, true);
 				ret[2] = new NoConstraintsAttribute();
-				// This literal is used as given. The same value is the default of
+				// The default is 100. The same value is the default of
 				// ai09_out_scale_eu_at_100, so keep the two in step when one changes.
 				ret[3] = new ConstantFloatDefaultAttribute(((float)(100.0)));
 				ret[4] = new UserLevelHandlingAttribute(((byte)(1)), "$.Parameters.LocalUserLevel");
