@@ -187,8 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			}
 			/// <summary>
 			/// Eu_at_100 is the first member of ai03_out_scale_record at sub-offset 0 of index 28.
-			/// The default is written as an integer literal, unlike the 0 and 3.4e+38f float
-			/// defaults elsewhere.
+			/// The default is 100, the upper end of the out scale.
 			/// </summary>
 			private static DataObjectDecoratorAttributeBase[] ai03_out_scale_eu_at_100_Attrs()
 			{
