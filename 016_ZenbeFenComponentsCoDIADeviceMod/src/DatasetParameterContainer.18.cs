@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                             , ((byte)(28)), false, ((byte)(0)));
                 retValue[1] = new DeviceReadableWritableAttribute(true, true);
                 retValue[2] = new NoConstraintsAttribute();
-                // The default is kept as a raw float literal. Change it only together with the
+                // The default is 100. Change it only together with the
                 // matching default of ai04_pv_scale_end_of_range, which uses the same constant.
                 retValue[3] = new ConstantFloatDefaultAttribute(100F);
                 // Writable parameters carry a user-level rule tied to $.Parameters.LocalUserLevel.
