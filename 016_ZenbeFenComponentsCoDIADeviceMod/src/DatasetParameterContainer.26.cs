@@ -71,8 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
           /// This shares bus index 28 with the Decimal_Point, Units_Index and EU_at_0 fields, and
           /// only the last slot argument tells them apart (0, 4, 8, 10). Keep those four values
           /// distinct and in step with the device's record layout, or one field will read or write
-          /// another's bytes. The float default is given as a literal number and is not 100.0f
-          /// written directly, so check how the tool interprets it before changing it.
+          /// another's bytes. The float default is 100.0f, written directly as a float value.
           /// </summary>
           [CommunicationConfigPROFIBUSSlot(7, 28, false, 0)]
           [DeviceReadableWritable(true, true)]
