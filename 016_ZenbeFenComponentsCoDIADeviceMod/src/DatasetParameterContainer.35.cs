@@ -296,8 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             {
                 // EU_at_100 is listed first in the Out scale record, and its fourth argument is 0,
                 // which lines up with the start of the record. Slot 12 and index 28 belong to the
-                // Out scale record as a whole. The float default is kept exactly as written, so
-                // change it only together with the device description it comes from.
+                // Out scale record as a whole. The float default is 100, the upper end of the scale.
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(12, 28, false, 0),
                     new DeviceReadableWritableAttribute(true, true),
