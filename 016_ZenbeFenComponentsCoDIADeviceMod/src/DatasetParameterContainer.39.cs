@@ -307,8 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
 	        /// <summary>
 	        /// The end-of-range value shares index 27 and fourth argument 4 with the other PV scale
-	        /// element. The default float must be exactly representable as written, because the F
-	        /// suffix rounds it to single precision.
+	        /// element. The default is 100, the upper end of the PV scale.
 	        /// </summary>
 	        private static DataObjectDecoratorAttributeBase[] ai13_pv_scale_end_of_range_Attrs()
 	        {
