@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 ai13_out_scale_eu_at_100_Ref[0] = new CommunicationConfigPROFIBUSSlotAttribute(13,28, false, 0);
                 ai13_out_scale_eu_at_100_Ref[1] = new DeviceReadableWritableAttribute(true, true);
                 ai13_out_scale_eu_at_100_Ref[2] = new NoConstraintsAttribute();
-                // The default is passed as an integer literal to the float default attribute.
+                // The default is 100, the upper end of the out scale.
                 ai13_out_scale_eu_at_100_Ref[3] = new ConstantFloatDefaultAttribute(100);
                 ai13_out_scale_eu_at_100_Ref[4] = new UserLevelHandlingAttribute(1, @"$.Parameters.LocalUserLevel");
                 ai13_out_scale_eu_at_100_Ref[5] = new ConstantLabelAttribute(@"DeviceModelResources", "ai13_out_scale_eu_at_100", "1a23dfee-3167-11e6-8a3c-70e2840a3eaa", @"Out scale.EU_at_100", @"Out scale.EU_at_100");
