@@ -28,8 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 28, false, 0);
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                // This float default is kept as given. If you change it, the written literal must
-                // still round to the same single-precision value, or the device default shifts.
+                // This float default is the upper out scale value of 100.
                 attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100f);
                 // Changing this parameter requires user level 1, which is checked against the
                 // value at "$.Parameters.LocalUserLevel". Every writable entry here uses the same
