@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             /// </summary>
             private static DataObjectDecoratorAttributeBase[] ao01_pv_scale_eu_at_100_Attrs()
             {
-                // The float default is kept exactly as written. Both PV scale entries reuse the
+                // The float default is 100. Both PV scale entries reuse the
                 // same help resource id and GUID, so editing that help text affects both.
                 return new DataObjectDecoratorAttributeBase[]{
                     new CommunicationConfigPROFIBUSSlotAttribute(Convert.ToByte(0x19), Convert.ToByte(0x1B), false, Convert.ToByte(0)),
