@@ -32,8 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix {
                 results[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(1)), ((byte)(28)), false, ((byte)(0)));
                 results[1] = new DeviceReadableWritableAttribute(true, true);
                 results[2] = new NoConstraintsAttribute();
-                // This default is given as an integer literal, unlike the float literals used for
-                // the limits. PV scale End_of_Range uses the same literal, so change both
+                // This default is 100. PV scale End_of_Range uses the same value, so change both
                 // together.
                 results[3] = new ConstantFloatDefaultAttribute(100);
                 results[4] = new UserLevelHandlingAttribute(((ushort)(1)), "$.Parameters.LocalUserLevel");
