@@ -70,8 +70,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 			public EDDU8DataObject ai14_simulate_simulate_status;
 
 			/// <summary>
-			/// EU_at_100 is the float at byte 0 of the index 28 record. Its default is the same raw
-			/// float as PV scale.End_of_Range, so keep the two in step if one is changed.
+			/// EU_at_100 is the float at byte 0 of the index 28 record. Its default is 100, the same
+			/// as PV scale.End_of_Range, so keep the two in step if one is changed.
 			/// </summary>
 			[ConstantLabel("DeviceModelResources", "ai14_out_scale_eu_at_100", "1a23dff3-3167-11e6-b197-70e2840a3eaa", "Out scale.EU_at_100", "Out scale.EU_at_100")]
 			[ConstantHelp("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.")]
