@@ -116,6 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             }
             Log.Debug(this, "Parameter: SB_BinType_1 start IsDynamicEnum Dependency: IsMediumTypeSolid");
             calcInfo.CheckArgument(VARIABLE_MediumType_);
+            calcInfo.CheckArgument(VARIABLE_HartOutputFunctionVariable);
             // Item 4 also requires HartOutputFunctionVariable to be at least 2. For example, a
             // value of 1 removes the item even when the medium type is 33080.
             if ((VARIABLE_HartOutputFunctionVariable.Value >= 2))
