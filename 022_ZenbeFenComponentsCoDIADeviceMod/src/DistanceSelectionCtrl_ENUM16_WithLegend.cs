@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 			new EnumListItem(3,  32861, new LocalizedString("DeviceModelResources","Legend_d_DistanceTooSmall",  "c36f8db2-f2cd-6f26-4d3f-f98366453f36", "(d)\u00A0Distance too small", "-")),
 			new EnumListItem(4,  32860, new LocalizedString("DeviceModelResources","Legend_e_DistanceTooBig",  "96589d4b-8439-0d55-582d-f3855d364951", "(e)\u00A0Distance too big", "-")),
 			new EnumListItem(5,  33100, new LocalizedString("DeviceModelResources","Legend_f_TankEmpty",  "390e3b4f-6a62-244e-58c2-692105f0fed1", "(f)\u00A0Tank empty", "-")),
-			new EnumListItem(6,  32847, new LocalizedString("DeviceModelResources","Legend_g_DeleteMap",  "29123949-995a-f03f-4dbc-9819d5e8f1d1", "(g)\u00A0Delete map", "no description available"))
+			new EnumListItem(6,  32847, new LocalizedString("DeviceModelResources","Legend_g_DeleteAll",  "29123949-995a-f03f-4dbc-9819d5e8f1d1", "(g)\u00A0Delete all", "no description available"))
 		});
 		return list;
 	}
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 		DistanceSelectionCtrl_DistanceTooBig  =  32860,
 		DistanceSelectionCtrl_TankEmpty  =  33100,
 		/// <summary>
-		/// Named DeleteAll, while its label reads "Delete map"; both refer to code 32847.
+		/// Code 32847, labelled "Delete all".
 		/// </summary>
 		DistanceSelectionCtrl_DeleteAll  =  32847,
 	}
