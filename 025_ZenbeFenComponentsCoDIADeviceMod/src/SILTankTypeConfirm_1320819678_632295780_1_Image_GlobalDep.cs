@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x {
 		
 			Log.Debug(this, "Dependency:IsSwOptionSILAndNotWHGAvailableAndNoLock started to change image path of page SILTankTypeConfirm_1320819678_632295780_1");
 			{ //InitializedBegin: IsSwOptionSILAndNotWHGAvailableAndNoLock
-				if((((switchOption.Value & 16) != 16) && (lockingState.Value != 0) && ((switchOption.Value & 8) == 8) && (lockingState.Value == 0))){
+				if((((switchOption.Value & 16) != 16) && ((switchOption.Value & 8) == 8) && (lockingState.Value == 0))){
 					attribDo.Path = new LocalizedImageValue("ImageResources","1_2_LockingSIL.gif");
 				}//End:IsSwOptionSILAndNotWHGAvailableAndNoLock
 			} //End IsSwOptionSILAndNotWHGAvailableAndNoLock
