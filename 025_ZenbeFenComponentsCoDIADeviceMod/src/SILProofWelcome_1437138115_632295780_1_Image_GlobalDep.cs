@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x {
 			// The operator && binds tighter than ||, so the right side of || is one AND chain.
 			Log.Debug(this, "Dependency:IsLockingStateOrSWOptionSILAndNotWHG started to change image path of page SILProofWelcome_1437138115_632295780_1");
 			{ //InitializedBegin: IsLockingStateOrSWOptionSILAndNotWHG
-				if((((lockingState.Value != 4096) && (lockingState.Value == 1024)) || ((switchOption.Value & 16) != 16) && (lockingState.Value != 0) && ((switchOption.Value & 8) == 8) && (lockingState.Value == 0))){
+				if((((lockingState.Value != 4096) && (lockingState.Value == 1024)) || ((switchOption.Value & 16) != 16) && ((switchOption.Value & 8) == 8) && (lockingState.Value == 0))){
 					attribDo.Path = new LocalizedImageValue("ImageResources","1_0_ProtokollSIL.gif");
 				}//End:IsLockingStateOrSWOptionSILAndNotWHG
 			} //End IsLockingStateOrSWOptionSILAndNotWHG
