@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                         new ConstantEDDEditDisplayFormatAttribute("6.3f"),
                         new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "79163128-8055-edea-10d6-02effc252a32", "unit", "UNIT"),
-                        new DependencyAttribute(typeof(CO_Input04mA_1_GlobalDep), new String[] {"LE_CstOutputUnit_1", "SMR_EmptyDistance_1", "LE_EmptyScale_1", "LE_FullScale_1", "CO_InputSelector_1", "SU_Length_1", "CO_OperatingMode_1", "STD_LockingState_1", "SU_CustomVolumeOffset_1", "SU_CustomVolumeScale_1", "SU_Temperature_1", "DIAG_Unit_1", "DIAG_Unit_2", "DIAG_Unit_4", "CO_ZoomMode_1"}), 
+                        new DependencyAttribute(typeof(CO_Input04mA_1_GlobalDep), new String[] {"LE_CstOutputUnit_1", "SMR_EmptyDistance_1", "LE_EmptyScale_1", "LE_FullScale_1", "CO_InputSelector_1", "SU_Length_1", "CO_OperatingMode_1", "STD_LockingState_1", "SU_CustomVolumeOffset_1", "SU_CustomVolumeScale_1", "SU_Temperature_1", "DIAG_Unit_1", "DIAG_Unit_2", "DIAG_Unit_3", "DIAG_Unit_4", "CO_ZoomMode_1"}), 
                         new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
                         new ConstantLabelAttribute("DeviceModelResources", "4mAValue", "71405328-a06b-787c-7d0a-d2f202e314ea", "4 mA value", "Input value that yields either 0mA (4-wire only) or 4mA output current "), 
                         new ConstantHelpAttribute("DeviceModelResources", "4mAValue_TT", "395d334d-959b-8371-761a-2b2cd106ef24", "Enter 4 mA value", "Input value that yields either 0mA (4-wire only) or 4mA output current "), 
