@@ -238,6 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
                         "SU_Temperature_1",
                         "DIAG_Unit_1",
                         "DIAG_Unit_2",
+                        "DIAG_Unit_3",
                         "DIAG_Unit_4",
                         "CO_ZoomMode_1"});
             attrs[9] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
