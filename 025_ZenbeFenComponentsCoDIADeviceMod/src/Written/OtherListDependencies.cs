@@ -17,10 +17,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
     {
         /// <summary>The measurement mode the 036/024 donors test: level (32949), this radar's only one.</summary>
         internal static EDDEnumerated16DataObject Level { get { return new EDDEnumerated16DataObject(false, 32949u); } }
-        /// <summary>The PV selector's diagnostics 2 (774), as which 022's PV rule runs the diagnostics 3 and 4.</summary>
+        /// <summary>The selectors' diagnostics 2 (774), as which 022's PV and current-output rules run the diagnostics 3 and 4.</summary>
         internal static EDDEnumerated16DataObject Diagnostics2 { get { return new EDDEnumerated16DataObject(false, 774u); } }
         /// <summary>022's output count for its output-2 classes run for output 1 (as 022's own output 1).</summary>
         internal static EDDU32DataObject TwoOutputs { get { return new EDDU32DataObject(2u); } }
+        /// <summary>022's output-2 arguments for the part's first output (see CO_Input04mA_1_GlobalDep).</summary>
+        internal static object[] Output1(object[] own)
+        {
+            uint selector = (own[4] as EDDEnumerated16DataObject)?.Value ?? 0u;
+            bool diag34 = selector == 775 || selector == 2154;
+            return TankGauge.Of(own, TwoOutputs, 0, 2, 3, diag34 ? Diagnostics2 : (object)4, 5, 6, 1, 7, 8, 9, 10, 11, selector == 2154 ? 14 : diag34 ? 13 : 12, 15);
+        }
         /// <summary>An enumeration the donor writes into where the part gives no target (the write is left out).</summary>
         internal static EDDEnumerated16DataObject Scratch { get { return new EDDEnumerated16DataObject(false, 0u); } }
         /// <summary>No digital input selected (0x80dd): 036's event category then follows the analog input alone.</summary>
@@ -35,15 +42,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 
     /// <summary>The first output's 4/20 mA values run 022's output-2 classes: the part gives (LE_CstOutputUnit_1, SMR_EmptyDistance_1,
     /// LE_EmptyScale_1, LE_FullScale_1, input selector, SU_Length_1, operating mode, lock, volume offset/scale, temperature unit,
-    /// DIAG_Unit_1/2/4, zoom); 022's read the output count first (2 given, as 022's output 1) and the reference length after the
-    /// operating mode: the empty distance, this radar's reference length, goes there. DIAG_Unit_4, which 022's do not read, left out.</summary>
+    /// DIAG_Unit_1-4, zoom); 022's read the output count first (2 given, as 022's output 1) and the reference length after the
+    /// operating mode: the empty distance, this radar's reference length, goes there. The diagnostics 3 and 4 (775, 2154), which
+    /// 022's do not know, run as its diagnostics 2 (774) on DIAG_Unit_3/4.</summary>
     internal class CO_Input04mA_1_GlobalDep : N022.CO_Input04mA_2_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = TankGauge.Of(own, Given.TwoOutputs, 0, 2, 3, 4, 5, 6, 1, 7, 8, 9, 10, 11, 12, 14); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
+        public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = Given.Output1(own); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
     }
     internal class CO_Input20mA_1_GlobalDep : N022.CO_Input20mA_2_GlobalDep
     {
-        public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = TankGauge.Of(own, Given.TwoOutputs, 0, 2, 3, 4, 5, 6, 1, 7, 8, 9, 10, 11, 12, 14); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
+        public override void DoCalculate(CalcInfo calcInfo) { object[] own = _arguments; _arguments = Given.Output1(own); try { base.DoCalculate(calcInfo); } finally { _arguments = own; } }
     }
 
     /// <summary>The second output's mode (output count, lock), as 022's: applicable from two outputs on, its lock bits 256-4096;
