@@ -16,9 +16,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // determine a pointer to the corresponding parameter of the Argument
             EDDStringASCIIDataObject dataObject_HO_LongTag_1 = (_arguments[0]) as EDDStringASCIIDataObject;
 
-            // Unlike the other dependencies, this has no offline or transfer guard, so it copies
-            // on every calculation.
-            dataObject_HO_LongTag_1.Value = dataObjectHO_LongTag_1.Value;
+            //If a parameter is offline, then the offline parameter should be copied to the online. 
+            if (calcInfo.IsParameterOnline(dataObjectHO_LongTag_1) == false && IsUpOrDownloadActive() == false &&
+                IsRestoreActive() == false && calcInfo.Reason.ValueChanged == true)
+            {
+                dataObject_HO_LongTag_1.Value = dataObjectHO_LongTag_1.Value;
+            }
         }
     }
 }
