@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
                     break;
             }
             calcInfo.CheckAttribute(pv, "Unit");
-            calcInfo.CheckAttribute(pv, "Default");
+            calcInfo.CheckAttribute(pv, "Range");
         }
     }
 
