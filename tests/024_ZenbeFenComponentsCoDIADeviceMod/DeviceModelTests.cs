@@ -72,6 +72,11 @@ namespace Tests.DeviceModel024
             Assert.Equal(7f, DeviceModelCommands.Device.Values["HART index 177"]);
             DeviceModelCommands.Write("CO_TauDamping_1", "1500");   // refused: range 0 .. 999.9
             Assert.Equal(7f, DeviceModelCommands.Device.Values["HART index 177"]);
+            DeviceModelCommands.Device.Values["HART index 85"] = "DEVTAG";
+            DeviceModelCommands.Device.Values["HART index 264"] = "LONGTAG";
+            DeviceModelCommands.Read("STD_ENPDeviceTag_1");
+            DeviceModelCommands.Read("HO_LongTag_1");   // its offline copy into the device tag does not run online
+            Assert.Equal("DEVTAG", P("STD_ENPDeviceTag_1").ObjectValue);
             Assert.Equal("Setup", Menu("Online_Setup_1852772994_0_1").Label.ToString());
         }
 
