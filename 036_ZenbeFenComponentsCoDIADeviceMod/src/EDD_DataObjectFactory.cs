@@ -471,15 +471,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 	public class HO_LongTag_1_OfflineDep : FarValueDependency
     {
 		/// <summary>
-		/// The tag is copied on every calculation, with no check for online state or reason, so the
-		/// target always matches this string.
+		/// The tag is copied only for an offline value change outside upload, download or restore.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
 			EDDStringASCIIDataObject do3 = this.DataObject as EDDStringASCIIDataObject;
 			EDDStringASCIIDataObject do4 = _arguments[0] as EDDStringASCIIDataObject;
 			
-			((StringDataObject)do4).Value = ((StringDataObject)do3).Value;
+			if (!calcInfo.IsParameterOnline(do3) && !base.IsUpOrDownloadActive() && !base.IsRestoreActive() && calcInfo.Reason.ValueChanged)
+			{
+				((StringDataObject)do4).Value = ((StringDataObject)do3).Value;
+			}
 		}
 	}
 }
