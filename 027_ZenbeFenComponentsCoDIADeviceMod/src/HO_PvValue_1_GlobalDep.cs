@@ -483,8 +483,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 					break;
 			}
 
-			// Both attributes are reported after every run, whichever case ran or none.
+			// The attributes are reported after every run, whichever case ran or none.
 			calcInfo.CheckAttribute(eDDFloatDataObject, "Unit");
+			calcInfo.CheckAttribute(eDDFloatDataObject, "Range");
 			calcInfo.CheckAttribute(eDDFloatDataObject, "Default");
 		}
 	}
