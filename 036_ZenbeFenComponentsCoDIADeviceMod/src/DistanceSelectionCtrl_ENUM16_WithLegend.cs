@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 new EnumListItem( 3, 32861u, new LocalizedString( "DeviceModelResources", "Legend_d_DistanceTooSmall", "ad93926a-f581-6dae-a89e-70546f61176a", "(d)\u00A0Distance too small", "-" )),
                 new EnumListItem( 4, 32860u, new LocalizedString( "DeviceModelResources", "Legend_e_DistanceTooBig", "a4849c85-c86a-7d47-3a0a-0e837a4f116c", "(e)\u00A0Distance too big", "-" )),
                 new EnumListItem( 5, 33100u, new LocalizedString( "DeviceModelResources", "Legend_f_TankEmpty", "4c3f5206-6b20-1b4b-2033-257c7ae48608", "(f)\u00A0Tank empty", "-" )),
-                new EnumListItem( 6, 32847u, new LocalizedString( "DeviceModelResources", "Legend_g_DeleteMap", "1d374506-5b24-1945-4f2b-f16d6fdeb500", "(g)\u00A0Delete map", "no description available" )),
+                new EnumListItem( 6, 32847u, new LocalizedString( "DeviceModelResources", "Legend_g_DeleteAll", "1d374506-5b24-1945-4f2b-f16d6fdeb500", "(g)\u00A0Delete all", "no description available" )),
             });
             return list;
         }
