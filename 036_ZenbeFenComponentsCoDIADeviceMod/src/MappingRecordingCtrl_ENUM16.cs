@@ -7,9 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
         global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
     {
         /// <summary>
-        /// DeleteAll and DeleteMap share the resource key "DeleteMap" and the default text "Delete
-        /// map", but their unique IDs differ. The tool shows the same label for both, and they can
-        /// only be told apart by position and device code.
+        /// DeleteAll reads "Delete all" and DeleteMap "Delete map".
         /// </summary>
         public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
@@ -52,10 +50,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                             new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(3, (uint)MappingRecordingCtrl_ENUM16_List.MappingRecordingCtrl_DeleteAll, new global::CoDIA.Infrastructure.Localization.LocalizedString(
                                     // Resource properties
                                     "DeviceModelResources", // Resource set path
-                                    "DeleteMap",  // Key
+                                    "DeleteAll",  // Key
                                     "462b0b25-7bce-b9d9-c4d3-c10bcebcd6fa", // Unique ID
                                     // Default message
-                                    "Delete map", // default message
+                                    "Delete all", // default message
                                     "no description available")), // description h.p.
 
                             // DeleteMap
