@@ -90,6 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
             calcInfo.CheckArgument(enumArgument22);
             calcInfo.CheckArgument(lockingState);
             calcInfo.CheckArgument(enumArgument24);
+            calcInfo.CheckArgument(buildupWizardOptions);
             calcInfo.CheckArgument(enumArgument26);
             calcInfo.CheckArgument(floatArgument27);
             calcInfo.CheckArgument(enumArgument28);
