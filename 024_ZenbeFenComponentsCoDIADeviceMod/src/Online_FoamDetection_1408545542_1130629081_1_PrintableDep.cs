@@ -16,8 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
     {
         /// <summary>
         /// Recomputes printability of menu items 1, 2, 5 and 6 from the current argument values
-        /// each time it runs. Arguments 0 and 3 are never read, and argument 25 is cast but never
-        /// passed to CheckArgument.
+        /// each time it runs. Arguments 0 and 3 are never read.
         /// </summary>
         public override void DoCalculate(CalcInfo calcInfo)
         {
@@ -81,6 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
             calcInfo.CheckArgument(param16);
             calcInfo.CheckArgument(param17);
             calcInfo.CheckArgument(param18);
+            calcInfo.CheckArgument(param19);
             calcInfo.CheckArgument(param20);
             calcInfo.CheckArgument(text4);
             calcInfo.CheckArgument(param21);
