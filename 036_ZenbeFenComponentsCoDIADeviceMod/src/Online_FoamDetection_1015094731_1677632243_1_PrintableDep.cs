@@ -61,8 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		Log.Debug(this, "Menu Item Visibility Dependencies of menu FoamDetection");
 		
 		// Only the arguments listed here and below are passed to CheckArgument.
-		// MgmtStatus_MenuOpr, MfsSetpoint, foamDiagFoamDetectedBit and foamWIPage are never
-		// passed.
+		// MgmtStatus_MenuOpr, MfsSetpoint and foamWIPage are never passed.
 		calcInfo.CheckArgument(MgmtSimPrimary);
 		calcInfo.CheckArgument(MdcLedEnable);
 		calcInfo.CheckArgument(MdcLedPolarity);
@@ -85,6 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		calcInfo.CheckArgument(foamAlarmInvConfig);
 		calcInfo.CheckArgument(foamInvConfig);
 		calcInfo.CheckArgument(foamFillLevel);
+		calcInfo.CheckArgument(foamDiagFoamDetectedBit);
 		calcInfo.CheckArgument(foamWiAlarmOnHoldOpenLoop);
 		calcInfo.CheckArgument(foamWiAlarmOnOpenClampOpenLoop);
 		calcInfo.CheckArgument(foamWiFillLevelOpenLoop);
