@@ -72,8 +72,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 Log.Debug(this, "Menu Item Visibility Dependencies of menu BuildUpDetectionFMP");
                 // Each CheckArgument call records the parameter as an input of this calculation,
                 // presumably so that a change to it triggers a new calculation. buparrange_2,
-                // rangevariable_2, deviceavailable and misc_settings_fmp are read from the
-                // arguments but never registered here.
+                // rangevariable_2 and deviceavailable are read from the arguments but never
+                // registered here.
                 calcInfo.CheckArgument(buparrange_1);
                 calcInfo.CheckArgument(buparrange_3);
                 calcInfo.CheckArgument(buparrange_4);
@@ -110,6 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
                 calcInfo.CheckArgument(device_status_0);
                 if (device_status_0.Value >= 1) calcInfo.CheckArgument(block_error);
                 if (device_status_0.Value >= 1) calcInfo.CheckArgument(power_fail);
+                calcInfo.CheckArgument(misc_settings_fmp);
                 
                 
             Log.Debug(this, "Dependency:IsAnyLockingState started to change menu item visibility from Online_BuildUpDetectionFMP_178452557_1677632243_1");
