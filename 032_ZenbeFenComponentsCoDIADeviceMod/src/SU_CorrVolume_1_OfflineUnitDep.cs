@@ -37,8 +37,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                 // During upload, download or restore the value arrives already in the new unit, so
                 // converting it here would scale it twice.
                 if (IsUpOrDownloadActive() == false && IsRestoreActive() == false) {
-                // First step turns the old value into m³; an unknown old code leaves tvUnitCode at
-                // the parameter's default rather than at its current value.
+                // First step turns the old value into m³; after an unknown old code nothing is
+                // converted and the stored value stays as it is.
+                bool previousUnitKnown = true;
                 switch (unitDepParameter.Value)//unit code of the trigger parameter "SU_CorrVolume_1"
                 {
                     case 1574: //from l to m³
@@ -58,10 +59,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
                         tvUnitCode = (float)(floatDepParameter.Value*0.0283168465915899-0);
                         break;
                     default:
+                        previousUnitKnown = false;
                         break;
                 }
                 // Second step turns the m³ value into the new unit; an unknown new code leaves the
                 // stored value unchanged, so the unit and value can then disagree.
+                if (previousUnitKnown)
                 switch (triggeredParameter.Value)//unit code of the triggered parameter "SU_CorrVolume_1"
                 {
                     case 1574: //from m³ to l
