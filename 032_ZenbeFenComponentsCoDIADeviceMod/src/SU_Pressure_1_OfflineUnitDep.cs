@@ -29,8 +29,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
             EDDFloatDataObject argument_SU_PresNull = _arguments[2] as EDDFloatDataObject;
             EDDFloatDataObject argument_SU_PresNom = _arguments[3] as EDDFloatDataObject;
 
-            // The starting values are the Defaults. With 1615 or an unknown previous unit they are
-            // not replaced, so the defaults feed step 2.
+            // The starting values are the Defaults. With 1615 or an unknown previous unit step 2
+            // is skipped, so the stored values stay as they are.
             float param_defaultval = ((FloatDataObject)argument_SU_ValMsrPres).Default;
 	float param2_defaultval = ((FloatDataObject)argument_SU_PresNull).Default;
 	float param3_defaultval = ((FloatDataObject)argument_SU_PresNom).Default;
@@ -41,6 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 	{
 		// Step 1 converts all three values into a common base by multiplying with the previous
 		// unit's factor. For example, 1.5 in 1137 gives 1.5 × 100000 = 150000.
+		bool previousUnitKnown = true;
 		switch (((U16DataObject)argument_SU_SelUnitMsrPres).Value) {
 			case 1616 :
 				param_defaultval = (float)(((FloatDataObject)argument_SU_ValMsrPres).Value * 1000 - 0.0);
@@ -70,11 +71,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 				param3_defaultval = (float)(((FloatDataObject)argument_SU_PresNom).Value * 100 - 0.0);
 				break;
 			case 1615 :
-				
+			default :
+				previousUnitKnown = false;
 				break;
 		}
 		// Step 2 divides by the new unit's factor. For example, base 150000 into 1138 gives 150000
 		// / 100 = 1500. A new unit of 1615 or an unlisted code leaves all three values unwritten.
+		if (previousUnitKnown)
 		switch (((U16DataObject)datanew).Value) {
 			case 1615 :
 				
