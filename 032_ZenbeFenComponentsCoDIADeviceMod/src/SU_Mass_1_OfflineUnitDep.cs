@@ -29,8 +29,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
             EDDFloatDataObject argument_SU_ScaMu = _arguments[2] as EDDFloatDataObject;
             EDDFloatDataObject argument_SU_OffM = _arguments[3] as EDDFloatDataObject;
 
-            // Conversion starts from the value's Default. It stays there when the previous unit
-            // has no factor, which is 1090, 1091 or an unlisted code.
+            // Conversion starts from the value's Default. When the previous unit has no factor,
+            // which is 1090, 1091 or an unlisted code, step 2 is skipped and nothing is written.
             float param_defaultval = ((FloatDataObject)argument_SU_ValMsrMass).Default;
 	float userscalingfactor_defaultval = ((FloatDataObject)argument_SU_ScaMu).Default;
 	float useroffset_defaultval = ((FloatDataObject)argument_SU_OffM).Default;
@@ -41,6 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 	{
 		// Step 1 multiplies the value by the previous unit's factor to reach a common base. For
 		// example, 2 in unit 1092 gives 2 × 1000 = 2000.
+		bool previousUnitKnown = true;
 		switch (((U16DataObject)argument_SU_SelUnitMsrMass).Value) {
 			case 1089 :
 				param_defaultval = (float)(((FloatDataObject)argument_SU_ValMsrMass).Value * 0.001 - 0.0);
@@ -69,15 +70,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 				param_defaultval = (float)(((FloatDataObject)argument_SU_ValMsrMass).Value * ((FloatDataObject)argument_SU_ScaMu).Value - ((FloatDataObject)argument_SU_OffM).Value);
 				break;
 			case 1090 :
-				
-				break;
 			case 1091 :
-				
+			default :
+				previousUnitKnown = false;
 				break;
 		}
 		// Step 2 divides the base by the new unit's factor and writes the result back. For
 		// example, base 2000 into 1089 gives 2000 / 0.001 = 2,000,000. A new unit of 1090, 1091 or
 		// an unlisted code writes nothing.
+		if (previousUnitKnown)
 		switch (((U16DataObject)datanew).Value) {
 			case 1091 :
 				
