@@ -22,9 +22,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			EDDFloatDataObject upperSensorLimitDataObject = _arguments[1] as EDDFloatDataObject;
 			EDDFloatDataObject lowerSensorLimitDataObject = _arguments[2] as EDDFloatDataObject;
 			EDDFloatDataObject minimumSpanDataObject = _arguments[3] as EDDFloatDataObject;
-			// The defaults act as the fallback intermediate values. A source unit that no case in
-			// the first switch handles leaves them in place, so the new limits become the defaults
-			// rescaled rather than the converted current values.
+			// The defaults act as the fallback intermediate values. After a source unit that no
+			// case in the first switch converts, nothing is written and the limits stay as they are.
 			float defaultUpperSensorLimit = upperSensorLimitDataObject.Default;
 			float defaultLowerSensorLimit = lowerSensorLimitDataObject.Default;
 			float defaultMinimumSpan = minimumSpanDataObject.Default;
@@ -72,6 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 			if ( ! calcInfo.IsParameterOnline( myDataObject ) && xmitUnitDataObject.Value != myDataObject.Value )
 			{    
 				//ValueFrom
+				bool previousUnitKnown = true;
 				switch( xmitUnitDataObject.Value )
 				{
 					// Example: an upper limit of 2.5 with a factor of 1000 gives 2500.
@@ -107,13 +107,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 						defaultMinimumSpan = (float)(minimumSpanDataObject.Value * 16.01846338836640000 - 0 );
 						break;
 					case 1098:
-						break;
 					case 1101:
-						break;
 					case 1102:
+					default:
+						previousUnitKnown = false;
 						break;
 				}
 				//ValueTo
+				if ( previousUnitKnown )
 				switch( myDataObject.Value )
 				{
 					// For these target units the sensor values are not written at all and keep
