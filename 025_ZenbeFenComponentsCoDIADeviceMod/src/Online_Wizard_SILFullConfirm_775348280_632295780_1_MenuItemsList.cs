@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 			// The wizard frame for the confirmation: a progress image, a heading, a row break,
 			// then the confirmation page as a submenu.
 			MenuListItem[] list = new MenuListItem[4];
-			list[0] = new ImageMenuListItem(0, (MenuListItemAttribute) 64, new DataObjectReferenceValue("Online_SILFullConfirm_775348280_632295780_1_Progress_Image"));
+			list[0] = new ImageMenuListItem(0, (MenuListItemAttribute) 64, new DataObjectReferenceValue("SILFullConfirm_775348280_632295780_1_Progress_Image"));
 
 			// The heading uses size 200 and a teal colour, which sets it apart from the size-100
 			// black help texts.

@@ -170,6 +170,19 @@ namespace Tests.DeviceModel025
         }
 
         [Fact]
+        public void SilWizardImages_ResolveAndFollowTheOptionsWithoutALock()
+        {
+            // Failed before: the full-confirmation frame named its progress image with the menu's Online_ prefix (no such
+            // object), and the filling-speed page asked for a lock state both nonzero and zero, so it kept the WHG picture.
+            DeviceModelCommands.OpenOnline();
+            Assert.IsType<EDDImageDataObject>(DeviceModelCommands.Model.Find(Menu("Online_Wizard_SILFullConfirm_775348280_632295780_1").Items[0].Reference));
+            var image = (EDDImageDataObject)DeviceModelCommands.Model.Find("SILFillingSpeedRangeConfirm_561078345_632295780_1_Image");
+            FromDevice("STD_SWOptionEnabledOverview_1", "16");   // WHG
+            FromDevice("STD_SWOptionEnabledOverview_1", "8");    // SIL, no lock
+            Assert.Equal("1_2_LockingSIL.gif", image.Path.ToString());
+        }
+
+        [Fact]
         public void DiagnosticListItem_SimulatedNotCategorized_ReachesTheRemedyList()
         {
             // Failed before: the remedy list gave Sim_NotCategorized as 0x228..., the device's list (and 023/024's) 0x208...:
