@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
             calcInfo.CheckArgument(softwareOptions);
 
             Log.Debug(this, "Dependency:IsSwOptionSILAndNotWHGAvailableAndNoLock started to change image path of page SILFillingSpeedRangeConfirm_561078345_632295780_1");
-            if((softwareOptions.Value & 16) != 16 && lockState.Value != (ushort)(0) && (softwareOptions.Value & 8) == 8 && lockState.Value == (ushort)(0))
+            if((softwareOptions.Value & 16) != 16 && (softwareOptions.Value & 8) == 8 && lockState.Value == (ushort)(0))
             {
                  dataObject.Path = new LocalizedImageValue(@"ImageResources", @"1_2_LockingSIL.gif");
             }
