@@ -887,6 +887,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Confirm", "adac9ca5-d9c6-9590-719f-a1c5b1b3bf54", "Confirm", "-"));
                     // Next is enabled unconditionally here, because the decision to repeat or
                     // continue is made on the press.
+                    Next.Show();
                     Next.Enable();
 
                     if (button != null)
