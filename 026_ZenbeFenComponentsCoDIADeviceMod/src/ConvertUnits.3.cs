@@ -588,24 +588,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 		/// <returns>value in current unit</returns>
 		public float ConvertUnitsToActual_Temperature(float param, ushort Temperature)
 		{
-			// Temperature is the only group with a nonzero offset, added after the division.
+			// Temperature is the only group with a nonzero offset, subtracted from the SI value.
 			float value = 0.0f;
 			switch (Temperature)
 			{
 				case 1000:
 					value = (float)(param / (1f) + 0f);
 					break;
-				// Adds 273.15 to the input, e.g. 0 becomes 273.15.
+				// Subtracts 273.15 from the input, e.g. 273.15 becomes 0.
 				case 1001:
-					value = (float)(param / (1f) + 273.15f);
+					value = (float)(param / (1f) - 273.15f);
 					break;
-				// Divides by 5/9 and then adds 255.37222, e.g. 0 gives 255.37222 and 10 gives
-				// about 273.37.
+				// Subtracts 255.37222 and then divides by 5/9, e.g. 255.37222 gives 0 and 0 gives
+				// about -459.67.
 				case 1002:
-					value = (float)(param / (0.5555556f) + 255.37222f);
+					value = (float)((param - 255.37222f) / (0.5555556f));
 					break;
 				// Same scale as code 1002 but without the offset, so these two give results that
-				// differ by a constant 255.37222.
+				// differ by a constant.
 				case 1003:
 					value = (float)(param / (0.5555556f) + 0f);
 					break;
