@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 HD_NMTZeroAdjust_4_1.html
 "),
 		DeviceModelResources("ModelResources", "Value"),
-		CommunicationConfigHART(12661,10,true),
+		CommunicationConfigHART(247,10,true),
 		ConstantFloatDefault((float)0.0),
 		DynamicEDDUnitList(typeof(UnitsIndex_ENUM16), "HD_NMTZeroAdjustUnit_4"),
 		Constraint(typeof(EDDFloatValidationRule)),
