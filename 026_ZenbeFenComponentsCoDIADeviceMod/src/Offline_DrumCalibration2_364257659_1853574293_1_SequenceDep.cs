@@ -474,9 +474,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                                 {
                                    JumpToNext();
                                 }
-                            // This second check runs after the first one has already jumped, so a
-                            // single Next press can jump twice. With a status other than 1590,
-                            // both branches call JumpToNext.
+                                break;
+                            // This second check is not reached, because the break above ends the
+                            // press after the first jump.
                             if (commandStatusVar.Value == 1590)
                             {
                                     JumpTo(4);
@@ -756,16 +756,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                                 if (commandStatusVar.Value == 1590)
                                 {
                                    // Jumping to 8 while the status is 1590 keeps the wizard on
-                                   // this page. The same double-jump pattern applies here as on
-                                   // page 4.
+                                   // this page. A press jumps only once, as on page 4.
                                    JumpTo(8);
                                 }
                                 else
                                 {
                                    JumpToNext();
                                 }
-                            // Runs after the jump above, so a single press can call JumpToNext
-                            // twice when the status is not 1590.
+                                break;
+                            // Not reached, because the break above ends the press after the
+                            // first jump.
                             if (commandStatusVar.Value == 1590)
                             {
                                     JumpTo(8);
