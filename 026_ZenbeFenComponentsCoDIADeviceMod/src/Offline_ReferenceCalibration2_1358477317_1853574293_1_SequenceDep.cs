@@ -364,13 +364,13 @@ if (this.WriteParameterFlag == false)
     {
         this.JumpToNext();
     }
-                    // Runs again after the first jump, so with status 1590 a second JumpTo(3)
-                    // follows, and otherwise JumpToNext is called twice.
-                    if (_CalibrateOrVerifyStatus.Value == 1590)
+    this.WriteParameterFlag = true;
+                    // Skipped once the jump above has been made, so each press jumps only once.
+                    if (this.WriteParameterFlag == false && _CalibrateOrVerifyStatus.Value == 1590)
                 {
                     this.JumpTo(3);
                 }
-                else
+                else if (this.WriteParameterFlag == false)
                 {
                     this.JumpToNext();
                 }
