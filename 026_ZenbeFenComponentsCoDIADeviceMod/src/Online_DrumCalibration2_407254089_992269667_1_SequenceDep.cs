@@ -487,6 +487,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                                                 {
                                                     JumpToNext();
                                                 }
+                                                WriteParameterFlag = true;
                                             }
 
                                             if (MemLowTableRC.Value == 1590)
@@ -494,7 +495,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                                             {
                                                 JumpTo(4);
                                             }
-                                            else
+                                            else if (!WriteParameterFlag)
                                             {
                                                 JumpToNext();
                                             }
@@ -781,6 +782,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                                                 {
                                                     JumpToNext();
                                                 }
+                                                WriteParameterFlag = true;
                                             }
 
                                             if (MemLowTableRC.Value == 1590)
@@ -788,7 +790,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                                             {
                                                 JumpTo(8);
                                             }
-                                            else
+                                            else if (!WriteParameterFlag)
                                             {
                                                 JumpToNext();
                                             }
