@@ -331,6 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                                         else
                                         {
                                             JumpToNext();
+                                            return;
                                         }
                                         if(ALERT_VAL_SET2.Value == 1590)
                                         {
