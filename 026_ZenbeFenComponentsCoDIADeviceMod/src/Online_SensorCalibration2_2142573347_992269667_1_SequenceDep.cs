@@ -543,8 +543,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 								// The jump is chosen from CALIBRATION_STATUS at the moment of the
 								// click. At 1590 the page jumps to itself (4), otherwise it
 								// advances to page 5. The flag is set false just above, so the
-								// inner block always runs and the jump decision below is made a
-								// second time.
+								// inner block always runs and the jump decision below is not
+								// reached.
 								if( button.Start )								{
 																						// some code for starting "next" button
 									WriteParameterFlag = false;
@@ -561,7 +561,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 										}
 									}
 
-									if (CALIBRATION_STATUS.Value == 1590U)
+									else if (CALIBRATION_STATUS.Value == 1590U)
 									{
 										JumpTo( 4 );
 									}
@@ -723,7 +723,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 							{
 
 								// At 1590 the wizard stays on page 6, otherwise it moves to page
-								// 7. The decision is taken twice, as on page 4.
+								// 7. The decision is taken once, as on page 4.
 								if( button.Start )								{
 																						// some code for starting "next" button
 									WriteParameterFlag = false;
@@ -739,7 +739,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 										}
 									}
 
-									if (CALIBRATION_STATUS.Value == 1590U)
+									else if (CALIBRATION_STATUS.Value == 1590U)
 									{
 										JumpTo( 6 );
 									}
@@ -918,7 +918,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 										}
 									}
 
-									if (CALIBRATION_STATUS.Value == 1590U)
+									else if (CALIBRATION_STATUS.Value == 1590U)
 									{
 										JumpTo( 8 );
 									}
