@@ -89,10 +89,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 else if (unit.Value == 1019) // BBL/h 
                 {
                     BatchInfo_DrainingVelocity.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString(
-                   "DeviceModelResources", "Meter_per_Hour_m/h", "7c635a60-c364-4157-7933-772d05062135", "m/h", "UNIT"
+                   "DeviceModelResources", "Foot_per_Hour_ft/h", "7c635a60-c364-4157-7278-3e9505062135", "ft/h", "UNIT"
                     );
                     BatchInfo_DrainingVelocity.Min = 0;
-                    BatchInfo_DrainingVelocity.Max = 359999.65e+3f;
+                    BatchInfo_DrainingVelocity.Max = 1181.10070e+6f;
                 }
                 else if (unit.Value == 1010) // kg/h 
                 {
