@@ -120,9 +120,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
             calcInfo.CheckArgument(arg1_);
 
-            // Unlike DecimalPlaces02 and 04, the Offline bit (2048) is not tested here, so this
-            // parameter stays writable offline unless bit 256 or 512 is set.
-            if ((arg1_.Value & 256) != 256 		//WriteProtection
+            // Like DecimalPlaces02 and 04, any of the bits 2048, 256 or 512 makes the
+            // parameter read-only.
+            if ((arg1_.Value & 2048) != 2048 	//Offline
+			 && (arg1_.Value & 256) != 256 		//WriteProtection
 			 && (arg1_.Value & 512) != 512) 	//DevSpecWriteProtection
             {
                 selfDataObject_.IsDeviceWritable = true;

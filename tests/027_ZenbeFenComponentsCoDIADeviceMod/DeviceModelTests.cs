@@ -78,6 +78,12 @@ namespace Tests.DeviceModel027
             Assert.True(menu.IsItemValid(1));
             Assert.Equal("Yes (33138)", P("AIP_BlockEnable_1").ValueText);
             Assert.Contains("Root_WizardLinks", Menu("Root_DiagnosticPage").Items.Select(i => i.Reference));
+            DeviceModelCommands.Device.Values["HART index 95"] = (ushort)2048;   // STD_LockingState_1: the offline bit alone
+            DeviceModelCommands.Read("STD_LockingState_1");
+            Assert.False(P("DISP_DecimalPlaces03_1").IsWritable);   // as 02 and 04 (03 ignored the bit)
+            DeviceModelCommands.Device.Values["HART index 494"] = (ushort)1019;   // SU_Length_1: in
+            DeviceModelCommands.Read("SU_Length_1");
+            Assert.Equal("ft/h ft/h", P("SMR_FillingVelocity_1").Unit + " " + P("SMR_DrainingVelocity_1").Unit);   // draining took m/h
             DeviceModelCommands.Write("DISP_Contrast_1", "45");
             Assert.Equal((byte)45, System.Convert.ToByte(DeviceModelCommands.Device.Values["HART index 316"]));
         }
@@ -93,6 +99,8 @@ namespace Tests.DeviceModel027
             Assert.Equal("mm", tube.Unit.ToString());
             P("SU_DecimalPlacesLength_1").SetObjectValue("33134");
             Assert.Equal("6.2f", tube.DisplayFormat);
+            P("SU_DecimalPlacesLength_1").SetObjectValue("33136");
+            Assert.Equal("6.4f", P("LRC_ReferenceCheckLevel_1").DisplayFormat);   // was 6.0f: four decimals shown as none
             Assert.False(tube.IsVisible);   // device type NMS8x (2)
             P("STDEXT_TGDeviceType_1").SetObjectValue("1");
             Assert.True(tube.IsVisible);
