@@ -69,8 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
 
       calcInfo.CheckArgument(LRC_ProcessMeasuredVarUnitCode_dObj);
-      // Codes 33132 to 33135 give zero to three decimals. 33136 gives none here, unlike the other
-      // rules, so a value like 1.2345 is shown as 1.
+      // Codes 33132 to 33136 give zero to four decimals.
       switch (LRC_ProcessMeasuredVarUnitCode_dObj.Value)
       {
       case ((UInt16)33132):
@@ -94,8 +93,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
           break;
        
         case ((UInt16)33136):
-         dObj.DisplayFormat = "6.0f";
-         dObj.EditFormat = "6.0f"; 
+         dObj.DisplayFormat = "6.4f";
+         dObj.EditFormat = "6.4f"; 
         break;
        
       }   
