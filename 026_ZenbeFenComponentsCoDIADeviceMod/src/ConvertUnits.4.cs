@@ -36,17 +36,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     break;
 
                 case 1001:
-                    // The offset is added after the division. With factor 1 this is a plain shift:
-                    // param 25 gives 298.15, and param -273.15 gives 0.
-                    ConvertedData = (float)((param / 1f) + 273.15f);
+                    // The offset is subtracted after the division. With factor 1 this is a plain
+                    // shift: param 298.15 gives 25, and param 273.15 gives 0.
+                    ConvertedData = (float)((param / 1f) - 273.15f);
                     break;
 
                 case 1002:
                     // This is the only case that has both a non-unit factor and an offset. The
-                    // division must come first: param 100 gives 100 / 0.5555556 = 180, plus
-                    // 255.37222 = 435.37222. Adding the offset before dividing would give a
+                    // division must come first: param 100 gives 100 / 0.5555556 = 180, minus
+                    // 459.66998 = -279.67. Subtracting the offset before dividing would give a
                     // different value.
-                    ConvertedData = (float)((param / 0.5555556f) + 255.37222f);
+                    ConvertedData = (float)((param / 0.5555556f) - 459.66998f);
                     break;
 
                 case 1003:
