@@ -35,15 +35,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 case 1000:
                     converted = (float)((param / 1f) + 0f);
                     break;
-                // The offset is applied after an identity scale. Example: param 20 gives 20 +
-                // 273.15 = 293.15.
+                // The offset is subtracted after an identity scale. Example: param 293.15 gives
+                // 293.15 - 273.15 = 20.
                 case 1001:
-                    converted = (float)((param / 1f) + 273.15f);
+                    converted = (float)((param / 1f) - 273.15f);
                     break;
-                // Scale and offset combine. Example: param 0 gives 255.37222, and param 10 gives
-                // 10 / 0.5555556 + 255.37222, which is about 273.37.
+                // Scale and offset combine. Example: param 0 gives -459.66998, and param 273.15
+                // gives 273.15 / 0.5555556 - 459.66998, which is about 32.
                 case 1002:
-                    converted = (float)((param / 0.5555556f) + 255.37222f);
+                    converted = (float)((param / 0.5555556f) - 459.66998f);
                     break;
                 // Same scale as 1002 but with no offset, so only differences between readings
                 // convert consistently.
