@@ -500,8 +500,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 											{
 												JumpToNext();
 											}
-											// This repeats the branch above with the same test, so
-											// the page jump is requested twice on one Next press.
+											break;
+											// Not reached: the break above ends the press after
+											// the first jump.
 											if (LAT_TrimResult.Value == 1590)
 											{
 												JumpTo(4);
@@ -656,6 +657,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 											{
 												JumpToNext();
 											}
+											break;
 											if (LAT_TrimResult.Value == 1590)
 											{
 												JumpTo(6);
@@ -810,6 +812,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 											{
 												JumpToNext();
 											}
+											break;
 											if (LAT_TrimResult.Value == 1590)
 											{
 												JumpTo(8);

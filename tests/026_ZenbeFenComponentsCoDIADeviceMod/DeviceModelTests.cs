@@ -108,6 +108,17 @@ namespace Tests.DeviceModel026
         }
 
         [Fact]
+        public void SensorCalibrationWizard_NextStepsOnePage()
+        {
+            // Failed before: page 4 decided the jump twice on one press and went on to page 6.
+            const string wizard = "Offline_SensorCalibration2_1597196885_1853574293_1";
+            for (int i = 0; i < 4; i++) DeviceModelCommands.Press(wizard, "Next");
+            var o = new System.IO.StringWriter(); var was = System.Console.Out; System.Console.SetOut(o);
+            try { DeviceModelCommands.Press(wizard, "Next"); } finally { System.Console.SetOut(was); }
+            Assert.StartsWith("page 5 (Offline_SetOffsetWeight_2044632951_1597196885_1)", o.ToString().Trim());
+        }
+
+        [Fact]
         public void LoadAndOnline_NoDependencyThrows()
         {
             Assert.Empty(Tests.LoggedErrors.While(() => { DeviceModelCommands.Load("026"); DeviceModelCommands.OpenOnline(); }));
