@@ -498,6 +498,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                                     }
                                     
                                 }
+                                break;
                             
                                 {
                                     if(((U16DataObject)doGpsi1).Value  == 1590)
@@ -656,6 +657,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                                     }
                                     
                                 }
+                                break;
                             
                                 {
                                     if(((U16DataObject)doGpsi1).Value  == 1590)
@@ -814,6 +816,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                                     }
                                     
                                 }
+                                break;
                             
                                 {
                                     if(((U16DataObject)doGpsi1).Value  == 1590)
