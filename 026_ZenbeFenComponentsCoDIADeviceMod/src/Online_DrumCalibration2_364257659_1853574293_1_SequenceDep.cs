@@ -575,10 +575,9 @@ bool _IsInitializationOfButtonsDone = false;
                         else
                         {
                             JumpToNext(); 
-
+                            return;
                         }
-                        // The final jump decides the page. Pressing Next with status 1590 leaves
-                        // the wizard on page 4.
+                        // Reached only with status 1590, which leaves the wizard on page 4.
                         if (_CalibrationStatusDependency.Value == (ushort)1590) 
                         { 
                             JumpTo(4); 
@@ -914,7 +913,7 @@ bool _IsInitializationOfButtonsDone = false;
                         else
                         {
                             JumpToNext(); 
-
+                            return;
                         }
                         if (_CalibrationStatusDependency.Value == (ushort)1590) 
                         { 
