@@ -472,6 +472,7 @@ Next.SetLabel( new LocalizedString ("DeviceModelResources","Next","adac9ca5-d9c6
                                             JumpTo(4);
                                         else
                                             JumpToNext();
+                                    return;
                                     
                                     if ((map_3.Value) ==  1590 )
                                             JumpTo(4);
@@ -616,6 +617,7 @@ Next.SetLabel( new LocalizedString ("DeviceModelResources","Next","adac9ca5-d9c6
                                             JumpTo(6);
                                         else
                                             JumpToNext();
+                                    return;
                                     
                                     if ((map_3.Value) ==  1590 )
                                             JumpTo(6);
@@ -760,6 +762,7 @@ Next.SetLabel( new LocalizedString ("DeviceModelResources","Next","adac9ca5-d9c6
                                             JumpTo(8);
                                         else
                                             JumpToNext();
+                                    return;
                                     if ((map_3.Value) ==  1590 )
                                             JumpTo(8);
                                         else
