@@ -106,9 +106,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 	}
 		case 1019:
 	{
-		target.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","Meter_per_Hour_m/h", "7c635a60-c364-4157-7933-7b2d05062135", "m/h", "UNIT");
+		target.Unit = new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources","Foot_per_Hour_ft/h", "7c635a60-c364-4157-7278-429505062135", "ft/h", "UNIT");
 		target.Min = 0f;
-		target.Max = 3.5999965e+08f;
+		target.Max = 1.1811007e+09f;
 		break;
 	}
 		case 1010:
