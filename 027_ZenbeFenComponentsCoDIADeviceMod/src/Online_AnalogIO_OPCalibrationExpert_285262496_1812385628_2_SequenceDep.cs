@@ -934,8 +934,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             break;
             #endregion
             #region Page 10
-            // This step checks completion without writing. Next is enabled but not explicitly
-            // shown. It relies on the visibility left by the page before.
+            // This step checks completion without writing.
             case 10:
             //Check sequence status
             Previous.Show();
@@ -945,6 +944,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             Abort.SetHelp(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel_TT", "02ac9ca5-d9c6-9590-7191-a5c2adadb1a8", "Cancel_TT", "-"));
             Next.SetIcon(new global::CoDIA.Infrastructure.Localization.LocalizedImage("ImageResources", "ok.gif"));
             Next.SetLabel(new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Confirm", "adac9ca5-d9c6-9590-719f-a5c5b1b3bf54", "Confirm", "-"));
+            Next.Show();
             Next.Enable();
 
             if (button != null)
