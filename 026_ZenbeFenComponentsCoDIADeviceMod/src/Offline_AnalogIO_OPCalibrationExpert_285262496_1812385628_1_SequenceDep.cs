@@ -834,8 +834,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                         }
                     }
                     break;
-                // Page 10 does not call Next.Show(), so Next is visible only if an earlier page
-                // left it shown.
                 case 10:
 
                     Previous.Show();
@@ -847,6 +845,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 
                     Next.SetIcon(new LocalizedImage("ImageResources", "ok.gif"));
                     Next.SetLabel(new LocalizedString("DeviceModelResources", "Confirm", "adac9ca5-d9c6-9590-719f-a1c5b1b3bf54", "Confirm"));
+                    Next.Show();
                     Next.Enable();
                     if (button != null)
                     {
