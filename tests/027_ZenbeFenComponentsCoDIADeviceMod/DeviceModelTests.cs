@@ -128,5 +128,13 @@ namespace Tests.DeviceModel027
             Assert.Equal(new[] { "English", "Deutsch" },
                 Enumerable.Range(0, language.EnumItems.Length).Where(language.IsItemValid).Select(i => language.EnumItems[i].Description.ToString()));
         }
+
+        [Fact]
+        public void RadarModuleReadings_StayReadOnlyOffline()
+        {
+            P("LocalUserLevel").SetObjectValue("4");
+            foreach (var name in new[] { "SMR_SensormoduleType_1", "SMR_AbsoluteEchoAmplitude_1" })
+                Assert.False(P(name).IsWritable, name);   // the device's own values: their dependency made them writable offline
+        }
     }
 }
