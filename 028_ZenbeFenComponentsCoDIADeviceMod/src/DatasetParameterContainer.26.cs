@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B {
             // itself, so its own value is re-read too. The 3000 is passed as the first argument of
             // the refresh. A result parameter added later must be appended here, or it will not be
             // refreshed after a verification run.
-            attributes[7] = new RefreshParametersAttribute(3000, "HBT_MeasuredValueOut_1", "HBT_OperationHours_1", "HBT_PerformVerification_1", "HBT_SetValueOut_1", "HBT_VerificationCounter_1", "HBT_VerificationDateTime_1", "HBT_VerificationInputOutputResult_1", "HBT_VerificationOverallResult_1", "HBT_VerificationSensElectronicResult_1", "HBT_VerificationSensorResult_1");
+            attributes[7] = new RefreshParametersAttribute(3000, "HBT_MeasuredValueOut_1", "HBT_OperationHours_1", "HBT_PerformVerification_1", "HBT_SetValueOut_1", "HBT_VerificationCounter_1", "HBT_VerificationDateTime_1", "HBT_VerificationInputOutputResult_1", "HBT_VerificationMainElectronicResult_1", "HBT_VerificationOverallResult_1", "HBT_VerificationSensElectronicResult_1", "HBT_VerificationSensorResult_1");
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "StartVerification", "5036dcf2-081c-e799-a9c1-fac0cee4cfac", "Start verification", "no description available");
             // A single user level of 2 is given here, in contrast to the level pairs used
             // elsewhere.
