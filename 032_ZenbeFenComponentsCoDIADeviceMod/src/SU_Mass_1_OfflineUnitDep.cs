@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_66_0101_6xAB
 				break;
 			case 32774 :
 				// Division by the scale factor here gives infinity or NaN when the scale is 0.
-				argument_SU_ValMsrMass.Value = (float)(param_defaultval *  1/ ((FloatDataObject)argument_SU_ScaMu).Value - ((FloatDataObject)argument_SU_OffM).Value *  1);
+				argument_SU_ValMsrMass.Value = (float)((param_defaultval + ((FloatDataObject)argument_SU_OffM).Value) *  1/ ((FloatDataObject)argument_SU_ScaMu).Value);
 				break;
 			default :
 				

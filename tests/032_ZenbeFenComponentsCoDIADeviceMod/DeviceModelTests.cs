@@ -140,5 +140,21 @@ namespace Tests.DeviceModel032
             P("SU_Temperature_1").SetObjectValue("1000");   // °F -> K
             Assert.Equal(293.15, ((EDDFloatDataObject)P("THM_FluidFADTemperature_1")).Value, 3);
         }
+
+        [Fact]
+        public void UserMass_ConvertsBackByTheInverseOfFactorAndOffset()
+        {
+            P("SU_UserMassFactor_1").SetObjectValue("2");
+            P("SU_UserMassOffset_1").SetObjectValue("1");
+            P("PFS_PulseValue_1").SetObjectValue("10");
+            P("SU_Mass_1").SetObjectValue("32774");   // kg -> user mass: (10 + 1) / 2 (was 10 / 2 - 1 = 4)
+            Assert.Equal(5.5, ((EDDFloatDataObject)P("PFS_PulseValue_1")).Value, 3);
+            P("SU_Mass_1").SetObjectValue("1088");   // back to kg
+            Assert.Equal(10, ((EDDFloatDataObject)P("PFS_PulseValue_1")).Value, 3);
+            foreach (var limit in new[] { "TIC_HiLimit_1 10", "TIC_HiHiLimit_1 100", "TIC_LoLimit_1 -10", "TIC_LoLoLimit_1 -100" })
+                P(limit.Split(' ')[0]).SetObjectValue(limit.Split(' ')[1]);   // inside the user mass's range (±1.4E21 is refused there)
+            P("TIC_TotUnit_1").SetObjectValue("32774");   // the totalizer's 0 kg: (0 + 1) / 2 (was -1)
+            Assert.Equal(0.5, ((EDDFloatDataObject)P("TIC_Value_1")).Value, 3);
+        }
     }
 }
