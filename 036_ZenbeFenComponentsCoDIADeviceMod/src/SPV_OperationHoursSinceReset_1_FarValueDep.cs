@@ -52,8 +52,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			_minHours += (_minTotal + _minDays);
 			
 			
-			// The sum is cast to ushort to fit the U16 target.
-			__EDDU16DataObjectTarget1.Value = (ushort)_minHours;
+			// The sum is capped at the U16 maximum and cast to ushort to fit the U16 target.
+			__EDDU16DataObjectTarget1.Value = (ushort)System.Math.Min(_minHours, (int)ushort.MaxValue);
             return;
         }
         

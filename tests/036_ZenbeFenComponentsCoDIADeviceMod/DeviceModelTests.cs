@@ -172,5 +172,14 @@ namespace Tests.DeviceModel036
             Assert.Equal(0, wizard.CurrentPage);
             Assert.False(wizard.Press(EButtonType.Previous));   // nothing before the first page
         }
+
+        [Fact]
+        public void OperatingTime_AboveTheU16Minutes_IsCappedNotWrapped()
+        {
+            DeviceModelCommands.OpenOnline();
+            DeviceModelCommands.Device.Values["PROFIBUS 28/10"] = "50d00h00m00s";
+            DeviceModelCommands.Read("SPV_OperationHoursSinceReset_1");
+            Assert.Equal((ushort)65535, P("Local_OperationHoursSinceReset_1").ObjectValue);   // 72000 minutes (was 72000 - 65536 = 6464)
+        }
     }
 }
