@@ -34,11 +34,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             {
 d_this.IsNotApplicable = false;
 
-// When the parameter is not online, it is made writable; when online, writability is left as it
+// When the parameter is not online, it is made read-only; when online, writability is left as it
 // already was.
 if (!calcInfo.IsParameterOnline(d_this))
 {
-    d_this.IsDeviceWritable = true;
+    d_this.IsDeviceWritable = false;
 }
 
 Log.Debug(this, "IsVisible Dependency: IsTGDeviceFMR");
