@@ -56,9 +56,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 			ti_Minutes = ti_Minutes + ti_Hours + ti_Days;
 
 
-			// The cast keeps only the low 16 bits, so totals from 65536 minutes upward (about 45.5
-			// days) wrap around.
-			fdoDisplayValue.Value = (ushort)ti_Minutes;
+			// Totals from 65536 minutes upward (about 45.5 days) are capped at the U16 maximum.
+			fdoDisplayValue.Value = (ushort)System.Math.Min(ti_Minutes, (int)ushort.MaxValue);
 
 		}
 	}
