@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         /// <param name="disposing">Indicates if the dispose was caused by the user or by the system.</param>
         protected override void Dispose(bool disposing)
         {
-            // The three subscriptions added in Init are removed only on an explicit dispose.
+            // The five subscriptions added in Init are removed only on an explicit dispose.
             // Without this, the arguments would keep calling back into a disposed rule.
             if (disposing)
             {
@@ -46,6 +46,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
                 ((EDDEnumerated16DataObject)_arguments[0]).RemoveUsingSubscriber(this);
                 ((U8DataObject)_arguments[1]).RemoveUsingSubscriber(this);
                 ((EDDU16DataObject)_arguments[2]).RemoveUsingSubscriber(this);
+                ((BooleanDataObject)_arguments[3]).RemoveUsingSubscriber(this);
+                ((BooleanDataObject)_arguments[4]).RemoveUsingSubscriber(this);
             
                 base.Dispose(disposing);
             }
@@ -60,6 +62,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             ((EDDEnumerated16DataObject)_arguments[0]).AddUsingSubscriber(this);
             ((U8DataObject)_arguments[1]).AddUsingSubscriber(this);
             ((EDDU16DataObject)_arguments[2]).AddUsingSubscriber(this);
+            ((BooleanDataObject)_arguments[3]).AddUsingSubscriber(this);
+            ((BooleanDataObject)_arguments[4]).AddUsingSubscriber(this);
         
         }
         
@@ -95,8 +99,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
 
             EDDEnumerated16DataObject userlevelTemp = (EDDEnumerated16DataObject)_arguments[0];
             U8DataObject tempValue = (U8DataObject)_arguments[1];
-            // Indexes 3 and 4 are read here but are not subscribed in Init. A change to either one
-            // alone does not trigger ChangedIndication here.
+            // Indexes 3 and 4 are read here and are subscribed in Init. A change to either one
+            // alone triggers ChangedIndication here.
             BooleanDataObject StoresInFWEeV8orEeV7 = (BooleanDataObject)_arguments[3];
             BooleanDataObject IsEEV8orEEv7 = (BooleanDataObject)_arguments[4];
 
