@@ -3655,22 +3655,22 @@ Log.Debug(this, "Parameter: CO_CorrOffset_2 start WriteProtection Dependency");
                         FloatInput15.Value = (float)(resultFloatInput15 / 1016.05);
                         break;
 
-                    // Because of operator precedence, this divides by the factor first and then
-                    // subtracts the offset. Example: base 19, factor 2, offset 1 gives 19 / 2 - 1
-                    // = 8.5.
+                    // This adds the offset back first and then divides by the factor, inverting
+                    // the formula of the first switch. Example: base 19, factor 2, offset 1 gives
+                    // (19 + 1) / 2 = 10.
                     case 0x8006:
-                        FloatOutput.Value = (float)(resultFloatOutput / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput1.Value = (float)(resultFloatInput1 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput2.Value = (float)(resultFloatInput2 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput4.Value = (float)(resultFloatInput4 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput5.Value = (float)(resultFloatInput5 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput6.Value = (float)(resultFloatInput6 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput8.Value = (float)(resultFloatInput8 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput9.Value = (float)(resultFloatInput9 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput11.Value = (float)(resultFloatInput11 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput12.Value = (float)(resultFloatInput12 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput14.Value = (float)(resultFloatInput14 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput15.Value = (float)(resultFloatInput15 / FloatInput16.Value - FloatInput17.Value);
+                        FloatOutput.Value = (float)((resultFloatOutput + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput1.Value = (float)((resultFloatInput1 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput2.Value = (float)((resultFloatInput2 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput4.Value = (float)((resultFloatInput4 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput5.Value = (float)((resultFloatInput5 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput6.Value = (float)((resultFloatInput6 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput8.Value = (float)((resultFloatInput8 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput9.Value = (float)((resultFloatInput9 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput11.Value = (float)((resultFloatInput11 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput12.Value = (float)((resultFloatInput12 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput14.Value = (float)((resultFloatInput14 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput15.Value = (float)((resultFloatInput15 + FloatInput17.Value) / FloatInput16.Value);
                         break;
 
                     case 0x626:
@@ -4236,13 +4236,13 @@ Log.Debug(this, "Parameter: CO_CorrOffset_2 start WriteProtection Dependency");
                         FloatInput10.Value = (float)(resultFloatInput10 / 1016.05);
                         break;
 
-                    // This has the same precedence as line 586: divide by FloatInput16, then
-                    // subtract FloatInput17.
+                    // As in the first group, the offset is added back before the division by
+                    // FloatInput16, inverting the formula of the switch above.
                     case 0x8006:
-                        rawFloatOutput.Value = (float)(rawResultFloatOutput / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput3.Value = (float)(resultFloatInput3 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput7.Value = (float)(resultFloatInput7 / FloatInput16.Value - FloatInput17.Value);
-                        FloatInput10.Value = (float)(resultFloatInput10 / FloatInput16.Value - FloatInput17.Value);
+                        rawFloatOutput.Value = (float)((rawResultFloatOutput + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput3.Value = (float)((resultFloatInput3 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput7.Value = (float)((resultFloatInput7 + FloatInput17.Value) / FloatInput16.Value);
+                        FloatInput10.Value = (float)((resultFloatInput10 + FloatInput17.Value) / FloatInput16.Value);
                         break;
 
                     case 0x626:
