@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     /// <summary>032's TIC_TotUnit_1_OfflineUnitDep on arguments found by name: offline, when the totalizer unit differs from the
     /// held one (argument 0), each value goes into the base unit by the old unit's factor and out of it by the new one's (032's
     /// factors: mass to kg, corrected volume to Nm³, FAD volume to m³, energy to J; the user mass 32774 by SU_UserMassFactor_1 F
-    /// and SU_UserMassOffset_1 O where the list gives them, into v * F - O, out v / F - O, as 032; the volume units, which
+    /// and SU_UserMassOffset_1 O where the list gives them, into v * F - O, out (v + O) / F, as 032; the volume units, which
     /// 032's totalizer does not offer, with the factors of 028's first-commit IC_TotUnit_1_OfflineUnitDep, to m³); where the old
     /// unit has no factor the value's default is taken (as 032); where the new one has none nothing is written; then the held unit
     /// takes the new one. 032 converts the totalizer value and the HART values during an upload, download or restore too, the
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             double factor;
             if (unit != 32774) return Factors.TryGetValue(unit, out factor) ? v / factor : (double?)null;
             EDDFloatDataObject f = Named("SU_UserMassFactor_1"), o = Named("SU_UserMassOffset_1");
-            return f == null || o == null ? (double?)null : v / f.Value - o.Value;
+            return f == null || o == null ? (double?)null : (v + o.Value) / f.Value;
         }
 
         static string Text(EDDEnumerated16DataObject unit)
