@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     /// <summary>A flow unit conversion whose four user units (per second, minute, hour, day; codes FirstUser on), which the donors'
     /// tables give no factor, go by the part's user factor F and offset O of that unit (SU_User{Quantity}Per{Second..Day}Factor_1,
     /// ..Offset_1) where the part names them, as 032's SU_Mass_1 converts its user mass by its user factor and offset: into the
-    /// table's base v * F - O, out of it v / F - O. Where the part names none, no factor (the donors' steps).</summary>
+    /// table's base v * F - O, out of it (v + O) / F. Where the part names none, no factor (the donors' steps).</summary>
     public abstract class UserFlowUnitConversion : TableUnitConversion
     {
         static readonly string[] per = { "Second", "Minute", "Hour", "Day" };
@@ -126,8 +126,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             double[] user = User(name + "Factor_1", name + "Offset_1");
             return user == null ? null : new[] { user[0], -user[1] };
         }
-
-        protected override double FromBase(uint code, double[] unit, double value) { return IsUser(code) ? value / unit[0] + unit[1] : base.FromBase(code, unit, value); }
     }
 
     /// <summary>017's SU_VolumeFlow_1_OfflineUnitDep's factors (to m³/s); its user units 32799-32802 by the part's user volume flow
@@ -188,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     }
 
     /// <summary>032's SU_Mass_1_OfflineUnitDep's factors (to kg; none for 1090, 1091); its user mass 32774 by the user mass factor F
-    /// and offset O where the part gives them, as 032: into kg v * F - O, out of kg v / F - O.</summary>
+    /// and offset O where the part gives them, as 032: into kg v * F - O, out of kg (v + O) / F.</summary>
     public abstract class MassUnitConversion : TableUnitConversion
     {
         static readonly IDictionary<uint, double[]> units = Factors(
@@ -201,8 +199,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             double[] user = User("SU_UserMassFactor_1", "SU_UserMassOffset_1");
             return user == null ? null : new[] { user[0], -user[1] };
         }
-
-        protected override double FromBase(uint code, double[] unit, double value) { return code == 32774 ? value / unit[0] + unit[1] : base.FromBase(code, unit, value); }
     }
 
     /// <summary>028's IC_TotUnit_1_OfflineUnitDep's factors (mass to kg, volume to m³, as 028 lists them); its user units by the
