@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
     /// not offer, 028's first-commit IC_TotUnit_1_OfflineUnitDep volume factors per time (as TotalizerUnitDep017 and 017's own
     /// class of this name). The user units (the part's codes per s, min, h, d in UserUnits) by the user factor F and offset O of
     /// that unit where the list names them (SU_UserCorrVolumeFlowPer{Second..Day}Fact_1/Off_1), as 032's first-commit SU_Mass_1
-    /// converts its user unit: into the base v * F - O, out of it v / F - O; where it names none, nothing converts. The user
+    /// converts its user unit: into the base v * F - O, out of it (v + O) / F; where it names none, nothing converts. The user
     /// factors and offsets define a unit: they are no values in it.</summary>
     public abstract class CorrVolumeFlowUnitDep017 : ConvertedUnitDep017
     {
@@ -207,11 +207,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             if (i < 0) return base.Factor(unit);
             EDDFloatDataObject f = Argument("SU_UserCorrVolumeFlowPer" + Per[i] + "Fact_1"), o = Argument("SU_UserCorrVolumeFlowPer" + Per[i] + "Off_1");
             return f == null || o == null ? null : new double[] { f.Value, -o.Value };
-        }
-
-        protected override double FromBase(EDDEnumerated16DataObject unit, double[] factor, double v)
-        {
-            return Array.IndexOf(UserUnits, unit.Value) < 0 ? base.FromBase(unit, factor, v) : v / factor[0] + factor[1];
         }
 
         protected override bool Holds(EDDFloatDataObject value, string shown, string oldText, string newText)
