@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_38_0101_7x2B
        /// <summary>
     /// DeviceModel.HA.TIC_TotUnit_3.OfflineUnit : FarValueDependency
     /// </summary>
-    // Issue 66: the class had no body on the same kind of list as totalizers 1 and 2; it is their conversion (029's).
+    // The class had no body on the same kind of list as totalizers 1 and 2; it is their conversion (029's).
     public class  TIC_TotUnit_3_OfflineUnitDep: global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B.TotalizerUnitDependency
     {
     }

@@ -165,7 +165,7 @@ namespace Tests.DeviceModel021
         [Fact]
         public void SensorPresets_WriteTheirMillimetresInTheLengthUnit()
         {
-            // Failed before (issue 65): the presets copied from 035 wrote numbers of mm into lengths shown in m: the tank type
+            // Failed before: the presets copied from 035 wrote numbers of mm into lengths shown in m: the tank type
             // logged SB_EopReflectionAttenuation_1: 8000 is out of range 0 .. 999.999, FMP51's coaxial probe SB_MappingGapToLn_1: 170.
             string[] lengths = { "SB_EopRangeUpperArea_1", "SB_EopReflectionAttenuation_1", "SB_MappingGapToLn_1" };
             P("LocalUserLevel").SetObjectValue("5");

@@ -103,7 +103,7 @@ namespace Tests.DeviceModel024
             Assert.False(P("CO_OperatingMode_2").IsNotApplicable);
             Assert.True(P("CO_OperatingMode_2").IsDeviceWritable);
             Assert.True(P("SB_EmptyDistance_1").IsDeviceWritable);
-            // SIL locked: the dependencies on the locking state take it without an error (issue 51: 86 lines once)
+            // SIL locked: the dependencies on the locking state take it without an error (86 lines once)
             Assert.Empty(Tests.LoggedErrors.While(() => P("STD_LockingState_1").SetObjectValue("1024")));
             Assert.False(P("CO_OperatingMode_2").IsDeviceWritable);
             Assert.False(P("SB_EmptyDistance_1").IsDeviceWritable);

@@ -37,7 +37,7 @@ namespace Tests.DeviceModel035
             P("LocalUserLevel").SetObjectValue("2");   // the parameters' write level
             Assert.True(P("LE_Empty_1").IsWritable);
             P("LE_Empty_1").SetObjectValue("5");
-            P("SU_Length_1").SetObjectValue("1013");   // distance unit m -> mm: the lengths convert (issue 54)
+            P("SU_Length_1").SetObjectValue("1013");   // distance unit m -> mm: the lengths convert
             Assert.Equal("5000 mm [0..999999]", Shown(P("LE_Empty_1")));
             Assert.False(P("LE_CustomUnit_1").IsVisible);
             P("LE_CstLinType_1").SetObjectValue("33183");   // linear: the unit after linearization is shown
@@ -165,7 +165,7 @@ namespace Tests.DeviceModel035
         [Fact]
         public void SensorPresetsAndLengthUnit_KeepEachValueInItsOwnUnit()
         {
-            // Failed before (issue 65): the part's presets wrote numbers of mm into lengths shown in m (the tank type logged
+            // Failed before: the part's presets wrote numbers of mm into lengths shown in m (the tank type logged
             // SB_EopReflectionAttenuation_1: 8000 is out of range 0 .. 999.999, FMP51's coaxial probe SB_MappingGapToLn_1: 170), and
             // 036's length conversion turned the switch-on value 100 % into 100000 %.
             string[] lengths = { "SB_EopRangeUpperArea_1", "SB_EopReflectionAttenuation_1", "SB_MappingGapToLn_1" };

@@ -1,4 +1,4 @@
-// Written for part 017 (issue 59): the offline unit dependencies of the temperature, density and mass flow units for the
+// Written for part 017: the offline unit dependencies of the temperature, density and mass flow units for the
 // part's own argument lists, with the steps and factors of their first-commit donors (the classes of these names the
 // part bound recorded the unit only, or were 032's, which read other argument lists by position, or 032's mass flow one,
 // which has no body): 032's SU_Temperature_1_OfflineUnitDep (K, °C, °F, °R), 032's SU_Density_1_OfflineUnitDep

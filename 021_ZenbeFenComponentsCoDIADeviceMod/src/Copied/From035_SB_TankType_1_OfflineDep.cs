@@ -1,4 +1,4 @@
-// Copied from part 035 (issue 51): 035's class for the argument list this part's attribute gives too (036's reads another); 035 references 021, so no reference back.
+// Copied from part 035: 035's class for the argument list this part's attribute gives too (036's reads another); 035 references 021, so no reference back.
 using System;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -1,4 +1,4 @@
-// Copied from part 035 (issue 51): 035's class for the argument list this part's attribute gives too (036's reads another); 035 references 021, so no reference back.
+// Copied from part 035: 035's class for the argument list this part's attribute gives too (036's reads another); 035 references 021, so no reference back.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

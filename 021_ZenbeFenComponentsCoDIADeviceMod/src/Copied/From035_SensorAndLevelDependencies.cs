@@ -1,4 +1,4 @@
-// Copied from part 035 (issue 51; its src/Written/SensorAndLevelDependencies3.cs): the four dependencies 035 wrote for the
+// Copied from part 035 (its src/Written/SensorAndLevelDependencies3.cs): the four dependencies 035 wrote for the
 // argument lists this part's attributes give too (036's classes of these names read others), with their base; 035
 // references 021, so no reference back.
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;

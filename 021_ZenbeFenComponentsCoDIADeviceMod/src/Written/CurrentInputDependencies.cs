@@ -1,4 +1,4 @@
-// Written for part 021 (issue 51): the current outputs' 4 mA / 20 mA values. Their classes stand in 032 (another device's
+// Written for part 021: the current outputs' 4 mA / 20 mA values. Their classes stand in 032 (another device's
 // argument lists) and in 022, whose CO_Input04mA_2/CO_Input20mA_2_GlobalDep read fifteen arguments (the output count,
 // the linearization's output unit and empty/full scale, selector, length unit, mode, probe length, locking state, volume
 // offset/scale, temperature unit, the two diagnostic units, zoom); this part gives each of its four fewer, in other

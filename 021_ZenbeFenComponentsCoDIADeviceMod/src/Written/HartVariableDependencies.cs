@@ -1,4 +1,4 @@
-// Written for part 021 (issue 51): the HART primary and quaternary variables' values. Their classes stand in 032 (another
+// Written for part 021: the HART primary and quaternary variables' values. Their classes stand in 032 (another
 // device's argument lists) and in 022 (eleven and ten arguments: output unit, scales, length unit, probe length,
 // selector, volume offset/scale, temperature unit, two diagnostic units); this part gives each fewer, in other places.
 // Each does what 022's does, its arguments found by name (unit, and for the PV its range, by the variable's selector);

@@ -1,4 +1,4 @@
-// Written for part 021 (issue 60: a change of SU_Length_1 back to m logged SB_MappingEndPointCtrl_1 out of range and
+// Written for part 021 (a change of SU_Length_1 back to m logged SB_MappingEndPointCtrl_1 out of range and
 // stopped the lengths' conversion there): the mapping end point's dependency. 036's class of this name, on the same
 // arguments, was written there to change nothing; this part declares the end point's range from 0.328084 (0.1 m given
 // in ft, as part 024 declares its lengths' ranges; 036 declares 0), so it stayed at 0.328084 with the value in m (0.1)

@@ -1,5 +1,5 @@
 // Written for part 021 (stood nowhere): the menus the root, Setup and Expert menus open whose item lists (and list
-// dependencies) stand in the part but no menu of the model declared them (issue 51): online Setup and Diagnostics,
+// dependencies) stand in the part but no menu of the model declared them: online Setup and Diagnostics,
 // Advanced setup, Sensors and Expert's Diagnostics offline and online, declared as the part's offline Setup/Diagnostics
 // (part 022's PageMenus for the pages); the dependencies' arguments by the types they read, as 022 gives them
 // (measurement mode, software options, SIL state, current-output count, display module). The four commissioning

@@ -3,7 +3,7 @@
 // siblings: the part's SU_Length_1_Local (default 1010, Length_ENUM16, label) and SU_Length_1_Attrs of
 // parts 024 and 036 (enum rule, write protection by STD_LockingState_1). No HART index: the sibling
 // devices' indices differ and this device's is given nowhere, so the unit stays a model value.
-// Its offline unit dependency as 036's SU_Length_1_Attrs gives it (issue 51: the lengths kept their numbers when the
+// Its offline unit dependency as 036's SU_Length_1_Attrs gives it (the lengths kept their numbers when the
 // unit changed): 036's class, converting from the unit held in SU_Length_1_Local the lengths of 036's list this part
 // holds (it has no PFS_* switch values, SB_MultipleEchoPosition_1, SBS_MultipleEchoPosition_1,
 // SB_RefineMaximaMaxEchoWidth_1, SB_RefineMaximaEchoBreakDistance_1, SB_IsolatedProbeDiameterDrag_1; nor fields of the

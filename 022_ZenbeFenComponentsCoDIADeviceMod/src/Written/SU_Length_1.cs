@@ -1,4 +1,4 @@
-// Written for part 022 (issue 51: when SU_Length_1 changed, the lengths' units and ranges followed but their numbers
+// Written for part 022 (when SU_Length_1 changed, the lengths' units and ranges followed but their numbers
 // stayed): SU_Length_1's offline unit dependency, as the part's own code implies it: the part converts its other units
 // so (SU_Temperature_1, SU_LevelWithConversion_1 and LE_CustomUnit_1 each name their *_OfflineUnitDep on the held unit
 // X_Local and the values), it holds SU_Length_1_Local (the held unit, default 1010 as SU_Length_1) and

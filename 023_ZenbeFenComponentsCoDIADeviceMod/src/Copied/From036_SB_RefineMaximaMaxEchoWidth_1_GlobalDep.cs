@@ -1,5 +1,5 @@
 // Copied from part 036, where it reads five arguments (format, unit, measurement mode, refine-maxima mode, lock); this part
-// gives four (no measurement mode): mended to read this part's (issue 51: it threw at load), the measurement-mode condition left out.
+// gives four (no measurement mode): mended to read this part's (it threw at load), the measurement-mode condition left out.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

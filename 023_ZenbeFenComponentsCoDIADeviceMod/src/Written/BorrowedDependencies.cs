@@ -1,4 +1,4 @@
-// Written for part 023 (issue 51): dependencies the part named from 022/032/036, whose classes read other argument lists
+// Written for part 023: dependencies the part named from 022/032/036, whose classes read other argument lists
 // (they threw at load), for this part's own arguments, doing what the donor does with them; a condition on an argument
 // this part does not give is left out and said in a comment. Lock: as the donors test STD_LockingState_1 (bits 256, 512,
 // 1024, 4096; CO_TauDamping_1's donor 2048 too), not writable offline.

@@ -1,4 +1,4 @@
-// Written for part 023 (issue 51): the current outputs' 4 mA / 20 mA values on 022's dependencies (the HART FMP5x sibling's),
+// Written for part 023: the current outputs' 4 mA / 20 mA values on 022's dependencies (the HART FMP5x sibling's),
 // whose argument lists hold this part's arguments in another order: this part's arguments mapped into 022's order by name.
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,4 +1,4 @@
-// Written for part 023 (issue 51): the HART variable selectors, whose 022/032 classes read other argument lists (they threw
+// Written for part 023: the HART variable selectors, whose 022/032 classes read other argument lists (they threw
 // at load), for this part's arguments (the user level where given, the locking state last), as their donors do with them.
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

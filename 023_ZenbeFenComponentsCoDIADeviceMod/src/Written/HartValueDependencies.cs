@@ -1,4 +1,4 @@
-// Written for part 023 (issue 65): the PV value on 022's first-commit dependency (the HART FMP5x sibling's), which reads
+// Written for part 023: the PV value on 022's first-commit dependency (the HART FMP5x sibling's), which reads
 // (LE_CstOutputUnit_1, LE_EmptyScale_1, LE_FullScale_1, SU_Length_1, the reference length SB_PresentProbeLengthDrag_1,
 // HO_PVSelector_1, ...): bound as it was on this part's list, a distance (32856) threw (SU_Length_1 read as a float). The TV
 // value is 024's first-commit class (the FMR5x sibling's, on this part's list), taken by alias.

@@ -1,5 +1,5 @@
 // Written for part 023 (stood nowhere): the menus the root, Setup and Expert menus open that no menu of the model declared
-// (issue 51), as the siblings 021/022 declare theirs: Advanced setup and Expert's Sensors and Diagnostics offline and online,
+// as the siblings 021/022 declare theirs: Advanced setup and Expert's Sensors and Diagnostics offline and online,
 // Diagnostics offline and online, the online root's Root_DiagnosticPage. Constant lists: their list dependencies stand only
 // in 022/024, for those parts' own lists. Lists that stood nowhere here are written from the part's own pages under the
 // menu (their names carry the menu's id) in the order 024 (the FMR5x sibling) lists them. The online session container's

@@ -1,4 +1,4 @@
-// Written for part 023 (issue 51): the switch output's dependencies 032's classes of these names serve on other argument
+// Written for part 023: the switch output's dependencies 032's classes of these names serve on other argument
 // lists (they threw at load), for this part's arguments (instance count first, locking state last), as 032's do with them.
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

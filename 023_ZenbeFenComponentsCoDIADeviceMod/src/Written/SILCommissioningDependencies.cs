@@ -1,4 +1,4 @@
-// Written for part 023 (issue 51): the SIL commissioning selectors on 036's dependencies, which read their first three
+// Written for part 023: the SIL commissioning selectors on 036's dependencies, which read their first three
 // arguments (application parameters changed, SIL parameters changed, locking state): this part gives those among eight
 // (with the output's failsafe, input-selector, measurement, operating and power-on modes, which 036's do not read), mapped
 // into 036's order by name before 036's DoCalculate.

@@ -1,4 +1,4 @@
-// Written for part 023 (issue 51): the switch output's switch-on/-off values on 036's dependencies, whose argument lists
+// Written for part 023: the switch output's switch-on/-off values on 036's dependencies, whose argument lists
 // hold this part's arguments in another order: this part's arguments mapped into 036's order by name.
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using Donor = ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x;

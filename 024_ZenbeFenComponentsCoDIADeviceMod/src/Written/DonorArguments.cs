@@ -1,4 +1,4 @@
-// Written for part 024 (issue 51): dependencies the part names whose classes of the same names (036's, 032's) read other
+// Written for part 024: dependencies the part names whose classes of the same names (036's, 032's) read other
 // argument lists (they threw at load and on every change of STD_LockingState_1, which each of their lists holds). Each
 // runs its donor's code on this part's arguments, put in the donor's order; an argument the donor reads and the part does
 // not give is said at the class, with the value the donor's condition then takes (its condition left out).

@@ -1,4 +1,4 @@
-// Written for part 024 (issue 60): SU_Length_1's offline unit dependency for the part's own argument list. 036's class of
+// Written for part 024: SU_Length_1's offline unit dependency for the part's own argument list. 036's class of
 // this name, taken by alias before, converts every float it is given: on this part's list it turned the HART values
 // HO_QvValue_1/HO_TvValue_1 (-150 dB, echo amplitudes by their selectors) into -492.126 dB and the switch-on value
 // (no unit, its limit check off) by the length factor; 032's (the only first-commit class of this name with a body) reads

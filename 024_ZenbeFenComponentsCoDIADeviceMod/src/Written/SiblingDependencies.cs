@@ -1,4 +1,4 @@
-// Written for part 024 (issue 51): dependencies whose 022/032/036 classes of the same names read other argument lists (they
+// Written for part 024: dependencies whose 022/032/036 classes of the same names read other argument lists (they
 // threw at load and on every change of STD_LockingState_1), for this part's own arguments, doing what the donor does with
 // them, as part 023 (this device's previous revision, which gives the same lists; it references this part, so no reference
 // back) wrote them; a donor's condition on an argument this part does not give is left out and said at the class.
@@ -381,7 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x
 {
-    // ---- Written later for issue 51: the classes above did not cover these (their donors 020/022/027/032/036/037). ----
+    // ---- Written later: the classes above did not cover these (their donors 020/022/027/032/036/037). ----
 
     /// <summary>The PV value runs 022's class, which reads (LE_CstOutputUnit_1, LE_EmptyScale_1, LE_FullScale_1, SU_Length_1, the
     /// reference length, HO_PVSelector_1, ...); this part gives the empty distance (this radar's reference length) second.</summary>

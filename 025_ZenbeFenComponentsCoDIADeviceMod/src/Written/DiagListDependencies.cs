@@ -1,4 +1,4 @@
-// Written for part 025 (issue 51): the HistoROM trend's input selectors (below) and the diagnostic list's five entries, whose 036 classes read 036's list of self-test
+// Written for part 025: the HistoROM trend's input selectors (below) and the diagnostic list's five entries, whose 036 classes read 036's list of self-test
 // results: 036's code on the part's list, which is 036's but for the reference-pulse, quartz-synchronisation and HF-cable
 // tests (Local_ReferencePulseTest_1, Local_QuarzSynchronisationTest_1, Local_HFCableDamageTest_1, which this model does
 // not hold): scratch results stand in their places (TankGauge.Of puts the arguments in the donor's order), so their

@@ -1,4 +1,4 @@
-// Written for part 025 (issue 51): dependencies the part takes from 020 and 036 and binds with other argument lists,
+// Written for part 025: dependencies the part takes from 020 and 036 and binds with other argument lists,
 // all holding the locking state (STD_LockingState_1), so they threw at load and on every change of it. Each does its
 // donor's write protection on the part's locking state; the donor's other rules rest on arguments the part does not
 // give and are left out (said at each group).

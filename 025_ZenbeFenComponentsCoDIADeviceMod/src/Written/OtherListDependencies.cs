@@ -1,4 +1,4 @@
-// Written for part 025 (issue 51): dependencies whose 020/022/024/027/036 classes of the same names read other argument
+// Written for part 025: dependencies whose 020/022/024/027/036 classes of the same names read other argument
 // lists (they threw at load and on every change of STD_LockingState_1), for this part's own arguments: each runs its donor's
 // code on the part's arguments put at the donor's places (TankGauge.Of), or does the donor's rule itself where the donor
 // reads nothing else; a donor's condition on an argument the part does not give is left out and said at the class.

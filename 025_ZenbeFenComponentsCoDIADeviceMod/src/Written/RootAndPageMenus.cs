@@ -1,4 +1,4 @@
-// Written for part 025 (issue 51): the offline root's item list on the part's own menus (the copy of 024's list,
+// Written for part 025: the offline root's item list on the part's own menus (the copy of 024's list,
 // src/Copied/From024_RootOfflineMenuItemsList.cs, named 024's Setup/Diagnostics/Expert, which this model does not
 // hold), as the part's own online root list (RootOnlineMenuItemsList) names them; and the menus whose item lists and
 // dependencies stand in the part but no menu declared, declared as the part's siblings declare theirs

@@ -1,4 +1,4 @@
-// Written for part 025 (issue 51): SU_Length_1's offline unit dependency for the part's own argument list (the held unit
+// Written for part 025: SU_Length_1's offline unit dependency for the part's own argument list (the held unit
 // SU_Length_1_Local, then the lengths, the two speeds and the output selectors; 032's class of this name reads ten
 // arguments of its own, by position). It does what 036's class of this name does with such a list: offline, outside an
 // upload/download, it converts every length it names from the held unit to SU_Length_1's new one through millimetres

@@ -1,4 +1,4 @@
-// Written for the part (issue 65): SU_Temperature_1's local-parameters unit dependency for the part's own argument list (036's,
+// Written for the part: SU_Temperature_1's local-parameters unit dependency for the part's own argument list (036's,
 // which the part took by its namespace import, reads the held unit, then the local minimum, then the maximum, by place; this
 // part gives the held unit SU_Temperature_1_Local1, Local_TemperatureMax_1, then Local_TemperatureMin_1).
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,4 +1,4 @@
-// Written for the part (issue 60): SU_Temperature_1's offline unit dependency for the part's own argument list (032's, which the
+// Written for the part: SU_Temperature_1's offline unit dependency for the part's own argument list (032's, which the
 // part took by alias, read its unit and thirty sensor values by position; this part gives the held unit, 19 values and the
 // PFS/current-input/HART selectors), as 022 and 023 wrote theirs.
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,4 +1,4 @@
-// Written for part 025 (issue 51): the SMR_ dependencies the part takes from 027 (the tank gauge NMS8x, whose radar block
+// Written for part 025: the SMR_ dependencies the part takes from 027 (the tank gauge NMS8x, whose radar block
 // this model's parameters share), bound here with other argument lists: 027's classes read first the gauge's radar count
 // (U32; applicable from 1) and last its radar-register access (enum 8; shown at 1), around the unit arguments and the
 // write protection, which this part gives (the locking state, STD_LockingState_1). Each runs 027's code on the part's

@@ -1,4 +1,4 @@
-// Written for the part's own argument lists (issue 52): 50 dependencies 027 holds (the input selectors, baud rates, module type, sensor
+// Written for the part's own argument lists: 50 dependencies 027 holds (the input selectors, baud rates, module type, sensor
 // module commands and checks) whose argument lists in this part lack or add arguments (CIF_Protocol_2, MA_PresentRuntimeInstance_N,
 // SMR_TankType_1, STD_SWOptionActiveOverview_1, TB1L_LevelInputSelector_1, LocalUserLevel; or add LocalUserLevel/STD_LockingState_1),
 // so 027's classes, reading arguments by position, read the wrong ones (index past the end, null or invalid cast at load). Each is

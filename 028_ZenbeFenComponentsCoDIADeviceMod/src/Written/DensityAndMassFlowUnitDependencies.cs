@@ -1,4 +1,4 @@
-// Written for part 028 (issue 61): SU_Density_1's and SU_MassFlow_1's offline unit dependencies for the part's own argument
+// Written for part 028: SU_Density_1's and SU_MassFlow_1's offline unit dependencies for the part's own argument
 // lists, on 029's bases (029 src/Written/UnitConversions.cs: the donors' rules on arguments found by name and by the unit they
 // show). 032's SU_Density_1_OfflineUnitDep, taken by reference, read three arguments by place (here VTX_FixDensity_1 and the
 // display's and current input's first values, whatever unit their selectors give; VTX_ReferenceDensity_1 and the rest were

@@ -1,4 +1,4 @@
-// Written for part 028 (issue 66): SU_Mass_1's offline unit dependency for the part's own argument list, on 029's base (029
+// Written for part 028: SU_Mass_1's offline unit dependency for the part's own argument list, on 029's base (029
 // src/Written/UnitConversions.cs). 032's first-commit SU_Mass_1_OfflineUnitDep, taken by reference, reads its own list by place
 // and converts PFS_PulseValue_1 whatever it shows; the part's list adds PFS_PulseInputSelector_1, which gives the pulse value its
 // unit (029's PFS_PulseValue_1_GlobalDep): the value is converted only while it shows a mass unit.

@@ -1,4 +1,4 @@
-// Written for issue 61: the totalizers' offline unit conversions TIC_TotUnit_1..3_OfflineUnitDep for the part's own argument
+// Written: the totalizers' offline unit conversions TIC_TotUnit_1..3_OfflineUnitDep for the part's own argument
 // lists (032's TIC_TotUnit_1_OfflineUnitDep, taken by reference, read 19 arguments by place: on this part's 33, which name the
 // three totalizers' values and no user unit, it converted nothing; TIC_TotUnit_2/3 had no body). 030, 033 and 028 take them by
 // alias: the class finds its arguments by name.

@@ -1,4 +1,4 @@
-// Written for part 029 (issue 61): the offline unit conversions of SU_Temperature_1, SU_VolumeFlow_1, SU_MassFlow_1, SU_Density_1,
+// Written for part 029: the offline unit conversions of SU_Temperature_1, SU_VolumeFlow_1, SU_MassFlow_1, SU_Density_1,
 // SU_Mass_1, IC_TotUnit_1, SU_Conductivity_1 and SU_Volume_1, declared with no body before (Dependencies.cs): each is its first-commit
 // donor's rule and factors (032's SU_Temperature_1/SU_Density_1/SU_Mass_1, 017's SU_VolumeFlow_1, 018's SU_MassFlow_1, 028's
 // IC_TotUnit_1, 034's SU_Volume_1; for

@@ -1,4 +1,4 @@
-// Written for part 030 (issue 61): the offline unit conversions whose argument lists differ from 029's (030 names the
+// Written for part 030: the offline unit conversions whose argument lists differ from 029's (030 names the
 // selectors after the values): 029's rules and donors' factors (src/Written/UnitConversions.cs there), on 030's own
 // arguments, found by name and unit. SU_Temperature_1, SU_Density_1 and IC_TotUnit_1 name 029's lists: taken by alias.
 // SU_Volume_1 (034's factors) is 029's, through the namespace: its list adds the pulse selectors, which it passes over.

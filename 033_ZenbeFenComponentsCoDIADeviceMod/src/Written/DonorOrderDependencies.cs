@@ -1,4 +1,4 @@
-// Written for part 033 (issue 53): 029's and 032's dependencies that 033 names with other argument lists (they threw at load):
+// Written for part 033: 029's and 032's dependencies that 033 names with other argument lists (they threw at load):
 // each is the donor's class with 033's arguments put at the donor's places by parameter name (see each class for what is left out).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 {
@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 
     // 029's rules of pulse value 2, the frequency limits of output 2 and the 100% bar graph value 3 (unit by the selector, range,
     // shown, lock bits) read their arguments by place from 029's lists; 033's lists add the user units' factors and offsets and
-    // SU_Temperature_1, which they do not read (issue 66: the volume flow pick read a user factor as the unit and threw).
+    // SU_Temperature_1, which they do not read (the volume flow pick read a user factor as the unit and threw).
     internal class PFS_PulseValue_2_GlobalDep : P029.PFS_PulseValue_2_GlobalDep
     {
         public override void Init() { _arguments = DonorOrder.Arrange(_arguments, ArgumentPaths, DonorOrder.PulseValue2); base.Init(); }

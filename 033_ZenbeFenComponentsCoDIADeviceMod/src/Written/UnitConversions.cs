@@ -1,4 +1,4 @@
-// Written for part 033 (issue 61): the offline unit conversions 033 took from 029 by alias (029's had no body) or from 032
+// Written for part 033: the offline unit conversions 033 took from 029 by alias (029's had no body) or from 032
 // (SU_MassFlow_1, no body), on 033's own argument lists: 029's rules and the donors' factors (029's src/Written/UnitConversions.cs),
 // the arguments found by name and unit. The user units' factors and offsets 033 names (SU_User...) define those units.
 using P029 = global::ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B;

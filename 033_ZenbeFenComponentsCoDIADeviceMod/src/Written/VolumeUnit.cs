@@ -1,4 +1,4 @@
-// Written for part 033 (issue 66): SU_Volume_1 and SU_UserVolumeOffset_1, whose fields (pieces .49, .27) had no attributes though the
+// Written for part 033: SU_Volume_1 and SU_UserVolumeOffset_1, whose fields (pieces .49, .27) had no attributes though the
 // part's lists name them (the pulse value 2 rule, the download and restore lists, the user volume refresh lists).
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

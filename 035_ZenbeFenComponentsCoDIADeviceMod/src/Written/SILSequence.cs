@@ -1,4 +1,4 @@
-// Written for part 035 (issue 54): the SIL locking wizard's sequence dependency on the part's own 74 arguments and 22 pages, doing what 036's does on its 79 arguments and 23 pages.
+// Written for part 035: the SIL locking wizard's sequence dependency on the part's own 74 arguments and 22 pages, doing what 036's does on its 79 arguments and 23 pages.
 using System;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;

@@ -16,13 +16,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         /// list Length_ENUM16 with default 1010 (m, as the part's SU_Length_1_Local), write protection by
         /// STD_LockingState_1, the local length parameters rescaled to the new unit, the decimal places following it
         /// offline (this part's SU_Length_1_OfflineDep). 036's list of parameters re-read after a write of the unit is left
-        /// out: the parameter sets of the two models differ. 036's offline unit conversion (issue 54: LE_Empty_1 kept its
+        /// out: the parameter sets of the two models differ. 036's offline unit conversion (LE_Empty_1 kept its
         /// number when the unit changed) taken from 036, on the lengths of 036's list this part holds, Local_FilteredDistance_1
         /// and Local_TubeDiameter_1 among them, as in 036: it leaves those to the local-parameters dependency (036's, on the
         /// same arguments), but their rewrite runs it before that writes Local_PresentProbeLengthDrag_1, whose change copies
         /// SB_PresentProbeLengthDrag_1, converted by then, into it; with 036's three speeds SB_Moving/Filling/DrainingVelocity_1
         /// (036's class converts the filling and draining speeds through m/h, as their unit follows); not
-        /// SB_PositionGateWindowSize_1 (a constant mm here). The conversion is now the part's own (issue 65, written from 036's:
+        /// SB_PositionGateWindowSize_1 (a constant mm here). The conversion is now the part's own (written from 036's:
         /// the switch values PFS_StateSwitchOn/OffValue_1 converted only while they show the length unit).
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] SU_Length_1_Attrs()

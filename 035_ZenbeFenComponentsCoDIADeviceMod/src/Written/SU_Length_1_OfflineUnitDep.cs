@@ -1,4 +1,4 @@
-// Written for part 035 (issue 65): SU_Length_1's offline unit dependency for the part's own argument list. 036's class of
+// Written for part 035: SU_Length_1's offline unit dependency for the part's own argument list. 036's class of
 // this name, bound before, converts every float it is given; this part's list also names the switch values
 // PFS_StateSwitchOn/OffValue_1, whose unit and range follow the limit-check selector (the part's own
 // PFS_StateSwitchOnValue_1_GlobalDep: a length only for Distance, % for the level, no unit and 0 .. 0 for Off), so a
