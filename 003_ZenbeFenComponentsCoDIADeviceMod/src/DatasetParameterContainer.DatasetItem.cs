@@ -1,4 +1,4 @@
-// Written for part 003: DatasetParameterContainer.9.cs names DatasetParameterContainer.DatasetItem (the item
+// Written for part 003: DatasetParameterContainer.9.BATCHP_BatchQuantity_3_Attrs.cs names DatasetParameterContainer.DatasetItem (the item
 // type of its dynamic structure container alias) and imports a static Helper; both stood nowhere and nothing
 // calls a member of them.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
@@ -10,5 +10,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
     }
 }
 
-/// <summary>The helpers DatasetParameterContainer.9.cs imports statically (it calls none).</summary>
+/// <summary>The helpers DatasetParameterContainer.9.BATCHP_BatchQuantity_3_Attrs.cs imports statically (it calls none).</summary>
 internal static class Helper { }

@@ -1,4 +1,4 @@
-// Written for part 003: the online model's piece .13 (DatasetMasterOnlineMenuContainer.13.cs) declares five menus whose
+// Written for part 003: the online model's piece .13 (DatasetMasterOnlineMenuContainer.13.FMCS_Ok_DiagnosticImage.cs) declares five menus whose
 // attributes no piece of this container gives; the online session's container gives them for the same menus
 // (src/Written/DatasetOnlineMenuContainer.MenuAttrs.cs and .Root_DiagnosticPage.cs): taken from there.
 using DecoratorAttributes = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase;

@@ -1,4 +1,4 @@
-// Written for part 003: the attributes of the online diagnostic page (Root_DiagnosticPage, DatasetOnlineMenuContainer.13.cs),
+// Written for part 003: the attributes of the online diagnostic page (Root_DiagnosticPage, DatasetOnlineMenuContainer.13.FMCS_Ok_DiagnosticImage.cs),
 // which stood nowhere; from its sub-pages Root_DiagnosticPageContent_* (DatasetOnlineMenuContainer.cs): a read-only
 // table of the header image and the five status pages of Root_DiagnosticPage_MenuItemsList (no label of its own).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE

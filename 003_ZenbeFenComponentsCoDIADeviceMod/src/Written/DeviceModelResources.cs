@@ -1,4 +1,4 @@
-// Written for part 003: the resource entries DatasetParameterContainer.14.cs reads by name (it stood nowhere);
+// Written for part 003: the resource entries DatasetParameterContainer.14.BATCHP_BatchUnit_6_Attrs.cs reads by name (it stood nowhere);
 // each entry holds what the other pieces give the same resource in their label and unit attributes.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE.Resources
 {
