@@ -1,4 +1,4 @@
-// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/CDI_11_0101_8BE_Offline.cs): kept, no reference can serve it: this part's DatasetSessionOfflineMenuContainer.8.cs names it in full in this part's namespace.
+// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/CDI_11_0101_8BE_Offline.cs): kept, no reference can serve it: this part's DatasetSessionOfflineMenuContainer.8.Offline_MediumTemperature_1410721913_882679735_1_Attrs.cs names it in full in this part's namespace.
 using CoDIA = ZenbeFen.Components.CoDIA;
 using CoDIAFrameworks = CoDIA.Frameworks;
 using CoDIAInfrastructure = CoDIA.Infrastructure;

@@ -1,4 +1,4 @@
-// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/Written/SPV_Diag274_SevStatusClass_1_GlobalDep.cs): kept, no reference can serve it: this part's DatasetParameterContainer.34.cs names it in full in this part's namespace; part 017 names it in this part's namespace.
+// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/Written/SPV_Diag274_SevStatusClass_1_GlobalDep.cs): kept, no reference can serve it: this part's DatasetParameterContainer.34.Failure_DiagListItem2Union_Local.cs names it in full in this part's namespace; part 017 names it in this part's namespace.
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;

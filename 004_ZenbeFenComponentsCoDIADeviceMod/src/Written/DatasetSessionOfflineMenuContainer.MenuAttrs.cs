@@ -1,4 +1,4 @@
-// Written for part 004: the attributes of the menus this container declares (DatasetSessionOfflineMenuContainer.11.cs)
+// Written for part 004: the attributes of the menus this container declares (DatasetSessionOfflineMenuContainer.11.OfflineIdentificationAreaMenu.cs)
 // and no piece of it describes (they stood nowhere). The pages are built as the same menus of the sibling CDI model 003
 // (its DatasetSessionOfflineMenuContainer pieces and src/Written/DatasetSessionOfflineMenuContainer.MenuAttrs.cs), the
 // min/max values page as the other models name it (label "Min/max values"); Upload_Root like this container's own

@@ -1,5 +1,5 @@
-// Written for part 004: the attributes of the online menus the pieces DatasetMasterOnlineMenuContainer.14.cs and
-// DatasetOnlineMenuContainer.13.cs declare and no piece describes (they stood nowhere); each as the same menu of the
+// Written for part 004: the attributes of the online menus the pieces DatasetMasterOnlineMenuContainer.14.FMCS_Ok_DiagnosticImage.cs and
+// DatasetOnlineMenuContainer.13.FMCS_Ok_DiagnosticImage.cs declare and no piece describes (they stood nowhere); each as the same menu of the
 // sibling CDI model 003 (its online containers' pieces and src/Written), on this part's menu lists; Upload_Root as the
 // offline containers' (DatasetSessionOfflineMenuContainer.UploadRoot). The online advanced setup page's list stood
 // nowhere in the part (003's is internal and names an administration menu the part has not): written from its offline

@@ -7,9 +7,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
 
     public static class UserLevelConstants { public const int Beginner = 1, Guided = 2, Expert = 3; }
 
-    /// <summary>The CDI user levels the master online menus name (DatasetMasterOnlineMenuContainer.8.cs: the framework's
+    /// <summary>The CDI user levels the master online menus name (DatasetMasterOnlineMenuContainer.8.Online_SystemUnitsExpert_1012299316_1828870972_1_Attrs.cs: the framework's
     /// ProtocolSpecific.CDI.UserLevel, which the stand-in does not hold; a type of that name there would make the UserLevel
-    /// every part names ambiguous), as the part's own online container gives the same menus (DatasetOnlineMenuContainer.6.cs: Setup 1, zero point adjustment 2, CSI 4, sensor supervision 5).</summary>
+    /// every part names ambiguous), as the part's own online container gives the same menus (DatasetOnlineMenuContainer.6.Online_SystemUnitsExpert_1012299316_1828870972_1_Attrs.cs: Setup 1, zero point adjustment 2, CSI 4, sensor supervision 5).</summary>
     public enum CDIUserLevel { Expert = 1, Specialist = 2, Master = 4, MasterRepair = 5 }
 
     /// <summary>User level groups, each by the lowest level of the group.</summary>

@@ -1,4 +1,4 @@
-// Copied for part 017 from part 004 (src/DataObjects.2.cs): classes the model names in full in its own namespace
+// Copied for part 017 from part 004 (src/DataObjects.2.Online_ScaledIntegerConfigPage_1365811076_976520986_1_MenuItemsList.cs): classes the model names in full in its own namespace
 // (DP_11_1561_0101_8x1B.X in the first commit's menu containers), which no reference can serve; 004 grants the rest.
 using CoDIA.Infrastructure;
 using CoDIA.Frameworks.DeviceApplicationModules.Components.Port.Interfaces;
@@ -11,7 +11,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
-    // Online_AdvancedSetupPage_1519792463_1645818079_1_MenuItemsList: copied from part 004 (src/DataObjects.2.cs).
+    // Online_AdvancedSetupPage_1519792463_1645818079_1_MenuItemsList: copied from part 004 (src/DataObjects.2.Online_ScaledIntegerConfigPage_1365811076_976520986_1_MenuItemsList.cs).
     /// <summary>
 	/// Holds two parameters, so the array size is 2. Adding a setting needs both a new assignment
 	/// and a larger size.
