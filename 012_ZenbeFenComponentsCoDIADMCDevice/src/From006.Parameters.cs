@@ -1,4 +1,4 @@
-// Copied from part 006 (CLD18: DatasetParameterContainer.3.cs, .4.cs, .5.cs, .7.cs, .8.cs, .9.cs, .10.cs and Containers.cs): the parameters this part's menus
+// Copied from part 006 (CLD18: DatasetParameterContainer.3.DatasetParameterContainer.cs, .4.cs, .5.cs, .7.cs, .8.cs, .9.cs, .10.cs and Containers.cs): the parameters this part's menus
 // and rules name (their rules are this part's own) and that its container does not declare; fields and their attribute
 // providers can't be taken by reference (a field belongs to 006's own container class).
 

@@ -1,4 +1,4 @@
-// Copied from part 006 (CLD18: DatasetParameterContainer.10.cs and .Part12.cs), where these containers are nested in
+// Copied from part 006 (CLD18: DatasetParameterContainer.10.SYSTEM_UnitTempDiff_Attributes.cs and .Part12.cs), where these containers are nested in
 // its own DatasetParameterContainer: here they name this part's relay rules and lists. No reference can serve them
 // (006 may reference 012, not the other way; see the csproj).
 using CoDIA.Extension.DataTypes;
