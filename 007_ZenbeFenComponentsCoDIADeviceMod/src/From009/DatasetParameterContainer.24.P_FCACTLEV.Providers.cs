@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.2.cs's field, src/DatasetParameterContainer.24.cs's provider): the
+// Copied from part 009 (src/DatasetParameterContainer.2.cs's field, src/DatasetParameterContainer.24.ENP_SVN_Attributes.cs's provider): the
 // access rights P_FCACTLEV, which the user-level attributes of the P_PORT/P_PORT_OPC/P_PRESET/P_PRN_* providers copied
 // from 009 (DatasetParameterContainer.31.PORT_Attributes.Providers.cs) read at "$.Parameters.P_FCACTLEV". No piece of this part declares
 // it and 009's container cannot fill this part's partial class (no reference can serve it).

@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.31.cs and .32.cs): the DatasetParameterContainer attribute providers of
+// Copied from part 009 (src/DatasetParameterContainer.31.OPT_SLT5_Attributes.cs and .32.cs): the DatasetParameterContainer attribute providers of
 // P_PORT, P_PORT_OPC, P_PRESET and the P_PRN_* printer parameters this part names, private in 009 (no reference can serve them). The
 // arguments of the rules and dependencies this part's own classes read (P_PORT_Check, P_PORT_OPC_Check,
 // P_PRESET_ChoiceVisibility, P_PRN_IP/DIR/COLR_Visibility) are given the paths those classes name.

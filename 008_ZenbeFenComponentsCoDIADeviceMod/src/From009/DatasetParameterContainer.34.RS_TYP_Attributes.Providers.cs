@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.34.cs): the DatasetParameterContainer attribute providers of the parameters this part's
+// Copied from part 009 (src/DatasetParameterContainer.34.RS_TYP_Attributes.cs): the DatasetParameterContainer attribute providers of the parameters this part's
 // dataset holds (src/From009/DatasetParameterContainer.Fields.cs) that its own pieces lack; private in 009, so no
 // reference can serve them. 009's own classes they name in full are named through the alias P009.
 extern alias P009;

@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetOfflineMenuContainer.12.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class.
+// Copied from part 009 (src/DatasetOfflineMenuContainer.12.ImageContainer.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class.
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetOfflineMenuContainer.15.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class.
+// Copied from part 009 (src/DatasetOfflineMenuContainer.15.M_M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_X_Container.Menu.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class.
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataAccessDefinitions.Container;
 using CoDIA.Extension.DataAccessDefinitions.DataTypes;

@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetOfflineMenuContainer.16.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class.
+// Copied from part 009 (src/DatasetOfflineMenuContainer.16.M_M_EXPERT_M_INPUTS_M_AI_M_AX_Container.M_EXPERT_M_INPUTS_M_AI_M_AX_AX_MWK_I_Attributes.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class.
 using System.Diagnostics.CodeAnalysis;
 
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;

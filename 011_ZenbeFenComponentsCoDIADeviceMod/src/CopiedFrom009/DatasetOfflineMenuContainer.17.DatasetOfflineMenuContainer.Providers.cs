@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetOfflineMenuContainer.17.cs): the DatasetOfflineMenuContainer attribute providers this part names, private in 009 (no reference can serve them). Its using lines stand inside the namespace, where this part also declares ZenbeFen.Components.CoDIA.Extension: named with global::.
+// Copied from part 009 (src/DatasetOfflineMenuContainer.17.M_M_EXPERT_M_OUT_M_AO_Container.M_EXPERT_M_OUT_M_AO_M_AO_ERR_Attributes.cs): the DatasetOfflineMenuContainer attribute providers this part names, private in 009 (no reference can serve them). Its using lines stand inside the namespace, where this part also declares ZenbeFen.Components.CoDIA.Extension: named with global::.
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;

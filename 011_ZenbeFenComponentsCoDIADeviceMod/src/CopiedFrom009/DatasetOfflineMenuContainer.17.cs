@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetOfflineMenuContainer.17.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class. The piece of M_M_EXPERT_M_APP_APP_VC_APP_VCX_Container is left out (its providers are copied in DatasetOfflineMenuContainer.17.DatasetOfflineMenuContainer.Providers.cs).
+// Copied from part 009 (src/DatasetOfflineMenuContainer.17.M_M_EXPERT_M_OUT_M_AO_Container.M_EXPERT_M_OUT_M_AO_M_AO_ERR_Attributes.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class. The piece of M_M_EXPERT_M_APP_APP_VC_APP_VCX_Container is left out (its providers are copied in DatasetOfflineMenuContainer.17.DatasetOfflineMenuContainer.Providers.cs).
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using System;

@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetOfflineMenuContainer.2.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class.
+// Copied from part 009 (src/DatasetOfflineMenuContainer.2.M_SETUP_M_ESETUP_M_SYSTEM_M_SECURY_Attributes.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class.
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;

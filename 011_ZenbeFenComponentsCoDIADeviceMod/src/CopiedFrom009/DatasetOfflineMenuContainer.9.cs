@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetOfflineMenuContainer.9.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class.
+// Copied from part 009 (src/DatasetOfflineMenuContainer.9.M_EXPERT_M_APP_Attributes.cs): a piece of DatasetOfflineMenuContainer, whose offline menus (root menu down) this part's own pieces (DatasetOfflineMenuContainer.g.cs, .Attributes.cs, which repeat 009's .18 and .6) lack; a reference cannot fill a partial class.
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes.RulesAndDependencies;
 using CoDIA.Extension.EDDDataTypes;

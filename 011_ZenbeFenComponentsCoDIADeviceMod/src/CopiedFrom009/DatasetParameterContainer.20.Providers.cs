@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.20.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.20.EM_ADR18_Attributes.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.DataTypes.CodA.Commanding;
 using CoDIA.Extension.DataTypes.Interfaces;

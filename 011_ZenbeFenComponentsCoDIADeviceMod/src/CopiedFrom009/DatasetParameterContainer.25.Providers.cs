@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.25.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.25.HA_DEL_Attributes.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
 ///============================================================================
 /// Imports
 ///============================================================================

@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.26.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.26.IV_AODM1_Attributes.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
     using System.Resources;
     using CoDIA.Frameworks.Services;
     using CoDIA.Services.SessionServices;

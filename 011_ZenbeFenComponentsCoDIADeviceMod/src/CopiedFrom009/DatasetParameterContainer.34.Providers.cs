@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.34.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.34.RS_TYP_Attributes.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
 using CoDIA.Extension.Frameworks.DataObjects.Helpers;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjectContainerDedicatedToAdapterInterfaces;

@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.35.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.35.SA_PRN3_Attributes.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
 namespace ZenbeFen.Components.CoDIA.DeviceModel
 {
     using global::CoDIA.Extension.DataTypes;

@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.37.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.37.TA_AKTIV_Attributes.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
 #region Using directives
 
 using System.Threading;

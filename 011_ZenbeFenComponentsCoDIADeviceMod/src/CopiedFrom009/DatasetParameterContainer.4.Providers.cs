@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.4.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.4.ACT_NAME_Attributes.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
 using System;
 using System.Windows.Forms;
 using CoDIA.BasicDataTypes;

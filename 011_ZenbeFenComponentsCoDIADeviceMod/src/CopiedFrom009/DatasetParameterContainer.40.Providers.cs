@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.40.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.40.TA_TEL19_Attributes.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
 using System.Windows.Forms;
 using CoDIA.Extension.Interfaces.BasicDevice;
 using CoDIA.Extension.Interfaces.Device;

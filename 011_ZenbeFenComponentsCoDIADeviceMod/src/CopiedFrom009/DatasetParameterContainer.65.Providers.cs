@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.65.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.65.P_GP_VAL1_Container.GP_VAL1_Attributes.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DeviceInformation.Enums;

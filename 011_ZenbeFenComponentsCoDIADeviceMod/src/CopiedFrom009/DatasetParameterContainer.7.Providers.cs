@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.7.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.7.APPTXT14_Attributes.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using CoDIA.Extension.EDDDataTypes;

@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.88.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.88.P_M_DP_GEB_Container.M_DP_GEB_Attributes.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Applications;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;

@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DatasetParameterContainer.92.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
+// Copied from part 009 (src/DatasetParameterContainer.92.P_M_ZOOM_H_Container.Value.cs): the DatasetParameterContainer attribute providers this part names, private in 009 (no reference can serve them).
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;

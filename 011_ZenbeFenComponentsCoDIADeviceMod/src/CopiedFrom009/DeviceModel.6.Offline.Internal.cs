@@ -1,4 +1,4 @@
-// Copied from part 009 (src/DeviceModel.6.cs): menu item lists that the offline menus copied from 009 name, internal in 009 (no reference can serve them).
+// Copied from part 009 (src/DeviceModel.6.M_M_EXPERT_M_SYSTEM_M_DATTIM_List.cs): menu item lists that the offline menus copied from 009 name, internal in 009 (no reference can serve them).
 using System.Windows.Forms;
 
 using CoDIA.Extension.Frameworks.DataObjects;
