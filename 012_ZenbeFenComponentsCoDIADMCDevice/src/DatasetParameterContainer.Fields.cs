@@ -1,4 +1,4 @@
-// The parameter fields of this part's container, whose attribute providers stand in DatasetParameterContainer.2.cs
+// The parameter fields of this part's container, whose attribute providers stand in DatasetParameterContainer.2.Download_Attributes.cs
 // and .3.cs: declared as part 006 (CLD18) declares the same parameters (a field can't be taken by reference).
 namespace ZenbeFen.Components.CoDIA.DMC.DeviceModel
 {
