@@ -1,4 +1,4 @@
-// develop.Resources.DeviceModelResources stood nowhere: DatasetParameterContainer.349.cs hands its ResourceManager
+// develop.Resources.DeviceModelResources stood nowhere: DatasetParameterContainer.349.meas_sac07Container.meas_sac07_sac_doc_damped_measurement_status_Attrs.cs hands its ResourceManager
 // to labels and units where its siblings name the resource base "DeviceModelResources". Written as the resource
 // class of that base, in the namespace the file names.
 namespace develop.Resources
