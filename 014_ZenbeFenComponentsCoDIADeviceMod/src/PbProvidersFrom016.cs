@@ -1,5 +1,5 @@
 // Physical block providers that stand nowhere in part 014, copied from part 016 (LanteTix,
-// src/DatasetParameterContainer.391.cs): the same physical block at the same slot/index addresses. 016 takes
+// src/DatasetParameterContainer.391.sensor04Container.sensor04_last_diag_port.cs): the same physical block at the same slot/index addresses. 016 takes
 // classes from 014, so 014 can't reference it back.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 {

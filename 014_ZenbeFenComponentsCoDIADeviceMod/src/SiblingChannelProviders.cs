@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				};
 			}
         }
-        // meas_ise06Container: from meas_ise05 (DeviceModel.DP_11_155D_0401_CM44x.27.cs)
+        // meas_ise06Container: from meas_ise05 (DeviceModel.DP_11_155D_0401_CM44x.27.DatasetParameterContainer.meas_ise05Container.meas_ise05_ise_temperature_damped_range_end_of_range_Attrs.cs)
         public partial class meas_ise06Container
         {
 			
@@ -465,7 +465,7 @@ new CommunicationConfigPROFIBUSSlotAttribute(30,0x72,false,0x0),new DeviceReadab
 															   new ConstantLabelAttribute("DeviceModelResources", "meas_ise06_ise_voltage_raw_range_3_end_of_range", "beb5a7ae-3166-11e6-9b87-70e2840a3eaa", "RawVoltage.Range.End_of_Range", "RawVoltage.Range.End_of_Range") };
 			}
         }
-        // meas_turbidity02Container: from meas_turbidity01 (DatasetParameterContainer.337.cs)
+        // meas_turbidity02Container: from meas_turbidity01 (DatasetParameterContainer.337.meas_turbidity01Container.meas_turbidity01_tu_turbidity_ppm_damped_range_begin_of_range_Attrs.cs)
         public partial class meas_turbidity02Container
         {
             /// <summary>

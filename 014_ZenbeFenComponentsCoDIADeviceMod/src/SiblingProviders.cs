@@ -6,7 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 {
     public partial class DatasetMeasuredValuesMenuContainer
     {
-        // from online_pb_obsermeas_ise01ise_2_Attrs (DatasetMeasuredValuesMenuContainer.7.cs)
+        // from online_pb_obsermeas_ise01ise_2_Attrs (DatasetMeasuredValuesMenuContainer.7.online_pb_obsermeas_ise05ise_2_Attrs.cs)
 		/// <summary>
 		/// This page shares its resource key and its "ISE 2" text with the ise05 page. It differs
 		/// only in its GUID and its item-list type.
@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			temp_online_pbb_obserfunction_blockspbb_obserai_05ai05_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ai01ai 01", "c3b19842-3166-11e6-ac1a-70e2840a3eaa", "AI 01", "AI 01");
 			return temp_online_pbb_obserfunction_blockspbb_obserai_05ai05_Attrs;
 		}
-        // from online_pbb_obserfunction_blockspbb_obserdi_01di01_Attrs (DatasetMeasuredValuesMenuContainer.6.cs)
+        // from online_pbb_obserfunction_blockspbb_obserdi_01di01_Attrs (DatasetMeasuredValuesMenuContainer.6.online_pbb_obserfunction_blockspbb_obserdi_01di01_Attrs.cs)
         /// <summary>
         /// Every builder below returns a new array on each call, so callers never share one
         /// attribute instance between menus. Each array starts with EDDMenuConstraintAttribute,
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new ConstantLabelAttribute("DeviceModelResources", "di01di 01", "c4773232-3166-11e6-b669-70e2840a3eaa", "DI 01", "DI 01")
 			};
         }
-        // from online_pbb_obserfunction_blockspbb_obserdi_01di01_Attrs (DatasetMeasuredValuesMenuContainer.6.cs)
+        // from online_pbb_obserfunction_blockspbb_obserdi_01di01_Attrs (DatasetMeasuredValuesMenuContainer.6.online_pbb_obserfunction_blockspbb_obserdi_01di01_Attrs.cs)
         /// <summary>
         /// Every builder below returns a new array on each call, so callers never share one
         /// attribute instance between menus. Each array starts with EDDMenuConstraintAttribute,
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new ConstantLabelAttribute("DeviceModelResources", "di01di 01", "c4773232-3166-11e6-b669-70e2840a3eaa", "DI 01", "DI 01")
 			};
         }
-        // from online_pbb_obserfunction_blockspbb_obserdo_01do01_Attrs (DatasetMeasuredValuesMenuContainer.9.cs)
+        // from online_pbb_obserfunction_blockspbb_obserdo_01do01_Attrs (DatasetMeasuredValuesMenuContainer.9.online_pb_obseriodiscrete_output_Attrs.cs)
         /// <summary>
         /// Function-block menus such as DO 01 and AI 04 take their caption key from the block name
         /// followed by the displayed text.
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantLabelAttribute(@"DeviceModelResources", @"do01do 01", @"c4ee36f2-3166-11e6-b615-70e2840a3eaa", @"DO 01", @"DO 01")
                 };
         }
-        // from online_pbb_obserfunction_blockspbb_obserdo_01do01_Attrs (DatasetMeasuredValuesMenuContainer.9.cs)
+        // from online_pbb_obserfunction_blockspbb_obserdo_01do01_Attrs (DatasetMeasuredValuesMenuContainer.9.online_pb_obseriodiscrete_output_Attrs.cs)
         /// <summary>
         /// Function-block menus such as DO 01 and AI 04 take their caption key from the block name
         /// followed by the displayed text.
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantLabelAttribute(@"DeviceModelResources", @"do01do 01", @"c4ee36f2-3166-11e6-b615-70e2840a3eaa", @"DO 01", @"DO 01")
                 };
         }
-        // from online_pbb_obsersensor_2___ultrasonic_interface_Attrs (DatasetMeasuredValuesMenuContainer.4.cs)
+        // from online_pbb_obsersensor_2___ultrasonic_interface_Attrs (DatasetMeasuredValuesMenuContainer.4.online_pbb_obsersensor_2___ultrasonic_interface_Attrs.cs)
 		/// <summary>
 		/// Each *_Attrs method builds a new attribute array on every call, so callers never share
 		/// one instance. Every menu here is read-only and shown in main-menu style. Its items come
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 			// framework sees the attributes.
 			return attributeArr;
 		}
-        // from online_pbb_obsersensor_1___ph_orp_rh_Attrs (DatasetMeasuredValuesMenuContainer.3.cs)
+        // from online_pbb_obsersensor_1___ph_orp_rh_Attrs (DatasetMeasuredValuesMenuContainer.3.online_pbb_obserfunction_blockspbb_obserdo_05do05_Attrs.cs)
         /// <summary>
         /// Menu Item List: online_pbb_obsersensor_2___ph_orp_rh
         /// </summary>
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 new ConstantLabelAttribute("DeviceModelResources", "meas_ph01sensor 1 - ph_orp_rh", "c4158a30-3166-11e6-ae33-70e2840a3eaa", "Sensor 1 - pH_ORP_rH", "Sensor 1 - pH_ORP_rH")
             };
         }
-        // from online_pbb_obsersensor_3___turbidity_Attrs (DatasetMeasuredValuesMenuContainer.6.cs)
+        // from online_pbb_obsersensor_3___turbidity_Attrs (DatasetMeasuredValuesMenuContainer.6.online_pbb_obserfunction_blockspbb_obserdi_01di01_Attrs.cs)
         /// <summary>
         /// In the sensor menus, the key joins the measurement tag and the slot text, for example
         /// "meas_turbidity03" and "sensor 3 - turbidity". The display text keeps the "Sensor N -
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 				new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity03sensor 3 - turbidity", "c48a4500-3166-11e6-9210-70e2840a3eaa", "Sensor 3 - Turbidity", "Sensor 3 - Turbidity")
 			};
         }
-        // from online_pbb_obsersensor_1___nitrate_Attrs (DatasetMeasuredValuesMenuContainer.9.cs)
+        // from online_pbb_obsersensor_1___nitrate_Attrs (DatasetMeasuredValuesMenuContainer.9.online_pb_obseriodiscrete_output_Attrs.cs)
         private static DataObjectDecoratorAttributeBase[] online_pbb_obsersensor_4___nitrate_Attrs()
         {
             return
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                     new ConstantLabelAttribute(@"DeviceModelResources", @"meas_nitrate01sensor 1 - nitrate", @"c417fb2e-3166-11e6-9269-70e2840a3eaa", @"Sensor 1 - Nitrate", @"Sensor 1 - Nitrate")
                 };
         }
-        // from online_pbb_obsersensor_1___chlorine_Attrs (DatasetMeasuredValuesMenuContainer.3.cs)
+        // from online_pbb_obsersensor_1___chlorine_Attrs (DatasetMeasuredValuesMenuContainer.3.online_pbb_obserfunction_blockspbb_obserdo_05do05_Attrs.cs)
         /// <summary>
         /// Menu Item List: online_pbb_obsersensor_5___chlorine
         /// </summary>
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             attrResult[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_oxygen01sensor 1 - oxygen", "c41cb621-3166-11e6-80c7-70e2840a3eaa", "Sensor 1 - Oxygen", "Sensor 1 - Oxygen");
             return attrResult;
         }
-        // from online_pbb_obsersensor_1___nitrate_Attrs (DatasetMeasuredValuesMenuContainer.9.cs)
+        // from online_pbb_obsersensor_1___nitrate_Attrs (DatasetMeasuredValuesMenuContainer.9.online_pb_obseriodiscrete_output_Attrs.cs)
         private static DataObjectDecoratorAttributeBase[] online_pbb_obsersensor_6___nitrate_Attrs()
         {
             return

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetMasterOfflineMenuContainer.3.cs, with its using lines.
+// this part names; copied from 014's src/DatasetMasterOfflineMenuContainer.3.offline_pbb_offlinesensor_3pbb_offlineisemeas_ise03_Attrs.cs, with its using lines.
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;

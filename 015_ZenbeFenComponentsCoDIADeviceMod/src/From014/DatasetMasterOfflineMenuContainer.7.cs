@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetMasterOfflineMenuContainer.7.cs, with its using lines.
+// this part names; copied from 014's src/DatasetMasterOfflineMenuContainer.7.offline_pb_offlinemeas_ise08ise_3_Attrs.cs, with its using lines.
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;

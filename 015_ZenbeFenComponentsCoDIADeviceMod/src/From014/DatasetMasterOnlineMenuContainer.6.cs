@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetMasterOnlineMenuContainer.6.cs, with its using lines.
+// this part names; copied from 014's src/DatasetMasterOnlineMenuContainer.6.online_pb_onlinemeas_ise05ise_0_Attrs.cs, with its using lines.
 using System.Xml.Serialization;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetMasterOnlineMenuContainer.7.cs, with its using lines.
+// this part names; copied from 014's src/DatasetMasterOnlineMenuContainer.7.online_pbb_onlinesensor_2pbb_onlineturbiditymeas_turbidity02_Attrs.cs, with its using lines.
 using System.CodeDom.Compiler;
 using EDDDataType = CoDIA.Extension.EDDDataTypes;
 using EDDServices = CoDIA.Extension.Services;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetMeasuredValuesMenuContainer.10.cs, with its using lines.
+// this part names; copied from 014's src/DatasetMeasuredValuesMenuContainer.10.OnlineDeviceMenu_Attrs.cs, with its using lines.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 {
     using CoDIA.Extension.EDDDataTypes;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetMeasuredValuesMenuContainer.4.cs, with its using lines.
+// this part names; copied from 014's src/DatasetMeasuredValuesMenuContainer.4.online_pbb_obsersensor_2___ultrasonic_interface_Attrs.cs, with its using lines.
 using CoDIA.BasicDataTypes;
 using CoDIA.BasicDataTypes.ProtocolSpecific.Profibus;
 using CoDIA.Infrastructure;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetMeasuredValuesMenuContainer.5.cs, with its using lines.
+// this part names; copied from 014's src/DatasetMeasuredValuesMenuContainer.5.online_pbb_obserregulatorpbb_obserchannel_4regulator04_Attrs.cs, with its using lines.
 using fdi = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using fdiEDD = CoDIA.Extension.EDDDataTypes;
 using fdiEDDAttributes = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

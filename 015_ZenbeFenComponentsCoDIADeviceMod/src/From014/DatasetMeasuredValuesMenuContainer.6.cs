@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetMeasuredValuesMenuContainer.6.cs, with its using lines.
+// this part names; copied from 014's src/DatasetMeasuredValuesMenuContainer.6.online_pbb_obserfunction_blockspbb_obserdi_01di01_Attrs.cs, with its using lines.
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetOnlineMenuContainer.10.cs, with its using lines.
+// this part names; copied from 014's src/DatasetOnlineMenuContainer.10.online_pb_onlineiodiscrete_input_Attrs.cs, with its using lines.
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetOnlineMenuContainer.4.cs, with its using lines.
+// this part names; copied from 014's src/DatasetOnlineMenuContainer.4.online_pbb_onlinefunction_blockspbb_onlineao_04ao04_Attrs.cs, with its using lines.
 using System.CodeDom.Compiler;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;

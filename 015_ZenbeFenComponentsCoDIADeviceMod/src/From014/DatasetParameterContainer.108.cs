@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.108.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.108.ioContainer.io_st_rev_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.110.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.110.ioContainer.io_out_d_08_descr_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Extension.Frameworks.Attributes;
 using CoDIA.Extension.Frameworks.CommonDataObjects;

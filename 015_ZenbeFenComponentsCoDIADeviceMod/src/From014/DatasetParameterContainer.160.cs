@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.160.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.160.meas_ise01Container.meas_ise01_ise_concentration_damped_2_record_Attrs.cs, with its using lines.
 using System.ComponentModel;
 using CoDIA.Core.BasicDataTypes;
 using CoDIA.Core.Extension.DataTypes;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.163.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.163.meas_ise01Container.meas_ise01_ise_ph_damped_3_pv_Attrs.cs, with its using lines.
 using System;
 using ODK = CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

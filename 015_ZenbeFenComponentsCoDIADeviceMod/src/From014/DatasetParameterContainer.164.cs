@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.164.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.164.meas_ise01Container.meas_ise01_ise_voltage_raw_2_pv_Attrs.cs, with its using lines.
 using System;
 using CoDIA.BasicDataTypes.BasicDataStructures;
 using CoDIA.Extension.DataTypes.BasicDataTypes.Structured.EDDDataObjects;

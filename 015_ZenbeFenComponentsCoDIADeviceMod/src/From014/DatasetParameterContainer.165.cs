@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.165.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.165.meas_ise01Container.meas_ise01_ise_voltage_raw_range_0_end_of_range_Attrs.cs, with its using lines.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 {
     using System;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.170.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.170.meas_ise02Container.meas_ise02_ise_voltage_raw_unit_1_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.SystemCommandDefinitions;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.171.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.171.meas_ise02Container.meas_ise02_ise_temperature_damped_measurement_status_Attrs.cs, with its using lines.
 using System;
 using CoDIA.BasicDataTypes;
 using CoDIA.BasicDataTypes.Interfaces;

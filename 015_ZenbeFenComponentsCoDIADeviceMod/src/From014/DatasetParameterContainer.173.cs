@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.173.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.173.meas_ise02Container.meas_ise02_ise_ph_damped_range_2_end_of_range_Attrs.cs, with its using lines.
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Containers;

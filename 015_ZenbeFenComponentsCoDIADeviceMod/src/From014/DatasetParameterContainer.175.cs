@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.175.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.175.meas_ise03Container.meas_ise03_ise_ph_damped_range_1_record_Attrs.cs, with its using lines.
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.177.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.177.meas_ise03Container.meas_ise03_ise_meas_mode_electrode_2_Attrs.cs, with its using lines.
 using System;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.185.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.185.meas_ise04Container.meas_ise04_ise_ph_damped_1_measurement_status_Attrs.cs, with its using lines.
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.DataTypes.Framework;

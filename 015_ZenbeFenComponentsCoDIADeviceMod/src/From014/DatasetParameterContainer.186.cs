@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.186.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.186.meas_ise04Container.meas_ise04_ise_concentration_damped_range_3_begin_of_range_Attrs.cs, with its using lines.
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DeviceProfiles.ProcessAutomation;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.193.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.193.meas_ise06Container.meas_ise06_ise_voltage_damped_1_record_Attrs.cs, with its using lines.
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x

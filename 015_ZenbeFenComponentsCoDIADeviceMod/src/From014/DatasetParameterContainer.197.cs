@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.197.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.197.meas_ise06Container.meas_ise06_ise_ph_damped_1_pv_Attrs.cs, with its using lines.
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.ErrorDetection;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

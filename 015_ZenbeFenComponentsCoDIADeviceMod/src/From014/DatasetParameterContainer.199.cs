@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.199.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.199.meas_ise07Container.meas_ise07_ise_temperature_damped_range_begin_of_range_Attrs.cs, with its using lines.
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.WP1.EDDBasics;

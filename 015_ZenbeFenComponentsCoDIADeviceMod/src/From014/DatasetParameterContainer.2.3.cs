@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.2.3.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.2.3.meas_ise01Container.meas_ise01_ise_ph_damped_3_record_Attrs.cs, with its using lines.
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.SecurityDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;

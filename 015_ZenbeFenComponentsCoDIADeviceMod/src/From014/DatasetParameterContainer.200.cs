@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.200.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.200.meas_ise07Container.meas_ise07_ise_ph_damped_range_1_end_of_range_Attrs.cs, with its using lines.
 using System;
 using System.Security.Permissions;
 using CoDIA.Extension.EDDDataTypes;

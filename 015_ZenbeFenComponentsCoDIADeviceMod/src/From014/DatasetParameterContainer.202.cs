@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.202.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.202.meas_ise07Container.meas_ise07_ise_ph_damped_range_3_begin_of_range_Attrs.cs, with its using lines.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 {
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;

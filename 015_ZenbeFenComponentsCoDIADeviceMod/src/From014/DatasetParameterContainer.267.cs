@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.267.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.267.meas_pem07Container.meas_pem07_pem_meas_value_record.cs, with its using lines.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 {
     using global::CoDIA.Extension.DataTypes.BasicDataTypes;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.273.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.273.meas_ph02Container.meas_ph02_orp_mv_measurement_status_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Services;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.278.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.278.meas_ph03Container.meas_ph03_ref_impedance_range_end_of_range_global_dep.GetMyDependencyTriggers.cs, with its using lines.
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Implementations.Duplicated;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.291.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.291.meas_ph06Container.meas_ph06_rh_meas_pv_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.294.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.294.meas_ph07Container.meas_ph07_ph_mv_damped_measurement_status_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

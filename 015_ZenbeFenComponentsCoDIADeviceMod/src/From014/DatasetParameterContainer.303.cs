@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.303.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.303.meas_sac01Container.SensorTypePath.cs, with its using lines.
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.305.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.305.meas_sac01Container.meas_sac01_sac_csb_damped_unit_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Extension.DataTypes.Attributes;
 using CoDIA.Extension.EDDDataTypes;

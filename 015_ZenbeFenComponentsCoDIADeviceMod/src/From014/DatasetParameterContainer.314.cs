@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.314.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.314.meas_sac03Container.meas_sac03_sac_csb_damped_pv_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.318.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.318.meas_sac04Container.meas_sac04_sac_bsb_damped_record_Attrs.cs, with its using lines.
 using ZenbeFen.Components.CoDIA.DeviceModel;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.323.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.323.meas_sac05Container.meas_sac05_sac_temperature_damped_range_end_of_range_Attrs.cs, with its using lines.
 using System;
 using System.ComponentModel.Design;
 using System.Resources;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.326.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.326.meas_sac06Container.meas_sac06_st_rev_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects;

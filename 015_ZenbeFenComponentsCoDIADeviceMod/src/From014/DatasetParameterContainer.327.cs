@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.327.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.327.meas_sac06Container.meas_sac06_sac_doc_damped_range_begin_of_range_Attrs.cs, with its using lines.
 using System;
 using System.Linq.Expressions;
 using System.Xml.Schema;

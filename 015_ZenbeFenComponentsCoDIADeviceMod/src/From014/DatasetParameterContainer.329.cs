@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.329.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.329.meas_sac07Container.meas_sac07_sac_khb_damped_range_record_Attrs.cs, with its using lines.
 using System;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;

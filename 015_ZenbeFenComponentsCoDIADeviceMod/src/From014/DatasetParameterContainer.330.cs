@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.330.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.330.meas_sac07Container.meas_sac07_sac_doc_damped_measurement_status_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Infrastructure.ControlEngine;
 using CoDIA.Extension.Frameworks.EDDDataObjects;

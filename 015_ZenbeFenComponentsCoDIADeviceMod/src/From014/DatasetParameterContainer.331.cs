@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.331.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.331.meas_sac07Container.meas_sac07_sac_transmission_damped_pv_Attrs.cs, with its using lines.
 using System;
 using System.CodeDom.Compiler;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

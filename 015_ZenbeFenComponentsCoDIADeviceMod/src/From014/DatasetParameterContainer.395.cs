@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.395.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.395.sensor08Container.sensor08_connected_sensor_type_Attrs.cs, with its using lines.
 using System;
 using System.Xml.XPath;
 using CoDIA.BasicDataTypes;

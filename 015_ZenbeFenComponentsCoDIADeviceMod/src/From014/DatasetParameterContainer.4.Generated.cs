@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.4.Generated.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.4.meas_ise05Container.meas_ise05_ise_voltage_damped_1_record_Attrs.Generated.cs, with its using lines.
 using System;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

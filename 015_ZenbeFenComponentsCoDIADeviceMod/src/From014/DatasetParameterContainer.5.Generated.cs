@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.5.Generated.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.5.meas_ph01Container.meas_ph01_orp_percent_range_end_of_range_Attrs.Generated.cs, with its using lines.
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;

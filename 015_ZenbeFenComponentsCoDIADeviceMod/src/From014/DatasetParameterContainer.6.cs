@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetParameterContainer.6.cs, with its using lines.
+// this part names; copied from 014's src/DatasetParameterContainer.6.DiagnosisPageContainer.Out_Of_Specification_DiagListItem7Union_Local_Attrs.cs, with its using lines.
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetSessionOfflineMenuContainer.10.cs, with its using lines.
+// this part names; copied from 014's src/DatasetSessionOfflineMenuContainer.10.offline_pbb_offlinesensor_5pbb_offlineconductivitymeas_cond05_Attrs.cs, with its using lines.
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;

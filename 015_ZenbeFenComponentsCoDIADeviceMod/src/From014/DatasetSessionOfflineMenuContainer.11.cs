@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetSessionOfflineMenuContainer.11.cs, with its using lines.
+// this part names; copied from 014's src/DatasetSessionOfflineMenuContainer.11.offline_pb_offlineiodiscrete_input_Attrs.cs, with its using lines.
 using System.Windows.Forms;
 using CoDIA.Extension.Interfaces.General;
 using CoDIA.Extension.DataTypes.General;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetSessionOfflineMenuContainer.2.cs, with its using lines.
+// this part names; copied from 014's src/DatasetSessionOfflineMenuContainer.2.offline_pbb_offlinesensor_1pbb_offlinechlorinemeas_chlor01_Attrs.cs, with its using lines.
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

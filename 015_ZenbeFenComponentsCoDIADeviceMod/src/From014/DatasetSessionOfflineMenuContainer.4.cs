@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetSessionOfflineMenuContainer.4.cs, with its using lines.
+// this part names; copied from 014's src/DatasetSessionOfflineMenuContainer.4.offline_pbb_offlinesensor_1pbb_offlineultrasonic_interfacemeas_uis01_Attrs.cs, with its using lines.
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DatasetSessionOfflineMenuContainer.8.cs, with its using lines.
+// this part names; copied from 014's src/DatasetSessionOfflineMenuContainer.8.offline_pbb_offlinesensor_2pbb_offlineisemeas_ise02_Attrs.cs, with its using lines.
 using System.Resources;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DeviceModel.DP_11_155D_0401_CM44x.27.cs, with its using lines.
+// this part names; copied from 014's src/DeviceModel.DP_11_155D_0401_CM44x.27.DatasetParameterContainer.meas_ise05Container.meas_ise05_ise_temperature_damped_range_end_of_range_Attrs.cs, with its using lines.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 {
     using System;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.2.cs, with its using lines.
+// this part names; copied from 014's src/DeviceModel.DP_11_155D_0401_CM44x.DatasetParameterContainer.2.meas_sac04Container.meas_sac04_sac_toc_damped_range_begin_of_range_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Global;
 using CoDIA.BasicDataTypes.Range.Framework;

@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.3.cs, with its using lines.
+// this part names; copied from 014's src/ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x.3.DatasetParameterContainer.meas_ise03Container.meas_ise03_st_rev_Attrs.cs, with its using lines.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 {
     using System;

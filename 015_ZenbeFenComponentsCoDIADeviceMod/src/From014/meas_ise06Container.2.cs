@@ -1,5 +1,5 @@
 // Members of part 014's classes of the same names (private there, so no reference can serve) that
-// this part names; copied from 014's src/meas_ise06Container.2.cs, with its using lines.
+// this part names; copied from 014's src/meas_ise06Container.2.DatasetParameterContainer.meas_ise06Container.meas_ise06_ise_ph_damped_range_3_begin_of_range_Attrs.cs, with its using lines.
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;

@@ -1,4 +1,4 @@
-// Copied from part 014 (DeviceModel.DP_11_155D_0401_CM44x.11.cs): the classes the part's own files name in full in its own namespace (LanteTix.X), which a reference to 014 cannot serve; the rest are taken from 014 (its InternalsVisibleTo).
+// Copied from part 014 (DeviceModel.DP_11_155D_0401_CM44x.11.offline_pb_offlinesensor05operating_time_MenuItemList.cs): the classes the part's own files name in full in its own namespace (LanteTix.X), which a reference to 014 cannot serve; the rest are taken from 014 (its InternalsVisibleTo).
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
