@@ -387,7 +387,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
 
     /// <summary>
     /// Derives the Unit attribute of the bound float value from the item currently selected in its
@@ -433,7 +433,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the measuring current of channel 01. Argument 0 must be that
     /// channel's unit enumeration.
@@ -458,7 +458,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the measured value of channel 01.
     /// </summary>
@@ -482,7 +482,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the reference current of channel 01.
     /// </summary>
@@ -506,7 +506,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Channel 02 rules start here, with lamp current. Channel 01 has no lamp current rule in this
     /// region.
@@ -531,7 +531,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the lamp voltage of channel 02.
     /// </summary>
@@ -555,7 +555,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the measuring current of channel 02.
     /// </summary>
@@ -579,7 +579,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the measured value of channel 02.
     /// </summary>
@@ -603,7 +603,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the reference current of channel 02.
     /// </summary>
@@ -627,7 +627,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the lamp current of channel 03.
     /// </summary>
@@ -651,7 +651,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the lamp voltage of channel 03.
     /// </summary>
@@ -675,7 +675,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the measuring current of channel 03.
     /// </summary>
@@ -699,7 +699,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the measured value of channel 03.
     /// </summary>
@@ -723,7 +723,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the reference current of channel 03.
     /// </summary>
@@ -747,7 +747,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the lamp current of channel 04.
     /// </summary>
@@ -771,7 +771,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the lamp voltage of channel 04.
     /// </summary>
@@ -795,7 +795,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the measuring current of channel 04.
     /// </summary>
@@ -819,7 +819,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the measured value of channel 04.
     /// </summary>
@@ -843,7 +843,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the reference current of channel 04.
     /// </summary>
@@ -867,7 +867,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         }
     }
 
-    // from DeviceModel.LanteTix.4.cs
+    // from DeviceModel.LanteTix.4.meas_pem01_pem_lamp_voltage_pv_global_dep.cs
     /// <summary>
     /// Same unit-copy rule for the lamp current of channel 05. It is the only channel 05 rule in
     /// this region.

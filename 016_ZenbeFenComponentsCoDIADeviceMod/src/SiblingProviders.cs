@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     {
         public partial class ai09Container
         {
-        // ai09_alarm_sum_record_Attrs: written from ai08_alarm_sum_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        // ai09_alarm_sum_record_Attrs: written from ai08_alarm_sum_record_Attrs (DatasetParameterContainer.27.ai07Container.ai07_pv_scale_record.cs), slot 9
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_alarm_sum_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 new EDDRecordMembersAttribute(new string[] {
                         "ai09_alarm_sum_current",
@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         "ai09_alarm_sum_unreported",
                         "ai09_alarm_sum_disabled"})}; }
 
-        // ai09_batch_record_Attrs: written from ai08_batch_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        // ai09_batch_record_Attrs: written from ai08_batch_record_Attrs (DatasetParameterContainer.27.ai07Container.ai07_pv_scale_record.cs), slot 9
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_batch_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 new EDDRecordMembersAttribute(new string[] {
                         "ai09_batch_batch_id",
@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         "ai09_batch_operation",
                         "ai09_batch_phase"})}; }
 
-        // ai09_fsafe_type_Attrs: written from ai08_fsafe_type_Attrs (DatasetParameterContainer.28.cs), slot 9
+        // ai09_fsafe_type_Attrs: written from ai08_fsafe_type_Attrs (DatasetParameterContainer.28.ai08Container.ai08_alarm_sum_disabled_Attrs.cs), slot 9
         private static DataObjectDecoratorAttributeBase[] ai09_fsafe_type_Attrs ()
             {
                 // The entry has eight attributes, because the enumerated list comes on top of the
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return ai09_fsafe_type_Attrs;
             }
 
-        // ai09_mode_blk_normal_Attrs: written from ai08_mode_blk_normal_Attrs (DatasetParameterContainer.27.cs), slot 9
+        // ai09_mode_blk_normal_Attrs: written from ai08_mode_blk_normal_Attrs (DatasetParameterContainer.27.ai07Container.ai07_pv_scale_record.cs), slot 9
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_mode_blk_normal_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigPROFIBUSSlotAttribute(9, 22, true, 2),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
@@ -78,20 +78,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 new ConstantLabelAttribute("DeviceModelResources", "ai09_mode_blk_normal", "1a1cb42c-3167-11e6-a57d-70e2840a3eaa", "Mode block.Normal", "Mode block.Normal"),
                 new ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block.", "The normal mode is the desired operating mode of the block.")}; }
 
-        // ai09_mode_blk_record_Attrs: written from ai08_mode_blk_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        // ai09_mode_blk_record_Attrs: written from ai08_mode_blk_record_Attrs (DatasetParameterContainer.27.ai07Container.ai07_pv_scale_record.cs), slot 9
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_mode_blk_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 new EDDRecordMembersAttribute(new string[] {
                         "ai09_mode_blk_actual",
                         "ai09_mode_blk_permitted",
                         "ai09_mode_blk_normal"})}; }
 
-        // ai09_out_record_Attrs: written from ai08_out_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        // ai09_out_record_Attrs: written from ai08_out_record_Attrs (DatasetParameterContainer.27.ai07Container.ai07_pv_scale_record.cs), slot 9
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_out_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 new EDDRecordMembersAttribute(new string[] {
                         "ai09_out_value",
                         "ai09_out_status"})}; }
 
-        // ai09_out_scale_record_Attrs: written from ai08_out_scale_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        // ai09_out_scale_record_Attrs: written from ai08_out_scale_record_Attrs (DatasetParameterContainer.27.ai07Container.ai07_pv_scale_record.cs), slot 9
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_out_scale_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 new EDDRecordMembersAttribute(new string[] {
                         "ai09_out_scale_eu_at_100",
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                         "ai09_out_scale_units_index",
                         "ai09_out_scale_decimal_point"})}; }
 
-        // ai09_out_value_Attrs: written from ai08_out_value_Attrs (DatasetParameterContainer.27.cs), slot 9
+        // ai09_out_value_Attrs: written from ai08_out_value_Attrs (DatasetParameterContainer.27.ai07Container.ai07_pv_scale_record.cs), slot 9
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_out_value_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigPROFIBUSSlotAttribute(9, 26, true, 0),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
@@ -108,20 +108,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 new ConstantLabelAttribute("DeviceModelResources", "ai09_out_value", "1a2d7cc6-3167-11e6-8888-70e2840a3eaa", "OUT.Value", "OUT.Value"),
                 new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT", "c7472dde-1656-4588-a7b4-18216525aa5d", "OUT contains the current measurement value.", "OUT contains the current measurement value.")}; }
 
-        // ai09_pv_scale_record_Attrs: written from ai08_pv_scale_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        // ai09_pv_scale_record_Attrs: written from ai08_pv_scale_record_Attrs (DatasetParameterContainer.27.ai07Container.ai07_pv_scale_record.cs), slot 9
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_pv_scale_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 new EDDRecordMembersAttribute(new string[] {
                         "ai09_pv_scale_begin_of_range",
                         "ai09_pv_scale_end_of_range"})}; }
 
-        // ai09_simulate_record_Attrs: written from ai08_simulate_record_Attrs (DatasetParameterContainer.27.cs), slot 9
+        // ai09_simulate_record_Attrs: written from ai08_simulate_record_Attrs (DatasetParameterContainer.27.ai07Container.ai07_pv_scale_record.cs), slot 9
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai09_simulate_record_Attrs() { return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                 new EDDRecordMembersAttribute(new string[] {
                         "ai09_simulate_simulate_status",
                         "ai09_simulate_simulate_value",
                         "ai09_simulate_simulate_enabled"})}; }
 
-        // ai09_simulate_simulate_status_Attrs: written from ai08_simulate_simulate_status_Attrs (DatasetParameterContainer.28.cs), slot 9
+        // ai09_simulate_simulate_status_Attrs: written from ai08_simulate_simulate_status_Attrs (DatasetParameterContainer.28.ai08Container.ai08_alarm_sum_disabled_Attrs.cs), slot 9
         private static DataObjectDecoratorAttributeBase[] ai09_simulate_simulate_status_Attrs ()
             {
                 // The default comes from System.Convert.ToByte(79). Its fourth slot argument 0
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     {
         public partial class ai14Container
         {
-        // ai14_alarm_hys_Attrs: written from ai13_alarm_hys_Attrs (DatasetParameterContainer.40.cs), slot 14
+        // ai14_alarm_hys_Attrs: written from ai13_alarm_hys_Attrs (DatasetParameterContainer.40.ai13Container.ai13_fsafe_type_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_alarm_hys_Attrs() {
                 DataObjectDecoratorAttributeBase[] ai14_alarm_hys_Ref = new DataObjectDecoratorAttributeBase[7];
                 ai14_alarm_hys_Ref[0] = new CommunicationConfigPROFIBUSSlotAttribute(14,35, false);
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return ai14_alarm_hys_Ref;
             }
 
-        // ai14_alarm_sum_current_Attrs: written from ai13_alarm_sum_current_Attrs (DatasetParameterContainer.38.cs), slot 14
+        // ai14_alarm_sum_current_Attrs: written from ai13_alarm_sum_current_Attrs (DatasetParameterContainer.38.ai12Container.ai12_alarm_sum_current.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_alarm_sum_current_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // ai14_hi_hi_lim_Attrs: written from ai13_hi_hi_lim_Attrs (DatasetParameterContainer.40.cs), slot 14
+        // ai14_hi_hi_lim_Attrs: written from ai13_hi_hi_lim_Attrs (DatasetParameterContainer.40.ai13Container.ai13_fsafe_type_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_hi_hi_lim_Attrs() {
                 DataObjectDecoratorAttributeBase[] ai14_hi_hi_lim_Ref = new DataObjectDecoratorAttributeBase[7];
                 ai14_hi_hi_lim_Ref[0] = new CommunicationConfigPROFIBUSSlotAttribute(14,37, false);
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return ai14_hi_hi_lim_Ref;
             }
 
-        // ai14_hi_lim_Attrs: written from ai13_hi_lim_Attrs (DatasetParameterContainer.39.cs), slot 14
+        // ai14_hi_lim_Attrs: written from ai13_hi_lim_Attrs (DatasetParameterContainer.39.ai13Container.ai13_st_rev_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_hi_lim_Attrs()
 	        {
 	            DataObjectDecoratorAttributeBase[] retVal =
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	            return retVal;
 	        }
 
-        // ai14_lin_type_Attrs: written from ai13_lin_type_Attrs (DatasetParameterContainer.39.cs), slot 14
+        // ai14_lin_type_Attrs: written from ai13_lin_type_Attrs (DatasetParameterContainer.39.ai13Container.ai13_st_rev_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_lin_type_Attrs()
 	        {
 	            DataObjectDecoratorAttributeBase[] retVal =
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	            return retVal;
 	        }
 
-        // ai14_lo_lim_Attrs: written from ai13_lo_lim_Attrs (DatasetParameterContainer.39.cs), slot 14
+        // ai14_lo_lim_Attrs: written from ai13_lo_lim_Attrs (DatasetParameterContainer.39.ai13Container.ai13_st_rev_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_lo_lim_Attrs()
 	        {
 	            DataObjectDecoratorAttributeBase[] retVal =
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	            return retVal;
 	        }
 
-        // ai14_lo_lo_lim_Attrs: written from ai13_lo_lo_lim_Attrs (DatasetParameterContainer.39.cs), slot 14
+        // ai14_lo_lo_lim_Attrs: written from ai13_lo_lo_lim_Attrs (DatasetParameterContainer.39.ai13Container.ai13_st_rev_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_lo_lo_lim_Attrs()
 	        {
 	            DataObjectDecoratorAttributeBase[] retVal =
@@ -291,7 +291,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	            return retVal;
 	        }
 
-        // ai14_mode_blk_actual_Attrs: written from ai13_mode_blk_actual_Attrs (DatasetParameterContainer.40.cs), slot 14
+        // ai14_mode_blk_actual_Attrs: written from ai13_mode_blk_actual_Attrs (DatasetParameterContainer.40.ai13Container.ai13_fsafe_type_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_mode_blk_actual_Attrs() {
                 DataObjectDecoratorAttributeBase[] ai14_mode_blk_actual_Ref = new DataObjectDecoratorAttributeBase[7];
                 ai14_mode_blk_actual_Ref[0] = new CommunicationConfigPROFIBUSSlotAttribute(14,22, true, 0);
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return ai14_mode_blk_actual_Ref;
             }
 
-        // ai14_mode_blk_normal_Attrs: written from ai13_mode_blk_normal_Attrs (DatasetParameterContainer.39.cs), slot 14
+        // ai14_mode_blk_normal_Attrs: written from ai13_mode_blk_normal_Attrs (DatasetParameterContainer.39.ai13Container.ai13_st_rev_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_mode_blk_normal_Attrs()
 	        {
 	            DataObjectDecoratorAttributeBase[] retVal =
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	            return retVal;
 	        }
 
-        // ai14_out_scale_eu_at_0_Attrs: written from ai13_out_scale_eu_at_0_Attrs (DatasetParameterContainer.39.cs), slot 14
+        // ai14_out_scale_eu_at_0_Attrs: written from ai13_out_scale_eu_at_0_Attrs (DatasetParameterContainer.39.ai13Container.ai13_st_rev_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_out_scale_eu_at_0_Attrs()
 	        {
 	            DataObjectDecoratorAttributeBase[] retVal =
@@ -341,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	            return retVal;
 	        }
 
-        // ai14_out_status_Attrs: written from ai13_out_status_Attrs (DatasetParameterContainer.40.cs), slot 14
+        // ai14_out_status_Attrs: written from ai13_out_status_Attrs (DatasetParameterContainer.40.ai13Container.ai13_fsafe_type_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_out_status_Attrs() {
                 DataObjectDecoratorAttributeBase[] ai14_out_status_Ref = new DataObjectDecoratorAttributeBase[7];
                 // This is one of only two entries in the container whose third argument is true.
@@ -358,7 +358,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return ai14_out_status_Ref;
             }
 
-        // ai14_out_value_Attrs: written from ai13_out_value_Attrs (DatasetParameterContainer.39.cs), slot 14
+        // ai14_out_value_Attrs: written from ai13_out_value_Attrs (DatasetParameterContainer.39.ai13Container.ai13_st_rev_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_out_value_Attrs()
 	        {
 	            DataObjectDecoratorAttributeBase[] retVal =
@@ -374,7 +374,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	            return retVal;
 	        }
 
-        // ai14_simulate_simulate_enabled_Attrs: written from ai13_simulate_simulate_enabled_Attrs (DatasetParameterContainer.39.cs), slot 14
+        // ai14_simulate_simulate_enabled_Attrs: written from ai13_simulate_simulate_enabled_Attrs (DatasetParameterContainer.39.ai13Container.ai13_st_rev_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_simulate_simulate_enabled_Attrs()
 	        {
 	            DataObjectDecoratorAttributeBase[] retVal =
@@ -391,7 +391,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	            return retVal;
 	        }
 
-        // ai14_simulate_simulate_value_Attrs: written from ai13_simulate_simulate_value_Attrs (DatasetParameterContainer.38.cs), slot 14
+        // ai14_simulate_simulate_value_Attrs: written from ai13_simulate_simulate_value_Attrs (DatasetParameterContainer.38.ai12Container.ai12_alarm_sum_current.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_simulate_simulate_value_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -406,7 +406,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // ai14_st_rev_Attrs: written from ai13_st_rev_Attrs (DatasetParameterContainer.39.cs), slot 14
+        // ai14_st_rev_Attrs: written from ai13_st_rev_Attrs (DatasetParameterContainer.39.ai13Container.ai13_st_rev_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_st_rev_Attrs()
 	        {
 	            // The array is built fresh on every call, so callers cannot share or alter one
@@ -425,7 +425,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	            return retVal;
 	        }
 
-        // ai14_strategy_Attrs: written from ai13_strategy_Attrs (DatasetParameterContainer.40.cs), slot 14
+        // ai14_strategy_Attrs: written from ai13_strategy_Attrs (DatasetParameterContainer.40.ai13Container.ai13_fsafe_type_Attrs.cs), slot 14
         private static DataObjectDecoratorAttributeBase[] ai14_strategy_Attrs() {
                 DataObjectDecoratorAttributeBase[] ai14_strategy_Ref = new DataObjectDecoratorAttributeBase[7];
                 ai14_strategy_Ref[0] = new CommunicationConfigPROFIBUSSlotAttribute(14,19, false);
@@ -443,7 +443,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     {
         public partial class do08Container
         {
-        // do08_alarm_sum_current_Attrs: written from do07_alarm_sum_current_Attrs (DatasetParameterContainer.90.cs), slot 36
+        // do08_alarm_sum_current_Attrs: written from do07_alarm_sum_current_Attrs (DatasetParameterContainer.90.do07Container.do07_alert_key_Attrs.cs), slot 36
         private static DataObjectDecoratorAttributeBase[] do08_alarm_sum_current_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] baseArray1 = new DataObjectDecoratorAttributeBase[6];
@@ -462,7 +462,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return baseArray1;
             }
 
-        // do08_alarm_sum_disabled_Attrs: written from do07_alarm_sum_disabled_Attrs (DatasetParameterContainer.89.cs), slot 36
+        // do08_alarm_sum_disabled_Attrs: written from do07_alarm_sum_disabled_Attrs (DatasetParameterContainer.89.do07Container.do07_out_d_value_Attrs.cs), slot 36
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] do08_alarm_sum_disabled_Attrs()
                 {
                     global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
@@ -475,7 +475,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     return result;
                 }
 
-        // do08_batch_phase_Attrs: written from do07_batch_phase_Attrs (DatasetParameterContainer.89.cs), slot 36
+        // do08_batch_phase_Attrs: written from do07_batch_phase_Attrs (DatasetParameterContainer.89.do07Container.do07_out_d_value_Attrs.cs), slot 36
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] do08_batch_phase_Attrs()
                 {
                     global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
@@ -489,7 +489,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     return result;
                 }
 
-        // do08_batch_rup_Attrs: written from do07_batch_rup_Attrs (DatasetParameterContainer.90.cs), slot 36
+        // do08_batch_rup_Attrs: written from do07_batch_rup_Attrs (DatasetParameterContainer.90.do07Container.do07_alert_key_Attrs.cs), slot 36
         private static DataObjectDecoratorAttributeBase[] do08_batch_rup_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] baseArray1 = new DataObjectDecoratorAttributeBase[7];
@@ -505,7 +505,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return baseArray1;
             }
 
-        // do08_fsafe_type_Attrs: written from do07_fsafe_type_Attrs (DatasetParameterContainer.89.cs), slot 36
+        // do08_fsafe_type_Attrs: written from do07_fsafe_type_Attrs (DatasetParameterContainer.89.do07Container.do07_out_d_value_Attrs.cs), slot 36
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] do08_fsafe_type_Attrs()
                 {
                     global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[8];
@@ -522,7 +522,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     return result;
                 }
 
-        // do08_fsafe_val_d_Attrs: written from do07_fsafe_val_d_Attrs (DatasetParameterContainer.89.cs), slot 36
+        // do08_fsafe_val_d_Attrs: written from do07_fsafe_val_d_Attrs (DatasetParameterContainer.89.do07Container.do07_out_d_value_Attrs.cs), slot 36
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] do08_fsafe_val_d_Attrs()
                 {
                     global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[8];
@@ -543,7 +543,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     return result;
                 }
 
-        // do08_in_channel_Attrs: written from do07_in_channel_Attrs (DatasetParameterContainer.89.cs), slot 36
+        // do08_in_channel_Attrs: written from do07_in_channel_Attrs (DatasetParameterContainer.89.do07Container.do07_out_d_value_Attrs.cs), slot 36
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] do08_in_channel_Attrs()
                 {
                     global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
@@ -557,7 +557,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     return result;
                 }
 
-        // do08_invert_Attrs: written from do07_invert_Attrs (DatasetParameterContainer.90.cs), slot 36
+        // do08_invert_Attrs: written from do07_invert_Attrs (DatasetParameterContainer.90.do07Container.do07_alert_key_Attrs.cs), slot 36
         private static DataObjectDecoratorAttributeBase[] do08_invert_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] baseArray1 = new DataObjectDecoratorAttributeBase[7];
@@ -573,7 +573,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return baseArray1;
             }
 
-        // do08_mode_blk_normal_Attrs: written from do07_mode_blk_normal_Attrs (DatasetParameterContainer.89.cs), slot 36
+        // do08_mode_blk_normal_Attrs: written from do07_mode_blk_normal_Attrs (DatasetParameterContainer.89.do07Container.do07_out_d_value_Attrs.cs), slot 36
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] do08_mode_blk_normal_Attrs()
                 {
                     global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
@@ -587,7 +587,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     return result;
                 }
 
-        // do08_mode_blk_permitted_Attrs: written from do07_mode_blk_permitted_Attrs (DatasetParameterContainer.89.cs), slot 36
+        // do08_mode_blk_permitted_Attrs: written from do07_mode_blk_permitted_Attrs (DatasetParameterContainer.89.do07Container.do07_out_d_value_Attrs.cs), slot 36
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] do08_mode_blk_permitted_Attrs()
                 {
                     global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
@@ -605,7 +605,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     return result;
                 }
 
-        // do08_out_d_status_Attrs: written from do07_out_d_status_Attrs (DatasetParameterContainer.90.cs), slot 36
+        // do08_out_d_status_Attrs: written from do07_out_d_status_Attrs (DatasetParameterContainer.90.do07Container.do07_alert_key_Attrs.cs), slot 36
         private static DataObjectDecoratorAttributeBase[] do08_out_d_status_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] baseArray1 = new DataObjectDecoratorAttributeBase[7];
@@ -626,7 +626,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return baseArray1;
             }
 
-        // do08_out_d_value_Attrs: written from do07_out_d_value_Attrs (DatasetParameterContainer.89.cs), slot 36
+        // do08_out_d_value_Attrs: written from do07_out_d_value_Attrs (DatasetParameterContainer.89.do07Container.do07_out_d_value_Attrs.cs), slot 36
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] do08_out_d_value_Attrs()
                 {
                     global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
@@ -648,7 +648,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     return result;
                 }
 
-        // do08_simulate_d_simulate_value_Attrs: written from do07_simulate_d_simulate_value_Attrs (DatasetParameterContainer.90.cs), slot 36
+        // do08_simulate_d_simulate_value_Attrs: written from do07_simulate_d_simulate_value_Attrs (DatasetParameterContainer.90.do07Container.do07_alert_key_Attrs.cs), slot 36
         private static DataObjectDecoratorAttributeBase[] do08_simulate_d_simulate_value_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] baseArray1 = new DataObjectDecoratorAttributeBase[7];
@@ -664,7 +664,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return baseArray1;
             }
 
-        // do08_sp_d_status_Attrs: written from do07_sp_d_status_Attrs (DatasetParameterContainer.90.cs), slot 36
+        // do08_sp_d_status_Attrs: written from do07_sp_d_status_Attrs (DatasetParameterContainer.90.do07Container.do07_alert_key_Attrs.cs), slot 36
         private static DataObjectDecoratorAttributeBase[] do08_sp_d_status_Attrs()
             {
                 // Eight entries, one more than the writable parameters around it, because a status
@@ -688,7 +688,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return baseArray1;
             }
 
-        // do08_sp_d_value_Attrs: written from do07_sp_d_value_Attrs (DatasetParameterContainer.90.cs), slot 36
+        // do08_sp_d_value_Attrs: written from do07_sp_d_value_Attrs (DatasetParameterContainer.90.do07Container.do07_alert_key_Attrs.cs), slot 36
         private static DataObjectDecoratorAttributeBase[] do08_sp_d_value_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] baseArray1 = new DataObjectDecoratorAttributeBase[7];
@@ -704,7 +704,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return baseArray1;
             }
 
-        // do08_st_rev_Attrs: written from do07_st_rev_Attrs (DatasetParameterContainer.89.cs), slot 36
+        // do08_st_rev_Attrs: written from do07_st_rev_Attrs (DatasetParameterContainer.89.do07Container.do07_out_d_value_Attrs.cs), slot 36
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] do08_st_rev_Attrs()
                 {
                     global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
@@ -729,7 +729,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     {
         public partial class meas_cond05Container
         {
-        // meas_cond05_cond_cell_constant_Attrs: written from meas_cond04_cond_cell_constant_Attrs (DatasetParameterContainer.159.cs), slot 13
+        // meas_cond05_cond_cell_constant_Attrs: written from meas_cond04_cond_cell_constant_Attrs (DatasetParameterContainer.159.meas_cond03Container.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_cell_constant_Attrs()
             {
                 // Index 0x90 (144). The slot attribute here takes three arguments, without the
@@ -744,7 +744,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // meas_cond05_cond_concentration_measurement_status_Attrs: written from meas_cond04_cond_concentration_measurement_status_Attrs (DatasetParameterContainer.161.cs), slot 13
+        // meas_cond05_cond_concentration_measurement_status_Attrs: written from meas_cond04_cond_concentration_measurement_status_Attrs (DatasetParameterContainer.161.meas_cond04Container.meas_cond04_st_rev_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_concentration_measurement_status_Attrs()
         {
             // The concentration status uses index 141 at offset 4, which follows the same layout
@@ -763,7 +763,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             };
         }
 
-        // meas_cond05_cond_meas_param_Attrs: written from meas_cond04_cond_meas_param_Attrs (DatasetParameterContainer.161.cs), slot 13
+        // meas_cond05_cond_meas_param_Attrs: written from meas_cond04_cond_meas_param_Attrs (DatasetParameterContainer.161.meas_cond04Container.meas_cond04_st_rev_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_meas_param_Attrs()
         {
             // Measurement Mode is the dependency source for every value in this container, and it
@@ -783,7 +783,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             };
         }
 
-        // meas_cond05_cond_resistivity_measurement_status_Attrs: written from meas_cond04_cond_resistivity_measurement_status_Attrs (DatasetParameterContainer.160.cs), slot 13
+        // meas_cond05_cond_resistivity_measurement_status_Attrs: written from meas_cond04_cond_resistivity_measurement_status_Attrs (DatasetParameterContainer.160.meas_cond04Container.meas_cond04_cond_temperature_damped_range_begin_of_range_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_resistivity_measurement_status_Attrs()
             {
                 // The status values come from DS60_Enumerated8, the same list used by the
@@ -802,7 +802,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 });
             }
 
-        // meas_cond05_cond_resistivity_range_begin_of_range_Attrs: written from meas_cond04_cond_resistivity_range_begin_of_range_Attrs (DatasetParameterContainer.161.cs), slot 13
+        // meas_cond05_cond_resistivity_range_begin_of_range_Attrs: written from meas_cond04_cond_resistivity_range_begin_of_range_Attrs (DatasetParameterContainer.161.meas_cond04Container.meas_cond04_st_rev_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_resistivity_range_begin_of_range_Attrs()
         {
             // The resistivity range begin is read from index 137 at offset 0. The matching end of
@@ -818,7 +818,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             };
         }
 
-        // meas_cond05_cond_resistivity_unit_Attrs: written from meas_cond04_cond_resistivity_unit_Attrs (DatasetParameterContainer.160.cs), slot 13
+        // meas_cond05_cond_resistivity_unit_Attrs: written from meas_cond04_cond_resistivity_unit_Attrs (DatasetParameterContainer.160.meas_cond04Container.meas_cond04_cond_temperature_damped_range_begin_of_range_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_resistivity_unit_Attrs()
             {
                 // The default 1291 is a raw code from ENUM16_PA_UNIT_Enumerated16. It must stay a
@@ -838,7 +838,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 });
             }
 
-        // meas_cond05_cond_tc_conductivity_measurement_status_Attrs: written from meas_cond04_cond_tc_conductivity_measurement_status_Attrs (DatasetParameterContainer.160.cs), slot 13
+        // meas_cond05_cond_tc_conductivity_measurement_status_Attrs: written from meas_cond04_cond_tc_conductivity_measurement_status_Attrs (DatasetParameterContainer.160.meas_cond04Container.meas_cond04_cond_temperature_damped_range_begin_of_range_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_tc_conductivity_measurement_status_Attrs()
             {
                 // Flags match the other status entries: third argument true, status list
@@ -857,7 +857,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 });
             }
 
-        // meas_cond05_cond_tc_conductivity_range_begin_of_range_Attrs: written from meas_cond04_cond_tc_conductivity_range_begin_of_range_Attrs (DatasetParameterContainer.161.cs), slot 13
+        // meas_cond05_cond_tc_conductivity_range_begin_of_range_Attrs: written from meas_cond04_cond_tc_conductivity_range_begin_of_range_Attrs (DatasetParameterContainer.161.meas_cond04Container.meas_cond04_st_rev_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_tc_conductivity_range_begin_of_range_Attrs()
         {
             // Begin and end of range share one slot index, told apart by the trailing offset. Here
@@ -875,7 +875,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
             };
         }
 
-        // meas_cond05_cond_tc_conductivity_unit_Attrs: written from meas_cond04_cond_tc_conductivity_unit_Attrs (DatasetParameterContainer.160.cs), slot 13
+        // meas_cond05_cond_tc_conductivity_unit_Attrs: written from meas_cond04_cond_tc_conductivity_unit_Attrs (DatasetParameterContainer.160.meas_cond04Container.meas_cond04_cond_temperature_damped_range_begin_of_range_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_tc_conductivity_unit_Attrs()
             {
                 // The default 1299 must remain a valid ENUM16_PA_UNIT_Enumerated16 code.
@@ -894,7 +894,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 });
             }
 
-        // meas_cond05_cond_temperature_damped_measurement_status_Attrs: written from meas_cond04_cond_temperature_damped_measurement_status_Attrs (DatasetParameterContainer.160.cs), slot 13
+        // meas_cond05_cond_temperature_damped_measurement_status_Attrs: written from meas_cond04_cond_temperature_damped_measurement_status_Attrs (DatasetParameterContainer.160.meas_cond04Container.meas_cond04_cond_temperature_damped_range_begin_of_range_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_temperature_damped_measurement_status_Attrs()
             {
                 // Index 129 with offset 4 must stay paired with the PV's 129 with offset 0.
@@ -912,7 +912,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 });
             }
 
-        // meas_cond05_cond_temperature_damped_pv_Attrs: written from meas_cond04_cond_temperature_damped_pv_Attrs (DatasetParameterContainer.160.cs), slot 13
+        // meas_cond05_cond_temperature_damped_pv_Attrs: written from meas_cond04_cond_temperature_damped_pv_Attrs (DatasetParameterContainer.160.meas_cond04Container.meas_cond04_cond_temperature_damped_range_begin_of_range_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_temperature_damped_pv_Attrs()
             {
                 // Offset 0 of index 129. The temperature status reads offset 4 of the same index.
@@ -930,7 +930,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 });
             }
 
-        // meas_cond05_cond_temperature_damped_range_begin_of_range_Attrs: written from meas_cond04_cond_temperature_damped_range_begin_of_range_Attrs (DatasetParameterContainer.160.cs), slot 13
+        // meas_cond05_cond_temperature_damped_range_begin_of_range_Attrs: written from meas_cond04_cond_temperature_damped_range_begin_of_range_Attrs (DatasetParameterContainer.160.meas_cond04Container.meas_cond04_cond_temperature_damped_range_begin_of_range_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_temperature_damped_range_begin_of_range_Attrs()
             {
                 // Slot 12 is used by every item in this class. Moving one item to another slot
@@ -947,7 +947,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 });
             }
 
-        // meas_cond05_cond_temperature_damped_range_end_of_range_Attrs: written from meas_cond04_cond_temperature_damped_range_end_of_range_Attrs (DatasetParameterContainer.159.cs), slot 13
+        // meas_cond05_cond_temperature_damped_range_end_of_range_Attrs: written from meas_cond04_cond_temperature_damped_range_end_of_range_Attrs (DatasetParameterContainer.159.meas_cond03Container.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_cond_temperature_damped_range_end_of_range_Attrs()
             {
                 // Slot 0x0C, index 0x83 (131) address this value on the bus. Two parameters with
@@ -964,7 +964,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // meas_cond05_st_rev_Attrs: written from meas_cond04_st_rev_Attrs (DatasetParameterContainer.161.cs), slot 13
+        // meas_cond05_st_rev_Attrs: written from meas_cond04_st_rev_Attrs (DatasetParameterContainer.161.meas_cond04Container.meas_cond04_st_rev_Attrs.cs), slot 13
         private static DataObjectDecoratorAttributeBase[] meas_cond05_st_rev_Attrs()
         {
             // ST_REV at slot 12, index 121 is the trigger for re-reading the listed values.
@@ -1054,7 +1054,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                  return attrs;
             }
 
-        // meas_ise02_ise_concentration_damped_3_measurement_status_Attrs: written from meas_ise01_ise_concentration_damped_3_measurement_status_Attrs (DatasetParameterContainer.171.cs), slot 26
+        // meas_ise02_ise_concentration_damped_3_measurement_status_Attrs: written from meas_ise01_ise_concentration_damped_3_measurement_status_Attrs (DatasetParameterContainer.171.meas_ise01Container.meas_ise01_ise_voltage_damped_range_3_begin_of_range_Attrs.cs), slot 26
         private static DataObjectDecoratorAttributeBase[] meas_ise02_ise_concentration_damped_3_measurement_status_Attrs () => new DataObjectDecoratorAttributeBase[] {
         new CommunicationConfigPROFIBUSSlotAttribute(26,94,true,4),
         new DeviceReadableWritableAttribute(true, false),
@@ -1064,7 +1064,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         new ConstantLabelAttribute("DeviceModelResources","meas_ise02_ise_concentration_damped_3_measurement_status","1a09c81f-3167-11e6-ae44-70e2840a3eaa","Concentration.Status","Concentration.Status")
       };
 
-        // meas_ise02_ise_concentration_damped_3_pv_Attrs: written from meas_ise03_ise_concentration_damped_3_pv_Attrs (DatasetParameterContainer.190.cs), slot 26
+        // meas_ise02_ise_concentration_damped_3_pv_Attrs: written from meas_ise03_ise_concentration_damped_3_pv_Attrs (DatasetParameterContainer.190.meas_ise03Container.meas_ise03_ise_zeropoint_3_Attrs.cs), slot 26
         private static DataObjectDecoratorAttributeBase[] meas_ise02_ise_concentration_damped_3_pv_Attrs()
 	            {
 	                // The primary value is slot 27, index 94. It passes 0 as the fourth byte,
@@ -1097,7 +1097,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 	                };
 	            }
 
-        // meas_ise02_ise_concentration_damped_range_0_end_of_range_Attrs: written from meas_ise01_ise_concentration_damped_range_0_end_of_range_Attrs (DatasetParameterContainer.174.cs), slot 26
+        // meas_ise02_ise_concentration_damped_range_0_end_of_range_Attrs: written from meas_ise01_ise_concentration_damped_range_0_end_of_range_Attrs (DatasetParameterContainer.174.meas_ise01Container.meas_ise01_ise_voltage_raw_range_0_end_of_range_Attrs.cs), slot 26
         private static DataObjectDecoratorAttributeBase[] meas_ise02_ise_concentration_damped_range_0_end_of_range_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] 
@@ -1111,7 +1111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				};
 			}
 
-        // meas_ise02_ise_concentration_damped_range_1_end_of_range_Attrs: written from meas_ise01_ise_concentration_damped_range_1_end_of_range_Attrs (DatasetParameterContainer.172.cs), slot 26
+        // meas_ise02_ise_concentration_damped_range_1_end_of_range_Attrs: written from meas_ise01_ise_concentration_damped_range_1_end_of_range_Attrs (DatasetParameterContainer.172.meas_ise01Container.meas_ise01_ise_ph_damped_unit_3_Attrs.cs), slot 26
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise02_ise_concentration_damped_range_1_end_of_range_Attrs()
             {
                 // The end of range shares slot 25 and index 90 with the begin of range for
@@ -1130,7 +1130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                     };
             }
 
-        // meas_ise02_ise_ph_damped_1_pv_Attrs: written from meas_ise01_ise_ph_damped_1_pv_Attrs (DatasetParameterContainer.170.cs), slot 26
+        // meas_ise02_ise_ph_damped_1_pv_Attrs: written from meas_ise01_ise_ph_damped_1_pv_Attrs (DatasetParameterContainer.170.meas_ise01Container.meas_ise01_ise_concentration_damped_2_record_Attrs.cs), slot 26
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise02_ise_ph_damped_1_pv_Attrs() {
                 // Six slots are used here, because the PV also carries a dynamic unit.
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
@@ -1154,7 +1154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return attrs;
             }
 
-        // meas_ise02_ise_ph_damped_3_measurement_status_Attrs: written from meas_ise01_ise_ph_damped_3_measurement_status_Attrs (DatasetParameterContainer.171.cs), slot 26
+        // meas_ise02_ise_ph_damped_3_measurement_status_Attrs: written from meas_ise01_ise_ph_damped_3_measurement_status_Attrs (DatasetParameterContainer.171.meas_ise01Container.meas_ise01_ise_voltage_damped_range_3_begin_of_range_Attrs.cs), slot 26
         private static DataObjectDecoratorAttributeBase[] meas_ise02_ise_ph_damped_3_measurement_status_Attrs () => new DataObjectDecoratorAttributeBase[] {
         new CommunicationConfigPROFIBUSSlotAttribute(26,106,true,4),
         new DeviceReadableWritableAttribute(true, false),
@@ -1215,7 +1215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return attrs;
             }
 
-        // meas_ise02_ise_voltage_damped_range_2_begin_of_range_Attrs: written from meas_ise03_ise_voltage_damped_range_2_begin_of_range_Attrs (DatasetParameterContainer.186.cs), slot 26
+        // meas_ise02_ise_voltage_damped_range_2_begin_of_range_Attrs: written from meas_ise03_ise_voltage_damped_range_2_begin_of_range_Attrs (DatasetParameterContainer.186.meas_ise03Container.meas_ise03_ise_voltage_raw_2_measurement_status_Attrs.cs), slot 26
         private static DataObjectDecoratorAttributeBase[] meas_ise02_ise_voltage_damped_range_2_begin_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -1228,7 +1228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // meas_ise02_ise_voltage_raw_3_measurement_status_Attrs: written from meas_ise01_ise_voltage_raw_3_measurement_status_Attrs (DatasetParameterContainer.171.cs), slot 26
+        // meas_ise02_ise_voltage_raw_3_measurement_status_Attrs: written from meas_ise01_ise_voltage_raw_3_measurement_status_Attrs (DatasetParameterContainer.171.meas_ise01Container.meas_ise01_ise_voltage_damped_range_3_begin_of_range_Attrs.cs), slot 26
         private static DataObjectDecoratorAttributeBase[] meas_ise02_ise_voltage_raw_3_measurement_status_Attrs () => new DataObjectDecoratorAttributeBase[] {
         new CommunicationConfigPROFIBUSSlotAttribute(26,142,true,4),
         new DeviceReadableWritableAttribute(true, false),
@@ -1238,7 +1238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
         new ConstantLabelAttribute("DeviceModelResources","meas_ise02_ise_voltage_raw_3_measurement_status","19ed1860-3167-11e6-8c54-70e2840a3eaa","Raw voltage.Status","Raw voltage.Status")
       };
 
-        // meas_ise02_ise_voltage_raw_range_2_begin_of_range_Attrs: written from meas_ise03_ise_voltage_raw_range_2_begin_of_range_Attrs (DatasetParameterContainer.191.cs), slot 26
+        // meas_ise02_ise_voltage_raw_range_2_begin_of_range_Attrs: written from meas_ise03_ise_voltage_raw_range_2_begin_of_range_Attrs (DatasetParameterContainer.191.meas_ise03Container.meas_ise03_ise_voltage_raw_range_2_begin_of_range_Attrs.cs), slot 26
         private static DataObjectDecoratorAttributeBase[] meas_ise02_ise_voltage_raw_range_2_begin_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
@@ -1269,7 +1269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     {
         public partial class meas_ph02Container
         {
-        // meas_ph02_glas_impedance_range_begin_of_range_Attrs: written from meas_ph01_glas_impedance_range_begin_of_range_Attrs (DatasetParameterContainer.290.cs), slot 10
+        // meas_ph02_glas_impedance_range_begin_of_range_Attrs: written from meas_ph01_glas_impedance_range_begin_of_range_Attrs (DatasetParameterContainer.290.meas_ph01Container.meas_ph01_glas_impedance_range_record_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_glas_impedance_range_begin_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[]
@@ -1283,7 +1283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return result;
             }
 
-        // meas_ph02_leakage_current_pv_Attrs: written from meas_ph01_leakage_current_pv_Attrs (DatasetParameterContainer.291.cs), slot 10
+        // meas_ph02_leakage_current_pv_Attrs: written from meas_ph01_leakage_current_pv_Attrs (DatasetParameterContainer.291.meas_ph01Container.meas_ph01_orp_percent_range_end_of_range_Attrs.cs), slot 10
         static DataObjectDecoratorAttributeBase[] meas_ph02_leakage_current_pv_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -1297,7 +1297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // meas_ph02_leakage_current_unit_Attrs: written from meas_ph01_leakage_current_unit_Attrs (DatasetParameterContainer.291.cs), slot 10
+        // meas_ph02_leakage_current_unit_Attrs: written from meas_ph01_leakage_current_unit_Attrs (DatasetParameterContainer.291.meas_ph01Container.meas_ph01_orp_percent_range_end_of_range_Attrs.cs), slot 10
         static DataObjectDecoratorAttributeBase[] meas_ph02_leakage_current_unit_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -1312,7 +1312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // meas_ph02_orp_mv_pv_Attrs: written from meas_ph01_orp_mv_pv_Attrs (DatasetParameterContainer.290.cs), slot 10
+        // meas_ph02_orp_mv_pv_Attrs: written from meas_ph01_orp_mv_pv_Attrs (DatasetParameterContainer.290.meas_ph01Container.meas_ph01_glas_impedance_range_record_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_orp_mv_pv_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[]
@@ -1327,7 +1327,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return result;
             }
 
-        // meas_ph02_orp_mv_range_end_of_range_Attrs: written from meas_ph01_orp_mv_range_end_of_range_Attrs (DatasetParameterContainer.290.cs), slot 10
+        // meas_ph02_orp_mv_range_end_of_range_Attrs: written from meas_ph01_orp_mv_range_end_of_range_Attrs (DatasetParameterContainer.290.meas_ph01Container.meas_ph01_glas_impedance_range_record_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_orp_mv_range_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[]
@@ -1341,7 +1341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return result;
             }
 
-        // meas_ph02_orp_mv_unit_Attrs: written from meas_ph01_orp_mv_unit_Attrs (DatasetParameterContainer.290.cs), slot 10
+        // meas_ph02_orp_mv_unit_Attrs: written from meas_ph01_orp_mv_unit_Attrs (DatasetParameterContainer.290.meas_ph01Container.meas_ph01_glas_impedance_range_record_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_orp_mv_unit_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[]
@@ -1357,7 +1357,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return result;
             }
 
-        // meas_ph02_ph_mv_damped_measurement_status_Attrs: written from meas_ph01_ph_mv_damped_measurement_status_Attrs (DeviceModel.LanteTix.14.cs), slot 10
+        // meas_ph02_ph_mv_damped_measurement_status_Attrs: written from meas_ph01_ph_mv_damped_measurement_status_Attrs (DeviceModel.LanteTix.14.DatasetParameterContainer.meas_ph01Container.meas_ph01_slope_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_ph_mv_damped_measurement_status_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -1371,7 +1371,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // meas_ph02_ph_mv_damped_range_end_of_range_Attrs: written from meas_ph01_ph_mv_damped_range_end_of_range_Attrs (DeviceModel.LanteTix.14.cs), slot 10
+        // meas_ph02_ph_mv_damped_range_end_of_range_Attrs: written from meas_ph01_ph_mv_damped_range_end_of_range_Attrs (DeviceModel.LanteTix.14.DatasetParameterContainer.meas_ph01Container.meas_ph01_slope_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_ph_mv_damped_range_end_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -1384,7 +1384,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // meas_ph02_ph_temperature_damped_measurement_status_Attrs: written from meas_ph01_ph_temperature_damped_measurement_status_Attrs (DeviceModel.LanteTix.14.cs), slot 10
+        // meas_ph02_ph_temperature_damped_measurement_status_Attrs: written from meas_ph01_ph_temperature_damped_measurement_status_Attrs (DeviceModel.LanteTix.14.DatasetParameterContainer.meas_ph01Container.meas_ph01_slope_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_ph_temperature_damped_measurement_status_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -1398,7 +1398,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // meas_ph02_ph_temperature_damped_unit_Attrs: written from meas_ph01_ph_temperature_damped_unit_Attrs (DatasetParameterContainer.290.cs), slot 10
+        // meas_ph02_ph_temperature_damped_unit_Attrs: written from meas_ph01_ph_temperature_damped_unit_Attrs (DatasetParameterContainer.290.meas_ph01Container.meas_ph01_glas_impedance_range_record_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_ph_temperature_damped_unit_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[]
@@ -1414,7 +1414,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return result;
             }
 
-        // meas_ph02_ref_impedance_meas_measurement_status_Attrs: written from meas_ph01_ref_impedance_meas_measurement_status_Attrs (DatasetParameterContainer.290.cs), slot 10
+        // meas_ph02_ref_impedance_meas_measurement_status_Attrs: written from meas_ph01_ref_impedance_meas_measurement_status_Attrs (DatasetParameterContainer.290.meas_ph01Container.meas_ph01_glas_impedance_range_record_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_ref_impedance_meas_measurement_status_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[]
@@ -1429,7 +1429,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return result;
             }
 
-        // meas_ph02_ref_impedance_meas_pv_Attrs: written from meas_ph01_ref_impedance_meas_pv_Attrs (DatasetParameterContainer.291.cs), slot 10
+        // meas_ph02_ref_impedance_meas_pv_Attrs: written from meas_ph01_ref_impedance_meas_pv_Attrs (DatasetParameterContainer.291.meas_ph01Container.meas_ph01_orp_percent_range_end_of_range_Attrs.cs), slot 10
         static DataObjectDecoratorAttributeBase[] meas_ph02_ref_impedance_meas_pv_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -1443,7 +1443,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // meas_ph02_rh_meas_range_end_of_range_Attrs: written from meas_ph01_rh_meas_range_end_of_range_Attrs (DatasetParameterContainer.291.cs), slot 10
+        // meas_ph02_rh_meas_range_end_of_range_Attrs: written from meas_ph01_rh_meas_range_end_of_range_Attrs (DatasetParameterContainer.291.meas_ph01Container.meas_ph01_orp_percent_range_end_of_range_Attrs.cs), slot 10
         static DataObjectDecoratorAttributeBase[] meas_ph02_rh_meas_range_end_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]
@@ -1456,7 +1456,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // meas_ph02_rh_meas_unit_Attrs: written from meas_ph01_rh_meas_unit_Attrs (DatasetParameterContainer.290.cs), slot 10
+        // meas_ph02_rh_meas_unit_Attrs: written from meas_ph01_rh_meas_unit_Attrs (DatasetParameterContainer.290.meas_ph01Container.meas_ph01_glas_impedance_range_record_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_rh_meas_unit_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[]
@@ -1472,7 +1472,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return result;
             }
 
-        // meas_ph02_slope_Attrs: written from meas_ph01_slope_Attrs (DeviceModel.LanteTix.14.cs), slot 10
+        // meas_ph02_slope_Attrs: written from meas_ph01_slope_Attrs (DeviceModel.LanteTix.14.DatasetParameterContainer.meas_ph01Container.meas_ph01_slope_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_slope_Attrs()
             {
                 // Every entry carries the same sequence: slot/index, read/write access,
@@ -1489,7 +1489,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 };
             }
 
-        // meas_ph02_zero_point_Attrs: written from meas_ph01_zero_point_Attrs (DatasetParameterContainer.290.cs), slot 10
+        // meas_ph02_zero_point_Attrs: written from meas_ph01_zero_point_Attrs (DatasetParameterContainer.290.meas_ph01Container.meas_ph01_glas_impedance_range_record_Attrs.cs), slot 10
         private static DataObjectDecoratorAttributeBase[] meas_ph02_zero_point_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[]
@@ -1508,7 +1508,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
     {
         public partial class meas_sac02Container
         {
-        // meas_sac02_sac_absorption_damped_measurement_status_Attrs: written from meas_sac01_sac_absorption_damped_measurement_status_Attrs (DatasetParameterContainer.323.cs), slot 18
+        // meas_sac02_sac_absorption_damped_measurement_status_Attrs: written from meas_sac01_sac_absorption_damped_measurement_status_Attrs (DatasetParameterContainer.323.meas_sac01Container.meas_sac01_st_rev_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_absorption_damped_measurement_status_Attrs()
         {
 			return new DataObjectDecoratorAttributeBase[] {
@@ -1535,7 +1535,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		};
 		}
 
-        // meas_sac02_sac_bsb_damped_pv_Attrs: written from meas_sac01_sac_bsb_damped_pv_Attrs (DatasetParameterContainer.324.cs), slot 18
+        // meas_sac02_sac_bsb_damped_pv_Attrs: written from meas_sac01_sac_bsb_damped_pv_Attrs (DatasetParameterContainer.324.meas_sac01Container.meas_sac01_sac_khb_damped_unit_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_bsb_damped_pv_Attrs()
 			{
 				// The BSB value is at byte 0 of index 0x63. Its status at byte 4 of the same index
@@ -1564,7 +1564,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				};
 			}
 
-        // meas_sac02_sac_bsb_damped_unit_Attrs: written from meas_sac01_sac_bsb_damped_unit_Attrs (DatasetParameterContainer.325.cs), slot 18
+        // meas_sac02_sac_bsb_damped_unit_Attrs: written from meas_sac01_sac_bsb_damped_unit_Attrs (DatasetParameterContainer.325.meas_sac01Container.meas_sac01_sac_toc_damped_pv_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_bsb_damped_unit_Attrs()
             {
                 System.Collections.Generic.List<DataObjectDecoratorAttributeBase> attributes = new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>();
@@ -1600,7 +1600,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 };
                 }
 
-        // meas_sac02_sac_doc_damped_unit_Attrs: written from meas_sac01_sac_doc_damped_unit_Attrs (DatasetParameterContainer.323.cs), slot 18
+        // meas_sac02_sac_doc_damped_unit_Attrs: written from meas_sac01_sac_doc_damped_unit_Attrs (DatasetParameterContainer.323.meas_sac01Container.meas_sac01_st_rev_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_doc_damped_unit_Attrs()
         {
 			return new DataObjectDecoratorAttributeBase[] {
@@ -1630,7 +1630,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		};
 		}
 
-        // meas_sac02_sac_khb_damped_measurement_status_Attrs: written from meas_sac01_sac_khb_damped_measurement_status_Attrs (DatasetParameterContainer.323.cs), slot 18
+        // meas_sac02_sac_khb_damped_measurement_status_Attrs: written from meas_sac01_sac_khb_damped_measurement_status_Attrs (DatasetParameterContainer.323.meas_sac01Container.meas_sac01_st_rev_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_khb_damped_measurement_status_Attrs()
         {
 			return new DataObjectDecoratorAttributeBase[] {
@@ -1657,7 +1657,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 		};
 		}
 
-        // meas_sac02_sac_khb_damped_pv_Attrs: written from meas_sac01_sac_khb_damped_pv_Attrs (DatasetParameterContainer.324.cs), slot 18
+        // meas_sac02_sac_khb_damped_pv_Attrs: written from meas_sac01_sac_khb_damped_pv_Attrs (DatasetParameterContainer.324.meas_sac01Container.meas_sac01_sac_khb_damped_unit_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_khb_damped_pv_Attrs()
 			{
 				// The KHB value at index 0x66 takes its unit from meas_sac02_sac_khb_damped_unit,
@@ -1686,7 +1686,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				};
 			}
 
-        // meas_sac02_sac_khb_damped_unit_Attrs: written from meas_sac01_sac_khb_damped_unit_Attrs (DatasetParameterContainer.324.cs), slot 18
+        // meas_sac02_sac_khb_damped_unit_Attrs: written from meas_sac01_sac_khb_damped_unit_Attrs (DatasetParameterContainer.324.meas_sac01Container.meas_sac01_sac_khb_damped_unit_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_khb_damped_unit_Attrs()
 			{
 				// Unit entries have no byte offset and the third slot flag is false. They are
@@ -1711,7 +1711,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				};
 			}
 
-        // meas_sac02_sac_sac_damped_measurement_status_Attrs: written from meas_sac01_sac_sac_damped_measurement_status_Attrs (DatasetParameterContainer.322.cs), slot 18
+        // meas_sac02_sac_sac_damped_measurement_status_Attrs: written from meas_sac01_sac_sac_damped_measurement_status_Attrs (DatasetParameterContainer.322.meas_sac01Container.meas_sac01_sac_absorption_damped_range_begin_of_range_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_sac_damped_measurement_status_Attrs()
 			{
 				// The status parameters share slot 0x11 with the value parameters but pass true
@@ -1729,7 +1729,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				};
 			}
 
-        // meas_sac02_sac_temperature_damped_measurement_status_Attrs: written from meas_sac01_sac_temperature_damped_measurement_status_Attrs (DatasetParameterContainer.325.cs), slot 18
+        // meas_sac02_sac_temperature_damped_measurement_status_Attrs: written from meas_sac01_sac_temperature_damped_measurement_status_Attrs (DatasetParameterContainer.325.meas_sac01Container.meas_sac01_sac_toc_damped_pv_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_temperature_damped_measurement_status_Attrs()
             {
                 System.Collections.Generic.List<DataObjectDecoratorAttributeBase> attributes = new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>();
@@ -1742,7 +1742,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return attributes.ToArray();
             }
 
-        // meas_sac02_sac_toc_damped_pv_Attrs: written from meas_sac01_sac_toc_damped_pv_Attrs (DatasetParameterContainer.325.cs), slot 18
+        // meas_sac02_sac_toc_damped_pv_Attrs: written from meas_sac01_sac_toc_damped_pv_Attrs (DatasetParameterContainer.325.meas_sac01Container.meas_sac01_sac_toc_damped_pv_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_toc_damped_pv_Attrs()
             {
                 System.Collections.Generic.List<DataObjectDecoratorAttributeBase> attributes = new System.Collections.Generic.List<DataObjectDecoratorAttributeBase>();
@@ -1763,7 +1763,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
                 return attributes.ToArray();
             }
 
-        // meas_sac02_sac_toc_damped_range_end_of_range_Attrs: written from meas_sac01_sac_toc_damped_range_end_of_range_Attrs (DatasetParameterContainer.324.cs), slot 18
+        // meas_sac02_sac_toc_damped_range_end_of_range_Attrs: written from meas_sac01_sac_toc_damped_range_end_of_range_Attrs (DatasetParameterContainer.324.meas_sac01Container.meas_sac01_sac_khb_damped_unit_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_toc_damped_range_end_of_range_Attrs()
 			{
 				// The TOC range end uses byte 4 of index 0x5F, next to the TOC unit at 0x5E.
@@ -1784,7 +1784,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				};
 			}
 
-        // meas_sac02_sac_transmission_damped_range_end_of_range_Attrs: written from meas_sac01_sac_transmission_damped_range_end_of_range_Attrs (DatasetParameterContainer.324.cs), slot 18
+        // meas_sac02_sac_transmission_damped_range_end_of_range_Attrs: written from meas_sac01_sac_transmission_damped_range_end_of_range_Attrs (DatasetParameterContainer.324.meas_sac01Container.meas_sac01_sac_khb_damped_unit_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_transmission_damped_range_end_of_range_Attrs()
 			{
 				// Range ends are read from byte 4 of their index with the third slot flag false,
@@ -1807,7 +1807,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				};
 			}
 
-        // meas_sac02_sac_uvt10_damped_pv_Attrs: written from meas_sac01_sac_uvt10_damped_pv_Attrs (DatasetParameterContainer.324.cs), slot 18
+        // meas_sac02_sac_uvt10_damped_pv_Attrs: written from meas_sac01_sac_uvt10_damped_pv_Attrs (DatasetParameterContainer.324.meas_sac01Container.meas_sac01_sac_khb_damped_unit_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_uvt10_damped_pv_Attrs()
 			{
 				// Each damped PV depends on the active sensor type and on its own _unit parameter.
@@ -1838,7 +1838,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 				};
 			}
 
-        // meas_sac02_sac_uvt10_damped_unit_Attrs: written from meas_sac01_sac_uvt10_damped_unit_Attrs (DatasetParameterContainer.324.cs), slot 18
+        // meas_sac02_sac_uvt10_damped_unit_Attrs: written from meas_sac01_sac_uvt10_damped_unit_Attrs (DatasetParameterContainer.324.meas_sac01Container.meas_sac01_sac_khb_damped_unit_Attrs.cs), slot 18
         private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_uvt10_damped_unit_Attrs()
 			{
 				// This unit and the dataset switch are the only entries here declared writable
@@ -1870,7 +1870,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
     public partial class DatasetParameterContainer
     {
-        // outputcurrent01's providers: written from outputcurrent02's (DatasetParameterContainer.383.cs) with slot 1 (014's
+        // outputcurrent01's providers: written from outputcurrent02's (DatasetParameterContainer.383.outputcurrent01Container.outputcurrent01_pv_range_record.cs) with slot 1 (014's
         // outputcurrent01 and every outputcurrentNN of this part use slot NN, indices 131/138/139/140); labels as on the fields.
         public partial class outputcurrent01Container
         {
@@ -1962,7 +1962,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
     public partial class DatasetParameterContainer
     {
-        // outputbinarymodule04's data objects: only its two record providers stood (DatasetParameterContainer.382.cs); the rest
+        // outputbinarymodule04's data objects: only its two record providers stood (DatasetParameterContainer.382.outputbinarymodule02Container.cs); the rest
         // written from outputbinarymodule03's with slot 32 (modules 01-03 use slots 29-31, and 014's module 04 slot 32 at the
         // same indices); labels without resource id (this part gives none for module 04).
         public partial class outputbinarymodule04Container

@@ -1,5 +1,5 @@
 // Members of part 016's classes of the same names (part 014 lacks them; private in 016) that
-// this part names; copied from 016's src/DatasetParameterContainer.328.cs, with its using lines.
+// this part names; copied from 016's src/DatasetParameterContainer.328.meas_sac02Container.meas_sac02_sac_sac_damped_pv_Attrs.cs, with its using lines.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0501_CM44x
 {
     partial class DatasetParameterContainer
