@@ -1,4 +1,4 @@
-// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/DatasetSessionOfflineMenuContainer.16.cs): kept, no reference can serve it: part 017 references this part (a reference back would be a cycle); this part's DatasetSessionOfflineMenuContainer.8.Offline_MediumTemperature_1410721913_882679735_1_Attrs.cs names it in full in this part's namespace.
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs): kept, no reference can serve it: part 017 references this part (a reference back would be a cycle); this part's DatasetSessionOfflineMenuContainer.8.Offline_MediumTemperature_1410721913_882679735_1_Attrs.cs names it in full in this part's namespace.
 using CoDIA.Services;
 using CoDIA.Infrastructure;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

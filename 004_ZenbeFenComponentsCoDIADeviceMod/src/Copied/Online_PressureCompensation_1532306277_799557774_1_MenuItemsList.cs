@@ -1,4 +1,4 @@
-// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/DatasetMasterOnlineMenuContainer.35.cs): kept, no reference can serve it: part 017 references this part (a reference back would be a cycle).
+// Copied from part 017 (017_ZenbeFenComponentsCoDIADeviceMod/src/DatasetMasterOnlineMenuContainer.35.Online_Record_ModeBlk_1563571109_1527149690_1_MenuItemsList.cs): kept, no reference can serve it: part 017 references this part (a reference back would be a cycle).
 using CoDIA.Services.DataObjects.Constraints;
 using CoDIA.BasicDataTypes;
 using CoDIA.BasicDataTypes.Communication.Channels;

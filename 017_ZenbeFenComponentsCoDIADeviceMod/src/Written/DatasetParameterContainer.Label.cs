@@ -1,5 +1,5 @@
 // Written for part 017 (it stood nowhere): the indexes (within the discrete output block) of the parameters that
-// DatasetParameterContainer.66.cs addresses as DatasetParameterContainer.Label.X, as their instance-1 and instance-2
+// DatasetParameterContainer.66.DOPA_RCASInValueDigital_3_Attrs.cs addresses as DatasetParameterContainer.Label.X, as their instance-1 and instance-2
 // siblings give them (the block's slot differs by instance, the index does not).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {

@@ -24,17 +24,17 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
-    // Written for instance 1 from its sibling Online_Record_ModeBlk_1563571109_1527149690_2_MenuItemsList (part 017, src/DatasetMasterOnlineMenuContainer.35.cs).
+    // Written for instance 1 from its sibling Online_Record_ModeBlk_1563571109_1527149690_2_MenuItemsList (part 017, src/DatasetMasterOnlineMenuContainer.35.Online_Record_ModeBlk_1563571109_1527149690_1_MenuItemsList.cs).
     partial class Online_Record_ModeBlk_1563571109_1527149690_1_MenuItemsList : EditableValueMenuItemCollection
   {
   }
 
-    // Written for instance 2 from its sibling Online_Record_ModeBlk_1563571109_1527149690_3_MenuItemsList (part 017, src/DatasetMasterOnlineMenuContainer.35.cs).
+    // Written for instance 2 from its sibling Online_Record_ModeBlk_1563571109_1527149690_3_MenuItemsList (part 017, src/DatasetMasterOnlineMenuContainer.35.Online_Record_ModeBlk_1563571109_1527149690_1_MenuItemsList.cs).
     partial class Online_Record_ModeBlk_1563571109_1527149690_2_MenuItemsList : EditableValueMenuItemCollection
   {
   }
 
-    // Written for instance 3 from its sibling Online_Record_ModeBlk_1563571109_1527149690_2_MenuItemsList (part 017, src/DatasetMasterOnlineMenuContainer.35.cs).
+    // Written for instance 3 from its sibling Online_Record_ModeBlk_1563571109_1527149690_2_MenuItemsList (part 017, src/DatasetMasterOnlineMenuContainer.35.Online_Record_ModeBlk_1563571109_1527149690_1_MenuItemsList.cs).
     partial class Online_Record_ModeBlk_1563571109_1527149690_3_MenuItemsList : EditableValueMenuItemCollection
   {
   }

@@ -4,7 +4,7 @@ using global::CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
-    // Written for instance 1 from its sibling Offline_AnalogInput_X_Page4_1326931350_568677807_4_MenuItemsList (part 017, src/MenuItems.2.cs).
+    // Written for instance 1 from its sibling Offline_AnalogInput_X_Page4_1326931350_568677807_4_MenuItemsList (part 017, src/MenuItems.2.Offline_AnalogInput_X_Page4_1326931350_568677807_4_MenuItemsList.cs).
     internal class Offline_AnalogInput_X_Page4_1326931350_568677807_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Written for instance 2 from its sibling Offline_AnalogInput_X_Page4_1326931350_568677807_4_MenuItemsList (part 017, src/MenuItems.2.cs).
+    // Written for instance 2 from its sibling Offline_AnalogInput_X_Page4_1326931350_568677807_4_MenuItemsList (part 017, src/MenuItems.2.Offline_AnalogInput_X_Page4_1326931350_568677807_4_MenuItemsList.cs).
     internal class Offline_AnalogInput_X_Page4_1326931350_568677807_2_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Written for instance 3 from its sibling Offline_AnalogInput_X_Page4_1326931350_568677807_4_MenuItemsList (part 017, src/MenuItems.2.cs).
+    // Written for instance 3 from its sibling Offline_AnalogInput_X_Page4_1326931350_568677807_4_MenuItemsList (part 017, src/MenuItems.2.Offline_AnalogInput_X_Page4_1326931350_568677807_4_MenuItemsList.cs).
     internal class Offline_AnalogInput_X_Page4_1326931350_568677807_3_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()

@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Offline_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList: from its online sibling Online_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList (src/DatasetMasterOnlineMenuContainer.35.cs), its menu references named Offline_ where the part has them.
+    // Offline_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList: from its online sibling Online_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList (src/DatasetMasterOnlineMenuContainer.35.Online_Record_ModeBlk_1563571109_1527149690_1_MenuItemsList.cs), its menu references named Offline_ where the part has them.
     partial class Offline_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList : MenuItemCollection
   {
   }
@@ -434,7 +434,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 	}
 }
 
-    // Offline_OscillationAmplitude_1528829298_882679735_1_MenuItemsList: from its online sibling Online_OscillationAmplitude_1528829298_882679735_1_MenuItemsList (src/DatasetMasterOnlineMenuContainer.35.cs), its menu references named Offline_ where the part has them.
+    // Offline_OscillationAmplitude_1528829298_882679735_1_MenuItemsList: from its online sibling Online_OscillationAmplitude_1528829298_882679735_1_MenuItemsList (src/DatasetMasterOnlineMenuContainer.35.Online_Record_ModeBlk_1563571109_1527149690_1_MenuItemsList.cs), its menu references named Offline_ where the part has them.
     partial class Offline_OscillationAmplitude_1528829298_882679735_1_MenuItemsList : SingleSettableValueIndexMenuItemCollection
   {
   }
@@ -494,7 +494,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // Offline_PressureCompensation_1532306277_799557774_1_MenuItemsList: from its online sibling Online_PressureCompensation_1532306277_799557774_1_MenuItemsList (src/DatasetMasterOnlineMenuContainer.35.cs), its menu references named Offline_ where the part has them.
+    // Offline_PressureCompensation_1532306277_799557774_1_MenuItemsList: from its online sibling Online_PressureCompensation_1532306277_799557774_1_MenuItemsList (src/DatasetMasterOnlineMenuContainer.35.Online_Record_ModeBlk_1563571109_1527149690_1_MenuItemsList.cs), its menu references named Offline_ where the part has them.
     partial class Offline_PressureCompensation_1532306277_799557774_1_MenuItemsList : MenuItemCollection
   {
   }

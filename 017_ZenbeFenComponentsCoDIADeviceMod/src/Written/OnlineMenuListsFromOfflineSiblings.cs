@@ -18,13 +18,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }
     }
 
-    // From its sibling Offline_AnalogInput_X_Page2_1570032789_568677807_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_AnalogInput_X_Page2_1570032789_568677807_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_AnalogInput_X_Page2_1570032789_568677807_1_MenuItemsList : DeviceMenuItemsListBase {
             public Online_AnalogInput_X_Page2_1570032789_568677807_1_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
         }
 
-    // From its sibling Offline_AnalogInput_X_Page2_1570032789_568677807_2_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_AnalogInput_X_Page2_1570032789_568677807_2_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_AnalogInput_X_Page2_1570032789_568677807_2_MenuItemsList : DeviceMenuItemsListBase {
             public Online_AnalogInput_X_Page2_1570032789_568677807_2_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		}
 	}
 
-    // From its sibling Offline_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList : DeviceMenuItemsListBase { 
             public Online_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
@@ -151,13 +151,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		}
 	}
 
-    // From its sibling Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList : DeviceMenuItemsListBase {
             public Online_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
         }
 
-    // From its sibling Offline_DigitalOutputPage1_1527149690_756800847_3_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_DigitalOutputPage1_1527149690_756800847_3_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_DigitalOutputPage1_1527149690_756800847_3_MenuItemsList : DeviceMenuItemsListBase {
             public Online_DigitalOutputPage1_1527149690_756800847_3_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		}
 	}
 
-    // From its sibling Offline_OscillationAmplitude_1528829298_882679735_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_OscillationAmplitude_1528829298_882679735_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_OscillationAmplitude_1528829298_882679735_1_MenuItemsList : DeviceMenuItemsListBase { 
             public Online_OscillationAmplitude_1528829298_882679735_1_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
@@ -250,19 +250,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		}
 	}
 
-    // From its sibling Offline_PressureCompensation_1532306277_799557774_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_PressureCompensation_1532306277_799557774_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_PressureCompensation_1532306277_799557774_1_MenuItemsList : DeviceMenuItemsListBase { 
             public Online_PressureCompensation_1532306277_799557774_1_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
         }
 
-    // From its sibling Offline_Record_Batch_1439101627_1570032789_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_Record_Batch_1439101627_1570032789_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_Record_Batch_1439101627_1570032789_1_MenuItemsList : DeviceMenuItemsListBase {
             public Online_Record_Batch_1439101627_1570032789_1_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
         }
 
-    // From its sibling Offline_Record_Batch_1439101627_1570032789_2_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_Record_Batch_1439101627_1570032789_2_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_Record_Batch_1439101627_1570032789_2_MenuItemsList : DeviceMenuItemsListBase {
             public Online_Record_Batch_1439101627_1570032789_2_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         }  // end method GetList
     }
 
-    // From its sibling Offline_Record_OutScale_1590045712_1570032789_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_Record_OutScale_1590045712_1570032789_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_Record_OutScale_1590045712_1570032789_1_MenuItemsList : DeviceMenuItemsListBase {
             public Online_Record_OutScale_1590045712_1570032789_1_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
@@ -338,19 +338,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 		}
 	}
 
-    // From its sibling Offline_Record_Out_690194670_1570032789_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_Record_Out_690194670_1570032789_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_Record_Out_690194670_1570032789_1_MenuItemsList : DeviceMenuItemsListBase {
             public Online_Record_Out_690194670_1570032789_1_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
         }
 
-    // From its sibling Offline_Record_Out_690194670_1570032789_2_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_Record_Out_690194670_1570032789_2_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_Record_Out_690194670_1570032789_2_MenuItemsList : DeviceMenuItemsListBase {
             public Online_Record_Out_690194670_1570032789_2_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }
         }
 
-    // From its sibling Offline_Record_PVScale_1174851640_1570032789_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.cs), its menu references named Online_.
+    // From its sibling Offline_Record_PVScale_1174851640_1570032789_1_MenuItemsList (DatasetSessionOfflineMenuContainer.16.Offline_DigitalOutputPage1_1527149690_756800847_2_MenuItemsList.cs), its menu references named Online_.
     internal class Online_Record_PVScale_1174851640_1570032789_1_MenuItemsList : DeviceMenuItemsListBase {
             public Online_Record_PVScale_1174851640_1570032789_1_MenuItemsList() : base(new EnumMenuItemBase [] {
             }) { }

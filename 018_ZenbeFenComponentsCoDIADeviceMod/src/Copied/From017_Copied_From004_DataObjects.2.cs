@@ -1,4 +1,4 @@
-// Copied from part 017 (src/Copied/From004_DataObjects.2.cs): classes the model names that stand there, internal, where no reference can serve.
+// Copied from part 017 (src/Copied/From004_DataObjects.2.Online_AdvancedSetupPage_1519792463_1645818079_1_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve.
 using CoDIA.Infrastructure;
 using CoDIA.Frameworks.DeviceApplicationModules.Components.Port.Interfaces;
 using CoDIA.Extension.BasicDataTypes.Units;

@@ -1,4 +1,4 @@
-// Copied from part 017 (src/DatasetMasterOnlineMenuContainer.35.cs): classes the model names that stand there, internal, where no reference can serve.
+// Copied from part 017 (src/DatasetMasterOnlineMenuContainer.35.Online_Record_ModeBlk_1563571109_1527149690_1_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve.
 using CoDIA.Services.DataObjects.Constraints;
 using CoDIA.BasicDataTypes;
 using CoDIA.BasicDataTypes.Communication.Channels;

@@ -1,4 +1,4 @@
-// Copied from part 017 (src/MenuItems.2.cs): classes the model names that stand there, internal, where no reference can serve.
+// Copied from part 017 (src/MenuItems.2.Offline_AnalogInput_X_Page4_1326931350_568677807_4_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve.
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 {

@@ -1,4 +1,4 @@
-// Copied from part 017 (Copied/From003_BlockDependencyRules.cs, DeviceModel.cs, MenuItems.2.cs, MenuItems.cs, MenuItemsList.cs, Online.cs): classes the model names that stand there, internal, where no reference can serve.
+// Copied from part 017 (Copied/From003_BlockDependencyRules.cs, DeviceModel.cs, MenuItems.2.Offline_AnalogInput_X_Page4_1326931350_568677807_4_MenuItemsList.cs, MenuItems.cs, MenuItemsList.cs, Online.cs): classes the model names that stand there, internal, where no reference can serve.
 using System;
 using System.Collections.Generic;
 
