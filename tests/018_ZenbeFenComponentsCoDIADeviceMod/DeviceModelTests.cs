@@ -108,7 +108,7 @@ namespace Tests.DeviceModel018
         }
 
         [Fact]
-        public void HeartbeatVerification_ShownByOptionAndResult_LockedByLockingState()   // DatasetParameterContainer.40.cs, GlobalDepDummy
+        public void HeartbeatVerification_ShownByOptionAndResult_LockedByLockingState()   // DatasetParameterContainer.40.HBT_VerificationInputOutputResult_1.cs, GlobalDepDummy
         {
             Assert.Equal("PROFIBUS 64/26", P("HBT_PerformVerification_1").ReadAddress);
             Assert.True(P("HBT_PerformVerification_1").IsNotApplicable);   // heartbeat verification option off

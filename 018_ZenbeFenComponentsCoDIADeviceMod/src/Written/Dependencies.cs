@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
     public abstract class TemperatureSensorDep018 : ModelDependency018 { protected override bool Shown() { return ArgNamed("MID_TemperatureSensorType_1") != (ulong)TemperaturSensorType_ENUM16.TemperaturSensorType_ENUM16_List.TemperaturSensorType_No; } }
     /// <summary>The empty pipe detection values, shown while a measured variable is monitored.</summary>
     public abstract class EmptyPipeDep018 : ModelDependency018 { protected override bool Shown() { return ArgNamed("FLOW_MeasVarMonitoringSelector_1") != (ulong)MeasVarMonitoringSelector_ENUM16.MeasVarMonitoringSelector_ENUM16_List.MeasVarMonitoringSelector_Off; } }
-    /// <summary>The dependency the heartbeat verification fields of DatasetParameterContainer.40.cs name: given by its arguments
+    /// <summary>The dependency the heartbeat verification fields of DatasetParameterContainer.40.HBT_VerificationInputOutputResult_1.cs name: given by its arguments
     /// alone, with the rules the siblings apply to them: read-only while locked (STD_LockingState_1); shown while the software
     /// option heartbeat verification is active (STD_SWOptionActiveOverview_1 bit 0x8000, part 019's HeartbeatDep019), while no
     /// verification runs (HBT_VerificationStatus_1 not busy, part 028's HBT_VerificationMode_1_GlobalDep) and, for a result,

@@ -1,4 +1,4 @@
-// Written for part 018 (they stood nowhere): the enumerations DeviceModel.DP_11_1562_0101_5x4C.6.cs builds its
+// Written for part 018 (they stood nowhere): the enumerations DeviceModel.DP_11_1562_0101_5x4C.6.DatasetParameterContainer.DISP_InputSelector02_1.cs builds its
 // parameters from as .NET enumerations (members as it names them). Codes: 0x8000 on in the order the parameters list
 // the members, which makes each default it gives one of them (input channel 2 32769; the mass flow, conductivity and
 // density units' fields, which repeated their providers, are taken out); the locking bits are the device's (hardware

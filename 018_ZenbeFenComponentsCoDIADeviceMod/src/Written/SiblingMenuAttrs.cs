@@ -1,5 +1,5 @@
-// Written for part 018 (they stood nowhere): the attributes of the menus DatasetMasterOnlineMenuContainer.17.cs and
-// DatasetSessionOfflineMenuContainer.17.cs build that no piece of their container holds. The master online container shows
+// Written for part 018 (they stood nowhere): the attributes of the menus DatasetMasterOnlineMenuContainer.17.FMCS_Ok_DiagnosticImage.cs and
+// DatasetSessionOfflineMenuContainer.17.OfflineIdentificationAreaMenu.cs build that no piece of their container holds. The master online container shows
 // the online container's menus, the session offline container the master offline container's: each takes the sibling's
 // X_Attrs of the same name.
 using System.Reflection;

@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
         // From 029:MenuPageAttrs.cs
         private static DataObjectDecoratorAttributeBase[] Offline_AdvancedSetup_1645818079_1121424190_1_Attrs() { return MenuPageAttrs.AdvancedSetup(typeof(Offline_AdvancedSetup_1645818079_1121424190_1_MenuItemsList)); }
 
-        // From 018:DeviceModel.DP_11_1562_0101_5x4C.2.cs
+        // From 018:DeviceModel.DP_11_1562_0101_5x4C.2.DatasetSessionOfflineMenuContainer.Offline_ElectrodeCleaningCircuitryExpert_2069389091_1142674156_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Expert_2144664700_0_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] _b3 = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             _b3[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return attributes;
         }
 
-        // From 018:DatasetMasterOfflineMenuContainer.8.cs
+        // From 018:DatasetMasterOfflineMenuContainer.8.Offline_Setup_1121424190_0_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Offline_Setup_1121424190_0_1_Attrs()
         {
             // Each attribute array starts with EDDMenuConstraintAttribute and then sets the style,
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
         // From 029:MenuPageAttrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_AdvancedSetup_1645818079_1121424190_1_Attrs() { return MenuPageAttrs.AdvancedSetup(typeof(Online_AdvancedSetup_1645818079_1121424190_1_MenuItemsList)); }
 
-        // From 018:DatasetOnlineMenuContainer.26.cs
+        // From 018:DatasetOnlineMenuContainer.26.Online_AnalogInputsExpert_1950171115_2144664700_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_DeviceInfo_1961183064_862378087_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ContainerVert), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInfo_1961183064_862378087_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "382c413a-1d0b-a5a7-b69a-cc86a7a38395", "Device information", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) }; }
 
         // From 029:MenuPageAttrs.cs
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuExpert), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(Online_Diagnostics_862378087_0_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "9f467e8b-a86e-6f66-645f-79aa957d5d36", "Diagnostics ", "no description available"), new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)};
 		}
 
-        // From 018:DatasetOnlineMenuContainer.26.cs
+        // From 018:DatasetOnlineMenuContainer.26.Online_AnalogInputsExpert_1950171115_2144664700_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_Expert_2144664700_0_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ContainerVert), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), new ConstantEDDMenuValueListAttribute(typeof(Online_Expert_2144664700_0_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Expert", "85878196-7556-351a-6a89-8d6079f9de17", "Expert", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) }; }
 
         // From 018:DeviceModel.Online.cs
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			};
 		}
 
-        // From 018:DatasetOnlineMenuContainer.25.cs
+        // From 018:DatasetOnlineMenuContainer.25.Online_HeartbeatPerformVerification_1842120153_1278170632_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_MeasuredValues_1854475706_862378087_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			};
 		}
 
-        // From 018:DatasetMasterOnlineMenuContainer.6.cs
+        // From 018:DatasetMasterOnlineMenuContainer.6.Online_Totalizer_X_SetupPage_984728558_576144143_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Setup_1121424190_0_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attributes = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             attributes[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return attributes;
         }
 
-        // From 018:DatasetMasterOnlineMenuContainer.6.cs
+        // From 018:DatasetMasterOnlineMenuContainer.6.Online_Totalizer_X_SetupPage_984728558_576144143_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SimulationExpert_1119281749_2062307054_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attributes = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             attributes[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return attributes;
         }
 
-        // From 018:DatasetOnlineMenuContainer.5.cs
+        // From 018:DatasetOnlineMenuContainer.5.Online_Operation_241654728_1654082446_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_Simulation_396879129_862378087_1_Attrs()
         {
             // A panel-style entry at level 1. The label key "SimulationX" has a trailing X, as
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
         // From 029:MenuPageAttrs.cs
         private static DataObjectDecoratorAttributeBase[] Offline_AdvancedSetup_1645818079_1121424190_1_Attrs() { return MenuPageAttrs.AdvancedSetup(typeof(Offline_AdvancedSetup_1645818079_1121424190_1_MenuItemsList)); }
 
-        // From 018:DeviceModel.DP_11_1562_0101_5x4C.2.cs
+        // From 018:DeviceModel.DP_11_1562_0101_5x4C.2.DatasetSessionOfflineMenuContainer.Offline_ElectrodeCleaningCircuitryExpert_2069389091_1142674156_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Expert_2144664700_0_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] _b3 = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             _b3[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return attributes;
         }
 
-        // From 018:DatasetMasterOfflineMenuContainer.8.cs
+        // From 018:DatasetMasterOfflineMenuContainer.8.Offline_Setup_1121424190_0_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Offline_Setup_1121424190_0_1_Attrs()
         {
             // Each attribute array starts with EDDMenuConstraintAttribute and then sets the style,
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
         // From 029:MenuPageAttrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_AdvancedSetup_1645818079_1121424190_1_Attrs() { return MenuPageAttrs.AdvancedSetup(typeof(Online_AdvancedSetup_1645818079_1121424190_1_MenuItemsList)); }
 
-        // From 018:DatasetOnlineMenuContainer.26.cs
+        // From 018:DatasetOnlineMenuContainer.26.Online_AnalogInputsExpert_1950171115_2144664700_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_DeviceInfo_1961183064_862378087_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ContainerVert), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInfo_1961183064_862378087_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "382c413a-1d0b-a5a7-b69a-cc86a7a38395", "Device information", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) }; }
 
         // From 029:MenuPageAttrs.cs
@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuExpert), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(Online_Diagnostics_862378087_0_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "9f467e8b-a86e-6f66-645f-79aa957d5d36", "Diagnostics ", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)};
 		}
 
-        // From 018:DatasetOnlineMenuContainer.26.cs
+        // From 018:DatasetOnlineMenuContainer.26.Online_AnalogInputsExpert_1950171115_2144664700_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_Expert_2144664700_0_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.ContainerVert), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), new ConstantEDDMenuValueListAttribute(typeof(Online_Expert_2144664700_0_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "Expert", "85878196-7556-351a-6a89-8d6079f9de17", "Expert", "no description available"), new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) }; }
 
         // From 018:DeviceModel.Online.cs
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			};
 		}
 
-        // From 018:DatasetOnlineMenuContainer.25.cs
+        // From 018:DatasetOnlineMenuContainer.25.Online_HeartbeatPerformVerification_1842120153_1278170632_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_MeasuredValues_1854475706_862378087_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
@@ -336,7 +336,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			};
 		}
 
-        // From 018:DatasetMasterOnlineMenuContainer.6.cs
+        // From 018:DatasetMasterOnlineMenuContainer.6.Online_Totalizer_X_SetupPage_984728558_576144143_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Setup_1121424190_0_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attributes = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             attributes[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -351,7 +351,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return attributes;
         }
 
-        // From 018:DatasetMasterOnlineMenuContainer.6.cs
+        // From 018:DatasetMasterOnlineMenuContainer.6.Online_Totalizer_X_SetupPage_984728558_576144143_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_SimulationExpert_1119281749_2062307054_1_Attrs() {
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attributes = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
             attributes[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -363,7 +363,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return attributes;
         }
 
-        // From 018:DatasetOnlineMenuContainer.5.cs
+        // From 018:DatasetOnlineMenuContainer.5.Online_Operation_241654728_1654082446_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_Simulation_396879129_862378087_1_Attrs()
         {
             // A panel-style entry at level 1. The label key "SimulationX" has a trailing X, as

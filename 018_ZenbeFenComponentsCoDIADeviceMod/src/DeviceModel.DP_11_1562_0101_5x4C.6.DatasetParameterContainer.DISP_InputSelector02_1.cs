@@ -136,7 +136,7 @@ Information specific to the device:
 				new UserLevelValidityAttribute(1),
 			});
 
-		// SU_MassFlow_1, SU_Conductivity_1 and SU_Density_1 taken out here: they repeated DatasetParameterContainer.59.cs's
+		// SU_MassFlow_1, SU_Conductivity_1 and SU_Density_1 taken out here: they repeated DatasetParameterContainer.59.AIPA_OutUnitText_1.cs's
 		// SU_MassFlow_1_Attrs and .60.cs's SU_Conductivity_1_Attrs and SU_Density_1_Attrs at other PROFIBUS addresses (52/5, 52/15,
 		// 52/17; there 48/4, 48/79, 48/0, the slot 017 gives its units), from enumerations that stood nowhere (where those take the
 		// part's MassFlow_ENUM16, Conductivity_ENUM16 and Density_ENUM16) and without the offline unit dependencies, so a change

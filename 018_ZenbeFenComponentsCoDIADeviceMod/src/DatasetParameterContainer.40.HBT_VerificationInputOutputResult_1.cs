@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 		[UserLevelValidity(UserLevel.Specialist)]
 		public EDDStringASCIIDataObject HBT_OperationHours_1 = new EDDStringASCIIDataObject(dataobjectID:17, identifierInConrainer:"HBT_OperationHours_1", defaultValue:"              ", readable:true, writable:false);
 
-		// HBT_VerificationSensorResult_1 / HBT_VerificationSensElectronicResult_1 (built from DatasetParameterContainer.41.cs), Dev_Progress_1 (.23.cs) and
+		// HBT_VerificationSensorResult_1 / HBT_VerificationSensElectronicResult_1 (built from DatasetParameterContainer.41.IC_Value_1.cs), Dev_Progress_1 (.23.cs) and
 		// STD_SWOptionActiveOverview_1 (.54.cs) repeated here with less and older PROFIBUS slot/index: taken out, the fuller copies are built.
 
 		public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
