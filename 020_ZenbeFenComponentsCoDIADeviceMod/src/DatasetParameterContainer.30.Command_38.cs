@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ST1_PolyNickelCopperR0_1_SIL_Local = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ST1_PolyNickelCopperR0_1_SIL_Local_Attrs);
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ST1_RjType_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(ST1_RjType_1_Attrs);
     // ST1_RjType_1_SIL_Local, ST1_FixedRjValue_1(_SIL_Local), ST1_CalVandusenA_1(_SIL_Local), ST1_PolyNickelCopperA_1(_SIL_Local) and
-    // ST1_SensorLowerLimit_1(_SIL_Local) are declared with their decorators in DatasetParameterContainer.20.cs.
+    // ST1_SensorLowerLimit_1(_SIL_Local) are declared with their decorators in DatasetParameterContainer.20.ST1_RjType_1_SIL_Local.cs.
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ST1_SensorMinSpan_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ST1_SensorMinSpan_1_Attrs);
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ST1_SensorTrimLo_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ST1_SensorTrimLo_1_Attrs);
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ST1_SensorRawValue_1 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ST1_SensorRawValue_1_Attrs);
