@@ -1,4 +1,4 @@
-// Written for part 022 (stood nowhere): the names DatasetParameterContainer.32.cs gives its dependencies, refresh lists
+// Written for part 022 (stood nowhere): the names DatasetParameterContainer.32.SB_FilteredCapacity_1_Attrs.cs gives its dependencies, refresh lists
 // and unit tables through constants: each the parameter (or unit table) it names, as the other pieces write them out.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 {

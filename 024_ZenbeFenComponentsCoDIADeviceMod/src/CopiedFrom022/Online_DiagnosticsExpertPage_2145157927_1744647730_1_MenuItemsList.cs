@@ -1,4 +1,4 @@
-// Copied from part 022 (src/HA_11_22_0301_FMP5x.4.cs): the class stands in this part only there.
+// Copied from part 022 (src/HA_11_22_0301_FMP5x.4.Online_ProbeAdjustments1a_2078098143_100385301_1_MenuItemsList.cs): the class stands in this part only there.
 using CoDIA.Extension.Interfaces.Services;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.DataItem;

@@ -108,7 +108,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         (2014L, 12, 2, 0, IfValid:IfInvalid.Initialize);
 	
     [DataObjectContainerParameterAttribute("SU_DecimalPlacesLength_1", "5748c888-d0fd-89e1-9daf-d984f016ffb0", "fbfdcca6-a42b-ebd1-fcf6-dc407eec249a", "812b7267-7616-b753-3ed6-507809fc1e8f", "47538590-f9d5-42ad-97c8-18366894a026",false,false)]
-    // Its decorators are those of SU_DecimalPlacesLength_1_Attrs (DatasetParameterContainer.53.cs); the attributes this piece repeated with another HART index, default and items were taken out.
+    // Its decorators are those of SU_DecimalPlacesLength_1_Attrs (DatasetParameterContainer.53.SU_Length_1_Local_Attrs.cs); the attributes this piece repeated with another HART index, default and items were taken out.
     public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = new EDDEnumerated16DataObject
         (2015L, 12, 0, 0, IfValid:IfInvalid.Initialize);
 	

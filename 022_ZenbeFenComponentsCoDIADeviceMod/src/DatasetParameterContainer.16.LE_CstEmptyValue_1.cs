@@ -35,15 +35,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
 
         #endregion
         #region LE_CstLinType_1 (EnumeratedReadWriteSet:LE_CstLinType_2)
-        // Its decorators are those of LE_CstLinType_1_Attrs (DatasetParameterContainer.15.cs); the attributes this piece repeated with another HART index, default and items were taken out.
+        // Its decorators are those of LE_CstLinType_1_Attrs (DatasetParameterContainer.15.LE_ScndVmaxFill_1_Attrs.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDEnumerated16DataObject LE_CstLinType_1;
         #endregion
         #region LE_CustomUnit_1 (EnumeratedReadWriteSet:LE_CustomUnit_2)
-        // Its decorators are those of LE_CustomUnit_1_Attrs (DatasetParameterContainer.17.cs); the attributes this piece repeated with another HART index, default and items were taken out.
+        // Its decorators are those of LE_CustomUnit_1_Attrs (DatasetParameterContainer.17.LE_CustomUnit_1_Attrs.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDEnumerated16DataObject LE_CustomUnit_1;
         #endregion
         #region LE_CstFullValue_1 (ByteArray:LE_CstFullValue_1)
-        // Its decorators are those of LE_CstFullValue_1_Attrs (DatasetParameterContainer.17.cs); the attributes this piece repeated with another HART index, default and items were taken out.
+        // Its decorators are those of LE_CstFullValue_1_Attrs (DatasetParameterContainer.17.LE_CustomUnit_1_Attrs.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDFloatDataObject LE_CstFullValue_1;
         #endregion
         #region SB_MeasurementMode_1 (BitEnumeratedReadWrite:SB_MeasurementMode_1)
@@ -56,22 +56,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0301_FMP5x
         /// </summary>
         #endregion
         #region SU_LevelWithConversion_1 (EnumeratedReadWriteSet:SU_LevelWithConversion_1)
-        // Its decorators are those of SU_LevelWithConversion_1_Attrs (DatasetParameterContainer.52.cs); the attributes this piece repeated with another HART index, default and items were taken out.
+        // Its decorators are those of SU_LevelWithConversion_1_Attrs (DatasetParameterContainer.52.LE_PrimMaxLev_Val_1.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDEnumerated16DataObject SU_LevelWithConversion_1;
         #endregion
         #region SU_Length_1 (EnumeratedReadWrite:SU_Length_1)
 
-        // Declared with its attributes in DeviceModel.HA_11_22_0301_FMP5x.14.cs: the length codes of Length_ENUM16, default 1010 (m).
+        // Declared with its attributes in DeviceModel.HA_11_22_0301_FMP5x.14.DatasetParameterContainer.SB_MeasurementMode_1.cs: the length codes of Length_ENUM16, default 1010 (m).
         #endregion
         #region SU_CustomVolumeScale_1 (Float32ReadWrite:SU_CustomVolumeScale_1)
-        // Its decorators are those of SU_CustomVolumeScale_1_Attrs (DatasetParameterContainer.53.cs); the attributes this piece repeated with another HART index, default and items were taken out.
+        // Its decorators are those of SU_CustomVolumeScale_1_Attrs (DatasetParameterContainer.53.SU_Length_1_Local_Attrs.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDFloatDataObject SU_CustomVolumeScale_1;
         #endregion
         #region SU_DecimalPlacesLength_1 (Enumerated8:SU_DecimalPlacesLength_1)
-        // Its decorators are those of SU_DecimalPlacesLength_1_Attrs (DatasetParameterContainer.53.cs).
+        // Its decorators are those of SU_DecimalPlacesLength_1_Attrs (DatasetParameterContainer.53.SU_Length_1_Local_Attrs.cs).
         #endregion
         #region SU_CustomVolumeOffset_1 (Float32ReadWrite:SU_CustomVolumeOffset_1)
-        // Its decorators are those of SU_CustomVolumeOffset_1_Attrs (DatasetParameterContainer.53.cs); the attributes this piece repeated with another HART index, default and items were taken out.
+        // Its decorators are those of SU_CustomVolumeOffset_1_Attrs (DatasetParameterContainer.53.SU_Length_1_Local_Attrs.cs); the attributes this piece repeated with another HART index, default and items were taken out.
         public EDDFloatDataObject SU_CustomVolumeOffset_1;
         #endregion
         #endregion
