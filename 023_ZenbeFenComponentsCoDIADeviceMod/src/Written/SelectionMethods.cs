@@ -1,4 +1,4 @@
-// Written for part 023 (these classes stood nowhere): the selection methods DatasetParameterContainer.24.cs
+// Written for part 023 (these classes stood nowhere): the selection methods DatasetParameterContainer.24.LE_EldeNoLo_1_Attrs.cs
 // names for the default, range, format and unit of seven level parameters. Each selects what the sibling
 // models (parts 021, 022, 024) give the same parameter: default and range in the base unit (these
 // parameters' dependencies then set unit and range by the unit chosen), the format "6.0f" until the
