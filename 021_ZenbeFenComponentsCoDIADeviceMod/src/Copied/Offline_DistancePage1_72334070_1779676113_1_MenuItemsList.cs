@@ -1,4 +1,4 @@
-// Copied from part 024 (src/DeviceModel.3.cs): the only part that holds it (not in the build, or internal there).
+// Copied from part 024 (src/DeviceModel.3.Offline_Additional_Function_MenuItemsList.cs): the only part that holds it (not in the build, or internal there).
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;

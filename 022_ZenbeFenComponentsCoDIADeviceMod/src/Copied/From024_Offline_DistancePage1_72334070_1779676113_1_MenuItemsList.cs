@@ -1,4 +1,4 @@
-// Copied from part 024 (DeviceModel.3.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
+// Copied from part 024 (DeviceModel.3.Offline_Additional_Function_MenuItemsList.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;

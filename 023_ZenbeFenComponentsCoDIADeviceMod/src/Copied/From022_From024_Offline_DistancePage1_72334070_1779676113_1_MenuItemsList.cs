@@ -1,5 +1,5 @@
 // Copied from part 022 (HA_11_22_0301_FMP5x), where these classes are internal: the model names them and no reference can serve them.
-// Copied from part 024 (DeviceModel.3.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
+// Copied from part 024 (DeviceModel.3.Offline_Additional_Function_MenuItemsList.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;

@@ -1,4 +1,4 @@
-// Copied from part 024 (DatasetParameterContainer.70.cs, the same device family): the attributes of the
+// Copied from part 024 (DatasetParameterContainer.70.SU_Length_1_Attrs.cs, the same device family): the attributes of the
 // distance unit SU_Length_1, whose definition region in this part (DatasetParameterContainer.29.LocalUserLevel.cs) is empty,
 // so that the parameter had no unit list, default or label and the length parameters no unit.
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -1,4 +1,4 @@
-// Copied from part 024 (DeviceModel.HA_11_28_0301_FMR5x.7.cs), where these classes are internal (part 024 is not yet built, so no reference can serve them).
+// Copied from part 024 (DeviceModel.HA_11_28_0301_FMR5x.7.Offline_LinearizationPage_Table_805527906_2141086312_1_MenuItemsList.cs), where these classes are internal (part 024 is not yet built, so no reference can serve them).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0201_FMR5x
 {
 	#region Using definitions
