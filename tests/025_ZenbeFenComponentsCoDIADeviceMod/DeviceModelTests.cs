@@ -24,7 +24,7 @@ namespace Tests.DeviceModel025
         {
             var damping = P("CO_TauDamping_1");
             Assert.Equal("Damping output = 0 s [0..999.9] at HART index 177", damping.Label + " = " + Shown(damping) + " at " + damping.ReadAddress);
-            // The factory-style piece (DeviceModel.HA_11_2B_0101_FMR6x.17.cs) builds its data objects with their decorators.
+            // The factory-style piece (DeviceModel.HA_11_2B_0101_FMR6x.17.DatasetParameterContainer.Tag.cs) builds its data objects with their decorators.
             Assert.Equal("Tag = Enter Tag here at HART index 272", P("Tag").Label + " = " + P("Tag").ValueText + " at " + P("Tag").ReadAddress);
             Assert.Equal("m (1010)", P("SU_Length_1").ValueText);
         }

@@ -1,5 +1,5 @@
 // Copied from part 028 (src/DeviceModelGlobalDep.cs, HA_11_38_0101_7x2B): the part names it in full in its own
-// namespace (DatasetParameterContainer.64.cs) and only 028 holds it, so no reference can serve.
+// namespace (DatasetParameterContainer.64.SPV_NumEntriesEventList_1_Attrs.cs) and only 028 holds it, so no reference can serve.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {
   /// <summary>

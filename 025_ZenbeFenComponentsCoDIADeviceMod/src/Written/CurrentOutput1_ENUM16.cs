@@ -1,7 +1,7 @@
 // Written for the part: the enumeration lists the first current output's fields name in
-// DatasetParameterContainer.7.cs (CO_ZoomMode_1, CO_AdjustMode_1, CO_InputSelector_1, CO_OperatingMode_1)
+// DatasetParameterContainer.7.CurrentOutput_ActInstance.cs (CO_ZoomMode_1, CO_AdjustMode_1, CO_InputSelector_1, CO_OperatingMode_1)
 // stand nowhere. Written from their siblings, the lists the second current output's fields of the same
-// HART commands use (DatasetParameterContainer.8.cs / 9.cs): their items are the ones the part's code
+// HART commands use (DatasetParameterContainer.8.CO_TrimValueLo_2.cs / 9.cs): their items are the ones the part's code
 // reads for instance 1 (CO_OperatingMode_1_OfflineDep and the offline/online images test 32778, 32780,
 // 32781, 32904; CO_InputSelector_1_OfflineDep tests 32856). The fields' defaults (33104, 33018, 33000,
 // 33002) are in none of the siblings' lists and have no text anywhere in the part.

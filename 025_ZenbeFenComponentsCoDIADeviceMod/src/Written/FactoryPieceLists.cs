@@ -1,8 +1,8 @@
 // Written for the part: the enumeration lists and the dependency the factory-style piece
-// DeviceModel.HA_11_2B_0101_FMR6x.17.cs names stand nowhere. Each list is the one the part's other
+// DeviceModel.HA_11_2B_0101_FMR6x.17.DatasetParameterContainer.Tag.cs names stand nowhere. Each list is the one the part's other
 // declarations give the same kind of parameter: the unit lists those of SU_Length_1 / SU_Temperature_1
 // (Length_ENUM16, Temperature_ENUM16) and of 036's DIAG_Unit_x (EDUnits_ENUM16), the QV/TV selectors
-// the list of the SV selector (DynamicVariables_ENUM16, DatasetParameterContainer.27.cs), the locking
+// the list of the SV selector (DynamicVariables_ENUM16, DatasetParameterContainer.27.HO_PVSelector_1.cs), the locking
 // state the part's LockingStates_BIT_ENUM16. The tag's dependency is the one the part gives its HART
 // tag HO_Tag_1 on the same argument (STD_LockingState_1): the tag is writable while no lock bit is set.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x

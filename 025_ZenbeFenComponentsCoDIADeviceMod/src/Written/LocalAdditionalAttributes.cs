@@ -1,7 +1,7 @@
-// Written for the part: DatasetOnlineMenuContainer.5.cs asks each of its pages for a local additional
+// Written for the part: DatasetOnlineMenuContainer.5.Online_SafetySettingsExpertPage2_487728316_2060999450_1_Attrs.cs asks each of its pages for a local additional
 // decorator ("This hook may return null. Null means the page has no extra attribute"); the hooks stand
 // nowhere. Written from the sibling pages: part 024's same pages (Online_SafetySettingsExpertPage2,
-// Online_LevelExpert, ... in DatasetOnlineMenuContainer.17.cs / DatasetMasterOnlineMenuContainer.*.cs)
+// Online_LevelExpert, ... in DatasetOnlineMenuContainer.17.Online_Wizard_D7_RangeMonitoring_1964662263_632295780_1_Attrs.cs / DatasetMasterOnlineMenuContainer.*.cs)
 // carry exactly the base decorators and no additional one, so each page here has none either.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 {

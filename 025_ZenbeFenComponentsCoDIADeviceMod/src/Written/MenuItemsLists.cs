@@ -1,5 +1,5 @@
 // Written for the part: menu item lists the part's menus name (DatasetMasterOfflineMenuContainer.cs/.25.cs,
-// DatasetMasterOnlineMenuContainer.33.cs ...) that stand nowhere in it and that parts 032/036 hold only
+// DatasetMasterOnlineMenuContainer.33.HARTBurstMessage_Menu_Instance_1_Attrs.cs ...) that stand nowhere in it and that parts 032/036 hold only
 // internal. Written from their siblings: the level menu from part 022's (the FMP5x HART model; its entries
 // for parameters this model does not have left out), the burst-message menus from part 024's (the FMR5x
 // HART model), the identification-area images as 022's with this model's image data objects.

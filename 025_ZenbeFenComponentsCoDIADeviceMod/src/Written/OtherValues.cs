@@ -1,4 +1,4 @@
-// Written for the part: the SIL proof-test result and check fields (DatasetParameterContainer.55.cs) give
+// Written for the part: the SIL proof-test result and check fields (DatasetParameterContainer.55.SILProof_ResultPageSealsAndWiring_1_Attrs.cs) give
 // their validation rules the list's OtherValue, "a value outside the enum is checked against OtherValue of
 // the same enum", which the two lists lack. It is the item the fields start with (their default): Unknown
 // (33117) for the results, no flag set (0) for the yes-flags.

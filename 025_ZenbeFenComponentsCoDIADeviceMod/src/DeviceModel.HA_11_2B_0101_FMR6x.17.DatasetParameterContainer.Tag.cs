@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDatasetAffinityAttribute.Create(5, _String_UpDownloadDatasetParameter),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
 
-		// SMR_EmptyDistance_1 taken out here: it repeated DatasetParameterContainer.47.cs's SMR_EmptyDistance_1_Attrs (another HART index, unit
+		// SMR_EmptyDistance_1 taken out here: it repeated DatasetParameterContainer.47.SMR_MovingLength_1_Attrs.cs's SMR_EmptyDistance_1_Attrs (another HART index, unit
 		// and default, its dependency given the locking state alone where 027's class reads the length unit too); those decorators serve.
 
 		/// <summary>
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
 				global::CoDIA.Extension.Frameworks.DataObjects.ProcessVariableSourceAttribute.Create(global::CoDIA.Extension.Frameworks.DataObjects.ProcessVariableSource.NONE),
 				global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDUserLevelAttribute.Create(1, 2));
 
-		// SU_Length_1 taken out here: it repeated DatasetParameterContainer.67.cs's SU_Length_1_Attrs (another HART index and
+		// SU_Length_1 taken out here: it repeated DatasetParameterContainer.67.SU_Length_1_Attrs.cs's SU_Length_1_Attrs (another HART index and
 		// list, without the part's unit dependencies, so a change of the unit converted no value); those decorators serve.
 
 		// SU_Temperature_1 taken out here too: it repeated Attributes.g.cs's SU_Temperature_1_Attrs (HART 1678 there, 279 here;

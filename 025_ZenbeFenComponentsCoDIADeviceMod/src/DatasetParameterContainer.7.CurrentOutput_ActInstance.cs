@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         [DeviceReadableWritable(true, false)]
         [NotPersistent()]
 		public EDDU32DataObject CurrentOutput_ActInstance;
-        // CO_ZoomMode_1 taken out here: it repeated DatasetParameterContainer.5.cs's CO_ZoomMode_1_Attrs (another HART index, list and default,
+        // CO_ZoomMode_1 taken out here: it repeated DatasetParameterContainer.5.ChSIL_Commissioning_1_Attrs.cs's CO_ZoomMode_1_Attrs (another HART index, list and default,
         // its dependency given CO_MeasuringMode_1 where 022's class reads the operating mode and the locking state); those decorators serve.
         [ConstantEDDEnumeratedList(typeof(CurrentCalibrationMode_ENUM16))]
         [ConstantHelpLink("CO_AdjustMode_1_1.html")]
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2B_0101_FMR6x
         [Constraint(typeof(EDDEnumValidationRule))]
         [DeviceReadableWritable(true, false)]
         public EDDEnumerated16DataObject CO_InputSelector_1;
-        // CO_SimulationValue_1 taken out here: it repeated DatasetParameterContainer.6.cs's CO_SimulationValue_1_Attrs (no range, unit or default,
+        // CO_SimulationValue_1 taken out here: it repeated DatasetParameterContainer.6.CO_FixedValue_1_Attrs.cs's CO_SimulationValue_1_Attrs (no range, unit or default,
         // its dependency given CO_PresetMode_1, which the part does not hold); those decorators serve.
         [ConstantEDDEnumeratedList(typeof(OperatingMode_ENUM16))]
         [ConstantHelpLink("CO_OperatingMode_1_1.html")]
