@@ -1,5 +1,5 @@
 // Written (stood nowhere): the online pages DatasetOnlineMenuContainer hands out by its properties
-// (ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.2.cs).
+// (ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x.2.DatasetOnlineMenuContainer.Online_NMTElementSetup_1326606659_945981290_3.cs).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     using System.Reflection;

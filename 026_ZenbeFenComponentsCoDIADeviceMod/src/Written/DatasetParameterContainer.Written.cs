@@ -1,4 +1,4 @@
-// Written (stood nowhere): the constant DatasetParameterContainer.77.cs gives HD_DeviceType_4 as its default.
+// Written (stood nowhere): the constant DatasetParameterContainer.77.HD_NMTZeroAdjust_4.cs gives HD_DeviceType_4 as its default.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer

@@ -1,4 +1,4 @@
-// Written (stood nowhere): the decorators of SU_Length_1, whose field (DatasetParameterContainer.121.cs) takes them from its X_Attrs provider, as 027's.
+// Written (stood nowhere): the decorators of SU_Length_1, whose field (DatasetParameterContainer.121.LocalUserLevel.cs) takes them from its X_Attrs provider, as 027's.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     public partial class DatasetParameterContainer
