@@ -1,4 +1,4 @@
-// Copied from part 029r2 (src/DeviceModel.2.cs): classes the model names that stand there, internal, where no reference can serve.
+// Copied from part 029r2 (src/DeviceModel.2.Offline_OutputValues_359665482_1854475706_1_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve.
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Parameter;
 using CoDIA.Extension.Frameworks.DataObjects;

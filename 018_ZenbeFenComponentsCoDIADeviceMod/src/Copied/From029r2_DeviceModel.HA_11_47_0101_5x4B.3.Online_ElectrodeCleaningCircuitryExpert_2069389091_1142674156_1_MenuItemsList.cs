@@ -1,4 +1,4 @@
-// Copied from part 029r2 (src/DeviceModel.HA_11_47_0101_5x4B.3.cs): classes the model names that stand there, internal, where no reference can serve. (Its ListItem namespace alias is the project's global one.)
+// Copied from part 029r2 (src/DeviceModel.HA_11_47_0101_5x4B.3.Online_DisplayPage2_1946654580_203433788_1_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve. (Its ListItem namespace alias is the project's global one.)
     using System;
     using System.Collections.Generic;
 

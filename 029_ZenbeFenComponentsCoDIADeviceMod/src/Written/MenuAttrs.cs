@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 
     public partial class DatasetMasterOnlineMenuContainer
     {
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_AdditionalPFSPageExpert_1289188113_1292735780_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[6]
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_AdditionalPFSPageExpert_1289188113_1292735780_2_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[6]
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuExpert), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(Online_Diagnostics_862378087_0_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "9f467e8b-a86e-6f66-645f-79aa957d5d36", "Diagnostics ", "no description available"), new UserLevelValidityAttribute(1, "$.Parameters.LocalUserLevel")};
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_DisplaySetup_1202910706_1645818079_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[7]
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_Display_1153713834_1654082446_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[7]
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_ElectrodeCleaningCircuitryExpert_1228690962_2069389091_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[6]
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_HARTOutputPage2_1281823159_1490216632_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[6]
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             return attributes;
         }
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_Output1Page_1192274389_359665482_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[6]
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_ProcessParameters_1142674156_1828870972_1_Attrs()
 		{
 			// The declared size must equal the number of initializers, or the array initializer
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_ProcessValuesExpertPage_1183723861_1404910661_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[6]
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_PulseFreqStatOutExpert_1292735780_1527585532_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[7]
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_PulseFreqStatOutExpert_1292735780_1527585532_2_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[7]
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_SensSupervisionPage_1148890285_1100769797_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[6]
@@ -290,7 +290,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
       return attrs;
     }
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_SimulationExpertPage3_1150010538_1119281749_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[6]
@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             return result;
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_SystemPage_1163301023_1354255253_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[6]
@@ -363,7 +363,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_TotalizerPage_1307359205_1656662337_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[6]

@@ -1,5 +1,5 @@
 // Written for part 029 (they stood nowhere in the part): the item lists of online menus, from the offline lists of the
-// same EDD menu (DeviceModel.HA_11_47_0101_5x4B.3.cs) and, for the input values, from part 003's list of the same menu,
+// same EDD menu (DeviceModel.HA_11_47_0101_5x4B.3.Online_DisplayPage2_1946654580_203433788_1_MenuItemsList.cs) and, for the input values, from part 003's list of the same menu,
 // whose one page the part's online container holds too.
 using global::CoDIA.Extension.EDDDataTypes.ListItem;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         }
 
         private static DataObjectDecoratorAttributeBase[] Offline_Expert_2144664700_0_1_Attrs() { return MenuPageAttrs.Expert(typeof(Offline_Expert_2144664700_0_1_MenuItemsList)); }
-        // From 029:DatasetMasterOfflineMenuContainer.9.cs (the offline Diagnostics list names it; its item list stands in 029)
+        // From 029:DatasetMasterOfflineMenuContainer.9.Offline_Display_2_1665710045_1202910706_1_Attrs.cs (the offline Diagnostics list names it; its item list stands in 029)
         private static DataObjectDecoratorAttributeBase[] Offline_DiagnosticList_1748125528_862378087_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 			return ret;
 		}
 
-        // From 029:DatasetMasterOfflineMenuContainer.7.cs
+        // From 029:DatasetMasterOfflineMenuContainer.7.Offline_Display_1153713834_1654082446_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Offline_System_1354255253_2144664700_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle._5_Methods), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess._1_ReadAccess), 
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             return result;
 		}
 
-        // From 029:DatasetMasterOnlineMenuContainer.6.cs
+        // From 029:DatasetMasterOnlineMenuContainer.6.Online_OutputValuesExpert_1330342154_470353988_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_System_1354255253_2144664700_1_Attrs() {
 			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 			attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             return result;
 		}
 
-        // From 029:DatasetOnlineMenuContainer.7.cs
+        // From 029:DatasetOnlineMenuContainer.7.Online_OutputValuesExpert_1330342154_470353988_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_System_1354255253_2144664700_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
@@ -328,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 			return ret;
 		}
 
-        // From 029:DatasetSessionOfflineMenuContainer.6.cs
+        // From 029:DatasetSessionOfflineMenuContainer.6.Offline_Display_1153713834_1654082446_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_System_1354255253_2144664700_1_Attrs() {
 			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] baseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 			baseArray[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();

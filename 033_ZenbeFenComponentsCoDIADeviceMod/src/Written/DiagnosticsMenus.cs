@@ -21,16 +21,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
                 new ConstantEDDMenuValueListAttribute(list), new ConstantLabelAttribute("DeviceModelResources", key, guid, text, "no description available"), new UserLevelValidityAttribute(1, Level) };
         }
 
-        // 029: DatasetMasterOfflineMenuContainer.9.cs
+        // 029: DatasetMasterOfflineMenuContainer.9.Offline_Display_2_1665710045_1202910706_1_Attrs.cs
         internal static DataObjectDecoratorAttributeBase[] DiagnosticList() { return Menu(EnumMenuStyle.Tree, EnumMenuMethodAccess.Offline, typeof(Donor.Offline_DiagnosticList_1748125528_862378087_1_MenuItemsList), "DiagnosticsList", "104841d9-cee2-bada-e700-a48e98878fb7", "Diagnostic list"); }
-        // 029: DatasetSessionOfflineMenuContainer.9.cs
+        // 029: DatasetSessionOfflineMenuContainer.9.Offline_FreqOutputPageExpert_1785370404_1292735780_2_Attrs.cs
         internal static DataObjectDecoratorAttributeBase[] MeasuredValues() { return Menu(EnumMenuStyle.WindowContainer, EnumMenuMethodAccess.OnlyRemote, typeof(Donor.Offline_MeasuredValues_1854475706_862378087_1_MenuItemsList), "MeasuredValueX", "0f1fbcc6-d5fe-c6d8-ed03-9687818594e7", "Measured values"); }
-        // 029: DatasetSessionOfflineMenuContainer.3.cs
+        // 029: DatasetSessionOfflineMenuContainer.3.Offline_PFSOutputSelection_312763988_1121424190_1_Attrs.cs
         internal static DataObjectDecoratorAttributeBase[] Simulation() { return Menu(EnumMenuStyle.EDD_MENU_EDIT, EnumMenuMethodAccess.EDD_METHOD_PUBLIC, typeof(Donor.Offline_Simulation_396879129_862378087_1_MenuItemsList), "SimulationX", "bb07f7f5-02ed-9c9f-a6d2-882b2d352a90", "Simulation"); }
-        // 029: DatasetOnlineMenuContainer.5.cs
+        // 029: DatasetOnlineMenuContainer.5.Online_SystemValuesExpert_963290929_470353988_1_Attrs.cs
         internal static DataObjectDecoratorAttributeBase[] Reset() { return Menu(EnumMenuStyle.Structured, EnumMenuMethodAccess.ByName, typeof(Donor.Online_Reset_1031910417_862378087_1_MenuItemsList), "DeviceReset", "a9b8a9db-6560-2a3b-5b5f-69805c555a58", "Device reset"); }
 
-        // 029: DatasetSessionOfflineMenuContainer.2.cs (its items by the current-output and pulse/frequency instances)
+        // 029: DatasetSessionOfflineMenuContainer.2.Offline_DisplayOperationPage_169684237_1654082446_1_Attrs.cs (its items by the current-output and pulse/frequency instances)
         internal static DataObjectDecoratorAttributeBase[] OutputConditioning()
         {
             return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CommandSequence), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),

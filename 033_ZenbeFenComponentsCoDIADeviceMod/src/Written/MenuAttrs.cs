@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return _b3;
         }
 
-        // From 029:DatasetMasterOfflineMenuContainer.6.cs
+        // From 029:DatasetMasterOfflineMenuContainer.6.Offline_SystemValuesExpert_963290929_470353988_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ProcessParameters_1142674156_1828870972_1_Attrs()
         {
             // The array length must equal the number of attributes assigned below. An unassigned
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             };
         }
 
-        // From 029:DatasetMasterOfflineMenuContainer.7.cs
+        // From 029:DatasetMasterOfflineMenuContainer.7.Offline_Display_1153713834_1654082446_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Offline_System_1354255253_2144664700_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle._5_Methods), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess._1_ReadAccess), 
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			return attributes;
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_ProcessParameters_1142674156_1828870972_1_Attrs()
 		{
 			// The declared size must equal the number of initializers, or the array initializer
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             };
         }
 
-        // From 029:DatasetOnlineMenuContainer.7.cs
+        // From 029:DatasetOnlineMenuContainer.7.Online_OutputValuesExpert_1330342154_470353988_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_System_1354255253_2144664700_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             return _b3;
         }
 
-        // From 029:DatasetMasterOfflineMenuContainer.6.cs
+        // From 029:DatasetMasterOfflineMenuContainer.6.Offline_SystemValuesExpert_963290929_470353988_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ProcessParameters_1142674156_1828870972_1_Attrs()
         {
             // The array length must equal the number of attributes assigned below. An unassigned
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             };
         }
 
-        // From 029:DatasetMasterOfflineMenuContainer.7.cs
+        // From 029:DatasetMasterOfflineMenuContainer.7.Offline_Display_1153713834_1654082446_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Offline_System_1354255253_2144664700_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] { new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle._5_Methods), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess._1_ReadAccess), 
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
 			return attributes;
 		}
 
-        // From 029:DatasetOnlineMenuContainer.6.cs
+        // From 029:DatasetOnlineMenuContainer.6.Online_ProcessParameters_1142674156_1828870972_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_ProcessParameters_1142674156_1828870972_1_Attrs()
 		{
 			// The declared size must equal the number of initializers, or the array initializer
@@ -379,7 +379,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
             };
         }
 
-        // From 029:DatasetOnlineMenuContainer.7.cs
+        // From 029:DatasetOnlineMenuContainer.7.Online_OutputValuesExpert_1330342154_470353988_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_System_1354255253_2144664700_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[] {
