@@ -1,4 +1,4 @@
-// Copied from part 032 (032_ZenbeFenComponentsCoDIADeviceMod/src/DiagDependencies.5060.cs): kept, no reference can serve it: this part's DatasetParameterContainer.34.Failure_DiagListItem2Union_Local.cs names it in full in this part's namespace.
+// Copied from part 032 (032_ZenbeFenComponentsCoDIADeviceMod/src/DiagDependencies.5060.Check_DiagListItem2Union_Local_MI_DiagnosisDep.cs): kept, no reference can serve it: this part's DatasetParameterContainer.34.Failure_DiagListItem2Union_Local.cs names it in full in this part's namespace.
 using System;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -1,4 +1,4 @@
-// Copied from part 032 (src/DeviceModel.HA_11_66_0101_6xAB.7.cs): classes the model names that stand there, internal, where no reference can serve.
+// Copied from part 032 (src/DeviceModel.HA_11_66_0101_6xAB.7.FLOW_LowFlowHysteresis_1_GlobalDep.cs): classes the model names that stand there, internal, where no reference can serve.
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 {

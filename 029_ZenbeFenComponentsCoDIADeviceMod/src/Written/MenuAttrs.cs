@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 {
     public partial class DatasetMasterOfflineMenuContainer
     {
-        // From 032:DatasetMasterOfflineMenuContainer.4.cs
+        // From 032:DatasetMasterOfflineMenuContainer.4.Offline_CurrentOutXExpert_712628691_1527585532_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Diagnostics_862378087_0_1_Attrs()
         {
             
@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase)(new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)))};
         }
 
-        // From 032:DeviceModel.HA_11_66_0101_6xAB.2.cs
+        // From 032:DeviceModel.HA_11_66_0101_6xAB.2.DatasetSessionOfflineMenuContainer.Offline_SystemUnitsExpert_1012299316_1828870972_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Setup_1121424190_0_1_Attrs()
 		{
 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 032:DatasetMasterOnlineMenuContainer.7.cs
+        // From 032:DatasetMasterOnlineMenuContainer.7.Online_ProcessParametersPage_1708772557_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_MeasuredValues_1854475706_862378087_1_Attrs()
         {
             // Seven slots for the same reason as the application settings page: the dependency
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 032:DatasetMasterOnlineMenuContainer.4.cs
+        // From 032:DatasetMasterOnlineMenuContainer.4.Online_LowFlowCutoff_956782817_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase [] Online_Setup_1121424190_0_1_Attrs()
     {
       DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
@@ -304,7 +304,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			};
 		}
 
-        // From 032:DatasetMasterOnlineMenuContainer.4.cs
+        // From 032:DatasetMasterOnlineMenuContainer.4.Online_LowFlowCutoff_956782817_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase [] Online_SimulationExpert_1119281749_2062307054_1_Attrs()
     {
       // Seven slots rather than six, because the item list is dynamic and needs a
@@ -334,7 +334,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
       return attrs;
     }
 
-        // From 032:DeviceModel.HA_11_66_0101_6xAB.4.cs
+        // From 032:DeviceModel.HA_11_66_0101_6xAB.4.DatasetMasterOnlineMenuContainer.Online_DeviceInfoExpert_233893268_2062307054_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Simulation_396879129_862378087_1_Attrs() 
 		{
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result =
@@ -385,7 +385,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubmenuExpert), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly), new ConstantEDDMenuValueListAttribute(typeof(Online_Diagnostics_862378087_0_1_MenuItemsList)), new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "9f467e8b-a86e-6f66-645f-79aa957d5d36", "Diagnostics ", "no description available"), new UserLevelValidityAttribute(1, "$.Parameters.LocalUserLevel")};
 		}
 
-        // From 032:DatasetMasterOnlineMenuContainer.7.cs
+        // From 032:DatasetMasterOnlineMenuContainer.7.Online_ProcessParametersPage_1708772557_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_MeasuredValues_1854475706_862378087_1_Attrs()
         {
             // Seven slots for the same reason as the application settings page: the dependency
@@ -415,7 +415,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
             return attributes;
         }
 
-        // From 032:DatasetMasterOnlineMenuContainer.4.cs
+        // From 032:DatasetMasterOnlineMenuContainer.4.Online_LowFlowCutoff_956782817_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase [] Online_Setup_1121424190_0_1_Attrs()
     {
       DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
@@ -432,7 +432,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
       return attrs;
     }
 
-        // From 032:DatasetMasterOnlineMenuContainer.4.cs
+        // From 032:DatasetMasterOnlineMenuContainer.4.Online_LowFlowCutoff_956782817_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase [] Online_SimulationExpert_1119281749_2062307054_1_Attrs()
     {
       // Seven slots rather than six, because the item list is dynamic and needs a
@@ -462,7 +462,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
       return attrs;
     }
 
-        // From 032:DeviceModel.HA_11_66_0101_6xAB.4.cs
+        // From 032:DeviceModel.HA_11_66_0101_6xAB.4.DatasetMasterOnlineMenuContainer.Online_DeviceInfoExpert_233893268_2062307054_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Simulation_396879129_862378087_1_Attrs() 
 		{
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result =
@@ -480,7 +480,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
 
     public partial class DatasetSessionOfflineMenuContainer
     {
-        // From 032:DatasetMasterOfflineMenuContainer.4.cs
+        // From 032:DatasetMasterOfflineMenuContainer.4.Offline_CurrentOutXExpert_712628691_1527585532_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Diagnostics_862378087_0_1_Attrs()
         {
             
@@ -496,7 +496,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0101_5x4B
     ((global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase)(new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)))};
         }
 
-        // From 032:DeviceModel.HA_11_66_0101_6xAB.2.cs
+        // From 032:DeviceModel.HA_11_66_0101_6xAB.2.DatasetSessionOfflineMenuContainer.Offline_SystemUnitsExpert_1012299316_1828870972_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Setup_1121424190_0_1_Attrs()
 		{
 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
     {
         private static DataObjectDecoratorAttributeBase[] Offline_AdvancedSetup_1645818079_1121424190_1_Attrs() { return MenuPageAttrs.AdvancedSetup(typeof(Offline_AdvancedSetup_1645818079_1121424190_1_MenuItemsList)); }
         private static DataObjectDecoratorAttributeBase[] Offline_DiagnosticsExpert_2062307054_2144664700_1_Attrs() { return MenuPageAttrs.Diagnostics(typeof(Offline_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList)); }
-        // From 032:DatasetMasterOfflineMenuContainer.4.cs
+        // From 032:DatasetMasterOfflineMenuContainer.4.Offline_CurrentOutXExpert_712628691_1527585532_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Diagnostics_862378087_0_1_Attrs()
         {
             
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "104841d9-cee2-bada-e700-a48e98878fb7", "Diagnostic list", "no description available"),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel) };
         }
-        // From 032:DeviceModel.HA_11_66_0101_6xAB.2.cs
+        // From 032:DeviceModel.HA_11_66_0101_6xAB.2.DatasetSessionOfflineMenuContainer.Offline_SystemUnitsExpert_1012299316_1828870972_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Setup_1121424190_0_1_Attrs()
 		{
 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 		}
 
         private static DataObjectDecoratorAttributeBase[] Online_Expert_2144664700_0_1_Attrs() { return MenuPageAttrs.Expert(typeof(Online_Expert_2144664700_0_1_MenuItemsList)); }
-        // From 032:DatasetMasterOnlineMenuContainer.7.cs
+        // From 032:DatasetMasterOnlineMenuContainer.7.Online_ProcessParametersPage_1708772557_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_MeasuredValues_1854475706_862378087_1_Attrs()
         {
             // Seven slots for the same reason as the application settings page: the dependency
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             return attributes;
         }
 
-        // From 032:DatasetOnlineMenuContainer.5.cs
+        // From 032:DatasetOnlineMenuContainer.5.Online_LowFlowCutoff_956782817_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_Setup_1121424190_0_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] davb = new DataObjectDecoratorAttributeBase[6];
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             return davb;
         }
 
-        // From 032:DatasetOnlineMenuContainer.5.cs
+        // From 032:DatasetOnlineMenuContainer.5.Online_LowFlowCutoff_956782817_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_SimulationExpert_1119281749_2062307054_1_Attrs()
         {
             // The simulation menu is the only one here whose array holds seven entries, because it
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             return davb;
         }
 
-        // From 032:DeviceModel.HA_11_66_0101_6xAB.4.cs
+        // From 032:DeviceModel.HA_11_66_0101_6xAB.4.DatasetMasterOnlineMenuContainer.Online_DeviceInfoExpert_233893268_2062307054_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Simulation_396879129_862378087_1_Attrs() 
 		{
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result =
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
 		}
 
         private static DataObjectDecoratorAttributeBase[] Online_Expert_2144664700_0_1_Attrs() { return MenuPageAttrs.Expert(typeof(Online_Expert_2144664700_0_1_MenuItemsList)); }
-        // From 032:DatasetMasterOnlineMenuContainer.7.cs
+        // From 032:DatasetMasterOnlineMenuContainer.7.Online_ProcessParametersPage_1708772557_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_MeasuredValues_1854475706_862378087_1_Attrs()
         {
             // Seven slots for the same reason as the application settings page: the dependency
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             return attributes;
         }
 
-        // From 032:DatasetOnlineMenuContainer.5.cs
+        // From 032:DatasetOnlineMenuContainer.5.Online_LowFlowCutoff_956782817_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_Setup_1121424190_0_1_Attrs()
         {
             DataObjectDecoratorAttributeBase[] davb = new DataObjectDecoratorAttributeBase[6];
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             return davb;
         }
 
-        // From 032:DatasetOnlineMenuContainer.5.cs
+        // From 032:DatasetOnlineMenuContainer.5.Online_LowFlowCutoff_956782817_1142674156_1_Attrs.cs
         private static DataObjectDecoratorAttributeBase[] Online_SimulationExpert_1119281749_2062307054_1_Attrs()
         {
             // The simulation menu is the only one here whose array holds seven entries, because it
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
             return davb;
         }
 
-        // From 032:DeviceModel.HA_11_66_0101_6xAB.4.cs
+        // From 032:DeviceModel.HA_11_66_0101_6xAB.4.DatasetMasterOnlineMenuContainer.Online_DeviceInfoExpert_233893268_2062307054_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Online_Simulation_396879129_862378087_1_Attrs() 
 		{
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result =
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
     {
         private static DataObjectDecoratorAttributeBase[] Offline_AdvancedSetup_1645818079_1121424190_1_Attrs() { return MenuPageAttrs.AdvancedSetup(typeof(Offline_AdvancedSetup_1645818079_1121424190_1_MenuItemsList)); }
         private static DataObjectDecoratorAttributeBase[] Offline_DiagnosticsExpert_2062307054_2144664700_1_Attrs() { return MenuPageAttrs.Diagnostics(typeof(Offline_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList)); }
-        // From 032:DatasetMasterOfflineMenuContainer.4.cs
+        // From 032:DatasetMasterOfflineMenuContainer.4.Offline_CurrentOutXExpert_712628691_1527585532_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Diagnostics_862378087_0_1_Attrs()
         {
             
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_47_0201_5x4B
         }
 
         private static DataObjectDecoratorAttributeBase[] Offline_Expert_2144664700_0_1_Attrs() { return MenuPageAttrs.Expert(typeof(Offline_Expert_2144664700_0_1_MenuItemsList)); }
-        // From 032:DeviceModel.HA_11_66_0101_6xAB.2.cs
+        // From 032:DeviceModel.HA_11_66_0101_6xAB.2.DatasetSessionOfflineMenuContainer.Offline_SystemUnitsExpert_1012299316_1828870972_1_Attrs.cs
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Setup_1121424190_0_1_Attrs()
 		{
 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ret = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];

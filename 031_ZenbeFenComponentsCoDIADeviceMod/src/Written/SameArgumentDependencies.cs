@@ -2982,7 +2982,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
         }
     }
 
-    /// <summary>Written from part 032's FLOW_LowFlowHysteresis_1_GlobalDep (DeviceModel.HA_11_66_0101_6xAB.7.cs), the rule of a parameter with the same arguments.</summary>
+    /// <summary>Written from part 032's FLOW_LowFlowHysteresis_1_GlobalDep (DeviceModel.HA_11_66_0101_6xAB.7.FLOW_LowFlowHysteresis_1_GlobalDep.cs), the rule of a parameter with the same arguments.</summary>
     public class FLOW_PressureShockSuppression_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
     {
         
