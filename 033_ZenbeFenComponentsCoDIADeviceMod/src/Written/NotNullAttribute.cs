@@ -1,4 +1,4 @@
-// Written for the part: the code-annotation attribute its DatasetParameterContainer.42.cs marks the _Attrs
+// Written for the part: the code-annotation attribute its DatasetParameterContainer.42.PFS_DirectionCheckSelector_1_Attrs.cs marks the _Attrs
 // providers with ([NotNull]: the method never returns null); it stands nowhere.
 using System;
 
