@@ -1,5 +1,5 @@
 // Written for the part: C4W_MeasTubeDampingUpperLimit_1_GlobalDep stood nowhere. Its parameter names it with
-// the one argument STD_LockingState_1 (DatasetParameterContainer.21.cs), as its neighbours C4W_di_1,
+// the one argument STD_LockingState_1 (DatasetParameterContainer.21.C4W_di_1_Attrs.cs), as its neighbours C4W_di_1,
 // C4W_MaxAmpStdDev_1 and C4W_BoardCalibrationFactor_1; written as the part's C4W_di_1_GlobalDep: writable only
 // online and while the locking state has bits 0x0100 and 0x0200 clear.
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
