@@ -25280,7 +25280,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 	}
 }
 
-// From 027's Dependencies.4.cs.
+// From 027's Dependencies.4.DISP_FreeText_1_GlobalDep.cs.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
