@@ -3,10 +3,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     public partial class DatasetParameterContainer
     {
         /// <summary>
-        /// Written (stood nowhere; DatasetParameterContainer.30.cs builds AOPA_TargetMode_4 with it): the analog output
+        /// Written (stood nowhere; DatasetParameterContainer.30.AOPA_TargetMode_4.cs builds AOPA_TargetMode_4 with it): the analog output
         /// block's target mode at slot 14, index 21, as its sibling in part 036 and the instance siblings give it
         /// (AOModeParameter_ENUM8 with its default 8, Auto; locked through STD_LockingState_1, dataset 7); label as its repeat in
-        /// DatasetParameterContainer.31.cs gave it.
+        /// DatasetParameterContainer.31.Tag.cs gave it.
         /// </summary>
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] AOPA_TargetMode_4_Attrs()
         {

@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     public partial class DatasetParameterContainer
     {
         /// <summary>
-        /// Written (stood nowhere; DatasetParameterContainer.32.cs declares the discrete input block 1's target mode with
+        /// Written (stood nowhere; DatasetParameterContainer.32.DIPA_TargetMode_1.cs declares the discrete input block 1's target mode with
         /// no attributes): as its instance siblings DIPA_TargetMode_2/3 (slots 8 and 9, index 21) and 036's
         /// DIPA_TargetMode_1 (slot 7, index 21) give it: DIModeParameter_ENUM8 with default 8 (Auto), locked through
         /// STD_LockingState_1, up/download dataset 3; label key and id as 036's.

@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     /// <summary>
-    /// Written (stood nowhere): what the dataset pieces ask of the model's helper (DatasetParameterContainer.71.cs).
+    /// Written (stood nowhere): what the dataset pieces ask of the model's helper (DatasetParameterContainer.71.SB_CalibrationWindowSize_1.cs).
     /// </summary>
     internal static class DeviceModelHelper
     {

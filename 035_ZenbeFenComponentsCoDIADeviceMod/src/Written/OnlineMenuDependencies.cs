@@ -5,7 +5,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 {
     /// <summary>
-    /// Written (stood nowhere): the dependencies the online master menu container (DatasetMasterOnlineMenuContainer.14.cs)
+    /// Written (stood nowhere): the dependencies the online master menu container (DatasetMasterOnlineMenuContainer.14.Online_DigitalInputPage2_1052964028_866548124_1_Attrs.cs)
     /// names for the digital-input pages 1-4, their Batch, Out and Simulate records, the commissioning wizard and the
     /// "Document measuring point" wizard. Their generated comments call them conditional/parameter equality dependencies:
     /// the menu (slave) follows the target it names (master, its one argument). The menu's items are valid and printable

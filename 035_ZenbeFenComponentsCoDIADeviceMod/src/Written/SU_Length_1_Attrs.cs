@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
     public partial class DatasetParameterContainer
     {
         /// <summary>
-        /// Written (stood nowhere; DatasetParameterContainer.78.cs declares the distance unit SU_Length_1 with no
+        /// Written (stood nowhere; DatasetParameterContainer.78.SB_PresentProbeLengthDrag_1.cs declares the distance unit SU_Length_1 with no
         /// attributes, and about 80 length parameters' dependencies read its unit): as part 036 (the PROFIBUS PA model of
         /// the same device) gives it: slot 27, index 2 (beside SU_DecimalPlacesLength_1 at 27/4 in both parts), unit
         /// list Length_ENUM16 with default 1010 (m, as the part's SU_Length_1_Local), write protection by

@@ -56,8 +56,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
         new ConstantLabelAttribute("DeviceModelResources","Tag","2b2e67a5-5c9b-7823-5002-504c94902f4f", "Tag", "no description available")
       }
     };
-    // AOPA_TargetMode_4 is built in DatasetParameterContainer.30.cs (with its provider AOPA_TargetMode_4_Attrs, as every
-    // sibling), STD_LockingState_1 in DatasetParameterContainer.24.cs: their repeats here named a value mapping and
+    // AOPA_TargetMode_4 is built in DatasetParameterContainer.30.AOPA_TargetMode_4.cs (with its provider AOPA_TargetMode_4_Attrs, as every
+    // sibling), STD_LockingState_1 in DatasetParameterContainer.24.STD_LockingState_1.cs: their repeats here named a value mapping and
     // constraint classes that stand nowhere and no slot or index.
 
     /// <summary>

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 
         #region Header
         // STD_LockingState_1, which every writable parameter in this container names through nameof, is built in
-        // DatasetParameterContainer.24.cs (its repeat here was marked with DOPA_STD_LockingState_1_Attrs, which stands nowhere).
+        // DatasetParameterContainer.24.STD_LockingState_1.cs (its repeat here was marked with DOPA_STD_LockingState_1_Attrs, which stands nowhere).
         #endregion 
 
         #region Define/Set Point Value Parameter Set
