@@ -13,7 +13,7 @@ using CoDIA.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
 {
-    // Written for PHYS_LocalOperationEnableView3Dummy_1 (dependency arguments: STD_LockingState_1) from its sibling PHYS_Message_1_GlobalDep of the same arguments (036_ZenbeFenComponentsCoDIADeviceMod/src/GlobalDeps.2.cs).
+    // Written for PHYS_LocalOperationEnableView3Dummy_1 (dependency arguments: STD_LockingState_1) from its sibling PHYS_Message_1_GlobalDep of the same arguments (036_ZenbeFenComponentsCoDIADeviceMod/src/GlobalDeps.2.PHYS_FactoryReset_1_GlobalDep.cs).
     public class PHYS_LocalOperationEnableView3Dummy_1_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)

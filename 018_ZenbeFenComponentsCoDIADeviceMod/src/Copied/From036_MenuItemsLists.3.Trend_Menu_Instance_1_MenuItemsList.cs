@@ -1,4 +1,4 @@
-// Copied from part 036 (src/MenuItemsLists.3.cs): classes the model names that stand there, internal, where no reference can serve.
+// Copied from part 036 (src/MenuItemsLists.3.Display_Menu_Instance_1_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve.
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 

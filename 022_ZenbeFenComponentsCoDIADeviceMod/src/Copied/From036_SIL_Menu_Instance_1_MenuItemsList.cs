@@ -1,4 +1,4 @@
-// Copied from part 036 (MenuItemsList.3.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
+// Copied from part 036 (MenuItemsList.3.DigitalOutput_Menu_Instance_3_MenuItemsList.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 

@@ -1,4 +1,4 @@
-// Copied from part 036 (MenuItemsLists.3.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
+// Copied from part 036 (MenuItemsLists.3.Display_Menu_Instance_1_MenuItemsList.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 

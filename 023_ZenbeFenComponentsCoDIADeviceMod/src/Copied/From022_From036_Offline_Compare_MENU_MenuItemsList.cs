@@ -1,5 +1,5 @@
 // Copied from part 022 (HA_11_22_0301_FMP5x), where these classes are internal: the model names them and no reference can serve them.
-// Copied from part 036 (DeviceModel.4.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
+// Copied from part 036 (DeviceModel.4.Online_SimulationExpertPage3_2128756544_1359339487_1_MenuItemsList.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
 using Interfaces = CoDIA.Extension.Interfaces;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;

@@ -1,5 +1,5 @@
 // Copied from part 022 (HA_11_22_0301_FMP5x), where these classes are internal: the model names them and no reference can serve them.
-// Copied from part 036 (MenuItemsLists.3.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
+// Copied from part 036 (MenuItemsLists.3.Display_Menu_Instance_1_MenuItemsList.cs): part 022 names this class and no reference can serve it (internal there, or the part is not built).
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 
