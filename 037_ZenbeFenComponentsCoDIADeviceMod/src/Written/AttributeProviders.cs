@@ -1,4 +1,4 @@
-// Written (stood nowhere): the attribute providers DatasetParameterContainer.83.cs constructs its fields with
+// Written (stood nowhere): the attribute providers DatasetParameterContainer.83.SB_MaxAssociationCountTrack_1.cs constructs its fields with
 // (new EDDEnumerated16DataObject(new SB_MeasurementMode_1_AttributeProvider()), ...): each gives the
 // decorators of the container's provider of the same name (SB_MeasurementMode_1_Attrs()).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x

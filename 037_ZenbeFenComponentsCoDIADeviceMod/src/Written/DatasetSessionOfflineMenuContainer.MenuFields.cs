@@ -1,4 +1,4 @@
-// Written (stood nowhere): the fields DatasetSessionOfflineMenuContainer.12.cs caches its offline menus in
+// Written (stood nowhere): the fields DatasetSessionOfflineMenuContainer.12._MenuType_Offline_SensorDiagnostic_1413160605_1667704006_1.cs caches its offline menus in
 // (each property creates its menu on first read and keeps it here).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x
 {

@@ -1,5 +1,5 @@
 // Written (stood nowhere): the menu types of the offline session's pages, which DatasetSessionOfflineMenuContainer
-// (DatasetSessionOfflineMenuContainer.12.cs) names under this namespace and creates on first read of their properties.
+// (DatasetSessionOfflineMenuContainer.12._MenuType_Offline_SensorDiagnostic_1413160605_1667704006_1.cs) names under this namespace and creates on first read of their properties.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1559_0201_FMR5x.Offline
 {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
