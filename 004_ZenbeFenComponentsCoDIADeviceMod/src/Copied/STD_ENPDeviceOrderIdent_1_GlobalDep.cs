@@ -1,4 +1,4 @@
-// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/9953F88A_Dependencies.cs): kept, no reference can serve it: this part's DatasetParameterContainer.34.Failure_DiagListItem2Union_Local.cs names it in full in this part's namespace.
+// Copied from part 003 (003_ZenbeFenComponentsCoDIADeviceMod/src/PFS_StateFailsafeMode_2_GlobalDep.cs): kept, no reference can serve it: this part's DatasetParameterContainer.34.Failure_DiagListItem2Union_Local.cs names it in full in this part's namespace.
 using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
