@@ -1,4 +1,4 @@
-// Copied from part 004 (004_ZenbeFenComponentsCoDIADeviceMod/src/UCMFlowSensor_265.cs): no reference can serve, that part is not in the build.
+// Copied from part 004 (004_ZenbeFenComponentsCoDIADeviceMod/src/Online_CalfCompensations_2105053900_1635201968_1_MenuItemsList.cs): no reference can serve, that part is not in the build.
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::CoDIA.Extension.EDDDataTypes.ListItem;
 

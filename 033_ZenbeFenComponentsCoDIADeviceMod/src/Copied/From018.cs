@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_67_0601_5x4C
         #endregion
     }
 
-    // From 018_ZenbeFenComponentsCoDIADeviceMod/src/Copied/From017_Copied_From004_UCMFlowSensor_265.cs
+    // From 018_ZenbeFenComponentsCoDIADeviceMod/src/Copied/From017_Copied_From004_Online_CalfCompensations_2105053900_1635201968_1_MenuItemsList.cs
     internal class Offline_PlantFormulaNames_103143768_324958438_1_MenuItemsList : IEDDMenuItemsListProvider
     {
 

@@ -1,4 +1,4 @@
-// Copied from part 017 (src/Copied/From004_UCMFlowSensor_265.cs): classes the model names that stand there, internal, where no reference can serve.
+// Copied from part 017 (src/Copied/From004_Online_CalfCompensations_2105053900_1635201968_1_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve.
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
 {
