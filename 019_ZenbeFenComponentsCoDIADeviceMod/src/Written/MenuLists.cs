@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         }
     }
 
-    /// <summary>From Online_ProcessValuesExpertPage_1183723861_1404910661_1_MenuItemsList in part 017 (Program.cs).</summary>
+    /// <summary>From Online_ProcessValuesExpertPage_1183723861_1404910661_1_MenuItemsList in part 017 (Online_Record_Out_690194670_1178987486_3_MenuItemsList.cs).</summary>
     internal class Offline_ProcessValuesExpertPage_2035015886_1375666325_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
@@ -732,7 +732,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
         }
     }
 
-    /// <summary>From Online_ProcessValuesExpertPage_1183723861_1404910661_1_MenuItemsList in part 017 (Program.cs).</summary>
+    /// <summary>From Online_ProcessValuesExpertPage_1183723861_1404910661_1_MenuItemsList in part 017 (Online_Record_Out_690194670_1178987486_3_MenuItemsList.cs).</summary>
     internal class Online_ProcessValuesExpertPage_2035015886_1375666325_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()

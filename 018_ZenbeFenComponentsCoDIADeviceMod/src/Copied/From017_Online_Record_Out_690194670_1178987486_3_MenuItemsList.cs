@@ -1,4 +1,4 @@
-// Copied from part 017 (src/Program.cs): classes the model names that stand there, internal, where no reference can serve.
+// Copied from part 017 (src/Online_Record_Out_690194670_1178987486_3_MenuItemsList.cs): classes the model names that stand there, internal, where no reference can serve.
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
