@@ -27664,7 +27664,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
     }
 }
 
-// From 027's Project.cs.
+// From 027's HB_InputSelector4_1_GlobalDep.cs.
 namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
 {
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
