@@ -1,5 +1,5 @@
 // Copied from part 006 (CLD18: P_DI_LowerRange2_Check.cs, P_DI_UpperRange1_Check.cs, P_DI_UpperRange2_Check.cs,
-// P_MiR_UpperRange1_Check.cs, P_MiR_UpperRange2_Check.cs, P_SENS_HwVersion_Visibility.cs, DeviceValueConstraintBase.cs, custom.cs,
+// P_MiR_UpperRange1_Check.cs, P_MiR_UpperRange2_Check.cs, P_SENS_HwVersion_Visibility.cs, DeviceValueConstraintBase.cs, IsDevice3_Visibility.cs,
 // CDI_11_25_0201_CLD18_Rules.cs): the rules and list of the parameters copied in From006.Parameters.cs that this part
 // does not hold; no reference can serve them (006 may reference 012, not the other way).
 using System;
