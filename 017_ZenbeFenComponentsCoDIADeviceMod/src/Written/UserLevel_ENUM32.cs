@@ -1,4 +1,4 @@
-// Written for part 017 (it stood nowhere), from its sibling UserLevel_ENUM16 (CommChannels.cs) and the label of LocalUserLevel,
+// Written for part 017 (it stood nowhere), from its sibling UserLevel_ENUM16 (UserLevel_ENUM16.cs) and the label of LocalUserLevel,
 // the 32-bit user level it lists: 0 is USER access, 0x2A (42) is SERVICE access.
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
