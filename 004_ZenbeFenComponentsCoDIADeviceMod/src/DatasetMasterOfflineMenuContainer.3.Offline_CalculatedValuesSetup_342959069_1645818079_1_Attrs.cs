@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             // The cast is redundant because the array already has the declared return type; it is
             // kept only as written.
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             // Level 3 is required here, which is higher than most menus in this file, so a user at
             // level 1 or 2 does not see this menu.
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ArbitraryUnits_358753815_1012299316_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UserSpecificUnits", "0d0f3b2f-033a-2f20-2dc8-09eab598759e", "User-specific units", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Concentration_366100615_1421280085_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Concentration", "2412292d-c5cf-d6ae-cec9-01c9a29f8699", "Concentration", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_EmptyPipeDetPage_373016845_154751816_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PartiallyFilledPipeDetection", "84a3847e-8e3d-12d5-0b1a-513e232b1908", "Partially filled pipe detection", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             // The resource key is SimulationX, while the fallback text is plain "Simulation".
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationX", "b4b9efd4-f6fe-fad1-b698-cea6a4862a31", "Simulation", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             // resource entry, or the lookup misses it and the fallback is shown.
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CycliclyTransmittedValues", "7ab9bcab-979b-927b-6900-2a1d1f01ed53", "Cyclicly transmitted values", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_EventHandling_414131171_1354255253_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticHandling", "0af82f09-1436-4316-30bb-fdd2a39d8dab", "Diagnostic handling", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SensSettingsPage_417711108_138479464_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Settings", "24b8abbc-c6d0-b599-bcb2-e4dadec5bf95", "Settings", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ADC_436049837_1064126728_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ADC", "526c5550-4f5c-4729-2c23-613d6238241f", "ADC", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutoffPage_437986299_956782817_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "37cb3c3b-3804-2a9c-9cb1-e1c4dba4bcd5", "Low flow cut off", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SystemLoadPage_448496599_2062307054_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SystemLoad", "1619b9c4-95cc-abba-99c6-0adec7966eb6", "System load", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationPage1_455046690_396879129_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", "2229201a-efc3-bec4-99b6-04dfa0b799a3", "Simulation 1", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_OscillationFrequency_469481726_882679735_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OscillationFrequency", "b85c5c26-2738-250c-e3db-3a1149213540", "Oscillation frequency", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ViscosityExpert_469941484_882533553_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Viscosity", "2ea5c6c6-b7d1-c29b-c4c5-08dae6c996ad", "Viscosity", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_MeasuredValuesExpert_470353988_1828870972_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasuredValueX", "44686e36-1c23-faf1-0607-33087acea9c7", "Measured values", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_PlantFormulas_474537245_324958438_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Formulas", "a5b3cc99-c0f9-c9db-d4ba-18d0979c233d", "Formulas", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
 
         /// <summary>
@@ -308,7 +308,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0201_8x1B
             decoratorAttributes[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_DynamicViscosityExpert_479543348_1866035188_1_MenuItemsList));
             decoratorAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DynamicViscosity", "324d725f-4919-1bf6-f8fe-39131c12d462", "Dynamic viscosity", "no description available");
             decoratorAttributes[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);
-            return (DataObjectDecoratorAttributeBase[]) decoratorAttributes;
+            return decoratorAttributes;
         }
     }
 }
