@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 EnumListItem actItem = (EnumListItem)itemList[itemIndex];
                 LocalizedString text = GetItemText(
                 (int)actItem.Value, itemIndex,
-                (EnumListItem)actItem,
+                actItem,
                 target);
                 // A null text leaves the array slot null instead of writing a placeholder.
                 if (text != null)
