@@ -2953,59 +2953,59 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             // Default names receive the 1-based entry number.
             for (ushort i = 0; i < 40; i++)
             {
-                SetDefaultValue("P_HA_NAME", (ushort)i, (ushort)i + 1);         // Hauptanzeigesignale
+                SetDefaultValue("P_HA_NAME", i, i + 1);         // Hauptanzeigesignale
             }
 
             for (ushort i = 0; i < 20; i++)
             {
-                SetDefaultValue("P_AX_NAME", (ushort)i, (ushort)i + 1);         // Analogkanäle
+                SetDefaultValue("P_AX_NAME", i, i + 1);         // Analogkanäle
 
                 // Preset per input range: inputs 0..7 get -3.0, inputs 8..11 get -3.2, inputs
                 // 12..19 get -3.5, all with one decimal place.
                 if (i < 8)
                 {
-                    SetValue("P_AX_RWT", (ushort)i, -3.0f, 1);                   // Röhrenwanddickenabzug mit 1 NK dargestellt.
+                    SetValue("P_AX_RWT", i, -3.0f, 1);                   // Röhrenwanddickenabzug mit 1 NK dargestellt.
                 }
                 else if (i < 12)
                 {
-                    SetValue("P_AX_RWT", (ushort)i, -3.2f, 1);                   // Röhrenwanddickenabzug mit 1 NK dargestellt.
+                    SetValue("P_AX_RWT", i, -3.2f, 1);                   // Röhrenwanddickenabzug mit 1 NK dargestellt.
                 }
                 else if (i < 20)
                 {
-                    SetValue("P_AX_RWT", (ushort)i, -3.5f, 1);                   // Röhrenwanddickenabzug mit 1 NK dargestellt.
+                    SetValue("P_AX_RWT", i, -3.5f, 1);                   // Röhrenwanddickenabzug mit 1 NK dargestellt.
                 }
             }
 
             for (ushort i = 0; i < 20; i++)
             {
-                SetDefaultValue("P_AV_NAME", (ushort)i, (ushort)i + 1);         // virtuelle Analogkanäle
+                SetDefaultValue("P_AV_NAME", i, i + 1);         // virtuelle Analogkanäle
             }
 
 
             for (ushort i = 0; i < 20; i++)
             {
-                SetDefaultValue("P_D_NAME", (ushort)i, (ushort)i + 1);
+                SetDefaultValue("P_D_NAME", i, i + 1);
             }
 
             for (ushort i = 0; i < 12; i++)
             {
-                SetDefaultValue("P_M_NAME", (ushort)i, (ushort)i + 1);          // Mathematikkanäle
+                SetDefaultValue("P_M_NAME", i, i + 1);          // Mathematikkanäle
             }
             for (ushort i = 0; i < 10; i++)
             {
-                SetDefaultValue("P_GP_NAME", (ushort)i, (ushort)i + 1);
+                SetDefaultValue("P_GP_NAME", i, i + 1);
             }
             for (ushort i = 0; i < 60; i++)
             {
-                SetDefaultValue("P_LMT_NAME", (ushort)i, (ushort)i + 1);
+                SetDefaultValue("P_LMT_NAME", i, i + 1);
             }
             for (ushort i = 0; i < 12; i++)
             {
-                SetDefaultValue("P_RLY_NAME", (ushort)i, (ushort)i + 1);
+                SetDefaultValue("P_RLY_NAME", i, i + 1);
             }
             for (ushort i = 0; i < 4; i++)
             {
-                SetDefaultValue("P_BAT_NAME", (ushort)i, (ushort)i + 1);
+                SetDefaultValue("P_BAT_NAME", i, i + 1);
             }
 
             // Device 1 gets no soft-key functions. Other devices get telealarm and "yes" on the
@@ -4075,7 +4075,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 {
                     return false;
                 }
-                index = (uint)en_ch - 1;
+                index = en_ch - 1;
                 if (GetValueEnum8("P_AX_SIGNL", (ushort)index) != 0)
                 {
                     return true;
@@ -4087,7 +4087,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 {
                     return false;
                 }
-                index = (uint)en_ch - 21;
+                index = en_ch - 21;
                 if (GetValueEnum8("P_AV_SIGNL", (ushort)index) != 0)
                 {
                     return true;
@@ -4099,7 +4099,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 {
                     return false;
                 }
-                index = (uint)en_ch - 41;
+                index = en_ch - 41;
                 // A digital channel counts as active by its function parameter, not by its signal
                 // parameter.
                 if (GetValueEnum8("P_D_FCTN", (ushort)index) != 0)
@@ -4113,7 +4113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 {
                     return false;
                 }
-                index = (uint)en_ch - 61;
+                index = en_ch - 61;
                 if (GetValueEnum8("P_M_FCTN", (ushort)index) != 0)
                 {
                     return true;
@@ -4173,7 +4173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             uint index;
             if (en_ch <= 20)
             {
-                index = (uint)en_ch - 1;
+                index = en_ch - 1;
                 if (GetValueEnum8("P_AX_SIGNL", (ushort)index) == (int)EN_SignalKind_List.Items.ask_ProfibusDP)
                 {
                     return true;
@@ -4181,7 +4181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             else if (en_ch <= 40)
             {
-                index = (uint)en_ch - 21;
+                index = en_ch - 21;
                 if (GetValueEnum8("P_AV_SIGNL", (ushort)index) == (int)EN_SignalKind_List.Items.ask_ProfibusDP)
                 {
                     return true;
@@ -4189,7 +4189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             else if (en_ch <= 60)
             {
-                index = (uint)en_ch - 41;
+                index = en_ch - 41;
                 if (GetValueEnum8("P_D_FCTN", (ushort)index) == (int)EN_DigFunction_List.Items.dfct_Profibus)
                 {
                     return true;
@@ -4248,7 +4248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 
             if (en_ch <= 20)
             {
-                index = (uint)en_ch - 1;
+                index = en_ch - 1;
                 if (s16_dir == DIR_FOR_DI)
                 {
                     switch ((EN_PB_Datatyp_List.Items)en_typ)
@@ -4320,7 +4320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             else if (en_ch <= 40)
             {
-                index = (uint)en_ch - 21;
+                index = en_ch - 21;
                 if (s16_dir == DIR_FOR_DI)
                 {
                     switch ((EN_PB_Datatyp_List.Items)en_typ)
@@ -4387,7 +4387,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             else if (en_ch <= 60)
             {
-                index = (uint)en_ch - 41;
+                index = en_ch - 41;
                 if (s16_dir == DIR_FOR_DI)
                 {
                     switch ((EN_PB_Datatyp_List.Items)en_typ)
@@ -4473,7 +4473,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             }
             else if (en_ch <= 72)
             {
-                index = (uint)en_ch - 61;
+                index = en_ch - 61;
                 // Math channels ignore the direction and qualify only by result type.
                 switch ((EN_PB_Datatyp_List.Items)en_typ)
                 {
@@ -4892,7 +4892,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             EN_AppChannels_List.Items a_ch = (EN_AppChannels_List.Items)ch;
             EN_DigWirkung_List.Items d_action = (EN_DigWirkung_List.Items)action;
-            uint u32_selected_diff_channel = (uint)ch;
+            uint u32_selected_diff_channel = ch;
 
             // Channel 0 assigns nothing. The loops below then release every channel that holds
             // this action.

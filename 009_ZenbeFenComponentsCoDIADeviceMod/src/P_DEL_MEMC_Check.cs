@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             string result = this.Check(target);
             if (result.Length > 0)
             {
-                gs.SetErrorTextById((EDDEnumerated8DataObject)_this, result);        
+                gs.SetErrorTextById(_this, result);        
                 return false;
             }
 

@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             if (result.Length > 0)
             {
                 // The result is passed as a text id and is not shown to the user as it stands.
-                gs.SetErrorTextById((EDDEnumerated8DataObject)_this, result);        
+                gs.SetErrorTextById(_this, result);        
                 return false;
             }
 

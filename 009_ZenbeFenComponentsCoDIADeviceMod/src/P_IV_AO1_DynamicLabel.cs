@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             FormatLabel formatLabel = new FormatLabel(calcInfo);
             // The label is filled in with argument 1, which matches the first output. The second
             // output passes 2.
-            formatLabel.ReplaceParamLabel((DataObjectBase)target, 1);
+            formatLabel.ReplaceParamLabel(target, 1);
         }
         /*
          *  DoCalculate

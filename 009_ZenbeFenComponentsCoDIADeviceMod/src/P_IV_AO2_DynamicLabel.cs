@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             FormatLabel formatLabel = new FormatLabel(calcInfo);
             // The label is filled in with argument 2 for the second output. The first output
             // passes 1.
-            formatLabel.ReplaceParamLabel((DataObjectBase)target, 2);
+            formatLabel.ReplaceParamLabel(target, 2);
         }
         /*
          *  DoCalculate

@@ -38,34 +38,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 	            return null;
 	        if (value < 21)
 	        {
-	            ushort index_root = (ushort) ((int) index - 1);
+	            ushort index_root = (ushort) (index - 1);
 	            return gs.GetChoiceTextFromValue(gs.GetValueString("P_AX_NAME", index_root));
 	        }
             if (value < 41)
             {
                 // The offset is taken from the list position. Position 21 gives P_AV_NAME entry 0.
-                ushort index_root = (ushort)((int)index - 21);
+                ushort index_root = (ushort)(index - 21);
                 return gs.GetChoiceTextFromValue(gs.GetValueString("P_AV_NAME", index_root));
             }
             if (value < 61)
             {
-                ushort index_root = (ushort)((int)index - 41);
+                ushort index_root = (ushort)(index - 41);
                 return gs.GetChoiceTextFromValue(gs.GetValueString("P_D_NAME", index_root));
             }
             if (value < 73)
             {
-                ushort index_root = (ushort)((int)index - 61);
+                ushort index_root = (ushort)(index - 61);
                 return gs.GetChoiceTextFromValue(gs.GetValueString("P_M_NAME", index_root));
             }
             if (value < 173)
             {
-                ushort index_root = (ushort)((int)index - 73);
+                ushort index_root = (ushort)(index - 73);
                 return gs.GetChoiceTextFromValue(gs.GetValueString("P_LMT_NAME", index_root));
             }
             if (value < (int)EN_AppChannels_List.Count)
             {
                 // This band is one-based. Position 174 gives 2.
-                ushort index_root = (ushort)((int)index - 173 + 1);
+                ushort index_root = (ushort)(index - 173 + 1);
                 return gs.GetFormatChoiceText(edd, item, index_root);
             }
 

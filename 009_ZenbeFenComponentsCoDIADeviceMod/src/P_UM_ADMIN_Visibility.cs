@@ -620,7 +620,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 // Each flag is true only where GetItemVisibility returns vs_Enabled, so a
                 // vs_Disabled result also removes the choice. The flags line up with the list by
                 // index, so the array must be as long as GlobalCount.
-                listItemValidity[(Int32)index] = (GetItemVisibility((Int32)selfList[index].Value, selfDO) == EnVisibility.vs_Enabled);
+                listItemValidity[index] = (GetItemVisibility((Int32)selfList[index].Value, selfDO) == EnVisibility.vs_Enabled);
             }
             selfDO.SetItemValidity(listItemValidity);
         }
