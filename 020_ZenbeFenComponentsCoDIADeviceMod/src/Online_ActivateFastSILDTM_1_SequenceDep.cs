@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 
         // The status is preset to the initial value and its inverse to 0. This stops an OK pair
         // left over from an earlier run from counting as a fresh confirmation.
-        StatusSafeParaActuatorHW.Value = (ushort)SafeParaStatusInitial;
+        StatusSafeParaActuatorHW.Value = SafeParaStatusInitial;
         StatusSafeParaActuatorHWInvers.Value = (ushort)0;
 
          // After an abort from the error page, defaults are restored once and the button setup is

@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 			// The go-back command is 44032 plus the number of complete device steps to undo. For
 			// example, 1 gives 44033 and 16 gives 44048. The sum is cast to ushort, so it stays
 			// correct only while the result fits in 16 bits.
-			int GO_BACK_COMMAND = 44032 + (int) NumberOfGoBackSteps;
+			int GO_BACK_COMMAND = 44032 + NumberOfGoBackSteps;
 			// Unlike the idle reads and writes elsewhere in this file, this write is tagged
 			// ButtonBackNext. Every Back handler below sends its device command through here.
 			base.WriteParameter(targetObject_write_sil_StepwiseSafetyPar_Step, new U16Value((ushort)GO_BACK_COMMAND), EButtonType.ButtonBackNext);
