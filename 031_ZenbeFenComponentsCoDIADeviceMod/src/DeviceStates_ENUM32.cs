@@ -310,7 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_54_0202_8E2B
             _EnumListItems[200] = new EnumListItem(((uint)(200)), 2281701582, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "S274MainElectronicFailure", "24191710-1837-6705-e2ea-3d03e29a7c76", "S274 MainElectronicFailure", "Set, if the mean value of zero point correction exceeds the limit."), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "206UnstableMeasurement_MI", "fac9184a-240c-f6d7-a529-211cab687f5c", "S274 UnstableMeasurement_MI", "Set, if the mean value of zero point correction exceeds the limit."));
             // Wraps the filled array as it is. Any null slot or wrong order from above is passed
             // on unchanged.
-            _EnumerationItemsList = new EnumItemsList(((EnumListItem[])(_EnumListItems)));
+            _EnumerationItemsList = new EnumItemsList(_EnumListItems);
             // A new list instance is returned on each call. Nothing is cached in this class.
             return _EnumerationItemsList;
         }
