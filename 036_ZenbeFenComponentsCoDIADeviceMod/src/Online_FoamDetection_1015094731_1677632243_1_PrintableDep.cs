@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		// These are whole-value comparisons, not bit tests. Item 1 is printable only for exactly
 		// these eight values. For example, 0x300 has bits that are each in accepted values, but it
 		// is not in the list, so it gives false.
-		if(((EDDBitEnumerated16DataObject)(FsdCurrentState)).Value == 0x100 || ((EDDBitEnumerated16DataObject)(FsdCurrentState)).Value == 0x400 || ((EDDBitEnumerated16DataObject)(FsdCurrentState)).Value == 0x1000 || ((EDDBitEnumerated16DataObject)(FsdCurrentState)).Value == 0x500 || ((EDDBitEnumerated16DataObject)(FsdCurrentState)).Value == 0x1100 || ((EDDBitEnumerated16DataObject)(FsdCurrentState)).Value == 0x1400 || ((EDDBitEnumerated16DataObject)(FsdCurrentState)).Value == 0x1500 || ((EDDBitEnumerated16DataObject)(FsdCurrentState)).Value == 0x200)
+		if(FsdCurrentState.Value == 0x100 || FsdCurrentState.Value == 0x400 || FsdCurrentState.Value == 0x1000 || FsdCurrentState.Value == 0x500 || FsdCurrentState.Value == 0x1100 || FsdCurrentState.Value == 0x1400 || FsdCurrentState.Value == 0x1500 || FsdCurrentState.Value == 0x200)
 		{
 			menu.SetItemPrintability(1, true);
 		}
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		// The first two clauses each contain the third, so the condition reduces to: modifier is
 		// not 0x80D8 and polarity is not 0x80DD. For example, modifier 0x80BC with any other
 		// polarity still gives true through the third clause.
-		if((((EDDEnumerated16DataObject)(MispEDCheckModifier)).Value != 0x80D8 && ((EDDEnumerated16DataObject)(MispEDCheckModifier)).Value != 0x80BC && ((EDDEnumerated16DataObject)(MdcLedPolarity)).Value != 0x80DD) || (((EDDEnumerated16DataObject)(MispEDCheckModifier)).Value != 0x80D8 && ((EDDEnumerated16DataObject)(MispEDCheckModifier)).Value != 0x80BB && ((EDDEnumerated16DataObject)(MdcLedPolarity)).Value != 0x80DD) || (((EDDEnumerated16DataObject)(MispEDCheckModifier)).Value != 0x80D8 && ((EDDEnumerated16DataObject)(MdcLedPolarity)).Value != 0x80DD))
+		if((MispEDCheckModifier.Value != 0x80D8 && MispEDCheckModifier.Value != 0x80BC && MdcLedPolarity.Value != 0x80DD) || (MispEDCheckModifier.Value != 0x80D8 && MispEDCheckModifier.Value != 0x80BB && MdcLedPolarity.Value != 0x80DD) || (MispEDCheckModifier.Value != 0x80D8 && MdcLedPolarity.Value != 0x80DD))
 		{
 			menu.SetItemPrintability(2, true);
 		}

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			Log.Debug(this, "Dependency:IsCstLinTypeSphere started to change menu item visibility from Online_Linearization_1075354982_702931765_1");
 			// Exact match only. Because every branch writes both flags, a previous selection is
 			// always cleared when cstLinType changes.
-			if (((EDDEnumerated16DataObject)(cstLinType)).Value == 33084)
+			if (cstLinType.Value == 33084)
 			{
 				menu.SetItemValidity(1, true);
 				menu.SetItemPrintability(1, true);
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Linearization");
 					
 			Log.Debug(this, "Dependency:IsCstLinTypeAngledBottom started to change menu item visibility from Online_Linearization_1075354982_702931765_1");
-			if (((EDDEnumerated16DataObject)(cstLinType)).Value == 33169)
+			if (cstLinType.Value == 33169)
 			{
 				menu.SetItemValidity(2, true);
 				menu.SetItemPrintability(2, true);
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Linearization");
 					
 			Log.Debug(this, "Dependency:IsCstLinTypeHorizontalCylinder started to change menu item visibility from Online_Linearization_1075354982_702931765_1");
-			if (((EDDEnumerated16DataObject)(cstLinType)).Value == 32929)
+			if (cstLinType.Value == 32929)
 			{
 				menu.SetItemValidity(3, true);
 				menu.SetItemPrintability(3, true);
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			Log.Debug(this, "Dependency:IsCstLinTypeConicalOrPyramidBottom started to change menu item visibility from Online_Linearization_1075354982_702931765_1");
 			// Item 4 is the only item shared by two values, 33170 and 33188. Either value shows
 			// it.
-			if (((EDDEnumerated16DataObject)(cstLinType)).Value == 33170 || ((EDDEnumerated16DataObject)(cstLinType)).Value == 33188)
+			if (cstLinType.Value == 33170 || cstLinType.Value == 33188)
 			{
 				menu.SetItemValidity(4, true);
 				menu.SetItemPrintability(4, true);
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Linearization");
 					
 			Log.Debug(this, "Dependency:IsCstLinTypeCustomTable started to change menu item visibility from Online_Linearization_1075354982_702931765_1");
-			if (((EDDEnumerated16DataObject)(cstLinType)).Value == 33171)
+			if (cstLinType.Value == 33171)
 			{
 				menu.SetItemValidity(5, true);
 				menu.SetItemPrintability(5, true);
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			Log.Debug(this, "Menu Item Visibility Dependencies of menu Linearization");
 					
 			Log.Debug(this, "Dependency:IsCstLinTypeLinear started to change menu item visibility from Online_Linearization_1075354982_702931765_1");
-			if (((EDDEnumerated16DataObject)(cstLinType)).Value == 33183)
+			if (cstLinType.Value == 33183)
 			{
 				menu.SetItemValidity(6, true);
 				menu.SetItemPrintability(6, true);

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			calcInfo.CheckArgument(MgmtMode);
 			
 			Log.Debug(this, "Dependency:IsMeasurementModeInterfaceOrInterfaceWithCapacity started to change menu item visibility from Online_MinMaxValues_1031608000_1270675639_1");
-			if (((EDDEnumerated16DataObject)(MgmtMode)).Value == 32940 || ((EDDEnumerated16DataObject)(MgmtMode)).Value == 32938)
+			if (MgmtMode.Value == 32940 || MgmtMode.Value == 32938)
 			{
 				menu.SetItemValidity(1, true);
 				menu.SetItemPrintability(1, true);
