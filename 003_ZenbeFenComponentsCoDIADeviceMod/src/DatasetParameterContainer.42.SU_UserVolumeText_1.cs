@@ -96,17 +96,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       // mass or volume.
       return new DataObjectDecoratorAttributeBase[11]
       {
-        ((DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute(true, (ushort) 30, (ushort) 22, (byte) 2)),
-        ((DataObjectDecoratorAttributeBase) new NotVisibleAttribute()),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("TIC_Value_3_1.html")),
-        ((DataObjectDecoratorAttributeBase) new DynamicFloatDefaultAttribute(0.0f)),
-        ((DataObjectDecoratorAttributeBase) new DynamicRangeAttribute(float.MinValue, float.MaxValue)),
-        ((DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.5f")),
-        ((DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f)),
-        ((DataObjectDecoratorAttributeBase) new DynamicUnitAttribute("DeviceModelResources", "_unit", "5c7d4448-5540-4945-4d18-f9fac8043a2e", "unit", "UNIT")),
-        ((DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(TIC_Value_3_GlobalDep), "TIC_Channel_3", "TIC_MassUnit_3", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserVolumeFactor_1", "TIC_VolumeUnit_3")),
-        ((DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "TotalizerValueX_3", "b78bd5a8-95a1-9384-7360-59644d72a69a", "Totalizer value 3", "Previous: SummenZaehlerWert, Aufsummierter Wert")),
-        ((DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 3))
+        new CommunicationConfigCDIReadWriteAttribute(true, (ushort) 30, (ushort) 22, (byte) 2),
+        new NotVisibleAttribute(),
+        new ConstantHelpLinkAttribute("TIC_Value_3_1.html"),
+        new DynamicFloatDefaultAttribute(0.0f),
+        new DynamicRangeAttribute(float.MinValue, float.MaxValue),
+        new ConstantEDDEditDisplayFormatAttribute("6.5f"),
+        new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+        new DynamicUnitAttribute("DeviceModelResources", "_unit", "5c7d4448-5540-4945-4d18-f9fac8043a2e", "unit", "UNIT"),
+        new DependencyAttribute(typeof(TIC_Value_3_GlobalDep), "TIC_Channel_3", "TIC_MassUnit_3", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserVolumeFactor_1", "TIC_VolumeUnit_3"),
+        new ConstantLabelAttribute("DeviceModelResources", "TotalizerValueX_3", "b78bd5a8-95a1-9384-7360-59644d72a69a", "Totalizer value 3", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
+        new UserLevelAttribute(1, 3)
       };
     }
 
@@ -122,19 +122,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       // the offline unit handler.
       return new DataObjectDecoratorAttributeBase[13]
       {
-        ((DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 7, (byte) 2)),
-        ((DataObjectDecoratorAttributeBase) new NotVisibleAttribute()),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("TIC_MassUnit_3_1.html")),
-        ((DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 1088)),
-        ((DataObjectDecoratorAttributeBase) new DynamicEDDEnumeratedListAttribute(typeof(Mass_ENUM16))),
-        ((DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof(EDDEnumValidationRule))),
-        ((DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(TIC_MassUnit_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1", "SU_UserMassText_1")),
-        ((DataObjectDecoratorAttributeBase) new RefreshParametersAttribute("TIC_Value_3", "TIC_PresetQuantity_3")),
-        ((DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(TIC_MassUnit_3_OfflineUnitDep), (Placeholder) 7,  "TIC_MassUnit_3_Local", "TIC_Value_3", "TIC_PresetQuantity_3", "SU_UserMassFactor_1", "TIC_Channel_3")),
-        ((DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter)),
-        ((DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "MassUnit", "61698b80-598c-7f79-7d59-4957608c3815", "Mass unit", "no description available")),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "MassUnit_TT", "5c707a5e-906d-8880-7757-50667d776e82", "Select mass unit", "no description available")),
-        ((DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2))
+        new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 7, (byte) 2),
+        new NotVisibleAttribute(),
+        new ConstantHelpLinkAttribute("TIC_MassUnit_3_1.html"),
+        new ConstantU16DefaultAttribute((ushort) 1088),
+        new DynamicEDDEnumeratedListAttribute(typeof(Mass_ENUM16)),
+        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+        new DependencyAttribute(typeof(TIC_MassUnit_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1", "SU_UserMassText_1"),
+        new RefreshParametersAttribute("TIC_Value_3", "TIC_PresetQuantity_3"),
+        new DependencyAttribute(typeof(TIC_MassUnit_3_OfflineUnitDep), (Placeholder) 7,  "TIC_MassUnit_3_Local", "TIC_Value_3", "TIC_PresetQuantity_3", "SU_UserMassFactor_1", "TIC_Channel_3"),
+        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+        new ConstantLabelAttribute("DeviceModelResources", "MassUnit", "61698b80-598c-7f79-7d59-4957608c3815", "Mass unit", "no description available"),
+        new ConstantHelpAttribute("DeviceModelResources", "MassUnit_TT", "5c707a5e-906d-8880-7757-50667d776e82", "Select mass unit", "no description available"),
+        new UserLevelAttribute(1, 2)
       };
     }
 
@@ -149,10 +149,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       // a new copy starts equal to the device unit.
       return new DataObjectDecoratorAttributeBase[4]
       {
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("")),
-        ((DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 1088)),
-        ((DataObjectDecoratorAttributeBase) new DynamicEDDEnumeratedListAttribute(typeof(Mass_ENUM16))),
-        ((DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof(EDDEnumValidationRule)))
+        new ConstantHelpLinkAttribute(""),
+        new ConstantU16DefaultAttribute((ushort) 1088),
+        new DynamicEDDEnumeratedListAttribute(typeof(Mass_ENUM16)),
+        new ConstraintAttribute(typeof(EDDEnumValidationRule))
       };
     }
 
@@ -167,17 +167,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       // constant (ConstantEDDEnumeratedListAttribute), unlike the dynamic unit lists.
       return new DataObjectDecoratorAttributeBase[11]
       {
-        ((DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 23, (byte) 2)),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("TIC_Channel_3_1.html")),
-        ((DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 32961)),
-        ((DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof(TICInputSelector_ENUM16))),
-        ((DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof(EDDEnumValidationRule))),
-        ((DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(TIC_Channel_3_GlobalDep), "STD_LockingState_1")),
-        ((DataObjectDecoratorAttributeBase) new RefreshParametersAttribute("TIC_MassUnit_3", "TIC_VolumeUnit_3")),
-        ((DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter)),
-        ((DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "AssignProcessVariable", "cbdfccb5-f7d7-07ed-dfb2-622f70759693", "Assign process variable", "no description available")),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "AssignProcessVariableTotalizer_TT", "38240f51-30f4-fce2-d0c4-97eac7e20213", "Select process variable for totalizer", "no description available")),
-        ((DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2))
+        new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 23, (byte) 2),
+        new ConstantHelpLinkAttribute("TIC_Channel_3_1.html"),
+        new ConstantU16DefaultAttribute((ushort) 32961),
+        new ConstantEDDEnumeratedListAttribute(typeof(TICInputSelector_ENUM16)),
+        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+        new DependencyAttribute(typeof(TIC_Channel_3_GlobalDep), "STD_LockingState_1"),
+        new RefreshParametersAttribute("TIC_MassUnit_3", "TIC_VolumeUnit_3"),
+        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+        new ConstantLabelAttribute("DeviceModelResources", "AssignProcessVariable", "cbdfccb5-f7d7-07ed-dfb2-622f70759693", "Assign process variable", "no description available"),
+        new ConstantHelpAttribute("DeviceModelResources", "AssignProcessVariableTotalizer_TT", "38240f51-30f4-fce2-d0c4-97eac7e20213", "Select process variable for totalizer", "no description available"),
+        new UserLevelAttribute(1, 2)
       };
     }
 
@@ -191,15 +191,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       // Like TIC_Value_3, it has the leading true flag and no dataset affinity.
       return new DataObjectDecoratorAttributeBase[9]
       {
-        ((DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute(true, (ushort) 30, (ushort) 17, (byte) 2)),
-        ((DataObjectDecoratorAttributeBase) new NotVisibleAttribute()),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("TIC_OverflowValue_3_1.html")),
-        ((DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(-32000f, 32000f)),
-        ((DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.0f")),
-        ((DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f)),
-        ((DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(TIC_OverflowValue_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1")),
-        ((DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "TotalizerOverflowX_3", "c8e9f3e9-d610-0def-cf85-c2b6d3ddcb92", "Totalizer overflow 3", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert.")),
-        ((DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 3))
+        new CommunicationConfigCDIReadWriteAttribute(true, (ushort) 30, (ushort) 17, (byte) 2),
+        new NotVisibleAttribute(),
+        new ConstantHelpLinkAttribute("TIC_OverflowValue_3_1.html"),
+        new ConstantRangeAttribute(-32000f, 32000f),
+        new ConstantEDDEditDisplayFormatAttribute("6.0f"),
+        new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+        new DependencyAttribute(typeof(TIC_OverflowValue_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1"),
+        new ConstantLabelAttribute("DeviceModelResources", "TotalizerOverflowX_3", "c8e9f3e9-d610-0def-cf85-c2b6d3ddcb92", "Totalizer overflow 3", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
+        new UserLevelAttribute(1, 3)
       };
     }
 
@@ -213,19 +213,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       // size of 13 must match the entries below.
       return new DataObjectDecoratorAttributeBase[13]
       {
-        ((DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 18, (byte) 2)),
-        ((DataObjectDecoratorAttributeBase) new NotVisibleAttribute()),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("TIC_PresetQuantity_3_1.html")),
-        ((DataObjectDecoratorAttributeBase) new DynamicFloatDefaultAttribute(0.0f)),
-        ((DataObjectDecoratorAttributeBase) new DynamicRangeAttribute(float.MinValue, float.MaxValue)),
-        ((DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.5f")),
-        ((DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f)),
-        ((DataObjectDecoratorAttributeBase) new DynamicUnitAttribute("DeviceModelResources", "_unit", "879298a1-9453-82ab-947f-6e30073a464e", "unit", "UNIT")),
-        ((DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(TIC_PresetQuantity_3_GlobalDep), "TIC_Channel_3", "TIC_MassUnit_3", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserVolumeFactor_1", "TIC_VolumeUnit_3")),
-        ((DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter)),
-        ((DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "PresetValueX_3", "ccc5e2e3-0117-01e4-e278-274b587c9d98", "Preset value 3", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes.")),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "PresetValue_TT", "b8c7dd06-1bee-fada-b735-445e6d7d9d99", "Specify start value for totalizer", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes.")),
-        ((DataObjectDecoratorAttributeBase) new UserLevelAttribute(1))
+        new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 18, (byte) 2),
+        new NotVisibleAttribute(),
+        new ConstantHelpLinkAttribute("TIC_PresetQuantity_3_1.html"),
+        new DynamicFloatDefaultAttribute(0.0f),
+        new DynamicRangeAttribute(float.MinValue, float.MaxValue),
+        new ConstantEDDEditDisplayFormatAttribute("6.5f"),
+        new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+        new DynamicUnitAttribute("DeviceModelResources", "_unit", "879298a1-9453-82ab-947f-6e30073a464e", "unit", "UNIT"),
+        new DependencyAttribute(typeof(TIC_PresetQuantity_3_GlobalDep), "TIC_Channel_3", "TIC_MassUnit_3", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserVolumeFactor_1", "TIC_VolumeUnit_3"),
+        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+        new ConstantLabelAttribute("DeviceModelResources", "PresetValueX_3", "ccc5e2e3-0117-01e4-e278-274b587c9d98", "Preset value 3", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
+        new ConstantHelpAttribute("DeviceModelResources", "PresetValue_TT", "b8c7dd06-1bee-fada-b735-445e6d7d9d99", "Specify start value for totalizer", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
+        new UserLevelAttribute(1)
       };
     }
 
@@ -239,17 +239,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       // would reject the initial value.
       return new DataObjectDecoratorAttributeBase[11]
       {
-        ((DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 8, (byte) 2)),
-        ((DataObjectDecoratorAttributeBase) new NotVisibleAttribute()),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("TIC_FailsafeMode_3_1.html")),
-        ((DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 276)),
-        ((DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM16))),
-        ((DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof(EDDEnumValidationRule))),
-        ((DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(TIC_FailsafeMode_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1")),
-        ((DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter)),
-        ((DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "b9b3ebd2-fa91-9777-3d45-3a43607aa6a5", "Failure mode", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt.")),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "FailureModeTotalizer_TT", "a6d0cc00-e9f4-faa1-cfb1-b6cbdde5feda", "Define totalizer behavior in alarm condition", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt.")),
-        ((DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2))
+        new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 8, (byte) 2),
+        new NotVisibleAttribute(),
+        new ConstantHelpLinkAttribute("TIC_FailsafeMode_3_1.html"),
+        new ConstantU16DefaultAttribute((ushort) 276),
+        new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM16)),
+        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+        new DependencyAttribute(typeof(TIC_FailsafeMode_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1"),
+        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+        new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "b9b3ebd2-fa91-9777-3d45-3a43607aa6a5", "Failure mode", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
+        new ConstantHelpAttribute("DeviceModelResources", "FailureModeTotalizer_TT", "a6d0cc00-e9f4-faa1-cfb1-b6cbdde5feda", "Define totalizer behavior in alarm condition", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
+        new UserLevelAttribute(1, 2)
       };
     }
 
@@ -263,19 +263,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       // TIC_VolumeUnit_3_Local and must be changed in both places.
       return new DataObjectDecoratorAttributeBase[13]
       {
-        ((DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 16, (byte) 2)),
-        ((DataObjectDecoratorAttributeBase) new NotVisibleAttribute()),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("TIC_VolumeUnit_3_1.html")),
-        ((DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 1034)),
-        ((DataObjectDecoratorAttributeBase) new DynamicEDDEnumeratedListAttribute(typeof(Volume_ENUM16))),
-        ((DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof(EDDEnumValidationRule))),
-        ((DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(TIC_VolumeUnit_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1", "SU_UserVolumeText_1")),
-        ((DataObjectDecoratorAttributeBase) new RefreshParametersAttribute("TIC_Value_3", "TIC_PresetQuantity_3")),
-        ((DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(TIC_VolumeUnit_3_OfflineUnitDep), (Placeholder) 7,  "TIC_VolumeUnit_3_Local", "TIC_Value_3", "TIC_PresetQuantity_3", "SU_UserVolumeFactor_1", "TIC_Channel_3")),
-        ((DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter)),
-        ((DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "VolumeUnit", "c1c9858a-9a8c-6577-6055-606772768f9b", "Volume unit", "no description available")),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "VolumeUnit_TT", "bcc9d8f3-9053-8663-736e-6078676fa08e", "Select volume unit", "no description available")),
-        ((DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2))
+        new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 16, (byte) 2),
+        new NotVisibleAttribute(),
+        new ConstantHelpLinkAttribute("TIC_VolumeUnit_3_1.html"),
+        new ConstantU16DefaultAttribute((ushort) 1034),
+        new DynamicEDDEnumeratedListAttribute(typeof(Volume_ENUM16)),
+        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+        new DependencyAttribute(typeof(TIC_VolumeUnit_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1", "SU_UserVolumeText_1"),
+        new RefreshParametersAttribute("TIC_Value_3", "TIC_PresetQuantity_3"),
+        new DependencyAttribute(typeof(TIC_VolumeUnit_3_OfflineUnitDep), (Placeholder) 7,  "TIC_VolumeUnit_3_Local", "TIC_Value_3", "TIC_PresetQuantity_3", "SU_UserVolumeFactor_1", "TIC_Channel_3"),
+        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+        new ConstantLabelAttribute("DeviceModelResources", "VolumeUnit", "c1c9858a-9a8c-6577-6055-606772768f9b", "Volume unit", "no description available"),
+        new ConstantHelpAttribute("DeviceModelResources", "VolumeUnit_TT", "bcc9d8f3-9053-8663-736e-6078676fa08e", "Select volume unit", "no description available"),
+        new UserLevelAttribute(1, 2)
       };
     }
 
@@ -288,10 +288,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       // The default and the enumeration type must match TIC_VolumeUnit_3.
       return new DataObjectDecoratorAttributeBase[4]
       {
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("")),
-        ((DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 1034)),
-        ((DataObjectDecoratorAttributeBase) new DynamicEDDEnumeratedListAttribute(typeof(Volume_ENUM16))),
-        ((DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof(EDDEnumValidationRule)))
+        new ConstantHelpLinkAttribute(""),
+        new ConstantU16DefaultAttribute((ushort) 1034),
+        new DynamicEDDEnumeratedListAttribute(typeof(Volume_ENUM16)),
+        new ConstraintAttribute(typeof(EDDEnumValidationRule))
       };
     }
 
@@ -304,17 +304,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE
       // accept it.
       return new DataObjectDecoratorAttributeBase[11]
       {
-        ((DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 11, (byte) 2)),
-        ((DataObjectDecoratorAttributeBase) new NotVisibleAttribute()),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("TIC_SumMode_3_1.html")),
-        ((DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 33306)),
-        ((DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof(TotalizerMode_ENUM16))),
-        ((DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof(EDDEnumValidationRule))),
-        ((DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(TIC_SumMode_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1")),
-        ((DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter)),
-        ((DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "TotalizerOperationMode", "bcd7d7c8-eef0-10d9-dab6-c2697084619f", "Totalizer operation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert.")),
-        ((DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "TotalizerOperatingMode_TT", "cabcc2f3-f3f6-e8dd-d4d0-c1cac941a489", "Select totalizer calculation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert.")),
-        ((DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2))
+        new CommunicationConfigCDIReadWriteAttribute((ushort) 30, (ushort) 11, (byte) 2),
+        new NotVisibleAttribute(),
+        new ConstantHelpLinkAttribute("TIC_SumMode_3_1.html"),
+        new ConstantU16DefaultAttribute((ushort) 33306),
+        new ConstantEDDEnumeratedListAttribute(typeof(TotalizerMode_ENUM16)),
+        new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+        new DependencyAttribute(typeof(TIC_SumMode_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1"),
+        new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+        new ConstantLabelAttribute("DeviceModelResources", "TotalizerOperationMode", "bcd7d7c8-eef0-10d9-dab6-c2697084619f", "Totalizer operation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
+        new ConstantHelpAttribute("DeviceModelResources", "TotalizerOperatingMode_TT", "cabcc2f3-f3f6-e8dd-d4d0-c1cac941a489", "Select totalizer calculation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
+        new UserLevelAttribute(1, 2)
       };
     }
   }
