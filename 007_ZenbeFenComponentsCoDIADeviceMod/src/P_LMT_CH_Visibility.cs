@@ -380,7 +380,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					else // standard = no rule/preference applied
 					{
 //     <P>
-						gs.SetValue("P_LMT_DIM", (ushort)target.LocalInstanceNumber, (string)"");
+						gs.SetValue("P_LMT_DIM", (ushort)target.LocalInstanceNumber, "");
 					}
 //     </Decision>
 				}
@@ -539,7 +539,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 					else // standard = no rule/preference applied
 					{
 //     <P>
-						gs.SetValue("P_LMT_DIM", (ushort)target.LocalInstanceNumber, (string)"");
+						gs.SetValue("P_LMT_DIM", (ushort)target.LocalInstanceNumber, "");
 					}
 //     </Decision>
 				}
@@ -547,13 +547,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 				else if ((BSV_AppLimitType == EN_AppLimitType_List.Items.lmt_LmtDuration_0) || (BSV_AppLimitType == EN_AppLimitType_List.Items.lmt_LmtDuration_1) || (BSV_AppLimitType == EN_AppLimitType_List.Items.lmt_LmtDuration_2) || (BSV_AppLimitType == EN_AppLimitType_List.Items.lmt_LmtDuration_3))
 				{
 //     <P>
-					gs.SetValue("P_LMT_DIM", (ushort)target.LocalInstanceNumber, (string)"s");
+					gs.SetValue("P_LMT_DIM", (ushort)target.LocalInstanceNumber, "s");
 				}
 //     <Decision Case="+">
 				else // standard = no rule/preference applied
 				{
 //     <P>
-					gs.SetValue("P_LMT_DIM", (ushort)target.LocalInstanceNumber, (string)"");
+					gs.SetValue("P_LMT_DIM", (ushort)target.LocalInstanceNumber, "");
 				}
 //     </Decision>
 			}
