@@ -324,10 +324,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{ 
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[2];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute();
+			returnValue[0] = new NoConstraintsAttribute();
 			// The item list is given as a type, not an instance. Renaming
 			// OfflineIdentificationAreaMenuItemsList must be matched here.
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof(OfflineIdentificationAreaMenuItemsList));
+			returnValue[1] = new ConstantEDDMenuValueListAttribute(typeof(OfflineIdentificationAreaMenuItemsList));
 
 			return returnValue; 
 		}
@@ -342,11 +342,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// means raising this length, or the extra assignment throws IndexOutOfRangeException.
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[3];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof(OfflineIdentificationAreaParameterItemsList));
+			returnValue[0] = new NoConstraintsAttribute();
+			returnValue[1] = new ConstantEDDMenuValueListAttribute(typeof(OfflineIdentificationAreaParameterItemsList));
 			// The style key is a plain string with no compile-time check. It must match the key
 			// expected wherever menu styles are resolved.
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_PARAMETERS");
+			returnValue[2] = new ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_PARAMETERS");
 
 			return returnValue; 
 		}
@@ -359,11 +359,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{ 
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[3];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof(IdentificationAreaMenuImageLeftItemsList));
+			returnValue[0] = new NoConstraintsAttribute();
+			returnValue[1] = new ConstantEDDMenuValueListAttribute(typeof(IdentificationAreaMenuImageLeftItemsList));
 			// Left and right image menus differ only in their item list type and style key. Keep
 			// the two methods aligned when changing either.
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_LEFT_IMAGE");
+			returnValue[2] = new ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_LEFT_IMAGE");
 
 			return returnValue; 
 		}
@@ -376,9 +376,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{ 
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[3];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof(IdentificationAreaMenuImageRightItemsList));
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_RIGHT_IMAGE");
+			returnValue[0] = new NoConstraintsAttribute();
+			returnValue[1] = new ConstantEDDMenuValueListAttribute(typeof(IdentificationAreaMenuImageRightItemsList));
+			returnValue[2] = new ConstantEDDMenuStyleAttribute("IDENTIFICATION_AREA_RIGHT_IMAGE");
 
 			return returnValue; 
 		}
@@ -395,14 +395,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 		{ 
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[4];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
+			returnValue[0] = new EDDMenuConstraintAttribute();
 			// Unlike the identification area, the root and all M_ menus use a dynamic value list.
 			// The framework supplies their entries through the named list type, not a fixed one.
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof(M_ROOTOFFLINE_List));
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuEntryRootAttribute();
+			returnValue[1] = new DynamicEDDMenuValueListAttribute(typeof(M_ROOTOFFLINE_List));
+			returnValue[2] = new ConstantEDDMenuEntryRootAttribute();
 			// The root label uses resource id "-1", where every other label has a numeric id. Its
 			// fallback text is the device name given in the fifth argument.
-			returnValue[3] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources","-1", "9d589693-5cdd-4920-bf73-b3bb64548da8", "Ecograph T RSG35","-");
+			returnValue[3] = new ConstantLabelAttribute("DeviceModelResources","-1", "9d589693-5cdd-4920-bf73-b3bb64548da8", "Ecograph T RSG35","-");
 
 			return returnValue; 
 		}
@@ -417,17 +417,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// list in every method of this file, so keep that order when inserting new attributes.
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[6];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_List));
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
+			returnValue[0] = new EDDMenuConstraintAttribute();
+			returnValue[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_List));
+			returnValue[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
 			// Help attributes repeat the resource id as the last argument. Both occurrences must
 			// change together when the text is moved to another resource entry.
-			returnValue[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources","2357", "87c3ffd8-c121-4d54-9178-781d46a4c3e2",
+			returnValue[3] = new ConstantHelpAttribute("DeviceModelResources","2357", "87c3ffd8-c121-4d54-9178-781d46a4c3e2",
 				"Starten Sie das Setup.Hinweis: In diesem Setup können nur die gängigsten/wichtigsten Bedienpositionen eingestellt werden.Über \"Experte\" können auch spezielle Einstellungen vorgenommen werden.","2357");
-			returnValue[4] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources","1291", "d7a35bd3-3a10-4c99-9395-321ef1b8589b", "Setup", "-");
+			returnValue[4] = new ConstantLabelAttribute("DeviceModelResources","1291", "d7a35bd3-3a10-4c99-9395-321ef1b8589b", "Setup", "-");
 			// Setup visibility comes from M_M_SETUP_Visibility. The extended setup and system
 			// submenus below carry no DependencyAttribute of their own.
-			returnValue[5] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(M_M_SETUP_Visibility));
+			returnValue[5] = new DependencyAttribute(typeof(M_M_SETUP_Visibility));
 
 			return returnValue; 
 		}
@@ -442,20 +442,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// visibility rule and the online-dataset rule.
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[7];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_SEQ_DATI_List));
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
+			returnValue[0] = new EDDMenuConstraintAttribute();
+			returnValue[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_SEQ_DATI_List));
+			returnValue[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
 			// This help and the label below reuse the same resource ids and GUIDs as
 			// M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI. Editing the shared resource text
 			// changes both menus.
-			returnValue[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources","4013", "34d449c9-6989-4e16-b8dd-54b41886f639",
+			returnValue[3] = new ConstantHelpAttribute("DeviceModelResources","4013", "34d449c9-6989-4e16-b8dd-54b41886f639",
 				"Hier ändern Sie Datum und Uhrzeit.","4013");
-			returnValue[4] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources","4785", "9e0dbef1-1c51-4d67-b2e3-37b7f05c9662", "Datum/Zeit ändern", "-");
-			returnValue[5] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(M_M_SETUP_SEQ_DATI_Visibility));
+			returnValue[4] = new ConstantLabelAttribute("DeviceModelResources","4785", "9e0dbef1-1c51-4d67-b2e3-37b7f05c9662", "Datum/Zeit ändern", "-");
+			returnValue[5] = new DependencyAttribute(typeof(M_M_SETUP_SEQ_DATI_Visibility));
 			// MenuOnline_Visibility is bound to the path "$.DatasetState.IsOnlineDataset". The
 			// path string is not checked at compile time, so renaming that state property must be
 			// mirrored here and in the two other methods that use it.
-			returnValue[6] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(MenuOnline_Visibility),"$.DatasetState.IsOnlineDataset");
+			returnValue[6] = new DependencyAttribute(typeof(MenuOnline_Visibility),"$.DatasetState.IsOnlineDataset");
 
 			return returnValue; 
 		}
@@ -470,12 +470,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// attached to it in this method.
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[5];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_List));
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
-			returnValue[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources","3859", "58371369-f5e8-4a07-9714-dc7e8dcf49d5",
+			returnValue[0] = new EDDMenuConstraintAttribute();
+			returnValue[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_List));
+			returnValue[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
+			returnValue[3] = new ConstantHelpAttribute("DeviceModelResources","3859", "58371369-f5e8-4a07-9714-dc7e8dcf49d5",
 				"Weitere Einstellungen, die nicht essenziell für den Grundbetrieb des Geräts sind.","3859");
-			returnValue[4] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources","3840", "55d520f1-0a6f-4c05-a24e-c2336b44f380", "Erweitertes Setup", "-");
+			returnValue[4] = new ConstantLabelAttribute("DeviceModelResources","3840", "55d520f1-0a6f-4c05-a24e-c2336b44f380", "Erweitertes Setup", "-");
 
 			return returnValue; 
 		}
@@ -490,12 +490,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// declared here.
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[5];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_List));
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
-			returnValue[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources","4872", "6fc2f35b-954d-46c5-9ed4-b5a458f39922",
+			returnValue[0] = new EDDMenuConstraintAttribute();
+			returnValue[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_List));
+			returnValue[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
+			returnValue[3] = new ConstantHelpAttribute("DeviceModelResources","4872", "6fc2f35b-954d-46c5-9ed4-b5a458f39922",
 				"Grundeinstellungen, die für den Betrieb des Geräts notwendig sind (z.B. Datum, Zeit, etc.)","4872");
-			returnValue[4] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources","1804", "420d02df-3159-4c66-a596-5e4471b92a2c", "System", "-");
+			returnValue[4] = new ConstantLabelAttribute("DeviceModelResources","1804", "420d02df-3159-4c66-a596-5e4471b92a2c", "System", "-");
 
 			return returnValue; 
 		}
@@ -510,12 +510,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// id means updating both entries.
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[5];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_List));
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
-			returnValue[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources","1478", "b557a79f-d47a-4883-88c4-6ca0711bd70c",
+			returnValue[0] = new EDDMenuConstraintAttribute();
+			returnValue[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_List));
+			returnValue[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
+			returnValue[3] = new ConstantHelpAttribute("DeviceModelResources","1478", "b557a79f-d47a-4883-88c4-6ca0711bd70c",
 				"Datum/Zeit Einstellungen","1478");
-			returnValue[4] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources","1478", "29591f21-bd2f-467a-a7a5-1f1eb5243a98", "Datum/Zeit Einstellungen", "-");
+			returnValue[4] = new ConstantLabelAttribute("DeviceModelResources","1478", "29591f21-bd2f-467a-a7a5-1f1eb5243a98", "Datum/Zeit Einstellungen", "-");
 
 			return returnValue; 
 		}
@@ -530,15 +530,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// menu-specific visibility type, unlike the change-date/time entry.
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[6];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_List));
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
-			returnValue[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources","3599", "ed3f4b3b-2e22-4a9f-81a2-edcfda7469b2",
+			returnValue[0] = new EDDMenuConstraintAttribute();
+			returnValue[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_List));
+			returnValue[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
+			returnValue[3] = new ConstantHelpAttribute("DeviceModelResources","3599", "ed3f4b3b-2e22-4a9f-81a2-edcfda7469b2",
 				"Datum/Zeit einstellen.","3599");
-			returnValue[4] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources","1738", "961747ae-7da0-4e1d-8e6f-df99a9ee5938", "Datum/Zeit", "-");
+			returnValue[4] = new ConstantLabelAttribute("DeviceModelResources","1738", "961747ae-7da0-4e1d-8e6f-df99a9ee5938", "Datum/Zeit", "-");
 			// This is the same online-dataset binding as in M_SETUP_SEQ_DATI_Attributes. All three
 			// uses of "$.DatasetState.IsOnlineDataset" must stay identical.
-			returnValue[5] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(MenuOnline_Visibility),"$.DatasetState.IsOnlineDataset");
+			returnValue[5] = new DependencyAttribute(typeof(MenuOnline_Visibility),"$.DatasetState.IsOnlineDataset");
 
 			return returnValue; 
 		}
@@ -554,16 +554,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// belongs in the other too.
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[7];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI_List));
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
-			returnValue[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources","4013", "34d449c9-6989-4e16-b8dd-54b41886f639",
+			returnValue[0] = new EDDMenuConstraintAttribute();
+			returnValue[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI_List));
+			returnValue[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
+			returnValue[3] = new ConstantHelpAttribute("DeviceModelResources","4013", "34d449c9-6989-4e16-b8dd-54b41886f639",
 				"Hier ändern Sie Datum und Uhrzeit.","4013");
-			returnValue[4] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources","4785", "9e0dbef1-1c51-4d67-b2e3-37b7f05c9662", "Datum/Zeit ändern", "-");
+			returnValue[4] = new ConstantLabelAttribute("DeviceModelResources","4785", "9e0dbef1-1c51-4d67-b2e3-37b7f05c9662", "Datum/Zeit ändern", "-");
 			// The menu-specific visibility comes before the online rule at index 6. Both are
 			// DependencyAttribute instances, told apart only by type and path.
-			returnValue[5] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI_Visibility));
-			returnValue[6] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(MenuOnline_Visibility),"$.DatasetState.IsOnlineDataset");
+			returnValue[5] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_DATI_SEQ_DATI_Visibility));
+			returnValue[6] = new DependencyAttribute(typeof(MenuOnline_Visibility),"$.DatasetState.IsOnlineDataset");
 
 			return returnValue; 
 		}
@@ -578,12 +578,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// the label share resource id "2741" with different GUIDs.
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[5];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SZNZ_List));
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
-			returnValue[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources","2741", "0c5507d8-ec21-4506-aae8-78f731a790c2",
+			returnValue[0] = new EDDMenuConstraintAttribute();
+			returnValue[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SZNZ_List));
+			returnValue[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
+			returnValue[3] = new ConstantHelpAttribute("DeviceModelResources","2741", "0c5507d8-ec21-4506-aae8-78f731a790c2",
 				"Sommerzeitumschaltung","2741");
-			returnValue[4] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources","2741", "3f80d7ab-ff9d-4d46-9098-ea23b6f88a73", "Sommerzeitumschaltung", "-");
+			returnValue[4] = new ConstantLabelAttribute("DeviceModelResources","2741", "3f80d7ab-ff9d-4d46-9098-ea23b6f88a73", "Sommerzeitumschaltung", "-");
 
 			return returnValue; 
 		}
@@ -598,15 +598,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			// unlike the date/time entries above.
 			DataObjectDecoratorAttributeBase[] returnValue = new DataObjectDecoratorAttributeBase[6];
 		
-			returnValue[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-			returnValue[1] = (DataObjectDecoratorAttributeBase) new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SNTP_List));
-			returnValue[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
-			returnValue[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources","4459", "21c32966-6e25-4600-a906-e44d8ef517c8",
+			returnValue[0] = new EDDMenuConstraintAttribute();
+			returnValue[1] = new DynamicEDDMenuValueListAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SNTP_List));
+			returnValue[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.RW);
+			returnValue[3] = new ConstantHelpAttribute("DeviceModelResources","4459", "21c32966-6e25-4600-a906-e44d8ef517c8",
 				"Einstellungen für die Uhrzeitsychronisation per SNTP.","4459");
 			// The label id "4398" differs from the help id "4459". The two resource entries are
 			// separate and must be edited separately.
-			returnValue[4] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources","4398", "bc44f08f-f675-4837-8b68-07fb523e85f6", "SNTP", "-");
-			returnValue[5] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SNTP_Visibility));
+			returnValue[4] = new ConstantLabelAttribute("DeviceModelResources","4398", "bc44f08f-f675-4837-8b68-07fb523e85f6", "SNTP", "-");
+			returnValue[5] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SNTP_Visibility));
 
 			return returnValue; 
 		}
