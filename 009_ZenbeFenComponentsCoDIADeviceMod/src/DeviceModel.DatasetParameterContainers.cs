@@ -62,8 +62,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDStringSizeAttribute((ushort)10),
         new ConstantStringDefaultAttribute(""),
         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-        new ConstantHelpAttribute((string)"DeviceModelResources", (string)"1000367", (string)"0da39c2a-4126-455c-90ee-328d886ad1ac", (string)"Subslot 6", (string)"1000367"),
-        new ConstantLabelAttribute((string)"DeviceModelResources", (string)"1000367", (string)"89a6b473-830d-4f16-aea5-a93f779a11a9", (string)"Subslot 6", (string)"1000367"),
+        new ConstantHelpAttribute("DeviceModelResources", "1000367", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Subslot 6", "1000367"),
+        new ConstantLabelAttribute("DeviceModelResources", "1000367", "89a6b473-830d-4f16-aea5-a93f779a11a9", "Subslot 6", "1000367"),
         new DependencyAttribute(typeof(P_DPN_SS05_Visibility)),
     };
    }
@@ -89,8 +89,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDStringSizeAttribute((ushort)10),
         new ConstantStringDefaultAttribute(""),
         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-        new ConstantHelpAttribute((string)"DeviceModelResources", (string)"1000369", (string)"0da39c2a-4126-455c-90ee-328d886ad1ac", (string)"Subslot 7", (string)"1000369"),
-        new ConstantLabelAttribute((string)"DeviceModelResources", (string)"1000369", (string)"19409092-059d-4f9a-ab40-3d59b0a93e8d", (string)"Subslot 7", (string)"1000369"),
+        new ConstantHelpAttribute("DeviceModelResources", "1000369", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Subslot 7", "1000369"),
+        new ConstantLabelAttribute("DeviceModelResources", "1000369", "19409092-059d-4f9a-ab40-3d59b0a93e8d", "Subslot 7", "1000369"),
         new DependencyAttribute(typeof(P_DPN_SS06_Visibility)),
     };
    }
@@ -112,8 +112,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDStringSizeAttribute((ushort)10),
         new ConstantStringDefaultAttribute(""),
         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-        new ConstantHelpAttribute((string)"DeviceModelResources", (string)"1000371", (string)"0da39c2a-4126-455c-90ee-328d886ad1ac", (string)"Subslot 8", (string)"1000371"),
-        new ConstantLabelAttribute((string)"DeviceModelResources", (string)"1000371", (string)"30bb2378-ed76-4fff-89a5-e8effdeec510", (string)"Subslot 8", (string)"1000371"),
+        new ConstantHelpAttribute("DeviceModelResources", "1000371", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Subslot 8", "1000371"),
+        new ConstantLabelAttribute("DeviceModelResources", "1000371", "30bb2378-ed76-4fff-89a5-e8effdeec510", "Subslot 8", "1000371"),
         new DependencyAttribute(typeof(P_DPN_SS07_Visibility)),
     };
    }
@@ -135,8 +135,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDStringSizeAttribute((ushort)10),
         new ConstantStringDefaultAttribute(""),
         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-        new ConstantHelpAttribute((string)"DeviceModelResources", (string)"1000373", (string)"0da39c2a-4126-455c-90ee-328d886ad1ac", (string)"Subslot 9", (string)"1000373"),
-        new ConstantLabelAttribute((string)"DeviceModelResources", (string)"1000373", (string)"55ce6449-131f-4f42-aa20-9cb88b3c49b7", (string)"Subslot 9", (string)"1000373"),
+        new ConstantHelpAttribute("DeviceModelResources", "1000373", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Subslot 9", "1000373"),
+        new ConstantLabelAttribute("DeviceModelResources", "1000373", "55ce6449-131f-4f42-aa20-9cb88b3c49b7", "Subslot 9", "1000373"),
         new DependencyAttribute(typeof(P_DPN_SS08_Visibility)),
     };
    }
@@ -158,8 +158,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDStringSizeAttribute((ushort)10),
         new ConstantStringDefaultAttribute(""),
         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-        new ConstantHelpAttribute((string)"DeviceModelResources", (string)"1000375", (string)"0da39c2a-4126-455c-90ee-328d886ad1ac", (string)"Subslot 10", (string)"1000375"),
-        new ConstantLabelAttribute((string)"DeviceModelResources", (string)"1000375", (string)"398c27ac-2e0f-4b74-8e12-07f812f6b3eb", (string)"Subslot 10", (string)"1000375"),
+        new ConstantHelpAttribute("DeviceModelResources", "1000375", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Subslot 10", "1000375"),
+        new ConstantLabelAttribute("DeviceModelResources", "1000375", "398c27ac-2e0f-4b74-8e12-07f812f6b3eb", "Subslot 10", "1000375"),
         new DependencyAttribute(typeof(P_DPN_SS09_Visibility)),
     };
    }
@@ -181,8 +181,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDStringSizeAttribute((ushort)10),
         new ConstantStringDefaultAttribute(""),
         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-        new ConstantHelpAttribute((string)"DeviceModelResources", (string)"1000377", (string)"0da39c2a-4126-455c-90ee-328d886ad1ac", (string)"Subslot 11", (string)"1000377"),
-        new ConstantLabelAttribute((string)"DeviceModelResources", (string)"1000377", (string)"8e05ac13-31c2-4130-8d61-bafbc9926151", (string)"Subslot 11", (string)"1000377"),
+        new ConstantHelpAttribute("DeviceModelResources", "1000377", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Subslot 11", "1000377"),
+        new ConstantLabelAttribute("DeviceModelResources", "1000377", "8e05ac13-31c2-4130-8d61-bafbc9926151", "Subslot 11", "1000377"),
         new DependencyAttribute(typeof(P_DPN_SS10_Visibility)),
     };
    }
@@ -204,8 +204,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDStringSizeAttribute((ushort)10),
         new ConstantStringDefaultAttribute(""),
         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-        new ConstantHelpAttribute((string)"DeviceModelResources", (string)"1000379", (string)"0da39c2a-4126-455c-90ee-328d886ad1ac", (string)"Subslot 12", (string)"1000379"),
-        new ConstantLabelAttribute((string)"DeviceModelResources", (string)"1000379", (string)"4ed1d68d-70d4-431a-9bd2-438857bfd70b", (string)"Subslot 12", (string)"1000379"),
+        new ConstantHelpAttribute("DeviceModelResources", "1000379", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Subslot 12", "1000379"),
+        new ConstantLabelAttribute("DeviceModelResources", "1000379", "4ed1d68d-70d4-431a-9bd2-438857bfd70b", "Subslot 12", "1000379"),
         new DependencyAttribute(typeof(P_DPN_SS11_Visibility)),
     };
    }
@@ -227,8 +227,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDStringSizeAttribute((ushort)10),
         new ConstantStringDefaultAttribute(""),
         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-        new ConstantHelpAttribute((string)"DeviceModelResources", (string)"1000381", (string)"0da39c2a-4126-455c-90ee-328d886ad1ac", (string)"Subslot 13", (string)"1000381"),
-        new ConstantLabelAttribute((string)"DeviceModelResources", (string)"1000381", (string)"cda7990e-6bf9-4446-afd5-97e9e9226e56", (string)"Subslot 13", (string)"1000381"),
+        new ConstantHelpAttribute("DeviceModelResources", "1000381", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Subslot 13", "1000381"),
+        new ConstantLabelAttribute("DeviceModelResources", "1000381", "cda7990e-6bf9-4446-afd5-97e9e9226e56", "Subslot 13", "1000381"),
         new DependencyAttribute(typeof(P_DPN_SS12_Visibility)),
     };
    }
@@ -250,8 +250,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDStringSizeAttribute((ushort)10),
         new ConstantStringDefaultAttribute(""),
         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-        new ConstantHelpAttribute((string)"DeviceModelResources", (string)"1000383", (string)"0da39c2a-4126-455c-90ee-328d886ad1ac", (string)"Subslot 14", (string)"1000383"),
-        new ConstantLabelAttribute((string)"DeviceModelResources", (string)"1000383", (string)"77870248-a882-407b-a992-3d3cec93f254", (string)"Subslot 14", (string)"1000383"),
+        new ConstantHelpAttribute("DeviceModelResources", "1000383", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Subslot 14", "1000383"),
+        new ConstantLabelAttribute("DeviceModelResources", "1000383", "77870248-a882-407b-a992-3d3cec93f254", "Subslot 14", "1000383"),
         new DependencyAttribute(typeof(P_DPN_SS13_Visibility)),
     };
    }
@@ -274,8 +274,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         new EDDStringSizeAttribute((ushort)10),
         new ConstantStringDefaultAttribute(""),
         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
-        new ConstantHelpAttribute((string)"DeviceModelResources", (string)"1000385", (string)"0da39c2a-4126-455c-90ee-328d886ad1ac", (string)"Subslot 15", (string)"1000385"),
-        new ConstantLabelAttribute((string)"DeviceModelResources", (string)"1000385", (string)"ccbab414-0420-4f5e-b9f9-afea899d83be", (string)"Subslot 15", (string)"1000385"),
+        new ConstantHelpAttribute("DeviceModelResources", "1000385", "0da39c2a-4126-455c-90ee-328d886ad1ac", "Subslot 15", "1000385"),
+        new ConstantLabelAttribute("DeviceModelResources", "1000385", "ccbab414-0420-4f5e-b9f9-afea899d83be", "Subslot 15", "1000385"),
         new DependencyAttribute(typeof(P_DPN_SS14_Visibility)),
     };
    }
