@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_turbidity01_tu_temperature_damped_range_begin_of_range_global_dep),new String[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
-                    new ConstantLabelAttribute((String)"DeviceModelResources", (String)"meas_turbidity01_tu_temperature_damped_range_begin_of_range", (String)"5e423000-3166-11e6-8a5d-70e2840a3eaa", (String)"Temperature.Range.Begin_of_Range", (String)"Temperature.Range.Begin_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_temperature_damped_range_begin_of_range", "5e423000-3166-11e6-8a5d-70e2840a3eaa", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range")
                 };
             }
             /// <summary>
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_ppm_damped_range_end_of_range_global_dep),new String[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
-                    new ConstantLabelAttribute((String)"DeviceModelResources", (String)"meas_turbidity01_tu_turbidity_ppm_damped_range_end_of_range", (String)"5e2a6269-3166-11e6-a7c0-70e2840a3eaa", (String)"ppm.Range.End_of_Range", (String)"ppm.Range.End_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_ppm_damped_range_end_of_range", "5e2a6269-3166-11e6-a7c0-70e2840a3eaa", "ppm.Range.End_of_Range", "ppm.Range.End_of_Range")
                 };
             }
             /// <summary>
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new ConstantU16DefaultAttribute(0x0449),
                     new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_ppm_damped_unit_global_dep),new String[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-                    new ConstantLabelAttribute((String)"DeviceModelResources", (String)"meas_turbidity01_tu_turbidity_ppm_damped_unit", (String)"6670ea01-3166-11e6-88c4-70e2840a3eaa", (String)"ppm.Unit", (String)"ppm.Unit")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_ppm_damped_unit", "6670ea01-3166-11e6-88c4-70e2840a3eaa", "ppm.Unit", "ppm.Unit")
                 };
             }
             /// <summary>
@@ -215,8 +215,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_percent_damped_pv_global_dep),new String[]{"$.Parameters.sensor01.sensor01_active_sensor_type","$.Parameters.meas_turbidity01.meas_turbidity01_tu_turbidity_percent_damped_unit"}),
-                    new DynamicUnitAttribute((String)"DeviceModelResources", (String)"_unit", (String)"6670ea02-3166-11e6-abb6-70e2840a3eaa", (String)"unit", (String)"UNIT"),
-                    new ConstantLabelAttribute((String)"DeviceModelResources", (String)"meas_turbidity01_tu_turbidity_percent_damped_pv", (String)"5e233657-3166-11e6-abc1-70e2840a3eaa", (String)"Turbidity%.PV", (String)"Turbidity%.PV")
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "6670ea02-3166-11e6-abb6-70e2840a3eaa", "unit", "UNIT"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_percent_damped_pv", "5e233657-3166-11e6-abc1-70e2840a3eaa", "Turbidity%.PV", "Turbidity%.PV")
                 };
             }
             /// <summary>
@@ -235,8 +235,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new ConstantU16DefaultAttribute((System.UInt16)(Convert.ToUInt16(0))),
                     new DependencyAttribute(typeof(meas_turbidity01_st_rev_global_dep),new String[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
                     new RefreshParametersAttribute(new String[]{"meas_turbidity01_tu_temperature_damped_range_begin_of_range","meas_turbidity01_tu_turbidity_ppm_damped_range_end_of_range","meas_turbidity01_tu_turbidity_ppm_damped_unit","meas_turbidity01_tu_turbidity_percent_damped_pv","meas_turbidity01_tu_turbidity_cust_damped_unit","meas_turbidity01_tu_temperature_damped_pv","meas_turbidity01_tu_turbidity_percent_damped_range_end_of_range","meas_turbidity01_tu_temperature_damped_range_end_of_range","meas_turbidity01_tu_turbidity_ppm_damped_range_begin_of_range","meas_turbidity01_tu_turbidity_damped_range_end_of_range","meas_turbidity01_tu_turbidity_damped_range_begin_of_range","meas_turbidity01_tu_turbidity_damped_unit","meas_turbidity01_tu_turbidity_cust_damped_range_begin_of_range","meas_turbidity01_tu_turbidity_cust_damped_range_end_of_range","meas_turbidity01_tu_turbidity_damped_pv","meas_turbidity01_tu_temperature_damped_unit","meas_turbidity01_tu_turbidity_percent_damped_range_begin_of_range","meas_turbidity01_turbidity_switchdataset","meas_turbidity01_tu_turbidity_percent_damped_measurement_status","meas_turbidity01_tu_turbidity_cust_damped_measurement_status","meas_turbidity01_tu_turbidity_ppm_damped_measurement_status","meas_turbidity01_tu_turbidity_percent_damped_unit","meas_turbidity01_tu_temperature_damped_measurement_status","meas_turbidity01_tu_turbidity_damped_measurement_status","meas_turbidity01_tu_turbidity_cust_damped_pv","meas_turbidity01_tu_turbidity_ppm_damped_pv"}),
-                    new ConstantLabelAttribute((String)"DeviceModelResources", (String)"st_rev", (String)"6670ea03-3166-11e6-8fc3-70e2840a3eaa", (String)"ST_REV", (String)"ST_REV"),
-                    new ConstantHelpAttribute((String)"DeviceModelResources", (String)"PA_ST_REV", (String)"5b396bbe-a300-47b5-b533-8f8a6a5153aa", (String)"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", (String)"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+                    new ConstantLabelAttribute("DeviceModelResources", "st_rev", "6670ea03-3166-11e6-8fc3-70e2840a3eaa", "ST_REV", "ST_REV"),
+                    new ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
                 };
             }
             /// <summary>
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new ConstantU16DefaultAttribute(0x0449),
                     new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_cust_damped_unit_global_dep),new String[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
                     new ConstantEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-                    new ConstantLabelAttribute((String)"DeviceModelResources", (String)"meas_turbidity01_tu_turbidity_cust_damped_unit", (String)"6670ea04-3166-11e6-adb2-70e2840a3eaa", (String)"CUST.Unit", (String)"CUST.Unit")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_cust_damped_unit", "6670ea04-3166-11e6-adb2-70e2840a3eaa", "CUST.Unit", "CUST.Unit")
                 };
             }
             /// <summary>
@@ -266,8 +266,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_turbidity01_tu_temperature_damped_pv_global_dep),new String[]{"$.Parameters.sensor01.sensor01_active_sensor_type","$.Parameters.meas_turbidity01.meas_turbidity01_tu_temperature_damped_unit"}),
-                    new DynamicUnitAttribute((String)"DeviceModelResources", (String)"_unit", (String)"6670ea05-3166-11e6-8447-70e2840a3eaa", (String)"unit", (String)"UNIT"),
-                    new ConstantLabelAttribute((String)"DeviceModelResources", (String)"meas_turbidity01_tu_temperature_damped_pv", (String)"5e1c0ac5-3166-11e6-a224-70e2840a3eaa", (String)"Temperature.PV", (String)"Temperature.PV")
+                    new DynamicUnitAttribute("DeviceModelResources", "_unit", "6670ea05-3166-11e6-8447-70e2840a3eaa", "unit", "UNIT"),
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_temperature_damped_pv", "5e1c0ac5-3166-11e6-a224-70e2840a3eaa", "Temperature.PV", "Temperature.PV")
                 };
             }
             /// <summary>
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_percent_damped_range_end_of_range_global_dep),new String[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
-                    new ConstantLabelAttribute((String)"DeviceModelResources", (String)"meas_turbidity01_tu_turbidity_percent_damped_range_end_of_range", (String)"5e20c5b8-3166-11e6-be2a-70e2840a3eaa", (String)"Turbidity Percent.Range.End_of_Range", (String)"Turbidity Percent.Range.End_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_turbidity_percent_damped_range_end_of_range", "5e20c5b8-3166-11e6-be2a-70e2840a3eaa", "Turbidity Percent.Range.End_of_Range", "Turbidity Percent.Range.End_of_Range")
                 };
             }
             /// <summary>
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_turbidity01_tu_temperature_damped_range_end_of_range_global_dep),new String[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
-                    new ConstantLabelAttribute((String)"DeviceModelResources", (String)"meas_turbidity01_tu_temperature_damped_range_end_of_range", (String)"5e423001-3166-11e6-9ade-70e2840a3eaa", (String)"Temperature.Range.End_of_Range", (String)"Temperature.Range.End_of_Range")
+                    new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity01_tu_temperature_damped_range_end_of_range", "5e423001-3166-11e6-9ade-70e2840a3eaa", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
                 };
             }
             #endregion // Parameter attributes

@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new DeviceReadableWritableAttribute((Boolean)true, (Boolean)true),
                 new NoConstraintsAttribute(),
                 new ConstantU16DefaultAttribute((UInt16)Convert.ToUInt16(0)),
-                new UserLevelHandlingAttribute((UInt32)1, (String)"$.Parameters.LocalUserLevel"),
-                new ConstantLabelAttribute((String)"DeviceModelResources", (String)"do02_batch_operation", (String)"5e50617f-3166-11e6-9c0d-70e2840a3eaa", (String)"Batch.Operation", (String)"Batch.Operation"),
-                new ConstantHelpAttribute((String)"DeviceModelResources", (String)"PA_DO_BATCH", (String)"54cb4a22-6c0a-4079-bde5-0cd380a81b80", (String)"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", (String)"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                new UserLevelHandlingAttribute((UInt32)1, "$.Parameters.LocalUserLevel"),
+                new ConstantLabelAttribute("DeviceModelResources", "do02_batch_operation", "5e50617f-3166-11e6-9c0d-70e2840a3eaa", "Batch.Operation", "Batch.Operation"),
+                new ConstantHelpAttribute("DeviceModelResources", "PA_DO_BATCH", "54cb4a22-6c0a-4079-bde5-0cd380a81b80", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
             }; }
 
             /// <summary>
@@ -47,9 +47,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new DeviceReadableWritableAttribute((Boolean)true, (Boolean)true),
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute((Byte)Convert.ToByte(0)),
-                new UserLevelHandlingAttribute((UInt32)1, (String)"$.Parameters.LocalUserLevel"),
-                new ConstantLabelAttribute((String)"DeviceModelResources", (String)"do02_sp_d_value", (String)"5e233683-3166-11e6-8f9f-70e2840a3eaa", (String)"Set point.Value", (String)"Set point.Value"),
-                new ConstantHelpAttribute((String)"DeviceModelResources", (String)"PA_DO_SP_D", (String)"7c1a25d7-877b-4a11-a43e-8247a79f2cc2", (String)"Set point of Function Block used in MODE AUTO.", (String)"Set point of Function Block used in MODE AUTO.")
+                new UserLevelHandlingAttribute((UInt32)1, "$.Parameters.LocalUserLevel"),
+                new ConstantLabelAttribute("DeviceModelResources", "do02_sp_d_value", "5e233683-3166-11e6-8f9f-70e2840a3eaa", "Set point.Value", "Set point.Value"),
+                new ConstantHelpAttribute("DeviceModelResources", "PA_DO_SP_D", "7c1a25d7-877b-4a11-a43e-8247a79f2cc2", "Set point of Function Block used in MODE AUTO.", "Set point of Function Block used in MODE AUTO.")
             }; }
 
             /// <summary>
@@ -61,9 +61,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new DeviceReadableWritableAttribute((Boolean)true, (Boolean)true),
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute((Byte)Convert.ToByte(0)),
-                new UserLevelHandlingAttribute((UInt32)1, (String)"$.Parameters.LocalUserLevel"),
-                new ConstantLabelAttribute((String)"DeviceModelResources", (String)"do02_invert", (String)"657217a8-3166-11e6-af5a-70e2840a3eaa", (String)"Invert", (String)"Invert"),
-                new ConstantHelpAttribute((String)"DeviceModelResources", (String)"PA_DO_INVERT", (String)"2cb78a4a-82dd-4ee4-bae2-90ee82d475ca", (String)"Indicates whether the SP_D should be logically inverted before writing to OUT_D in mode AUTO or RCAS.", (String)"Indicates whether the SP_D should be logically inverted before writing to OUT_D in mode AUTO or RCAS.")
+                new UserLevelHandlingAttribute((UInt32)1, "$.Parameters.LocalUserLevel"),
+                new ConstantLabelAttribute("DeviceModelResources", "do02_invert", "657217a8-3166-11e6-af5a-70e2840a3eaa", "Invert", "Invert"),
+                new ConstantHelpAttribute("DeviceModelResources", "PA_DO_INVERT", "2cb78a4a-82dd-4ee4-bae2-90ee82d475ca", "Indicates whether the SP_D should be logically inverted before writing to OUT_D in mode AUTO or RCAS.", "Indicates whether the SP_D should be logically inverted before writing to OUT_D in mode AUTO or RCAS.")
             }; }
 
             /// <summary>
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new NoConstraintsAttribute(),
                 new ConstantU16DefaultAttribute((UInt16)((UInt16)0)),
                 new ConstantEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16)),
-                new ConstantLabelAttribute((String)"DeviceModelResources", (String)"do02_alarm_sum_unreported", (String)"5e389389-3166-11e6-bf5d-70e2840a3eaa", (String)"Alarm summary.Unreported", (String)"Alarm summary.Unreported")
+                new ConstantLabelAttribute("DeviceModelResources", "do02_alarm_sum_unreported", "5e389389-3166-11e6-bf5d-70e2840a3eaa", "Alarm summary.Unreported", "Alarm summary.Unreported")
             }; }
 
             /// <summary>
@@ -91,8 +91,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute((Byte)152),
                 new ConstantEDDEnumeratedListAttribute(typeof(DS37_Enumerated8)),
-                new ConstantLabelAttribute((String)"DeviceModelResources", (String)"do02_mode_blk_permitted", (String)"5dfac6f5-3166-11e6-a545-70e2840a3eaa", (String)"Mode block.Permitted", (String)"Mode block.Permitted"),
-                new ConstantHelpAttribute((String)"DeviceModelResources", (String)"PA_MODE_BLK", (String)"0d051792-adf4-497f-a24d-188289a2cfa9", (String)"The normal mode is the desired operating mode of the block.", (String)"The normal mode is the desired operating mode of the block.")
+                new ConstantLabelAttribute("DeviceModelResources", "do02_mode_blk_permitted", "5dfac6f5-3166-11e6-a545-70e2840a3eaa", "Mode block.Permitted", "Mode block.Permitted"),
+                new ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block.", "The normal mode is the desired operating mode of the block.")
             }; }
 
             /// <summary>
@@ -105,9 +105,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new DeviceReadableWritableAttribute((Boolean)true, (Boolean)true),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)0),
-                new UserLevelHandlingAttribute((UInt32)1, (String)"$.Parameters.LocalUserLevel"),
-                new ConstantLabelAttribute((String)"DeviceModelResources", (String)"do02_batch_batch_id", (String)"5e50617d-3166-11e6-827b-70e2840a3eaa", (String)"Batch.Batch_ID", (String)"Batch.Batch_ID"),
-                new ConstantHelpAttribute((String)"DeviceModelResources", (String)"PA_DO_BATCH", (String)"54cb4a22-6c0a-4079-bde5-0cd380a81b80", (String)"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", (String)"This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                new UserLevelHandlingAttribute((UInt32)1, "$.Parameters.LocalUserLevel"),
+                new ConstantLabelAttribute("DeviceModelResources", "do02_batch_batch_id", "5e50617d-3166-11e6-827b-70e2840a3eaa", "Batch.Batch_ID", "Batch.Batch_ID"),
+                new ConstantHelpAttribute("DeviceModelResources", "PA_DO_BATCH", "54cb4a22-6c0a-4079-bde5-0cd380a81b80", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
             }; }
 
             /// <summary>
@@ -121,8 +121,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute((Byte)8),
                 new ConstantEDDEnumeratedListAttribute(typeof(DS37_Enumerated8)),
-                new ConstantLabelAttribute((String)"DeviceModelResources", (String)"do02_mode_blk_normal", (String)"5dfac6f6-3166-11e6-a85d-70e2840a3eaa", (String)"Mode block.Normal", (String)"Mode block.Normal"),
-                new ConstantHelpAttribute((String)"DeviceModelResources", (String)"PA_MODE_BLK", (String)"0d051792-adf4-497f-a24d-188289a2cfa9", (String)"The normal mode is the desired operating mode of the block.", (String)"The normal mode is the desired operating mode of the block.")
+                new ConstantLabelAttribute("DeviceModelResources", "do02_mode_blk_normal", "5dfac6f6-3166-11e6-a85d-70e2840a3eaa", "Mode block.Normal", "Mode block.Normal"),
+                new ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block.", "The normal mode is the desired operating mode of the block.")
             }; }
 
             /// <summary>
@@ -136,9 +136,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute((Byte)Convert.ToByte(0)),
                 new DependencyAttribute(typeof(do02_fsafe_val_d_global_dep), new String[] { "$.Parameters.do02.do02_fsafe_type" }),
-                new UserLevelHandlingAttribute((UInt32)1, (String)"$.Parameters.LocalUserLevel"),
-                new ConstantLabelAttribute((String)"DeviceModelResources", (String)"do02_fsafe_val_d", (String)"657217a9-3166-11e6-b722-70e2840a3eaa", (String)"Fail safe value", (String)"Fail safe value"),
-                new ConstantHelpAttribute((String)"DeviceModelResources", (String)"PA_DO_FSAFE_VAL_D", (String)"5e17c940-bc87-4df6-af0f-631a3730c75b", (String)"OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.", (String)"OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.")
+                new UserLevelHandlingAttribute((UInt32)1, "$.Parameters.LocalUserLevel"),
+                new ConstantLabelAttribute("DeviceModelResources", "do02_fsafe_val_d", "657217a9-3166-11e6-b722-70e2840a3eaa", "Fail safe value", "Fail safe value"),
+                new ConstantHelpAttribute("DeviceModelResources", "PA_DO_FSAFE_VAL_D", "5e17c940-bc87-4df6-af0f-631a3730c75b", "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.", "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.")
             }; }
 
             /// <summary>
