@@ -21,11 +21,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // array length has to stay 5 so that position exists.
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[5]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 211, false, (byte) 0),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_begin_of_range", "be7f075c-3166-11e6-ad73-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 211, false, (byte) 0),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_begin_of_range", "be7f075c-3166-11e6-ad73-70e2840a3eaa", "Redundancy.Range.Begin_of_Range", "Redundancy.Range.Begin_of_Range")
                 };
                 // This is the same array, not a copy, so writing through either reference changes
                 // the returned result.
@@ -53,11 +53,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[5]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 199, false, (byte) 0),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_degased_cond_range_begin_of_range", "bea04b58-3166-11e6-9559-70e2840a3eaa", "Degased Conductivity.Range.Begin_of_Range", "Degased Conductivity.Range.Begin_of_Range")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 199, false, (byte) 0),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_degased_cond_range_begin_of_range", "bea04b58-3166-11e6-9559-70e2840a3eaa", "Degased Conductivity.Range.Begin_of_Range", "Degased Conductivity.Range.Begin_of_Range")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // This is the null placeholder position in the array above.
@@ -79,11 +79,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[5]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 208, false, (byte) 4),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_ph_calculation_range_end_of_range", "be8aee6e-3166-11e6-9a45-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 208, false, (byte) 4),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_ph_calculation_range_end_of_range", "be8aee6e-3166-11e6-9a45-70e2840a3eaa", "Calculated pH.Range.End_of_Range", "Calculated pH.Range.End_of_Range")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // Position 3 holds the null placeholder, so the dependency goes there.
@@ -108,13 +108,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // to position 4.
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[7]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 204, false),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 1997),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof (ENUM16_PA_UNIT_Enumerated16)),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_difference_cond_unit", "c69aae75-3166-11e6-80cc-70e2840a3eaa", "Difference Conductivity.Unit", "Difference Conductivity.Unit")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 204, false),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 1997),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof (ENUM16_PA_UNIT_Enumerated16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_difference_cond_unit", "c69aae75-3166-11e6-80cc-70e2840a3eaa", "Difference Conductivity.Unit", "Difference Conductivity.Unit")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // Unit sets use position 4, not 3, because the default sits at 3. Copying the
@@ -139,11 +139,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[5]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 211, false, (byte) 4),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_end_of_range", "be7f075d-3166-11e6-8aa2-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 211, false, (byte) 4),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_range_end_of_range", "be7f075d-3166-11e6-8aa2-70e2840a3eaa", "Redundancy.Range.End_of_Range", "Redundancy.Range.End_of_Range")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // This is the placeholder position for a five-entry set.
@@ -166,13 +166,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[7]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 207, false),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 1997),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof (ENUM16_PA_UNIT_Enumerated16)),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_ph_calculation_unit", "c69aae76-3166-11e6-a67b-70e2840a3eaa", "Calculated pH.Unit", "Calculated pH.Unit")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 207, false),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 1997),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof (ENUM16_PA_UNIT_Enumerated16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_ph_calculation_unit", "c69aae76-3166-11e6-a67b-70e2840a3eaa", "Calculated pH.Unit", "Calculated pH.Unit")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // The placeholder follows the default entry, so the index is 4.
@@ -194,11 +194,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[5]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 214, false, (byte) 0),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_rh_calculation_range_begin_of_range", "beb35dd6-3166-11e6-acaf-70e2840a3eaa", "rH calculated.Range.Begin_of_Range", "rH calculated.Range.Begin_of_Range")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 214, false, (byte) 0),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_rh_calculation_range_begin_of_range", "beb35dd6-3166-11e6-acaf-70e2840a3eaa", "rH calculated.Range.Begin_of_Range", "rH calculated.Range.Begin_of_Range")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // This is the placeholder position for a five-entry set.
@@ -219,11 +219,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[5]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 202, false, (byte) 4),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_difference_range_end_of_range", "be9ddadb-3166-11e6-b0b7-70e2840a3eaa", "Difference.Range.End_of_Range", "Difference.Range.End_of_Range")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 202, false, (byte) 4),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_difference_range_end_of_range", "be9ddadb-3166-11e6-b0b7-70e2840a3eaa", "Difference.Range.End_of_Range", "Difference.Range.End_of_Range")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // This is the placeholder position for a five-entry set.
@@ -245,13 +245,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[7]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 201, false),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 1997),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof (ENUM16_PA_UNIT_Enumerated16)),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_difference_unit", "c69aae77-3166-11e6-8933-70e2840a3eaa", "Difference.Unit", "Difference.Unit")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 201, false),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 1997),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof (ENUM16_PA_UNIT_Enumerated16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_difference_unit", "c69aae77-3166-11e6-8933-70e2840a3eaa", "Difference.Unit", "Difference.Unit")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // The placeholder follows the default entry, so the index is 4.
@@ -277,12 +277,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // enumerated list used by unit sets.
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[6]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 203, true, (byte) 0),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "c69aae78-3166-11e6-8885-70e2840a3eaa", "unit", "UNIT"),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_difference_cond_pv", "bea04b11-3166-11e6-8382-70e2840a3eaa", "Difference Conductivity.PV", "Difference Conductivity.PV")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 203, true, (byte) 0),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "c69aae78-3166-11e6-8885-70e2840a3eaa", "unit", "UNIT"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_difference_cond_pv", "bea04b11-3166-11e6-8382-70e2840a3eaa", "Difference Conductivity.PV", "Difference Conductivity.PV")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // The placeholder stays at position 3 because this set has no default entry.
@@ -308,11 +308,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[5]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 214, false, (byte) 4),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_rh_calculation_range_end_of_range", "beb35dd7-3166-11e6-a911-70e2840a3eaa", "rH calculated.Range.End_of_Range", "rH calculated.Range.End_of_Range")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 214, false, (byte) 4),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_rh_calculation_range_end_of_range", "beb35dd7-3166-11e6-a911-70e2840a3eaa", "rH calculated.Range.End_of_Range", "rH calculated.Range.End_of_Range")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // This is the placeholder position for a five-entry set.
@@ -337,12 +337,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
                 // to the dynamic unit.
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[6]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 197, true, (byte) 4),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof (DS60_Enumerated8)),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_degased_cond_measurement_status", "beba89a2-3166-11e6-9928-70e2840a3eaa", "Degased Conductivity.Status", "Degased Conductivity.Status")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 197, true, (byte) 4),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof (DS60_Enumerated8)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_degased_cond_measurement_status", "beba89a2-3166-11e6-9928-70e2840a3eaa", "Degased Conductivity.Status", "Degased Conductivity.Status")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // The placeholder stays at position 3 because this set has no default entry.
@@ -365,13 +365,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[7]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 198, false),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 1997),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof (ENUM16_PA_UNIT_Enumerated16)),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_degased_cond_unit", "c69aae79-3166-11e6-bdf6-70e2840a3eaa", "Degased Conductivity.Unit", "Degased Conductivity.Unit")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 198, false),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort) 1997),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof (ENUM16_PA_UNIT_Enumerated16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_degased_cond_unit", "c69aae79-3166-11e6-bdf6-70e2840a3eaa", "Degased Conductivity.Unit", "Degased Conductivity.Unit")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // The placeholder follows the default entry, so the index is 4.
@@ -393,12 +393,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[6]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 197, true, (byte) 0),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "c69aae7a-3166-11e6-92b4-70e2840a3eaa", "unit", "UNIT"),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_degased_cond_pv", "beba89a1-3166-11e6-b01d-70e2840a3eaa", "Degased Conductivity.PV", "Degased Conductivity.PV")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 197, true, (byte) 0),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "c69aae7a-3166-11e6-92b4-70e2840a3eaa", "unit", "UNIT"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_degased_cond_pv", "beba89a1-3166-11e6-b01d-70e2840a3eaa", "Degased Conductivity.PV", "Degased Conductivity.PV")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // This is the placeholder position for a six-entry PV set.
@@ -424,12 +424,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[6]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 209, true, (byte) 0),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "c69aae7b-3166-11e6-b683-70e2840a3eaa", "unit", "UNIT"),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_pv", "beba89f1-3166-11e6-8eea-70e2840a3eaa", "Redundancy.PV", "Redundancy.PV")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 209, true, (byte) 0),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "c69aae7b-3166-11e6-b683-70e2840a3eaa", "unit", "UNIT"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_redundancy_pv", "beba89f1-3166-11e6-8eea-70e2840a3eaa", "Redundancy.PV", "Redundancy.PV")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // This is the placeholder position for a six-entry PV set.
@@ -455,11 +455,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
             {
                 DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray = new DataObjectDecoratorAttributeBase[5]
                 {
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 205, false, (byte) 0),
-                    (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    (DataObjectDecoratorAttributeBase) null,
-                    (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_difference_cond_range_begin_of_range", "be6bf482-3166-11e6-b831-70e2840a3eaa", "Difference Conductivity.Range.Begin_of_Range", "Difference Conductivity.Range.Begin_of_Range")
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 2, (byte) 205, false, (byte) 0),
+                    new DeviceReadableWritableAttribute(true, false),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    null,
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "mathematic02_math_difference_cond_range_begin_of_range", "be6bf482-3166-11e6-b831-70e2840a3eaa", "Difference Conductivity.Range.Begin_of_Range", "Difference Conductivity.Range.Begin_of_Range")
                 };
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] decoratorAttributeBaseArray2 = decoratorAttributeBaseArray;
                 // This is the placeholder position for a five-entry set.

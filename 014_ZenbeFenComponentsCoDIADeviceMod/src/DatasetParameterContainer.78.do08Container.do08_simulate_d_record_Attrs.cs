@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         // attribute set.
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new EDDRecordMembersAttribute(new string[3]
+          new EDDRecordMembersAttribute(new string[3]
           {
             "do08_simulate_d_simulate_status",
             "do08_simulate_d_simulate_value",
@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
       {
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new EDDRecordMembersAttribute(new string[3]
+          new EDDRecordMembersAttribute(new string[3]
           {
             "do08_mode_blk_actual",
             "do08_mode_blk_permitted",
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
       {
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new EDDRecordMembersAttribute(new string[2]
+          new EDDRecordMembersAttribute(new string[2]
           {
             "do08_out_d_value",
             "do08_out_d_status"
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
       {
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new EDDRecordMembersAttribute(new string[4]
+          new EDDRecordMembersAttribute(new string[4]
           {
             "do08_batch_batch_id",
             "do08_batch_rup",
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
       {
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new EDDRecordMembersAttribute(new string[4]
+          new EDDRecordMembersAttribute(new string[4]
           {
             "do08_alarm_sum_current",
             "do08_alarm_sum_unacknowledged",
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
       {
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new EDDRecordMembersAttribute(new string[2]
+          new EDDRecordMembersAttribute(new string[2]
           {
             "do08_sp_d_value",
             "do08_sp_d_status"
@@ -127,14 +127,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         // user level found at the given path.
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)21, false),
-          (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, true),
-          (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute(),
-          (DataObjectDecoratorAttributeBase) new ConstantU8DefaultAttribute((byte)8),
-          (DataObjectDecoratorAttributeBase) new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
-          (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (ENUM8_TARGET_MODE_Enumerated8)),
-          (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "do08_target_mode", "c58dab40-3166-11e6-a013-70e2840a3eaa", "Target mode", "Target mode"),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "PA_TARGET_MODE", "b18742f6-234a-4684-89f7-3e03c0bb1965", "The TARGET_MODE parameter indicates which mode is desired for the block.", "The TARGET_MODE parameter indicates which mode is desired for the block.")
+          new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)21, false),
+          new DeviceReadableWritableAttribute(true, true),
+          new NoConstraintsAttribute(),
+          new ConstantU8DefaultAttribute((byte)8),
+          new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+          new ConstantEDDEnumeratedListAttribute(typeof (ENUM8_TARGET_MODE_Enumerated8)),
+          new ConstantLabelAttribute("DeviceModelResources", "do08_target_mode", "c58dab40-3166-11e6-a013-70e2840a3eaa", "Target mode", "Target mode"),
+          new ConstantHelpAttribute("DeviceModelResources", "PA_TARGET_MODE", "b18742f6-234a-4684-89f7-3e03c0bb1965", "The TARGET_MODE parameter indicates which mode is desired for the block.", "The TARGET_MODE parameter indicates which mode is desired for the block.")
         };
       }
 
@@ -147,13 +147,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
       {
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)35, false),
-          (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, true),
-          (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute(),
-          (DataObjectDecoratorAttributeBase) new ConstantFloatDefaultAttribute(0.0f),
-          (DataObjectDecoratorAttributeBase) new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
-          (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "do08_fsafe_time", "c58dab41-3166-11e6-ae0a-70e2840a3eaa", "Fail safe time/s", "Fail safe time/s"),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "PA_DO_FSAFE_TIME", "91f0e9d2-a76e-4027-9b05-3ae81144a2fd", "Time in seconds from detection of failure of the actual used set point to the action of the block if the condition still exists.", "Time in seconds from detection of failure of the actual used set point to the action of the block if the condition still exists.")
+          new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)35, false),
+          new DeviceReadableWritableAttribute(true, true),
+          new NoConstraintsAttribute(),
+          new ConstantFloatDefaultAttribute(0.0f),
+          new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+          new ConstantLabelAttribute("DeviceModelResources", "do08_fsafe_time", "c58dab41-3166-11e6-ae0a-70e2840a3eaa", "Fail safe time/s", "Fail safe time/s"),
+          new ConstantHelpAttribute("DeviceModelResources", "PA_DO_FSAFE_TIME", "91f0e9d2-a76e-4027-9b05-3ae81144a2fd", "Time in seconds from detection of failure of the actual used set point to the action of the block if the condition still exists.", "Time in seconds from detection of failure of the actual used set point to the action of the block if the condition still exists.")
         };
       }
 
@@ -167,12 +167,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         // never offered by this definition.
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)23, false, (byte)4),
-          (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-          (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute(),
-          (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort)0),
-          (DataObjectDecoratorAttributeBase) new ConstantEDDBitEnumeratedListAttribute(typeof (DS42_BitEnumerated16)),
-          (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "do08_alarm_sum_unreported", "bea7774d-3166-11e6-a3fb-70e2840a3eaa", "Alarm summary.Unreported", "Alarm summary.Unreported")
+          new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)23, false, (byte)4),
+          new DeviceReadableWritableAttribute(true, false),
+          new NoConstraintsAttribute(),
+          new ConstantU16DefaultAttribute((ushort)0),
+          new ConstantEDDBitEnumeratedListAttribute(typeof (DS42_BitEnumerated16)),
+          new ConstantLabelAttribute("DeviceModelResources", "do08_alarm_sum_unreported", "bea7774d-3166-11e6-a3fb-70e2840a3eaa", "Alarm summary.Unreported", "Alarm summary.Unreported")
         };
       }
 
@@ -186,12 +186,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         // 16-bit bit enumeration.
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)23, false, (byte)2),
-          (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-          (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute(),
-          (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort)0),
-          (DataObjectDecoratorAttributeBase) new ConstantEDDBitEnumeratedListAttribute(typeof (DS42_BitEnumerated16)),
-          (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "do08_alarm_sum_unacknowledged", "bea7774c-3166-11e6-831b-70e2840a3eaa", "Alarm summary.Unacknowledged", "Alarm summary.Unacknowledged")
+          new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)23, false, (byte)2),
+          new DeviceReadableWritableAttribute(true, false),
+          new NoConstraintsAttribute(),
+          new ConstantU16DefaultAttribute((ushort)0),
+          new ConstantEDDBitEnumeratedListAttribute(typeof (DS42_BitEnumerated16)),
+          new ConstantLabelAttribute("DeviceModelResources", "do08_alarm_sum_unacknowledged", "bea7774c-3166-11e6-831b-70e2840a3eaa", "Alarm summary.Unacknowledged", "Alarm summary.Unacknowledged")
         };
       }
 
@@ -205,13 +205,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
         // configured user level.
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)24, false, (byte)0),
-          (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, true),
-          (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute(),
-          (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-          (DataObjectDecoratorAttributeBase) new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
-          (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "do08_batch_batch_id", "bebcd451-3166-11e6-95c7-70e2840a3eaa", "Batch.Batch_ID", "Batch.Batch_ID"),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "PA_DO_BATCH", "54cb4a22-6c0a-4079-bde5-0cd380a81b80", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+          new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)24, false, (byte)0),
+          new DeviceReadableWritableAttribute(true, true),
+          new NoConstraintsAttribute(),
+          new ConstantU32DefaultAttribute(0U),
+          new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+          new ConstantLabelAttribute("DeviceModelResources", "do08_batch_batch_id", "bebcd451-3166-11e6-95c7-70e2840a3eaa", "Batch.Batch_ID", "Batch.Batch_ID"),
+          new ConstantHelpAttribute("DeviceModelResources", "PA_DO_BATCH", "54cb4a22-6c0a-4079-bde5-0cd380a81b80", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
         };
       }
 
@@ -223,13 +223,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
       {
         return new DataObjectDecoratorAttributeBase[]
         {
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)20, false),
-          (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, true),
-          (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute(),
-          (DataObjectDecoratorAttributeBase) new ConstantU8DefaultAttribute((byte)0),
-          (DataObjectDecoratorAttributeBase) new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
-          (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "do08_alert_key", "c58dab42-3166-11e6-bc1d-70e2840a3eaa", "Alert key", "Alert key"),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "PA_ALERT_KEY", "1a197633-f3eb-4203-a8b4-a4aaae328866", "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.", "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.")
+          new CommunicationConfigPROFIBUSSlotAttribute((byte)36, (byte)20, false),
+          new DeviceReadableWritableAttribute(true, true),
+          new NoConstraintsAttribute(),
+          new ConstantU8DefaultAttribute((byte)0),
+          new UserLevelHandlingAttribute(1, "$.Parameters.LocalUserLevel"),
+          new ConstantLabelAttribute("DeviceModelResources", "do08_alert_key", "c58dab42-3166-11e6-bc1d-70e2840a3eaa", "Alert key", "Alert key"),
+          new ConstantHelpAttribute("DeviceModelResources", "PA_ALERT_KEY", "1a197633-f3eb-4203-a8b4-a4aaae328866", "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.", "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.")
         };
       }
     }
