@@ -34,8 +34,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       // not compile; adjust both when adding or removing an attribute.
       return new DataObjectDecoratorAttributeBase[2]
       {
-        (DataObjectDecoratorAttributeBase) new NoConstraintsAttribute(),
-        (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 1005)
+        new NoConstraintsAttribute(),
+        new ConstantU16DefaultAttribute((ushort) 1005)
       };
     }
 
@@ -53,14 +53,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
         // here share a pair, so check for clashes before changing one.
         return new DataObjectDecoratorAttributeBase[8]
         {
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 127, (Placeholder) 1),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("C4W_C_1_1.html"),
-          (DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(-3E+38f, 3E+38f),
-          (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.7f"),
-          (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-          (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_C_1_GlobalDep)),
-          (DataObjectDecoratorAttributeBase) new DynamicLabelAttribute("DeviceModelResources", "CX_Array", "74688672-5f68-585b-5b5d-97c3c6f7f0e0", "C{0}", "Density calibration factors.", (Placeholder) 7),
-          (DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+          new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 127, (Placeholder) 1),
+          new ConstantHelpLinkAttribute("C4W_C_1_1.html"),
+          new ConstantRangeAttribute(-3E+38f, 3E+38f),
+          new ConstantEDDEditDisplayFormatAttribute("6.7f"),
+          new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+          new DependencyAttribute(typeof (C4W_C_1_GlobalDep)),
+          new DynamicLabelAttribute("DeviceModelResources", "CX_Array", "74688672-5f68-585b-5b5d-97c3c6f7f0e0", "C{0}", "Density calibration factors.", (Placeholder) 7),
+          new UserLevelAttribute(1, 4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
         };
       }
     }
@@ -77,15 +77,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       {
         return new DataObjectDecoratorAttributeBase[9]
         {
-          (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-          (DataObjectDecoratorAttributeBase) new NotPrintableAttribute(),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 59, (byte) 147, (Placeholder) 1),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(""),
-          (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-          (DataObjectDecoratorAttributeBase) new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "8b787a94-7585-554f-294e-58b4e900e40e", "V", "UNIT"),
-          (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-          (DataObjectDecoratorAttributeBase) new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_SpvASens1_Array", "96e579d4-8eb1-dee5-0110-4bc3fc2f1a33", "SpvASens1 {0}", "no description available", (Placeholder) 7),
-          (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+          new DeviceReadableWritableAttribute(true, false),
+          new NotPrintableAttribute(),
+          new CommunicationConfigPROFIBUSSlotAttribute((byte) 59, (byte) 147, (Placeholder) 1),
+          new ConstantHelpLinkAttribute(""),
+          new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+          new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "8b787a94-7585-554f-294e-58b4e900e40e", "V", "UNIT"),
+          new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+          new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_SpvASens1_Array", "96e579d4-8eb1-dee5-0110-4bc3fc2f1a33", "SpvASens1 {0}", "no description available", (Placeholder) 7),
+          new UserLevelValidityAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
         };
       }
     }
@@ -101,15 +101,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       {
         return new DataObjectDecoratorAttributeBase[9]
         {
-          (DataObjectDecoratorAttributeBase) new NotPrintableAttribute(),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 59, (byte) 198, (Placeholder) 1),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(""),
-          (DataObjectDecoratorAttributeBase) new ConstantStringValidationRegexAttribute("^.{0,30}$"),
-          (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
-          (DataObjectDecoratorAttributeBase) new EDDStringSizeAttribute(30),
-          (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_PlantFormulaName_1_GlobalDep)),
-          (DataObjectDecoratorAttributeBase) new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_PlantFormulaName_Array", "d223355c-dea2-caa3-aca4-c01062ad8762", "PlantFormulaName {0}", "no description available", (Placeholder) 7),
-          (DataObjectDecoratorAttributeBase) new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+          new NotPrintableAttribute(),
+          new CommunicationConfigPROFIBUSSlotAttribute((byte) 59, (byte) 198, (Placeholder) 1),
+          new ConstantHelpLinkAttribute(""),
+          new ConstantStringValidationRegexAttribute("^.{0,30}$"),
+          new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
+          new EDDStringSizeAttribute(30),
+          new DependencyAttribute(typeof (C4W_PlantFormulaName_1_GlobalDep)),
+          new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_PlantFormulaName_Array", "d223355c-dea2-caa3-aca4-c01062ad8762", "PlantFormulaName {0}", "no description available", (Placeholder) 7),
+          new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
         };
       }
     }
@@ -126,15 +126,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       {
         return new DataObjectDecoratorAttributeBase[9]
         {
-          (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-          (DataObjectDecoratorAttributeBase) new NotPrintableAttribute(),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 236, (Placeholder) 1),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(""),
-          (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-          (DataObjectDecoratorAttributeBase) new ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "f9898ca2-7085-9851-6652-67141b5f3367", "Ohm", "UNIT"),
-          (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-          (DataObjectDecoratorAttributeBase) new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_RawResistance_Array", "bef39dd6-ceac-c8a0-5fa2-9d67505e9801", "RawResistance {0}", "The measured and not further processed resistance of the 8 channel temperature and resistance measurement", (Placeholder) 7),
-          (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+          new DeviceReadableWritableAttribute(true, false),
+          new NotPrintableAttribute(),
+          new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 236, (Placeholder) 1),
+          new ConstantHelpLinkAttribute(""),
+          new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+          new ConstantUnitAttribute("DeviceModelResources", "Ohm_Ohm", "f9898ca2-7085-9851-6652-67141b5f3367", "Ohm", "UNIT"),
+          new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+          new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_RawResistance_Array", "bef39dd6-ceac-c8a0-5fa2-9d67505e9801", "RawResistance {0}", "The measured and not further processed resistance of the 8 channel temperature and resistance measurement", (Placeholder) 7),
+          new UserLevelValidityAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
         };
       }
     }
@@ -150,16 +150,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       {
         return new DataObjectDecoratorAttributeBase[10]
         {
-          (DataObjectDecoratorAttributeBase) new NotPrintableAttribute(),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 72, (Placeholder) 1),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(""),
-          (DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(-180f, 180f),
-          (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-          (DataObjectDecoratorAttributeBase) new ConstantUnitAttribute("DeviceModelResources", "Degree_°", "7aab8660-6632-24ef-f7ee-02b4e90009f0", "°", "UNIT"),
-          (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-          (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_wSet_1_GlobalDep), new string[1]{ "$.Parameters.STD_LockingState_1" }),
-          (DataObjectDecoratorAttributeBase) new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_wSet_Array", "4177676b-fd25-4a2b-fb29-5f0519c7d0c4", "wSet {0}", "Set angle btw. sensor voltage and exciter current.", (Placeholder) 7),
-          (DataObjectDecoratorAttributeBase) new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+          new NotPrintableAttribute(),
+          new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 72, (Placeholder) 1),
+          new ConstantHelpLinkAttribute(""),
+          new ConstantRangeAttribute(-180f, 180f),
+          new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+          new ConstantUnitAttribute("DeviceModelResources", "Degree_°", "7aab8660-6632-24ef-f7ee-02b4e90009f0", "°", "UNIT"),
+          new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+          new DependencyAttribute(typeof (C4W_wSet_1_GlobalDep), new string[1]{ "$.Parameters.STD_LockingState_1" }),
+          new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_wSet_Array", "4177676b-fd25-4a2b-fb29-5f0519c7d0c4", "wSet {0}", "Set angle btw. sensor voltage and exciter current.", (Placeholder) 7),
+          new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
         };
       }
     }
@@ -176,16 +176,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       {
         return new DataObjectDecoratorAttributeBase[10]
         {
-          (DataObjectDecoratorAttributeBase) new NotPrintableAttribute(),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 60, (byte) 111, (Placeholder) 1),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(""),
-          (DataObjectDecoratorAttributeBase) new ConstantFloatDefaultAttribute(10000f),
-          (DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(-3E+38f, 3E+38f),
-          (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-          (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-          (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_DampingFilterMaxQ_1_GlobalDep)),
-          (DataObjectDecoratorAttributeBase) new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_DampingFilterMaxQ_Array", "d009fc3a-3412-f867-9eb5-c77b367fa577", "DampingFilterMaxQ {0}", "Maximum allowed qualityfactor for damping Filter (to limit the time constant)", (Placeholder) 7),
-          (DataObjectDecoratorAttributeBase) new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+          new NotPrintableAttribute(),
+          new CommunicationConfigPROFIBUSSlotAttribute((byte) 60, (byte) 111, (Placeholder) 1),
+          new ConstantHelpLinkAttribute(""),
+          new ConstantFloatDefaultAttribute(10000f),
+          new ConstantRangeAttribute(-3E+38f, 3E+38f),
+          new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+          new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+          new DependencyAttribute(typeof (C4W_DampingFilterMaxQ_1_GlobalDep)),
+          new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_DampingFilterMaxQ_Array", "d009fc3a-3412-f867-9eb5-c77b367fa577", "DampingFilterMaxQ {0}", "Maximum allowed qualityfactor for damping Filter (to limit the time constant)", (Placeholder) 7),
+          new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
         };
       }
     }
@@ -202,17 +202,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       {
         return new DataObjectDecoratorAttributeBase[11]
         {
-          (DataObjectDecoratorAttributeBase) new NotPrintableAttribute(),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 26, (Placeholder) 1),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(""),
-          (DataObjectDecoratorAttributeBase) new ConstantFloatDefaultAttribute(390f),
-          (DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(0.0f, 3.4E+38f),
-          (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-          (DataObjectDecoratorAttributeBase) new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "7ea58660-665a-9eef-f7ee-02b4e900f7ea", "Hz", "UNIT"),
-          (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-          (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_fMin_1_GlobalDep), new string[1]{ "$.Parameters.STD_LockingState_1" }),
-          (DataObjectDecoratorAttributeBase) new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_fMin_Array", "3b7b615a-f729-442b-fb29-5f0519c7d0b3", "fMin {0}", "Supervision threshold for sensor oscillation frequency.", (Placeholder) 7),
-          (DataObjectDecoratorAttributeBase) new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+          new NotPrintableAttribute(),
+          new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 26, (Placeholder) 1),
+          new ConstantHelpLinkAttribute(""),
+          new ConstantFloatDefaultAttribute(390f),
+          new ConstantRangeAttribute(0.0f, 3.4E+38f),
+          new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+          new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "7ea58660-665a-9eef-f7ee-02b4e900f7ea", "Hz", "UNIT"),
+          new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+          new DependencyAttribute(typeof (C4W_fMin_1_GlobalDep), new string[1]{ "$.Parameters.STD_LockingState_1" }),
+          new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_fMin_Array", "3b7b615a-f729-442b-fb29-5f0519c7d0b3", "fMin {0}", "Supervision threshold for sensor oscillation frequency.", (Placeholder) 7),
+          new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
         };
       }
     }
@@ -229,14 +229,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       {
         return new DataObjectDecoratorAttributeBase[8]
         {
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 0, (Placeholder) 1),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(""),
-          (DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(0.0f, 3.4E+38f),
-          (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.7f"),
-          (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-          (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_A_1_GlobalDep), new string[1]{ "$.Parameters.STD_LockingState_1" }),
-          (DataObjectDecoratorAttributeBase) new DynamicLabelAttribute("DeviceModelResources", "AX_Array", "74688670-5f68-585b-5b5d-97c3c6f7f0de", "A{0}", "Viscosity calibration factors.", (Placeholder) 7),
-          (DataObjectDecoratorAttributeBase) new UserLevelAttribute(3, 4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+          new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 0, (Placeholder) 1),
+          new ConstantHelpLinkAttribute(""),
+          new ConstantRangeAttribute(0.0f, 3.4E+38f),
+          new ConstantEDDEditDisplayFormatAttribute("6.7f"),
+          new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+          new DependencyAttribute(typeof (C4W_A_1_GlobalDep), new string[1]{ "$.Parameters.STD_LockingState_1" }),
+          new DynamicLabelAttribute("DeviceModelResources", "AX_Array", "74688670-5f68-585b-5b5d-97c3c6f7f0de", "A{0}", "Viscosity calibration factors.", (Placeholder) 7),
+          new UserLevelAttribute(3, 4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
         };
       }
     }
@@ -252,15 +252,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       {
         return new DataObjectDecoratorAttributeBase[9]
         {
-          (DataObjectDecoratorAttributeBase) new NotPrintableAttribute(),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 59, (byte) 2, (Placeholder) 1),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(""),
-          (DataObjectDecoratorAttributeBase) new ConstantStringValidationRegexAttribute("^.{0,126}$"),
-          (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
-          (DataObjectDecoratorAttributeBase) new EDDStringSizeAttribute(126),
-          (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_SensorFormula_1_GlobalDep)),
-          (DataObjectDecoratorAttributeBase) new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_SensorFormula_Array", "cce99bdc-cb95-cba7-67a9-a66351628f23", "SensorFormula {0}", "no description available", (Placeholder) 7),
-          (DataObjectDecoratorAttributeBase) new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+          new NotPrintableAttribute(),
+          new CommunicationConfigPROFIBUSSlotAttribute((byte) 59, (byte) 2, (Placeholder) 1),
+          new ConstantHelpLinkAttribute(""),
+          new ConstantStringValidationRegexAttribute("^.{0,126}$"),
+          new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
+          new EDDStringSizeAttribute(126),
+          new DependencyAttribute(typeof (C4W_SensorFormula_1_GlobalDep)),
+          new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_SensorFormula_Array", "cce99bdc-cb95-cba7-67a9-a66351628f23", "SensorFormula {0}", "no description available", (Placeholder) 7),
+          new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
         };
       }
     }
@@ -274,16 +274,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       {
         return new DataObjectDecoratorAttributeBase[10]
         {
-          (DataObjectDecoratorAttributeBase) new NotPrintableAttribute(),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 154, (Placeholder) 1),
-          (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(""),
-          (DataObjectDecoratorAttributeBase) new ConstantFloatDefaultAttribute(0.1f),
-          (DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(-3E+38f, 3E+38f),
-          (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.2f"),
-          (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-          (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_Tnf_1_GlobalDep)),
-          (DataObjectDecoratorAttributeBase) new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_Tnf_Array", "5e694041-2427-3b2d-162c-779c96d7a0ca", "Tnf {0}", "Frequency control time for integral gain (phase lock speed) [sec]", (Placeholder) 7),
-          (DataObjectDecoratorAttributeBase) new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+          new NotPrintableAttribute(),
+          new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 154, (Placeholder) 1),
+          new ConstantHelpLinkAttribute(""),
+          new ConstantFloatDefaultAttribute(0.1f),
+          new ConstantRangeAttribute(-3E+38f, 3E+38f),
+          new ConstantEDDEditDisplayFormatAttribute("6.2f"),
+          new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+          new DependencyAttribute(typeof (C4W_Tnf_1_GlobalDep)),
+          new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_Tnf_Array", "5e694041-2427-3b2d-162c-779c96d7a0ca", "Tnf {0}", "Frequency control time for integral gain (phase lock speed) [sec]", (Placeholder) 7),
+          new UserLevelAttribute(4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
         };
       }
     }

@@ -34,13 +34,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 54),
       new ConstantHelpLinkAttribute("C4W_MeasTempMin_1_1.html"),
       new DynamicFloatDefaultAttribute(1000f),
-      (DataObjectDecoratorAttributeBase) new DynamicRangeAttribute(-3.4E+38f, 3.4E+38f),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.1f"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+      new DynamicRangeAttribute(-3.4E+38f, 3.4E+38f),
+      new ConstantEDDEditDisplayFormatAttribute("6.1f"),
+      new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
       new DynamicUnitAttribute("DeviceModelResources", "_unit", "a2c79498-7571-554f-6d5d-755a14340623", "unit", "UNIT"),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_MeasTempMin_1_GlobalDep), "SU_Temperature_1"),
+      new DependencyAttribute(typeof (C4W_MeasTempMin_1_GlobalDep), "SU_Temperature_1"),
       new ConstantLabelAttribute("DeviceModelResources", "MinimumValueX", "e30610f0-c2d7-f3ab-b7c2-7df426455a59", "Minimum value", "All-time minimum value of measuring tube temperature."),
-      (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UserLevel.Operator, UserLevel.Development)
+      new UserLevelAttribute(UserLevel.Operator, UserLevel.Development)
             };
         }
 
@@ -58,10 +58,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new NotPrintableAttribute(),
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 60, (byte) 166),
       new ConstantHelpLinkAttribute(""),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+      new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+      new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
       new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_RawRigidity", "3f7d5375-3448-3635-c9e1-e267859fc0d0", "RawRigidity", "Uncompensated CSI output value"),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(UserLevel.Service)
+      new UserLevelValidityAttribute(UserLevel.Service)
             };
         }
 
@@ -78,13 +78,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 60, (byte) 152),
       new ConstantHelpLinkAttribute("C4W_ConcentrationCoefficientB2_1_1.html"),
       new ConstantRangeAttribute(-3E+38f, 3E+38f),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.6f"),
+      new ConstantEDDEditDisplayFormatAttribute("6.6f"),
       new ConstantUnitAttribute("DeviceModelResources", "micro_E-6", "ecfdf503-e9f8-c796-c08f-cf3d869b3b73", "E-6", "UNIT"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-      (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter),
+      new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+      new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter),
       new ConstantLabelAttribute("DeviceModelResources", "ConcentrationCoefficientBX_2", "b9e2d0e4-7eb8-c62e-fd08-2ef6b33d2e0e", "B2", "no description available"),
-      (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "ConcentrationCoefficient_TT", "c0e0dcc3-b2a9-2e08-00fe-35a12f3d0242", "Enter the coefficient", "no description available"),
-      (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UserLevel.Operator, UserLevel.ProcessTechnician)
+      new ConstantHelpAttribute("DeviceModelResources", "ConcentrationCoefficient_TT", "c0e0dcc3-b2a9-2e08-00fe-35a12f3d0242", "Enter the coefficient", "no description available"),
+      new UserLevelAttribute(UserLevel.Operator, UserLevel.ProcessTechnician)
             };
         }
 
@@ -103,13 +103,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 51),
       new ConstantHelpLinkAttribute(""),
       new DynamicFloatDefaultAttribute(250f),
-      (DataObjectDecoratorAttributeBase) new DynamicRangeAttribute(-273.15f, 99726.85f),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.1f"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+      new DynamicRangeAttribute(-273.15f, 99726.85f),
+      new ConstantEDDEditDisplayFormatAttribute("6.1f"),
+      new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
       new DynamicUnitAttribute("DeviceModelResources", "_unit", "a5bcb9b0-9ba7-9655-5720-6b57795e6b2b", "unit", "UNIT"),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_MaxTemperature_1_GlobalDep), "STD_LockingState_1", "SU_Temperature_1"),
+      new DependencyAttribute(typeof (C4W_MaxTemperature_1_GlobalDep), "STD_LockingState_1", "SU_Temperature_1"),
       new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_MaxTemperature", "197f5d5f-3f59-6022-2918-71180b2294a9", "MaxTemperature", "Supervision threshold for measure tube temperature."),
-      (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UserLevel.Service)
+      new UserLevelAttribute(UserLevel.Service)
             };
         }
 
@@ -127,12 +127,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 99),
       new ConstantHelpLinkAttribute(""),
       new ConstantFloatDefaultAttribute(1000f),
-      (DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(0.0f, 3.4E+38f),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.0f"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_MaxZPComp_1_GlobalDep), "STD_LockingState_1"),
+      new ConstantRangeAttribute(0.0f, 3.4E+38f),
+      new ConstantEDDEditDisplayFormatAttribute("6.0f"),
+      new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+      new DependencyAttribute(typeof (C4W_MaxZPComp_1_GlobalDep), "STD_LockingState_1"),
       new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_MaxZPComp", "2c92505c-90e1-f0c5-ad9f-dc6696d9c1a0", "MaxZPComp", "no description available"),
-      (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UserLevel.Service)
+      new UserLevelAttribute(UserLevel.Service)
             };
         }
 
@@ -149,12 +149,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 60, (byte) 153),
       new ConstantHelpLinkAttribute("C4W_ConcentrationCoefficientA4_1_1.html"),
       new ConstantRangeAttribute(-3E+38f, 3E+38f),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.6f"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-      (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter),
+      new ConstantEDDEditDisplayFormatAttribute("6.6f"),
+      new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+      new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter),
       new ConstantLabelAttribute("DeviceModelResources", "ConcentrationCoefficientAX_4", "b9e2d0e4-7db8-c62f-0008-2ef6b33d2e0e", "A4", "no description available"),
-      (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "ConcentrationCoefficient_TT", "c0e0dcc3-b2a9-2d0a-00fe-35a12f3d0242", "Enter the coefficient", "no description available"),
-      (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UserLevel.Operator, UserLevel.ProcessTechnician)
+      new ConstantHelpAttribute("DeviceModelResources", "ConcentrationCoefficient_TT", "c0e0dcc3-b2a9-2d0a-00fe-35a12f3d0242", "Enter the coefficient", "no description available"),
+      new UserLevelAttribute(UserLevel.Operator, UserLevel.ProcessTechnician)
             };
         }
 
@@ -173,11 +173,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new NotVisibleAttribute(),
       new ConstantHelpLinkAttribute("C4W_OscDamping2Max_1_1.html"),
       new ConstantFloatDefaultAttribute(-3.4E+38f),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.1f"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_OscDamping2Max_1_GlobalDep), "C4W_Mode2OscillationControl_1"),
+      new ConstantEDDEditDisplayFormatAttribute("6.1f"),
+      new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+      new DependencyAttribute(typeof (C4W_OscDamping2Max_1_GlobalDep), "C4W_Mode2OscillationControl_1"),
       new ConstantLabelAttribute("DeviceModelResources", "MaximumValueX", "d5fbe3f9-e1ee-edad-b19a-e08a9757224c", "Maximum value", "All-time maximum value of damping (torsion mode)."),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(UserLevel.Operator)
+      new UserLevelValidityAttribute(UserLevel.Operator)
             };
         }
 
@@ -196,11 +196,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 60, (byte) 73),
       new ConstantHelpLinkAttribute(""),
       new ConstantStringValidationRegexAttribute("^.{0,126}$"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
+      new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
       new EDDStringSizeAttribute((ushort) 126),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_CalibrationFactorFormula_1_GlobalDep)),
+      new DependencyAttribute(typeof (C4W_CalibrationFactorFormula_1_GlobalDep)),
       new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_CalibrationFactorFormula", "fd4ad8b4-c689-ba7a-7098-6f3b6fbe95ad", "CalibrationFactorFormula", "no description available"),
-      (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UserLevel.Service)
+      new UserLevelAttribute(UserLevel.Service)
             };
         }
 
@@ -217,11 +217,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new DeviceReadableWritableAttribute(true, false),
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 104),
       new ConstantHelpLinkAttribute("C4W_FrequencyMax_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.1f"),
+      new ConstantEDDEditDisplayFormatAttribute("6.1f"),
       new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "7aa89c94-7575-9d3d-5967-61e549485210", "Hz", "UNIT"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+      new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
       new ConstantLabelAttribute("DeviceModelResources", "MaximumValueX", "0006061a-d9cd-dbce-abc2-ee23f7573e45", "Maximum value", "All-time maximum value of frequency."),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(UserLevel.Operator)
+      new UserLevelValidityAttribute(UserLevel.Operator)
             };
         }
 
@@ -239,12 +239,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 60, (byte) 81),
       new ConstantHelpLinkAttribute(""),
       new ConstantFloatDefaultAttribute(1f),
-      (DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(-3E+38f, 3E+38f),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_MaxDampStdDev_1_GlobalDep)),
+      new ConstantRangeAttribute(-3E+38f, 3E+38f),
+      new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+      new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+      new DependencyAttribute(typeof (C4W_MaxDampStdDev_1_GlobalDep)),
       new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_MaxDampStdDev", "46912657-545d-1f3e-f7ed-551d8b9baf8d", "MaxDampStdDev", "no description available"),
-      (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UserLevel.Service)
+      new UserLevelAttribute(UserLevel.Service)
             };
         }
 
@@ -260,18 +260,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
             return new DataObjectDecoratorAttributeBase[13]
             {
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 58, (byte) 23),
-      (DataObjectDecoratorAttributeBase) new NotVisibleAttribute(),
+      new NotVisibleAttribute(),
       new ConstantHelpLinkAttribute("C4W_FixPressure_1_1.html"),
       new DynamicFloatDefaultAttribute(0.0f),
-      (DataObjectDecoratorAttributeBase) new DynamicRangeAttribute(0.0f, 1.4E+16f),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.5f"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+      new DynamicRangeAttribute(0.0f, 1.4E+16f),
+      new ConstantEDDEditDisplayFormatAttribute("6.5f"),
+      new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
       new DynamicUnitAttribute("DeviceModelResources", "_unit", "a8cabca1-6c71-554f-6d5d-6e5e2b112423", "unit", "UNIT"),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_FixPressure_1_GlobalDep), "SU_Pressure_1", "C4W_PressureMode_1", "STD_LockingState_1"),
-      (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter),
+      new DependencyAttribute(typeof (C4W_FixPressure_1_GlobalDep), "SU_Pressure_1", "C4W_PressureMode_1", "STD_LockingState_1"),
+      new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter),
       new ConstantLabelAttribute("DeviceModelResources", "PressureValue", "f123ec14-d1d2-ebca-d0c6-7df426486349", "Pressure value", "Pressure in case of fixed pressure compensation."),
-      (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "PressureValue_TT", "01fc0cf9-d0d9-fcda-bead-87683a723d7a", "Enter process pressure to be used for pressure correction", "Pressure in case of fixed pressure compensation."),
-      (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UserLevel.Operator, UserLevel.ProcessTechnician)
+      new ConstantHelpAttribute("DeviceModelResources", "PressureValue_TT", "01fc0cf9-d0d9-fcda-bead-87683a723d7a", "Enter process pressure to be used for pressure correction", "Pressure in case of fixed pressure compensation."),
+      new UserLevelAttribute(UserLevel.Operator, UserLevel.ProcessTechnician)
             };
         }
 
@@ -288,11 +288,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 59, (byte) 161),
       new ConstantHelpLinkAttribute(""),
       new ConstantStringValidationRegexAttribute("^.{0,126}$"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
+      new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
       new EDDStringSizeAttribute((ushort) 126),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (C4W_TemperatureAssignable_1_GlobalDep)),
+      new DependencyAttribute(typeof (C4W_TemperatureAssignable_1_GlobalDep)),
       new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_TemperatureAssignable", "94d5b1d9-b177-b176-909a-b2671f362e42", "TemperatureAssignable", "no description available"),
-      (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UserLevel.Service)
+      new UserLevelAttribute(UserLevel.Service)
             };
         }
 
@@ -310,10 +310,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1561_0101_8x1B
       new NotPrintableAttribute(),
       new CommunicationConfigPROFIBUSSlotAttribute((byte) 59, (byte) 153),
       new ConstantHelpLinkAttribute(""),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+      new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+      new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
       new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_CorrectingZeroPointStdDev", "2d4a1d5a-7c85-b7ac-844a-b13882989c89", "CorrectingZeroPointStdDev", "no description available"),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(UserLevel.Service)
+      new UserLevelValidityAttribute(UserLevel.Service)
             };
         }
     }
