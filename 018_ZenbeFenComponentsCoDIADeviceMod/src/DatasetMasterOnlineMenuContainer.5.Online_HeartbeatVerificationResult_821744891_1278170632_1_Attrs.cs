@@ -26,7 +26,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_HeartbeatVerificationResult_821744891_1278170632_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"VerificationResults", (String)"7e8c8a7c-b5bd-997d-3551-2ce9070add1f", (String)"Verification results", (String)"no description available"),
+								new ConstantLabelAttribute("DeviceModelResources", "VerificationResults", "7e8c8a7c-b5bd-997d-3551-2ce9070add1f", "Verification results", "no description available"),
 								new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -43,7 +43,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Block),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_PageDiagnosticList_840982329_1748125528_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"DiagnosticsList", (String)"4a28fd34-1922-e9c5-0433-3eb095ccbedb", (String)"Diagnostic list", (String)"no description available"),
+								new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "4a28fd34-1922-e9c5-0433-3eb095ccbedb", "Diagnostic list", "no description available"),
 								new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -60,7 +60,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Block),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_PhysicalBlockPage2_852346190_1958841372_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"PhysicalBlock", (String)"572a1327-f137-bbd5-00b3-c59db6c9c8ac", (String)"Physical block", (String)"Tooling Page #84.2"),
+								new ConstantLabelAttribute("DeviceModelResources", "PhysicalBlock", "572a1327-f137-bbd5-00b3-c59db6c9c8ac", "Physical block", "Tooling Page #84.2"),
 								new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -77,7 +77,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Block),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_TestPointsPage_862543935_235662438_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"Testpoints", (String)"32cc91c5-b2cc-a99c-a7ed-04c3d3958fad", (String)"Testpoints", (String)"no description available"),
+								new ConstantLabelAttribute("DeviceModelResources", "Testpoints", "32cc91c5-b2cc-a99c-a7ed-04c3d3958fad", "Testpoints", "no description available"),
 								new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -92,7 +92,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_Application_882533553_2144664700_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"Application", (String)"b9c5a8b5-d6db-afb4-cce1-bd80ad9780b3", (String)"Application", (String)"no description available"),
+								new ConstantLabelAttribute("DeviceModelResources", "Application", "b9c5a8b5-d6db-afb4-cce1-bd80ad9780b3", "Application", "no description available"),
 								new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -108,7 +108,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_MinMaxValues_882679735_2062307054_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"MinMaxValuesX", (String)"191af8cf-a0e6-8fb3-c5d9-e8988b9185b0", (String)"Min/max values", (String)"no description available"),
+								new ConstantLabelAttribute("DeviceModelResources", "MinMaxValuesX", "191af8cf-a0e6-8fb3-c5d9-e8988b9185b0", "Min/max values", "no description available"),
 								new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -125,7 +125,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_AnalogOutput_X_898577975_1203118147_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"AnalogOutputX_LangNeutral_1", (String)"8a8f5636-ee2f-cd06-1763-37184907ce14", (String)"Analog output 1", (String)"no description available"),
+								new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputX_LangNeutral_1", "8a8f5636-ee2f-cd06-1763-37184907ce14", "Analog output 1", "no description available"),
 								new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -141,7 +141,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Block),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_HeartbeatVerificationResultExpert_903610764_1422363970_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"VerificationResults", (String)"7a9b857d-7da0-6123-6874-de87adb5213e", (String)"Verification results", (String)"no description available"),
+								new ConstantLabelAttribute("DeviceModelResources", "VerificationResults", "7a9b857d-7da0-6123-6874-de87adb5213e", "Verification results", "no description available"),
 								new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -158,7 +158,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Block),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_TotalizerPage1_936701914_1490969537_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"TotalizerXY_LangNeutral_1_1", (String)"5d743c24-1220-edeb-f555-77f443f5090c", (String)"Totalizer 1-1", (String)"Tooling Page #89.1"),
+								new ConstantLabelAttribute("DeviceModelResources", "TotalizerXY_LangNeutral_1_1", "5d743c24-1220-edeb-f555-77f443f5090c", "Totalizer 1-1", "Tooling Page #89.1"),
 								new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -175,7 +175,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Record),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_Record_ModeBlk_841817865_936701914_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"ModeBlkLabel", (String)"81a2867c-7661-3d2a-5584-6a2f646a63df", (String)"Block Mode", (String)"Record"),
+								new ConstantLabelAttribute("DeviceModelResources", "ModeBlkLabel", "81a2867c-7661-3d2a-5584-6a2f646a63df", "Block Mode", "Record"),
 		};
 	}
 	/// <summary>
@@ -191,7 +191,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Block),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_TotalizerPage1_936701914_1490969537_2_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"TotalizerXY_LangNeutral_2_1", (String)"5e743c24-1220-edeb-f555-77f443f5090c", (String)"Totalizer 2-1", (String)"Tooling Page #89.1"),
+								new ConstantLabelAttribute("DeviceModelResources", "TotalizerXY_LangNeutral_2_1", "5e743c24-1220-edeb-f555-77f443f5090c", "Totalizer 2-1", "Tooling Page #89.1"),
 								new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -208,7 +208,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Record),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_Record_ModeBlk_841817865_936701914_2_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"ModeBlkLabel", (String)"81a2867c-7661-3d2a-5584-6a2f646a63df", (String)"Block Mode", (String)"Record"),
+								new ConstantLabelAttribute("DeviceModelResources", "ModeBlkLabel", "81a2867c-7661-3d2a-5584-6a2f646a63df", "Block Mode", "Record"),
 		};
 	}
 	/// <summary>
@@ -224,7 +224,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Block),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_TotalizerPage1_936701914_1490969537_3_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"TotalizerXY_LangNeutral_3_1", (String)"5f743c24-1220-edeb-f555-77f443f5090c", (String)"Totalizer 3-1", (String)"Tooling Page #89.1"),
+								new ConstantLabelAttribute("DeviceModelResources", "TotalizerXY_LangNeutral_3_1", "5f743c24-1220-edeb-f555-77f443f5090c", "Totalizer 3-1", "Tooling Page #89.1"),
 								new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -240,7 +240,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Record),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_Record_ModeBlk_841817865_936701914_3_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"ModeBlkLabel", (String)"81a2867c-7661-3d2a-5584-6a2f646a63df", (String)"Block Mode", (String)"Record"),
+								new ConstantLabelAttribute("DeviceModelResources", "ModeBlkLabel", "81a2867c-7661-3d2a-5584-6a2f646a63df", "Block Mode", "Record"),
 		};
 	}
 	/// <summary>
@@ -254,7 +254,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_LowFlowCutoff_956782817_1142674156_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"LowFlowCutoff", (String)"370f1629-c29f-aa95-d0f6-d4b9a5a25db5", (String)"Low flow cut off", (String)"no description available"),
+								new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "370f1629-c29f-aa95-d0f6-d4b9a5a25db5", "Low flow cut off", "no description available"),
 								new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -271,7 +271,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Block),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_AnalogOutputPage1_975645466_898577975_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"AnalogOutputXY_LangNeutral_1_1", (String)"72af8c9b-7178-3b07-fb39-1b2c351ae049", (String)"Analog output 1-1", (String)"Tooling Page #87.1"),
+								new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputXY_LangNeutral_1_1", "72af8c9b-7178-3b07-fb39-1b2c351ae049", "Analog output 1-1", "Tooling Page #87.1"),
 								new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 		};
 	}
@@ -287,7 +287,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Record),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_Record_ModeBlk_1733612918_975645466_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"ModeBlkLabel", (String)"81a2867c-7661-3d2a-5584-6a2f646a63df", (String)"Block Mode", (String)"Record"),
+								new ConstantLabelAttribute("DeviceModelResources", "ModeBlkLabel", "81a2867c-7661-3d2a-5584-6a2f646a63df", "Block Mode", "Record"),
 		};
 	}
 	/// <summary>
@@ -301,7 +301,7 @@ public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceMode
 								new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu),
 								new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Blocked),
 								new ConstantEDDMenuValueListAttribute((Type)typeof(Online_ModuleISM_978562732_2062307054_1_MenuItemsList)),
-								new ConstantLabelAttribute((String)"DeviceModelResources", (String)"SensorElectronicModule", (String)"1d353e28-344c-0c10-fb8e-ca859b9e90ad", (String)"Sensor electronic module", (String)"no description available"),
+								new ConstantLabelAttribute("DeviceModelResources", "SensorElectronicModule", "1d353e28-344c-0c10-fb8e-ca859b9e90ad", "Sensor electronic module", "no description available"),
 								new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel),
 		};
 	}

@@ -49,13 +49,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)true, (bool)false)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)8)
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute()
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"")
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute((string)"0-3 s ")
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute((string)"^.{0,6}$")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("0-3 s ")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^.{0,6}$")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule))
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute((uint)6)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Dev_RecommendedDamping_1_GlobalDep), new string[]{"Dev_FluctuationLevel_1"})
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)"DeviceModelResources",(string)"RecommendedRange",(string)"43682f61-c6c7-a9bb-bbea-c794c9ecbeb0",  (string)"Recommended range", (string)"Recommended damping value for outputs, depending on selection of fluctuation level.")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","RecommendedRange","43682f61-c6c7-a9bb-bbea-c794c9ecbeb0",  "Recommended range", "Recommended damping value for outputs, depending on selection of fluctuation level.")
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((uint)1)
             };
         }
@@ -70,14 +70,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             return new DataObjectDecoratorAttributeBase[] {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute()
                 , new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)7)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)257)
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(FluctuationLevel_ENUM16))
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Dev_FluctuationLevel_1_GlobalDep), new string[]{"STD_LockingState_1"})
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"Dev_RecommendedDamping_1"})
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)"DeviceModelResources",(string)"FluctuationLevel",(string)"1878d010-f1c1-c0c6-b9fb-d399dcc8c2b9",  (string)"Level of flow fluctuation", (string)"Level of fluctuation, used for configuring pulsating flow. ")
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute((string)"DeviceModelResources",(string)"LevelOfFlowFluctuation_TT",(string)"5e5c628f-3749-0327-fc19-d7d3b4d8ac9e", (string)"Select fluctuation level of measured value ", (string)"Level of fluctuation, used for configuring pulsating flow. ")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","FluctuationLevel","1878d010-f1c1-c0c6-b9fb-d399dcc8c2b9",  "Level of flow fluctuation", "Level of fluctuation, used for configuring pulsating flow. ")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","LevelOfFlowFluctuation_TT","5e5c628f-3749-0327-fc19-d7d3b4d8ac9e", "Select fluctuation level of measured value ", "Level of fluctuation, used for configuring pulsating flow. ")
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1, (uint)2)
             };
         }
@@ -93,14 +93,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             return new DataObjectDecoratorAttributeBase[] {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute()
                 , new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)3)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"Dev_CalTimeDay_1_1.html")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("Dev_CalTimeDay_1_1.html")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)1)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute((byte)1, (byte)255)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute((string)"DeviceModelResources", (string)"Day_d", (string)"818b909c-6c4a-4668-573d-624a0900d4fe", (string)"d", (string)"UNIT")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Day_d", "818b909c-6c4a-4668-573d-624a0900d4fe", "d", "UNIT")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule))
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Dev_CalTimeDay_1_GlobalDep), new string[]{"Dev_CalHiLimitDays_1", "STD_LockingState_1"})
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"Dev_CalHiLimitDays_1"})
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)"DeviceModelResources",(string)"Day",(string)"76a37b98-7462-1c49-6278-4f243c786ae0",  (string)"Day", (string)"Day of month used for calibration.")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Day","76a37b98-7462-1c49-6278-4f243c786ae0",  "Day", "Day of month used for calibration.")
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)2)
             };
         }
@@ -114,13 +114,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)38)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"Dev_NominalDiameter_1_1.html")
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute((string)"--------------")
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute((string)"^.{0,20}$")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("Dev_NominalDiameter_1_1.html")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("--------------")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^.{0,20}$")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule))
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute((uint)20)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Dev_NominalDiameter_1_GlobalDep), new string[]{"STD_LockingState_1"})
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)"DeviceModelResources",(string)"NominalDiameter",(string)"e3f2000b-d1d7-7dbd-8eef-e4a6c2fdb58f",  (string)"Nominal diameter", (string)"no description available")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","NominalDiameter","e3f2000b-d1d7-7dbd-8eef-e4a6c2fdb58f",  "Nominal diameter", "no description available")
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1, (uint)4)
             };
         }
@@ -134,14 +134,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)120)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"Dev_PlantSection_1_1.html")
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute((string)"--------------------------------")
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute((string)"^.{0,32}$")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("Dev_PlantSection_1_1.html")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("--------------------------------")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^.{0,32}$")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule))
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute((uint)32)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Dev_PlantSection_1_GlobalDep), new string[]{"STD_LockingState_1"})
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((ushort)1, _String_UpDownloadDatasetParameter)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)"DeviceModelResources",(string)"Location",(string)"e4f90a0d-c9d0-3b5c-5288-8c2429763d5d",  (string)"Location", (string)"no description available")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Location","e4f90a0d-c9d0-3b5c-5288-8c2429763d5d",  "Location", "no description available")
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)2)
             };
         }
@@ -157,13 +157,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute()
                 , new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)20)
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute()
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"Dev_CalTimeAmPm_1_1.html")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("Dev_CalTimeAmPm_1_1.html")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)271)
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(AmPm_ENUM16))
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Dev_CalTimeAmPm_1_GlobalDep), new string[]{"Dev_DateTimeFormat_1", "STD_LockingState_1"})
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"Dev_CalHiLimitHours_1", "Dev_CalLoLimitHours_1"})
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)"DeviceModelResources",(string)"AmPm",(string)"e3a37b98-7462-1955-3986-7df557585e31",  (string)"AM/PM", (string)"no description available")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","AmPm","e3a37b98-7462-1955-3986-7df557585e31",  "AM/PM", "no description available")
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)2)
             };
         }
@@ -178,13 +178,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             return new DataObjectDecoratorAttributeBase[] {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute()
                 , new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)1)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"Dev_CalTimeYear_1_1.html")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("Dev_CalTimeYear_1_1.html")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)10)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)9, (byte)99)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule))
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Dev_CalTimeYear_1_GlobalDep), new string[]{"STD_LockingState_1"})
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"Dev_CalTimeDay_1"})
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)"DeviceModelResources",(string)"Year",(string)"e8a37b98-7462-314d-4a8b-7df557705642",  (string)"Year", (string)"Year used for calibration.")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Year","e8a37b98-7462-314d-4a8b-7df557705642",  "Year", "Year used for calibration.")
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)2)
             };
         }
@@ -199,14 +199,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)0)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"Dev_DateTimeFormat_1_1.html")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("Dev_DateTimeFormat_1_1.html")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)225)
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(DateTimeFormat_ENUM16))
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule))
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Dev_DateTimeFormat_1_GlobalDep), new string[]{"STD_LockingState_1"})
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"Dev_CalTimeString_1"})
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((ushort)3, _String_UpDownloadDatasetParameter)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)"DeviceModelResources",(string)"DateTimeFormat",(string)"ba0d01e8-c4d3-aa93-9efa-fd93cdea2241",  (string)"Date/time format", (string)"DateTimeFormat")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","DateTimeFormat","ba0d01e8-c4d3-aa93-9efa-fd93cdea2241",  "Date/time format", "DateTimeFormat")
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)1, (uint)2)
             };
         }
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)true, (bool)false)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute()
                 , new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)35)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)1)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule))
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((uint)5)
@@ -240,10 +240,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             return new DataObjectDecoratorAttributeBase[] {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute()
                 , new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)79)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)0, (byte)255)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule))
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)"DeviceModelResources",(string)"Disable",(string)"d5d4cedc-e3e4-a8bc-cec2-873859795d46",  (string)"Disable", (string)"no description available")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Disable","d5d4cedc-e3e4-a8bc-cec2-873859795d46",  "Disable", "no description available")
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)4)
             };
         }
@@ -258,14 +258,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
             return new DataObjectDecoratorAttributeBase[] {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPersistentAttribute()
                 , new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)4)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"Dev_CalTimeHour_1_1.html")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("Dev_CalTimeHour_1_1.html")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)12)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute((byte)0, (byte)255)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute((string)"DeviceModelResources", (string)"Hour_h", (string)"818b909c-6c4e-5464-6a6b-34457100d4fe", (string)"h", (string)"UNIT")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Hour_h", "818b909c-6c4e-5464-6a6b-34457100d4fe", "h", "UNIT")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule))
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Dev_CalTimeHour_1_GlobalDep), new string[]{"Dev_CalHiLimitHours_1", "Dev_CalLoLimitHours_1", "STD_LockingState_1"})
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"Dev_CalHiLimitHours_1", "Dev_CalLoLimitHours_1"})
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)"DeviceModelResources",(string)"Hour",(string)"e8a37b98-7462-2057-5e8b-7df5575f6056",  (string)"Hour", (string)"Hour used for calibration.")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","Hour","e8a37b98-7462-2057-5e8b-7df5575f6056",  "Hour", "Hour used for calibration.")
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute((uint)2)
             };
         }
@@ -281,9 +281,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_1562_0101_5x4C
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)true, (bool)false)
                 , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute()
                 , new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)44, (byte)32)
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute((string)"")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("")
                 , new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule))
-                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute((string)"DeviceModelResources",(string)"SelectedLogValue",(string)"2168dff7-e7c7-9fa8-bde4-c095cbe2b7bc",  (string)"Selected log value", (string)"no description available")
+                , new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","SelectedLogValue","2168dff7-e7c7-9fa8-bde4-c095cbe2b7bc",  "Selected log value", "no description available")
                 , new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute((uint)5)
             };
         }
