@@ -51,24 +51,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             // compiles, so a value with no matching member still produces an attribute. This page
             // uses 2.
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             // Every page in this class passes 0 for EnumMenuMethodAccess. A different access on
             // one page would make it the only exception here.
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             // The entry list is passed as a Type, not as an instance. Renaming or removing that
             // nested list type breaks this line at compile time, so the numeric suffix here must
             // match the list type's suffix exactly.
             Type menuEntriesList = typeof(Online_LowFlowCutoffPage_958196044_1372596059_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
             // The ConstantLabelAttribute arguments are the resource set, the resource key, an
             // identifier, the fallback text and a description. The display text and the
             // description here are kept as literals.
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "112913d0-ccf5-8ed4-daae-09ad8162acc0", "Low flow cut off", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "112913d0-ccf5-8ed4-daae-09ad8162acc0", "Low flow cut off", "no description available");
             int num8 = 5;
             int num9 = 1;
             // The user-level number is paired with the shared _String_Parameters_LocalUserLevel
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             string localUserLevel = _String_Parameters_LocalUserLevel;
             // This page requires user level 1. The values across this class are 1, 2, 3 and 4, so
             // raising one page's level hides it from roles that can still see its siblings.
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -93,23 +93,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 5;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_SensProperties_959692394_1297705006_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
             // The resource key "Properties" is the same as the fallback text, so the label reads
             // the same whether or not the resource lookup succeeds.
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "Properties", "c5b2d9f0-0905-d5c8-9fb0-d5a0aefb3d3f", "Properties", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "Properties", "c5b2d9f0-0905-d5c8-9fb0-d5a0aefb3d3f", "Properties", "no description available");
             int num8 = 5;
             // This page requires user level 3, which is stricter than the level-1 pages around it.
             int num9 = 3;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -126,20 +126,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 2;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_AdministrationPage_975668353_281146399_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "Administration", "42290c48-cffe-a1b8-cac8-06cb9f96a2a5", "Administration", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "Administration", "42290c48-cffe-a1b8-cac8-06cb9f96a2a5", "Administration", "no description available");
             int num8 = 5;
             int num9 = 1;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -155,22 +155,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 5;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_InventoryCounter_990013273_946902954_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
             // This is the only page in this class with a real description instead of the "no
             // description available" placeholder.
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "InventoryCounter", "3f3ae46d-eb0d-dcce-dcd3-e4b2a566a9b6", "Inventory counter", "Menu for the inventory counter");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "InventoryCounter", "3f3ae46d-eb0d-dcce-dcd3-e4b2a566a9b6", "Inventory counter", "Menu for the inventory counter");
             int num8 = 5;
             int num9 = 3;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -187,22 +187,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 2;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_SensorAdjustmentExpertPage_1012890484_1029518461_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
             // The resource key "SensorAdjustment" is also used by the next method, but with a
             // different identifier. Keep each identifier with its own page when copying labels.
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "5057566e-450f-ed16-1bf3-581605fc5084", "Sensor adjustment", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "5057566e-450f-ed16-1bf3-581605fc5084", "Sensor adjustment", "no description available");
             int num8 = 5;
             int num9 = 1;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -219,22 +219,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 5;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_SensorAdjustmentExpert_1029518461_1297705006_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
             // The identifier differs from the one at the matching label above, even though the key
             // and the text are the same.
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "2df41b41-4e41-0110-06f3-7fc7cecbefaf", "Sensor adjustment", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "2df41b41-4e41-0110-06f3-7fc7cecbefaf", "Sensor adjustment", "no description available");
             int num8 = 5;
             int num9 = 1;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -250,20 +250,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 2;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_DiagnosticListExpertPage_1039382044_2011026822_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "664e0d1c-3c3e-f9ee-f60d-4210cb7ecfdb", "Diagnostic list", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "664e0d1c-3c3e-f9ee-f60d-4210cb7ecfdb", "Diagnostic list", "no description available");
             int num8 = 5;
             int num9 = 1;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -279,20 +279,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 5;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_TestPoints_1070258271_1297705006_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "Testpoints", "f8feeffb-cdcb-99af-a63b-68393502645d", "Testpoints", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "Testpoints", "f8feeffb-cdcb-99af-a63b-68393502645d", "Testpoints", "no description available");
             int num8 = 5;
             int num9 = 3;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -308,20 +308,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 2;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_CommunicationSetup_1076274885_222778906_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "Communication", "292024c5-d2fd-88d8-dddc-23d0998697b4", "Communication", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "Communication", "292024c5-d2fd-88d8-dddc-23d0998697b4", "Communication", "no description available");
             int num8 = 5;
             int num9 = 1;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -339,24 +339,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 5;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_HeartbeatPerformVerification_1076973801_1327976598_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
             // The fallback text is kept exactly as written, including its trailing space. The
             // matching page further down uses the same key and text with a different identifier.
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", "adc599e0-e0ca-630d-fc01-3b1011db0013", "Performing verification ", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", "adc599e0-e0ca-630d-fc01-3b1011db0013", "Performing verification ", "no description available");
             int num8 = 5;
             // This page requires user level 2, and so does its partner page further down. No other
             // page in this class uses level 2.
             int num9 = 2;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -372,20 +372,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 5;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_Calibration_1121374773_1297705006_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "Calibration", "dce1e304-eed3-85b1-9ca0-cd372a0e3e60", "Calibration", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "Calibration", "dce1e304-eed3-85b1-9ca0-cd372a0e3e60", "Calibration", "no description available");
             int num8 = 5;
             int num9 = 1;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -402,21 +402,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 5;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_SystemUnitsExpert_1132014789_1297705006_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
             // The same key and text as the next page, but with a different identifier.
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "37b5accf-a808-b5e2-e1f2-0ca78c88a3a0", "System units", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "37b5accf-a808-b5e2-e1f2-0ca78c88a3a0", "System units", "no description available");
             int num8 = 5;
             int num9 = 1;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -432,20 +432,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 2;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_SystemUnitsExpertPage_1154450278_1132014789_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "1a221844-17dc-99a1-a7dd-eae3dfbac793", "System units", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "1a221844-17dc-99a1-a7dd-eae3dfbac793", "System units", "no description available");
             int num8 = 5;
             int num9 = 1;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -462,20 +462,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 2;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_CDIDeviceInfoPage_1165230609_1428352337_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX_3", "301ce542-346e-f423-39fb-d4755281aaab", "Device information 3", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX_3", "301ce542-346e-f423-39fb-d4755281aaab", "Device information 3", "no description available");
             int num8 = 5;
             int num9 = 1;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -495,31 +495,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             // This is the only place NotPrintableAttribute is used in this class. Removing it
             // means moving every later assignment down one slot and reducing the size to 6.
-            array[num2] = (DataObjectDecoratorAttributeBase)new NotPrintableAttribute();
+            array[num2] = new NotPrintableAttribute();
             int num3 = 2;
             int num4 = 2;
             // The local names run one higher than in the six-slot methods. Here num3 is the slot
             // index and num4 holds the style value, 2.
             EnumMenuStyle enumValue = (EnumMenuStyle)num4;
-            array[num3] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num3] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num5 = 3;
             int num6 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num6;
-            array[num5] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num5] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num7 = 4;
             // The entry-list type is stored at slot 4 here, not at slot 3 as in the other methods.
             Type menuEntriesList = typeof(Online_PlantFormulaValues_1177583429_707666144_1_MenuItemsList);
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num7] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num8 = 5;
             // The resource key "CalculatedValues" does not match the method name's
             // "PlantFormulaValues"; the lookup uses the key, not the method name.
-            array[num8] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "CalculatedValues", "241c1b42-2859-96d1-ddcf-23c2979478a9", "Calculated values", "no description available");
+            array[num8] = new ConstantLabelAttribute("DeviceModelResources", "CalculatedValues", "241c1b42-2859-96d1-ddcf-23c2979478a9", "Calculated values", "no description available");
             int num9 = 6;
             // This page requires user level 4, the highest level used in this class. num10 is the
             // level and num9 is the slot index.
             int num10 = 4;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num9] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num10, localUserLevel);
+            array[num9] = new UserLevelValidityAttribute(num10, localUserLevel);
             return array;
         }
 
@@ -536,20 +536,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 2;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_SimulationExpertPage1_1186100089_2058641223_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", "33251e16-3231-baa8-a3b9-ebd3d88ec2a7", "Simulation 1", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", "33251e16-3231-baa8-a3b9-ebd3d88ec2a7", "Simulation 1", "no description available");
             int num8 = 5;
             int num9 = 1;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -566,22 +566,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 2;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_HeartbeatPerformVerification_1196186674_1076973801_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
             // The identifier here differs from the one used by the partner verification page, even
             // though the key and text match.
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", "adc599e0-e0ca-630a-0200-3b100edef60c", "Performing verification ", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", "adc599e0-e0ca-630a-0200-3b100edef60c", "Performing verification ", "no description available");
             int num8 = 5;
             int num9 = 2;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
@@ -597,22 +597,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.EIP_049E_1067_0201_5x4C
             int num2 = 1;
             int num3 = 2;
             EnumMenuStyle enumValue = (EnumMenuStyle)num3;
-            array[num2] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuStyleAttribute(enumValue);
+            array[num2] = new ConstantEDDMenuStyleAttribute(enumValue);
             int num4 = 2;
             int num5 = 0;
             EnumMenuMethodAccess enumValue2 = (EnumMenuMethodAccess)num5;
-            array[num4] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuAccessAttribute(enumValue2);
+            array[num4] = new ConstantEDDMenuAccessAttribute(enumValue2);
             int num6 = 3;
             Type menuEntriesList = typeof(Online_DiagnosticsExpertPage_1200460025_1473748704_1_MenuItemsList);
-            array[num6] = (DataObjectDecoratorAttributeBase)new ConstantEDDMenuValueListAttribute(menuEntriesList);
+            array[num6] = new ConstantEDDMenuValueListAttribute(menuEntriesList);
             int num7 = 4;
             // The resource key "DiagnosticsX" is different from the displayed fallback text
             // "Diagnostics".
-            array[num7] = (DataObjectDecoratorAttributeBase)new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "412c083a-1a39-9999-a2ce-cbc1c0b6d2b3", "Diagnostics", "no description available");
+            array[num7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "412c083a-1a39-9999-a2ce-cbc1c0b6d2b3", "Diagnostics", "no description available");
             int num8 = 5;
             int num9 = 1;
             string localUserLevel = _String_Parameters_LocalUserLevel;
-            array[num8] = (DataObjectDecoratorAttributeBase)new UserLevelValidityAttribute(num9, localUserLevel);
+            array[num8] = new UserLevelValidityAttribute(num9, localUserLevel);
             return array;
         }
 
