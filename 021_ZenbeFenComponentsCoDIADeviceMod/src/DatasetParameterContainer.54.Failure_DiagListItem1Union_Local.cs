@@ -90,11 +90,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
             // Add protocol specific attributes
             attributes[0] = new CommunicationConfigHARTAttribute(1719);
 
-            attributes[1] = (ConstantHelpLinkAttribute)new ConstantHelpLinkAttribute(string.Empty);
+            attributes[1] = new ConstantHelpLinkAttribute(string.Empty);
 
             // _________________________________________________________________
             // Add static default value
-            attributes[2] = (ConstantU8DefaultAttribute)new ConstantU8DefaultAttribute(255);
+            attributes[2] = new ConstantU8DefaultAttribute(255);
 
             // _________________________________________________________________
             // Add EDD enumeration attributes
@@ -186,17 +186,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
             // Fourteen spaces, matching EDDStringSizeAttribute(14) and the {0,14} bound of the
             // regex, so the default passes its own validation.
-            attributes[3] = (ConstantStringDefaultAttribute)new ConstantStringDefaultAttribute(@"              ");
+            attributes[3] = new ConstantStringDefaultAttribute(@"              ");
 
             // _________________________________________________________________
             // Add validation
-            attributes[4] = (ConstantStringValidationRegexAttribute)new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,14}$");
+            attributes[4] = new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,14}$");
 
             attributes[5] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 
             // _________________________________________________________________
             // Add EDD size specific attributes
-            attributes[6] = (EDDStringSizeAttribute)new EDDStringSizeAttribute(14);
+            attributes[6] = new EDDStringSizeAttribute(14);
 
             // Reading this timestamp also triggers a refresh of SPV_PreviousSysConditionUnion_1,
             // so the shown time and the condition it belongs to are read together.
@@ -227,17 +227,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
             attributes[2] = new ConstantHelpLinkAttribute("SPV_DiagItem2Timestamp_1_1.html");
 
-            attributes[3] = (ConstantStringDefaultAttribute)new ConstantStringDefaultAttribute(@"              ");
+            attributes[3] = new ConstantStringDefaultAttribute(@"              ");
 
             // _________________________________________________________________
             // Add validation
-            attributes[4] = (ConstantStringValidationRegexAttribute)new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,14}$");
+            attributes[4] = new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,14}$");
 
             attributes[5] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 
             // _________________________________________________________________
             // Add EDD size specific attributes
-            attributes[6] = (EDDStringSizeAttribute)new EDDStringSizeAttribute(14);
+            attributes[6] = new EDDStringSizeAttribute(14);
 
             // Same as for the previous timestamp: a refresh of this timestamp also refreshes the
             // event category and the diagnostics entry of item 2, keeping the three values of one
@@ -412,11 +412,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
             // _________________________________________________________________
             // Add validation
-            attributes[2] = (ConstantRangeAttribute) new ConstantRangeAttribute(0f, 60f);
+            attributes[2] = new ConstantRangeAttribute(0f, 60f);
 
             // _________________________________________________________________
             // Add display attributes
-            attributes[3] = (ConstantEDDEditDisplayFormatAttribute)new ConstantEDDEditDisplayFormatAttribute("6.0f");
+            attributes[3] = new ConstantEDDEditDisplayFormatAttribute("6.0f");
 
             attributes[4] = new ConstantUnitAttribute("DeviceModelResources", "Second_s", "365f64ec-4a02-0af7-1503-e7240a113528", "s", "UNIT");
 
@@ -455,17 +455,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 
             // Fourteen spaces as default, matching the 14-character size and the regex bound
             // below.
-            attributes[3] = (ConstantStringDefaultAttribute)new ConstantStringDefaultAttribute(@"              ");
+            attributes[3] = new ConstantStringDefaultAttribute(@"              ");
 
             // _________________________________________________________________
             // Add validation
-            attributes[4] = (ConstantStringValidationRegexAttribute)new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,14}$");
+            attributes[4] = new ConstantStringValidationRegexAttribute(@"^[\u0020-\u007E \u00A1-\u00FF]{0,14}$");
 
             attributes[5] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 
             // _________________________________________________________________
             // Add EDD size specific attributes
-            attributes[6] = (EDDStringSizeAttribute)new EDDStringSizeAttribute(14);
+            attributes[6] = new EDDStringSizeAttribute(14);
 
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "OperatingTime", "d5ead3bf-a051-4c56-786d-7794727b9169", "Operating time", "Betriebsstundenzähler");
             

@@ -126,12 +126,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("");
-			attributes[1] = (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 1010);
-			attributes[2] = (DataObjectDecoratorAttributeBase) new DynamicEDDEnumeratedListAttribute(typeof (Length_ENUM16));
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule));
-			attributes[4] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "2_DistanceUnit", "56756760-ab7b-666a-5f78-7592c502e619", "Distance unit (2)", @"This list uses the length unit list with base unit mm");
-			attributes[5] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "Length_TT", "6c745e55-8b7a-0cfd-17fd-03efeff22433", "Length unit for distance calculation", "This list uses the length unit list with base unit mm");
+			attributes[0] = new ConstantHelpLinkAttribute("");
+			attributes[1] = new ConstantU16DefaultAttribute((ushort) 1010);
+			attributes[2] = new DynamicEDDEnumeratedListAttribute(typeof (Length_ENUM16));
+			attributes[3] = new ConstraintAttribute(typeof (EDDEnumValidationRule));
+			attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "2_DistanceUnit", "56756760-ab7b-666a-5f78-7592c502e619", "Distance unit (2)", @"This list uses the length unit list with base unit mm");
+			attributes[5] = new ConstantHelpAttribute("DeviceModelResources", "Length_TT", "6c745e55-8b7a-0cfd-17fd-03efeff22433", "Length unit for distance calculation", "This list uses the length unit list with base unit mm");
 
 			return attributes;
 			
@@ -148,10 +148,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[4];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("");
-			attributes[1] = (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 1010);
-			attributes[2] = (DataObjectDecoratorAttributeBase) new DynamicEDDEnumeratedListAttribute(typeof (Length_ENUM16));
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule));
+			attributes[0] = new ConstantHelpLinkAttribute("");
+			attributes[1] = new ConstantU16DefaultAttribute((ushort) 1010);
+			attributes[2] = new DynamicEDDEnumeratedListAttribute(typeof (Length_ENUM16));
+			attributes[3] = new ConstraintAttribute(typeof (EDDEnumValidationRule));
 
 			return attributes;
 			
@@ -166,22 +166,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[8];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false);
-			attributes[1] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(1693);
-			attributes[2] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("");
+			attributes[0] = new DeviceReadableWritableAttribute(true, false);
+			attributes[1] = new CommunicationConfigHARTAttribute(1693);
+			attributes[2] = new ConstantHelpLinkAttribute("");
 			// A default of 1 makes an unconfigured scale leave values unchanged when it is used as
 			// a factor.
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstantFloatDefaultAttribute(1F);
+			attributes[3] = new ConstantFloatDefaultAttribute(1F);
 			// The format "6.0f" shows no decimal places, so a scale such as 0.5 is displayed
 			// rounded although it is stored as a float.
-			attributes[4] = (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.0f");
+			attributes[4] = new ConstantEDDEditDisplayFormatAttribute("6.0f");
 			// FloatMinMaxRule gets 0.00001 as its extra argument; the same value is used for the
 			// trend interval, so change it in both places together.
-			attributes[5] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F);
-			attributes[6] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (SU_CustomVolumeScale_1_GlobalDep));
+			attributes[5] = new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F);
+			attributes[6] = new DependencyAttribute(typeof (SU_CustomVolumeScale_1_GlobalDep));
 			// UserLevelValidityAttribute(1) is used where the setting has no UserLevelAttribute(1,
 			// 2), as on the other read-only values in this file.
-			attributes[7] = (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1);
+			attributes[7] = new UserLevelValidityAttribute(1);
 
 			return attributes;
 			
@@ -196,19 +196,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[9];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(1689);
-			attributes[1] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("");
-			attributes[2] = (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 32850);
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (Level_ENUM16));
-			attributes[4] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule));
+			attributes[0] = new CommunicationConfigHARTAttribute(1689);
+			attributes[1] = new ConstantHelpLinkAttribute("");
+			attributes[2] = new ConstantU16DefaultAttribute((ushort) 32850);
+			attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof (Level_ENUM16));
+			attributes[4] = new ConstraintAttribute(typeof (EDDEnumValidationRule));
 			// Recomputed from SU_Level_1_GlobalDep whenever STD_LockingState_1 changes, so locking
 			// the device can change whether this is editable.
-			attributes[5] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (SU_Level_1_GlobalDep), "STD_LockingState_1");
+			attributes[5] = new DependencyAttribute(typeof (SU_Level_1_GlobalDep), "STD_LockingState_1");
 			// Dataset affinity 43 in the up/download parameter dataset sets the place of this
 			// value within that transfer, relative to the other parameters.
-			attributes[6] = (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute(43, _String_UpDownloadDatasetParameter);
-			attributes[7] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "LevelX", "77784ceb-4a0d-030d-0802-03eff3ee1a30", "Level", "no description available");
-			attributes[8] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2);
+			attributes[6] = new DatasetAffinityAttribute(43, _String_UpDownloadDatasetParameter);
+			attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "LevelX", "77784ceb-4a0d-030d-0802-03eff3ee1a30", "Level", "no description available");
+			attributes[8] = new UserLevelAttribute(1, 2);
 
 			return attributes;
 			
@@ -223,17 +223,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[9];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(1690);
-			attributes[1] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SU_DecimalPlacesLength_1_1.html");
-			attributes[2] = (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 33136);
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (DecimalPlacesSelector_ENUM16));
-			attributes[4] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule));
-			attributes[5] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (SU_DecimalPlacesLength_1_GlobalDep), "STD_LockingState_1");
+			attributes[0] = new CommunicationConfigHARTAttribute(1690);
+			attributes[1] = new ConstantHelpLinkAttribute("SU_DecimalPlacesLength_1_1.html");
+			attributes[2] = new ConstantU16DefaultAttribute((ushort) 33136);
+			attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof (DecimalPlacesSelector_ENUM16));
+			attributes[4] = new ConstraintAttribute(typeof (EDDEnumValidationRule));
+			attributes[5] = new DependencyAttribute(typeof (SU_DecimalPlacesLength_1_GlobalDep), "STD_LockingState_1");
 			// Affinity 11 puts this value before the level unit (43) in the up/download dataset,
 			// and after the entries with affinity 3.
-			attributes[6] = (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute(11, _String_UpDownloadDatasetParameter);
-			attributes[7] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "DecimalPlacesMenu", "d8eb90bd-1acf-dcd5-b899-d2e44a727f8a", "Decimal places menu", "no description available");
-			attributes[8] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2);
+			attributes[6] = new DatasetAffinityAttribute(11, _String_UpDownloadDatasetParameter);
+			attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "DecimalPlacesMenu", "d8eb90bd-1acf-dcd5-b899-d2e44a727f8a", "Decimal places menu", "no description available");
+			attributes[8] = new UserLevelAttribute(1, 2);
 
 			return attributes;
 			
@@ -248,27 +248,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[12];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(1691);
-			attributes[1] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SU_Temperature_1_1.html");
-			attributes[2] = (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 1001);
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (Temperature_ENUM16));
-			attributes[4] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule));
-			attributes[5] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (SU_Temperature_1_GlobalDep), "STD_LockingState_1");
+			attributes[0] = new CommunicationConfigHARTAttribute(1691);
+			attributes[1] = new ConstantHelpLinkAttribute("SU_Temperature_1_1.html");
+			attributes[2] = new ConstantU16DefaultAttribute((ushort) 1001);
+			attributes[3] = new ConstantEDDEnumeratedListAttribute(typeof (Temperature_ENUM16));
+			attributes[4] = new ConstraintAttribute(typeof (EDDEnumValidationRule));
+			attributes[5] = new DependencyAttribute(typeof (SU_Temperature_1_GlobalDep), "STD_LockingState_1");
 			// After the unit is written, the eleven temperature values listed are read again so
 			// they are displayed in the new unit. A new temperature-valued parameter must be added
 			// here, or it keeps showing numbers in the old unit.
-			attributes[6] = (DataObjectDecoratorAttributeBase) new RefreshParametersAttribute(new string[] {"HO_QvValue_1", "SB_MaxSensorModuleTemperature_1", "HO_TvValue_1", "SB_ElectronicTemperature_1", "CO_Input20mA_1", "CO_Input20mA_2", "CO_Input04mA_1", "CO_Input04mA_2", "HO_SvValue_1", "SB_MinSensorModuleTemperature_1", "SBS_ElectronicTemperature_1"});
+			attributes[6] = new RefreshParametersAttribute(new string[] {"HO_QvValue_1", "SB_MaxSensorModuleTemperature_1", "HO_TvValue_1", "SB_ElectronicTemperature_1", "CO_Input20mA_1", "CO_Input20mA_2", "CO_Input04mA_1", "CO_Input04mA_2", "HO_SvValue_1", "SB_MinSensorModuleTemperature_1", "SBS_ElectronicTemperature_1"});
 			// Offline unit dependency: with Placeholder 7 it links the unit to
 			// SU_Temperature_1_Local, the same temperature values and the five input selectors.
 			// The selectors are only in this list and not in the refresh list, so they take part
 			// in offline unit handling without being read again after a change.
-			attributes[7] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (SU_Temperature_1_OfflineUnitDep), (Placeholder) 7, "SU_Temperature_1_Local", "HO_QvValue_1", "HO_TvValue_1", "SB_MaxSensorModuleTemperature_1", "HO_SvValue_1", "CO_Input20mA_1", "CO_Input20mA_2", "SB_MinSensorModuleTemperature_1", "SB_ElectronicTemperature_1", "SBS_ElectronicTemperature_1", "CO_Input04mA_1", "CO_Input04mA_2", "HO_QVSelector_1", "HO_TVSelector_1", "HO_SVSelector_1", "CO_InputSelector_1", "CO_InputSelector_2");
+			attributes[7] = new DependencyAttribute(typeof (SU_Temperature_1_OfflineUnitDep), (Placeholder) 7, "SU_Temperature_1_Local", "HO_QvValue_1", "HO_TvValue_1", "SB_MaxSensorModuleTemperature_1", "HO_SvValue_1", "CO_Input20mA_1", "CO_Input20mA_2", "SB_MinSensorModuleTemperature_1", "SB_ElectronicTemperature_1", "SBS_ElectronicTemperature_1", "CO_Input04mA_1", "CO_Input04mA_2", "HO_QVSelector_1", "HO_TVSelector_1", "HO_SVSelector_1", "CO_InputSelector_1", "CO_InputSelector_2");
 			// Affinity 3 is shared with the trend interval and trend channel 4, so their order
 			// within the dataset is not set by this number alone.
-			attributes[8] = (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
-			attributes[9] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "TemperatureUnit", "dab15340-af82-7369-855c-8a957b7d7c8d", "Temperature unit", "no description available");
-			attributes[10] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "TemperatureUnit_TT", "aabe9eaf-ac96-7079-697c-7aa56b6e928d", "Select temperature unit", "no description available");
-			attributes[11] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2);
+			attributes[8] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
+			attributes[9] = new ConstantLabelAttribute("DeviceModelResources", "TemperatureUnit", "dab15340-af82-7369-855c-8a957b7d7c8d", "Temperature unit", "no description available");
+			attributes[10] = new ConstantHelpAttribute("DeviceModelResources", "TemperatureUnit_TT", "aabe9eaf-ac96-7079-697c-7aa56b6e928d", "Select temperature unit", "no description available");
+			attributes[11] = new UserLevelAttribute(1, 2);
 
 			return attributes;
 			
@@ -284,12 +284,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("");
-			attributes[1] = (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 1001);
-			attributes[2] = (DataObjectDecoratorAttributeBase) new DynamicEDDEnumeratedListAttribute(typeof (Temperature_ENUM16));
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule));
-			attributes[4] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "TemperatureUnit", "dab15340-af82-7369-855c-8a957b7d7c8d", "Temperature unit", "no description available");
-			attributes[5] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "TemperatureUnit_TT", "aabe9eaf-ac96-7079-697c-7aa56b6e928d", "Select temperature unit", "no description available");
+			attributes[0] = new ConstantHelpLinkAttribute("");
+			attributes[1] = new ConstantU16DefaultAttribute((ushort) 1001);
+			attributes[2] = new DynamicEDDEnumeratedListAttribute(typeof (Temperature_ENUM16));
+			attributes[3] = new ConstraintAttribute(typeof (EDDEnumValidationRule));
+			attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "TemperatureUnit", "dab15340-af82-7369-855c-8a957b7d7c8d", "Temperature unit", "no description available");
+			attributes[5] = new ConstantHelpAttribute("DeviceModelResources", "TemperatureUnit_TT", "aabe9eaf-ac96-7079-697c-7aa56b6e928d", "Select temperature unit", "no description available");
 
 			return attributes;
 			
@@ -304,14 +304,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[7];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false);
-			attributes[1] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(1694);
-			attributes[2] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("");
+			attributes[0] = new DeviceReadableWritableAttribute(true, false);
+			attributes[1] = new CommunicationConfigHARTAttribute(1694);
+			attributes[2] = new ConstantHelpLinkAttribute("");
 			// Shown with no decimals like the scale.
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.0f");
-			attributes[4] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F);
-			attributes[5] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (SU_CustomVolumeOffset_1_GlobalDep));
-			attributes[6] = (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1);
+			attributes[3] = new ConstantEDDEditDisplayFormatAttribute("6.0f");
+			attributes[4] = new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F);
+			attributes[5] = new DependencyAttribute(typeof (SU_CustomVolumeOffset_1_GlobalDep));
+			attributes[6] = new UserLevelValidityAttribute(1);
 
 			return attributes;
 			
@@ -327,22 +327,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[11];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new NotPersistentAttribute();
-			attributes[1] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(300);
-			attributes[2] = (DataObjectDecoratorAttributeBase) new NotVisibleAttribute();
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("HB_TrendClear_1_1.html");
+			attributes[0] = new NotPersistentAttribute();
+			attributes[1] = new CommunicationConfigHARTAttribute(300);
+			attributes[2] = new NotVisibleAttribute();
+			attributes[3] = new ConstantHelpLinkAttribute("HB_TrendClear_1_1.html");
 			// Default 32823 from DeleteData_ENUM16.
-			attributes[4] = (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 32823);
-			attributes[5] = (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (DeleteData_ENUM16));
-			attributes[6] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule));
+			attributes[4] = new ConstantU16DefaultAttribute((ushort) 32823);
+			attributes[5] = new ConstantEDDEnumeratedListAttribute(typeof (DeleteData_ENUM16));
+			attributes[6] = new ConstraintAttribute(typeof (EDDEnumValidationRule));
 			// Depends on both locking state and the active software options, so clearing is only
 			// offered when the trend option is reported as active.
-			attributes[7] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (HB_TrendClear_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1");
+			attributes[7] = new DependencyAttribute(typeof (HB_TrendClear_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1");
 			// Only the object itself is read again after writing, so the tool shows the state the
 			// device reports back after the clear and not the value that was sent.
-			attributes[8] = (DataObjectDecoratorAttributeBase) new RefreshParametersAttribute(new string[] {"HB_TrendClear_1"});
-			attributes[9] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "ClearLoggingData", "b7cc2c45-af76-8248-8061-4e94686b6b7a", "Clear logging data", "Clears the trend buffer");
-			attributes[10] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2);
+			attributes[8] = new RefreshParametersAttribute(new string[] {"HB_TrendClear_1"});
+			attributes[9] = new ConstantLabelAttribute("DeviceModelResources", "ClearLoggingData", "b7cc2c45-af76-8248-8061-4e94686b6b7a", "Clear logging data", "Clears the trend buffer");
+			attributes[10] = new UserLevelAttribute(1, 2);
 
 			return attributes;
 			
@@ -357,20 +357,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[12];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(301);
-			attributes[1] = (DataObjectDecoratorAttributeBase) new NotVisibleAttribute();
-			attributes[2] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("HB_TrendInterval_1_1.html");
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstantFloatDefaultAttribute(10F);
-			attributes[4] = (DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(1F, 3600F);
+			attributes[0] = new CommunicationConfigHARTAttribute(301);
+			attributes[1] = new NotVisibleAttribute();
+			attributes[2] = new ConstantHelpLinkAttribute("HB_TrendInterval_1_1.html");
+			attributes[3] = new ConstantFloatDefaultAttribute(10F);
+			attributes[4] = new ConstantRangeAttribute(1F, 3600F);
 			// "6.1f" shows one decimal, so 2.5 s is displayed as 2.5.
-			attributes[5] = (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.1f");
-			attributes[6] = (DataObjectDecoratorAttributeBase) new ConstantUnitAttribute("DeviceModelResources", "Second_s", "71541455-b233-0305-07de-12330322322a", "s", "UNIT");
-			attributes[7] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F);
+			attributes[5] = new ConstantEDDEditDisplayFormatAttribute("6.1f");
+			attributes[6] = new ConstantUnitAttribute("DeviceModelResources", "Second_s", "71541455-b233-0305-07de-12330322322a", "s", "UNIT");
+			attributes[7] = new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001F);
 			// Same locking and software option dependency as trend clear.
-			attributes[8] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (HB_TrendInterval_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1");
-			attributes[9] = (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
-			attributes[10] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "LoggingInterval", "e5eea976-a961-7f63-7863-5b9452769b95", "Logging interval", "interval for trend logging");
-			attributes[11] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2);
+			attributes[8] = new DependencyAttribute(typeof (HB_TrendInterval_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1");
+			attributes[9] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
+			attributes[10] = new ConstantLabelAttribute("DeviceModelResources", "LoggingInterval", "e5eea976-a961-7f63-7863-5b9452769b95", "Logging interval", "interval for trend logging");
+			attributes[11] = new UserLevelAttribute(1, 2);
 
 			return attributes;
 			
@@ -385,15 +385,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[9];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new NotPersistentAttribute();
-			attributes[1] = (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false);
-			attributes[2] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(304);
-			attributes[3] = (DataObjectDecoratorAttributeBase) new NotVisibleAttribute();
-			attributes[4] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("");
-			attributes[5] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule));
-			attributes[6] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (HB_TrendStorageTime_1_GlobalDep), "STD_SWOptionActiveOverview_1");
-			attributes[7] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "TrendStorageTime", "e9c1b9ab-04dd-aec0-656c-5ca168688a90", "Trend storage time", "Storagetime for the latest trendbuffer input");
-			attributes[8] = (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1);
+			attributes[0] = new NotPersistentAttribute();
+			attributes[1] = new DeviceReadableWritableAttribute(true, false);
+			attributes[2] = new CommunicationConfigHARTAttribute(304);
+			attributes[3] = new NotVisibleAttribute();
+			attributes[4] = new ConstantHelpLinkAttribute("");
+			attributes[5] = new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule));
+			attributes[6] = new DependencyAttribute(typeof (HB_TrendStorageTime_1_GlobalDep), "STD_SWOptionActiveOverview_1");
+			attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "TrendStorageTime", "e9c1b9ab-04dd-aec0-656c-5ca168688a90", "Trend storage time", "Storagetime for the latest trendbuffer input");
+			attributes[8] = new UserLevelValidityAttribute(1);
 
 			return attributes;
 			
@@ -408,12 +408,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new NotPersistentAttribute();
-			attributes[1] = (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false);
-			attributes[2] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(316);
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("");
-			attributes[4] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule));
-			attributes[5] = (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1);
+			attributes[0] = new NotPersistentAttribute();
+			attributes[1] = new DeviceReadableWritableAttribute(true, false);
+			attributes[2] = new CommunicationConfigHARTAttribute(316);
+			attributes[3] = new ConstantHelpLinkAttribute("");
+			attributes[4] = new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule));
+			attributes[5] = new UserLevelValidityAttribute(1);
 
 			return attributes;
 			
@@ -428,19 +428,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
 			
 			DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[10];
 			
-			attributes[0] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(297);
-			attributes[1] = (DataObjectDecoratorAttributeBase) new NotVisibleAttribute();
-			attributes[2] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("HB_InputSelector4_1_1.html");
-			attributes[3] = (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute((ushort) 33004);
-			attributes[4] = (DataObjectDecoratorAttributeBase) new DynamicEDDEnumeratedListAttribute(typeof (HistoRomInputSelector_ENUM16));
-			attributes[5] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule));
+			attributes[0] = new CommunicationConfigHARTAttribute(297);
+			attributes[1] = new NotVisibleAttribute();
+			attributes[2] = new ConstantHelpLinkAttribute("HB_InputSelector4_1_1.html");
+			attributes[3] = new ConstantU16DefaultAttribute((ushort) 33004);
+			attributes[4] = new DynamicEDDEnumeratedListAttribute(typeof (HistoRomInputSelector_ENUM16));
+			attributes[5] = new ConstraintAttribute(typeof (EDDEnumValidationRule));
 			// Its validity and list depend on the current output instance, the local user level,
 			// the measurement mode, locking and the software options. A change in any of these
 			// makes the framework evaluate HB_InputSelector4_1_GlobalDep again.
-			attributes[6] = (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (HB_InputSelector4_1_GlobalDep), "CurrentOutput_ActInstance", "LocalUserLevel", "SB_MeasurementMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1");
-			attributes[7] = (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
-			attributes[8] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "44_AssignChannelX_4", "e9df8ba6-e0d5-989a-ab4b-6a976a6f8671", "Assign channel 4 (44)", "Input selector trend channel 4");
-			attributes[9] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(1, 2);
+			attributes[6] = new DependencyAttribute(typeof (HB_InputSelector4_1_GlobalDep), "CurrentOutput_ActInstance", "LocalUserLevel", "SB_MeasurementMode_1", "STD_LockingState_1", "STD_SWOptionActiveOverview_1");
+			attributes[7] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
+			attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "44_AssignChannelX_4", "e9df8ba6-e0d5-989a-ab4b-6a976a6f8671", "Assign channel 4 (44)", "Input selector trend channel 4");
+			attributes[9] = new UserLevelAttribute(1, 2);
 
 			return attributes;
 			

@@ -17,9 +17,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_SimulationPage1_260495708_1503988129_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             // The item list is named by type, so renaming or removing that nested MenuItemsList
             // type breaks this page at compile time rather than at run time.
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_SimulationPage1_260495708_1503988129_1_MenuItemsList));
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_AdditionalSettings4bLiquid_275347958_100385301_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[5];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
+            list[0] = new EDDMenuConstraintAttribute();
             // Only this builder adds NotPrintableAttribute, so it shifts style, access and item
             // list one slot later than in the other builders.
             list[1] = new NotPrintableAttribute ();
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_Wizard_AdditionalSettings4bLiquid_275347958_100385301_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[7];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
+            list[0] = new EDDMenuConstraintAttribute();
             list[1] = new ConstantEDDMenuStyleAttribute ((EnumMenuStyle)7);
             list[2] = new ConstantEDDMenuAccessAttribute ((EnumMenuMethodAccess)0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_Wizard_AdditionalSettings4bLiquid_275347958_100385301_1_MenuItemsList));
@@ -81,9 +81,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_LinearizationPage_Pyramid_281321592_1326623771_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_LinearizationPage_Pyramid_281321592_1326623771_1_MenuItemsList));
             list[4] = new ConstantLabelAttribute ("DeviceModelResources", "ConicalPyramid", "21070e13-3f1b-08f0-9db0-ad1410cfd8be", "Conical/pyramid bottom", "no description available");
             list[5] = new UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
@@ -94,9 +94,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_LinearizationPage_Sphere_289960886_939484704_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_LinearizationPage_Sphere_289960886_939484704_1_MenuItemsList));
             list[4] = new ConstantLabelAttribute ("DeviceModelResources", "Sphere", "bab8969e-e2aa-9bb7-b6b7-d60f10c64f5f", "Sphere", "Tooling Page #11a");
             // Level 2 is used only for the Sphere and AngledBottom linearization pages, so this
@@ -109,9 +109,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_DeviceInfoPage1_318859648_1660735139_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_DeviceInfoPage1_318859648_1660735139_1_MenuItemsList));
             list[4] = new ConstantLabelAttribute ("DeviceModelResources", "DeviceInformationX_1", "263b49d4-07a3-83b1-8d87-a1b9beaeb3e1", "Device information 1", "Tooling Page #36.1");
             list[5] = new UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
@@ -126,9 +126,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_Record_ENPDeviceOrderCodeAPS_375420872_318859648_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[5];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 3);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 3);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_Record_ENPDeviceOrderCodeAPS_375420872_318859648_1_MenuItemsList));
             // The "@1" in the label text is kept as written in the resource text; this builder
             // does not replace it.
@@ -144,9 +144,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_EchoThreshold_323856241_1538731136_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_EchoThreshold_323856241_1538731136_1_MenuItemsList));
             list[4] = new ConstantLabelAttribute ("DeviceModelResources", "EchoThreshold", "e6e9c1a2-eba6-ad9e-9f6f-947359734f95", "Echo threshold", "no description available");
             // Level 3 applies to this page alone among the echo pages; echo tracking below uses
@@ -159,9 +159,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_DisplayPage_356186655_794822474_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_DisplayPage_356186655_794822474_1_MenuItemsList));
             list[4] = new ConstantLabelAttribute ("DeviceModelResources", "DisplayX", "d2c69f3d-7c3f-3a3e-351e-578b77757994", "Display", "no description available");
             list[5] = new UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_Wizard_HARTOutputSettings1a_362016676_100385301_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[7];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
+            list[0] = new EDDMenuConstraintAttribute();
             list[1] = new ConstantEDDMenuStyleAttribute ((EnumMenuStyle)7);
             list[2] = new ConstantEDDMenuAccessAttribute ((EnumMenuMethodAccess)0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_Wizard_HARTOutputSettings1a_362016676_100385301_1_MenuItemsList));
@@ -190,9 +190,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_EchoTracking_365292757_1538731136_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_EchoTracking_365292757_1538731136_1_MenuItemsList));
             list[4] = new ConstantLabelAttribute ("DeviceModelResources", "EchoTracking", "e8c9b19f-dab1-a2a0-9503-3c6580516e99", "Echo tracking", "no description available");
             list[5] = new UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
@@ -203,9 +203,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_SafetySettingsPage_365696827_1716569428_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_SafetySettingsPage_365696827_1716569428_1_MenuItemsList));
             list[4] = new ConstantLabelAttribute ("DeviceModelResources", "SafetySettingsX", "260ee0ac-07e9-cad0-9d7c-a6cbccb4bdc7", "Safety settings", "no description available");
             list[5] = new UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_MeasurementAdjustments3bInt_392726643_100385301_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[4];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
+            list[0] = new EDDMenuConstraintAttribute();
             list[1] = new ConstantEDDMenuStyleAttribute ((EnumMenuStyle)3);
             list[2] = new ConstantEDDMenuAccessAttribute ((EnumMenuMethodAccess)0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_MeasurementAdjustments3bInt_392726643_100385301_1_MenuItemsList));
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_Wizard_MeasurementAdjustments3bInt_392726643_100385301_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[7];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
+            list[0] = new EDDMenuConstraintAttribute();
             list[1] = new ConstantEDDMenuStyleAttribute ((EnumMenuStyle)7);
             list[2] = new ConstantEDDMenuAccessAttribute ((EnumMenuMethodAccess)0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_Wizard_MeasurementAdjustments3bInt_392726643_100385301_1_MenuItemsList));
@@ -245,9 +245,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_LinearizationPage_AngledBottom_393019966_939484704_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_LinearizationPage_AngledBottom_393019966_939484704_1_MenuItemsList));
             list[4] = new ConstantLabelAttribute ("DeviceModelResources", "AngledBottom", "5d60312e-271d-15ee-09e7-acccd0a3c60f", "Angled bottom", "Tooling Page #11b");
             // This gate matches the Sphere page at level 2; keep the two in step if the
@@ -260,9 +260,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_DistancePage2_395729846_1779676113_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_DistancePage2_395729846_1779676113_1_MenuItemsList));
             list[4] = new ConstantLabelAttribute ("DeviceModelResources", "DistanceX_2", "eabccea8-dea9-999f-6b15-366256504793", "Distance 2", "Tooling Page #59.2");
             list[5] = new UserLevelValidityAttribute (1, _String_Parameters_LocalUserLevel);
@@ -273,9 +273,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_TrendPage_396565691_1171697588_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 2);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_TrendPage_396565691_1171697588_1_MenuItemsList));
             // The description string combines two tooling page references; it is a label text, not
             // a lookup key.
@@ -288,9 +288,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_22_0201_FMP5x
         private static DataObjectDecoratorAttributeBase[] Online_ModuleMainboard_399445234_595889447_1_Attrs ()
         {
             var list = new DataObjectDecoratorAttributeBase[6];
-            list[0] = (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute();
-            list[1] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5);
-            list[2] = (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
+            list[0] = new EDDMenuConstraintAttribute();
+            list[1] = new ConstantEDDMenuStyleAttribute((EnumMenuStyle) 5);
+            list[2] = new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess) 0);
             list[3] = new ConstantEDDMenuValueListAttribute(typeof (Online_ModuleMainboard_399445234_595889447_1_MenuItemsList));
             list[4] = new ConstantLabelAttribute ("DeviceModelResources", "ModuleMainboard", "f0dbf5d9-0998-a899-a984-a4b0c5a56f72", "Mainboard module", "no description available");
             // Level 3 matches the echo threshold page, one of only two pages here with that gate.
