@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_Wizard_SILStatusCheck_111496612_879462605_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Complex)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_SILStatusCheck_111496612_879462605_1_MenuItemsList))
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_Wizard_AdditionalSettings5b_126165192_100385301_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Complex)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_AdditionalSettings5b_126165192_100385301_1_MenuItemsList))
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_DisplaySetup_132785585_1939043483_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Wizard)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new DynamicEDDMenuValueListAttribute(typeof(Online_DisplaySetup_132785585_1939043483_1_MenuItemsList), new Boolean[] {false, true}, new Boolean[] {false, true})
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_C5_SimulationMinLimitBelow_141180750_879462605_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogUserAccess)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_C5_SimulationMinLimitBelow_141180750_879462605_1_MenuItemsList))
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_Wizard_C5_SimulationMinLimitBelow_141180750_879462605_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Complex)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_C5_SimulationMinLimitBelow_141180750_879462605_1_MenuItemsList))
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_DeviceCheck_168645425_1010250155_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Wizard)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceCheck_168645425_1010250155_1_MenuItemsList))
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_GasPhaseCompensation_175726485_1538731136_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Wizard)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new DynamicEDDMenuValueListAttribute(typeof(Online_GasPhaseCompensation_175726485_1538731136_1_MenuItemsList), new Boolean[] {false}, new Boolean[] {false})
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_HARTOutputOutputPage_197446148_631550503_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Display2)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_HARTOutputOutputPage_197446148_631550503_1_MenuItemsList))
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_HARTConfig_201532183_1624790834_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Wizard)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_HARTConfig_201532183_1624790834_1_MenuItemsList))
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_Wizard_SILProofTestResult_214331890_879462605_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Complex)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_SILProofTestResult_214331890_879462605_1_MenuItemsList))
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_CurrentOutXExpert_216574942_1117937851_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Wizard)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutXExpert_216574942_1117937851_1_MenuItemsList))
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_EnvelopeDiagnostics_223340893_1744647730_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Wizard)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_EnvelopeDiagnostics_223340893_1744647730_1_MenuItemsList))
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_Wizard_BuildUpDetectionPage2_231895269_1187090508_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Complex)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_BuildUpDetectionPage2_231895269_1187090508_1_MenuItemsList))
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_LinPage_PyramidExpert_235761631_1230766224_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Display2)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_LinPage_PyramidExpert_235761631_1230766224_1_MenuItemsList))
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_AdditionalSettings4bLiquid_275347958_100385301_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new NotPrintableAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogUserAccess)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_Wizard_AdditionalSettings4bLiquid_275347958_100385301_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Complex)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_AdditionalSettings4bLiquid_275347958_100385301_1_MenuItemsList))
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_28_0301_FMR5x {
     private static DataObjectDecoratorAttributeBase[]
     Online_SILDeactReenterCode_278062714_2109913504_1_Attrs() {
       return new DataObjectDecoratorAttributeBase[] {
-(DataObjectDecoratorAttributeBase)new EDDMenuConstraintAttribute()
+new EDDMenuConstraintAttribute()
 ,new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Complex)
 ,new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite)
 ,new ConstantEDDMenuValueListAttribute(typeof(Online_SILDeactReenterCode_278062714_2109913504_1_MenuItemsList))
