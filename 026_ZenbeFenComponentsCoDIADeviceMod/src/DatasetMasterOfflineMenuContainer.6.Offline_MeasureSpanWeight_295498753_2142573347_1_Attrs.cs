@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.ManualCalibMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_MeasureSpanWeight_295498753_2142573347_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"SensorCalibration", (string)"0a2a073c-78fd-cfd4-c795-68cfc7ba9eb9", (string)"Sensor calibration", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "SensorCalibration", "0a2a073c-78fd-cfd4-c795-68cfc7ba9eb9", "Sensor calibration", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.ManualCalibMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_MeasureSpanWeight_295498753_1597196885_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"SensorCalibration", (string)"0f2e053c-78fd-cfd4-c794-6cd4ccb6a0bc", (string)"Sensor calibration", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "SensorCalibration", "0f2e053c-78fd-cfd4-c794-6cd4ccb6a0bc", "Sensor calibration", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_InputOutputHartMasterExpert_295526227_1117481196_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page1", (string)"6361e79a-f0d6-7d7e-ada5-8ce48104e6da", (string)"Page 1", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page1", "6361e79a-f0d6-7d7e-ada5-8ce48104e6da", "Page 1", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new DependencyAttribute(typeof(Offline_IOModule4_295902324_2006750475_1_MenuItemsList_GlobalDep), new string[] { "Parameters.IOM_SlotNumber_4" }),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_IOModule4_295902324_2006750475_1_MenuItemsList)),
-                new DynamicLabelAttribute((System.String)"Parameters.IOM_SlotNumber_4")
+                new DynamicLabelAttribute("Parameters.IOM_SlotNumber_4")
             };
         }
 
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_ProfileDensity_300570743_249739278_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page1", (string)"d2e7dfe1-f790-2b24-3f36-1a6755532e68", (string)"Page 1", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page1", "d2e7dfe1-f790-2b24-3f36-1a6755532e68", "Page 1", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.MethodsMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_NMTElementPosition_301798169_1877311538_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"NMTElemPos", (string)"b998b1b3-16f3-afb1-94af-5cd6a3cabd43", (string)"Element position", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "NMTElemPos", "b998b1b3-16f3-afb1-94af-5cd6a3cabd43", "Element position", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_TGSafetySettingsPage_302597771_2094736317_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page1", (string)"b0bab9a4-eccf-cb94-9db1-acbb4e5b642b", (string)"Page 1", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page1", "b0bab9a4-eccf-cb94-9db1-acbb4e5b642b", "Page 1", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationPage4_313282917_402969528_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page1", (string)"e1b3d1d6-1896-5827-2d2f-2f6751604d4b", (string)"Page 1", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page1", "e1b3d1d6-1896-5827-2d2f-2f6751604d4b", "Page 1", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)2, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_TankCalculationPage_313814880_1964021029_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page1", (string)"b2a5b3a3-f5fe-99b6-c3c8-7c3951594949", (string)"Page 1", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page1", "b2a5b3a3-f5fe-99b6-c3c8-7c3951594949", "Page 1", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.MethodsMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_NMTElementTemp_318164734_1877311538_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"NMTTempElem", (string)"e7b5c1c9-12f5-9796-5d87-5ecf4d594a4a", (string)"Element temperature", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "NMTTempElem", "e7b5c1c9-12f5-9796-5d87-5ecf4d594a4a", "Element temperature", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_IOModule1DiagnosticPage_318344307_576034763_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page1", (string)"8fb2a0a2-efd7-a290-ab90-a1f1f8b9760a", (string)"Page 1", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page1", "8fb2a0a2-efd7-a290-ab90-a1f1f8b9760a", "Page 1", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)3, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationAIO1_321075623_402969528_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page2B", (string)"d2b5bfbc-b0d2-2d23-2f36-2c6a4d5d5372", (string)"Page 2-B", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page2B", "d2b5bfbc-b0d2-2d23-2f36-2c6a4d5d5372", "Page 2-B", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)2, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_TB_ConfigPressure_321803370_1490411556_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page1", (string)"99baaada-1108-d2be-6620-f76d55514c3c", (string)"Page 1", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page1", "99baaada-1108-d2be-6620-f76d55514c3c", "Page 1", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_TB_ConfigPressure_321803370_326335037_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page1", (string)"97bcd3cb-220e-d08a-3522-f56a5850503b", (string)"Page 1", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page1", "97bcd3cb-220e-d08a-3522-f56a5850503b", "Page 1", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceNetMBDiagnostics4Page_323906553_1115281425_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page1", (string)"3020e3a2-dfc9-9c85-a4ab-87bdc498b7da", (string)"Page 1", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page1", "3020e3a2-dfc9-9c85-a4ab-87bdc498b7da", "Page 1", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)3, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.MethodsMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_TB_ConfigPressure_326335037_1987816495_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Pressure", (string)"98bea9da-1119-d0cc-a895-6fd15c554c41", (string)"Pressure", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Pressure", "98bea9da-1119-d0cc-a895-6fd15c554c41", "Pressure", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_ProfileDensitySettings_327382899_1614789003_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page1", (string)"b3baafb4-00b4-8e97-d9b8-b6fcfbac273f", (string)"Page 1", (string)"no description available"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page1", "b3baafb4-00b4-8e97-d9b8-b6fcfbac273f", "Page 1", "no description available"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                 new ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle)EnumMenuStyle.HorizontalGroupMenu),
                 new ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess)EnumMenuMethodAccess.ReadWrite),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTConfigPage_329055479_2119280682_1_MenuItemsList)),
-                new ConstantLabelAttribute((string)"DeviceModelResources", (string)"Page1", (string)"dab3d1d6-18c1-2b19-061b-0740565b503f", (string)"Page 1", (string)"Tooling Page #79"),
+                new ConstantLabelAttribute("DeviceModelResources", "Page1", "dab3d1d6-18c1-2b19-061b-0740565b503f", "Page 1", "Tooling Page #79"),
                 new UserLevelValidityAttribute((System.Int32)1, (System.String)_String_Parameters_LocalUserLevel)
             };
         }

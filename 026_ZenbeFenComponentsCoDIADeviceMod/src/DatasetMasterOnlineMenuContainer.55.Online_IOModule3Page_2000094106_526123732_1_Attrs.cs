@@ -11,12 +11,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // The length of 6 must match the initializer count.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_IOModule3Page_2000094106_526123732_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "e6ac7041-7648-1f16-3019-416c8224538b", "Page 1", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_IOModule3Page_2000094106_526123732_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "e6ac7041-7648-1f16-3019-416c8224538b", "Page 1", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // A new array is returned on each call.
             return dataObjectDecoratorAttributeBaseArray;
@@ -31,13 +31,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // Seven entries, including NotPrintableAttribute.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 7),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_MakeHighTable_2000875638_407254089_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "f3bed1ac-ddaf-a498-9b5f-a9dc8539759a", "Drum calibration", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 7),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_MakeHighTable_2000875638_407254089_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "f3bed1ac-ddaf-a498-9b5f-a9dc8539759a", "Drum calibration", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // A new array is returned on each call.
             return dataObjectDecoratorAttributeBaseArray;
@@ -53,13 +53,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // same. Keep each GUID unchanged so the resource lookup for each page stays stable.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 7),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_MakeHighTable_2000875638_364257659_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "f3bed1ab-e3ac-a498-9e65-a6dc8539759a", "Drum calibration", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 7),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_MakeHighTable_2000875638_364257659_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DrumCalibration", "f3bed1ab-e3ac-a498-9e65-a6dc8539759a", "Drum calibration", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // A new array is returned on each call.
             return dataObjectDecoratorAttributeBaseArray;
@@ -76,11 +76,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // declaration. Adding or removing an attribute means changing both.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof (Online_IO_Module_2006750475_1870153010_1_MenuItemsList), new bool[5], new bool[5]),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (Online_IO_Module_2006750475_1870153010_1_MenuItemsList_GlobalDep), new string[5]
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof (Online_IO_Module_2006750475_1870153010_1_MenuItemsList), new bool[5], new bool[5]),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (Online_IO_Module_2006750475_1870153010_1_MenuItemsList_GlobalDep), new string[5]
                 {
                     "Parameters.IOM_ModuleType_1",
                     "Parameters.IOM_ModuleType_2",
@@ -88,8 +88,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
                     "Parameters.IOM_ModuleType_4",
                     "Parameters.IOM_ModuleType_5"
                 }),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IOModule", "beb2413d-7945-1e27-0b4c-469277756569", "I/O module", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IOModule", "beb2413d-7945-1e27-0b4c-469277756569", "I/O module", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // The two bool[5] arrays and the five dependency names share the same length of five,
             // one slot per module type parameter. A sixth module would need all three lengths
@@ -110,15 +110,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // device.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (Online_AnalogIO_2008156479_1889322133_1_MenuItemsList_GlobalDep), new string[1]
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (Online_AnalogIO_2008156479_1889322133_1_MenuItemsList_GlobalDep), new string[1]
                 {
                     "Parameters.AIO_MenuName_1"
                 }),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_AnalogIO_2008156479_1889322133_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("Parameters.AIO_MenuName_1")
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_AnalogIO_2008156479_1889322133_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("Parameters.AIO_MenuName_1")
             };
             // The dependency attribute comes before the value list and the label. Callers get them
             // in this order, and the order differs from the constant-label pages.
@@ -135,15 +135,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // DynamicLabelAttribute. Both must stay equal to Parameters.AIO_MenuName_2.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (Online_AnalogIO_2008156479_1889322133_2_MenuItemsList_GlobalDep), new string[1]
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (Online_AnalogIO_2008156479_1889322133_2_MenuItemsList_GlobalDep), new string[1]
                 {
                     "Parameters.AIO_MenuName_2"
                 }),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_AnalogIO_2008156479_1889322133_2_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("Parameters.AIO_MenuName_2")
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_AnalogIO_2008156479_1889322133_2_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("Parameters.AIO_MenuName_2")
             };
             // A new array is built and returned on each call, so a caller that changes it does not
             // affect later callers.
@@ -160,13 +160,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // show the same resource text. Only the item list type tells them apart.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 7),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_EnterCalValue2ResMidExpert_2011298293_1446138721_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "3311ebfd-4a23-e80d-f5db-19e2f0d5e0f0", "Calibration value", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 7),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_EnterCalValue2ResMidExpert_2011298293_1446138721_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "3311ebfd-4a23-e80d-f5db-19e2f0d5e0f0", "Calibration value", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // Seven attributes. NotPrintableAttribute is the extra entry compared with the
             // six-entry pages.
@@ -183,13 +183,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // one place leaves the other page showing the old text.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 7),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_EnterCalValue2ResMidExpert_2011298293_1446138721_2_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "3311ebfd-4a23-e80d-f5db-19e2f0d5e0f0", "Calibration value", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 7),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_EnterCalValue2ResMidExpert_2011298293_1446138721_2_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "CalibrationValue", "3311ebfd-4a23-e80d-f5db-19e2f0d5e0f0", "Calibration value", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // Returned as a new array on each call.
             return dataObjectDecoratorAttributeBaseArray;
@@ -205,12 +205,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // means giving the copy a new GUID rather than reusing this one.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_LevelValuesExpertPage_2025024499_1906698517_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "98c6b6a2-ede8-a4cf-c1b4-7f6063463d6c", "Page 1", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_LevelValuesExpertPage_2025024499_1906698517_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "98c6b6a2-ede8-a4cf-c1b4-7f6063463d6c", "Page 1", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // A new array is returned on each call.
             return dataObjectDecoratorAttributeBaseArray;
@@ -226,12 +226,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // Six entries, with a constant label and item list.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_DeviceNetIOMDiagnositcs4_2027338764_295902324_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "XDiagnostics_IOM", "11fc0e13-3ef6-f62d-b899-caf0bee28cbe", "IOM diagnostics", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_DeviceNetIOMDiagnositcs4_2027338764_295902324_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "XDiagnostics_IOM", "11fc0e13-3ef6-f62d-b899-caf0bee28cbe", "IOM diagnostics", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // A new array is returned on each call.
             return dataObjectDecoratorAttributeBaseArray;
@@ -245,12 +245,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // The length of 6 matches the six initializers.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_CTShExpertPage_2028372135_168928974_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "e2e2a76b-7542-2b23-28fa-4a7557726674", "Page 1", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_CTShExpertPage_2028372135_168928974_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "e2e2a76b-7542-2b23-28fa-4a7557726674", "Page 1", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // A new array is returned on each call.
             return dataObjectDecoratorAttributeBaseArray;
@@ -266,15 +266,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // The length of 6 must match the six initializers below.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (Online_AnalogIP_2031710911_1889322133_1_MenuItemsList_GlobalDep), new string[1]
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (Online_AnalogIP_2031710911_1889322133_1_MenuItemsList_GlobalDep), new string[1]
                 {
                     "Parameters.AIP_MenuName_1"
                 }),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_AnalogIP_2031710911_1889322133_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("Parameters.AIP_MenuName_1")
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_AnalogIP_2031710911_1889322133_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("Parameters.AIP_MenuName_1")
             };
             // The dependency string and the label string must name the same parameter for the
             // label to refresh when that parameter changes.
@@ -291,15 +291,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // must exist as nested types of this class.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (Online_AnalogIP_2031710911_1889322133_2_MenuItemsList_GlobalDep), new string[1]
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof (Online_AnalogIP_2031710911_1889322133_2_MenuItemsList_GlobalDep), new string[1]
                 {
                     "Parameters.AIP_MenuName_2"
                 }),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_AnalogIP_2031710911_1889322133_2_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("Parameters.AIP_MenuName_2")
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_AnalogIP_2031710911_1889322133_2_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute("Parameters.AIP_MenuName_2")
             };
             // A fresh array is returned on each call.
             return dataObjectDecoratorAttributeBaseArray;
@@ -314,12 +314,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // The length of 6 matches the initializers. The GUID is unique to this page.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_SysUnits_2033150456_952434192_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "4c4a4440-7555-4a69-334d-69a76200daf7", "Page 1", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 2),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_SysUnits_2033150456_952434192_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Page1", "4c4a4440-7555-4a69-334d-69a76200daf7", "Page 1", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // A new array is returned on each call.
             return dataObjectDecoratorAttributeBaseArray;
@@ -334,13 +334,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // Seven entries because NotPrintableAttribute is included.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_Detector_2033827438_111606028_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Detector", "4b4c4142-743f-3c6a-3746-81a293744266", "Detector", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_Detector_2033827438_111606028_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Detector", "4b4c4142-743f-3c6a-3746-81a293744266", "Detector", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // A new array is returned on each call.
             return dataObjectDecoratorAttributeBaseArray;
@@ -355,13 +355,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0301_NMS8x
             // The length of 7 must match the seven initializers.
             global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] dataObjectDecoratorAttributeBaseArray = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7]
             {
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_TestIP_Ext_2038862897_2128910340_1_MenuItemsList)),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TestIPEXY_1", "9c8c9b9d-dc7f-343d-36f6-4881688c8a6b", "Test IPE 1", "no description available"),
-                (global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle) 5),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute((global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess) 0),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof (Online_TestIP_Ext_2038862897_2128910340_1_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TestIPEXY_1", "9c8c9b9d-dc7f-343d-36f6-4881688c8a6b", "Test IPE 1", "no description available"),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
             };
             // A new array is returned on each call.
             return dataObjectDecoratorAttributeBaseArray;
