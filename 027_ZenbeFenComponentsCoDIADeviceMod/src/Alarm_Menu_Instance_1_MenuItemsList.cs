@@ -19,21 +19,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       // HH, H, L, so the two groups are not in matching order.
       return new MenuListItem[15]
       {
-        (MenuListItem) new ParameterMenuListItem("MA_Mode_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_ClearAlarm_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_InputSelector_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_ValueHH_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_ValueH_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_ValueL_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_ValueLL_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_ErrorValue_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_Hysteresis_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_ValueUnit_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_TauDamping_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_AlarmLLEvent_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_AlarmHHEvent_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_AlarmHEvent_1"),
-        (MenuListItem) new ParameterMenuListItem("MA_AlarmLEvent_1")
+        new ParameterMenuListItem("MA_Mode_1"),
+        new ParameterMenuListItem("MA_ClearAlarm_1"),
+        new ParameterMenuListItem("MA_InputSelector_1"),
+        new ParameterMenuListItem("MA_ValueHH_1"),
+        new ParameterMenuListItem("MA_ValueH_1"),
+        new ParameterMenuListItem("MA_ValueL_1"),
+        new ParameterMenuListItem("MA_ValueLL_1"),
+        new ParameterMenuListItem("MA_ErrorValue_1"),
+        new ParameterMenuListItem("MA_Hysteresis_1"),
+        new ParameterMenuListItem("MA_ValueUnit_1"),
+        new ParameterMenuListItem("MA_TauDamping_1"),
+        new ParameterMenuListItem("MA_AlarmLLEvent_1"),
+        new ParameterMenuListItem("MA_AlarmHHEvent_1"),
+        new ParameterMenuListItem("MA_AlarmHEvent_1"),
+        new ParameterMenuListItem("MA_AlarmLEvent_1")
       };
     }
   }

@@ -17,8 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[2]
       {
-        (MenuListItem) new ParameterMenuListItem("MHYTD_StartingLevel_1"),
-        (MenuListItem) new ParameterMenuListItem("MHYTD_DeformationFactor_1")
+        new ParameterMenuListItem("MHYTD_StartingLevel_1"),
+        new ParameterMenuListItem("MHYTD_DeformationFactor_1")
       };
     }
   }

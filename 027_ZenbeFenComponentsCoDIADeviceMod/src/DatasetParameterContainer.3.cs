@@ -35,14 +35,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] Check_DiagListItem3Union_Local_MI_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (Check_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1c354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (Check_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1c354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
     };
 
     /// <summary>
@@ -52,14 +52,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] Out_Of_Specification_DiagListItem3Union_Local_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "5d10265b-9b38-450e-3a0f-3930dbb4d0e9", "Diagnostics 3", "Diagnostics 3")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "5d10265b-9b38-450e-3a0f-3930dbb4d0e9", "Diagnostics 3", "Diagnostics 3")
     };
 
     /// <summary>
@@ -69,14 +69,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] Out_Of_Specification_DiagListItem3Union_Local_MI_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1c354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1c354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
     };
 
     /// <summary>
@@ -86,14 +86,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] NotCategorized_DiagListItem3Union_Local_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (NotCategorized_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "5634332d-8618-2b13-e8a5-d100ccb7ddfb", "Diagnostics 3", "Diagnostics 3")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (NotCategorized_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "5634332d-8618-2b13-e8a5-d100ccb7ddfb", "Diagnostics 3", "Diagnostics 3")
     };
 
     /// <summary>
@@ -102,14 +102,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] NotCategorized_DiagListItem3Union_Local_MI_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (NotCategorized_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1c354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (NotCategorized_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1c354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
     };
 
     /// <summary>
@@ -120,14 +120,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] Failure_DiagListItem4Union_Local_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (Failure_DiagListItem4Union_Local_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "23ec92b3-23fb-aecc-e5d1-d100b8c9c8e5", "Diagnostics 4", "Diagnostics 4")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (Failure_DiagListItem4Union_Local_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "23ec92b3-23fb-aecc-e5d1-d100b8c9c8e5", "Diagnostics 4", "Diagnostics 4")
     };
 
     /// <summary>
@@ -136,14 +136,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] Failure_DiagListItem4Union_Local_MI_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (Failure_DiagListItem4Union_Local_MI_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1d354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (Failure_DiagListItem4Union_Local_MI_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1d354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
     };
 
     /// <summary>
@@ -153,14 +153,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] Maintenance_DiagListItem4Union_Local_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (Maintenance_DiagListItem4Union_Local_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "3e330527-5d10-bab4-dfc5-b3e5d7dedcfa", "Diagnostics 4", "Diagnostics 4")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (Maintenance_DiagListItem4Union_Local_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "3e330527-5d10-bab4-dfc5-b3e5d7dedcfa", "Diagnostics 4", "Diagnostics 4")
     };
 
     /// <summary>
@@ -169,14 +169,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] Maintenance_DiagListItem4Union_Local_MI_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (Maintenance_DiagListItem4Union_Local_MI_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1d354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (Maintenance_DiagListItem4Union_Local_MI_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1d354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
     };
 
     /// <summary>
@@ -186,14 +186,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] Check_DiagListItem4Union_Local_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (Check_DiagListItem4Union_Local_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "c2c4b5d0-ebe7-e6d2-cad6-cde5a8cebd9a", "Diagnostics 4", "Diagnostics 4")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (Check_DiagListItem4Union_Local_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "c2c4b5d0-ebe7-e6d2-cad6-cde5a8cebd9a", "Diagnostics 4", "Diagnostics 4")
     };
 
     /// <summary>
@@ -202,14 +202,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] Check_DiagListItem4Union_Local_MI_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (Check_DiagListItem4Union_Local_MI_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1d354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (Check_DiagListItem4Union_Local_MI_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1d354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
     };
 
     /// <summary>
@@ -219,14 +219,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] Out_Of_Specification_DiagListItem4Union_Local_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem4Union_Local_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "5d11265b-9b38-450e-3a0f-3931dbb4d0e9", "Diagnostics 4", "Diagnostics 4")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem4Union_Local_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (DeviceStates_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "5d11265b-9b38-450e-3a0f-3931dbb4d0e9", "Diagnostics 4", "Diagnostics 4")
     };
 
     /// <summary>
@@ -235,14 +235,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] Out_Of_Specification_DiagListItem4Union_Local_MI_Attrs() => new DataObjectDecoratorAttributeBase[8]
     {
-      (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-      (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-      (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem4Union_Local_MI_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
-      (DataObjectDecoratorAttributeBase) new ConstantU32DefaultAttribute(0U),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
-      (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((ushort) 1),
-      (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1d354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
+      new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
+      new DeviceReadableWritableAttribute(true, false),
+      new DependencyAttribute(typeof (Out_Of_Specification_DiagListItem4Union_Local_MI_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
+      new ConstantU32DefaultAttribute(0U),
+      new ConstantEDDEnumeratedListAttribute(typeof (RemedyInformation_ENUM32)),
+      new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+      new UserLevelValidityAttribute((ushort) 1),
+      new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "1d354c11-7a64-3236-1532-59781f45e009", "Remedy information", "Remedy information")
     };
   }
 }

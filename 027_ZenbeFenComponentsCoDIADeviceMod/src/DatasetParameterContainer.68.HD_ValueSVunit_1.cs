@@ -74,13 +74,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // 13". It is dynamic, unlike the constant "6.4f" on other parameters.
             attrs[6] = new DynamicEDDEditDisplayFormatAttribute("6.0f");
             attrs[7] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
-            attrs[8] = new DynamicUnitAttribute((string)"DeviceModelResources",(string)"_unit",(string)"3e5a665c-96a4-322b-3223-1a4e271e3028",(string)"unit",(string)"UNIT");
+            attrs[8] = new DynamicUnitAttribute("DeviceModelResources","_unit","3e5a665c-96a4-322b-3223-1a4e271e3028","unit","UNIT");
             // The strings name fields of this container, such as SU_DecimalPlacesLength_1 and
             // STD_LockingState_1. A renamed field must be renamed here too, or the dependency no
             // longer matches it.
             attrs[9] = new DependencyAttribute(typeof(HD_NMTBottomPoint_1_GlobalDep), "SU_DecimalPlacesLength_1", "HD_DeviceType_1", "SU_Length_1", "HD_NMTConfigureDevice_1", "STD_LockingState_1");
-            attrs[10] = new ConstantLabelAttribute((string)"DeviceModelResources",(string)"BottomPoint", (string)"f77a603d-7b6e-2d5a-5979-8da0547f6e97"    ,(string)"Bottom point",(string)"no description available");
-            attrs[11] = new ConstantHelpAttribute((string)"DeviceModelResources",(string)"NMTBottomPoint_TT", (string)"e4d7bb89-ecb0-3f2d-5479-92a26d647e9d" ,(string)"Shows the bottom clearance from the end of temperature probe or WB probe.",(string)"no description available");
+            attrs[10] = new ConstantLabelAttribute("DeviceModelResources","BottomPoint", "f77a603d-7b6e-2d5a-5979-8da0547f6e97"    ,"Bottom point","no description available");
+            attrs[11] = new ConstantHelpAttribute("DeviceModelResources","NMTBottomPoint_TT", "e4d7bb89-ecb0-3f2d-5479-92a26d647e9d" ,"Shows the bottom clearance from the end of temperature probe or WB probe.","no description available");
             attrs[12] = new UserLevelAttribute(1,2);
             return attrs;
         }
@@ -104,8 +104,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // Unlike the parameters marked NotPersistentAttribute, this one has a dataset affinity
             // and no such marker.
             attrs[8] = new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter);
-            attrs[9] = new ConstantLabelAttribute((string)"DeviceModelResources",(string)"LevelInputSelector", (string)"f4ec88b1-27e9-c2b2-c3d9-e4b8d4a7faa0"    ,(string)"Level source",(string)"no description available");
-            attrs[10] = new ConstantHelpAttribute((string)"DeviceModelResources",(string)"NMTLevelInputSelector_TT", (string)"591e0726-e7df-d6c7-eebe-a5f68dc5f7f5" ,(string)"Shows which source should be used for level reference sent to NMT to determine liquid/vapour temperature.Tank level or manual level.",(string)"no description available");
+            attrs[9] = new ConstantLabelAttribute("DeviceModelResources","LevelInputSelector", "f4ec88b1-27e9-c2b2-c3d9-e4b8d4a7faa0"    ,"Level source","no description available");
+            attrs[10] = new ConstantHelpAttribute("DeviceModelResources","NMTLevelInputSelector_TT", "591e0726-e7df-d6c7-eebe-a5f68dc5f7f5" ,"Shows which source should be used for level reference sent to NMT to determine liquid/vapour temperature.Tank level or manual level.","no description available");
             attrs[11] = new UserLevelAttribute(2);
             return attrs;
         }
@@ -124,8 +124,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[5] = new ConstantRangeAttribute((byte)1, (byte)24);
             attrs[6] = new ConstraintAttribute(typeof(U8MinMaxRule));
             attrs[7] = new DependencyAttribute(typeof(HD_NMTSelectElement_1_GlobalDep), "HD_DeviceType_1", "HD_NMTConfigureDevice_1", "STD_LockingState_1");
-            attrs[8] = new ConstantLabelAttribute((string)"DeviceModelResources",(string)"NMTSelectElement", (string)"f3bebdb1-2cd3-8abe-4448-6a775d835f89"    ,(string)"Select element",(string)"no description available");
-            attrs[9] = new ConstantHelpAttribute((string)"DeviceModelResources",(string)"NMTSelectElement_TT", (string)"bfc6bbda-fdad-c597-a9aa-628771518e9e" ,(string)"Chooses the temperature element to be configured manually.",(string)"no description available");
+            attrs[8] = new ConstantLabelAttribute("DeviceModelResources","NMTSelectElement", "f3bebdb1-2cd3-8abe-4448-6a775d835f89"    ,"Select element","no description available");
+            attrs[9] = new ConstantHelpAttribute("DeviceModelResources","NMTSelectElement_TT", "bfc6bbda-fdad-c597-a9aa-628771518e9e" ,"Chooses the temperature element to be configured manually.","no description available");
             attrs[10] = new UserLevelAttribute(1,2);
             return attrs;
         }
@@ -146,13 +146,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // dependency list.
             attrs[6] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             attrs[7] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
-            attrs[8] = new DynamicUnitAttribute((string)"DeviceModelResources",(string)"_unit",(string)"2d232526-8046-f0ec-02c6-09340c1930e8",(string)"unit",(string)"UNIT");
+            attrs[8] = new DynamicUnitAttribute("DeviceModelResources","_unit","2d232526-8046-f0ec-02c6-09340c1930e8","unit","UNIT");
             attrs[9] = new DependencyAttribute(typeof(HD_ValueSV_1_GlobalDep), "HD_DeviceClass_1", "HD_DeviceType_1", "HD_OperatingMode_1", "HD_ValueSVName_1", "HD_ValueSVunit_1");
             // The label is read from the HD_ValueSVName_1 parameter instead of a resource. That
             // name is also in the dependency list above, so the label can follow the name the
             // device reports.
             attrs[10] = new DynamicLabelAttribute("$.Parameters.HD_ValueSVName_1");
-            attrs[11] = new ConstantHelpAttribute((string)"DeviceModelResources",(string)"ValueSV_TT", (string)"796a4d4c-9781-5e60-08e8-001ec1061526" ,(string)"Shows the second HART variable (SV).",(string)"no description available");
+            attrs[11] = new ConstantHelpAttribute("DeviceModelResources","ValueSV_TT", "796a4d4c-9781-5e60-08e8-001ec1061526" ,"Shows the second HART variable (SV).","no description available");
             attrs[12] = new UserLevelValidityAttribute(1);
             return attrs;
         }
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // on the configuration unit's software version.
             attrs[6] = new DependencyAttribute(typeof(HD_NMTWaterLevelUpdate_1_GlobalDep), "HD_DeviceType_1", "HD_NMTSoftwareVersion_1", "STD_LockingState_1");
             attrs[7] = new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter);
-            attrs[8] = new ConstantLabelAttribute((string)"DeviceModelResources",(string)"UpdateWaterLevel", (string)"e4cfa2c2-14e2-abb5-cf8d-e97977537ba4"    ,(string)"Update water level",(string)"no description available");
+            attrs[8] = new ConstantLabelAttribute("DeviceModelResources","UpdateWaterLevel", "e4cfa2c2-14e2-abb5-cf8d-e97977537ba4"    ,"Update water level","no description available");
             attrs[9] = new UserLevelAttribute(1,2);
             return attrs;
         }
@@ -191,8 +191,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[5] = new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,16}$");
             attrs[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attrs[7] = new EDDStringSizeAttribute((int)16);
-            attrs[8] = new ConstantLabelAttribute((string)"DeviceModelResources",(string)"Device_Description", (string)"c7e1d3aa-2cdc-d2b2-d4ac-e27963797d8b"    ,(string)"Device description ",(string)"no description available");
-            attrs[9] = new ConstantHelpAttribute((string)"DeviceModelResources",(string)"DeviceDescription_TT", (string)"f0ccc3d1-0ef9-aece-b8bf-b8e1676f7593" ,(string)"Shows a user defined HART descriptor of the connected device",(string)"no description available");
+            attrs[8] = new ConstantLabelAttribute("DeviceModelResources","Device_Description", "c7e1d3aa-2cdc-d2b2-d4ac-e27963797d8b"    ,"Device description ","no description available");
+            attrs[9] = new ConstantHelpAttribute("DeviceModelResources","DeviceDescription_TT", "f0ccc3d1-0ef9-aece-b8bf-b8e1676f7593" ,"Shows a user defined HART descriptor of the connected device","no description available");
             attrs[10] = new UserLevelValidityAttribute(1);
             return attrs;
         }
@@ -224,8 +224,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[5] = new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,10}$");
             attrs[6] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
             attrs[7] = new EDDStringSizeAttribute((int)10);
-            attrs[8] = new ConstantLabelAttribute((string)"DeviceModelResources",(string)"Device_Date", (string)"4b6b3043-c06e-6672-6b3d-70775b171a19"    ,(string)"Device date ",(string)"no description available");
-            attrs[9] = new ConstantHelpAttribute((string)"DeviceModelResources",(string)"DeviceDate_TT", (string)"6c394d6f-9889-7944-676f-537f59601ef5" ,(string)"Shows the date of the connected HART device. (e.g.: the last configuration change)",(string)"no description available");
+            attrs[8] = new ConstantLabelAttribute("DeviceModelResources","Device_Date", "4b6b3043-c06e-6672-6b3d-70775b171a19"    ,"Device date ","no description available");
+            attrs[9] = new ConstantHelpAttribute("DeviceModelResources","DeviceDate_TT", "6c394d6f-9889-7944-676f-537f59601ef5" ,"Shows the date of the connected HART device. (e.g.: the last configuration change)","no description available");
             attrs[10] = new UserLevelValidityAttribute(1);
             return attrs;
         }
@@ -241,12 +241,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[5] = new DynamicRangeAttribute(-3E+38F, 3E+38F);
             attrs[6] = new DynamicEDDEditDisplayFormatAttribute("6.0f");
             attrs[7] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
-            attrs[8] = new DynamicUnitAttribute((string)"DeviceModelResources",(string)"_unit",(string)"6c2c5063-ad8f-7f27-0822-2f4c0d402137",(string)"unit",(string)"UNIT");
+            attrs[8] = new DynamicUnitAttribute("DeviceModelResources","_unit","6c2c5063-ad8f-7f27-0822-2f4c0d402137","unit","UNIT");
             // The temperature decimal places and unit drive this value, where the bottom point
             // uses the length ones.
             attrs[9] = new DependencyAttribute(typeof(HD_NMTTempElemOpen_1_GlobalDep), "SU_DecimalPlacesTemperature_1", "HD_DeviceType_1", "HD_NMTConfigureDevice_1", "STD_LockingState_1", "SU_Temperature_1");
-            attrs[10] = new ConstantLabelAttribute((string)"DeviceModelResources",(string)"NMTTempElemOpen", (string)"cee9a0bc-0fae-4a39-444f-6b94477f5f93"    ,(string)"Temperature element open",(string)"no description available");
-            attrs[11] = new ConstantHelpAttribute((string)"DeviceModelResources",(string)"NMTTempElemOpen_TT", (string)"eaa9c6bd-d8cc-948c-5c57-7f716d519879" ,(string)"Sets the displayed temperature if element is not connected (open).",(string)"no description available");
+            attrs[10] = new ConstantLabelAttribute("DeviceModelResources","NMTTempElemOpen", "cee9a0bc-0fae-4a39-444f-6b94477f5f93"    ,"Temperature element open","no description available");
+            attrs[11] = new ConstantHelpAttribute("DeviceModelResources","NMTTempElemOpen_TT", "eaa9c6bd-d8cc-948c-5c57-7f716d519879" ,"Sets the displayed temperature if element is not connected (open).","no description available");
             attrs[12] = new UserLevelAttribute(1,2);
             return attrs;
         }
@@ -261,13 +261,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             attrs[4] = new DynamicRangeAttribute(-3E+38F, 3E+38F);
             attrs[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             attrs[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
-            attrs[7] = new DynamicUnitAttribute((string)"DeviceModelResources",(string)"_unit",(string)"3e5a665c-a196-2c2c-2422-164434152828",(string)"unit",(string)"UNIT");
+            attrs[7] = new DynamicUnitAttribute("DeviceModelResources","_unit","3e5a665c-a196-2c2c-2422-164434152828","unit","UNIT");
             // The manual level depends on HD_DeviceClass_1 and SU_Length_1, but not on
             // HD_NMTConfigureDevice_1, which the per-element parameters use.
             attrs[8] = new DependencyAttribute(typeof(HD_NMTManualLevel_1_GlobalDep), "HD_DeviceClass_1", "HD_DeviceType_1", "SU_Length_1", "STD_LockingState_1");
             attrs[9] = new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter);
-            attrs[10] = new ConstantLabelAttribute((string)"DeviceModelResources",(string)"ManualValue", (string)"f571583d-7b6e-384c-5e6c-79a04c706d94"    ,(string)"Manual value",(string)"no description available");
-            attrs[11] = new ConstantHelpAttribute((string)"DeviceModelResources",(string)"NMTManualLevel_TT", (string)"e8c6b389-ecb0-3f38-5165-8d955e5f70a0" ,(string)"Shows the manual set level.",(string)"no description available");
+            attrs[10] = new ConstantLabelAttribute("DeviceModelResources","ManualValue", "f571583d-7b6e-384c-5e6c-79a04c706d94"    ,"Manual value","no description available");
+            attrs[11] = new ConstantHelpAttribute("DeviceModelResources","NMTManualLevel_TT", "e8c6b389-ecb0-3f38-5165-8d955e5f70a0" ,"Shows the manual set level.","no description available");
             attrs[12] = new UserLevelAttribute(2);
             return attrs;
         }
@@ -286,8 +286,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             // No range attribute is given, so U16MinMaxRule has no explicit limits from this
             // method.
             attrs[6] = new ConstraintAttribute(typeof(U16MinMaxRule));
-            attrs[7] = new ConstantLabelAttribute((string)"DeviceModelResources",(string)"DeviceType", (string)"4b6b3043-c06e-6672-6072-7f780e131a19"    ,(string)"Device type",(string)"no description available");
-            attrs[8] = new ConstantHelpAttribute((string)"DeviceModelResources",(string)"DeviceTypeHART_TT", (string)"c08d4d6f-9889-7954-7f6b-6380425e7255" ,(string)"Shows the device type with which the measuring device is registered with the HART Communication Foundation",(string)"no description available");
+            attrs[7] = new ConstantLabelAttribute("DeviceModelResources","DeviceType", "4b6b3043-c06e-6672-6072-7f780e131a19"    ,"Device type","no description available");
+            attrs[8] = new ConstantHelpAttribute("DeviceModelResources","DeviceTypeHART_TT", "c08d4d6f-9889-7954-7f6b-6380425e7255" ,"Shows the device type with which the measuring device is registered with the HART Communication Foundation","no description available");
             attrs[9] = new UserLevelValidityAttribute(1);
             return attrs;
         }

@@ -35,15 +35,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		{
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new MenuMenuListItem("Offline_AdvancedSetupPage_1044002669_955145056_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_InputOutput_1889322133_955145056_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_Communication_199341039_955145056_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_ApplicationAdvSetup_1034382221_955145056_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_TGSafetySettings_2094736317_955145056_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_SensorConfigX_1779362236_955145056_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_DisplaySetup_1984180660_955145056_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_SysUnits_952434192_955145056_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_Administration_1781271442_955145056_1")
+				new MenuMenuListItem("Offline_AdvancedSetupPage_1044002669_955145056_1"),
+				new MenuMenuListItem("Offline_InputOutput_1889322133_955145056_1"),
+				new MenuMenuListItem("Offline_Communication_199341039_955145056_1"),
+				new MenuMenuListItem("Offline_ApplicationAdvSetup_1034382221_955145056_1"),
+				new MenuMenuListItem("Offline_TGSafetySettings_2094736317_955145056_1"),
+				new MenuMenuListItem("Offline_SensorConfigX_1779362236_955145056_1"),
+				new MenuMenuListItem("Offline_DisplaySetup_1984180660_955145056_1"),
+				new MenuMenuListItem("Offline_SysUnits_952434192_955145056_1"),
+				new MenuMenuListItem("Offline_Administration_1781271442_955145056_1")
 			};
 		}
 

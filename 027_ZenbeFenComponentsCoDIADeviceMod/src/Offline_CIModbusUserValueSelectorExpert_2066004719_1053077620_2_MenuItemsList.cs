@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       // compile; update both together.
       return new MenuListItem[1]
       {
-        (MenuListItem) new MenuMenuListItem("Offline_CIModbusUserValueSelectorExpert_57863180_2066004719_2")
+        new MenuMenuListItem("Offline_CIModbusUserValueSelectorExpert_57863180_2066004719_2")
       };
     }
   }
@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[1]
       {
-        (MenuListItem) new MenuMenuListItem("Offline_DisplayPage1_868583058_2066043291_1")
+        new MenuMenuListItem("Offline_DisplayPage1_868583058_2066043291_1")
       };
     }
   }
@@ -47,10 +47,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       // values in step with the sibling zero-weight list if either changes.
       return new MenuListItem[4]
       {
-        (MenuListItem) new ParameterMenuListItem(0, (MenuListItemAttribute) 4, "SMS_AdcZeroCalibration_1"),
-        (MenuListItem) new ParameterMenuListItem(0, (MenuListItemAttribute) 4, "SMS_CalibrationStatus_1"),
-        (MenuListItem) new ColumnbreakMenuListItem(0),
-        (MenuListItem) new ImageMenuListItem(0, (MenuListItemAttribute) 64, new DataObjectReferenceValue("SetupMeasureZeroWeight_2073798145_1197423576_1_Image"), false)
+        new ParameterMenuListItem(0, (MenuListItemAttribute) 4, "SMS_AdcZeroCalibration_1"),
+        new ParameterMenuListItem(0, (MenuListItemAttribute) 4, "SMS_CalibrationStatus_1"),
+        new ColumnbreakMenuListItem(0),
+        new ImageMenuListItem(0, (MenuListItemAttribute) 64, new DataObjectReferenceValue("SetupMeasureZeroWeight_2073798145_1197423576_1_Image"), false)
       };
     }
   }
@@ -61,8 +61,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[2]
       {
-        (MenuListItem) new MenuMenuListItem("Offline_DensityValuesExpertPage_1285073587_2074467043_1"),
-        (MenuListItem) new MenuMenuListItem("Offline_ProfileDensityValuesExpert_215934392_2074467043_1")
+        new MenuMenuListItem("Offline_DensityValuesExpertPage_1285073587_2074467043_1"),
+        new MenuMenuListItem("Offline_ProfileDensityValuesExpert_215934392_2074467043_1")
       };
     }
   }
@@ -79,11 +79,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       // attribute value is passed for them.
       return new MenuListItem[5]
       {
-        (MenuListItem) new ParameterMenuListItem("TB2L_HyTDEnabled_1"),
-        (MenuListItem) new ParameterMenuListItem("MHYTD_StartingLevel_1"),
-        (MenuListItem) new ParameterMenuListItem("MHYTD_DeformationFactor_1"),
-        (MenuListItem) new ColumnbreakMenuListItem(0),
-        (MenuListItem) new ImageMenuListItem(0, (MenuListItemAttribute) 64, new DataObjectReferenceValue("HyTDPage_2076278873_1585478888_1_Image"), false)
+        new ParameterMenuListItem("TB2L_HyTDEnabled_1"),
+        new ParameterMenuListItem("MHYTD_StartingLevel_1"),
+        new ParameterMenuListItem("MHYTD_DeformationFactor_1"),
+        new ColumnbreakMenuListItem(0),
+        new ImageMenuListItem(0, (MenuListItemAttribute) 64, new DataObjectReferenceValue("HyTDPage_2076278873_1585478888_1_Image"), false)
       };
     }
   }
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[1]
       {
-        (MenuListItem) new MenuMenuListItem("Offline_TGSafetySettingsPage_302597771_2094736317_1")
+        new MenuMenuListItem("Offline_TGSafetySettingsPage_302597771_2094736317_1")
       };
     }
   }
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[1]
       {
-        (MenuListItem) new MenuMenuListItem("Offline_SoftwareVersion_252261988_2110038026_1")
+        new MenuMenuListItem("Offline_SoftwareVersion_252261988_2110038026_1")
       };
     }
   }
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[1]
       {
-        (MenuListItem) new ParameterMenuListItem("DISP_PrivateCode_1")
+        new ParameterMenuListItem("DISP_PrivateCode_1")
       };
     }
   }
@@ -131,9 +131,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[3]
       {
-        (MenuListItem) new ParameterMenuListItem(0, (MenuListItemAttribute) 4, "SMS_AdcZeroCalibration_1"),
-        (MenuListItem) new ColumnbreakMenuListItem(0),
-        (MenuListItem) new ImageMenuListItem(0, (MenuListItemAttribute) 64, new DataObjectReferenceValue("SetupSetZeroWeight_2115477903_1197423576_1_Image"), false)
+        new ParameterMenuListItem(0, (MenuListItemAttribute) 4, "SMS_AdcZeroCalibration_1"),
+        new ColumnbreakMenuListItem(0),
+        new ImageMenuListItem(0, (MenuListItemAttribute) 64, new DataObjectReferenceValue("SetupSetZeroWeight_2115477903_1197423576_1_Image"), false)
       };
     }
   }
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[1]
       {
-        (MenuListItem) new MenuMenuListItem("Offline_DensityApplicationPage_564194841_2116902956_1")
+        new MenuMenuListItem("Offline_DensityApplicationPage_564194841_2116902956_1")
       };
     }
   }
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[1]
       {
-        (MenuListItem) new MenuMenuListItem("Offline_HARTConfigPage_329055479_2119280682_1")
+        new MenuMenuListItem("Offline_HARTConfigPage_329055479_2119280682_1")
       };
     }
   }
@@ -169,11 +169,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[5]
       {
-        (MenuListItem) new ParameterMenuListItem("DIO_OperatingMode_1"),
-        (MenuListItem) new ParameterMenuListItem("DIO_InputSelector_1"),
-        (MenuListItem) new ParameterMenuListItem("DIO_Polarity_1"),
-        (MenuListItem) new ParameterMenuListItem("DIO_UsedForSIL_1"),
-        (MenuListItem) new ParameterMenuListItem("DIO_ExpectedSILChain_1")
+        new ParameterMenuListItem("DIO_OperatingMode_1"),
+        new ParameterMenuListItem("DIO_InputSelector_1"),
+        new ParameterMenuListItem("DIO_Polarity_1"),
+        new ParameterMenuListItem("DIO_UsedForSIL_1"),
+        new ParameterMenuListItem("DIO_ExpectedSILChain_1")
       };
     }
   }
@@ -194,75 +194,75 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       // array length.
       return new MenuListItem[68]
       {
-        (MenuListItem) new ParameterMenuListItem("OfflineConfiguration_SelectionOk_Local"),
-        (MenuListItem) new ParameterMenuListItem("TestOP_Ext_ActInstance"),
-        (MenuListItem) new ParameterMenuListItem("TestIP_Digital_ActInstance"),
-        (MenuListItem) new ParameterMenuListItem("TestOP_Digital_ActInstance"),
-        (MenuListItem) new ParameterMenuListItem("TestIP_Ext_ActInstance"),
-        (MenuListItem) new ParameterMenuListItem("SensorModuleRadar_ActInstance"),
-        (MenuListItem) new ParameterMenuListItem("SensorModuleServo_ActInstance"),
-        (MenuListItem) new ParameterMenuListItem("ModuleInfo_ActInstance"),
+        new ParameterMenuListItem("OfflineConfiguration_SelectionOk_Local"),
+        new ParameterMenuListItem("TestOP_Ext_ActInstance"),
+        new ParameterMenuListItem("TestIP_Digital_ActInstance"),
+        new ParameterMenuListItem("TestOP_Digital_ActInstance"),
+        new ParameterMenuListItem("TestIP_Ext_ActInstance"),
+        new ParameterMenuListItem("SensorModuleRadar_ActInstance"),
+        new ParameterMenuListItem("SensorModuleServo_ActInstance"),
+        new ParameterMenuListItem("ModuleInfo_ActInstance"),
 
-        (MenuListItem) new MenuMenuListItem("Trend_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("CalcHyTD_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("Supervision_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("Alarm_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("Alarm_Menu_Instance_2"),
-        (MenuListItem) new MenuMenuListItem("Alarm_Menu_Instance_3"),
-        (MenuListItem) new MenuMenuListItem("Alarm_Menu_Instance_4"),
-        (MenuListItem) new MenuMenuListItem("TankBlock1_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("SIL_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("StandardExt_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("AnalogIO_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("AnalogIO_Menu_Instance_2"),
-        (MenuListItem) new MenuMenuListItem("TankBlock1L_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("CalcHTMS_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("TankBlock2_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("ComInterface_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("ComInterface_Menu_Instance_2"),
-        (MenuListItem) new MenuMenuListItem("SensorModuleRadar_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("CalcCTSh_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("DigitalIO_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("DigitalIO_Menu_Instance_2"),
-        (MenuListItem) new MenuMenuListItem("DigitalIO_Menu_Instance_3"),
-        (MenuListItem) new MenuMenuListItem("DigitalIO_Menu_Instance_4"),
-        (MenuListItem) new MenuMenuListItem("DigitalIO_Menu_Instance_5"),
-        (MenuListItem) new MenuMenuListItem("DigitalIO_Menu_Instance_6"),
-        (MenuListItem) new MenuMenuListItem("DigitalIO_Menu_Instance_7"),
-        (MenuListItem) new MenuMenuListItem("DigitalIO_Menu_Instance_8"),
-        (MenuListItem) new MenuMenuListItem("HartAnalog_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("AnalogIP_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("AnalogIP_Menu_Instance_2"),
-        (MenuListItem) new MenuMenuListItem("HARTOutput_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("SensorModuleServo_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("LevelReferenceCheck_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("LevelReferenceCheck_Menu_Instance_2"),
-        (MenuListItem) new MenuMenuListItem("Standard_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("SystemUnit_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("Display_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("IOModule_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("IOModule_Menu_Instance_2"),
-        (MenuListItem) new MenuMenuListItem("IOModule_Menu_Instance_3"),
-        (MenuListItem) new MenuMenuListItem("IOModule_Menu_Instance_4"),
-        (MenuListItem) new MenuMenuListItem("IOModule_Menu_Instance_5"),
-        (MenuListItem) new MenuMenuListItem("CalcHTG_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_2"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_3"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_4"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_5"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_6"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_7"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_8"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_9"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_10"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_11"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_12"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_13"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_14"),
-        (MenuListItem) new MenuMenuListItem("HartDevice_Menu_Instance_15"),
-        (MenuListItem) new MenuMenuListItem("CalcCLG_Menu_Instance_1"),
-        (MenuListItem) new MenuMenuListItem("TankBlock2L_Menu_Instance_1")
+        new MenuMenuListItem("Trend_Menu_Instance_1"),
+        new MenuMenuListItem("CalcHyTD_Menu_Instance_1"),
+        new MenuMenuListItem("Supervision_Menu_Instance_1"),
+        new MenuMenuListItem("Alarm_Menu_Instance_1"),
+        new MenuMenuListItem("Alarm_Menu_Instance_2"),
+        new MenuMenuListItem("Alarm_Menu_Instance_3"),
+        new MenuMenuListItem("Alarm_Menu_Instance_4"),
+        new MenuMenuListItem("TankBlock1_Menu_Instance_1"),
+        new MenuMenuListItem("SIL_Menu_Instance_1"),
+        new MenuMenuListItem("StandardExt_Menu_Instance_1"),
+        new MenuMenuListItem("AnalogIO_Menu_Instance_1"),
+        new MenuMenuListItem("AnalogIO_Menu_Instance_2"),
+        new MenuMenuListItem("TankBlock1L_Menu_Instance_1"),
+        new MenuMenuListItem("CalcHTMS_Menu_Instance_1"),
+        new MenuMenuListItem("TankBlock2_Menu_Instance_1"),
+        new MenuMenuListItem("ComInterface_Menu_Instance_1"),
+        new MenuMenuListItem("ComInterface_Menu_Instance_2"),
+        new MenuMenuListItem("SensorModuleRadar_Menu_Instance_1"),
+        new MenuMenuListItem("CalcCTSh_Menu_Instance_1"),
+        new MenuMenuListItem("DigitalIO_Menu_Instance_1"),
+        new MenuMenuListItem("DigitalIO_Menu_Instance_2"),
+        new MenuMenuListItem("DigitalIO_Menu_Instance_3"),
+        new MenuMenuListItem("DigitalIO_Menu_Instance_4"),
+        new MenuMenuListItem("DigitalIO_Menu_Instance_5"),
+        new MenuMenuListItem("DigitalIO_Menu_Instance_6"),
+        new MenuMenuListItem("DigitalIO_Menu_Instance_7"),
+        new MenuMenuListItem("DigitalIO_Menu_Instance_8"),
+        new MenuMenuListItem("HartAnalog_Menu_Instance_1"),
+        new MenuMenuListItem("AnalogIP_Menu_Instance_1"),
+        new MenuMenuListItem("AnalogIP_Menu_Instance_2"),
+        new MenuMenuListItem("HARTOutput_Menu_Instance_1"),
+        new MenuMenuListItem("SensorModuleServo_Menu_Instance_1"),
+        new MenuMenuListItem("LevelReferenceCheck_Menu_Instance_1"),
+        new MenuMenuListItem("LevelReferenceCheck_Menu_Instance_2"),
+        new MenuMenuListItem("Standard_Menu_Instance_1"),
+        new MenuMenuListItem("SystemUnit_Menu_Instance_1"),
+        new MenuMenuListItem("Display_Menu_Instance_1"),
+        new MenuMenuListItem("IOModule_Menu_Instance_1"),
+        new MenuMenuListItem("IOModule_Menu_Instance_2"),
+        new MenuMenuListItem("IOModule_Menu_Instance_3"),
+        new MenuMenuListItem("IOModule_Menu_Instance_4"),
+        new MenuMenuListItem("IOModule_Menu_Instance_5"),
+        new MenuMenuListItem("CalcHTG_Menu_Instance_1"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_1"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_2"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_3"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_4"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_5"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_6"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_7"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_8"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_9"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_10"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_11"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_12"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_13"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_14"),
+        new MenuMenuListItem("HartDevice_Menu_Instance_15"),
+        new MenuMenuListItem("CalcCLG_Menu_Instance_1"),
+        new MenuMenuListItem("TankBlock2L_Menu_Instance_1")
       };
     }
   }

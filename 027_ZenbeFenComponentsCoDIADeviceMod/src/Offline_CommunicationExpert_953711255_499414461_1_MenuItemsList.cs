@@ -35,9 +35,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		{
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new MenuMenuListItem("Offline_CICommonExpert_1053077620_953711255_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_CICommonExpert_1053077620_953711255_2"),
-				(MenuListItem) new MenuMenuListItem("Offline_HARTOutputBCExpert_1555507498_953711255_1")
+				new MenuMenuListItem("Offline_CICommonExpert_1053077620_953711255_1"),
+				new MenuMenuListItem("Offline_CICommonExpert_1053077620_953711255_2"),
+				new MenuMenuListItem("Offline_HARTOutputBCExpert_1555507498_953711255_1")
 			};
 		}
 

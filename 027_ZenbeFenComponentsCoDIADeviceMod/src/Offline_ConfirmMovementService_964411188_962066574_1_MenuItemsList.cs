@@ -35,8 +35,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		{
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new ParameterMenuListItem("SMS_MoveDisplacerConfirm_1"),
-				(MenuListItem) new ParameterMenuListItem(0, MenuListItemAttribute.Wizard, "SMS_MoveDisplacerDirection_1")
+				new ParameterMenuListItem("SMS_MoveDisplacerConfirm_1"),
+				new ParameterMenuListItem(0, MenuListItemAttribute.Wizard, "SMS_MoveDisplacerDirection_1")
 			};
 		}
 

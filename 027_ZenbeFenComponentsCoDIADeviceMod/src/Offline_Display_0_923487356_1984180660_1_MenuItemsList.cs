@@ -42,60 +42,60 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// must match the device parameter names exactly.
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new ParameterMenuListItem("DISP_Language_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_MainMeasFormat_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_InputSelector01_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_DecimalPlaces01_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_InputSelector02_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_DecimalPlaces02_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_InputSelector03_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_DecimalPlaces03_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_InputSelector04_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_DecimalPlaces04_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_SeparationCharacter_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_VisuFormat_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_MainMeasDesignation_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_FreeText_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_AlternatingTime_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_DampingTime_1"),
-				(MenuListItem) new ParameterMenuListItem("DISP_BackLight_1"),
-				(MenuListItem) new ColumnbreakMenuListItem(0),
-				(MenuListItem) new ImageMenuListItem(0, MenuListItemAttribute.Image, new DataObjectReferenceValue("Display_0_923487356_1984180660_1_Image"), false),
-				(MenuListItem) new ColumnbreakMenuListItem(0),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_1", "7f7f5b2a-7b05-03f9-0c03-0b2be40f161d", "Decimal places 1", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] {
+				new ParameterMenuListItem("DISP_Language_1"),
+				new ParameterMenuListItem("DISP_MainMeasFormat_1"),
+				new ParameterMenuListItem("DISP_InputSelector01_1"),
+				new ParameterMenuListItem("DISP_DecimalPlaces01_1"),
+				new ParameterMenuListItem("DISP_InputSelector02_1"),
+				new ParameterMenuListItem("DISP_DecimalPlaces02_1"),
+				new ParameterMenuListItem("DISP_InputSelector03_1"),
+				new ParameterMenuListItem("DISP_DecimalPlaces03_1"),
+				new ParameterMenuListItem("DISP_InputSelector04_1"),
+				new ParameterMenuListItem("DISP_DecimalPlaces04_1"),
+				new ParameterMenuListItem("DISP_SeparationCharacter_1"),
+				new ParameterMenuListItem("DISP_VisuFormat_1"),
+				new ParameterMenuListItem("DISP_MainMeasDesignation_1"),
+				new ParameterMenuListItem("DISP_FreeText_1"),
+				new ParameterMenuListItem("DISP_AlternatingTime_1"),
+				new ParameterMenuListItem("DISP_DampingTime_1"),
+				new ParameterMenuListItem("DISP_BackLight_1"),
+				new ColumnbreakMenuListItem(0),
+				new ImageMenuListItem(0, MenuListItemAttribute.Image, new DataObjectReferenceValue("Display_0_923487356_1984180660_1_Image"), false),
+				new ColumnbreakMenuListItem(0),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_1", "7f7f5b2a-7b05-03f9-0c03-0b2be40f161d", "Decimal places 1", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces01_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "ded8b6e5-e6b1-a41f-6d5c-7c995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "ded8b6e5-e6b1-a41f-6d5c-7c995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces01_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Decimal places 1WizardEmptyLine", "", "\n*    *    *", "Decimal places 1Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Decimal places 1WizardEmptyLine", "", "\n*    *    *", "Decimal places 1Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces01_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_2", "7f7f5b2a-7c05-03f9-0c03-0b2be40f161d", "Decimal places 2", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_2", "7f7f5b2a-7c05-03f9-0c03-0b2be40f161d", "Decimal places 2", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces02_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "ded8b6e5-e6b2-a41f-6d5c-7c995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "ded8b6e5-e6b2-a41f-6d5c-7c995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces02_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Decimal places 2WizardEmptyLine", "", "\n*    *    *", "Decimal places 2Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Decimal places 2WizardEmptyLine", "", "\n*    *    *", "Decimal places 2Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces02_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_3", "7f7f5b2a-7d05-03f9-0c03-0b2be40f161d", "Decimal places 3", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_3", "7f7f5b2a-7d05-03f9-0c03-0b2be40f161d", "Decimal places 3", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces03_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "ded8b6e5-e6b3-a41f-6d5c-7c995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "ded8b6e5-e6b3-a41f-6d5c-7c995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces03_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Decimal places 3WizardEmptyLine", "", "\n*    *    *", "Decimal places 3Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Decimal places 3WizardEmptyLine", "", "\n*    *    *", "Decimal places 3Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces03_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_4", "7f7f5b2a-7e05-03f9-0c03-0b2be40f161d", "Decimal places 4", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlacesX_4", "7f7f5b2a-7e05-03f9-0c03-0b2be40f161d", "Decimal places 4", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces04_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "ded8b6e5-e6b4-a41f-6d5c-7c995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DecimalPlaces_OH", "ded8b6e5-e6b4-a41f-6d5c-7c995a885f96", "This selection does not affect the measurement and calculation accuracy of the device.", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces04_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Decimal places 4WizardEmptyLine", "", "\n*    *    *", "Decimal places 4Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Decimal places 4WizardEmptyLine", "", "\n*    *    *", "Decimal places 4Test "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.DISP_DecimalPlaces04_1"
 				})
 			};

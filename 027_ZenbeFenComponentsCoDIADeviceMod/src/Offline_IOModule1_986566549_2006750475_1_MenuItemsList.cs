@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		{
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new MenuMenuListItem("Offline_IOModule1Page_2053892186_986566549_1")
+				new MenuMenuListItem("Offline_IOModule1Page_2053892186_986566549_1")
 			};
 		}
 

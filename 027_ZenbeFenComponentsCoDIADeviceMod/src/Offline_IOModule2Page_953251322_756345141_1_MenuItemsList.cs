@@ -35,8 +35,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// Module type comes before slot number, and this order is the order shown on screen.
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new ParameterMenuListItem("IOM_ModuleType_2"),
-				(MenuListItem) new ParameterMenuListItem("IOM_SlotNumber_2")
+				new ParameterMenuListItem("IOM_ModuleType_2"),
+				new ParameterMenuListItem("IOM_SlotNumber_2")
 			};
 		}
 

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// screen.
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new MenuMenuListItem("Offline_LevelSettings_726360771_938556068_1")
+				new MenuMenuListItem("Offline_LevelSettings_726360771_938556068_1")
 			};
 		}
 

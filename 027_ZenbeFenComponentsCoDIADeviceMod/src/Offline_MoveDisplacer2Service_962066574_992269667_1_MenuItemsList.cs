@@ -35,10 +35,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 		{
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new MenuMenuListItem("Offline_SetDistance2Service_1481532179_962066574_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_SetDirection2Service_1466734839_962066574_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_ConfirmMovementService_964411188_962066574_1"),
-				(MenuListItem) new MenuMenuListItem("Offline_ShowMovementService_100241532_962066574_1")
+				new MenuMenuListItem("Offline_SetDistance2Service_1481532179_962066574_1"),
+				new MenuMenuListItem("Offline_SetDirection2Service_1466734839_962066574_1"),
+				new MenuMenuListItem("Offline_ConfirmMovementService_964411188_962066574_1"),
+				new MenuMenuListItem("Offline_ShowMovementService_100241532_962066574_1")
 			};
 		}
 

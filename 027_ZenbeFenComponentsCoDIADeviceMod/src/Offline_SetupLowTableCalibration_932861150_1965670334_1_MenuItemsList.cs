@@ -38,10 +38,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// the break would place it in the parameter column.
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new ParameterMenuListItem(0, MenuListItemAttribute.Wizard, "SMS_MakeDrumTable_1"),
-				(MenuListItem) new ParameterMenuListItem(0, MenuListItemAttribute.Wizard, "SMS_DrumTableCalibrationTimeWarning_1"),
-				(MenuListItem) new ColumnbreakMenuListItem(0),
-				(MenuListItem) new ImageMenuListItem(0, MenuListItemAttribute.Image, new DataObjectReferenceValue("SetupLowTableCalibration_932861150_1965670334_1_Image"), false)
+				new ParameterMenuListItem(0, MenuListItemAttribute.Wizard, "SMS_MakeDrumTable_1"),
+				new ParameterMenuListItem(0, MenuListItemAttribute.Wizard, "SMS_DrumTableCalibrationTimeWarning_1"),
+				new ColumnbreakMenuListItem(0),
+				new ImageMenuListItem(0, MenuListItemAttribute.Image, new DataObjectReferenceValue("SetupLowTableCalibration_932861150_1965670334_1_Image"), false)
 			};
 		}
 

@@ -38,10 +38,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// name must match an existing image object.
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new ParameterMenuListItem(0, MenuListItemAttribute.Wizard, "SMS_ReferenceCalibration2_1"),
-				(MenuListItem) new ParameterMenuListItem(0, MenuListItemAttribute.Wizard, "SMS_CalibrationStatus_1"),
-				(MenuListItem) new ColumnbreakMenuListItem(0),
-				(MenuListItem) new ImageMenuListItem(0, MenuListItemAttribute.Image, new DataObjectReferenceValue("SetupReferenceCalibrationFinished_988462642_776107197_1_Image"), false)
+				new ParameterMenuListItem(0, MenuListItemAttribute.Wizard, "SMS_ReferenceCalibration2_1"),
+				new ParameterMenuListItem(0, MenuListItemAttribute.Wizard, "SMS_CalibrationStatus_1"),
+				new ColumnbreakMenuListItem(0),
+				new ImageMenuListItem(0, MenuListItemAttribute.Image, new DataObjectReferenceValue("SetupReferenceCalibrationFinished_988462642_776107197_1_Image"), false)
 			};
 		}
 

@@ -40,18 +40,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// Renaming the parameter means updating all three references.
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new ParameterMenuListItem("SPV_SimulationFailsafeMode_1"),
-				(MenuListItem) new ParameterMenuListItem("SPV_SimulationEvent_1"),
-				(MenuListItem) new ParameterMenuListItem("SPV_SimulateDiagCode_1"),
-				(MenuListItem) new ParameterMenuListItem("SMS_SimulationDistanceOn_1"),
-				(MenuListItem) new ColumnbreakMenuListItem(0),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEvent", "836d6a39-b987-7b6d-7b47-81986c8623fd", "Diagnostic event simulation", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] {
+				new ParameterMenuListItem("SPV_SimulationFailsafeMode_1"),
+				new ParameterMenuListItem("SPV_SimulationEvent_1"),
+				new ParameterMenuListItem("SPV_SimulateDiagCode_1"),
+				new ParameterMenuListItem("SMS_SimulationDistanceOn_1"),
+				new ColumnbreakMenuListItem(0),
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEvent", "836d6a39-b987-7b6d-7b47-81986c8623fd", "Diagnostic event simulation", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.SPV_SimulateDiagCode_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEventOperator_OH", "69310811-9a5e-4528-4540-454caafbfdd9", "Select the diagnostic event to be simulated.\n\nNote:\nTo terminate the simulation, select \"Off\".", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEventOperator_OH", "69310811-9a5e-4528-4540-454caafbfdd9", "Select the diagnostic event to be simulated.\n\nNote:\nTo terminate the simulation, select \"Off\".", "Wizard help text"), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.SPV_SimulateDiagCode_1"
 				}),
-				(MenuListItem) new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Diagnostic event simulationWizardEmptyLine", "", "\n*    *    *", "Diagnostic event simulationTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
+				new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Diagnostic event simulationWizardEmptyLine", "", "\n*    *    *", "Diagnostic event simulationTest "), new global::CoDIA.Extension.EDDDataTypes.EDDDataTypes.Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] {
 					"Parameters.SPV_SimulateDiagCode_1"
 				})
 			};

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			// changing both places.
 			return new MenuListItem[] 
 			{
-				(MenuListItem) new MenuMenuListItem("Offline_SysUnits_2033150456_952434192_1")
+				new MenuMenuListItem("Offline_SysUnits_2033150456_952434192_1")
 			};
 		}
 

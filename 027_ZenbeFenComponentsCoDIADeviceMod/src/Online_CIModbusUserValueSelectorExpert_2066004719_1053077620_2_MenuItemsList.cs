@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
       // compile; update both together.
       return new MenuListItem[1]
       {
-        (MenuListItem) new MenuMenuListItem("Online_CIModbusUserValueSelectorExpert_57863180_2066004719_2")
+        new MenuMenuListItem("Online_CIModbusUserValueSelectorExpert_57863180_2066004719_2")
       };
     }
   }

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[1]
       {
-        (MenuListItem) new MenuMenuListItem("Online_DisplayPage1_868583058_2066043291_1")
+        new MenuMenuListItem("Online_DisplayPage1_868583058_2066043291_1")
       };
     }
   }

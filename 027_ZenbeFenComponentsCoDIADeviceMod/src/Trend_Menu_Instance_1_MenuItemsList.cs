@@ -17,11 +17,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
     {
       return new MenuListItem[5]
       {
-        (MenuListItem) new ParameterMenuListItem("HB_InputSelector1_1"),
-        (MenuListItem) new ParameterMenuListItem("HB_InputSelector2_1"),
-        (MenuListItem) new ParameterMenuListItem("HB_InputSelector3_1"),
-        (MenuListItem) new ParameterMenuListItem("HB_InputSelector4_1"),
-        (MenuListItem) new ParameterMenuListItem("HB_TrendInterval_1")
+        new ParameterMenuListItem("HB_InputSelector1_1"),
+        new ParameterMenuListItem("HB_InputSelector2_1"),
+        new ParameterMenuListItem("HB_InputSelector3_1"),
+        new ParameterMenuListItem("HB_InputSelector4_1"),
+        new ParameterMenuListItem("HB_TrendInterval_1")
       };
     }
   }
