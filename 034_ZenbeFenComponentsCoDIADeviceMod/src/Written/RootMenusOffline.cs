@@ -302,12 +302,12 @@ return attrs;}
         {
             return new DataObjectDecoratorAttributeBase[6]
     {
-      (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute(),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CHANNEL),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof (Offline_DeviceInfo_1961183064_862378087_1_MenuItemsList)),
-      (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "2b3a3203-dff9-fdb0-d39d-a7a0888ce1a4", "Device information", "no description available"),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
+      new EDDMenuConstraintAttribute(),
+      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CHANNEL),
+      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
+      new ConstantEDDMenuValueListAttribute(typeof (Offline_DeviceInfo_1961183064_862378087_1_MenuItemsList)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "2b3a3203-dff9-fdb0-d39d-a7a0888ce1a4", "Device information", "no description available"),
+      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
     };
         }
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ExpertPage_112223848_2144664700_1_Attrs()
@@ -338,12 +338,12 @@ return attrs;}
         {
             return new DataObjectDecoratorAttributeBase[6]
     {
-      (DataObjectDecoratorAttributeBase) new EDDMenuConstraintAttribute(),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CHANNEL),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-      (DataObjectDecoratorAttributeBase) new ConstantEDDMenuValueListAttribute(typeof (Offline_Sensors_1828870972_2144664700_1_MenuItemsList)),
-      (DataObjectDecoratorAttributeBase) new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Sensor", "cd0312ec-b458-6d63-653b-392e222b8c61", "Sensor", "no description available"),
-      (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
+      new EDDMenuConstraintAttribute(),
+      new ConstantEDDMenuStyleAttribute(EnumMenuStyle.CHANNEL),
+      new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
+      new ConstantEDDMenuValueListAttribute(typeof (Offline_Sensors_1828870972_2144664700_1_MenuItemsList)),
+      new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Sensor", "cd0312ec-b458-6d63-653b-392e222b8c61", "Sensor", "no description available"),
+      new UserLevelValidityAttribute(1, DatasetMasterOfflineMenuContainer._String_Parameters_LocalUserLevel)
     };
         }
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Output_1527585532_2144664700_1_Attrs()
