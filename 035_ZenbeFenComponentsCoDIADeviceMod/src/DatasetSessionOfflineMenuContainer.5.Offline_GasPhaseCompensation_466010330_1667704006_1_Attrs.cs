@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new DynamicEDDMenuValueListAttribute(typeof(Offline_GasPhaseCompensation_466010330_1667704006_1_MenuItemsList), new bool[] { false }, new bool[] { false }),
                 new DependencyAttribute( typeof(Offline_GasPhaseCompensation_466010330_1667704006_1_MenuItemsList_GlobalDep), "Parameters.SB_MeasurementMode_1"),
-                new ConstantLabelAttribute("DeviceModelResources","GasPhaseCompensation",(string)"f1220695-5430-01fb-101f-1b454b771adb","Gas phase compensation","no description available"),
+                new ConstantLabelAttribute("DeviceModelResources","GasPhaseCompensation","f1220695-5430-01fb-101f-1b454b771adb","Gas phase compensation","no description available"),
                 new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_EnvelopeCurvePage1_470650749_788206421_1_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","EnvelopeCurveX_1",(string)"e81d0dc7-4d22-f2f6-98d1-d6ddc1f6a9b5","Envelope curve 1","Tooling Page #63.1"),
+                new ConstantLabelAttribute("DeviceModelResources","EnvelopeCurveX_1","e81d0dc7-4d22-f2f6-98d1-d6ddc1f6a9b5","Envelope curve 1","Tooling Page #63.1"),
                 new UserLevelValidityAttribute(EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
             };
         }
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_LinearizationPage_Table_471519740_1075354982_1_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","Table",(string)"3f40446a-e2c5-90a2-8897-99b7b0d3b7d0","Table","Tooling Page #11c"),
+                new ConstantLabelAttribute("DeviceModelResources","Table","3f40446a-e2c5-90a2-8897-99b7b0d3b7d0","Table","Tooling Page #11c"),
                 new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
             };
         }
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_PhysicalBlockPage2_473239589_1028374002_1_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","PhysicalBlock",(string)"00e011c0-4230-7f9e-b2b3-c8fcc3f3a4a6","Physical block","Tooling Page #84.2"),
+                new ConstantLabelAttribute("DeviceModelResources","PhysicalBlock","00e011c0-4230-7f9e-b2b3-c8fcc3f3a4a6","Physical block","Tooling Page #84.2"),
                 new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_LinearizationPage_Pyramid_484950525_1075354982_1_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","ConicalPyramid",(string)"154b5707-7521-f7f6-0209-f621210dadde","Conical/pyramid bottom","no description available"),
+                new ConstantLabelAttribute("DeviceModelResources","ConicalPyramid","154b5707-7521-f7f6-0209-f621210dadde","Conical/pyramid bottom","no description available"),
                 new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page2_492230029_157928353_1_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","AnalogInputXY_LangNeutral_1__2",(string)"6a628120-a385-12d8-2302-30265b2a4408","Analog input 1-2","Tooling Page #85.2"),
+                new ConstantLabelAttribute("DeviceModelResources","AnalogInputXY_LangNeutral_1__2","6a628120-a385-12d8-2302-30265b2a4408","Analog input 1-2","Tooling Page #85.2"),
                 new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_Batch_468237343_492230029_1_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","Batch",(string)"3b226730-a592-2544-f0d2-fc07262c250e","Batch","Record")
+                new ConstantLabelAttribute("DeviceModelResources","Batch","3b226730-a592-2544-f0d2-fc07262c250e","Batch","Record")
             };
         }
         /// <summary>
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_Out_886577290_492230029_1_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","OutLabel",(string)"3b407d62-907f-2441-5dd2-fc143a2c21d6","Output","Record")
+                new ConstantLabelAttribute("DeviceModelResources","OutLabel","3b407d62-907f-2441-5dd2-fc143a2c21d6","Output","Record")
             };
         }
         /// <summary>
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_PVScale_380788636_492230029_1_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","PVScale",(string)"4856671f-a36e-182f-5434-697a1b0b2507","PV scale","Record")
+                new ConstantLabelAttribute("DeviceModelResources","PVScale","4856671f-a36e-182f-5434-697a1b0b2507","PV scale","Record")
             };
         }
         /// <summary>
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_OutScale_1214412204_492230029_1_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","OutScale",(string)"3d5d6d4d-757d-1151-6526-6075a6911509","Out scale","Record")
+                new ConstantLabelAttribute("DeviceModelResources","OutScale","3d5d6d4d-757d-1151-6526-6075a6911509","Out scale","Record")
             };
         }
         /// <summary>
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page2_492230029_157928353_2_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","AnalogInputXY_LangNeutral_2__2",(string)"6a628121-a385-12d8-2302-30265b2a4408","Analog input 2-2","Tooling Page #85.2"),
+                new ConstantLabelAttribute("DeviceModelResources","AnalogInputXY_LangNeutral_2__2","6a628121-a385-12d8-2302-30265b2a4408","Analog input 2-2","Tooling Page #85.2"),
                 new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_Batch_468237343_492230029_2_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","Batch",(string)"3b236730-a592-2544-f0d2-fc07262c250e","Batch","Record")
+                new ConstantLabelAttribute("DeviceModelResources","Batch","3b236730-a592-2544-f0d2-fc07262c250e","Batch","Record")
             };
         }
         /// <summary>
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_Out_886577290_492230029_2_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","OutLabel",(string)"3b407d62-907f-2441-5dd2-fc143a2c21d7","Output","Record")
+                new ConstantLabelAttribute("DeviceModelResources","OutLabel","3b407d62-907f-2441-5dd2-fc143a2c21d7","Output","Record")
             };
         }
         /// <summary>
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_PVScale_380788636_492230029_2_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","PVScale",(string)"48566720-a36e-182f-5434-697a1b0b2507","PV scale","Record")
+                new ConstantLabelAttribute("DeviceModelResources","PVScale","48566720-a36e-182f-5434-697a1b0b2507","PV scale","Record")
             };
         }
         /// <summary>
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_OutScale_1214412204_492230029_2_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","OutScale",(string)"3d5d6d4d-767d-1151-6526-6075a6911509","Out scale","Record")
+                new ConstantLabelAttribute("DeviceModelResources","OutScale","3d5d6d4d-767d-1151-6526-6075a6911509","Out scale","Record")
             };
         }
         /// <summary>
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Page),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_AnalogInput_X_Page2_492230029_157928353_3_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","AnalogInputXY_LangNeutral_3__2",(string)"6a628122-a385-12d8-2302-30265b2a4408","Analog input 3-2","Tooling Page #85.2"),
+                new ConstantLabelAttribute("DeviceModelResources","AnalogInputXY_LangNeutral_3__2","6a628122-a385-12d8-2302-30265b2a4408","Analog input 3-2","Tooling Page #85.2"),
                 new UserLevelValidityAttribute(EnumUserLevel.Service, _String_Parameters_LocalUserLevel)
             };
         }
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_Batch_468237343_492230029_3_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","Batch",(string)"3b246730-a592-2544-f0d2-fc07262c250e","Batch","Record")
+                new ConstantLabelAttribute("DeviceModelResources","Batch","3b246730-a592-2544-f0d2-fc07262c250e","Batch","Record")
             };
         }
         /// <summary>
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_Out_886577290_492230029_3_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","OutLabel",(string)"3b407d62-907f-2441-5dd2-fc143a2c21d8","Output","Record")
+                new ConstantLabelAttribute("DeviceModelResources","OutLabel","3b407d62-907f-2441-5dd2-fc143a2c21d8","Output","Record")
             };
         }
         /// <summary>
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Record),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_PVScale_380788636_492230029_3_MenuItemsList)),
-                new ConstantLabelAttribute("DeviceModelResources","PVScale",(string)"48566721-a36e-182f-5434-697a1b0b2507","PV scale","Record")
+                new ConstantLabelAttribute("DeviceModelResources","PVScale","48566721-a36e-182f-5434-697a1b0b2507","PV scale","Record")
             };
         }
         #endregion

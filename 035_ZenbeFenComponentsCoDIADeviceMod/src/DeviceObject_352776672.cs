@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x{
         		new ColumnbreakMenuListItem(0),
         		new ImageMenuListItem(0, MenuListItemAttribute.Heading, new DataObjectReferenceValue("SafetySettingsExpertPage1_338989456_1431820332_1_Image"), false),
         		new ColumnbreakMenuListItem(0),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "27_OutputEchoLost", "51654d51-ac8d-2c33-7338-d424142d3616", "Output echo lost (27)", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.LE_ErrorMode_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "27_OutputEchoLost", "51654d51-ac8d-2c33-7338-d424142d3616", "Output echo lost (27)", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.LE_ErrorMode_1"),
         		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ErrorMode_OH", "746d7657-a569-3b6a-7c74-4a799b8f9067", (@"Defines the behavior of the output in case of an echo loss.
 
 'Last valid value'
@@ -53,10 +53,10 @@ Output assumes a defined value.
 
 'Alarm'
 Device generates an alarm.
-"), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.LE_ErrorMode_1"),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "51_ValueEchoLost", "41366b56-b36a-4f37-74c6-ce241b192e1b", "Value echo lost (51)", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.LE_OnErrVal_1"),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "OnErrVal_OH", "355f7e51-9592-0e6a-7f58-5e80924c7c18", (@"Value of the output in case of an echo loss."), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.LE_OnErrVal_1"),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "52_RampAtEchoLost", "1d654d51-ac8d-2c33-733b-cf2417192f16", "Ramp at echo lost (52)", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.LE_RampSpeed_1"),
+"), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.LE_ErrorMode_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "51_ValueEchoLost", "41366b56-b36a-4f37-74c6-ce241b192e1b", "Value echo lost (51)", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.LE_OnErrVal_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "OnErrVal_OH", "355f7e51-9592-0e6a-7f58-5e80924c7c18", (@"Value of the output in case of an echo loss."), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.LE_OnErrVal_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "52_RampAtEchoLost", "1d654d51-ac8d-2c33-733b-cf2417192f16", "Ramp at echo lost (52)", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.LE_RampSpeed_1"),
         		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "RampSpeed_OH", "97637756-a576-2a65-7d55-6d7c8b899148", (@"Slope of the ramp in the case of an echo loss.
 
 Note:
@@ -64,11 +64,11 @@ If the slope is positive (+), the output increases until it reaches 100%.
 
 If the slope is negative (-), the output decreases until it reaches 0%.
 
-"), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.LE_RampSpeed_1"),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "62_DelayTimeEchoLost", "5545715b-a963-432c-6f14-3f977d1d2e07", "Delay time echo lost (62)", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.SB_EchoHoldDelay_1"),
+"), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.LE_RampSpeed_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "62_DelayTimeEchoLost", "5545715b-a963-432c-6f14-3f977d1d2e07", "Delay time echo lost (62)", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SB_EchoHoldDelay_1"),
         		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "EchoHoldDelay_OH", "b2aedba2-0d0a-89c0-b447-60729768a05a", (@"Time between the echo loss and the reaction defined for the output.
 
-"), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.SB_EchoHoldDelay_1"),
+"), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SB_EchoHoldDelay_1"),
             };
         }
     }
@@ -105,30 +105,30 @@ If the slope is negative (-), the output decreases until it reaches 0%.
 
 "), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
             		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "WizardEmptyLine", "f0020acd-452f-fb14-f4fa-1129afa9b8c0", @" ", " "), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "RecordMapping", "3d617857-b285-dfc3-00e3-0328342a26f2", "Record mapping?", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.Local_RecordMapping_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "RecordMapping", "3d617857-b285-dfc3-00e3-0328342a26f2", "Record mapping?", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_RecordMapping_1"),
         		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "RecordMapping_OH", "a4bbe3cb-25f4-96ae-b454-627a998d9565", (@"Ideally the mapping should be recorded while the tank is empty.
 If this is not possible, a preliminary mapping can be recorded with the tank partially filled.
 For optimization it is recommended to record the mapping again when the tank is empty.
 
 Note:
 If an agitator is present, make sure that it is rotating while the map is recorded.
-"), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.Local_RecordMapping_1"),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "IsTankEmpty", "49617c67-441e-dfc3-00da-111926262dea", "Is the tank empty / probe uncovered?", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.Local_TankEmpty_1"),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "LocalTankEmpty_OH", "bce200ca-f4b8-385b-6e6e-517a94917258", (@"Selection 'yes' will carry out a mapping over the whole measuring range."), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.Local_TankEmpty_1"),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DistanceX", "414908ed-441e-dfc3-00d5-073839193009", "Distance", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.Local_FilteredDistance_1"),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FilteredDistance_OH", "b6d5db9a-f301-b0cd-dcd3-c5cfd3dcea7f", (@"Distance between lower edge of flange or thread and medium surface."), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.Local_FilteredDistance_1"),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DisplayedDistanceCorrect", "b5554c57-b792-4132-633b-4aa7a7968882", "Displayed distance correct?", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.Local_DistanceCorrect_1"),
+"), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_RecordMapping_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "IsTankEmpty", "49617c67-441e-dfc3-00da-111926262dea", "Is the tank empty / probe uncovered?", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_TankEmpty_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "LocalTankEmpty_OH", "bce200ca-f4b8-385b-6e6e-517a94917258", (@"Selection 'yes' will carry out a mapping over the whole measuring range."), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_TankEmpty_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DistanceX", "414908ed-441e-dfc3-00d5-073839193009", "Distance", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_FilteredDistance_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "FilteredDistance_OH", "b6d5db9a-f301-b0cd-dcd3-c5cfd3dcea7f", (@"Distance between lower edge of flange or thread and medium surface."), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_FilteredDistance_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DisplayedDistanceCorrect", "b5554c57-b792-4132-633b-4aa7a7968882", "Displayed distance correct?", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_DistanceCorrect_1"),
         		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DisplayedDistanceCorrect_OH", "143e51f8-4948-aed1-d1e4-bfb2da0e19e5", (@"'Yes'
 The map will be recorded from the process connection to the current level.
 
 'No'
 The actual distance must be specified manually.
 
-"), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.Local_DistanceCorrect_1"),
-        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DistanceToMediumSurface", "4145773b-a982-4939-6d29-7caa9f7a936e", "Distance to medium surface?", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.Local_DistanceToMediumSurface_1"),
+"), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_DistanceCorrect_1"),
+        		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DistanceToMediumSurface", "4145773b-a982-4939-6d29-7caa9f7a936e", "Distance to medium surface?", "Wizard help text"), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_DistanceToMediumSurface_1"),
         		new StringMenuListItem(0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DistanceToMediumSurface_OH", "1a3c44dd-9457-091f-4840-2f005bea02cc", (@"Enter actual distance between lower end of flange or thread and medium surface.
 
-The mapping will be recorded up to this distance."), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, (string)"Parameters.Local_DistanceToMediumSurface_1"),
+The mapping will be recorded up to this distance."), "Wizard help text"), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.Local_DistanceToMediumSurface_1"),
             };
         }
     }

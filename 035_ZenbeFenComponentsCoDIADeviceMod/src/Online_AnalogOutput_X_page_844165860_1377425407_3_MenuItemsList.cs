@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 						// Sub-menu name must end in the same block index as this page so block 3
 						// shows record 3.
 						items[ 0 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem( "Online_Record_Out_1393836673_844165860_3" );
-				items[ 1 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"AOPA_OutStatusEnumGoUnBa_3");
+				items[ 1 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("AOPA_OutStatusEnumGoUnBa_3");
 			return items;
 		}
 		

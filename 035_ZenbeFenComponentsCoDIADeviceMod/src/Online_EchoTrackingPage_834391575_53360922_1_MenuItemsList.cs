@@ -21,15 +21,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0101_FMP5x
 		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
 			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] items = new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[9];
-						items[ 0 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"SB_TargetingMode_1");
-				items[ 1 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"SB_ResetHistoryCtrl_1");
+						items[ 0 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_TargetingMode_1");
+				items[ 1 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_ResetHistoryCtrl_1");
 				// The selector entry is listed directly before the value it governs so both appear
 				// together.
-				items[ 2 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"SB_SaveHistoryValueOnSelector_1");
-				items[ 3 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"SB_SaveHistoryValueOn_1");
-				items[ 4 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"SB_PositionGateWindowSize_1");
-				items[ 5 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"SB_MaxAssociationCountTrack_1");
-				items[ 6 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem((string)"SB_MovingTrackOn_1");
+				items[ 2 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_SaveHistoryValueOnSelector_1");
+				items[ 3 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_SaveHistoryValueOn_1");
+				items[ 4 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_PositionGateWindowSize_1");
+				items[ 5 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_MaxAssociationCountTrack_1");
+				items[ 6 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_MovingTrackOn_1");
 				// Column break separates the parameter list from the image; removing it places the
 				// image under the parameters.
 				items[ 7 ] = new global::CoDIA.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem((int)0);
