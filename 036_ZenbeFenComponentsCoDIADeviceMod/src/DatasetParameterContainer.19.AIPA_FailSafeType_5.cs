@@ -34,16 +34,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 			// holds for every builder below.
 			return new DataObjectDecoratorAttributeBase[10]
 			{
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 18),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_TagDesc_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantStringDefaultAttribute("                                "),
-				(DataObjectDecoratorAttributeBase) new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
-				(DataObjectDecoratorAttributeBase) new EDDStringSizeAttribute(32),
-				(DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (AIPA_TagDesc_5_GlobalDep), "STD_LockingState_1"),
-				(DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 5, _String_UpDownloadDatasetParameter),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "TagDescription", "b8c3d523-a372-2343-3538-717c9888767f", "Tag description", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 18),
+				new ConstantHelpLinkAttribute("AIPA_TagDesc_5_1.html"),
+				new ConstantStringDefaultAttribute("                                "),
+				new ConstantStringValidationRegexAttribute("^[\\u0020-\\u007E \\u00A1-\\u00FF]{0,32}$"),
+				new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
+				new EDDStringSizeAttribute(32),
+				new DependencyAttribute(typeof (AIPA_TagDesc_5_GlobalDep), "STD_LockingState_1"),
+				new DatasetAffinityAttribute((byte) 5, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "TagDescription", "b8c3d523-a372-2343-3538-717c9888767f", "Tag description", "no description available"),
+				new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
 			};
 		}
 
@@ -54,15 +54,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[9]
 			{
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 32),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_PVFTime_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(0.0f, 3.4E+38f),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-				(DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (AIPA_PVFTime_5_GlobalDep), "STD_LockingState_1"),
-				(DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 7, _String_UpDownloadDatasetParameter),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "PvFilterTime", "ae566723-a36e-3822-5a3f-727a8d527f7c", "PV filter time", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 32),
+				new ConstantHelpLinkAttribute("AIPA_PVFTime_5_1.html"),
+				new ConstantRangeAttribute(0.0f, 3.4E+38f),
+				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+				new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+				new DependencyAttribute(typeof (AIPA_PVFTime_5_GlobalDep), "STD_LockingState_1"),
+				new DatasetAffinityAttribute((byte) 7, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "PvFilterTime", "ae566723-a36e-3822-5a3f-727a8d527f7c", "PV filter time", "no description available"),
+				new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
 			};
 		}
 
@@ -74,14 +74,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 163),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_SimulateValue_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-				(DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (AIPA_SimulateValue_5_GlobalDep), "STD_LockingState_1"),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "SimulateValue", "9ed9d29a-07f6-aca6-5008-5d6b9792ac7e", "Simulate value", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 163),
+				new ConstantHelpLinkAttribute("AIPA_SimulateValue_5_1.html"),
+				new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
+				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+				new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+				new DependencyAttribute(typeof (AIPA_SimulateValue_5_GlobalDep), "STD_LockingState_1"),
+				new ConstantLabelAttribute("DeviceModelResources", "SimulateValue", "9ed9d29a-07f6-aca6-5008-5d6b9792ac7e", "Simulate value", "no description available"),
+				new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
 			};
 		}
 
@@ -93,14 +93,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				(DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 125),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_NormalMode_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantU8DefaultAttribute((byte) 8),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (AIModeParameter_ENUM8)),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "ModeBlockNormal", "b38ce6c4-17de-633b-3e42-627876969e6a", "Mode block normal", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((UserLevelDefines) 1)
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 125),
+				new ConstantHelpLinkAttribute("AIPA_NormalMode_5_1.html"),
+				new ConstantU8DefaultAttribute((byte) 8),
+				new ConstantEDDEnumeratedListAttribute(typeof (AIModeParameter_ENUM8)),
+				new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+				new ConstantLabelAttribute("DeviceModelResources", "ModeBlockNormal", "b38ce6c4-17de-633b-3e42-627876969e6a", "Mode block normal", "no description available"),
+				new UserLevelValidityAttribute((UserLevelDefines) 1)
 			};
 		}
 
@@ -112,14 +112,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 166),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_SimulateEnableEnum_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantU8DefaultAttribute((byte) 0),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (EnableDisable_ENUM8)),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-				(DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (AIPA_SimulateEnableEnum_5_GlobalDep), "STD_LockingState_1"),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "SimulateEnabled", "90cedaa8-1fe0-98ad-9b86-cdef08e9d071", "Simulate enabled", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 166),
+				new ConstantHelpLinkAttribute("AIPA_SimulateEnableEnum_5_1.html"),
+				new ConstantU8DefaultAttribute((byte) 0),
+				new ConstantEDDEnumeratedListAttribute(typeof (EnableDisable_ENUM8)),
+				new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+				new DependencyAttribute(typeof (AIPA_SimulateEnableEnum_5_GlobalDep), "STD_LockingState_1"),
+				new ConstantLabelAttribute("DeviceModelResources", "SimulateEnabled", "90cedaa8-1fe0-98ad-9b86-cdef08e9d071", "Simulate enabled", "no description available"),
+				new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
 			};
 		}
 
@@ -132,14 +132,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				(DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 158, true),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_LoLoAlmState_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantU8DefaultAttribute((byte) 0),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (AlarmStateLoLo_ENUM8)),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "LoLoAlmState", "b5b1cfc3-1af7-273b-2632-4a8080737253", "Lo Lo alarm state", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((UserLevelDefines) 1)
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 158, true),
+				new ConstantHelpLinkAttribute("AIPA_LoLoAlmState_5_1.html"),
+				new ConstantU8DefaultAttribute((byte) 0),
+				new ConstantEDDEnumeratedListAttribute(typeof (AlarmStateLoLo_ENUM8)),
+				new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+				new ConstantLabelAttribute("DeviceModelResources", "LoLoAlmState", "b5b1cfc3-1af7-273b-2632-4a8080737253", "Lo Lo alarm state", "no description available"),
+				new UserLevelValidityAttribute((UserLevelDefines) 1)
 			};
 		}
 
@@ -152,13 +152,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[7]
 			{
-				(DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 161, true),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_LoLoAlmValue_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "LoLoAlmValue", "b5b4bfbb-26f8-273b-2632-4a8080737253", "Lo Lo alarm value", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((UserLevelDefines) 1)
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 161, true),
+				new ConstantHelpLinkAttribute("AIPA_LoLoAlmValue_5_1.html"),
+				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+				new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+				new ConstantLabelAttribute("DeviceModelResources", "LoLoAlmValue", "b5b4bfbb-26f8-273b-2632-4a8080737253", "Lo Lo alarm value", "no description available"),
+				new UserLevelValidityAttribute((UserLevelDefines) 1)
 			};
 		}
 
@@ -170,16 +170,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[10]
 			{
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 34),
-				(DataObjectDecoratorAttributeBase) new NotVisibleAttribute(),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_FailSafeValue_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-				(DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (AIPA_FailSafeValue_5_GlobalDep), "AIPA_FailSafeType_5", "STD_LockingState_1"),
-				(DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 7, _String_UpDownloadDatasetParameter),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "FailSafeValue", "9ebdd29a-07f6-aca6-5008-5d51878a9a4c", "Fail safe value", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 34),
+				new NotVisibleAttribute(),
+				new ConstantHelpLinkAttribute("AIPA_FailSafeValue_5_1.html"),
+				new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
+				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+				new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+				new DependencyAttribute(typeof (AIPA_FailSafeValue_5_GlobalDep), "AIPA_FailSafeType_5", "STD_LockingState_1"),
+				new DatasetAffinityAttribute((byte) 7, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "FailSafeValue", "9ebdd29a-07f6-aca6-5008-5d51878a9a4c", "Fail safe value", "no description available"),
+				new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
 			};
 		}
 
@@ -191,15 +191,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[9]
 			{
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 35),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_AlarmHys_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-				(DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (AIPA_AlarmHys_5_GlobalDep), "STD_LockingState_1"),
-				(DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "AlarmHysteresis", "96cfeeb6-ec7d-0348-5245-6b4eaa8ca878", "Alarm hysteresis", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 35),
+				new ConstantHelpLinkAttribute("AIPA_AlarmHys_5_1.html"),
+				new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
+				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+				new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+				new DependencyAttribute(typeof (AIPA_AlarmHys_5_GlobalDep), "STD_LockingState_1"),
+				new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "AlarmHysteresis", "96cfeeb6-ec7d-0348-5245-6b4eaa8ca878", "Alarm hysteresis", "no description available"),
+				new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
 			};
 		}
 
@@ -210,16 +210,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[10]
 			{
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 135, true),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_OutStatus_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantU8DefaultAttribute((byte) 128),
-				(DataObjectDecoratorAttributeBase) new ConstantRangeAttribute((byte) 0, (byte) 255),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEditFormatAttribute("#x"),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDDisplayFormatAttribute("#x"),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (U8MinMaxRule)),
-				(DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (AIPA_OutStatus_5_GlobalDep), "AIPA_TargetMode_5"),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "OutStatusHEX", "85aad561-a353-212b-6647-51889ba08a8d", "Out status HEX", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelAttribute((UserLevelDefines) 1)
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 135, true),
+				new ConstantHelpLinkAttribute("AIPA_OutStatus_5_1.html"),
+				new ConstantU8DefaultAttribute((byte) 128),
+				new ConstantRangeAttribute((byte) 0, (byte) 255),
+				new ConstantEDDEditFormatAttribute("#x"),
+				new ConstantEDDDisplayFormatAttribute("#x"),
+				new ConstraintAttribute(typeof (U8MinMaxRule)),
+				new DependencyAttribute(typeof (AIPA_OutStatus_5_GlobalDep), "AIPA_TargetMode_5"),
+				new ConstantLabelAttribute("DeviceModelResources", "OutStatusHEX", "85aad561-a353-212b-6647-51889ba08a8d", "Out status HEX", "no description available"),
+				new UserLevelAttribute((UserLevelDefines) 1)
 			};
 		}
 
@@ -231,14 +231,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				(DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 148, true),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_HiAlmState_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantU8DefaultAttribute((byte) 0),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (AlarmStateHi_ENUM8)),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule)),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "HiAlmState", "a3ca6962-a97d-f63b-393c-3f799b4ca274", "Hi alarm state", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((UserLevelDefines) 1)
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 148, true),
+				new ConstantHelpLinkAttribute("AIPA_HiAlmState_5_1.html"),
+				new ConstantU8DefaultAttribute((byte) 0),
+				new ConstantEDDEnumeratedListAttribute(typeof (AlarmStateHi_ENUM8)),
+				new ConstraintAttribute(typeof (EDDEnumValidationRule)),
+				new ConstantLabelAttribute("DeviceModelResources", "HiAlmState", "a3ca6962-a97d-f63b-393c-3f799b4ca274", "Hi alarm state", "no description available"),
+				new UserLevelValidityAttribute((UserLevelDefines) 1)
 			};
 		}
 
@@ -250,13 +250,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[7]
 			{
-				(DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false),
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 151, true),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_HiAlmValue_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.4f"),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "HiAlmValue", "a7b77463-a97d-f63b-393c-3f799b4f8f7f", "Hi alarm value", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute((UserLevelDefines) 1)
+				new DeviceReadableWritableAttribute(true, false),
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 151, true),
+				new ConstantHelpLinkAttribute("AIPA_HiAlmValue_5_1.html"),
+				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
+				new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+				new ConstantLabelAttribute("DeviceModelResources", "HiAlmValue", "a7b77463-a97d-f63b-393c-3f799b4f8f7f", "Hi alarm value", "no description available"),
+				new UserLevelValidityAttribute((UserLevelDefines) 1)
 			};
 		}
 
@@ -268,14 +268,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 131),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_BatchRUP_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantRangeAttribute((ushort) 0, ushort.MaxValue),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (U16MinMaxRule)),
-				(DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (AIPA_BatchRUP_5_GlobalDep), "STD_LockingState_1"),
-				(DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 7, _String_UpDownloadDatasetParameter),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "BatchRecipeUnitProcedure", "939bc6b6-edcd-76ac-c89b-cacefdf48e7e", "Batch Recipe Unit Procedure", "no description available"),
-				(DataObjectDecoratorAttributeBase) new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 131),
+				new ConstantHelpLinkAttribute("AIPA_BatchRUP_5_1.html"),
+				new ConstantRangeAttribute((ushort) 0, ushort.MaxValue),
+				new ConstraintAttribute(typeof (U16MinMaxRule)),
+				new DependencyAttribute(typeof (AIPA_BatchRUP_5_GlobalDep), "STD_LockingState_1"),
+				new DatasetAffinityAttribute((byte) 7, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "BatchRecipeUnitProcedure", "939bc6b6-edcd-76ac-c89b-cacefdf48e7e", "Batch Recipe Unit Procedure", "no description available"),
+				new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
 			};
 		}
 
@@ -286,16 +286,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1558_0201_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[10]
 			{
-				(DataObjectDecoratorAttributeBase) new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 138),
-				(DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("AIPA_OutUpperRangeValue_5_1.html"),
-				(DataObjectDecoratorAttributeBase) new ConstantFloatDefaultAttribute(100f),
-				(DataObjectDecoratorAttributeBase) new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
-				(DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.0f"),
-				(DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
-				(DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (AIPA_OutUpperRangeValue_5_GlobalDep), "STD_LockingState_1"),
-				(DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 7, _String_UpDownloadDatasetParameter),
-				(DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "OutScaleUpperRange", "0331ee93-09ed-95a6-9ca4-daee12ddade3", "Out scale upper range", "DS36: EU at 100%"),
-				(DataObjectDecoratorAttributeBase) new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
+				new CommunicationConfigPROFIBUSSlotAttribute((byte) 5, (byte) 138),
+				new ConstantHelpLinkAttribute("AIPA_OutUpperRangeValue_5_1.html"),
+				new ConstantFloatDefaultAttribute(100f),
+				new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
+				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
+				new ConstraintAttribute(typeof (FloatMinMaxRule), 1E-05f),
+				new DependencyAttribute(typeof (AIPA_OutUpperRangeValue_5_GlobalDep), "STD_LockingState_1"),
+				new DatasetAffinityAttribute((byte) 7, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "OutScaleUpperRange", "0331ee93-09ed-95a6-9ca4-daee12ddade3", "Out scale upper range", "DS36: EU at 100%"),
+				new UserLevelAttribute((UserLevelDefines) 1, (UserLevelDefines) 2)
 			};
 		}
 	}
