@@ -380,7 +380,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
 
             // The parameter order here must match the arguments passed to ExecuteSequence and the
             // slots written back on suspend.
-            Sequence_Compare_Impl_fa2877af(context, (SignalContainer)((object[])inputParameters)[0], (DatasetMetaInformation[])((object[])inputParameters)[1]);
+            Sequence_Compare_Impl_fa2877af(context, (SignalContainer)inputParameters[0], (DatasetMetaInformation[])inputParameters[1]);
         }
 
         [SynchronousExecutionAllowed]
@@ -484,7 +484,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_GetMenuSubTreeItems_Impl_d42efda3(context, (object)((object[])inputParameters)[0], (object)((object[])inputParameters)[1]);
+            Sequence_GetMenuSubTreeItems_Impl_d42efda3(context, inputParameters[0], inputParameters[1]);
         }
 
 
@@ -610,7 +610,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_GetMenuSubTreeItems_Impl_2237b3cb(context, (FileDataset)((object[])inputParameters)[0], (EDDVariableDataItem[])((object[])inputParameters)[1]);
+            Sequence_GetMenuSubTreeItems_Impl_2237b3cb(context, (FileDataset)inputParameters[0], (EDDVariableDataItem[])inputParameters[1]);
         }
 
 
@@ -643,7 +643,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_GetMenuSubTreeItems_Impl_216ae649(context, (string)((object[])inputParameters)[0], (FileDataset)((object[])inputParameters)[1], (EDDVariableDataItem[])((object[])inputParameters)[2]);
+            Sequence_GetMenuSubTreeItems_Impl_216ae649(context, (string)inputParameters[0], (FileDataset)inputParameters[1], (EDDVariableDataItem[])inputParameters[2]);
         }
 
 
@@ -772,7 +772,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_GetMenuSubTreeItems_Impl_889c8119(context, (FileDataset)((object[])inputParameters)[0], (FileDataset)((object[])inputParameters)[1]);
+            Sequence_GetMenuSubTreeItems_Impl_889c8119(context, (FileDataset)inputParameters[0], (FileDataset)inputParameters[1]);
         }
 
         private void Sequence_GetMenuSubTreeItems(
@@ -804,7 +804,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_GetMenuSubTreeItems_Impl_135b7d1a(context, (string)((object[])inputParameters)[0], (FileDataset)((object[])inputParameters)[1], (FileDataset)((object[])inputParameters)[2]);
+            Sequence_GetMenuSubTreeItems_Impl_135b7d1a(context, (string)inputParameters[0], (FileDataset)inputParameters[1], (FileDataset)inputParameters[2]);
         }
 
         /// <summary>
@@ -948,7 +948,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_GetFileDatasetLabel_Impl_8b4c60c3(context, (string)((object[])inputParameters)[0], (FileDataset)((object[])inputParameters)[1]);
+            Sequence_GetFileDatasetLabel_Impl_8b4c60c3(context, (string)inputParameters[0], (FileDataset)inputParameters[1]);
         }
 
         private void Sequence_GetFileDatasetLabel(SequenceContext context, string itemName, FileDataset fileDataset)
@@ -1074,7 +1074,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_GetFileDatasetLabel_Sub_Impl_13b7c39a(context, (string)((object[])inputParameters)[0], (FileDataset)((object[])inputParameters)[1]);
+            Sequence_GetFileDatasetLabel_Sub_Impl_13b7c39a(context, (string)inputParameters[0], (FileDataset)inputParameters[1]);
         }
 
         private void Sequence_GetFileDatasetLabel_Sub(SequenceContext context, string itemName, FileDataset fileDataset)
@@ -1276,7 +1276,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_GetFileDatasetEnumDisplayValue_Impl_c6458594(context, (string)((object[])inputParameters)[0], (CoDIAValue)((object[])inputParameters)[1], (FileDataset)((object[])inputParameters)[2]);
+            Sequence_GetFileDatasetEnumDisplayValue_Impl_c6458594(context, (string)inputParameters[0], (CoDIAValue)inputParameters[1], (FileDataset)inputParameters[2]);
         }
 
         private void Sequence_GetFileDatasetEnumDisplayValue(SequenceContext context, string itemName, CoDIAValue value, FileDataset fileDataset)
@@ -1543,7 +1543,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_GetMenuSubTreeItems_Impl_54117242(context, (EDDMenuDataItem)((object[])inputParameters)[0], (EDDVariableDataItem[])((object[])inputParameters)[1]);
+            Sequence_GetMenuSubTreeItems_Impl_54117242(context, (EDDMenuDataItem)inputParameters[0], (EDDVariableDataItem[])inputParameters[1]);
         }
 
         /// <summary>
@@ -1808,7 +1808,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_GetMenuSubTreeItems_Impl_4805d15d(context, (EDDMenuDataItem)((object[])inputParameters)[0], (global::EH.DeviceModel.DataAccess.Data.FileDataset)((object[])inputParameters)[1]);
+            Sequence_GetMenuSubTreeItems_Impl_4805d15d(context, (EDDMenuDataItem)inputParameters[0], (global::EH.DeviceModel.DataAccess.Data.FileDataset)inputParameters[1]);
         }
 
         private void Sequence_GetMenuSubTreeItems(
@@ -2019,7 +2019,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_ReadDatasetFromFile_Impl_5bc60cb8(context, (FileDatasetMetaInformation)((object[])inputParameters)[0]);
+            Sequence_ReadDatasetFromFile_Impl_5bc60cb8(context, (FileDatasetMetaInformation)inputParameters[0]);
         }
 
         private void Sequence_ReadDatasetFromFile(
@@ -2252,7 +2252,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_GetEDDMenuObjects_Impl_57323e0d(context, (IDataAccessServer)((object[])inputParameters)[0], (BasicDataObjectReference)((object[])inputParameters)[1], (DataReference[])((object[])inputParameters)[2], (bool)((object[])inputParameters)[3], (bool)((object[])inputParameters)[4]);
+            Sequence_GetEDDMenuObjects_Impl_57323e0d(context, (IDataAccessServer)inputParameters[0], (BasicDataObjectReference)inputParameters[1], (DataReference[])inputParameters[2], (bool)inputParameters[3], (bool)inputParameters[4]);
         }
         private void Sequence_GetEDDMenuObjects(
             SequenceContext context,
@@ -2380,7 +2380,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_SendErrorMessage_Impl_ce6ca254(context, (LocalizedStringValue)((object[])inputParameters)[0]);
+            Sequence_SendErrorMessage_Impl_ce6ca254(context, (LocalizedStringValue)inputParameters[0]);
         }
 
 
@@ -2459,7 +2459,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_SendErrorMessage_Impl_4347f924(context, (LocalizedStringValue)((object[])inputParameters)[0], (LocalizedStringValue)((object[])inputParameters)[1]);
+            Sequence_SendErrorMessage_Impl_4347f924(context, (LocalizedStringValue)inputParameters[0], (LocalizedStringValue)inputParameters[1]);
         }
 
 
@@ -3076,7 +3076,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_ReadHeaderInformation_Impl_46483620(context, (bool)((object[])inputParameters)[0]);
+            Sequence_ReadHeaderInformation_Impl_46483620(context, (bool)inputParameters[0]);
         }
 
         /// <summary>
@@ -3336,7 +3336,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             // PORT ACCESS
             object[] inputParameters = context.SequenceParameters;
 
-            Sequence_MapEnumValue_Impl_8c685414(context, (string)((object[])inputParameters)[0], (CoDIAValue)((object[])inputParameters)[1], (bool)((object[])inputParameters)[2]);
+            Sequence_MapEnumValue_Impl_8c685414(context, (string)inputParameters[0], (CoDIAValue)inputParameters[1], (bool)inputParameters[2]);
         }
 
         /// <summary>
