@@ -43,8 +43,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.CDI_11_0101_8BE {
 			EDDU32DataObject cast_FromCODISlot0= _arguments[0] as EDDU32DataObject;
 			EDDEnumerated16DataObject cast_FromCODISlot1= _arguments[1] as EDDEnumerated16DataObject;
 			EDDEnumerated16DataObject cast_FromCODISlot2= _arguments[2] as EDDEnumerated16DataObject;
-			object cast_FromCODISlot3= (object)_arguments[3];
-			object cast_FromCODISlot4= (object)_arguments[4];
+			object cast_FromCODISlot3= _arguments[3];
+			object cast_FromCODISlot4= _arguments[4];
 			EDDBitEnumerated32DataObject cast_FromCODISlot5= _arguments[5] as EDDBitEnumerated32DataObject;
 			calcInfo.CheckArgument(cast_FromCODISlot0);
 			// A value of 0 in argument 0 makes the parameter not applicable, and every other step

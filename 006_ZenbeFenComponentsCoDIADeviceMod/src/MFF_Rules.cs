@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             DataObjectBase target = this.DataObject as DataObjectBase;
-            object obj = (object)this.DataObject;
+            object obj = this.DataObject;
             EDDEnumerated16DataObject BV_Relay_Function = _arguments[0] as EDDEnumerated16DataObject;
             
             calcInfo.CheckArgument((IDataObjectBase)BV_Relay_Function);
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             DataObjectBase target = this.DataObject as DataObjectBase;
-            object obj = (object)this.DataObject;
+            object obj = this.DataObject;
             EDDEnumerated16DataObject BV_Relay_Function = _arguments[0] as EDDEnumerated16DataObject;
             EDDU16DataObject BV_Relay_Mode = _arguments[1] as EDDU16DataObject;
             KFloat32DataObject BV_Relay_SetPoint = _arguments[2] as KFloat32DataObject;
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             DataObjectBase target = this.DataObject as DataObjectBase;
-            object obj = (object)this.DataObject;
+            object obj = this.DataObject;
             
             Log.Debug(this, "P_Relay_Mode / Visibility");
 
@@ -307,7 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             DataObjectBase target = this.DataObject as DataObjectBase;
-            object obj = (object)this.DataObject;
+            object obj = this.DataObject;
   			EDDEnumerated16DataObject BV_Relay_Function = _arguments[0] as EDDEnumerated16DataObject;
            
             calcInfo.CheckArgument((IDataObjectBase)BV_Relay_Function);
@@ -454,7 +454,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             DataObjectBase target = this.DataObject as DataObjectBase;
-            object obj = (object)this.DataObject;
+            object obj = this.DataObject;
             EDDEnumerated16DataObject BV_Relay_Function = _arguments[0] as EDDEnumerated16DataObject;
             
             calcInfo.CheckArgument((IDataObjectBase)BV_Relay_Function);
@@ -522,7 +522,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             DataObjectBase target = this.DataObject as DataObjectBase;
-            object obj = (object)this.DataObject;
+            object obj = this.DataObject;
             
             Log.Debug(this, "P_Relay_Unit / Visibility");
 
@@ -563,7 +563,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             DataObjectBase target = this.DataObject as DataObjectBase;
-            object obj = (object)this.DataObject;
+            object obj = this.DataObject;
                
             // Skipped during decorating, transfers and restore, so the refresh runs only for a
             // reset written by the user.
@@ -596,7 +596,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             DataObjectBase target = this.DataObject as DataObjectBase;
-            object obj = (object)this.DataObject;
+            object obj = this.DataObject;
             // When the parameter is not online, it is hidden and nothing else is changed.
             if (!calcInfo.IsParameterOnline((IDataObjectBase)target))
             {
@@ -646,7 +646,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         {
             base.DoCalculate(calcInfo);
             DataObjectBase target = this.DataObject as DataObjectBase;
-            object obj = (object)this.DataObject;
+            object obj = this.DataObject;
             // Without an online connection there is no operating time to show, so the field is
             // hidden and the rule stops here.
             if (!calcInfo.IsParameterOnline((IDataObjectBase)target))
