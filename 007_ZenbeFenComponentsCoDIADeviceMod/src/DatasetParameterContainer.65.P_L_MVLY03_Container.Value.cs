@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// Constructor which initializes all DataObjects contained by this container class.
             /// </summary>
             public P_L_MVLY03_Container()
-                /*			#6992# if you first initialize the objects here and overwrite the reference later, attributes will get lost */
+                /*			If you first initialize the objects here and overwrite the reference later, attributes will get lost */
             {
             }
             #endregion
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// Constructor which initializes all DataObjects contained by this container class.
             /// </summary>
             public P_L_MVLY04_Container()
-                /*			#6992# if you first initialize the objects here and overwrite the reference later, attributes will get lost */
+                /*			If you first initialize the objects here and overwrite the reference later, attributes will get lost */
             {
             }
             #endregion
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// Constructor which initializes all DataObjects contained by this container class.
             /// </summary>
             public P_L_MVLY05_Container()
-                /*			#6992# if you first initialize the objects here and overwrite the reference later, attributes will get lost */
+                /*			If you first initialize the objects here and overwrite the reference later, attributes will get lost */
             {
             }
             #endregion
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// Constructor which initializes all DataObjects contained by this container class.
             /// </summary>
             public P_L_MVLY06_Container()
-                /*			#6992# if you first initialize the objects here and overwrite the reference later, attributes will get lost */
+                /*			If you first initialize the objects here and overwrite the reference later, attributes will get lost */
             {
             }
             #endregion
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// Constructor which initializes all DataObjects contained by this container class.
             /// </summary>
             public P_L_MVLY07_Container()
-                /*			#6992# if you first initialize the objects here and overwrite the reference later, attributes will get lost */
+                /*			If you first initialize the objects here and overwrite the reference later, attributes will get lost */
             {
                 
             }
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// Constructor which initializes all DataObjects contained by this container class.
             /// </summary>
             public P_L_MVLY08_Container()
-                /*			#6992# if you first initialize the objects here and overwrite the reference later, attributes will get lost */
+                /*			If you first initialize the objects here and overwrite the reference later, attributes will get lost */
             {
             }
             #endregion
@@ -316,7 +316,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
             /// Constructor which initializes all DataObjects contained by this container class.
             /// </summary>
             public P_L_MVLY09_Container()
-                /*			#6992# if you first initialize the objects here and overwrite the reference later, attributes will get lost */
+                /*			If you first initialize the objects here and overwrite the reference later, attributes will get lost */
             {
             }
             #endregion

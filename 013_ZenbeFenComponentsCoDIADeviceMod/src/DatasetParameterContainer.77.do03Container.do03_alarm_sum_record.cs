@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155C_0501_CSFxx
             /// Possible states are:
             /// - Unreported: there are unreported alarms present pending the time delay
             /// - Reported: there are reported alarms present
-            /// Per CoDIA issue #75217 this constraint was deleted from this attribute.
+            /// This constraint was deleted from this attribute.
             /// </summary>
             public EDDBitEnumerated16DataObject do03_alarm_sum_unreported = new EDDBitEnumerated16DataObject(do03_alarm_sum_unreported_Attrs);
             

@@ -148,7 +148,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             /*
              * 28.03.2007
              * 
-             * Ticket #15997
              * Schreibschutz f. alle Parameter. Es gibt einen neuen Informationsparameter 'Schreibberechtigung'. Hier
              * wird angezeigt, ob der Anwender bei diesem Gerät Schreibrechte hat. Er muss sich dazu neu am Gerät oder
              * NM anmelden. Die PC Software kann jederzeit in den Online-Mode wechseln.
