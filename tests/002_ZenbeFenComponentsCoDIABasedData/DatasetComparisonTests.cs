@@ -127,6 +127,20 @@ namespace Tests.DatasetComparison
         }
 
         [Fact]
+        public void A_dataset_file_of_another_device_revision_is_refused()
+        {
+            Activate("Manufacturer=STD_ManufacturerID_1.Value", "DeviceID=HO_ExpandedDeviceType_1.Value", "DeviceRev=HO_RevDevice_1.Value");
+            string file = SaveFile();
+            Assert.Contains("DeviceRev=2", File.ReadAllLines(file));
+            File.WriteAllLines(file, File.ReadAllLines(file).Select(l => l == "DeviceRev=2" ? "DeviceRev=3" : l));
+
+            _cmp.Start(false, Online, new FileDatasetMetaInformation(file));
+            Assert.Contains("message: Comparison aborted: Comparison aborted: The specified file is incompatible.", _cmp.Output);
+            Assert.IsType<ComparisonFailedException>(_cmp.Result);
+            Assert.Null(_cmp.Trees);
+        }
+
+        [Fact]
         public void A_running_comparison_is_canceled()
         {
             _cmp.Start(true, Online, Offline);

@@ -3386,8 +3386,6 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.BO.Managers
             {
                 result = result && dataset.Device_DDRev == _DDRev;
             }
-            // The result returned is always true, whatever the checks above produced.
-            result = true;
 
             return result;
         }
