@@ -32,6 +32,8 @@ namespace Tests.DeviceModel006
             Assert.Equal("°C (8)", P("P_SYSTEM_TempUnit").ValueText);
             // The relay containers stand in an array: the CDI instance is the relay's number.
             Assert.Equal("CDI 2/50/2", P("P_Relay_Function[1].Value").WriteAddress);
+            // Output 1's range: the lower end carries the 0/4 mA label, the upper end the 20 mA one.
+            Assert.Equal("Ausgang 1 0/4 mA Wert .. Ausgang 1 20 mA Wert", P("P_DI_LowerRange1").Label + " .. " + P("P_DI_UpperRange1").Label);
         }
 
         [Fact]
