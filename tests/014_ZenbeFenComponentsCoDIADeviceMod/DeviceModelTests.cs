@@ -109,6 +109,21 @@ namespace Tests.DeviceModel014
         }
 
         [Fact]
+        public void StatusRead_ShowsTheLabelOfTheReportedCode()
+        {
+            DeviceModelCommands.OpenOnline();
+            System.Func<string, string, string> read = (name, code) =>
+            {
+                DeviceModelCommands.Device.Values[P(name).ReadAddress] = P(name).ConvertValue(code);
+                DeviceModelCommands.Read(name);
+                return P(name).ValueText;
+            };
+            Assert.Equal("0x68/104: Uncertain, Maintenance demanded (104)", read("di04.di04_out_d_status", "104"));   // DS-102 list
+            Assert.Equal("0x69/105: Uncertain, Maintenance demanded, Low Limit (105)", read("ai07.ai07_out_status", "105"));   // DS-101 list
+            Assert.Equal("0xAA/170: Good, Maintenance demanded, High Limit (170)", read("io.io_out_16_measurement_status", "170"));   // DS-60 list
+        }
+
+        [Fact]
         public void StaticMainPort_IdentifiesItsDevice_AndShowsAMismatch()
         {
             DeviceModelCommands.OpenOnline();
