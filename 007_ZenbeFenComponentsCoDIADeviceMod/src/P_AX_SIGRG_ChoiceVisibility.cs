@@ -151,9 +151,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
         }
 		
 		/// <summary>
-		/// Sets the validity of every entry in the target's signal-type list. This runs even when
-		/// the signal kind is not available, because nothing checks calcInfo.available after
-		/// CheckArgument.
+		/// Sets the validity of every entry in the target's signal-type list. When the signal kind
+		/// is not available the list keeps the validity it had.
 		/// </summary>
 		public override void DoCalculate(CalcInfo calcInfo)
         {
@@ -165,6 +164,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
 			
 			//Check if all arguments are available
 			calcInfo.CheckArgument(BV_AX_SIGNL);
+			if (!calcInfo.available)
+				return;
 
 			//Start the rule 
 			Log.Debug(this, "P_AX_SIGRG / ChoiceVisibility");
