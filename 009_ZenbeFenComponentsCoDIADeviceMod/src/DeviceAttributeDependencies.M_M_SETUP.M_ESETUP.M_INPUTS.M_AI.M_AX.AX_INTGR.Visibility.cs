@@ -50,8 +50,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         }
 
                     }
-                // HART needs P_AX_MWT equal to 0 and P_AX_HART nonzero; this is the reverse of the
-                // HART test for the channel menu itself, which needs P_AX_HART equal to 0.
+                // HART needs P_AX_MWT equal to 0 and P_AX_HART nonzero, as the channel menu
+                // itself does.
                 case EN_SignalKind_List.Items.ask_HART:
                     {
                         if (gs.GetValueEnum8("P_AX_MWT", (UInt16)target.LocalInstanceNumber) == 0)

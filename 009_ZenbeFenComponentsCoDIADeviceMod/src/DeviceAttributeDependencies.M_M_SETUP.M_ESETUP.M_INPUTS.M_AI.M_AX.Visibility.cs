@@ -57,9 +57,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         }
                         break;
                     case EN_SignalKind_List.Items.ask_HART:
-                        // HART needs P_AX_MWT and P_AX_HART both 0 as well as mode 1; any nonzero
-                        // value among them hides the channel.
-                        if ((gs.GetValueEnum8("P_AX_MWT", (UInt16)target.LocalInstanceNumber) == 0) && (gs.GetValueEnum8("P_AX_HART", (UInt16)target.LocalInstanceNumber) == 0) && (gs.GetValueEnum8("P_AXI_MODE", (UInt16)target.LocalInstanceNumber) == 1))
+                        // HART needs P_AX_MWT at 0, a HART value chosen (P_AX_HART not 0) and
+                        // mode 1; otherwise the channel is hidden.
+                        if ((gs.GetValueEnum8("P_AX_MWT", (UInt16)target.LocalInstanceNumber) == 0) && (gs.GetValueEnum8("P_AX_HART", (UInt16)target.LocalInstanceNumber) != 0) && (gs.GetValueEnum8("P_AXI_MODE", (UInt16)target.LocalInstanceNumber) == 1))
                         {
                             Visible = EnVisibility.vs_Enabled;
                         }

@@ -39,8 +39,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                     }
                     return   EnVisibility.vs_Hide;
 
-                // HART is shown only when P_AX_MWT is 0 and P_AX_HART is non-zero. This is the
-                // reverse of the P_AX_HART test in the input menu.
+                // HART is shown only when P_AX_MWT is 0 and P_AX_HART is non-zero, the same
+                // P_AX_HART test as in the input menu.
                 case EN_SignalKind_List.Items.ask_HART:
                     if (gs.GetValueEnum8("P_AX_MWT", (UInt16)target.LocalInstanceNumber) == 0
                         && gs.GetValueEnum8("P_AX_HART", (UInt16)target.LocalInstanceNumber) != 0)  // P_AX_HART != in Flag

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                 case EN_SignalKind_List.Items.ask_Profinet:
                     return   EnVisibility.vs_Enabled;
 
-                // Unlike the input menu, HART here requires P_AX_HART to be non-zero.
+                // As in the input menu, HART here requires P_AX_HART to be non-zero.
                 case EN_SignalKind_List.Items.ask_HART:
                     if (gs.GetValueEnum8("P_AX_MWT", (UInt16)target.LocalInstanceNumber) == 0
                         && gs.GetValueEnum8("P_AX_HART", (UInt16)target.LocalInstanceNumber) != 0)  // P_AX_HART != in Flag

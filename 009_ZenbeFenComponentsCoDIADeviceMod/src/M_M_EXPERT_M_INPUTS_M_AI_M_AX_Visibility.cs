@@ -62,10 +62,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel
                         break;
 
                     case EN_SignalKind_List.Items.ask_HART:
-                        // HART needs three conditions: P_AX_MWT at 0, P_AX_HART at 0 and
-                        // P_AXI_MODE at 1.
+                        // HART needs three conditions: P_AX_MWT at 0, a HART value chosen
+                        // (P_AX_HART not 0) and P_AXI_MODE at 1.
                         if (gs.GetValueEnum8("P_AX_MWT", (UInt16)target.LocalInstanceNumber) == 0
-                                && gs.GetValueEnum8("P_AX_HART", (UInt16)target.LocalInstanceNumber) == 0
+                                && gs.GetValueEnum8("P_AX_HART", (UInt16)target.LocalInstanceNumber) != 0
                                 && gs.GetValueEnum8("P_AXI_MODE", (UInt16)target.LocalInstanceNumber) == 1)
                         {
                             lRetVal = EnVisibility.vs_Enabled;

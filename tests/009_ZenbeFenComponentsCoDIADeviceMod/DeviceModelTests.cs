@@ -101,6 +101,19 @@ namespace Tests.DeviceModel009
         }
 
         [Fact]
+        public void OnlineInputMenu_ShowsAnIntegratingHartChannelOnceItsHartValueIsChosen()
+        {
+            // M_M_EXPERT_M_INPUTS_M_AI_M_AX_Visibility: the channel's totals show for HART only with a HART value (P_AX_HART not 0).
+            DeviceModelCommands.OpenOnline();
+            Action<string, string> report = (name, value) => { var d = DeviceModelCommands.Find(name); DeviceModelCommands.Device.Values[d.ReadAddress] = d.ConvertValue(value); Run(() => DeviceModelCommands.Read(name)); };
+            report("P_OPT_SLT1", "3"); report("P_AX_SIGNL[0].Value", "10"); report("P_AXI_MODE[0].Value", "1");   // HART card, HART input, integration on
+            var menu = DeviceModelCommands.Online.Descendants().OfType<EDDMenuDataObject>().First(m => m.FullPath == "M_M_EXPERT_M_INPUTS_M_AI_M_AX_Online[0].Menu");
+            Assert.False(menu.IsVisible);
+            report("P_AX_HART[0].Value", "1");
+            Assert.True(menu.IsVisible);
+        }
+
+        [Fact]
         public void PasswordCheck_LengthAndCaseRules()
         {
             // P_EDT_PW_Check: at least P_ADM_PW (5) characters; with P_PW_CASES upper and lower case.
