@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x
 					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1012" , "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm" ) ),
 				
 				new EnumListItem( 90, (uint) ENUM16_PA_UNIT_Enumerated16_List.E_PA_UNIT_1012_Millimeter, 
-					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1013" , "4c7076b4-4326-464b-96c8-9762814dedde", "mm", "mm" ) ),
+					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1013" , "0e364c77-d1e9-4626-bb3b-7f497327bca7", "mm", "mm" ) ),
 				
 				new EnumListItem( 91, (uint) ENUM16_PA_UNIT_Enumerated16_List.E_PA_UNIT_1018_Foot, 
 					new LocalizedString( "DeviceModelResources" , "PA_UNIT_1018" , "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft" ) ),

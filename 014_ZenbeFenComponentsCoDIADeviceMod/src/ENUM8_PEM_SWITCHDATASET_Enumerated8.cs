@@ -39,15 +39,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.DP_11_155D_0401_CM44x {
         /// </summary>
         /// <returns>EnumItemsList</returns>
         public EnumItemsList GetList() {
-            // Items 0x00 and 0x01 share the same resource key and label "Dataset1", so two stored
-            // values show the same text; the label then runs one behind the stored value, so 0x02
-            // shows "Dataset2" while E_PEMDataset3 is 2.
             EnumItemsList items = new EnumItemsList(new IEnumListItem[] {
                 new EnumListItem(0x00, 0x00, new LocalizedString("DeviceModelResources", "CustumerDataset1NI", "6a97eef9-1e02-4ba4-9c72-c77bbc956416", "Dataset1", "Dataset1")),
-                new EnumListItem(0x01, 0x01, new LocalizedString("DeviceModelResources", "CustumerDataset1NI", "6a97eef9-1e02-4ba4-9c72-c77bbc956416", "Dataset1", "Dataset1")),
-                new EnumListItem(0x02, 0x02, new LocalizedString("DeviceModelResources", "CustumerDataset2NI", "f90f54c1-4a7b-4eb9-af06-aefab04c8585", "Dataset2", "Dataset2")),
-                new EnumListItem(0x03, 0x03, new LocalizedString("DeviceModelResources", "CustumerDataset3NI", "12dfd710-f4ac-4271-8ec3-c9b642f33a5c", "Dataset3", "Dataset3")),
-                new EnumListItem(0x04, 0x04, new LocalizedString("DeviceModelResources", "CustumerDataset4NI", "d3910c8c-7be6-4409-8592-1bd340c374d5", "Dataset4", "Dataset4"))
+                new EnumListItem(0x01, 0x01, new LocalizedString("DeviceModelResources", "CustumerDataset2NI", "f90f54c1-4a7b-4eb9-af06-aefab04c8585", "Dataset2", "Dataset2")),
+                new EnumListItem(0x02, 0x02, new LocalizedString("DeviceModelResources", "CustumerDataset3NI", "12dfd710-f4ac-4271-8ec3-c9b642f33a5c", "Dataset3", "Dataset3")),
+                new EnumListItem(0x03, 0x03, new LocalizedString("DeviceModelResources", "CustumerDataset4NI", "d3910c8c-7be6-4409-8592-1bd340c374d5", "Dataset4", "Dataset4")),
+                new EnumListItem(0x04, 0x04, new LocalizedString("DeviceModelResources", "CustumerDataset5NI", "4264fe3a-e1ab-4397-b0c8-0b4366d9168a", "Dataset5", "Dataset5"))
             });
             // A new list is built on every call, so callers may keep or change the returned
             // instance without affecting later calls.

@@ -47,6 +47,16 @@ namespace Tests.DeviceModel014
         }
 
         [Fact]
+        public void PemDatasetSwitch_NamesEachStoredValueByItsOwnDataset()
+        {
+            var datasetSwitch = P("meas_pem01.meas_pem01_pem_meas_dataset_mc");
+            datasetSwitch.SetObjectValue("1");
+            Assert.Equal("Dataset2 (1)", datasetSwitch.ValueText);
+            datasetSwitch.SetObjectValue("4");
+            Assert.Equal("Dataset5 (4)", datasetSwitch.ValueText);
+        }
+
+        [Fact]
         public void DiscreteInputMenu_ListsOutput5LikeTheOthers()
         {
             Assert.Equal("$.Parameters.io.io_out_d_05_status $.Parameters.io.io_out_d_05_value $.Parameters.io.io_out_d_05_descr",
