@@ -108,13 +108,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.LanteTix
 
     public EDDEnumerated16DataObject mathematic03_math_redundancy_unit = new EDDEnumerated16DataObject(mathematic03_math_redundancy_unit_Attrs);
     /// <summary>
-    /// Redundancy unit is exposed on PROFIBUS slot 3, index 207, the same slot and index as the
-    /// calculated pH unit. Changing the address of one without the other makes the two units no
-    /// longer read from one device location.
+    /// Redundancy unit is exposed on PROFIBUS slot 3, index 210, after the redundancy value and
+    /// status at index 209.
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] mathematic03_math_redundancy_unit_Attrs() => new DataObjectDecoratorAttributeBase[]
     {
-      new CommunicationConfigPROFIBUSSlotAttribute(3, 207, false),
+      new CommunicationConfigPROFIBUSSlotAttribute(3, 210, false),
       new DeviceReadableWritableAttribute(true, false),
       new NoConstraintsAttribute(),
       new ConstantU16DefaultAttribute(0x7cd),

@@ -33,6 +33,7 @@ namespace Tests.DeviceModel016
             Assert.Equal("Device tag = Liquiline CA80xx at PROFIBUS 0/18", tag.Label + " = " + tag.ValueText + " at " + tag.ReadAddress);
             Assert.Equal("PROFIBUS 1/79", P("sensor01.sensor01_active_sensor_type").ReadAddress);
             Assert.Equal("PROFIBUS 8/18", P("ai08.ai08_tag_desc").ReadAddress);
+            Assert.Equal("PROFIBUS 3/210", P("mathematic03.mathematic03_math_redundancy_unit").ReadAddress);   // not the calculated pH unit's 3/207
         }
 
         [Fact]
