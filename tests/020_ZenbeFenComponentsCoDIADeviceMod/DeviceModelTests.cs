@@ -58,6 +58,8 @@ namespace Tests.DeviceModel020
             Assert.True(Menu("Online_Setup_1121424190_0_1").IsValid);
             Assert.False(Menu("Online_SILVerifySensorConnection2_1750593817_134680541_1").IsValid);   // user level 5 (service) > 1
             Assert.Equal("Reference junction 1", Menu("Online_SILVerifyRjType1_1445231932_134680541_1").Label.ToString());   // as its select step, not "RJ preset value 1"
+            Assert.Equal("text Confirm parameter values, text Sensor 1, parameter ST1_SensorType_1",
+                string.Join(", ", Menu("Online_SILStepSummaryUserSRPs_1962762940_134680541_1").Items.Take(3)));
             DeviceModelCommands.Device.Values["HART 174/15"] = (byte)3;
             DeviceModelCommands.Read("ST2_RjType_1");
             Assert.Equal("Fixed Value (3)", P("ST2_RjType_1").ValueText);
