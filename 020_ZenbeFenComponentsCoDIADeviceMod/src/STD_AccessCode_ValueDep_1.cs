@@ -45,8 +45,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_11CC_0201_velleLia
 						{
 							localDataObject_3.Value -= 512;
 							localDataObject_2.Value -= 512;
-							return; 
 						}
+						return; 
 					}
 					localDataObject_2.Value |= 512;
 					localDataObject_3.Value |= 512;

@@ -37,6 +37,9 @@ namespace Tests.DeviceModel020
             var e = Assert.Throws<ConstraintViolationException>(() => P("ST2_PolyNickelCopperR0_1").SetObjectValue("50000"));
             Assert.Contains("out of range 1 .. 20000", e.Message);
             Assert.Equal(100f, P("ST2_PolyNickelCopperR0_1").ObjectValue);
+            P("STD_DeviceWriteProtectionCode_1").SetObjectValue("1234");
+            P("STD_AccessCode_1").SetObjectValue("1234");   // the right code while not locked leaves it unlocked
+            Assert.Equal(0, System.Convert.ToInt32(P("STD_LockingState_1").ObjectValue));
         }
 
         [Fact]
