@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute((UInt16)0x8208),
-                new ConstantEDDEnumeratedListAttribute(tanktype_enum16_list),
+                new ConstantEDDEnumeratedListAttribute(typeof(TankType_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(SMR_TankType_1_GlobalDep), "$.Parameters.SensorModuleRadar_ActInstance", "STD_LockingState_1", "STDEXT_TGDeviceType_1"),
                 new DatasetAffinityAttribute((byte)1, _String_UpDownloadDatasetParameter),

@@ -42,10 +42,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         calcInfo.CheckArgument(arg2);
         // Shown only when the device code is one of four listed values and the mode value is
         // 0x8172; any other pair hides the parameter.
-        if ((arg1.Value == (short) 0x11a8 ||
-               arg1.Value == (short) 0x11aa ||
-               arg1.Value == (short) 0x11ae ||
-               arg1.Value == (short) 0x11b3 ) &&
+        if ((arg1.Value == (short) 0x11b8 ||
+               arg1.Value == (short) 0x11ba ||
+               arg1.Value == (short) 0x11be ||
+               arg1.Value == (short) 0x11c3 ) &&
                arg2.Value == 0x8172)
             // IsVisible Property
             dataObj.IsVisible = true;
@@ -68,10 +68,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
             calcInfo.CheckArgument(arg2);
             // This repeats the visibility condition, so when unprotected the parameter is writable
             // exactly when it is visible.
-            if ((arg1.Value == (short) 0x11a8 ||
-               arg1.Value == (short) 0x11aa ||
-               arg1.Value == (short) 0x11ae ||
-               arg1.Value == (short) 0x11b3 ) &&
+            if ((arg1.Value == (short) 0x11b8 ||
+               arg1.Value == (short) 0x11ba ||
+               arg1.Value == (short) 0x11be ||
+               arg1.Value == (short) 0x11c3 ) &&
                arg2.Value == 0x8172)
             // Edit Property
             dataObj.IsDeviceWritable = true;

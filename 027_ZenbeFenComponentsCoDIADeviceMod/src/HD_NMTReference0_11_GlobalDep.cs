@@ -60,10 +60,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
         calcInfo.CheckArgument(arg2);
         // Visibility depends only on the four device codes. Unlike the gain adjustment there is no
         // mode condition, so this stays visible in every mode on those devices.
-        if ((arg2.Value == (short) 0x11a8 ||
-           arg2.Value == (short) 0x11aa ||
-           arg2.Value == (short) 0x11ae ||
-           arg2.Value == (short) 0x11b3 ))
+        if ((arg2.Value == (short) 0x11b8 ||
+           arg2.Value == (short) 0x11ba ||
+           arg2.Value == (short) 0x11be ||
+           arg2.Value == (short) 0x11c3 ))
             // IsVisible Property
             dataObj.IsVisible = true;
           else

@@ -82,23 +82,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 			calcInfo.CheckArgument(hD_LevelUnit11);
 			
 			// The number after the point is the decimal count, so for example 12.3456 shows as 12
-			// under 0x818C and as 12.3456 under 0x8190. With no default branch, an unlisted unit
+			// under 0x816C and as 12.3456 under 0x8170. With no default branch, an unlisted
 			// code leaves the previous format in place while both checks still run.
 			switch (hD_LevelUnit11.Value)
 			{
-				case 0x818C: eDDFloat.DisplayFormat = "6.0f";		//m
+				case 0x816C: eDDFloat.DisplayFormat = "6.0f";		//x
                              eDDFloat.EditFormat = "6.0f";
 					break;
-				case 0x818D: eDDFloat.DisplayFormat = "6.1f";		//dm
+				case 0x816D: eDDFloat.DisplayFormat = "6.1f";		//x.x
                              eDDFloat.EditFormat = "6.1f";
 					break;
-				case 0x818E: eDDFloat.DisplayFormat = "6.2f";		//cm
+				case 0x816E: eDDFloat.DisplayFormat = "6.2f";		//x.xx
                              eDDFloat.EditFormat = "6.2f";
 					break;
-				case 0x818F: eDDFloat.DisplayFormat = "6.3f";		//mm
+				case 0x816F: eDDFloat.DisplayFormat = "6.3f";		//x.xxx
                              eDDFloat.EditFormat = "6.3f";
 					break;
-				case 0x8190: eDDFloat.DisplayFormat = "6.4f";		//Zoll
+				case 0x8170: eDDFloat.DisplayFormat = "6.4f";		//x.xxxx
                              eDDFloat.EditFormat = "6.4f";
 					break;
 			}

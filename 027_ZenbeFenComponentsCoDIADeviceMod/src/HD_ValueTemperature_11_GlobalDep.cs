@@ -81,24 +81,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.HA_11_2D_0701_NMS8x
 
             calcInfo.CheckArgument(hD_LevelUnit11);
 			
-			// The decimal count rises from 0 to 4 across the five length codes, for example 0x818D
+			// The decimal count rises from 0 to 4 across the five decimal codes, for example 0x816D
 			// gives one decimal; with no default branch, an unlisted code keeps the previous
 			// format while both checks still run.
 			switch (hD_LevelUnit11.Value)
 			{
-				case 0x818C: eDDFloat.DisplayFormat = "6.0f";		//m
+				case 0x816C: eDDFloat.DisplayFormat = "6.0f";		//x
 							eDDFloat.EditFormat = "6.0f";
 					break;
-				case 0x818D: eDDFloat.DisplayFormat = "6.1f";		//dm
+				case 0x816D: eDDFloat.DisplayFormat = "6.1f";		//x.x
 							eDDFloat.EditFormat = "6.1f";
 					break;
-				case 0x818E: eDDFloat.DisplayFormat = "6.2f";		//cm
+				case 0x816E: eDDFloat.DisplayFormat = "6.2f";		//x.xx
 							eDDFloat.EditFormat = "6.2f";
 					break;
-				case 0x818F: eDDFloat.DisplayFormat = "6.3f";		//mm
+				case 0x816F: eDDFloat.DisplayFormat = "6.3f";		//x.xxx
 							eDDFloat.EditFormat = "6.3f";
 					break;
-				case 0x8190: eDDFloat.DisplayFormat = "6.4f";		//Zoll
+				case 0x8170: eDDFloat.DisplayFormat = "6.4f";		//x.xxxx
 							eDDFloat.EditFormat = "6.4f";
 					break;
 			}

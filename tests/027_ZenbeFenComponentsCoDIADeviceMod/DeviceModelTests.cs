@@ -35,6 +35,7 @@ namespace Tests.DeviceModel027
                 contrast.Label + " = " + contrast.ValueText + " " + contrast.Unit + " [" + contrast.RangeMin + ".." + contrast.RangeMax + "] at " + contrast.ReadAddress);
             Assert.Equal("mm (1013)", P("SU_Length_1").ValueText);
             Assert.Equal("Custom diameter (1786)", P("SMS_DisplacerType_1").ValueText);
+            Assert.Equal("Metallic (33288)", P("SMR_TankType_1").ValueText);   // its default stood in no item of the list it named
         }
 
         [Fact]
@@ -101,6 +102,10 @@ namespace Tests.DeviceModel027
             Assert.Equal("6.2f", tube.DisplayFormat);
             P("SU_DecimalPlacesLength_1").SetObjectValue("33136");
             Assert.Equal("6.4f", P("LRC_ReferenceCheckLevel_1").DisplayFormat);   // was 6.0f: four decimals shown as none
+            Assert.Equal("6.4f", P("HD_ValueLevel_11").DisplayFormat);   // instance 11 tested codes of no decimals list
+            P("HD_DeviceType_11").SetObjectValue("4536");
+            P("HD_NMTConfigureDevice_11").SetObjectValue("33138");
+            Assert.True(P("HD_NMTGainAdjust_11").IsVisible && P("HD_NMTReference17_11").IsVisible);   // instance 11 tested 4520.. (0x10 off)
             Assert.False(tube.IsVisible);   // device type NMS8x (2)
             P("STDEXT_TGDeviceType_1").SetObjectValue("1");
             Assert.True(tube.IsVisible);
